@@ -1,0 +1,211 @@
+namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
+{
+    public class Homing_CcwTP_33 : System.Windows.Forms.Form
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        private System.Windows.Forms.Panel CcwTP_33;
+        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500a_80;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500A_005_18;
+        private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500A_005_5;
+        private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_010;
+        private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_014;
+        private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_071;
+        private System.Windows.Forms.Label label2;
+        private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_077;
+        private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500a_075;
+        private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500a_073;
+        private System.Windows.Forms.Label label1;
+
+        public Homing_CcwTP_33()
+        {
+            InitializeComponent();
+
+            bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Common.AssociationType.EPanel,
+                                                      null, Common.AssociationKind.EFixedValue);
+
+            bitmapSwitchTargetPosition.SetAssociation("", Common.AssociationType.EPanel, (short)0, Common.AssociationKind.EFixedValue);
+        }
+
+        #region Dispose
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Homing_CcwTP_33));
+            this.CcwTP_33 = new System.Windows.Forms.Panel();
+            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.parameterControl0x500a_80 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.ledControl0x500A_005_18 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+            this.ledControl0x500A_005_5 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+            this.parameterControl0x500A_010 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x500A_014 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x500A_071 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.label2 = new System.Windows.Forms.Label();
+            this.parameterControl0x500A_077 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x500a_075 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x500a_073 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.label1 = new System.Windows.Forms.Label();
+            this.CcwTP_33.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // CcwTP_33
+            // 
+            this.CcwTP_33.Controls.Add(this.bitmapSwitchTargetPosition);
+            this.CcwTP_33.Controls.Add(this.pictureBox3);
+            this.CcwTP_33.Controls.Add(this.pictureBox2);
+            this.CcwTP_33.Controls.Add(this.parameterControl0x500a_80);
+            this.CcwTP_33.Controls.Add(this.pictureBox1);
+            this.CcwTP_33.Controls.Add(this.ledControl0x500A_005_18);
+            this.CcwTP_33.Controls.Add(this.ledControl0x500A_005_5);
+            this.CcwTP_33.Controls.Add(this.parameterControl0x500A_010);
+            this.CcwTP_33.Controls.Add(this.parameterControl0x500A_014);
+            this.CcwTP_33.Controls.Add(this.parameterControl0x500A_071);
+            this.CcwTP_33.Controls.Add(this.label2);
+            this.CcwTP_33.Controls.Add(this.parameterControl0x500A_077);
+            this.CcwTP_33.Controls.Add(this.parameterControl0x500a_075);
+            this.CcwTP_33.Controls.Add(this.parameterControl0x500a_073);
+            this.CcwTP_33.Controls.Add(this.label1);
+            resources.ApplyResources(this.CcwTP_33, "CcwTP_33");
+            this.CcwTP_33.Name = "CcwTP_33";
+            // 
+            // bitmapSwitchTargetPosition
+            // 
+            this.bitmapSwitchTargetPosition.CurrentPanel = null;
+            this.bitmapSwitchTargetPosition.CurrentPictureBox = null;
+            resources.ApplyResources(this.bitmapSwitchTargetPosition, "bitmapSwitchTargetPosition");
+            this.bitmapSwitchTargetPosition.Name = "bitmapSwitchTargetPosition";
+            this.bitmapSwitchTargetPosition.ParameterId = "I0x500A:071";
+            this.bitmapSwitchTargetPosition.ParameterMonitor = null;
+            // 
+            // pictureBox3
+            // 
+            this.pictureBox3.Image = Resource.reference_3_16x16;
+            resources.ApplyResources(this.pictureBox3, "pictureBox3");
+            this.pictureBox3.Name = "pictureBox3";
+            this.pictureBox3.TabStop = false;
+            // 
+            // pictureBox2
+            // 
+            this.pictureBox2.Image = Resource.reference_1_16x16;
+            resources.ApplyResources(this.pictureBox2, "pictureBox2");
+            this.pictureBox2.Name = "pictureBox2";
+            this.pictureBox2.TabStop = false;
+            // 
+            // parameterControl0x500a_80
+            // 
+            this.parameterControl0x500a_80.AllowEdit = false;
+            this.parameterControl0x500a_80.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Hexadecimal;
+            resources.ApplyResources(this.parameterControl0x500a_80, "parameterControl0x500a_80");
+            this.parameterControl0x500a_80.Name = "parameterControl0x500a_80";
+            this.parameterControl0x500a_80.ParameterId = "I0x500A:080";
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Image = Resource.homing_mode_33_500x175;
+            resources.ApplyResources(this.pictureBox1, "pictureBox1");
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.TabStop = false;
+            // 
+            // ledControl0x500A_005_18
+            // 
+            this.ledControl0x500A_005_18.BitExpression = null;
+            this.ledControl0x500A_005_18.BitIndex = 18;
+            resources.ApplyResources(this.ledControl0x500A_005_18, "ledControl0x500A_005_18");
+            this.ledControl0x500A_005_18.Name = "ledControl0x500A_005_18";
+            this.ledControl0x500A_005_18.ParameterId = "I0x500A:005";
+            this.ledControl0x500A_005_18.TextAlignment = Lanrovel.Gui.ParameterToolbox.Alignment.TopLeft;
+            // 
+            // ledControl0x500A_005_5
+            // 
+            this.ledControl0x500A_005_5.BitExpression = null;
+            this.ledControl0x500A_005_5.BitIndex = 5;
+            resources.ApplyResources(this.ledControl0x500A_005_5, "ledControl0x500A_005_5");
+            this.ledControl0x500A_005_5.Name = "ledControl0x500A_005_5";
+            this.ledControl0x500A_005_5.ParameterId = "I0x500A:005";
+            this.ledControl0x500A_005_5.TextAlignment = Lanrovel.Gui.ParameterToolbox.Alignment.TopLeft;
+            // 
+            // parameterControl0x500A_010
+            // 
+            this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.SignedDecimal;
+            resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
+            this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
+            this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
+            // 
+            // parameterControl0x500A_014
+            // 
+            this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.SignedDecimal;
+            resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
+            this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
+            this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
+            // 
+            // parameterControl0x500A_071
+            // 
+            this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Binary;
+            resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
+            this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
+            this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
+            // 
+            // label2
+            // 
+            resources.ApplyResources(this.label2, "label2");
+            this.label2.Name = "label2";
+            // 
+            // parameterControl0x500A_077
+            // 
+            resources.ApplyResources(this.parameterControl0x500A_077, "parameterControl0x500A_077");
+            this.parameterControl0x500A_077.Name = "parameterControl0x500A_077";
+            this.parameterControl0x500A_077.ParameterId = "I0x500A:077";
+            // 
+            // parameterControl0x500a_075
+            // 
+            resources.ApplyResources(this.parameterControl0x500a_075, "parameterControl0x500a_075");
+            this.parameterControl0x500a_075.Name = "parameterControl0x500a_075";
+            this.parameterControl0x500a_075.ParameterId = "I0x500A:075";
+            // 
+            // parameterControl0x500a_073
+            // 
+            resources.ApplyResources(this.parameterControl0x500a_073, "parameterControl0x500a_073");
+            this.parameterControl0x500a_073.Name = "parameterControl0x500a_073";
+            this.parameterControl0x500a_073.ParameterId = "I0x500A:073";
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Name = "label1";
+            // 
+            // Homing_CcwTP_33
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.CcwTP_33);
+            this.Name = "Homing_CcwTP_33";
+            this.CcwTP_33.ResumeLayout(false);
+            this.CcwTP_33.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}

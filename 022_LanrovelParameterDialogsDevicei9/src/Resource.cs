@@ -1,0 +1,182 @@
+namespace Lanrovel.ParameterDialogs.Devicei900 {
+    public partial class Resource {
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge.
+        /// </summary>
+        public static string ValueIsNotInitialized {
+            get {
+                // The key must match the resource entry exactly, since ResourceManager compares
+                // names case-sensitively. A missing key returns null rather than throwing, so
+                // callers must handle a null text.
+                return ResourceManager.GetString("ValueIsNotInitialized", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge.
+        /// </summary>
+        public static string ValueOfParameterEquals0 {
+            get {
+                // When resourceCulture is null, ResourceManager uses the thread's current UI
+                // culture. Each read therefore follows the culture active at that moment.
+                return ResourceManager.GetString("ValueOfParameterEquals0", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge.
+        /// </summary>
+        public static string ValueTooSmallCheckTheSettings {
+            get {
+                return ResourceManager.GetString("ValueTooSmallCheckTheSettings", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap velocity_offset_450x200 {
+            get {
+                // GetObject returns null for a missing key, and casting null to Bitmap gives null,
+                // so this property can return null. An entry of another type throws
+                // InvalidCastException at the cast.
+                object obj = ResourceManager.GetObject("velocity_offset_450x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Velocity_offset_850x185 {
+            get {
+                // The key casing differs from velocity_offset_450x200 above. Each string must
+                // match its resource entry letter for letter, or the lookup finds nothing.
+                object obj = ResourceManager.GetObject("Velocity_offset_850x185", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Virtual_master_1500x625 {
+            // The property name and the key string are independent. Renaming the property leaves
+            // the lookup intact, but renaming the resource entry requires editing this string.
+            get {
+                object obj = ResourceManager.GetObject("Virtual_master_1500x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge.
+        /// </summary>
+        public static string VirtualMaster {
+            get {
+                return ResourceManager.GetString("VirtualMaster", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Winder_1_375x350 {
+            get {
+                object obj = ResourceManager.GetObject("Winder_1_375x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Winder_2_375x350 {
+            get {
+                object obj = ResourceManager.GetObject("Winder_2_375x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Winder_3_375x350 {
+            get {
+                object obj = ResourceManager.GetObject("Winder_3_375x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Winder_status_1175x275 {
+            get {
+                object obj = ResourceManager.GetObject("Winder_status_1175x275", resourceCulture);
+                // The size suffix is part of the key. Both Winder_status entries must exist under
+                // exactly these names.
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Winder_status_1175x325 {
+            get {
+                object obj = ResourceManager.GetObject("Winder_status_1175x325", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge.
+        /// </summary>
+        public static string Write {
+            get {
+                return ResourceManager.GetString("Write", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge.
+        /// </summary>
+        public static string WritingParameterValues {
+            get {
+                return ResourceManager.GetString("WritingParameterValues", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap X4_0 {
+            get {
+                object obj = ResourceManager.GetObject("X4_0", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap X4_1 {
+            get {
+                object obj = ResourceManager.GetObject("X4_1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap X4_2 {
+            get {
+                object obj = ResourceManager.GetObject("X4_2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+    }
+}

@@ -1,0 +1,354 @@
+namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCtrlScAsm
+{
+    partial class FieldOrientedControl
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Vom Komponenten-Designer generierter Code
+
+        /// <summary> 
+        /// Erforderliche Methode für die Designerunterstützung. 
+        /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FieldOrientedControl));
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.parameterControl0x6073Sub0 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x6075Sub0 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.ledControlI0x2831Sub0Bit4 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+            this.label2 = new System.Windows.Forms.Label();
+            this.parameterControl0x29E2Sub0 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.parameterControl0x29E3Sub0 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterDialogLabel1 = new Lanrovel.GuiToolbox.ParameterDialogLabel();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.parameterControl0x29E0Sub1 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x29E0Sub2 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x29C0Sub2 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x29C0Sub1 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x29E1Sub0 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterDialogLabel2 = new Lanrovel.GuiToolbox.ParameterDialogLabel();
+            this.parameterDialogLabel3 = new Lanrovel.GuiToolbox.ParameterDialogLabel();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.parameterControl0x2942Sub2 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x2942Sub1 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.parameterControl0x6077Sub0 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x2DDDSub0 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.parameterControl0x2939Sub0 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.label13 = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)pictureBox1).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Image = Resource.Field_oriented_control_2250x500;
+            resources.ApplyResources(this.pictureBox1, "pictureBox1");
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.TabStop = false;
+            // 
+            // parameterControl0x6073Sub0
+            // 
+            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.UQ32;
+            resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
+            this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
+            this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
+            this.parameterControl0x6073Sub0.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterControl0x6075Sub0
+            // 
+            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.UQ32;
+            resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
+            this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
+            this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
+            this.parameterControl0x6075Sub0.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // ledControlI0x2831Sub0Bit4
+            // 
+            this.ledControlI0x2831Sub0Bit4.BitExpression = null;
+            this.ledControlI0x2831Sub0Bit4.BitIndex = 4;
+            this.ledControlI0x2831Sub0Bit4.LedColor = Lanrovel.Gui.ParameterToolbox.LedColorStyle.RedDark;
+            resources.ApplyResources(this.ledControlI0x2831Sub0Bit4, "ledControlI0x2831Sub0Bit4");
+            this.ledControlI0x2831Sub0Bit4.Name = "ledControlI0x2831Sub0Bit4";
+            this.ledControlI0x2831Sub0Bit4.ParameterId = "I2831:0";
+            this.ledControlI0x2831Sub0Bit4.ParameterMonitor = this.parameterMonitorComponent;
+            this.ledControlI0x2831Sub0Bit4.TextAlignment = Lanrovel.Gui.ParameterToolbox.Alignment.Center;
+            // 
+            // label2
+            // 
+            resources.ApplyResources(this.label2, "label2");
+            this.label2.Name = "label2";
+            // 
+            // parameterControl0x29E2Sub0
+            // 
+            this.parameterControl0x29E2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Q15;
+            resources.ApplyResources(this.parameterControl0x29E2Sub0, "parameterControl0x29E2Sub0");
+            this.parameterControl0x29E2Sub0.Name = "parameterControl0x29E2Sub0";
+            this.parameterControl0x29E2Sub0.ParameterId = "I29E2:0";
+            this.parameterControl0x29E2Sub0.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Name = "label1";
+            // 
+            // label3
+            // 
+            resources.ApplyResources(this.label3, "label3");
+            this.label3.Name = "label3";
+            // 
+            // label4
+            // 
+            resources.ApplyResources(this.label4, "label4");
+            this.label4.Name = "label4";
+            // 
+            // label5
+            // 
+            resources.ApplyResources(this.label5, "label5");
+            this.label5.Name = "label5";
+            // 
+            // parameterControl0x29E3Sub0
+            // 
+            this.parameterControl0x29E3Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Q15;
+            resources.ApplyResources(this.parameterControl0x29E3Sub0, "parameterControl0x29E3Sub0");
+            this.parameterControl0x29E3Sub0.Name = "parameterControl0x29E3Sub0";
+            this.parameterControl0x29E3Sub0.ParameterId = "I29E3:0";
+            this.parameterControl0x29E3Sub0.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterDialogLabel1
+            // 
+            this.parameterDialogLabel1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            resources.ApplyResources(this.parameterDialogLabel1, "parameterDialogLabel1");
+            this.parameterDialogLabel1.Name = "parameterDialogLabel1";
+            // 
+            // label6
+            // 
+            resources.ApplyResources(this.label6, "label6");
+            this.label6.Name = "label6";
+            // 
+            // label7
+            // 
+            resources.ApplyResources(this.label7, "label7");
+            this.label7.Name = "label7";
+            // 
+            // label8
+            // 
+            resources.ApplyResources(this.label8, "label8");
+            this.label8.Name = "label8";
+            // 
+            // parameterControl0x29E0Sub1
+            // 
+            this.parameterControl0x29E0Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            resources.ApplyResources(this.parameterControl0x29E0Sub1, "parameterControl0x29E0Sub1");
+            this.parameterControl0x29E0Sub1.Name = "parameterControl0x29E0Sub1";
+            this.parameterControl0x29E0Sub1.ParameterId = "I29E0:1";
+            this.parameterControl0x29E0Sub1.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterControl0x29E0Sub2
+            // 
+            this.parameterControl0x29E0Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            resources.ApplyResources(this.parameterControl0x29E0Sub2, "parameterControl0x29E0Sub2");
+            this.parameterControl0x29E0Sub2.Name = "parameterControl0x29E0Sub2";
+            this.parameterControl0x29E0Sub2.ParameterId = "I29E0:2";
+            this.parameterControl0x29E0Sub2.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterControl0x29C0Sub2
+            // 
+            this.parameterControl0x29C0Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            resources.ApplyResources(this.parameterControl0x29C0Sub2, "parameterControl0x29C0Sub2");
+            this.parameterControl0x29C0Sub2.Name = "parameterControl0x29C0Sub2";
+            this.parameterControl0x29C0Sub2.ParameterId = "I29C0:2";
+            this.parameterControl0x29C0Sub2.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterControl0x29C0Sub1
+            // 
+            this.parameterControl0x29C0Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            resources.ApplyResources(this.parameterControl0x29C0Sub1, "parameterControl0x29C0Sub1");
+            this.parameterControl0x29C0Sub1.Name = "parameterControl0x29C0Sub1";
+            this.parameterControl0x29C0Sub1.ParameterId = "I29C0:1";
+            this.parameterControl0x29C0Sub1.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterControl0x29E1Sub0
+            // 
+            this.parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Q15;
+            resources.ApplyResources(this.parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
+            this.parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
+            this.parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
+            this.parameterControl0x29E1Sub0.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterDialogLabel2
+            // 
+            this.parameterDialogLabel2.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            resources.ApplyResources(this.parameterDialogLabel2, "parameterDialogLabel2");
+            this.parameterDialogLabel2.Name = "parameterDialogLabel2";
+            // 
+            // parameterDialogLabel3
+            // 
+            this.parameterDialogLabel3.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            resources.ApplyResources(this.parameterDialogLabel3, "parameterDialogLabel3");
+            this.parameterDialogLabel3.Name = "parameterDialogLabel3";
+            // 
+            // label9
+            // 
+            resources.ApplyResources(this.label9, "label9");
+            this.label9.Name = "label9";
+            // 
+            // label10
+            // 
+            resources.ApplyResources(this.label10, "label10");
+            this.label10.Name = "label10";
+            // 
+            // parameterControl0x2942Sub2
+            // 
+            this.parameterControl0x2942Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            resources.ApplyResources(this.parameterControl0x2942Sub2, "parameterControl0x2942Sub2");
+            this.parameterControl0x2942Sub2.Name = "parameterControl0x2942Sub2";
+            this.parameterControl0x2942Sub2.ParameterId = "I2942:2";
+            this.parameterControl0x2942Sub2.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterControl0x2942Sub1
+            // 
+            this.parameterControl0x2942Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            resources.ApplyResources(this.parameterControl0x2942Sub1, "parameterControl0x2942Sub1");
+            this.parameterControl0x2942Sub1.Name = "parameterControl0x2942Sub1";
+            this.parameterControl0x2942Sub1.ParameterId = "I2942:1";
+            this.parameterControl0x2942Sub1.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // label11
+            // 
+            resources.ApplyResources(this.label11, "label11");
+            this.label11.Name = "label11";
+            // 
+            // label12
+            // 
+            resources.ApplyResources(this.label12, "label12");
+            this.label12.Name = "label12";
+            // 
+            // parameterControl0x6077Sub0
+            // 
+            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.UQ32;
+            resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
+            this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
+            this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
+            this.parameterControl0x6077Sub0.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterControl0x2DDDSub0
+            // 
+            this.parameterControl0x2DDDSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.UQ32;
+            resources.ApplyResources(this.parameterControl0x2DDDSub0, "parameterControl0x2DDDSub0");
+            this.parameterControl0x2DDDSub0.Name = "parameterControl0x2DDDSub0";
+            this.parameterControl0x2DDDSub0.ParameterId = "I2DDD:0";
+            this.parameterControl0x2DDDSub0.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // parameterControl0x2939Sub0
+            // 
+            this.parameterControl0x2939Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Q30;
+            resources.ApplyResources(this.parameterControl0x2939Sub0, "parameterControl0x2939Sub0");
+            this.parameterControl0x2939Sub0.Name = "parameterControl0x2939Sub0";
+            this.parameterControl0x2939Sub0.ParameterId = "I2939:0";
+            this.parameterControl0x2939Sub0.ParameterMonitor = this.parameterMonitorComponent;
+            // 
+            // label13
+            // 
+            resources.ApplyResources(this.label13, "label13");
+            this.label13.Name = "label13";
+            // 
+            // FieldOrientedControl
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.label13);
+            this.Controls.Add(this.parameterControl0x2939Sub0);
+            this.Controls.Add(this.parameterControl0x6077Sub0);
+            this.Controls.Add(this.parameterControl0x2DDDSub0);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.parameterControl0x2942Sub2);
+            this.Controls.Add(this.parameterControl0x2942Sub1);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.parameterDialogLabel3);
+            this.Controls.Add(this.parameterDialogLabel2);
+            this.Controls.Add(this.parameterControl0x29E1Sub0);
+            this.Controls.Add(this.parameterControl0x29C0Sub2);
+            this.Controls.Add(this.parameterControl0x29C0Sub1);
+            this.Controls.Add(this.parameterControl0x29E0Sub2);
+            this.Controls.Add(this.parameterControl0x29E0Sub1);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.parameterDialogLabel1);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.parameterControl0x29E3Sub0);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.parameterControl0x29E2Sub0);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.ledControlI0x2831Sub0Bit4);
+            this.Controls.Add(this.parameterControl0x6073Sub0);
+            this.Controls.Add(this.parameterControl0x6075Sub0);
+            this.Controls.Add(this.pictureBox1);
+            this.MinimumSize = new System.Drawing.Size(2300, 550);
+            this.Name = "FieldOrientedControl";
+            ((System.ComponentModel.ISupportInitialize)pictureBox1).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion Vom Komponenten-Designer generierter Code
+
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x6073Sub0;
+        private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x6075Sub0;
+        private Gui.ParameterToolbox.LedControl ledControlI0x2831Sub0Bit4;
+        private System.Windows.Forms.Label label2;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x29E2Sub0;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x29E3Sub0;
+        private GuiToolbox.ParameterDialogLabel parameterDialogLabel1;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x29E0Sub1;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x29E0Sub2;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x29C0Sub2;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x29C0Sub1;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x29E1Sub0;
+        private GuiToolbox.ParameterDialogLabel parameterDialogLabel2;
+        private GuiToolbox.ParameterDialogLabel parameterDialogLabel3;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label10;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x2942Sub2;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x2942Sub1;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x6077Sub0;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x2DDDSub0;
+        private Gui.ParameterToolbox.ParameterControl parameterControl0x2939Sub0;
+        private System.Windows.Forms.Label label13;
+    }
+}

@@ -1,0 +1,278 @@
+namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPanels
+{
+    partial class Homing_CcwLimitSwitchCwTP_1
+    {
+        /// <summary>
+        /// Erforderliche Designervariable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Verwendete Ressourcen bereinigen.
+        /// </summary>
+        /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Vom Windows Form-Designer generierter Code
+
+        /// <summary>
+        /// Erforderliche Methode für die Designerunterstützung.
+        /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+        /// </summary>
+        private void InitializeComponent()
+        {
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Homing_CcwLimitSwitchCwTP_1));
+			this.CcwLimitSwitchCwTP_1 = new System.Windows.Forms.Panel();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
+			this.label2 = new System.Windows.Forms.Label();
+			this.label5 = new System.Windows.Forms.Label();
+			this.ledControl0x500a_005_10 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+			this.parameterControl0x5020_005 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+			this.parameterControl0x500A_076 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+			this.parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+			this.pictureBox4 = new System.Windows.Forms.PictureBox();
+			this.label4 = new System.Windows.Forms.Label();
+			this.pictureBox3 = new System.Windows.Forms.PictureBox();
+			this.pictureBox2 = new System.Windows.Forms.PictureBox();
+			this.pictureBox1 = new System.Windows.Forms.PictureBox();
+			this.ledControl0x500A_005_18 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+			this.ledControl0x500A_005_5 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+			this.parameterControl0x500A_010 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+			this.parameterControl0x500A_014 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+			this.parameterControl0x500A_071 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+			this.parameterControl0x500A_077 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+			this.parameterControl0x500a_075 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+			this.parameterControl0x500a_073 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.label1 = new System.Windows.Forms.Label();
+            this.parameterControl0x500ASub80 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+            this.CcwLimitSwitchCwTP_1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// CcwLimitSwitchCwTP_1
+			// 
+            this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x500ASub80);
+            this.CcwLimitSwitchCwTP_1.Controls.Add(this.bitmapSwitchTargetPosition);
+            this.CcwLimitSwitchCwTP_1.Controls.Add(this.label2);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.label5);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.ledControl0x500a_005_10);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x5020_005);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x500A_076);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x500A_074);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.pictureBox4);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.label4);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.pictureBox3);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.pictureBox2);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.pictureBox1);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.ledControl0x500A_005_18);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.ledControl0x500A_005_5);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x500A_010);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x500A_014);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x500A_071);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x500A_077);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x500a_075);
+			this.CcwLimitSwitchCwTP_1.Controls.Add(this.parameterControl0x500a_073);
+            this.CcwLimitSwitchCwTP_1.Controls.Add(this.label1);
+            resources.ApplyResources(this.CcwLimitSwitchCwTP_1, "CcwLimitSwitchCwTP_1");
+            this.CcwLimitSwitchCwTP_1.Name = "CcwLimitSwitchCwTP_1";
+            // 
+            // bitmapSwitchTargetPosition
+            // 
+            this.bitmapSwitchTargetPosition.CurrentPanel = null;
+            this.bitmapSwitchTargetPosition.CurrentPictureBox = null;
+            resources.ApplyResources(this.bitmapSwitchTargetPosition, "bitmapSwitchTargetPosition");
+            this.bitmapSwitchTargetPosition.Name = "bitmapSwitchTargetPosition";
+            this.bitmapSwitchTargetPosition.ParameterId = "I0x500A:071";
+            this.bitmapSwitchTargetPosition.ParameterMonitor = null;
+			// 
+			// label2
+			// 
+			resources.ApplyResources(this.label2, "label2");
+			this.label2.Name = "label2";
+			// 
+			// label5
+			// 
+			resources.ApplyResources(this.label5, "label5");
+			this.label5.Name = "label5";
+			// 
+			// ledControl0x500a_005_10
+			// 
+			this.ledControl0x500a_005_10.BitExpression = null;
+			this.ledControl0x500a_005_10.BitIndex = 10;
+			resources.ApplyResources(this.ledControl0x500a_005_10, "ledControl0x500a_005_10");
+			this.ledControl0x500a_005_10.Name = "ledControl0x500a_005_10";
+			this.ledControl0x500a_005_10.ParameterId = "I0x500A:005";
+			this.ledControl0x500a_005_10.TextRequired = false;
+			// 
+			// parameterControl0x5020_005
+			// 
+			this.parameterControl0x5020_005.AllowEdit = false;
+			this.parameterControl0x5020_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Standard;
+			resources.ApplyResources(this.parameterControl0x5020_005, "parameterControl0x5020_005");
+			this.parameterControl0x5020_005.Name = "parameterControl0x5020_005";
+			this.parameterControl0x5020_005.ParameterId = "I0x2631:059";
+			// 
+			// parameterControl0x500A_076
+			// 
+			resources.ApplyResources(this.parameterControl0x500A_076, "parameterControl0x500A_076");
+			this.parameterControl0x500A_076.Name = "parameterControl0x500A_076";
+			this.parameterControl0x500A_076.ParameterId = "I0x500A:076";
+			// 
+			// parameterControl0x500A_074
+			// 
+			resources.ApplyResources(this.parameterControl0x500A_074, "parameterControl0x500A_074");
+			this.parameterControl0x500A_074.Name = "parameterControl0x500A_074";
+			this.parameterControl0x500A_074.ParameterId = "I0x500A:074";
+			// 
+			// pictureBox4
+			// 
+			resources.ApplyResources(this.pictureBox4, "pictureBox4");
+			this.pictureBox4.Name = "pictureBox4";
+			this.pictureBox4.TabStop = false;
+			// 
+			// label4
+			// 
+			resources.ApplyResources(this.label4, "label4");
+			this.label4.Name = "label4";
+			// 
+			// pictureBox3
+			// 
+			resources.ApplyResources(this.pictureBox3, "pictureBox3");
+			this.pictureBox3.Name = "pictureBox3";
+			this.pictureBox3.TabStop = false;
+			// 
+			// pictureBox2
+			// 
+			resources.ApplyResources(this.pictureBox2, "pictureBox2");
+			this.pictureBox2.Name = "pictureBox2";
+			this.pictureBox2.TabStop = false;
+			// 
+			// pictureBox1
+			// 
+			resources.ApplyResources(this.pictureBox1, "pictureBox1");
+			this.pictureBox1.Name = "pictureBox1";
+			this.pictureBox1.TabStop = false;
+			// 
+			// ledControl0x500A_005_18
+			// 
+			this.ledControl0x500A_005_18.BitExpression = null;
+			this.ledControl0x500A_005_18.BitIndex = 18;
+			resources.ApplyResources(this.ledControl0x500A_005_18, "ledControl0x500A_005_18");
+			this.ledControl0x500A_005_18.Name = "ledControl0x500A_005_18";
+			this.ledControl0x500A_005_18.ParameterId = "I0x500A:005";
+			this.ledControl0x500A_005_18.TextAlignment = Lanrovel.Gui.ParameterToolbox.Alignment.Right;
+			// 
+			// ledControl0x500A_005_5
+			// 
+			this.ledControl0x500A_005_5.BitExpression = null;
+			this.ledControl0x500A_005_5.BitIndex = 5;
+			resources.ApplyResources(this.ledControl0x500A_005_5, "ledControl0x500A_005_5");
+			this.ledControl0x500A_005_5.Name = "ledControl0x500A_005_5";
+			this.ledControl0x500A_005_5.ParameterId = "I0x500A:005";
+			this.ledControl0x500A_005_5.TextAlignment = Lanrovel.Gui.ParameterToolbox.Alignment.Right;
+			// 
+			// parameterControl0x500A_010
+			// 
+			this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.CheckboxWithButton;
+			resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
+			this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
+			this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
+			// 
+			// parameterControl0x500A_014
+			// 
+			this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.CheckboxWithButton;
+			resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
+			this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
+			this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
+			// 
+			// parameterControl0x500A_071
+			// 
+			this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Compact;
+			resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
+			this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
+			this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
+			// 
+			// parameterControl0x500A_077
+			// 
+			resources.ApplyResources(this.parameterControl0x500A_077, "parameterControl0x500A_077");
+			this.parameterControl0x500A_077.Name = "parameterControl0x500A_077";
+			this.parameterControl0x500A_077.ParameterId = "I0x500A:077";
+			// 
+			// parameterControl0x500a_075
+			// 
+			resources.ApplyResources(this.parameterControl0x500a_075, "parameterControl0x500a_075");
+			this.parameterControl0x500a_075.Name = "parameterControl0x500a_075";
+			this.parameterControl0x500a_075.ParameterId = "I0x500A:075";
+			// 
+			// parameterControl0x500a_073
+			// 
+			resources.ApplyResources(this.parameterControl0x500a_073, "parameterControl0x500a_073");
+			this.parameterControl0x500a_073.Name = "parameterControl0x500a_073";
+			this.parameterControl0x500a_073.ParameterId = "I0x500A:073";
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Name = "label1";
+            // 
+            // parameterControl0x500ASub80
+            // 
+            this.parameterControl0x500ASub80.AllowEdit = false;
+            this.parameterControl0x500ASub80.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Standard;
+            resources.ApplyResources(this.parameterControl0x500ASub80, "parameterControl0x500ASub80");
+            this.parameterControl0x500ASub80.Name = "parameterControl0x500ASub80";
+            this.parameterControl0x500ASub80.ParameterId = "I0x500A:080";
+            // 
+            // Homing_CcwLimitSwitchCwTP_1
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.CcwLimitSwitchCwTP_1);
+			this.Name = "Homing_CcwLimitSwitchCwTP_1";
+			this.CcwLimitSwitchCwTP_1.ResumeLayout(false);
+			this.CcwLimitSwitchCwTP_1.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+			this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+		private System.Windows.Forms.Panel CcwLimitSwitchCwTP_1;
+		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label label5;
+		private ParameterToolbox.LedControl ledControl0x500a_005_10;
+		private ParameterToolbox.ParameterControl parameterControl0x5020_005;
+		private ParameterToolbox.ParameterControl parameterControl0x500A_076;
+		private ParameterToolbox.ParameterControl parameterControl0x500A_074;
+		private System.Windows.Forms.PictureBox pictureBox4;
+		private System.Windows.Forms.Label label4;
+		private System.Windows.Forms.PictureBox pictureBox3;
+		private System.Windows.Forms.PictureBox pictureBox2;
+		private System.Windows.Forms.PictureBox pictureBox1;
+		private ParameterToolbox.LedControl ledControl0x500A_005_18;
+		private ParameterToolbox.LedControl ledControl0x500A_005_5;
+		private ParameterToolbox.ParameterControl parameterControl0x500A_010;
+		private ParameterToolbox.ParameterControl parameterControl0x500A_014;
+		private ParameterToolbox.ParameterControl parameterControl0x500A_071;
+		private ParameterToolbox.ParameterControl parameterControl0x500A_077;
+		private ParameterToolbox.ParameterControl parameterControl0x500a_075;
+		private ParameterToolbox.ParameterControl parameterControl0x500a_073;
+        private System.Windows.Forms.Label label1;
+        private Comman.BitmapSwitch bitmapSwitchTargetPosition;
+        private ParameterToolbox.ParameterControl parameterControl0x500ASub80;
+    }
+}

@@ -1,0 +1,283 @@
+using System.Windows;
+using System.Windows.Forms;
+using Lanrovel.Gui.ParameterToolbox;
+using Lanrovel.Gui.ParameterList;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
+using System.Drawing;
+
+namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPanels
+{
+  partial class Homing_CwLimitSwitchCcwTP_2
+  {
+    /// <summary> 
+    /// Required designer variable.
+    /// </summary>
+    private System.ComponentModel.IContainer components = null;
+
+    /// <summary> 
+    /// Clean up any resources being used.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing && (components != null))
+      {
+        components.Dispose();
+      }
+      base.Dispose(disposing);
+    }
+    #region Windows Form Designer generated code
+
+    /// <summary> 
+    /// Required method for Designer support - do not modify 
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Homing_CwLimitSwitchCcwTP_2));
+      this.CwLimitSwitchCcwTP_2 = new System.Windows.Forms.Panel();
+      this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
+      this.label2 = new System.Windows.Forms.Label();
+      this.label5 = new System.Windows.Forms.Label();
+      this.ledControl0x500a_005_09 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+      this.parameterControl0x5020_005 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500A_076 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.pictureBox4 = new System.Windows.Forms.PictureBox();
+      this.label4 = new System.Windows.Forms.Label();
+      this.pictureBox3 = new System.Windows.Forms.PictureBox();
+      this.pictureBox2 = new System.Windows.Forms.PictureBox();
+      this.pictureBox1 = new System.Windows.Forms.PictureBox();
+      this.ledControl0x500A_005_18 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+      this.ledControl0x500A_005_5 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+      this.parameterControl0x500A_010 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500A_014 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500A_071 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500A_077 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500a_075 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500a_073 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.label1 = new System.Windows.Forms.Label();
+      this.parameterControl0x500ASub80 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.CwLimitSwitchCcwTP_2.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+      this.SuspendLayout();
+      // 
+      // CwLimitSwitchCcwTP_2
+      // 
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x500ASub80);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.bitmapSwitchTargetPosition);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.label2);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.label5);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.ledControl0x500a_005_09);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x5020_005);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x500A_076);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x500A_074);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.pictureBox4);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.label4);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.pictureBox3);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.pictureBox2);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.pictureBox1);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.ledControl0x500A_005_18);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.ledControl0x500A_005_5);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x500A_010);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x500A_014);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x500A_071);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x500A_077);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x500a_075);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.parameterControl0x500a_073);
+      this.CwLimitSwitchCcwTP_2.Controls.Add(this.label1);
+      resources.ApplyResources(this.CwLimitSwitchCcwTP_2, "CwLimitSwitchCcwTP_2");
+      this.CwLimitSwitchCcwTP_2.Name = "CwLimitSwitchCcwTP_2";
+      // 
+      // bitmapSwitchTargetPosition
+      // 
+      this.bitmapSwitchTargetPosition.CurrentPanel = null;
+      this.bitmapSwitchTargetPosition.CurrentPictureBox = null;
+      resources.ApplyResources(this.bitmapSwitchTargetPosition, "bitmapSwitchTargetPosition");
+      this.bitmapSwitchTargetPosition.Name = "bitmapSwitchTargetPosition";
+      this.bitmapSwitchTargetPosition.ParameterId = "I0x500A:071";
+      this.bitmapSwitchTargetPosition.ParameterMonitor = null;
+      // 
+      // label2
+      // 
+      resources.ApplyResources(this.label2, "label2");
+      this.label2.Name = "label2";
+      // 
+      // label5
+      // 
+      resources.ApplyResources(this.label5, "label5");
+      this.label5.Name = "label5";
+      // 
+      // ledControl0x500a_005_09
+      // 
+      this.ledControl0x500a_005_09.BitExpression = null;
+      this.ledControl0x500a_005_09.BitIndex = 9;
+      resources.ApplyResources(this.ledControl0x500a_005_09, "ledControl0x500a_005_09");
+      this.ledControl0x500a_005_09.Name = "ledControl0x500a_005_09";
+      this.ledControl0x500a_005_09.ParameterId = "I0x500A:005";
+      this.ledControl0x500a_005_09.TextRequired = false;
+      // 
+      // parameterControl0x5020_005
+      // 
+      this.parameterControl0x5020_005.AllowEdit = false;
+      this.parameterControl0x5020_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+      resources.ApplyResources(this.parameterControl0x5020_005, "parameterControl0x5020_005");
+      this.parameterControl0x5020_005.Name = "parameterControl0x5020_005";
+      this.parameterControl0x5020_005.ParameterId = "I0x2631:060";
+      // 
+      // parameterControl0x500A_076
+      // 
+      resources.ApplyResources(this.parameterControl0x500A_076, "parameterControl0x500A_076");
+      this.parameterControl0x500A_076.Name = "parameterControl0x500A_076";
+      this.parameterControl0x500A_076.ParameterId = "I0x500A:076";
+      // 
+      // parameterControl0x500A_074
+      // 
+      resources.ApplyResources(this.parameterControl0x500A_074, "parameterControl0x500A_074");
+      this.parameterControl0x500A_074.Name = "parameterControl0x500A_074";
+      this.parameterControl0x500A_074.ParameterId = "I0x500A:074";
+      // 
+      // pictureBox4
+      // 
+      resources.ApplyResources(this.pictureBox4, "pictureBox4");
+      this.pictureBox4.Name = "pictureBox4";
+      this.pictureBox4.TabStop = false;
+      // 
+      // label4
+      // 
+      resources.ApplyResources(this.label4, "label4");
+      this.label4.Name = "label4";
+      // 
+      // pictureBox3
+      // 
+      resources.ApplyResources(this.pictureBox3, "pictureBox3");
+      this.pictureBox3.Name = "pictureBox3";
+      this.pictureBox3.TabStop = false;
+      // 
+      // pictureBox2
+      // 
+      resources.ApplyResources(this.pictureBox2, "pictureBox2");
+      this.pictureBox2.Name = "pictureBox2";
+      this.pictureBox2.TabStop = false;
+      // 
+      // pictureBox1
+      // 
+      this.pictureBox1.Image = Resource.homing_mode_2_500x175;
+      resources.ApplyResources(this.pictureBox1, "pictureBox1");
+      this.pictureBox1.Name = "pictureBox1";
+      this.pictureBox1.TabStop = false;
+      // 
+      // ledControl0x500A_005_18
+      // 
+      this.ledControl0x500A_005_18.BitExpression = null;
+      this.ledControl0x500A_005_18.BitIndex = 18;
+      resources.ApplyResources(this.ledControl0x500A_005_18, "ledControl0x500A_005_18");
+      this.ledControl0x500A_005_18.Name = "ledControl0x500A_005_18";
+      this.ledControl0x500A_005_18.ParameterId = "I0x500A:005";
+      this.ledControl0x500A_005_18.TextAlignment = Lanrovel.Gui.ParameterToolbox.Alignment.Bottom;
+      // 
+      // ledControl0x500A_005_5
+      // 
+      this.ledControl0x500A_005_5.BitExpression = null;
+      this.ledControl0x500A_005_5.BitIndex = 5;
+      resources.ApplyResources(this.ledControl0x500A_005_5, "ledControl0x500A_005_5");
+      this.ledControl0x500A_005_5.Name = "ledControl0x500A_005_5";
+      this.ledControl0x500A_005_5.ParameterId = "I0x500A:005";
+      this.ledControl0x500A_005_5.TextAlignment = Lanrovel.Gui.ParameterToolbox.Alignment.Bottom;
+      // 
+      // parameterControl0x500A_010
+      // 
+      this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Ptb2202;
+      resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
+      this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
+      this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
+      // 
+      // parameterControl0x500A_014
+      // 
+      this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Ptb2202;
+      resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
+      this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
+      this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
+      // 
+      // parameterControl0x500A_071
+      // 
+      this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Ptb0202;
+      resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
+      this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
+      this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
+      // 
+      // parameterControl0x500A_077
+      // 
+      resources.ApplyResources(this.parameterControl0x500A_077, "parameterControl0x500A_077");
+      this.parameterControl0x500A_077.Name = "parameterControl0x500A_077";
+      this.parameterControl0x500A_077.ParameterId = "I0x500A:077";
+      // 
+      // parameterControl0x500a_075
+      // 
+      resources.ApplyResources(this.parameterControl0x500a_075, "parameterControl0x500a_075");
+      this.parameterControl0x500a_075.Name = "parameterControl0x500a_075";
+      this.parameterControl0x500a_075.ParameterId = "I0x500A:075";
+      // 
+      // parameterControl0x500a_073
+      // 
+      resources.ApplyResources(this.parameterControl0x500a_073, "parameterControl0x500a_073");
+      this.parameterControl0x500a_073.Name = "parameterControl0x500a_073";
+      this.parameterControl0x500a_073.ParameterId = "I0x500A:073";
+      // 
+      // label1
+      // 
+      resources.ApplyResources(this.label1, "label1");
+      this.label1.Name = "label1";
+      // 
+      // parameterControl0x500ASub80
+      // 
+      this.parameterControl0x500ASub80.AllowEdit = false;
+      this.parameterControl0x500ASub80.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+      resources.ApplyResources(this.parameterControl0x500ASub80, "parameterControl0x500ASub80");
+      this.parameterControl0x500ASub80.Name = "parameterControl0x500ASub80";
+      this.parameterControl0x500ASub80.ParameterId = "I0x500A:080";
+      // 
+      // Homing_CwLimitSwitchCcwTP_2
+      // 
+      resources.ApplyResources(this, "$this");
+      this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+      this.Controls.Add(this.CwLimitSwitchCcwTP_2);
+      this.Name = "Homing_CwLimitSwitchCcwTP_2";
+      this.CwLimitSwitchCcwTP_2.ResumeLayout(false);
+      this.CwLimitSwitchCcwTP_2.PerformLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+      this.ResumeLayout(false);
+
+    }
+    #endregion
+
+    private System.Windows.Forms.Panel CwLimitSwitchCcwTP_2;
+    private Comman.BitmapSwitch bitmapSwitchTargetPosition;
+    private Label label2;
+    private Label label5;
+    private LedControl ledControl0x500a_005_09;
+    private ParameterControl parameterControl0x5020_005;
+    private ParameterControl parameterControl0x500A_076;
+    private ParameterControl parameterControl0x500A_074;
+    private PictureBox pictureBox4;
+    private Label label4;
+    private PictureBox pictureBox3;
+    private PictureBox pictureBox2;
+    private PictureBox pictureBox1;
+    private LedControl ledControl0x500A_005_18;
+    private LedControl ledControl0x500A_005_5;
+    private ParameterControl parameterControl0x500A_010;
+    private ParameterControl parameterControl0x500A_014;
+    private ParameterControl parameterControl0x500A_071;
+    private ParameterControl parameterControl0x500A_077;
+    private ParameterControl parameterControl0x500a_075;
+    private ParameterControl parameterControl0x500a_073;
+    private Label label1;
+    private ParameterControl parameterControl0x500ASub80;
+  }
+}

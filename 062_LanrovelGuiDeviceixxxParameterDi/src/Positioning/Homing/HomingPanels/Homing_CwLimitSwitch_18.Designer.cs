@@ -1,0 +1,297 @@
+using System;
+using System.Windows.Forms;
+
+namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPanels
+{
+  public class Homing_CwLimitSwitch_18 : Form
+  {        
+    /// <summary>
+    /// Initializes a new instance of the <see cref="Homing_CwLimitSwitch_18"/> class.
+    /// </summary>
+    public Homing_CwLimitSwitch_18()
+    {
+      InitializeComponent();
+      this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel",
+                                                      Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, null, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
+      this.bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, (short)0, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
+      this.parameterControl0x2631_060.Tag = "PdIdPositioningLimits";
+    }
+
+    /// <summary>
+    /// Navigates to the page named by the tag of the clicked parameter control.
+    /// </summary>
+    private void parameterControl_LinkClicked(object sender, EventArgs e)
+    {
+      ParameterToolbox.ParameterControl parameterControl = sender as ParameterToolbox.ParameterControl;
+      if (parameterControl == null || parameterControl.Tag == null)
+      {
+        return;
+      }
+
+      HomingControl homingControl = parameterControl.Parent?.Parent?.Parent as HomingControl;
+      if (homingControl != null)
+      {
+        homingControl.GetContainer().NavigateTo(parameterControl.Tag.ToString());
+      }
+    }
+   
+    /// <summary>
+    /// Clean up any resources being used.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing && (this.components != null))
+      {
+        this.components.Dispose();
+      }
+      base.Dispose(disposing);
+    }
+
+    #region Windows Form Designer generated code
+
+    /// <summary>
+    /// Required method for Designer support - do not modify
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Homing_CwLimitSwitch_18));
+      this.CwLimitSwitch_18 = new System.Windows.Forms.Panel();
+      this.label8 = new System.Windows.Forms.Label();
+      this.ledControl0x500a_005_9 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+      this.parameterControl0x2631_060 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500A_076 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.pictureBox4 = new System.Windows.Forms.PictureBox();
+      this.label4 = new System.Windows.Forms.Label();
+      this.pictureBox3 = new System.Windows.Forms.PictureBox();
+      this.pictureBox2 = new System.Windows.Forms.PictureBox();
+      this.pictureBox_Homing_mode_18 = new System.Windows.Forms.PictureBox();
+      this.ledControl0x500A_005_18 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+      this.ledControl0x500A_005_5 = new Lanrovel.Gui.ParameterToolbox.LedControl();
+      this.parameterControl0x500A_010 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500A_014 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500A_071 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.label2 = new System.Windows.Forms.Label();
+      this.parameterControl0x500A_077 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500a_075 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.parameterControl0x500a_073 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
+      this.label1 = new System.Windows.Forms.Label();
+      this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
+      this.CwLimitSwitch_18.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Homing_mode_18)).BeginInit();
+      this.SuspendLayout();
+      // 
+      // CwLimitSwitch_18
+      // 
+      this.CwLimitSwitch_18.Controls.Add(this.bitmapSwitchTargetPosition);
+      this.CwLimitSwitch_18.Controls.Add(this.label8);
+      this.CwLimitSwitch_18.Controls.Add(this.ledControl0x500a_005_9);
+      this.CwLimitSwitch_18.Controls.Add(this.parameterControl0x2631_060);
+      this.CwLimitSwitch_18.Controls.Add(this.parameterControl0x500A_076);
+      this.CwLimitSwitch_18.Controls.Add(this.parameterControl0x500A_074);
+      this.CwLimitSwitch_18.Controls.Add(this.pictureBox4);
+      this.CwLimitSwitch_18.Controls.Add(this.label4);
+      this.CwLimitSwitch_18.Controls.Add(this.pictureBox3);
+      this.CwLimitSwitch_18.Controls.Add(this.pictureBox2);
+      this.CwLimitSwitch_18.Controls.Add(this.pictureBox_Homing_mode_18);
+      this.CwLimitSwitch_18.Controls.Add(this.ledControl0x500A_005_18);
+      this.CwLimitSwitch_18.Controls.Add(this.ledControl0x500A_005_5);
+      this.CwLimitSwitch_18.Controls.Add(this.parameterControl0x500A_010);
+      this.CwLimitSwitch_18.Controls.Add(this.parameterControl0x500A_014);
+      this.CwLimitSwitch_18.Controls.Add(this.parameterControl0x500A_071);
+      this.CwLimitSwitch_18.Controls.Add(this.label2);
+      this.CwLimitSwitch_18.Controls.Add(this.parameterControl0x500A_077);
+      this.CwLimitSwitch_18.Controls.Add(this.parameterControl0x500a_075);
+      this.CwLimitSwitch_18.Controls.Add(this.parameterControl0x500a_073);
+      this.CwLimitSwitch_18.Controls.Add(this.label1);
+      resources.ApplyResources(this.CwLimitSwitch_18, "CwLimitSwitch_18");
+      this.CwLimitSwitch_18.Name = "CwLimitSwitch_18";
+      // 
+      // label8
+      // 
+      resources.ApplyResources(this.label8, "label8");
+      this.label8.Name = "label8";
+      // 
+      // ledControl0x500a_005_9
+      // 
+      this.ledControl0x500a_005_9.BitExpression = null;
+      this.ledControl0x500a_005_9.BitIndex = ((short)(9));
+      resources.ApplyResources(this.ledControl0x500a_005_9, "ledControl0x500a_005_9");
+      this.ledControl0x500a_005_9.Name = "ledControl0x500a_005_9";
+      this.ledControl0x500a_005_9.ParameterId = "I0x500A:005";
+      this.ledControl0x500a_005_9.TextRequired = false;
+      // 
+      // parameterControl0x2631_060
+      // 
+      this.parameterControl0x2631_060.AllowEdit = false;
+      this.parameterControl0x2631_060.LanrovelLayout = 9;
+      this.parameterControl0x2631_060.LinkEnabled = true;
+      resources.ApplyResources(this.parameterControl0x2631_060, "parameterControl0x2631_060");
+      this.parameterControl0x2631_060.Name = "parameterControl0x2631_060";
+      this.parameterControl0x2631_060.ParameterId = "I0x2631:060";
+      this.parameterControl0x2631_060.LinkClicked += new System.EventHandler<System.EventArgs>(this.parameterControl_LinkClicked);
+      // 
+      // parameterControl0x500A_076
+      // 
+      resources.ApplyResources(this.parameterControl0x500A_076, "parameterControl0x500A_076");
+      this.parameterControl0x500A_076.Name = "parameterControl0x500A_076";
+      this.parameterControl0x500A_076.ParameterId = "I0x500A:076";
+      // 
+      // parameterControl0x500A_074
+      // 
+      resources.ApplyResources(this.parameterControl0x500A_074, "parameterControl0x500A_074");
+      this.parameterControl0x500A_074.Name = "parameterControl0x500A_074";
+      this.parameterControl0x500A_074.ParameterId = "I0x500A:074";
+      // 
+      // pictureBox4
+      // 
+      resources.ApplyResources(this.pictureBox4, "pictureBox4");
+      this.pictureBox4.Name = "pictureBox4";
+      this.pictureBox4.TabStop = false;
+      // 
+      // label4
+      // 
+      resources.ApplyResources(this.label4, "label4");
+      this.label4.Name = "label4";
+      // 
+      // pictureBox3
+      // 
+      resources.ApplyResources(this.pictureBox3, "pictureBox3");
+      this.pictureBox3.Name = "pictureBox3";
+      this.pictureBox3.TabStop = false;
+      // 
+      // pictureBox2
+      // 
+      resources.ApplyResources(this.pictureBox2, "pictureBox2");
+      this.pictureBox2.Name = "pictureBox2";
+      this.pictureBox2.TabStop = false;
+      // 
+      // pictureBox_Homing_mode_18
+      // 
+      resources.ApplyResources(this.pictureBox_Homing_mode_18, "pictureBox_Homing_mode_18");
+      this.pictureBox_Homing_mode_18.Name = "pictureBox_Homing_mode_18";
+      this.pictureBox_Homing_mode_18.TabStop = false;
+      // 
+      // ledControl0x500A_005_18
+      // 
+      this.ledControl0x500A_005_18.BitExpression = null;
+      this.ledControl0x500A_005_18.BitIndex = ((short)(18));
+      resources.ApplyResources(this.ledControl0x500A_005_18, "ledControl0x500A_005_18");
+      this.ledControl0x500A_005_18.Name = "ledControl0x500A_005_18";
+      this.ledControl0x500A_005_18.ParameterId = "I0x500A:005";
+      this.ledControl0x500A_005_18.TextAlignment = Lanrovel.Gui.ParameterToolbox.Alignment.BottomCenter;
+      // 
+      // ledControl0x500A_005_5
+      // 
+      this.ledControl0x500A_005_5.BitExpression = null;
+      this.ledControl0x500A_005_5.BitIndex = ((short)(5));
+      resources.ApplyResources(this.ledControl0x500A_005_5, "ledControl0x500A_005_5");
+      this.ledControl0x500A_005_5.Name = "ledControl0x500A_005_5";
+      this.ledControl0x500A_005_5.ParameterId = "I0x500A:005";
+      this.ledControl0x500A_005_5.TextAlignment = Lanrovel.Gui.ParameterToolbox.Alignment.BottomCenter;
+      // 
+      // parameterControl0x500A_010
+      // 
+      this.parameterControl0x500A_010.LanrovelLayout = 11;
+      resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
+      this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
+      this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
+      // 
+      // parameterControl0x500A_014
+      // 
+      this.parameterControl0x500A_014.LanrovelLayout = 11;
+      resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
+      this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
+      this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
+      // 
+      // parameterControl0x500A_071
+      // 
+      this.parameterControl0x500A_071.LanrovelLayout = 1;
+      resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
+      this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
+      this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
+      // 
+      // label2
+      // 
+      resources.ApplyResources(this.label2, "label2");
+      this.label2.Name = "label2";
+      // 
+      // parameterControl0x500A_077
+      // 
+      resources.ApplyResources(this.parameterControl0x500A_077, "parameterControl0x500A_077");
+      this.parameterControl0x500A_077.Name = "parameterControl0x500A_077";
+      this.parameterControl0x500A_077.ParameterId = "I0x500A:077";
+      // 
+      // parameterControl0x500a_075
+      // 
+      resources.ApplyResources(this.parameterControl0x500a_075, "parameterControl0x500a_075");
+      this.parameterControl0x500a_075.Name = "parameterControl0x500a_075";
+      this.parameterControl0x500a_075.ParameterId = "I0x500A:075";
+      // 
+      // parameterControl0x500a_073
+      // 
+      resources.ApplyResources(this.parameterControl0x500a_073, "parameterControl0x500a_073");
+      this.parameterControl0x500a_073.Name = "parameterControl0x500a_073";
+      this.parameterControl0x500a_073.ParameterId = "I0x500A:073";
+      // 
+      // label1
+      // 
+      resources.ApplyResources(this.label1, "label1");
+      this.label1.Name = "label1";
+      // 
+      // bitmapSwitchTargetPosition
+      // 
+      this.bitmapSwitchTargetPosition.CurrentPanel = null;
+      this.bitmapSwitchTargetPosition.CurrentPictureBox = null;
+      resources.ApplyResources(this.bitmapSwitchTargetPosition, "bitmapSwitchTargetPosition");
+      this.bitmapSwitchTargetPosition.Name = "bitmapSwitchTargetPosition";
+      this.bitmapSwitchTargetPosition.ParameterId = "I0x500A:071";
+      this.bitmapSwitchTargetPosition.ParameterMonitor = null;
+      // 
+      // Homing_CwLimitSwitch_18
+      // 
+      resources.ApplyResources(this, "$this");
+      this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+      this.Controls.Add(this.CwLimitSwitch_18);
+      this.Name = "Homing_CwLimitSwitch_18";
+      this.CwLimitSwitch_18.ResumeLayout(false);
+      this.CwLimitSwitch_18.PerformLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Homing_mode_18)).EndInit();
+      this.ResumeLayout(false);
+
+    }
+
+    #endregion
+
+    private System.ComponentModel.IContainer components = null;
+    private System.Windows.Forms.Panel CwLimitSwitch_18;
+    private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
+    private Label label8;
+    private ParameterToolbox.LedControl ledControl0x500a_005_9;
+    private ParameterToolbox.ParameterControl parameterControl0x2631_060;
+    private ParameterToolbox.ParameterControl parameterControl0x500A_076;
+    private ParameterToolbox.ParameterControl parameterControl0x500A_074;
+    private PictureBox pictureBox4;
+    private Label label4;
+    private PictureBox pictureBox3;
+    private PictureBox pictureBox2;
+    private PictureBox pictureBox_Homing_mode_18;
+    private ParameterToolbox.LedControl ledControl0x500A_005_18;
+    private ParameterToolbox.LedControl ledControl0x500A_005_5;
+    private ParameterToolbox.ParameterControl parameterControl0x500A_010;
+    private ParameterToolbox.ParameterControl parameterControl0x500A_014;
+    private ParameterToolbox.ParameterControl parameterControl0x500A_071;
+    private Label label2;
+    private ParameterToolbox.ParameterControl parameterControl0x500A_077;
+    private ParameterToolbox.ParameterControl parameterControl0x500a_075;
+    private ParameterToolbox.ParameterControl parameterControl0x500a_073;
+    private Label label1;
+  }
+}
