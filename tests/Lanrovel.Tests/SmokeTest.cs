@@ -1,0 +1,10 @@
+namespace Lanrovel.Tests
+{
+    using Xunit;
+
+    public class SmokeTest
+    {
+        [Fact]
+        public void Runs() => Assert.True(true);
+    }
+}
