@@ -1,13 +1,96 @@
 namespace Lanrovel.EASYStarter
 {
     using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using global::Engineering.ComponentModel.DeviceStrategies;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Customization;
+    using Lanrovel.Engineering.Customization.Contracts.Services;
+    using Lanrovel.Engineering.WpfInfrastructure;
+    using Lanrovel.GuiToolbox;
 
+    /// <summary>
+    /// The start of the main program.
+    /// </summary>
     internal static class Program
     {
+        /// <summary>
+        /// Starts the program: splash, tracing, main window, the registration of the library's services, modules
+        /// and strategies, then the main window's message loop.
+        /// </summary>
         [STAThread]
-        private static int Main()
+        private static int Main ()
         {
-            return 0;
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            SplashScreen.ShowSplash("EASY Starter V" + typeof(Program).Assembly.GetName().Version, string.Empty, null);
+            TracingStartUp.InitializeTracing(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory));
+
+            var mainForm = new MainForm();
+            var modules = SystemManager.Initialize(mainForm);
+            Register(modules);
+            SystemManager.Startup();
+
+            WindowInteropProvider.MainForm = mainForm;
+            SystemManager.OnProgramInitialized(mainForm);
+            SplashScreen.CloseSplash();
+
+            Application.Run(mainForm);
+
+            SystemManager.RemoveTemporaryDirectory();
+            return (int)SystemManager.ExitCode;
+        }
+
+        /// <summary>
+        /// Registers the core services, the modules, the components and the strategies of the library with the
+        /// system manager, in this order.
+        /// </summary>
+        internal static void Register (EngineeringModulesContainer modules)
+        {
+            // The customization comes first: the temporary directory needs it.
+            SystemManager.RegisterService<ICustomization, Customization>();
+
+            var types = GetLoadableTypes(typeof(SystemManager).Assembly).Where(t => t.IsClass && !t.IsAbstract).ToList();
+
+            foreach (var moduleType in types.Where(t => typeof(IEngineeringModule).IsAssignableFrom(t)))
+            {
+                modules.Add((IEngineeringModule)Activator.CreateInstance(moduleType));
+            }
+            modules.Initialize();
+
+            foreach (var type in types)
+            {
+                SystemManager.RegisterComponent(type);
+            }
+
+            foreach (var type in types)
+            {
+                SystemManager.RegisterStrategyComponent(type);
+            }
+
+            foreach (var registrarType in types.Where(t => typeof(IDeviceStrategiesRegistrar).IsAssignableFrom(t)))
+            {
+                ((IDeviceStrategiesRegistrar)Activator.CreateInstance(registrarType)).RegisterDeviceStrategies();
+            }
+        }
+
+        /// <summary>
+        /// Returns the types of the assembly that load; under Mono the WPF types don't.
+        /// </summary>
+        private static IEnumerable<Type> GetLoadableTypes (Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException ex)
+            {
+                return ex.Types.Where(t => t != null);
+            }
         }
     }
 }

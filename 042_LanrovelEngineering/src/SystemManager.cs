@@ -644,7 +644,7 @@ namespace Lanrovel.Engineering
             tracing.EnterMethod();
             // The child container sees all registrations of the parent. Its own registrations do
             // not affect the parent.
-            IUnityContainer result = serviceContainer.CreateChildContainer();
+            IUnityContainer result = ((IUnityContainer)serviceContainer).CreateChildContainer();
             tracing.LeaveMethod(result);
             return result;
         }

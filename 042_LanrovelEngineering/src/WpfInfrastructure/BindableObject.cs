@@ -1,7 +1,7 @@
 namespace Lanrovel.Engineering.WpfInfrastructure
 {
     using System.ComponentModel;
-    using Engineering.Properties;
+    using JetBrains.Annotations;
 
     public class BindableObject : INotifyPropertyChanged
     {

@@ -1,0 +1,17 @@
+namespace Lanrovel.Engineering
+{
+    /// <summary>
+    /// Takes the services that a module adds and registers them with the system manager.
+    /// </summary>
+    public class EngineeringServicesContainer
+    {
+        /// <summary>
+        /// Adds the implementation of a service.
+        /// </summary>
+        public void Add<TService, TImplementation> ()
+            where TImplementation : class, TService
+        {
+            SystemManager.RegisterService<TService, TImplementation>();
+        }
+    }
+}

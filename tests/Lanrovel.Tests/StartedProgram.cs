@@ -1,0 +1,28 @@
+namespace Lanrovel.Tests
+{
+    using System;
+    using System.Windows.Forms;
+    using Lanrovel.EASYStarter;
+    using Lanrovel.Engineering;
+
+    /// <summary>
+    /// Runs the main program's start once for all tests, as Program.Main does, without the window's message loop:
+    /// the system manager may be initialized only once in a process.
+    /// </summary>
+    public static class StartedProgram
+    {
+        private static readonly Lazy<Form> MainWindow = new Lazy<Form>(() =>
+        {
+            var form = new Form();
+            var modules = SystemManager.Initialize(form);
+            Program.Register(modules);
+            SystemManager.Startup();
+            return form;
+        });
+
+        /// <summary>
+        /// Starts the program once and returns the window that the system manager was initialized with.
+        /// </summary>
+        public static Form Start () => MainWindow.Value;
+    }
+}
