@@ -70,7 +70,6 @@ public partial class App : PrismApplication
     /// <inheritdoc />
     protected override void OnInitialized()
     {
-        InitializeComponent();
     }
 
     /// <inheritdoc />

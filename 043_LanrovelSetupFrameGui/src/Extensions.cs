@@ -100,7 +100,7 @@ public static class Extensions
     public static bool IsRemovable(this IPackage package) 
     {
         // A null package counts as removable; either permanent flag makes it non-removable.
-        return package?.Flags.HasFlag(PackageFlags.Permanent) != true && package?.Settings?.Mode.HasFlag(PackageModeFlags.Permanent) != true;
+        return package?.Flags.HasFlag(PackageFlags.PackagePermanent) != true && package?.Settings?.Mode.HasFlag(PackageModeFlags.Permanent) != true;
     }
 
     public static void UpdateLanguage(this FrameworkElement e)

@@ -5,6 +5,7 @@ using Lanrovel.Setup.Frame.Contracts;
 using Lanrovel.Setup.Frame.Contracts.Gui;
 using Lanrovel.Setup.Frame.Gui.Common.Events;
 using Lanrovel.Setup.Frame.Gui.Contracts;
+using Lanrovel.Setup.Frame.Gui.Resources;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Mvvm;

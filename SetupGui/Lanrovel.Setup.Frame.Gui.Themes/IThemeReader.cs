@@ -1,0 +1,9 @@
+namespace Lanrovel.Setup.Frame.Gui.Themes
+{
+    /// <summary>
+    /// The theme service that the application registers; no view calls it yet.
+    /// </summary>
+    public interface IThemeReader
+    {
+    }
+}
