@@ -1,7 +1,6 @@
 using Lanrovel.Engineering.Compression.FileSystem.File;
 using Lanrovel.Engineering.Compression.FileSystem.Folder;
 using Lanrovel.Engineering.Compression.Zip;
-using Lanrovel.Engineering.Compression.Zip.Compression;
 using ElviLia.Model;
 using System;
 using System.Collections.Generic;
@@ -249,7 +248,7 @@ namespace ElviLia
                     // Copy file
                     var copyTargetFile = new DiskFile(ldaFile.FullName);
                     // Overwrites an existing destination file.
-                    this.Archive.ZipFile.CopyTo(copyTargetFile, true);
+                    this.Archive.HostFile.CopyTo(copyTargetFile, true);
                 }
             }
             finally
@@ -357,6 +356,7 @@ namespace ElviLia
             // The destination area folder is created on demand, and an existing file of the same
             // name is overwritten.
             var targetFolder = destination.GetFolder(area);
+            destination.UnlockFileForWrite();
             if (targetFolder.Exists == false)
             {
                 targetFolder.Create();
@@ -364,6 +364,7 @@ namespace ElviLia
 
             var targetFile = targetFolder.GetFile(fileName);
             sourceFile.CopyTo(targetFile, true);
+            destination.LockFileForWrite();
         }
 
         /// <summary>

@@ -305,7 +305,7 @@ namespace ElviLia
         /// </returns>
         public static string GetFolderName(FileArea area)
         {
-            // Archive and any area not listed, IoLink included, return an empty string.
+            // Archive and any area not listed return an empty string.
             switch (area)
             {
                 case FileArea.Archive:
@@ -316,6 +316,8 @@ namespace ElviLia
                     return SafetyFolderName;
                 case FileArea.Description:
                     return DescriptionFolderName;
+                case FileArea.IoLink:
+                    return IoLinkFolderName;
             }
 
             return string.Empty;
