@@ -1,0 +1,119 @@
+namespace Lanrovel.Engineering.ConnectionManager
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Lanrovel.Engineering.Communication.Contracts.Model;
+    using Lanrovel.Engineering.Communication.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Model.Device;
+
+    /// <summary>
+    /// The connection manager: finds the drives on the channels of the communication, connects the
+    /// devices of the program to them and tells their state.
+    /// </summary>
+    [Component]
+    public class ConnectionManagerComponent : IConnectionManager
+    {
+        private readonly object stateLock = new object();
+        private readonly Dictionary<IDevice, IConnection> connections = new Dictionary<IDevice, IConnection>();
+        private readonly Dictionary<IDevice, ConnectionState> states = new Dictionary<IDevice, ConnectionState>();
+
+        /// <inheritdoc/>
+        public event EventHandler<DeviceEventArgs> ConnectionStateChanged;
+
+        /// <inheritdoc/>
+        public IEnumerable<IConnection> Scan()
+        {
+            ICommunication communication = SystemManager.GetService<ICommunication>();
+            List<IConnection> found = new List<IConnection>();
+            foreach (IChannel channel in SystemManager.GetService<ICommunicationAdapterPool>().GetAvailableChannels())
+            {
+                // A channel that doesn't open is left out of the scan.
+                if (channel.IsOpen || !communication.Open(channel).HasError)
+                {
+                    found.AddRange(communication.SearchAvailableConnections(channel));
+                }
+            }
+
+            return found;
+        }
+
+        /// <inheritdoc/>
+        public IResult<IDevice, bool> Connect(IDevice device, IConnection connection)
+        {
+            ICommunication communication = SystemManager.GetService<ICommunication>();
+            IResult openResult = null;
+            if (!connection.Channel.IsOpen)
+            {
+                openResult = communication.Open(connection.Channel);
+            }
+            if (openResult == null || !openResult.HasError)
+            {
+                openResult = connection.IsOpen ? null : communication.Open(connection);
+            }
+
+            bool connected = openResult == null || !openResult.HasError;
+            lock (this.stateLock)
+            {
+                if (connected)
+                {
+                    this.connections[device] = connection;
+                }
+                this.states[device] = connected ? ConnectionState.Online : ConnectionState.Error;
+            }
+
+            this.ConnectionStateChanged?.Invoke(this, new DeviceEventArgs(device));
+            return new Result<IDevice, bool>(device, connected, openResult?.ErrorObject);
+        }
+
+        /// <inheritdoc/>
+        public void Disconnect(IDevice device)
+        {
+            IConnection connection;
+            lock (this.stateLock)
+            {
+                this.connections.TryGetValue(device, out connection);
+                this.connections.Remove(device);
+                this.states[device] = ConnectionState.Offline;
+            }
+
+            if (connection != null && connection.IsOpen)
+            {
+                SystemManager.GetService<ICommunication>().Close(connection);
+            }
+
+            this.ConnectionStateChanged?.Invoke(this, new DeviceEventArgs(device));
+        }
+
+        /// <inheritdoc/>
+        public ConnectionState GetConnectionState(IDevice device)
+        {
+            lock (this.stateLock)
+            {
+                if (this.connections.TryGetValue(device, out IConnection connection) && !connection.IsOpen)
+                {
+                    return ConnectionState.Error;
+                }
+
+                return this.states.TryGetValue(device, out ConnectionState state) ? state : ConnectionState.Offline;
+            }
+        }
+
+        /// <inheritdoc/>
+        public IConnection GetConnection(IDevice device)
+        {
+            lock (this.stateLock)
+            {
+                return this.connections.TryGetValue(device, out IConnection connection) ? connection : null;
+            }
+        }
+
+        /// <inheritdoc/>
+        public string GetDisplayAddressPath(IConnection connection)
+        {
+            return connection == null ? string.Empty : connection.Channel.Name + "/" + connection.Id;
+        }
+    }
+}
