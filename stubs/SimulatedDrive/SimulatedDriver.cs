@@ -1,0 +1,156 @@
+// Stands in for the drives: a driver of the GDD adapter whose scan finds the simulated drives that
+// SimulatedDrive.xml beside this assembly names.
+namespace SimulatedDrive
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Globalization;
+    using System.IO;
+    using System.Linq;
+    using System.Xml.Linq;
+    using Lanrovel.Adapters.Communication.GDD.Contracts;
+
+    /// <summary>
+    /// The driver of the simulated drives.
+    /// </summary>
+    public class SimulatedDriver : IDriver
+    {
+        /// <summary>
+        /// The settings file beside the assembly.
+        /// </summary>
+        public const string SettingsFileName = "SimulatedDrive.xml";
+
+        private readonly string settingsFile;
+        private readonly HashSet<string> connected = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        private Dictionary<string, SimulatedDevice> devices;
+
+        /// <summary>
+        /// Creates the driver with the settings file beside the assembly.
+        /// </summary>
+        public SimulatedDriver()
+            : this(Path.Combine(Path.GetDirectoryName(new Uri(typeof(SimulatedDriver).Assembly.CodeBase).LocalPath), SettingsFileName))
+        {
+        }
+
+        /// <summary>
+        /// Creates the driver with a settings file.
+        /// </summary>
+        public SimulatedDriver(string settingsFile)
+        {
+            this.settingsFile = settingsFile;
+            this.Name = (string)XDocument.Load(settingsFile).Root.Attribute("channel");
+        }
+
+        /// <inheritdoc/>
+        public string Name { get; }
+
+        /// <inheritdoc/>
+        public void Initialize()
+        {
+            this.devices = XDocument.Load(this.settingsFile).Root.Elements("Drive").Select(CreateDevice)
+                .ToDictionary(device => device.Address, StringComparer.OrdinalIgnoreCase);
+        }
+
+        /// <inheritdoc/>
+        public void ShutDown()
+        {
+            this.connected.Clear();
+            this.devices = null;
+        }
+
+        /// <inheritdoc/>
+        public IEnumerable<string> Scan()
+        {
+            return this.devices.Keys.ToList();
+        }
+
+        /// <inheritdoc/>
+        public ConnectResult Connect(string connectionId)
+        {
+            if (!this.devices.ContainsKey(connectionId))
+            {
+                return new ConnectResult(connectionId, new SimulatedDriveError(SimulatedDriveError.NotConnected, "No drive answers at " + connectionId + "."));
+            }
+
+            this.connected.Add(connectionId);
+            return new ConnectResult(connectionId, null);
+        }
+
+        /// <inheritdoc/>
+        public void Disconnect(string connectionId)
+        {
+            this.connected.Remove(connectionId);
+        }
+
+        /// <inheritdoc/>
+        public IDictionary<string, object> ConnectionProperties(string connectionId)
+        {
+            SimulatedDevice device = this.devices[connectionId];
+            return new Dictionary<string, object> { { "Address", device.Address }, { "Family", device.Family }, { "Type", device.Type } };
+        }
+
+        /// <inheritdoc/>
+        public ReadParameterResult ReadParameter(ParameterId parameterId)
+        {
+            SimulatedDevice device = this.GetConnectedDevice(parameterId.ConnectionId, out SimulatedDriveError error);
+            object value = device?.Read(parameterId.Index, parameterId.SubIndex, out error);
+            return new ReadParameterResult(parameterId, value, error);
+        }
+
+        /// <inheritdoc/>
+        public IEnumerable<ReadParameterResult> ReadParameters(IEnumerable<ParameterId> parameterIds)
+        {
+            return parameterIds.Select(this.ReadParameter).ToList();
+        }
+
+        /// <inheritdoc/>
+        public WriteParameterResult WriteParameter(ParameterId parameterId, object data)
+        {
+            SimulatedDevice device = this.GetConnectedDevice(parameterId.ConnectionId, out SimulatedDriveError error);
+            if (device != null)
+            {
+                error = device.Write(parameterId.Index, parameterId.SubIndex, data);
+            }
+
+            return new WriteParameterResult(parameterId, error);
+        }
+
+        /// <inheritdoc/>
+        public IEnumerable<WriteParameterResult> WriteParameters(IDictionary<ParameterId, object> parameterValues)
+        {
+            return parameterValues.Select(pair => this.WriteParameter(pair.Key, pair.Value)).ToList();
+        }
+
+        private SimulatedDevice GetConnectedDevice(string connectionId, out SimulatedDriveError error)
+        {
+            error = null;
+            if (!this.connected.Contains(connectionId))
+            {
+                error = new SimulatedDriveError(SimulatedDriveError.NotConnected, "The drive at " + connectionId + " is not connected.");
+                return null;
+            }
+
+            return this.devices[connectionId];
+        }
+
+        private static SimulatedDevice CreateDevice(XElement drive)
+        {
+            SimulatedDevice device = new SimulatedDevice((string)drive.Attribute("address"), (string)drive.Attribute("family"), (string)drive.Attribute("type"));
+            foreach (XElement entry in drive.Elements("Entry"))
+            {
+                Type dataType = Type.GetType("System." + (string)entry.Attribute("type"), true);
+                device.Add(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")), dataType,
+                    Convert.ChangeType((string)entry.Attribute("value"), dataType, CultureInfo.InvariantCulture), (bool)entry.Attribute("readOnly"));
+            }
+
+            return device;
+        }
+
+        private static int ParseNumber(string text)
+        {
+            return text.StartsWith("0x", StringComparison.OrdinalIgnoreCase)
+                ? int.Parse(text.Substring(2), NumberStyles.HexNumber, CultureInfo.InvariantCulture)
+                : int.Parse(text, CultureInfo.InvariantCulture);
+        }
+    }
+}
