@@ -30,5 +30,10 @@ namespace Lanrovel.Engineering.Communication.Contracts.Model
         /// Gets or sets the password.
         /// </summary>
         public string Password { get; set; }
+
+        /// <summary>
+        /// Gets a value indicating whether the identity names no user.
+        /// </summary>
+        public bool IsAnonymous => string.IsNullOrEmpty(this.Username);
     }
 }
