@@ -1,0 +1,67 @@
+namespace Lanrovel.Implementations.Device.Management
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Implementations.Parameter;
+    using Lanrovel.Model.Device;
+
+    /// <summary>
+    /// Gives each device its description from the data files beside the program: Data/DeviceDescriptions.csv
+    /// (the device types) and Data/ParameterDescriptions.csv (the parameters, which every type holds).
+    /// </summary>
+    [Component]
+    public class DescriptionManager : IDescriptionManager
+    {
+        private readonly ITracing tracing;
+        private readonly Lazy<ReadOnlyCollection<IDeviceDescription>> descriptions;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DescriptionManager"/> class.
+        /// </summary>
+        public DescriptionManager ()
+        {
+            this.tracing = SystemManager.GetTracing(this);
+            this.descriptions = new Lazy<ReadOnlyCollection<IDeviceDescription>>(this.Load);
+        }
+
+        /// <summary>
+        /// Gets the directory of the data files.
+        /// </summary>
+        public static string DataDirectory => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
+
+        /// <inheritdoc />
+        public ReadOnlyCollection<IDeviceDescription> DeviceDescriptions => this.descriptions.Value;
+
+        /// <inheritdoc />
+        public IDeviceDescription GetDescription (IDevice device)
+        {
+            if (device == null)
+            {
+                throw new ArgumentNullException(nameof(device));
+            }
+            var description = this.DeviceDescriptions.FirstOrDefault(d => string.Equals(d.Identity.EncodedType, device.DeviceType, StringComparison.OrdinalIgnoreCase));
+            if (description == null)
+            {
+                this.tracing.Warn("No description of device type {0}.", device.DeviceType);
+            }
+            return description;
+        }
+
+        private static IEnumerable<string> ReadLines (string fileName)
+        {
+            // The first line names the columns; lines starting with '#' are comments.
+            return File.ReadAllLines(Path.Combine(DataDirectory, fileName)).Skip(1).Where(l => l.Trim().Length > 0 && !l.StartsWith("#", StringComparison.Ordinal));
+        }
+
+        private ReadOnlyCollection<IDeviceDescription> Load ()
+        {
+            this.tracing.Debug("Loading the descriptions from {0} ...", DataDirectory);
+            var parameters = ReadLines("ParameterDescriptions.csv").Select(ParameterDescription.FromLine).ToList();
+            return new ReadOnlyCollection<IDeviceDescription>(ReadLines("DeviceDescriptions.csv").Select(l => DeviceDescription.FromLine(l, parameters)));
+        }
+    }
+}

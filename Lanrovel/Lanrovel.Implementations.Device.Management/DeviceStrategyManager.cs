@@ -1,0 +1,79 @@
+namespace Lanrovel.Implementations.Device.Management
+{
+    using System;
+    using global::Engineering.ComponentModel.DeviceStrategies;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Microsoft.Practices.Unity;
+
+    /// <summary>
+    /// Gives the strategies of a device: of the strategy components that its description names, the first that
+    /// is registered for the strategy type.
+    /// </summary>
+    [Component]
+    public class DeviceStrategyManager : IDeviceStrategyManager
+    {
+        private readonly ITracing tracing;
+
+        private IDescriptionManager descriptionManager;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeviceStrategyManager"/> class.
+        /// </summary>
+        public DeviceStrategyManager ()
+        {
+            this.tracing = SystemManager.GetTracing(this);
+        }
+
+        /// <summary>
+        /// Gets or sets the description manager.
+        /// </summary>
+        [Dependency]
+        public IDescriptionManager DescriptionManager
+        {
+            // A component registered as an instance gets its services on first read.
+            get
+            {
+                if (this.descriptionManager == null)
+                {
+                    SystemManager.InjectServices(this);
+                }
+
+                return this.descriptionManager;
+            }
+
+            set => this.descriptionManager = value;
+        }
+
+        /// <inheritdoc />
+        public TStrategy GetStrategy<TStrategy> (IDevice device)
+            where TStrategy : class
+        {
+            this.tracing.EnterService(device, typeof(TStrategy));
+            if (device == null)
+            {
+                throw new ArgumentNullException(nameof(device));
+            }
+
+            TStrategy strategy = null;
+            if (this.DescriptionManager.GetDescription(device) is DeviceDescription description)
+            {
+                foreach (var name in description.StrategyNames)
+                {
+                    strategy = SystemManager.GetStrategy<TStrategy>(name);
+                    if (strategy != null)
+                    {
+                        break;
+                    }
+                }
+            }
+            if (strategy is IDeviceStrategy deviceStrategy)
+            {
+                deviceStrategy.Device = device;
+            }
+            this.tracing.LeaveService(strategy);
+            return strategy;
+        }
+    }
+}

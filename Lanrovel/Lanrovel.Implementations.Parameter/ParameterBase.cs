@@ -1,0 +1,70 @@
+namespace Lanrovel.Implementations.Parameter
+{
+    using System;
+    using System.Globalization;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Model.Device;
+
+    /// <summary>
+    /// A parameter of a device, made from its description; it lies on the device at an index and subindex.
+    /// </summary>
+    public abstract class ParameterBase : IParameter
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ParameterBase"/> class.
+        /// </summary>
+        protected ParameterBase (IDevice device, ParameterDescription description)
+        {
+            this.Device = device;
+            this.Description = description;
+            this.DefaultValue = new ParameterValue(this, ParameterValue.ConvertDeviceValue(description, description.DefaultText), false);
+        }
+
+        /// <summary>
+        /// Gets the device that the parameter belongs to.
+        /// </summary>
+        public IDevice Device { get; }
+
+        /// <summary>
+        /// Gets the description of the parameter.
+        /// </summary>
+        public ParameterDescription Description { get; }
+
+        /// <summary>
+        /// Gets the object index the parameter lies at on the device.
+        /// </summary>
+        public abstract int DeviceIndex { get; }
+
+        /// <summary>
+        /// Gets the subindex the parameter lies at on the device.
+        /// </summary>
+        public abstract int DeviceSubIndex { get; }
+
+        /// <inheritdoc />
+        public ParameterId Id => this.Description.Id;
+
+        /// <inheritdoc />
+        public string DisplayName => this.Description.Name;
+
+        /// <inheritdoc />
+        public string FullName => string.Format(CultureInfo.InvariantCulture, "{0}: {1}", this.Id.IdString, this.DisplayName);
+
+        /// <inheritdoc />
+        public object Option => null;
+
+        /// <inheritdoc />
+        public Type ValueDataType => this.Description.DeviceValueType;
+
+        /// <inheritdoc />
+        public string Unit => this.Description.Unit;
+
+        /// <inheritdoc />
+        public IParameterValue DefaultValue { get; }
+
+        /// <inheritdoc />
+        public ParameterAttributes Attributes => this.Description.Attributes;
+
+        /// <inheritdoc />
+        public override string ToString () => this.FullName;
+    }
+}

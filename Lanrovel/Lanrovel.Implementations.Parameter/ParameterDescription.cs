@@ -1,0 +1,146 @@
+namespace Lanrovel.Implementations.Parameter
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Globalization;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+
+    /// <summary>
+    /// The description of one parameter as the parameter descriptions data file gives it: id, name, data type,
+    /// unit, scaling (value = device value * factor), limits and default of the device value, attributes and
+    /// the texts of the allowed values.
+    /// </summary>
+    public class ParameterDescription
+    {
+        private static readonly Dictionary<string, Type> DataTypes = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "BOOLEAN", typeof(bool) },
+            { "INTEGER8", typeof(sbyte) },
+            { "INTEGER16", typeof(short) },
+            { "INTEGER32", typeof(int) },
+            { "INTEGER64", typeof(long) },
+            { "UNSIGNED8", typeof(byte) },
+            { "UNSIGNED16", typeof(ushort) },
+            { "UNSIGNED32", typeof(uint) },
+            { "UNSIGNED64", typeof(ulong) },
+            { "REAL32", typeof(float) },
+            { "REAL64", typeof(double) },
+            { "VISIBLE_STRING", typeof(string) },
+            { "OCTET_STRING", typeof(byte[]) },
+        };
+
+        private static readonly Dictionary<Type, double[]> Ranges = new Dictionary<Type, double[]>
+        {
+            { typeof(bool), new double[] { 0, 1 } },
+            { typeof(sbyte), new double[] { sbyte.MinValue, sbyte.MaxValue } },
+            { typeof(short), new double[] { short.MinValue, short.MaxValue } },
+            { typeof(int), new double[] { int.MinValue, int.MaxValue } },
+            { typeof(long), new double[] { long.MinValue, long.MaxValue } },
+            { typeof(byte), new double[] { byte.MinValue, byte.MaxValue } },
+            { typeof(ushort), new double[] { ushort.MinValue, ushort.MaxValue } },
+            { typeof(uint), new double[] { uint.MinValue, uint.MaxValue } },
+            { typeof(ulong), new double[] { ulong.MinValue, ulong.MaxValue } },
+        };
+
+        /// <summary>
+        /// Creates the description from a line of the data file:
+        /// Id;Name;DataType;Unit;Factor;Minimum;Maximum;Default;Attributes;Values, where Values is
+        /// "value=text|value=text".
+        /// </summary>
+        public static ParameterDescription FromLine (string line)
+        {
+            var fields = line.Split(';');
+            if (fields.Length < 10)
+            {
+                throw new FormatException("Parameter description needs 10 fields: " + line);
+            }
+            var description = new ParameterDescription
+            {
+                Id = ParameterId.FromIdString(fields[0]) ?? throw new FormatException("No parameter id: " + fields[0]),
+                Name = fields[1],
+                DataTypeName = fields[2],
+                DeviceValueType = DataTypes.TryGetValue(fields[2], out var type) ? type : throw new FormatException("Unknown data type: " + fields[2]),
+                Unit = fields[3],
+                Factor = fields[4].Length == 0 ? 1.0 : double.Parse(fields[4], CultureInfo.InvariantCulture),
+                Minimum = fields[5].Length == 0 ? (double?)null : double.Parse(fields[5], CultureInfo.InvariantCulture),
+                Maximum = fields[6].Length == 0 ? (double?)null : double.Parse(fields[6], CultureInfo.InvariantCulture),
+                DefaultText = fields[7],
+                Attributes = fields[8].Length == 0
+                    ? ParameterAttributes.None
+                    : (ParameterAttributes)Enum.Parse(typeof(ParameterAttributes), fields[8].Replace('|', ','), true),
+            };
+            // Without limits of its own a number keeps to the range of its data type.
+            if (Ranges.TryGetValue(description.DeviceValueType, out var range))
+            {
+                description.Minimum = description.Minimum ?? range[0];
+                description.Maximum = description.Maximum ?? range[1];
+            }
+            foreach (var entry in fields[9].Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var pair = entry.Split(new[] { '=' }, 2);
+                description.AllowedValues.Add(long.Parse(pair[0], CultureInfo.InvariantCulture), pair[1]);
+            }
+            return description;
+        }
+
+        /// <summary>
+        /// Gets the id.
+        /// </summary>
+        public ParameterId Id { get; private set; }
+
+        /// <summary>
+        /// Gets the name.
+        /// </summary>
+        public string Name { get; private set; }
+
+        /// <summary>
+        /// Gets the name of the data type on the device (INTEGER32, UNSIGNED16, REAL32, VISIBLE_STRING ...).
+        /// </summary>
+        public string DataTypeName { get; private set; }
+
+        /// <summary>
+        /// Gets the .NET type of the device value.
+        /// </summary>
+        public Type DeviceValueType { get; private set; }
+
+        /// <summary>
+        /// Gets the unit of the value.
+        /// </summary>
+        public string Unit { get; private set; }
+
+        /// <summary>
+        /// Gets the factor: value = device value * factor.
+        /// </summary>
+        public double Factor { get; private set; }
+
+        /// <summary>
+        /// Gets the least device value, or null.
+        /// </summary>
+        public double? Minimum { get; private set; }
+
+        /// <summary>
+        /// Gets the greatest device value, or null.
+        /// </summary>
+        public double? Maximum { get; private set; }
+
+        /// <summary>
+        /// Gets the default device value as invariant text.
+        /// </summary>
+        public string DefaultText { get; private set; }
+
+        /// <summary>
+        /// Gets the attributes.
+        /// </summary>
+        public ParameterAttributes Attributes { get; private set; }
+
+        /// <summary>
+        /// Gets the texts of the allowed device values; empty when the value is a number.
+        /// </summary>
+        public IDictionary<long, string> AllowedValues { get; } = new SortedDictionary<long, string>();
+
+        /// <summary>
+        /// Gets a value indicating whether the device value is a number.
+        /// </summary>
+        public bool IsNumeric => this.DeviceValueType != typeof(string) && this.DeviceValueType != typeof(byte[]);
+    }
+}
