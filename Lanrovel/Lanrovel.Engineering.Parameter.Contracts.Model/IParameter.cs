@@ -1,6 +1,7 @@
 namespace Lanrovel.Engineering.Parameter.Contracts.Model
 {
     using System;
+    using Lanrovel.Engineering.Communication.Contracts.Model;
 
     /// <summary>
     /// The description of a device parameter: its id, names, data type, unit, default value and the option that
@@ -33,6 +34,11 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
         /// Gets the .NET type of the parameter's value.
         /// </summary>
         Type ValueDataType { get; }
+
+        /// <summary>
+        /// Gets the data type of the parameter on the device.
+        /// </summary>
+        ItemDataType ItemDataType { get; }
 
         /// <summary>
         /// Gets the unit of the value.

@@ -2,6 +2,7 @@ namespace Lanrovel.Implementations.Parameter
 {
     using System;
     using System.Globalization;
+    using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Model.Device;
 
@@ -54,6 +55,9 @@ namespace Lanrovel.Implementations.Parameter
 
         /// <inheritdoc />
         public Type ValueDataType => this.Description.DeviceValueType;
+
+        /// <inheritdoc />
+        public ItemDataType ItemDataType => this.Description.ItemDataType;
 
         /// <inheritdoc />
         public string Unit => this.Description.Unit;

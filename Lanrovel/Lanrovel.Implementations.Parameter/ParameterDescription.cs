@@ -3,6 +3,7 @@ namespace Lanrovel.Implementations.Parameter
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
 
     /// <summary>
@@ -12,21 +13,21 @@ namespace Lanrovel.Implementations.Parameter
     /// </summary>
     public class ParameterDescription
     {
-        private static readonly Dictionary<string, Type> DataTypes = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
+        private static readonly Dictionary<ItemDataType, Type> DataTypes = new Dictionary<ItemDataType, Type>
         {
-            { "BOOLEAN", typeof(bool) },
-            { "INTEGER8", typeof(sbyte) },
-            { "INTEGER16", typeof(short) },
-            { "INTEGER32", typeof(int) },
-            { "INTEGER64", typeof(long) },
-            { "UNSIGNED8", typeof(byte) },
-            { "UNSIGNED16", typeof(ushort) },
-            { "UNSIGNED32", typeof(uint) },
-            { "UNSIGNED64", typeof(ulong) },
-            { "REAL32", typeof(float) },
-            { "REAL64", typeof(double) },
-            { "VISIBLE_STRING", typeof(string) },
-            { "OCTET_STRING", typeof(byte[]) },
+            { ItemDataType.Bool, typeof(bool) },
+            { ItemDataType.INT8, typeof(sbyte) },
+            { ItemDataType.INT16, typeof(short) },
+            { ItemDataType.INT32, typeof(int) },
+            { ItemDataType.INT64, typeof(long) },
+            { ItemDataType.UInt8, typeof(byte) },
+            { ItemDataType.UInt16, typeof(ushort) },
+            { ItemDataType.UInt32, typeof(uint) },
+            { ItemDataType.UInt64, typeof(ulong) },
+            { ItemDataType.Real32, typeof(float) },
+            { ItemDataType.Real64, typeof(double) },
+            { ItemDataType.String, typeof(string) },
+            { ItemDataType.ByteArray, typeof(byte[]) },
         };
 
         private static readonly Dictionary<Type, double[]> Ranges = new Dictionary<Type, double[]>
@@ -44,7 +45,7 @@ namespace Lanrovel.Implementations.Parameter
 
         /// <summary>
         /// Creates the description from a line of the data file:
-        /// Id;Name;DataType;Unit;Factor;Minimum;Maximum;Default;Attributes;Values, where Values is
+        /// Id;Name;DataType;Unit;Factor;Minimum;Maximum;Default;Attributes;Values, where DataType is an ItemDataType and Values is
         /// "value=text|value=text".
         /// </summary>
         public static ParameterDescription FromLine (string line)
@@ -58,8 +59,7 @@ namespace Lanrovel.Implementations.Parameter
             {
                 Id = ParameterId.FromIdString(fields[0]) ?? throw new FormatException("No parameter id: " + fields[0]),
                 Name = fields[1],
-                DataTypeName = fields[2],
-                DeviceValueType = DataTypes.TryGetValue(fields[2], out var type) ? type : throw new FormatException("Unknown data type: " + fields[2]),
+                ItemDataType = (ItemDataType)Enum.Parse(typeof(ItemDataType), fields[2], true),
                 Unit = fields[3],
                 Factor = fields[4].Length == 0 ? 1.0 : double.Parse(fields[4], CultureInfo.InvariantCulture),
                 Minimum = fields[5].Length == 0 ? (double?)null : double.Parse(fields[5], CultureInfo.InvariantCulture),
@@ -94,14 +94,14 @@ namespace Lanrovel.Implementations.Parameter
         public string Name { get; private set; }
 
         /// <summary>
-        /// Gets the name of the data type on the device (INTEGER32, UNSIGNED16, REAL32, VISIBLE_STRING ...).
+        /// Gets the data type on the device.
         /// </summary>
-        public string DataTypeName { get; private set; }
+        public ItemDataType ItemDataType { get; private set; }
 
         /// <summary>
         /// Gets the .NET type of the device value.
         /// </summary>
-        public Type DeviceValueType { get; private set; }
+        public Type DeviceValueType => DataTypes.TryGetValue(this.ItemDataType, out var type) ? type : typeof(byte[]);
 
         /// <summary>
         /// Gets the unit of the value.

@@ -6,6 +6,8 @@ namespace Lanrovel.Implementations.Parameter
     using System.Linq;
     using System.Threading;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Communication.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
@@ -16,7 +18,8 @@ namespace Lanrovel.Implementations.Parameter
     /// <summary>
     /// The parameter manager of the program, for parameters addressed by index ("I2601:1") and by code ("C179",
     /// on the device at the index 0x5FFF - code). It makes the parameters of a device from its description,
-    /// reads and writes their device values through the <see cref="IDeviceValueAccess"/>, scales between device
+    /// reads and writes their device values through the device's connection and <see cref="ICommunication"/>,
+    /// scales between device
     /// value and value, parses text in a culture, and notifies subscribers cyclically on the main window's
     /// thread.
     /// </summary>
@@ -34,7 +37,8 @@ namespace Lanrovel.Implementations.Parameter
         private readonly Timer notificationTimer;
         private int notifying;
         private IDescriptionManager descriptionManager;
-        private IDeviceValueAccess deviceValueAccess;
+        private IConnectionManager connectionManager;
+        private ICommunication communication;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ParameterManager"/> class.
@@ -66,9 +70,42 @@ namespace Lanrovel.Implementations.Parameter
         }
 
         /// <summary>
-        /// Gets the access to the devices' values; null while none is registered.
+        /// Gets or sets the connection manager.
         /// </summary>
-        public IDeviceValueAccess DeviceValueAccess => this.deviceValueAccess ?? (this.deviceValueAccess = SystemManager.GetService<IDeviceValueAccess>());
+        [Dependency]
+        public IConnectionManager ConnectionManager
+        {
+            get
+            {
+                if (this.connectionManager == null)
+                {
+                    SystemManager.InjectServices(this);
+                }
+
+                return this.connectionManager;
+            }
+
+            set => this.connectionManager = value;
+        }
+
+        /// <summary>
+        /// Gets or sets the communication.
+        /// </summary>
+        [Dependency]
+        public ICommunication Communication
+        {
+            get
+            {
+                if (this.communication == null)
+                {
+                    SystemManager.InjectServices(this);
+                }
+
+                return this.communication;
+            }
+
+            set => this.communication = value;
+        }
 
         /// <inheritdoc />
         public IParameter GetParameter (IDevice device, ParameterId parameterId)
@@ -133,15 +170,16 @@ namespace Lanrovel.Implementations.Parameter
         {
             this.tracing.EnterService(parameter);
             var ownParameter = Own(parameter);
-            var access = this.DeviceValueAccess;
             IParameterResult result;
-            if (access == null)
+            var connection = this.ConnectionManager.GetConnection(ownParameter.Device);
+            var definition = connection == null ? null : this.Communication.CreateItemDefinitionByIndex(connection, ownParameter.DeviceIndex, ownParameter.DeviceSubIndex, ownParameter.ItemDataType, 0);
+            if (definition == null || definition.HasError)
             {
-                result = new ParameterResult(parameter, null, "The device is not connected.", ParameterValueDataSource.Device);
+                result = new ParameterResult(parameter, null, definition?.ErrorObject ?? "The device is not connected.", ParameterValueDataSource.Device);
             }
             else
             {
-                var read = access.Read(ownParameter.Device, ownParameter.DeviceIndex, ownParameter.DeviceSubIndex);
+                var read = this.Communication.Read(connection.Channel, definition.ResultObject);
                 result = read.HasError
                     ? new ParameterResult(parameter, null, read.ErrorObject, ParameterValueDataSource.Device)
                     : new ParameterResult(parameter, new ParameterValue(ownParameter, ParameterValue.ConvertDeviceValue(ownParameter.Description, read.ResultObject), true), null, ParameterValueDataSource.Device);
@@ -176,7 +214,7 @@ namespace Lanrovel.Implementations.Parameter
 
             var parameter = Own(parameterValue.Parameter);
             var description = parameter.Description;
-            var access = this.DeviceValueAccess;
+            var connection = this.ConnectionManager.GetConnection(parameter.Device);
             IParameterResult result;
             if (!parameter.Attributes.HasWriteAccess())
             {
@@ -186,13 +224,16 @@ namespace Lanrovel.Implementations.Parameter
             {
                 result = new ParameterResult(parameter, null, string.Format(CultureInfo.InvariantCulture, "The value {0} of {1} is out of the limits {2} ... {3}.", parameterValue.DeviceValue, parameter.Id, description.Minimum, description.Maximum), ParameterValueDataSource.Device);
             }
-            else if (access == null)
+            else if (connection == null)
             {
                 result = new ParameterResult(parameter, null, "The device is not connected.", ParameterValueDataSource.Device);
             }
             else
             {
-                var written = access.Write(parameter.Device, parameter.DeviceIndex, parameter.DeviceSubIndex, parameterValue.DeviceValue);
+                var definition = this.Communication.CreateItemDefinitionByIndex(connection, parameter.DeviceIndex, parameter.DeviceSubIndex, parameter.ItemDataType, 0);
+                var written = definition.HasError
+                    ? definition
+                    : (IResult)this.Communication.Write(connection.Channel, definition.ResultObject, parameterValue.DeviceValue);
                 result = written.HasError
                     ? new ParameterResult(parameter, null, written.ErrorObject, ParameterValueDataSource.Device)
                     : new ParameterResult(parameter, new ParameterValue(parameter, parameterValue.DeviceValue, true), null, ParameterValueDataSource.Device);

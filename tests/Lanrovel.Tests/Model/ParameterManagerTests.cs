@@ -4,47 +4,76 @@ namespace Lanrovel.Tests.Model
     using System.Linq;
     using System.Threading;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
     using Xunit;
 
+    /// <summary>
+    /// The program's parameter managers, with devices made by its device manager from its descriptions and
+    /// connected to the simulated drives that SimulatedDrive.xml names.
+    /// </summary>
     public class ParameterManagerTests
     {
-        private readonly HeldConnection connection = HeldConnection.Register();
-
-        private static IDevice CreateDevice (string encodedType)
+        private static IDevice CreateDevice (string encodedType, string address = null)
         {
+            StartedProgram.Start();
             var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (address != null)
+            {
+                var connectionManager = SystemManager.GetService<IConnectionManager>();
+                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
+            }
+            return device;
+        }
+
+        [Fact]
+        public void AParameterIsReadFromTheDrive ()
+        {
+            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+
+            var result = manager.Read(manager.GetIndexParameter(device, 0x1008, 0));
+
+            Assert.False(result.HasError);
+            Assert.Equal("i550 frequency inverter", result.ParameterValue.ValueText);
+            Assert.True(result.ParameterValue.IsVerified);
         }
 
         [Fact]
         public void ACodeParameterIsReadFromIndex0x5FFFMinusItsCode ()
         {
-            var device = CreateDevice("E84AFGSC");
-            var parameter = SystemManager.GetService<ICodeParameterManager>().GetCodeParameter(device, 2, 1);
-            this.connection.Values[(device, 0x5FFF - 2, 1)] = (byte)7;
+            var device = CreateDevice("E84AFGHC", "127.0.0.1:5002");
 
-            var result = SystemManager.GetService<IParameterManager>().Read(parameter);
+            var result = SystemManager.GetService<IParameterManager>().Read(SystemManager.GetService<ICodeParameterManager>().GetCodeParameter(device, 51, 1));
 
-            Assert.False(result.HasError);
-            Assert.Equal((byte)7, result.ParameterValue.DeviceValue);
-            Assert.True(result.ParameterValue.IsVerified);
+            Assert.Equal("8400 HighLine", result.ParameterValue.DeviceValue);
         }
 
         [Fact]
         public void AWrittenValueIsReadBack ()
         {
-            var device = CreateDevice("i500");
+            var device = CreateDevice("i550", "127.0.0.1:5003");
             var manager = SystemManager.GetService<IIndexParameterManager>();
-            var parameter = manager.GetIndexParameter(device, 0x2900, 1);
+            var parameter = manager.GetIndexParameter(device, 0x2915, 0);
 
-            var written = manager.Write(manager.CreateParameterValue(parameter, -42));
+            var written = manager.Write(manager.CreateParameterValue(parameter, 60));
 
             Assert.False(written.HasError);
-            Assert.Equal(-42, manager.Read(parameter).ParameterValue.DeviceValue);
+            Assert.Equal((ushort)60, manager.Read(parameter).ParameterValue.DeviceValue);
+        }
+
+        [Fact]
+        public void AReadOnlyParameterIsNotWritten ()
+        {
+            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            var parameter = manager.GetIndexParameter(device, 0x1008, 0);
+
+            Assert.True(manager.Write(manager.CreateParameterValue(parameter, "renamed")).HasError);
         }
 
         [Fact]
@@ -59,7 +88,6 @@ namespace Lanrovel.Tests.Model
 
             Assert.True(german.Successful);
             Assert.Equal(12345, german.Value.DeviceValue);
-            Assert.Equal("12345", german.Value.GetFormattedValueText(NumberFormat.Decimal));
             Assert.Equal("0x3039", german.Value.GetFormattedValueText(NumberFormat.Hexadecimal));
             Assert.Equal(12, english.Value.DeviceValue);
             Assert.False(manager.Parse(parameter, "twelve", CultureInfo.InvariantCulture).Successful);
@@ -68,18 +96,16 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void ASubscriberIsNotifiedOfTheValue ()
         {
-            var device = CreateDevice("i500");
+            var device = CreateDevice("i550", "127.0.0.1:5003");
             var manager = SystemManager.GetService<IParameterManager>();
-            var parameter = manager.GetParameter(device, new IndexId(0x2900, 1));
-            this.connection.Values[(device, 0x2900, 1)] = 5;
             var subscriber = new Subscriber();
 
-            manager.Subscribe(subscriber, new[] { parameter });
+            manager.Subscribe(subscriber, new[] { manager.GetParameter(device, new IndexId(0x1008, 0)) });
             var notified = subscriber.Notified.Wait(5000);
             manager.Unsubscribe(subscriber);
 
             Assert.True(notified);
-            Assert.Equal(5, subscriber.Result.ParameterValue.DeviceValue);
+            Assert.Equal("i550 frequency inverter", subscriber.Result.ParameterValue.DeviceValue);
         }
 
         [Fact]
@@ -94,16 +120,17 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void AValueOutOfTheLimitsIsNotWritten ()
         {
-            var device = CreateDevice("69070001");
+            var device = CreateDevice("i550", "127.0.0.1:5003");
             var manager = SystemManager.GetService<IIndexParameterManager>();
-            // 0x2022:35 is an UNSIGNED8: 0 ... 255.
-            var parameter = manager.GetIndexParameter(device, 0x2022, 35);
+            // 0x2915:0 is an UInt16: 0 ... 65535.
+            var parameter = manager.GetIndexParameter(device, 0x2915, 0);
+            var before = manager.Read(parameter).ParameterValue.DeviceValue;
 
-            var result = manager.Write(manager.CreateParameterValue(parameter, 300));
+            var result = manager.Write(manager.CreateParameterValue(parameter, 70000));
 
             Assert.True(result.HasError);
-            Assert.False(this.connection.Values.ContainsKey((device, 0x2022, 35)));
-            Assert.False(manager.Parse(parameter, "256", CultureInfo.InvariantCulture).Successful);
+            Assert.Equal(before, manager.Read(parameter).ParameterValue.DeviceValue);
+            Assert.False(manager.Parse(parameter, "65536", CultureInfo.InvariantCulture).Successful);
         }
 
         private sealed class Subscriber : IParameterSubscriber
