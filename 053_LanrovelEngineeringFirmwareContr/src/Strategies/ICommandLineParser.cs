@@ -1,5 +1,4 @@
 using Lanrovel.Engineering.Communication.Contracts.Model;
-using Lanrovel.Framework.Constants;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
