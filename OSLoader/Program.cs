@@ -1,0 +1,122 @@
+namespace Lanrovel.OSLoader
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Customization;
+    using Lanrovel.Engineering.Customization.Contracts.Services;
+    using Lanrovel.Engineering.Firmware.Contracts.Strategies;
+    using Lanrovel.OSLoader.LocalBatchValidationStrategies;
+
+    /// <summary>
+    /// The start of the OS Loader: with batch arguments it validates them with the parser of the device family
+    /// and returns its exit code, else it shows the wizard.
+    /// </summary>
+    internal static class Program
+    {
+        /// <summary>
+        /// Starts the OS Loader: tracing, the system manager with the wizard form, the services, then the batch run
+        /// or the wizard's message loop.
+        /// </summary>
+        [STAThread]
+        private static int Main ()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            TracingStartUp.InitializeTracing(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory));
+
+            var main = new Main();
+            var modules = SystemManager.Initialize(main);
+            Register(modules);
+            SystemManager.Startup();
+
+            var args = Environment.GetCommandLineArgs();
+            int exitCode;
+            if (args.Length > 1)
+            {
+                exitCode = RunBatch(args);
+            }
+            else
+            {
+                SystemManager.OnProgramInitialized(main);
+                Application.Run(main);
+                exitCode = (int)SystemManager.ExitCode;
+            }
+
+            SystemManager.RemoveTemporaryDirectory();
+            return exitCode;
+        }
+
+        /// <summary>
+        /// Registers the customization, the communication services, the modules of the firmware and the batch
+        /// parsers with the system manager.
+        /// </summary>
+        internal static void Register (EngineeringModulesContainer modules)
+        {
+            // The customization comes first: the temporary directory needs it.
+            SystemManager.RegisterService<ICustomization, Customization>();
+
+            var types = GetLoadableTypes(typeof(SystemManager).Assembly).Where(t => t.IsClass && !t.IsAbstract).ToList();
+            foreach (var type in types.Where(t => t.Namespace != null && (t.Namespace.StartsWith("Lanrovel.Engineering.Communication", StringComparison.Ordinal)
+                                                                        || t.Namespace.StartsWith("Lanrovel.Engineering.ConnectionManager", StringComparison.Ordinal)
+                                                                        || t.Namespace.StartsWith("Lanrovel.Adapters.Communication", StringComparison.Ordinal))))
+            {
+                SystemManager.RegisterComponent(type);
+            }
+
+            // Part 007's FirmwareModule joins here (modules.Add, then modules.Initialize) once part 007 is in the build.
+            modules.Initialize();
+
+            RegisterCommandLineParsers();
+        }
+
+        /// <summary>
+        /// Registers each batch parser as the <see cref="ICommandLineParser"/> strategy of its commands (the first
+        /// argument, upper case, without its leading '/' or '-').
+        /// </summary>
+        internal static void RegisterCommandLineParsers ()
+        {
+            SystemManager.RegisterStrategyComponent<ICommandLineParser, BatchValidationI900>("C500BATCH");
+            SystemManager.RegisterStrategyComponent<ICommandLineParser, BatchValidationI900>("I900BATCH");
+            SystemManager.RegisterStrategyComponent<ICommandLineParser, BatchValidationI300>("I300BATCH");
+            SystemManager.RegisterStrategyComponent<ICommandLineParser, BatchValidationI500Motec>("I500MOTECBATCH");
+            SystemManager.RegisterStrategyComponent<ICommandLineParser, BatchValidationGlobalDrive>("GLOBALDRIVEBATCH");
+        }
+
+        /// <summary>
+        /// Validates the batch arguments with the parser of the command in args[1] and returns its exit code; 2 when
+        /// no parser knows the command.
+        /// </summary>
+        /// <param name="args">The command line, the program's path first.</param>
+        internal static int RunBatch (string[] args)
+        {
+            var command = args[1].TrimStart('/', '-').ToUpperInvariant();
+            var parser = SystemManager.GetStrategy<ICommandLineParser>(command);
+            if (parser == null)
+            {
+                return 2;
+            }
+
+            return parser.RunValidation(args);
+        }
+
+        /// <summary>
+        /// Returns the types of the assembly that load; under Mono the WPF types don't.
+        /// </summary>
+        private static IEnumerable<Type> GetLoadableTypes (Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException ex)
+            {
+                return ex.Types.Where(t => t != null);
+            }
+        }
+    }
+}
