@@ -568,5 +568,23 @@ namespace Lanrovel.AddIn.DeviceI900 {
                 return ResourceManager.GetString("WrongDescriptionVersionHeader", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to No Connection.
+        /// </summary>
+        internal static string NoConnection {
+            get {
+                return ResourceManager.GetString("NoConnection", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Timout Message.
+        /// </summary>
+        internal static string TimoutMessage {
+            get {
+                return ResourceManager.GetString("TimoutMessage", resourceCulture);
+            }
+        }
     }
 }

@@ -1582,5 +1582,4380 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Feedback Evaluation.
+        /// </summary>
+        public static string FeedbackEvaluation {
+            get {
+                return ResourceManager.GetString("FeedbackEvaluation", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Field Oriented Control ASM.
+        /// </summary>
+        public static string FieldOrientedControl_ASM_ {
+            get {
+                return ResourceManager.GetString("FieldOrientedControl_ASM_", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Field Oriented Control SM.
+        /// </summary>
+        public static string FieldOrientedControl_SM_ {
+            get {
+                return ResourceManager.GetString("FieldOrientedControl_SM_", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Field_oriented_control__ASM__1345x525 {
+            get {
+                object obj = ResourceManager.GetObject("Field_oriented_control__ASM__1345x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Field_oriented_control__ASM____SLVC_905x525 {
+            get {
+                object obj = ResourceManager.GetObject("Field_oriented_control__ASM____SLVC_905x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Field_oriented_control__ASM____no_SLVC_905x525 {
+            get {
+                object obj = ResourceManager.GetObject("Field_oriented_control__ASM____no_SLVC_905x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Field_oriented_control__SM__1000x525 {
+            get {
+                object obj = ResourceManager.GetObject("Field_oriented_control__SM__1000x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Field_oriented_control__SM____SL_PSM_975x525 {
+            get {
+                object obj = ResourceManager.GetObject("Field_oriented_control__SM____SL_PSM_975x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Field_oriented_control__SM____no_SL_PSM_975x525 {
+            get {
+                object obj = ResourceManager.GetObject("Field_oriented_control__SM____no_SL_PSM_975x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Flexible_IO_configuration_725x1375 {
+            get {
+                object obj = ResourceManager.GetObject("Flexible_IO_configuration_725x1375", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Following_error_300x325 {
+            get {
+                object obj = ResourceManager.GetObject("Following_error_300x325", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Forced_ventilated_standard_motor_225x175 {
+            get {
+                object obj = ResourceManager.GetObject("Forced_ventilated_standard_motor_225x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Friction_compensation_1525x350 {
+            get {
+                object obj = ResourceManager.GetObject("Friction_compensation_1525x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Friction_curve_875x350 {
+            get {
+                object obj = ResourceManager.GetObject("Friction_curve_875x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Function.
+        /// </summary>
+        public static string Function {
+            get {
+                return ResourceManager.GetString("Function", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Gearbox_switch_0_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Gearbox_switch_0_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Gearbox_switch_1_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Gearbox_switch_1_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Gearbox_switch_2_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Gearbox_switch_2_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Gearbox_switch_3_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Gearbox_switch_3_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Heartbeat Time X.
+        /// </summary>
+        public static string HeartbeatTimeX {
+            get {
+                return ResourceManager.GetString("HeartbeatTimeX", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to High Positioning Accuracy.
+        /// </summary>
+        public static string HighPositioningAccuracy {
+            get {
+                return ResourceManager.GetString("HighPositioningAccuracy", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to High Positioning Accuracy Tooltip.
+        /// </summary>
+        public static string HighPositioningAccuracyTooltip {
+            get {
+                return ResourceManager.GetString("HighPositioningAccuracyTooltip", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to High Stability.
+        /// </summary>
+        public static string HighStability {
+            get {
+                return ResourceManager.GetString("HighStability", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to High Stability Tooltip.
+        /// </summary>
+        public static string HighStabilityTooltip {
+            get {
+                return ResourceManager.GetString("HighStabilityTooltip", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Identification Aborted.
+        /// </summary>
+        public static string IdentificationAborted {
+            get {
+                return ResourceManager.GetString("IdentificationAborted", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Identification Already Running.
+        /// </summary>
+        public static string IdentificationAlreadyRunning {
+            get {
+                return ResourceManager.GetString("IdentificationAlreadyRunning", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Identification Completed Successfully.
+        /// </summary>
+        public static string IdentificationCompletedSuccessfully {
+            get {
+                return ResourceManager.GetString("IdentificationCompletedSuccessfully", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Identification Was Not Completed Successfully.
+        /// </summary>
+        public static string IdentificationWasNotCompletedSuccessfully {
+            get {
+                return ResourceManager.GetString("IdentificationWasNotCompletedSuccessfully", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Initial_diameter_identification_1175x500 {
+            get {
+                object obj = ResourceManager.GetObject("Initial_diameter_identification_1175x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Initialization.
+        /// </summary>
+        public static string Initialization {
+            get {
+                return ResourceManager.GetString("Initialization", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Initialize Monitoring Settings Headline.
+        /// </summary>
+        public static string InitializeMonitoringSettingsHeadline {
+            get {
+                return ResourceManager.GetString("InitializeMonitoringSettingsHeadline", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap InteractionPanelBackground {
+            get {
+                object obj = ResourceManager.GetObject("InteractionPanelBackground", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap InteractionPanelBackground_697x131 {
+            get {
+                object obj = ResourceManager.GetObject("InteractionPanelBackground_697x131", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Interface_1325x850 {
+            get {
+                object obj = ResourceManager.GetObject("Interface_1325x850", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Interface_switch_L_closed_70x50 {
+            get {
+                object obj = ResourceManager.GetObject("Interface_switch_L_closed_70x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Interface_switch_L_open_70x50 {
+            get {
+                object obj = ResourceManager.GetObject("Interface_switch_L_open_70x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Interface_switch_R_closed_70x50 {
+            get {
+                object obj = ResourceManager.GetObject("Interface_switch_R_closed_70x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Interface_switch_R_open_70x50 {
+            get {
+                object obj = ResourceManager.GetObject("Interface_switch_R_open_70x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Interpolation_cyclic_sync_position_mode_850x600 {
+            get {
+                object obj = ResourceManager.GetObject("Interpolation_cyclic_sync_position_mode_850x600", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Interpolation_cyclic_sync_velocity_mode_850x600 {
+            get {
+                object obj = ResourceManager.GetObject("Interpolation_cyclic_sync_velocity_mode_850x600", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Interpolation_velocity_825x475 {
+            get {
+                object obj = ResourceManager.GetObject("Interpolation_velocity_825x475", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Invalid Parameter Value.
+        /// </summary>
+        public static string InvalidParameterValue {
+            get {
+                return ResourceManager.GetString("InvalidParameterValue", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Is Mandatory.
+        /// </summary>
+        public static string IsMandatory {
+            get {
+                return ResourceManager.GetString("IsMandatory", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Is There A Brake.
+        /// </summary>
+        public static string IsThereABrake {
+            get {
+                return ResourceManager.GetString("IsThereABrake", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Isolation Class.
+        /// </summary>
+        public static string IsolationClass {
+            get {
+                return ResourceManager.GetString("IsolationClass", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Kinematic_2_50x70 {
+            get {
+                object obj = ResourceManager.GetObject("Kinematic_2_50x70", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Kinematic_formula_2_75x100 {
+            get {
+                object obj = ResourceManager.GetObject("Kinematic_formula_2_75x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap LED_off_grey_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("LED_off_grey_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap LED_on_green_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("LED_on_green_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Lbl No Data For Encoder.
+        /// </summary>
+        public static string LblNoDataForEncoder {
+            get {
+                return ResourceManager.GetString("LblNoDataForEncoder", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Linear Movement.
+        /// </summary>
+        public static string LinearMovement {
+            get {
+                return ResourceManager.GetString("LinearMovement", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Load Postion And Speed Controllers.
+        /// </summary>
+        public static string LoadPostionAndSpeedControllers {
+            get {
+                return ResourceManager.GetString("LoadPostionAndSpeedControllers", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Manual_Open_Loop_profiles_700x425 {
+            get {
+                object obj = ResourceManager.GetObject("Manual_Open_Loop_profiles_700x425", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Mark_and_correction_window_1_1200x350 {
+            get {
+                object obj = ResourceManager.GetObject("Mark_and_correction_window_1_1200x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Mark_and_correction_window_2_1200x350 {
+            get {
+                object obj = ResourceManager.GetObject("Mark_and_correction_window_2_1200x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Mark_and_correction_window_tool_950x275 {
+            get {
+                object obj = ResourceManager.GetObject("Mark_and_correction_window_tool_950x275", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Master_value_correction_1700x625 {
+            get {
+                object obj = ResourceManager.GetObject("Master_value_correction_1700x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Max Load.
+        /// </summary>
+        public static string MaxLoad {
+            get {
+                return ResourceManager.GetString("MaxLoad", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Circuit Configuration.
+        /// </summary>
+        public static string MotorCircuitConfiguration {
+            get {
+                return ResourceManager.GetString("MotorCircuitConfiguration", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Control Mode Must Be Set To Servo Control Mode.
+        /// </summary>
+        public static string MotorControlModeMustBeSetToServoControlMode {
+            get {
+                return ResourceManager.GetString("MotorControlModeMustBeSetToServoControlMode", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Parameter Identification Failed Because Of Device Internal Errors.
+        /// </summary>
+        public static string MotorParameterIdentificationFailedBecauseOfDeviceInternalErrors {
+            get {
+                return ResourceManager.GetString("MotorParameterIdentificationFailedBecauseOfDeviceInternalErrors", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Parameter Identification Finished With Undefined Result.
+        /// </summary>
+        public static string MotorParameterIdentificationFinishedWithUndefinedResult {
+            get {
+                return ResourceManager.GetString("MotorParameterIdentificationFinishedWithUndefinedResult", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Parameter Identification Is Running Please Wait.
+        /// </summary>
+        public static string MotorParameterIdentificationIsRunningPleaseWait {
+            get {
+                return ResourceManager.GetString("MotorParameterIdentificationIsRunningPleaseWait", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Parameter Identification Was Aborted By User.
+        /// </summary>
+        public static string MotorParameterIdentificationWasAbortedByUser {
+            get {
+                return ResourceManager.GetString("MotorParameterIdentificationWasAbortedByUser", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Parameters Identified Successfully.
+        /// </summary>
+        public static string MotorParametersIdentifiedSuccessfully {
+            get {
+                return ResourceManager.GetString("MotorParametersIdentifiedSuccessfully", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Position And Speed Controllers.
+        /// </summary>
+        public static string MotorPositionAndSpeedControllers {
+            get {
+                return ResourceManager.GetString("MotorPositionAndSpeedControllers", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Type.
+        /// </summary>
+        public static string MotorType {
+            get {
+                return ResourceManager.GetString("MotorType", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor T 12.
+        /// </summary>
+        public static string Motor_T12 {
+            get {
+                return ResourceManager.GetString("Motor_T12", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor T 14.
+        /// </summary>
+        public static string Motor_T14 {
+            get {
+                return ResourceManager.GetString("Motor_T14", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor T 16.
+        /// </summary>
+        public static string Motor_T16 {
+            get {
+                return ResourceManager.GetString("Motor_T16", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor T 34.
+        /// </summary>
+        public static string Motor_T34 {
+            get {
+                return ResourceManager.GetString("Motor_T34", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor T 8.
+        /// </summary>
+        public static string Motor_T8 {
+            get {
+                return ResourceManager.GetString("Motor_T8", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Motor_brake_no_switch_70x30 {
+            get {
+                object obj = ResourceManager.GetObject("Motor_brake_no_switch_70x30", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Motor_brake_switch_R2b_70x30 {
+            get {
+                object obj = ResourceManager.GetObject("Motor_brake_switch_R2b_70x30", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Motor_model__ASM__850x500 {
+            get {
+                object obj = ResourceManager.GetObject("Motor_model__ASM__850x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Motor_model__SM__850x500 {
+            get {
+                object obj = ResourceManager.GetObject("Motor_model__SM__850x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Multiple Digital Input Warning.
+        /// </summary>
+        public static string MultipleDigitalInputWarning {
+            get {
+                return ResourceManager.GetString("MultipleDigitalInputWarning", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap NOT_42x13 {
+            get {
+                object obj = ResourceManager.GetObject("NOT_42x13", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap NO_Negation_42x13 {
+            get {
+                object obj = ResourceManager.GetObject("NO_Negation_42x13", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to No Brake Was Detected.
+        /// </summary>
+        public static string NoBrakeWasDetected {
+            get {
+                return ResourceManager.GetString("NoBrakeWasDetected", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to No Load.
+        /// </summary>
+        public static string NoLoad {
+            get {
+                return ResourceManager.GetString("NoLoad", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to No Thermal Sensor Exists.
+        /// </summary>
+        public static string NoThermalSensorExists {
+            get {
+                return ResourceManager.GetString("NoThermalSensorExists", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Node Address X.
+        /// </summary>
+        public static string NodeAddressX {
+            get {
+                return ResourceManager.GetString("NodeAddressX", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not Supported By Application.
+        /// </summary>
+        public static string NotSupportedByApplication {
+            get {
+                return ResourceManager.GetString("NotSupportedByApplication", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Online Connection Necessary.
+        /// </summary>
+        public static string OnlineConnectionNecessary {
+            get {
+                return ResourceManager.GetString("OnlineConnectionNecessary", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Online Only.
+        /// </summary>
+        public static string OnlineOnly {
+            get {
+                return ResourceManager.GetString("OnlineOnly", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Online Required.
+        /// </summary>
+        public static string OnlineRequired {
+            get {
+                return ResourceManager.GetString("OnlineRequired", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Online Connection Required.
+        /// </summary>
+        public static string Online_Connection_Required {
+            get {
+                return ResourceManager.GetString("Online_Connection_Required", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Operation Completed Successfully.
+        /// </summary>
+        public static string OperationCompletedSuccessfully {
+            get {
+                return ResourceManager.GetString("OperationCompletedSuccessfully", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Operation Finished With Errors.
+        /// </summary>
+        public static string OperationFinishedWithErrors {
+            get {
+                return ResourceManager.GetString("OperationFinishedWithErrors", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Optimized Following Error.
+        /// </summary>
+        public static string OptimizedFollowingError {
+            get {
+                return ResourceManager.GetString("OptimizedFollowingError", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Optimized Following Error Tooltip.
+        /// </summary>
+        public static string OptimizedFollowingErrorTooltip {
+            get {
+                return ResourceManager.GetString("OptimizedFollowingErrorTooltip", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Output.
+        /// </summary>
+        public static string Output {
+            get {
+                return ResourceManager.GetString("Output", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PROFIBUS_SubD_200x125 {
+            get {
+                object obj = ResourceManager.GetObject("PROFIBUS_SubD_200x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PROFINETLogo_100x50 {
+            get {
+                object obj = ResourceManager.GetObject("PROFINETLogo_100x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PROFINETLogo_150x75 {
+            get {
+                object obj = ResourceManager.GetObject("PROFINETLogo_150x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PROFIenergyLogo_75x75 {
+            get {
+                object obj = ResourceManager.GetObject("PROFIenergyLogo_75x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PROFIsafeLogo_75x75 {
+            get {
+                object obj = ResourceManager.GetObject("PROFIsafeLogo_75x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap PWM_DC_braking_Flying_restart_1150x650 {
+            get {
+                object obj = ResourceManager.GetObject("PWM_DC_braking_Flying_restart_1150x650", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Parameter Correction Note 1.
+        /// </summary>
+        public static string ParameterCorrectionNote1 {
+            get {
+                return ResourceManager.GetString("ParameterCorrectionNote1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Parameter Correction Note 2.
+        /// </summary>
+        public static string ParameterCorrectionNote2 {
+            get {
+                return ResourceManager.GetString("ParameterCorrectionNote2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Parameter Correction With Unit Note 1.
+        /// </summary>
+        public static string ParameterCorrectionWithUnitNote1 {
+            get {
+                return ResourceManager.GetString("ParameterCorrectionWithUnitNote1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Parameter Correction With Unit Note 2.
+        /// </summary>
+        public static string ParameterCorrectionWithUnitNote2 {
+            get {
+                return ResourceManager.GetString("ParameterCorrectionWithUnitNote2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pd Id Access Protection.
+        /// </summary>
+        public static string PdIdAccessProtection {
+            get {
+                return ResourceManager.GetString("PdIdAccessProtection", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pd Id Quick Stop.
+        /// </summary>
+        public static string PdIdQuickStop {
+            get {
+                return ResourceManager.GetString("PdIdQuickStop", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pd Id Winder Dancer Inertia.
+        /// </summary>
+        public static string PdIdWinderDancerInertia {
+            get {
+                return ResourceManager.GetString("PdIdWinderDancerInertia", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please Select.
+        /// </summary>
+        public static string PleaseSelect {
+            get {
+                return ResourceManager.GetString("PleaseSelect", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please Wait While Loading Encoder Data.
+        /// </summary>
+        public static string PleaseWaitWhileLoadingEncoderData {
+            get {
+                return ResourceManager.GetString("PleaseWaitWhileLoadingEncoderData", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pole Position Identification Failed Because Of Device Internal Errors.
+        /// </summary>
+        public static string PolePositionIdentificationFailedBecauseOfDeviceInternalErrors {
+            get {
+                return ResourceManager.GetString("PolePositionIdentificationFailedBecauseOfDeviceInternalErrors", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pole Position Identification Finished With Undefined Result.
+        /// </summary>
+        public static string PolePositionIdentificationFinishedWithUndefinedResult {
+            get {
+                return ResourceManager.GetString("PolePositionIdentificationFinishedWithUndefinedResult", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pole Position Identification Is Running Please Wait.
+        /// </summary>
+        public static string PolePositionIdentificationIsRunningPleaseWait {
+            get {
+                return ResourceManager.GetString("PolePositionIdentificationIsRunningPleaseWait", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pole Position Identification Was Aborted By User.
+        /// </summary>
+        public static string PolePositionIdentificationWasAbortedByUser {
+            get {
+                return ResourceManager.GetString("PolePositionIdentificationWasAbortedByUser", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Pole Position Identified Successfully.
+        /// </summary>
+        public static string PolePositionIdentifiedSuccessfully {
+            get {
+                return ResourceManager.GetString("PolePositionIdentifiedSuccessfully", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Position Controller And Speed Controller Description.
+        /// </summary>
+        public static string PositionControllerAndSpeedControllerDescription {
+            get {
+                return ResourceManager.GetString("PositionControllerAndSpeedControllerDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Position_limits_450x225 {
+            get {
+                object obj = ResourceManager.GetObject("Position_limits_450x225", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Position_limits_500x225 {
+            get {
+                object obj = ResourceManager.GetObject("Position_limits_500x225", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Position_limits_VM_500x225 {
+            get {
+                object obj = ResourceManager.GetObject("Position_limits_VM_500x225", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Profile Limits Title.
+        /// </summary>
+        public static string ProfileLimitsTitle {
+            get {
+                return ResourceManager.GetString("ProfileLimitsTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Progressbar_1_250x20 {
+            get {
+                object obj = ResourceManager.GetObject("Progressbar_1_250x20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Progressbar_20_250x20 {
+            get {
+                object obj = ResourceManager.GetObject("Progressbar_20_250x20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Progressbar_40_250x20 {
+            get {
+                object obj = ResourceManager.GetObject("Progressbar_40_250x20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Progressbar_60_250x20 {
+            get {
+                object obj = ResourceManager.GetObject("Progressbar_60_250x20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Progressbar_80_250x20 {
+            get {
+                object obj = ResourceManager.GetObject("Progressbar_80_250x20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RJ45_125x125 {
+            get {
+                object obj = ResourceManager.GetObject("RJ45_125x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Ramp_function_velocity_1_875x475 {
+            get {
+                object obj = ResourceManager.GetObject("Ramp_function_velocity_1_875x475", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Ramp_function_velocity_2_875x625 {
+            get {
+                object obj = ResourceManager.GetObject("Ramp_function_velocity_2_875x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Cosine Phi.
+        /// </summary>
+        public static string RatedCosinePhi {
+            get {
+                return ResourceManager.GetString("RatedCosinePhi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Current.
+        /// </summary>
+        public static string RatedCurrent {
+            get {
+                return ResourceManager.GetString("RatedCurrent", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Frequency.
+        /// </summary>
+        public static string RatedFrequency {
+            get {
+                return ResourceManager.GetString("RatedFrequency", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power.
+        /// </summary>
+        public static string RatedPower {
+            get {
+                return ResourceManager.GetString("RatedPower", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Speed.
+        /// </summary>
+        public static string RatedSpeed {
+            get {
+                return ResourceManager.GetString("RatedSpeed", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Voltage.
+        /// </summary>
+        public static string RatedVoltage {
+            get {
+                return ResourceManager.GetString("RatedVoltage", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Read.
+        /// </summary>
+        public static string Read {
+            get {
+                return ResourceManager.GetString("Read", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Read Row.
+        /// </summary>
+        public static string ReadRow {
+            get {
+                return ResourceManager.GetString("ReadRow", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Releasing The Brake During Identification Will Be Skipped.
+        /// </summary>
+        public static string ReleasingTheBrakeDuringIdentificationWillBeSkipped {
+            get {
+                return ResourceManager.GetString("ReleasingTheBrakeDuringIdentificationWillBeSkipped", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Reload Data.
+        /// </summary>
+        public static string ReloadData {
+            get {
+                return ResourceManager.GetString("ReloadData", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Reload Matrix Data.
+        /// </summary>
+        public static string ReloadMatrixData {
+            get {
+                return ResourceManager.GetString("ReloadMatrixData", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Reset Button Tooltip Online Connection Required.
+        /// </summary>
+        public static string ResetButtonTooltipOnlineConnectionRequired {
+            get {
+                return ResourceManager.GetString("ResetButtonTooltipOnlineConnectionRequired", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rich Text Box Content Errors During Postprocessing.
+        /// </summary>
+        public static string RichTextBoxContentErrorsDuringPostprocessing {
+            get {
+                return ResourceManager.GetString("RichTextBoxContentErrorsDuringPostprocessing", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rich Text Box Content No Further Input Is Necessary.
+        /// </summary>
+        public static string RichTextBoxContentNoFurtherInputIsNecessary {
+            get {
+                return ResourceManager.GetString("RichTextBoxContentNoFurtherInputIsNecessary", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rich Text Box Content Reactivate Device Control Via PDO.
+        /// </summary>
+        public static string RichTextBoxContentReactivateDeviceControlViaPDO {
+            get {
+                return ResourceManager.GetString("RichTextBoxContentReactivateDeviceControlViaPDO", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rich Text Box Content Release Brake.
+        /// </summary>
+        public static string RichTextBoxContentReleaseBrake {
+            get {
+                return ResourceManager.GetString("RichTextBoxContentReleaseBrake", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rich Text Box Content Start Cable Check.
+        /// </summary>
+        public static string RichTextBoxContentStartCableCheck {
+            get {
+                return ResourceManager.GetString("RichTextBoxContentStartCableCheck", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rich Text Box Content Start Identification.
+        /// </summary>
+        public static string RichTextBoxContentStartIdentification {
+            get {
+                return ResourceManager.GetString("RichTextBoxContentStartIdentification", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RotaryLimited_150x100 {
+            get {
+                object obj = ResourceManager.GetObject("RotaryLimited_150x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rotative Movement.
+        /// </summary>
+        public static string RotativeMovement {
+            get {
+                return ResourceManager.GetString("RotativeMovement", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap RotatoryModulo_150x100 {
+            get {
+                object obj = ResourceManager.GetObject("RotatoryModulo_150x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap SM_circuit_diagram_375x275 {
+            get {
+                object obj = ResourceManager.GetObject("SM_circuit_diagram_375x275", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Safety Limits.
+        /// </summary>
+        public static string SafetyLimits {
+            get {
+                return ResourceManager.GetString("SafetyLimits", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Save.
+        /// </summary>
+        public static string Save {
+            get {
+                return ResourceManager.GetString("Save", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to See Messages Listed Above.
+        /// </summary>
+        public static string SeeMessagesListedAbove {
+            get {
+                return ResourceManager.GetString("SeeMessagesListedAbove", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Select Motor From Catalog.
+        /// </summary>
+        public static string SelectMotorFromCatalog {
+            get {
+                return ResourceManager.GetString("SelectMotorFromCatalog", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Selected Motor Feedback System.
+        /// </summary>
+        public static string SelectedMotorFeedbackSystem {
+            get {
+                return ResourceManager.GetString("SelectedMotorFeedbackSystem", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Self_ventilated_standard_motor_225x175 {
+            get {
+                object obj = ResourceManager.GetObject("Self_ventilated_standard_motor_225x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___CiA_velocity_mode_1950x525 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___CiA_velocity_mode_1950x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___CiA_velocity_mode_SL_1950x525 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___CiA_velocity_mode_SL_1950x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Cyclic_sync_position_mode_2250x525 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Cyclic_sync_position_mode_2250x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Cyclic_sync_position_mode_SL_2250x525 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Cyclic_sync_position_mode_SL_2250x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Cyclic_sync_torque_mode_1650x575 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Cyclic_sync_torque_mode_1650x575", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Cyclic_sync_velocity_mode_2000x525 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Cyclic_sync_velocity_mode_2000x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Cyclic_sync_velocity_mode_SL_2000x525 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Cyclic_sync_velocity_mode_SL_2000x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Load_position_control_2550x675 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Load_position_control_2550x675", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Load_position_control_SL_2550x675 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Load_position_control_SL_2550x675", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Motor_position_control_2475x625 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Motor_position_control_2475x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Motor_position_control_SL_2475x625 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Motor_position_control_SL_2475x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Torque_control_1625x600 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Torque_control_1625x600", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Torque_control_SL_1625x600 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Torque_control_SL_1625x600", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_motor_225x175 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_motor_225x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_motor_with_derating_at_standstill_225x175 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_motor_with_derating_at_standstill_225x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Signal Flow Warning Text.
+        /// </summary>
+        public static string SignalFlowWarningText {
+            get {
+                return ResourceManager.GetString("SignalFlowWarningText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow1_2275x900 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow1_2275x900", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow2_2275x900 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow2_2275x900", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_0_2925x875 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_0_2925x875", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_1175x500 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_1175x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_1500x725 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_1500x725", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_1_2275x800 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_1_2275x800", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_1_2925x875 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_1_2925x875", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_2_2925x875 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_2_2925x875", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_3_2275x800 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_3_2275x800", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_3_2925x875 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_3_2925x875", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_double_switch_La_70x105 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_double_switch_La_70x105", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_double_switch_Lb_70x105 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_double_switch_Lb_70x105", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_4_0_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_4_0_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_L2a_70x55 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_L2a_70x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_L2b_70x55 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_L2b_70x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_La_70x55 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_La_70x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_Lb_70x55 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_Lb_70x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_Lc_70x55 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_Lc_70x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_R2a_70x30 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_R2a_70x30", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_R2av_70x30 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_R2av_70x30", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_R2b_70x30 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_R2b_70x30", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_R4a_70x50 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_R4a_70x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_Ra_70x55 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_Ra_70x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_switch_Rb_70x55 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_switch_Rb_70x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_triple_switch_La_70x155 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_triple_switch_La_70x155", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_triple_switch_Lb_70x155 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_triple_switch_Lb_70x155", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_triple_switch_Ra_70x130 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_triple_switch_Ra_70x130", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_triple_switch_Rb_70x130 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_triple_switch_Rb_70x130", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_with_position_controller_650x75 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_with_position_controller_650x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signal_flow_without_position_controller_650x75 {
+            get {
+                object obj = ResourceManager.GetObject("Signal_flow_without_position_controller_650x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signalflow1_2100x875 {
+            get {
+                object obj = ResourceManager.GetObject("Signalflow1_2100x875", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signalflow2_2100x875 {
+            get {
+                object obj = ResourceManager.GetObject("Signalflow2_2100x875", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signalflow_00_1775x625 {
+            get {
+                object obj = ResourceManager.GetObject("Signalflow_00_1775x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signalflow_01_1775x625 {
+            get {
+                object obj = ResourceManager.GetObject("Signalflow_01_1775x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signalflow_10_1775x625 {
+            get {
+                object obj = ResourceManager.GetObject("Signalflow_10_1775x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Signalflow_11_1775x625 {
+            get {
+                object obj = ResourceManager.GetObject("Signalflow_11_1775x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Source.
+        /// </summary>
+        public static string Source {
+            get {
+                return ResourceManager.GetString("Source", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Source Input.
+        /// </summary>
+        public static string SourceInput {
+            get {
+                return ResourceManager.GetString("SourceInput", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Speed Controller.
+        /// </summary>
+        public static string SpeedController {
+            get {
+                return ResourceManager.GetString("SpeedController", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Speed Controller Description.
+        /// </summary>
+        public static string SpeedControllerDescription {
+            get {
+                return ResourceManager.GetString("SpeedControllerDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Speed Filter.
+        /// </summary>
+        public static string SpeedFilter {
+            get {
+                return ResourceManager.GetString("SpeedFilter", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Speed_control_150x100 {
+            get {
+                object obj = ResourceManager.GetObject("Speed_control_150x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Speed_control_switch_0_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Speed_control_switch_0_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Speed_control_switch_1_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Speed_control_switch_1_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Speed_control_switch_2_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Speed_control_switch_2_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Speed_controller_850x375 {
+            get {
+                object obj = ResourceManager.GetObject("Speed_controller_850x375", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Speed_limitation_600x300 {
+            get {
+                object obj = ResourceManager.GetObject("Speed_limitation_600x300", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Standard Servo Control.
+        /// </summary>
+        public static string StandardServoControl {
+            get {
+                return ResourceManager.GetString("StandardServoControl", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Standard Servo Control Tooltip.
+        /// </summary>
+        public static string StandardServoControlTooltip {
+            get {
+                return ResourceManager.GetString("StandardServoControlTooltip", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Star Connection.
+        /// </summary>
+        public static string StarConnection {
+            get {
+                return ResourceManager.GetString("StarConnection", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Station Address.
+        /// </summary>
+        public static string StationAddress {
+            get {
+                return ResourceManager.GetString("StationAddress", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Cable Check Running.
+        /// </summary>
+        public static string StepTextCableCheckRunning {
+            get {
+                return ResourceManager.GetString("StepTextCableCheckRunning", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Complete Data.
+        /// </summary>
+        public static string StepTextCompleteData {
+            get {
+                return ResourceManager.GetString("StepTextCompleteData", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Finish.
+        /// </summary>
+        public static string StepTextFinish {
+            get {
+                return ResourceManager.GetString("StepTextFinish", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Identification Running.
+        /// </summary>
+        public static string StepTextIdentificationRunning {
+            get {
+                return ResourceManager.GetString("StepTextIdentificationRunning", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Post Processing.
+        /// </summary>
+        public static string StepTextPostProcessing {
+            get {
+                return ResourceManager.GetString("StepTextPostProcessing", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Preparation.
+        /// </summary>
+        public static string StepTextPreparation {
+            get {
+                return ResourceManager.GetString("StepTextPreparation", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Release Brake.
+        /// </summary>
+        public static string StepTextReleaseBrake {
+            get {
+                return ResourceManager.GetString("StepTextReleaseBrake", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Select Encoder.
+        /// </summary>
+        public static string StepTextSelectEncoder {
+            get {
+                return ResourceManager.GetString("StepTextSelectEncoder", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Set Encoder Parameters.
+        /// </summary>
+        public static string StepTextSetEncoderParameters {
+            get {
+                return ResourceManager.GetString("StepTextSetEncoderParameters", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Start Cable Check.
+        /// </summary>
+        public static string StepTextStartCableCheck {
+            get {
+                return ResourceManager.GetString("StepTextStartCableCheck", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Step Text Start Identification.
+        /// </summary>
+        public static string StepTextStartIdentification {
+            get {
+                return ResourceManager.GetString("StepTextStartIdentification", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sto Active.
+        /// </summary>
+        public static string StoActive {
+            get {
+                return ResourceManager.GetString("StoActive", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Str Optimize Auto Tunning Text 1.
+        /// </summary>
+        public static string StrOptimizeAutoTunningText1 {
+            get {
+                return ResourceManager.GetString("StrOptimizeAutoTunningText1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Str Optimize Auto Tunning Text 2.
+        /// </summary>
+        public static string StrOptimizeAutoTunningText2 {
+            get {
+                return ResourceManager.GetString("StrOptimizeAutoTunningText2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Summary.
+        /// </summary>
+        public static string Summary {
+            get {
+                return ResourceManager.GetString("Summary", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Sync_and_corr_switch_0_70x200 {
+            get {
+                object obj = ResourceManager.GetObject("Sync_and_corr_switch_0_70x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Sync_and_corr_switch_1_70x200 {
+            get {
+                object obj = ResourceManager.GetObject("Sync_and_corr_switch_1_70x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Sync_and_corr_switch_2_70x200 {
+            get {
+                object obj = ResourceManager.GetObject("Sync_and_corr_switch_2_70x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Sync_and_corr_switch_3_70x200 {
+            get {
+                object obj = ResourceManager.GetObject("Sync_and_corr_switch_3_70x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to T 30.
+        /// </summary>
+        public static string T30 {
+            get {
+                return ResourceManager.GetString("T30", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to T 31.
+        /// </summary>
+        public static string T31 {
+            get {
+                return ResourceManager.GetString("T31", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to T 32.
+        /// </summary>
+        public static string T32 {
+            get {
+                return ResourceManager.GetString("T32", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to T 33.
+        /// </summary>
+        public static string T33 {
+            get {
+                return ResourceManager.GetString("T33", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to TA Sync Correction Led Control Ext Master Label Text.
+        /// </summary>
+        public static string TASyncCorrectionLedControlExtMasterLabelText {
+            get {
+                return ResourceManager.GetString("TASyncCorrectionLedControlExtMasterLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TA_AC_Drive_Profile_speed_925x325 {
+            get {
+                object obj = ResourceManager.GetObject("TA_AC_Drive_Profile_speed_925x325", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TA_AC_Drive_Profile_speed_PID_925x325 {
+            get {
+                object obj = ResourceManager.GetObject("TA_AC_Drive_Profile_speed_PID_925x325", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TA_AC_Drive_Profile_torque_925x325 {
+            get {
+                object obj = ResourceManager.GetObject("TA_AC_Drive_Profile_torque_925x325", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TA_AC_Drive_Profile_torque_PID_925x325 {
+            get {
+                object obj = ResourceManager.GetObject("TA_AC_Drive_Profile_torque_PID_925x325", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TA_Electronic_gear_box_1_1100x710 {
+            get {
+                object obj = ResourceManager.GetObject("TA_Electronic_gear_box_1_1100x710", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TA_Speed_control_50x50 {
+            get {
+                object obj = ResourceManager.GetObject("TA_Speed_control_50x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TA_Table_positioning_50x50 {
+            get {
+                object obj = ResourceManager.GetObject("TA_Table_positioning_50x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TPSignal_flow_70_330__Switch5 {
+            get {
+                object obj = ResourceManager.GetObject("TPSignal_flow_70_330__Switch5", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TaElectronicGearboxLed0x5045Sub10Bit31 {
+            get {
+                object obj = ResourceManager.GetObject("TaElectronicGearboxLed0x5045Sub10Bit31", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Table Positioning Led Tooltip.
+        /// </summary>
+        public static string TablePositioningLedTooltip {
+            get {
+                return ResourceManager.GetString("TablePositioningLedTooltip", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Table_positioning_switch_0_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Table_positioning_switch_0_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Table_positioning_switch_1_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Table_positioning_switch_1_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Table_positioning_switch_2_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Table_positioning_switch_2_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Table_positioning_switch_3_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Table_positioning_switch_3_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Table_positioning_switch_4_50x55 {
+            get {
+                object obj = ResourceManager.GetObject("Table_positioning_switch_4_50x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Technology_application_1_1100x350 {
+            get {
+                object obj = ResourceManager.GetObject("Technology_application_1_1100x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Technology_application_1_1125x950 {
+            get {
+                object obj = ResourceManager.GetObject("Technology_application_1_1125x950", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Technology_application_1a_1125x450 {
+            get {
+                object obj = ResourceManager.GetObject("Technology_application_1a_1125x450", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Technology_application_1b_1125x450 {
+            get {
+                object obj = ResourceManager.GetObject("Technology_application_1b_1125x450", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Technology_application_2_1125x950 {
+            get {
+                object obj = ResourceManager.GetObject("Technology_application_2_1125x950", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Technology_application_2_700x275 {
+            get {
+                object obj = ResourceManager.GetObject("Technology_application_2_700x275", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Technology_application_3_1125x950 {
+            get {
+                object obj = ResourceManager.GetObject("Technology_application_3_1125x950", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Technology_application_4_1125x950 {
+            get {
+                object obj = ResourceManager.GetObject("Technology_application_4_1125x950", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Tension_control_1_1150x325 {
+            get {
+                object obj = ResourceManager.GetObject("Tension_control_1_1150x325", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Tension_control_2_1325x600 {
+            get {
+                object obj = ResourceManager.GetObject("Tension_control_2_1325x600", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Tension_control_3_1900x600 {
+            get {
+                object obj = ResourceManager.GetObject("Tension_control_3_1900x600", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Tension_curve_600x375 {
+            get {
+                object obj = ResourceManager.GetObject("Tension_curve_600x375", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This Device.
+        /// </summary>
+        public static string ThisDevice {
+            get {
+                return ResourceManager.GetString("ThisDevice", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Timeout I 1018 S 2.
+        /// </summary>
+        public static string TimeoutI1018S2 {
+            get {
+                return ResourceManager.GetString("TimeoutI1018S2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Timming_and_position_offset_900x475 {
+            get {
+                object obj = ResourceManager.GetObject("Timming_and_position_offset_900x475", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tool Tip Btn Select Encoder.
+        /// </summary>
+        public static string ToolTipBtnSelectEncoder {
+            get {
+                return ResourceManager.GetString("ToolTipBtnSelectEncoder", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tool Tip Button Execute Cable Check.
+        /// </summary>
+        public static string ToolTipButtonExecuteCableCheck {
+            get {
+                return ResourceManager.GetString("ToolTipButtonExecuteCableCheck", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tool Tip Button Start PPI.
+        /// </summary>
+        public static string ToolTipButtonStartPPI {
+            get {
+                return ResourceManager.GetString("ToolTipButtonStartPPI", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ToolTipLedControl0x2874Sub0 {
+            get {
+                object obj = ResourceManager.GetObject("ToolTipLedControl0x2874Sub0", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ToolTipLedControl0x6041Sub0 {
+            get {
+                object obj = ResourceManager.GetObject("ToolTipLedControl0x6041Sub0", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tool Tip Motion Parameter Zero.
+        /// </summary>
+        public static string ToolTipMotionParameterZero {
+            get {
+                return ResourceManager.GetString("ToolTipMotionParameterZero", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Tool_correction_1600x425 {
+            get {
+                object obj = ResourceManager.GetObject("Tool_correction_1600x425", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tooltip Ident M Inertia.
+        /// </summary>
+        public static string TooltipIdentMInertia {
+            get {
+                return ResourceManager.GetString("TooltipIdentMInertia", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Torque_limit_switch_0_0_105x105 {
+            get {
+                object obj = ResourceManager.GetObject("Torque_limit_switch_0_0_105x105", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Torque_limit_switch_0_1_105x105 {
+            get {
+                object obj = ResourceManager.GetObject("Torque_limit_switch_0_1_105x105", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Torque_limit_switch_1_0_105x105 {
+            get {
+                object obj = ResourceManager.GetObject("Torque_limit_switch_1_0_105x105", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Torque_limit_switch_1_1_105x105 {
+            get {
+                object obj = ResourceManager.GetObject("Torque_limit_switch_1_1_105x105", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Torque_limit_switch_2_0_105x105 {
+            get {
+                object obj = ResourceManager.GetObject("Torque_limit_switch_2_0_105x105", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Torque_limit_switch_2_1_105x105 {
+            get {
+                object obj = ResourceManager.GetObject("Torque_limit_switch_2_1_105x105", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Torque_limitation_1050x475 {
+            get {
+                object obj = ResourceManager.GetObject("Torque_limitation_1050x475", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer Mode Event Driven Manufacturer.
+        /// </summary>
+        public static string TransferModeEventDrivenManufacturer {
+            get {
+                return ResourceManager.GetString("TransferModeEventDrivenManufacturer", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer Mode Event Driven Profile.
+        /// </summary>
+        public static string TransferModeEventDrivenProfile {
+            get {
+                return ResourceManager.GetString("TransferModeEventDrivenProfile", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer Mode RTR Event Driven.
+        /// </summary>
+        public static string TransferModeRTREventDriven {
+            get {
+                return ResourceManager.GetString("TransferModeRTREventDriven", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer Mode RTR Synchronous.
+        /// </summary>
+        public static string TransferModeRTRSynchronous {
+            get {
+                return ResourceManager.GetString("TransferModeRTRSynchronous", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer Mode Synchronous Acyclic.
+        /// </summary>
+        public static string TransferModeSynchronousAcyclic {
+            get {
+                return ResourceManager.GetString("TransferModeSynchronousAcyclic", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer Mode Synchronous Cyclic.
+        /// </summary>
+        public static string TransferModeSynchronousCyclic {
+            get {
+                return ResourceManager.GetString("TransferModeSynchronousCyclic", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer Suggested Value.
+        /// </summary>
+        public static string TransferSuggestedValue {
+            get {
+                return ResourceManager.GetString("TransferSuggestedValue", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer Suggested Values.
+        /// </summary>
+        public static string TransferSuggestedValues {
+            get {
+                return ResourceManager.GetString("TransferSuggestedValues", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TranslatoryLimited_150x100 {
+            get {
+                object obj = ResourceManager.GetObject("TranslatoryLimited_150x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TranslatoryModulo {
+            get {
+                object obj = ResourceManager.GetObject("TranslatoryModulo", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Trouble Active.
+        /// </summary>
+        public static string TroubleActive {
+            get {
+                return ResourceManager.GetString("TroubleActive", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to True.
+        /// </summary>
+        public static string True {
+            get {
+                return ResourceManager.GetString("True", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Confirmed Releasing The Brake Automatically.
+        /// </summary>
+        public static string UserConfirmedReleasingTheBrakeAutomatically {
+            get {
+                return ResourceManager.GetString("UserConfirmedReleasingTheBrakeAutomatically", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Defined.
+        /// </summary>
+        public static string UserDefined {
+            get {
+                return ResourceManager.GetString("UserDefined", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Defined Tooltip.
+        /// </summary>
+        public static string UserDefinedTooltip {
+            get {
+                return ResourceManager.GetString("UserDefinedTooltip", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Refused Reactivating Device Control Via PDO.
+        /// </summary>
+        public static string UserRefusedReactivatingDeviceControlViaPDO {
+            get {
+                return ResourceManager.GetString("UserRefusedReactivatingDeviceControlViaPDO", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Refused Starting The Cable Check.
+        /// </summary>
+        public static string UserRefusedStartingTheCableCheck {
+            get {
+                return ResourceManager.GetString("UserRefusedStartingTheCableCheck", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Refused Starting The Motor Parameter Identification.
+        /// </summary>
+        public static string UserRefusedStartingTheMotorParameterIdentification {
+            get {
+                return ResourceManager.GetString("UserRefusedStartingTheMotorParameterIdentification", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Refused Starting The Pole Position Identification.
+        /// </summary>
+        public static string UserRefusedStartingThePolePositionIdentification {
+            get {
+                return ResourceManager.GetString("UserRefusedStartingThePolePositionIdentification", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Specified Encoder Supply Voltage.
+        /// </summary>
+        public static string UserSpecifiedEncoderSupplyVoltage {
+            get {
+                return ResourceManager.GetString("UserSpecifiedEncoderSupplyVoltage", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Stated That There Is A Brake.
+        /// </summary>
+        public static string UserStatedThatThereIsABrake {
+            get {
+                return ResourceManager.GetString("UserStatedThatThereIsABrake", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Stated That There Is No Brake.
+        /// </summary>
+        public static string UserStatedThatThereIsNoBrake {
+            get {
+                return ResourceManager.GetString("UserStatedThatThereIsNoBrake", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap V_f_characteristic_1075x550 {
+            get {
+                object obj = ResourceManager.GetObject("V_f_characteristic_1075x550", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap V_f_control___CiA_velocity_mode_CL_2400x500 {
+            get {
+                object obj = ResourceManager.GetObject("V_f_control___CiA_velocity_mode_CL_2400x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap V_f_control___CiA_velocity_mode_OL_2400x500 {
+            get {
+                object obj = ResourceManager.GetObject("V_f_control___CiA_velocity_mode_OL_2400x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap V_f_control___Cyclic_sync_velocity_mode_CL_2450x500 {
+            get {
+                object obj = ResourceManager.GetObject("V_f_control___Cyclic_sync_velocity_mode_CL_2450x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap V_f_control___Cyclic_sync_velocity_mode_OL_2450x500 {
+            get {
+                object obj = ResourceManager.GetObject("V_f_control___Cyclic_sync_velocity_mode_OL_2450x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap V_f_control___Velocity_control_CL_2400x500 {
+            get {
+                object obj = ResourceManager.GetObject("V_f_control___Velocity_control_CL_2400x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap V_f_control___Velocity_control_OL_2400x500 {
+            get {
+                object obj = ResourceManager.GetObject("V_f_control___Velocity_control_OL_2400x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Value Conversion Failed.
+        /// </summary>
+        public static string ValueConversionFailed {
+            get {
+                return ResourceManager.GetString("ValueConversionFailed", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Value Of Parameter Equals 0.
+        /// </summary>
+        public static string ValueOfParameterEquals0 {
+            get {
+                return ResourceManager.GetString("ValueOfParameterEquals0", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Virtual_master_1500x625 {
+            get {
+                object obj = ResourceManager.GetObject("Virtual_master_1500x625", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Write.
+        /// </summary>
+        public static string Write {
+            get {
+                return ResourceManager.GetString("Write", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Writing Parameter Values.
+        /// </summary>
+        public static string WritingParameterValues {
+            get {
+                return ResourceManager.GetString("WritingParameterValues", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap fb_signal_flow_70x40 {
+            get {
+                object obj = ResourceManager.GetObject("fb_signal_flow_70x40", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_17_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_17_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_18_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_18_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_19a_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_19a_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_19b_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_19b_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_1_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_1_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_21a_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_21a_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_21b_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_21b_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_2_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_2_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_33_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_33_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_34_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_34_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_3a_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_3a_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_3b_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_3b_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_5a_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_5a_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode_5b_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode_5b_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode__Minus_1_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode__Minus_1_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap homing_mode__Minus_2_500x175 {
+            get {
+                object obj = ResourceManager.GetObject("homing_mode__Minus_2_500x175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModul2xSubD9_A_1_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModul2xSubD9_A_1_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModul2xSubD9_A_2_25x10 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModul2xSubD9_A_2_25x10", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModul2xSubD9_B_1_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModul2xSubD9_B_1_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModul2xSubD9_B_2_25x10 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModul2xSubD9_B_2_25x10", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModulBlindplate_A_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModulBlindplate_A_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModulBlindplate_B_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModulBlindplate_B_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModulSubD15_A_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModulSubD15_A_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModulSubD15_B_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModulSubD15_B_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModulSubD9_A_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModulSubD9_A_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModulSubD9_B_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModulSubD9_B_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModulUnknown_A_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModulUnknown_A_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FeedbackModulUnknown_B_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900FeedbackModulUnknown_B_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FieldbusModulBlindplate_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900FieldbusModulBlindplate_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FieldbusModulCANopen_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900FieldbusModulCANopen_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FieldbusModulEtherCAT_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900FieldbusModulEtherCAT_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FieldbusModulEtherNet_IP_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900FieldbusModulEtherNet_IP_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FieldbusModulProfibus_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900FieldbusModulProfibus_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FieldbusModulProfinet_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900FieldbusModulProfinet_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900FieldbusModulUnknown_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900FieldbusModulUnknown_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_FieldbusModulBlindplate_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_FieldbusModulBlindplate_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_FieldbusModulCANopen_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_FieldbusModulCANopen_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_FieldbusModulEtherCAT_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_FieldbusModulEtherCAT_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_FieldbusModulEtherNet_IP_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_FieldbusModulEtherNet_IP_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_FieldbusModulProfibus_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_FieldbusModulProfibus_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_FieldbusModulProfinet_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_FieldbusModulProfinet_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_FieldbusModulUnknown_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_FieldbusModulUnknown_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_motor_brake_and_line_100x125 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_motor_brake_and_line_100x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_motor_brake_and_line_V2_100x125 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_motor_brake_and_line_V2_100x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_motor_brake_and_line_V3_100x125 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_motor_brake_and_line_V3_100x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_motor_brake_and_line_V4_100x125 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_motor_brake_and_line_V4_100x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_powerline_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_powerline_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_x106_x107_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_x106_x107_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DL_10x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DL_10x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DR_10x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DR_10x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_IO_extension_A_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900_IO_extension_A_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_IO_extension_B_25x85 {
+            get {
+                object obj = ResourceManager.GetObject("i900_IO_extension_B_25x85", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_Resistor_motor_brake_and_line_100x125 {
+            get {
+                object obj = ResourceManager.GetObject("i900_Resistor_motor_brake_and_line_100x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_Resistor_motor_brake_and_line_V2_100x125 {
+            get {
+                object obj = ResourceManager.GetObject("i900_Resistor_motor_brake_and_line_V2_100x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_Resistor_motor_brake_and_line_V3_100x125 {
+            get {
+                object obj = ResourceManager.GetObject("i900_Resistor_motor_brake_and_line_V3_100x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_Resistor_motor_brake_and_line_V4_100x125 {
+            get {
+                object obj = ResourceManager.GetObject("i900_Resistor_motor_brake_and_line_V4_100x125", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_power_supply_and_line_70x75 {
+            get {
+                object obj = ResourceManager.GetObject("i900_power_supply_and_line_70x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_safety_SOC_70x140 {
+            get {
+                object obj = ResourceManager.GetObject("i900_safety_SOC_70x140", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_safety_STO_70x140 {
+            get {
+                object obj = ResourceManager.GetObject("i900_safety_STO_70x140", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_x106_x107_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_x106_x107_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i950_DC_feedback_0_20_425x500 {
+            get {
+                object obj = ResourceManager.GetObject("i950_DC_feedback_0_20_425x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i950_DC_feedback_10_11_425x500 {
+            get {
+                object obj = ResourceManager.GetObject("i950_DC_feedback_10_11_425x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i950_feedback_0_20_425x500 {
+            get {
+                object obj = ResourceManager.GetObject("i950_feedback_0_20_425x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i950_feedback_10_11_425x500 {
+            get {
+                object obj = ResourceManager.GetObject("i950_feedback_10_11_425x500", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_canopen_logo_100x50 {
+            get {
+                object obj = ResourceManager.GetObject("ic_canopen_logo_100x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_cross_cutter {
+            get {
+                object obj = ResourceManager.GetObject("ic_cross_cutter", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_cross_cutter_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_cross_cutter_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ethercat_logo_100x50 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ethercat_logo_100x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ethernet_ip_logo_100x50 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ethernet_ip_logo_100x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ethernet_ip_logo_150x75 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ethernet_ip_logo_150x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_firewall_logo {
+            get {
+                object obj = ResourceManager.GetObject("ic_firewall_logo", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_info_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("ic_info_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_led_error_red_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("ic_led_error_red_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_left_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("ic_left_32x32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_opc_ua_logo_150x75 {
+            get {
+                object obj = ResourceManager.GetObject("ic_opc_ua_logo_150x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_profibus_logo_100x50 {
+            get {
+                object obj = ResourceManager.GetObject("ic_profibus_logo_100x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_profibus_logo_150x75 {
+            get {
+                object obj = ResourceManager.GetObject("ic_profibus_logo_150x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_refresh_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("ic_refresh_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_refresh_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("ic_refresh_32x32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_ac_drive_profile {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_ac_drive_profile", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_ac_drive_profile_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_ac_drive_profile_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_ac_drive_profile_50x50 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_ac_drive_profile_50x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_cia402 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_cia402", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_cia402_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_cia402_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_cia402_advanced {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_cia402_advanced", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_cia402_advanced_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_cia402_advanced_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_electronic_gear {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_electronic_gear", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_electronic_gear_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_electronic_gear_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_electronic_gear_50x50 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_electronic_gear_50x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_speed_control {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_speed_control", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_speed_control_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_speed_control_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_syncronisation {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_syncronisation", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_syncronisation_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_syncronisation_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_table_positioning {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_table_positioning", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_table_positioning_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_table_positioning_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_unknown {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_unknown", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_user {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_user", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_user_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_user_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_winder_100x100 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_winder_100x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_winder_speed_controlled {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_winder_speed_controlled", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ta_winder_torque_controlled {
+            get {
+                object obj = ResourceManager.GetObject("ic_ta_winder_torque_controlled", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap interpolation_cyclic_sync_torque_mode_750x525 {
+            get {
+                object obj = ResourceManager.GetObject("interpolation_cyclic_sync_torque_mode_750x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap limited_150x100 {
+            get {
+                object obj = ResourceManager.GetObject("limited_150x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap manual_jog_450x250 {
+            get {
+                object obj = ResourceManager.GetObject("manual_jog_450x250", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap manual_line_jogging_450x250 {
+            get {
+                object obj = ResourceManager.GetObject("manual_line_jogging_450x250", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap message_info_40x40 {
+            get {
+                object obj = ResourceManager.GetObject("message_info_40x40", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap message_question_40x40 {
+            get {
+                object obj = ResourceManager.GetObject("message_question_40x40", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap message_warning_20x20 {
+            get {
+                object obj = ResourceManager.GetObject("message_warning_20x20", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap message_warning_40x40 {
+            get {
+                object obj = ResourceManager.GetObject("message_warning_40x40", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap modulo_150x100 {
+            get {
+                object obj = ResourceManager.GetObject("modulo_150x100", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap motor_control_out_of_the_box_500x75 {
+            get {
+                object obj = ResourceManager.GetObject("motor_control_out_of_the_box_500x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap motor_control_simple_load_500x75 {
+            get {
+                object obj = ResourceManager.GetObject("motor_control_simple_load_500x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap motor_control_with_elasticity_500x75 {
+            get {
+                object obj = ResourceManager.GetObject("motor_control_with_elasticity_500x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap motor_control_with_elasticity_greyed_500x75 {
+            get {
+                object obj = ResourceManager.GetObject("motor_control_with_elasticity_greyed_500x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap profile_arrows_1_150x50 {
+            get {
+                object obj = ResourceManager.GetObject("profile_arrows_1_150x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap profile_arrows_2_170x55 {
+            get {
+                object obj = ResourceManager.GetObject("profile_arrows_2_170x55", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap profile_arrows_4_495x90 {
+            get {
+                object obj = ResourceManager.GetObject("profile_arrows_4_495x90", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap profile_simple_450x250 {
+            get {
+                object obj = ResourceManager.GetObject("profile_simple_450x250", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap profile_tp_450x250 {
+            get {
+                object obj = ResourceManager.GetObject("profile_tp_450x250", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap reference_1_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("reference_1_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap reference_2_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("reference_2_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap reference_3_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("reference_3_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap reference_4_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("reference_4_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap reference_5_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("reference_5_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap reference_6_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("reference_6_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap reference_7_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("reference_7_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap right_32x32 {
+            get {
+                object obj = ResourceManager.GetObject("right_32x32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tool Tip 1 Encoder Resolution.
+        /// </summary>
+        public static string toolTip1EncoderResolution {
+            get {
+                return ResourceManager.GetString("toolTip1EncoderResolution", resourceCulture);
+            }
+        }
     }
 }

@@ -241,5 +241,383 @@ namespace Lanrovel.Gui.Common {
                 return ResourceManager.GetString("VersionCaption", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 125.
+        /// </summary>
+        internal static string RatedPower_125 {
+            get {
+                return ResourceManager.GetString("RatedPower_125", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 137.
+        /// </summary>
+        internal static string RatedPower_137 {
+            get {
+                return ResourceManager.GetString("RatedPower_137", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 155.
+        /// </summary>
+        internal static string RatedPower_155 {
+            get {
+                return ResourceManager.GetString("RatedPower_155", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 175.
+        /// </summary>
+        internal static string RatedPower_175 {
+            get {
+                return ResourceManager.GetString("RatedPower_175", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 211.
+        /// </summary>
+        internal static string RatedPower_211 {
+            get {
+                return ResourceManager.GetString("RatedPower_211", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 215.
+        /// </summary>
+        internal static string RatedPower_215 {
+            get {
+                return ResourceManager.GetString("RatedPower_215", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 222.
+        /// </summary>
+        internal static string RatedPower_222 {
+            get {
+                return ResourceManager.GetString("RatedPower_222", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 230.
+        /// </summary>
+        internal static string RatedPower_230 {
+            get {
+                return ResourceManager.GetString("RatedPower_230", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 240.
+        /// </summary>
+        internal static string RatedPower_240 {
+            get {
+                return ResourceManager.GetString("RatedPower_240", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 255.
+        /// </summary>
+        internal static string RatedPower_255 {
+            get {
+                return ResourceManager.GetString("RatedPower_255", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 275.
+        /// </summary>
+        internal static string RatedPower_275 {
+            get {
+                return ResourceManager.GetString("RatedPower_275", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 280.
+        /// </summary>
+        internal static string RatedPower_280 {
+            get {
+                return ResourceManager.GetString("RatedPower_280", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 311.
+        /// </summary>
+        internal static string RatedPower_311 {
+            get {
+                return ResourceManager.GetString("RatedPower_311", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 315.
+        /// </summary>
+        internal static string RatedPower_315 {
+            get {
+                return ResourceManager.GetString("RatedPower_315", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 316.
+        /// </summary>
+        internal static string RatedPower_316 {
+            get {
+                return ResourceManager.GetString("RatedPower_316", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 318.
+        /// </summary>
+        internal static string RatedPower_318 {
+            get {
+                return ResourceManager.GetString("RatedPower_318", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 322.
+        /// </summary>
+        internal static string RatedPower_322 {
+            get {
+                return ResourceManager.GetString("RatedPower_322", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 330.
+        /// </summary>
+        internal static string RatedPower_330 {
+            get {
+                return ResourceManager.GetString("RatedPower_330", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 337.
+        /// </summary>
+        internal static string RatedPower_337 {
+            get {
+                return ResourceManager.GetString("RatedPower_337", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 345.
+        /// </summary>
+        internal static string RatedPower_345 {
+            get {
+                return ResourceManager.GetString("RatedPower_345", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 355.
+        /// </summary>
+        internal static string RatedPower_355 {
+            get {
+                return ResourceManager.GetString("RatedPower_355", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 375.
+        /// </summary>
+        internal static string RatedPower_375 {
+            get {
+                return ResourceManager.GetString("RatedPower_375", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 390.
+        /// </summary>
+        internal static string RatedPower_390 {
+            get {
+                return ResourceManager.GetString("RatedPower_390", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rated Power 411.
+        /// </summary>
+        internal static string RatedPower_411 {
+            get {
+                return ResourceManager.GetString("RatedPower_411", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Region 0.
+        /// </summary>
+        internal static string Region_0 {
+            get {
+                return ResourceManager.GetString("Region_0", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Region 1.
+        /// </summary>
+        internal static string Region_1 {
+            get {
+                return ResourceManager.GetString("Region_1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Signal Scaling.
+        /// </summary>
+        internal static string SignalScaling {
+            get {
+                return ResourceManager.GetString("SignalScaling", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Status.
+        /// </summary>
+        internal static string Status {
+            get {
+                return ResourceManager.GetString("Status", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range 1.
+        /// </summary>
+        internal static string VoltageRange_1 {
+            get {
+                return ResourceManager.GetString("VoltageRange_1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range 2.
+        /// </summary>
+        internal static string VoltageRange_2 {
+            get {
+                return ResourceManager.GetString("VoltageRange_2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range 5.
+        /// </summary>
+        internal static string VoltageRange_5 {
+            get {
+                return ResourceManager.GetString("VoltageRange_5", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range 6.
+        /// </summary>
+        internal static string VoltageRange_6 {
+            get {
+                return ResourceManager.GetString("VoltageRange_6", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range 7.
+        /// </summary>
+        internal static string VoltageRange_7 {
+            get {
+                return ResourceManager.GetString("VoltageRange_7", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range 8.
+        /// </summary>
+        internal static string VoltageRange_8 {
+            get {
+                return ResourceManager.GetString("VoltageRange_8", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range 9.
+        /// </summary>
+        internal static string VoltageRange_9 {
+            get {
+                return ResourceManager.GetString("VoltageRange_9", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range A.
+        /// </summary>
+        internal static string VoltageRange_A {
+            get {
+                return ResourceManager.GetString("VoltageRange_A", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range B.
+        /// </summary>
+        internal static string VoltageRange_B {
+            get {
+                return ResourceManager.GetString("VoltageRange_B", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range C.
+        /// </summary>
+        internal static string VoltageRange_C {
+            get {
+                return ResourceManager.GetString("VoltageRange_C", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range D.
+        /// </summary>
+        internal static string VoltageRange_D {
+            get {
+                return ResourceManager.GetString("VoltageRange_D", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range E.
+        /// </summary>
+        internal static string VoltageRange_E {
+            get {
+                return ResourceManager.GetString("VoltageRange_E", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range F.
+        /// </summary>
+        internal static string VoltageRange_F {
+            get {
+                return ResourceManager.GetString("VoltageRange_F", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Voltage Range G.
+        /// </summary>
+        internal static string VoltageRange_G {
+            get {
+                return ResourceManager.GetString("VoltageRange_G", resourceCulture);
+            }
+        }
     }
 }

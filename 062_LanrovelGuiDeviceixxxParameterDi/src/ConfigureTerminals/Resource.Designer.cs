@@ -581,5 +581,313 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals {
                 return ResourceManager.GetString("ValueGreaterThanBitLengthOfIoLinkSignal", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Delay_button_42x13 {
+            get {
+                object obj = ResourceManager.GetObject("Delay_button_42x13", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap NOT_2_42x13 {
+            get {
+                object obj = ResourceManager.GetObject("NOT_2_42x13", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap NOT_42x13 {
+            get {
+                object obj = ResourceManager.GetObject("NOT_42x13", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap NO_Negation_42x13 {
+            get {
+                object obj = ResourceManager.GetObject("NO_Negation_42x13", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not Connected.
+        /// </summary>
+        internal static string NotConnected {
+            get {
+                return ResourceManager.GetString("NotConnected", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Scaling_button_42x13 {
+            get {
+                object obj = ResourceManager.GetObject("Scaling_button_42x13", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Scaling_button___warning_42x13 {
+            get {
+                object obj = ResourceManager.GetObject("Scaling_button___warning_42x13", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Select Parameter Form As Signal Source Title.
+        /// </summary>
+        internal static string SelectParameterFormAsSignalSourceTitle {
+            get {
+                return ResourceManager.GetString("SelectParameterFormAsSignalSourceTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_1_1_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_1_1_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_1_2_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_1_2_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_1_35_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_1_35_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_1_49_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_1_49_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_1_terminal_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_1_terminal_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_1_touch_terminal_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_1_touch_terminal_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_2_0_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_2_0_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_2_19_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_2_19_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_2_1_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_2_1_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_2_2_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_2_2_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_2_DI_terminal_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_2_DI_terminal_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_2_Pulse_in_terminal_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_2_Pulse_in_terminal_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_3_0_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_3_0_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_3_19_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_3_19_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_3_1_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_3_1_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_3_2_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_3_2_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_3_49_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_3_49_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_3_51_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_3_51_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_3_DI_terminal_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_3_DI_terminal_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_3_Pulse_in_terminal_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_3_Pulse_in_terminal_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_4_1_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_4_1_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_4_2_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_4_2_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap X3_4_terminal_750x150 {
+            get {
+                object obj = ResourceManager.GetObject("X3_4_terminal_750x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

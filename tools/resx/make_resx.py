@@ -1,0 +1,578 @@
+#!/usr/bin/env python3
+"""Writes the .resx data that the parts' code asks for, read from their designer files.
+
+Run from the repository root: python3 tools/resx/make_resx.py
+- Each form or control whose designer builds a ComponentResourceManager gets <Class>.resx beside the designer
+  file, with the entries its designer applies: Text where the code gives none (made from the control's name),
+  Location and Size (controls stacked in designer order inside their containers), TabIndex; and the entries
+  that its GetString/GetObject calls read.
+- Each strongly typed resource class (a class with `new ResourceManager("...")`) gets <File>.resx beside its
+  Designer file: strings from its doc comments ("Looks up a localized string similar to ..."), otherwise
+  made from the name; images are blank placeholders.
+- Each part gets Lanrovel/Resources/<Part>.props, the list of its .resx with the logical names their
+  ResourceManagers ask for, imported by Lanrovel/Lanrovel.csproj for the parts in the build.
+This script is a tool of the repository, not part of the build.
+"""
+import base64
+import os
+import re
+import struct
+import sys
+import zlib
+from xml.sax.saxutils import escape
+
+ROOT = os.path.abspath(os.path.join(os.path.dirname(__file__), '..', '..'))
+PROPS_DIR = os.path.join(ROOT, 'Lanrovel', 'Resources')
+
+# ---------------------------------------------------------------- reading C#
+
+def strip_code(text):
+    """Returns (code, blanked): comments removed in both; string contents blanked in the second."""
+    out, blank = [], []
+    i, n = 0, len(text)
+    while i < n:
+        c = text[i]
+        if text.startswith('//', i):
+            j = text.find('\n', i)
+            j = n if j < 0 else j
+            i = j
+            continue
+        if text.startswith('/*', i):
+            j = text.find('*/', i + 2)
+            j = n if j < 0 else j + 2
+            out.append(' ')
+            blank.append(' ')
+            i = j
+            continue
+        if c == '"' or (c == '@' and i + 1 < n and text[i + 1] == '"') or (c == '$' and i + 1 < n and text[i + 1] in '"@'):
+            start = i
+            verbatim = False
+            while text[i] in '@$':
+                verbatim = verbatim or text[i] == '@'
+                i += 1
+            i += 1
+            while i < n:
+                if verbatim:
+                    if text[i] == '"':
+                        if i + 1 < n and text[i + 1] == '"':
+                            i += 2
+                            continue
+                        break
+                else:
+                    if text[i] == '\\':
+                        i += 2
+                        continue
+                    if text[i] == '"' or text[i] == '\n':
+                        break
+                i += 1
+            i += 1
+            literal = text[start:i]
+            out.append(literal)
+            blank.append('"' + ' ' * max(0, len(literal) - 2) + '"')
+            continue
+        if c == "'":
+            j = i + 1
+            while j < n and text[j] != "'":
+                j += 2 if text[j] == '\\' else 1
+            out.append(text[i:j + 1])
+            blank.append("'" + ' ' * (j - i - 1) + "'")
+            i = j + 1
+            continue
+        out.append(c)
+        blank.append(c)
+        i += 1
+    return ''.join(out), ''.join(blank)
+
+
+_NAMESPACES = {}
+
+
+def namespace_at(blanked, pos):
+    """The namespace in force at pos (block-scoped or file-scoped declarations)."""
+    key = id(blanked)
+    if key not in _NAMESPACES or _NAMESPACES[key][0] is not blanked:
+        _NAMESPACES[key] = (blanked, namespace_changes(blanked))
+    current = ''
+    for at, name in _NAMESPACES[key][1]:
+        if at > pos:
+            break
+        current = name
+    return current
+
+
+def namespace_changes(blanked):
+    """The positions where the namespace in force changes, with the namespace from there on."""
+    pending = {m.end() - 1: (m.group(1), m.group(2))
+               for m in re.finditer(r'\bnamespace\s+([\w.]+)\s*([{;])', blanked)}
+    changes, stack, depth = [], [], 0
+    for i, ch in enumerate(blanked):
+        if i in pending:
+            name, kind = pending[i]
+            if kind == ';':
+                return [(i, name)]
+            depth += 1
+            stack.append((name, depth))
+            changes.append((i, '.'.join(s[0] for s in stack)))
+        elif ch == '{':
+            depth += 1
+        elif ch == '}':
+            if stack and stack[-1][1] == depth:
+                stack.pop()
+                changes.append((i, '.'.join(s[0] for s in stack)))
+            depth -= 1
+    return changes
+
+
+def read(path):
+    with open(path, encoding='utf-8-sig', errors='replace') as f:
+        return f.read()
+
+
+def unquote(literal):
+    if literal.startswith('@'):
+        return literal[2:-1].replace('""', '"')
+    body = literal[1:-1]
+    return re.sub(r'\\(u[0-9a-fA-F]{4}|.)', lambda m: {'n': '\n', 't': '\t', 'r': '\r', '0': '\0'}.get(
+        m.group(1), chr(int(m.group(1)[1:], 16)) if m.group(1).startswith('u') else m.group(1)), body)
+
+# ---------------------------------------------------------------- texts and images
+
+PREFIXES = ['label', 'lbl', 'button', 'btn', 'check', 'box', 'chk', 'cb', 'cbx', 'radio', 'rb', 'rbtn', 'group',
+            'gb', 'grp', 'tab', 'page', 'tp', 'text', 'txt', 'tb', 'link', 'll', 'tsb', 'tsmi', 'tsl', 'ts', 'tool',
+            'strip', 'menu', 'item', 'column', 'col', 'header', 'ch', 'lb', 'picture', 'pb', 'panel', 'pnl',
+            'combo', 'cmb', 'list', 'lv', 'view', 'status', 'split', 'split']
+
+
+def words_of(name):
+    return re.findall(r'0x[0-9A-Fa-f]+|[A-Z]+(?=[A-Z][a-z])|[A-Z]?[a-z]+|[A-Z]+|\d+', name)
+
+
+def text_from_name(name, drop_prefix=True):
+    """A readable text made from an identifier: 'labelMotorSpeed1' -> 'Motor Speed 1'."""
+    words = words_of(name)
+    if drop_prefix:
+        while len(words) > 1 and words[0].lower() in PREFIXES:
+            words = words[1:]
+    if not words:
+        return name
+    text = ' '.join(words)
+    return text[0].upper() + text[1:]
+
+
+def png_bytes(width, height):
+    raw = b''.join(b'\x00' + b'\x00\x00\x00\x00' * width for _ in range(height))
+
+    def chunk(kind, data):
+        return struct.pack('>I', len(data)) + kind + data + struct.pack('>I', zlib.crc32(kind + data) & 0xffffffff)
+    return (b'\x89PNG\r\n\x1a\n' + chunk(b'IHDR', struct.pack('>IIBBBBB', width, height, 8, 6, 0, 0, 0)) +
+            chunk(b'IDAT', zlib.compress(raw)) + chunk(b'IEND', b''))
+
+
+BLANK_PNG = base64.b64encode(png_bytes(16, 16)).decode()
+
+# ---------------------------------------------------------------- writing .resx
+
+HEADER = '''<?xml version="1.0" encoding="utf-8"?>
+<root>
+  <resheader name="resmimetype">
+    <value>text/microsoft-resx</value>
+  </resheader>
+  <resheader name="version">
+    <value>2.0</value>
+  </resheader>
+  <resheader name="reader">
+    <value>System.Resources.ResXResourceReader, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value>
+  </resheader>
+  <resheader name="writer">
+    <value>System.Resources.ResXResourceWriter, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value>
+  </resheader>
+  <assembly alias="System.Drawing" name="System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" />
+'''
+
+
+def entry(name, kind, value):
+    name = escape(name, {'"': '&quot;'})
+    if kind == 'string':
+        if value is None:
+            return '  <data name="%s" type="System.Resources.ResXNullRef, System.Windows.Forms">\n    <value />\n  </data>\n' % name
+        return '  <data name="%s" xml:space="preserve">\n    <value>%s</value>\n  </data>\n' % (name, escape(value))
+    if kind == 'Point' or kind == 'Size':
+        return '  <data name="%s" type="System.Drawing.%s, System.Drawing">\n    <value>%d, %d</value>\n  </data>\n' % (
+            name, kind, value[0], value[1])
+    if kind == 'Int32':
+        return '  <data name="%s" type="System.Int32, mscorlib">\n    <value>%d</value>\n  </data>\n' % (name, value)
+    if kind == 'Bitmap':
+        return ('  <data name="%s" type="System.Drawing.Bitmap, System.Drawing" mimetype="application/x-microsoft.net.object.bytearray.base64">\n'
+                '    <value>%s</value>\n  </data>\n') % (name, BLANK_PNG)
+    if kind == 'Null':
+        return '  <data name="%s" type="System.Resources.ResXNullRef, System.Windows.Forms">\n    <value />\n  </data>\n' % name
+    raise ValueError(kind)
+
+
+def write_resx(path, entries):
+    body = HEADER + ''.join(entry(*e) for e in entries) + '</root>\n'
+    with open(path, 'w', encoding='utf-8', newline='\r\n') as f:
+        f.write(body)
+
+# ---------------------------------------------------------------- forms and controls
+
+CAPTION_TYPES = {'Label', 'LinkLabel', 'Button', 'CheckBox', 'RadioButton', 'GroupBox', 'TabPage'}
+TOOLSTRIP_ITEMS = {'ToolStripButton', 'ToolStripMenuItem', 'ToolStripLabel', 'ToolStripDropDownButton',
+                   'ToolStripSplitButton', 'ToolStripStatusLabel'}
+NOT_CONTROLS = {'ToolTip', 'ImageList', 'Timer', 'ErrorProvider', 'HelpProvider', 'BindingSource', 'ContextMenuStrip',
+                'ToolStripSeparator', 'BackgroundWorker', 'OpenFileDialog', 'SaveFileDialog', 'FolderBrowserDialog',
+                'NotifyIcon', 'ParameterMonitorComponent'}
+FIXED_SIZES = {
+    'TextBox': (150, 23), 'MaskedTextBox': (150, 23), 'ComboBox': (150, 23), 'NumericUpDown': (120, 23),
+    'DateTimePicker': (150, 23), 'DomainUpDown': (120, 23), 'PictureBox': (32, 32), 'ProgressBar': (150, 23),
+    'TrackBar': (150, 45), 'ListBox': (200, 100), 'CheckedListBox': (200, 100), 'ListView': (300, 150),
+    'TreeView': (250, 150), 'DataGridView': (400, 150), 'RichTextBox': (300, 100), 'PropertyGrid': (300, 200),
+    'WebBrowser': (300, 200), 'ZedGraphControl': (400, 250), 'ToolStrip': (200, 25), 'MenuStrip': (200, 24),
+    'StatusStrip': (200, 22), 'HScrollBar': (150, 17), 'VScrollBar': (17, 100), 'Splitter': (3, 100),
+}
+COLUMN_HEIGHT = 600
+MARGIN = 8
+GAP = 6
+
+
+def simple(type_name):
+    return (type_name or '').split('.')[-1].replace('global::', '')
+
+
+class Designer:
+    """What one InitializeComponent says about its controls."""
+
+    def __init__(self, path, code, blanked, var, type_arg, start, end):
+        self.path = path
+        self.var = var
+        self.type_arg = type_arg
+        self.types = {}          # object name -> type
+        self.parent = {}         # object name -> container name ('' is $this)
+        self.children = {'': []}
+        self.applied = []        # (object name, key)
+        self.sets = {}           # object name -> set of properties the code sets
+        self.gets = []           # (kind, key, cast type)
+        self.order = []
+        self.parse(code[start:end], code)
+
+    def designer_order(self, name):
+        """Where the designer writes the control's block: its ApplyResources call, else its creation."""
+        applied = [n for n, k in self.applied]
+        if name in applied:
+            return applied.index(name)
+        return len(applied) + (self.order.index(name) if name in self.order else len(self.order))
+
+    @staticmethod
+    def name_of(expr):
+        expr = re.sub(r'^\(\s*\(?[\w.]+\)?\s*\)\s*', '', expr.strip())
+        expr = re.sub(r'^\(object\)\s*', '', expr)
+        expr = re.sub(r'^(this|base)\.', '', expr)
+        return '' if expr in ('this', 'base') else expr
+
+    def add_child(self, container, child):
+        child = self.name_of(child)
+        container = self.name_of(container)
+        if not child or child in self.parent:
+            return
+        self.parent[child] = container
+        self.children.setdefault(container, []).append(child)
+
+    def parse(self, body, whole):
+        for m in re.finditer(r'(?:private|protected|internal|public)\s+(?:readonly\s+)?([\w.]+)\s+(\w+)\s*;', whole):
+            self.types.setdefault(m.group(2), m.group(1))
+        for stmt in body.split(';'):
+            s = ' '.join(stmt.split())
+            m = re.match(r'^(?:this\.|base\.)?([\w.]+)\s*=\s*new\s+([\w.:]+)\s*[(\[{]', s)
+            if m:
+                self.types[m.group(1)] = m.group(2)
+                if m.group(1) not in self.order:
+                    self.order.append(m.group(1))
+            m = re.match(r'^((?:this\.|base\.)?(?:[\w]+\.)*?)Controls\.Add\(\s*([^,)]+)', s)
+            if m:
+                self.add_child(m.group(1).rstrip('.'), m.group(2))
+            m = re.match(r'^((?:this\.|base\.)?(?:[\w]+\.)*?)(?:Controls|Items|DropDownItems|Columns|TabPages)\.AddRange\(.*?\{(.*)\}', s)
+            if m:
+                for child in m.group(2).split(','):
+                    if child.strip():
+                        self.add_child(m.group(1).rstrip('.'), child)
+            m = re.match(r'^((?:this\.|base\.)?(?:[\w]+\.)*?)(?:Items|DropDownItems|Columns|TabPages)\.Add\(\s*((?:this\.)?\w+)\s*\)$', s)
+            if m and self.name_of(m.group(2)) in self.types:
+                self.add_child(m.group(1).rstrip('.'), m.group(2))
+            m = re.search(r'\b%s\.ApplyResources\(\s*(.+?)\s*,\s*("(?:[^"\\]|\\.)*")\s*\)' % re.escape(self.var), s)
+            if m:
+                self.applied.append((self.name_of(m.group(1)), unquote(m.group(2))))
+            m = re.match(r'^(?:this\.|base\.)?((?:\w+\.)*?)(\w+)\s*=[^=]', s)
+            if m:
+                self.sets.setdefault(m.group(1).rstrip('.'), set()).add(m.group(2))
+            for g in re.finditer(r'(?:\(\s*\(?([\w.]+)\)?\s*\)\s*)?\(?\s*\b%s\.(GetString|GetObject)\(\s*("(?:[^"\\]|\\.)*")' % re.escape(self.var), s):
+                self.gets.append((g.group(2), unquote(g.group(3)), g.group(1)))
+
+
+def class_bases(files):
+    """Simple class name -> list of (namespace, base type) from every part."""
+    index = {}
+    for path, (code, blanked) in files.items():
+        for m in re.finditer(r'\bclass\s+(\w+)(?:<[^>]*>)?\s*:\s*([\w.]+)', blanked):
+            index.setdefault(m.group(1), []).append((namespace_at(blanked, m.start()), m.group(2)))
+    return index
+
+
+def is_form(designer, class_name, namespace, bases):
+    form_props = {'FormBorderStyle', 'StartPosition', 'AcceptButton', 'CancelButton', 'MaximizeBox', 'MinimizeBox',
+                  'ShowInTaskbar', 'ClientSize', 'ControlBox', 'ShowIcon'}
+    if designer.sets.get('', set()) & form_props:
+        return True
+    candidates = bases.get(class_name, [])
+    for ns, base in sorted(candidates, key=lambda c: c[0] != namespace):
+        return simple(base).endswith('Form') or simple(base) in ('Dialog', 'DialogBase')
+    return False
+
+
+class Layout:
+    """Places each control apart: in designer order down a column, a new column past COLUMN_HEIGHT."""
+
+    def __init__(self, designer, texts):
+        self.d = designer
+        self.texts = texts
+        self.location = {}
+        self.size = {}
+
+    def kind(self, name):
+        return simple(self.d.types.get(name))
+
+    def own_size(self, name):
+        kind = self.kind(name)
+        text = self.texts.get(name, '')
+        longest = max([len(line) for line in text.split('\n')] + [0])
+        lines = max(1, text.count('\n') + 1)
+        if kind in ('Label', 'LinkLabel'):
+            return (max(40, 7 * longest + 8), 17 * lines + 4)
+        if kind == 'Button':
+            return (max(75, 7 * longest + 20), max(23, 17 * lines + 6))
+        if kind in ('CheckBox', 'RadioButton'):
+            return (7 * longest + 30, max(21, 17 * lines + 4))
+        if kind in FIXED_SIZES:
+            return FIXED_SIZES[kind]
+        return (250, 30)
+
+    def place(self, container):
+        """Lays out the children of container; returns the size their content needs."""
+        children = [c for c in self.d.children.get(container, []) if self.kind(c) not in NOT_CONTROLS]
+        children.sort(key=self.d.designer_order)
+        kind = self.kind(container)
+        if kind == 'SplitContainer':
+            width, height = 0, 0
+            for panel in (container + '.Panel1', container + '.Panel2'):
+                w, h = self.place(panel)
+                width, height = width + w + 4, max(height, h)
+            return (width, height)
+        top = 20 if kind == 'GroupBox' else MARGIN
+        x, y, column_width = MARGIN, top, 0
+        right, bottom = MARGIN, top
+        for child in children:
+            if self.kind(child) == 'TabPage':
+                continue
+            size = self.measure(child)
+            if y > top and y + size[1] > COLUMN_HEIGHT:
+                x, y, column_width = x + column_width + 2 * GAP, top, 0
+            self.location[child] = (x, y)
+            self.size[child] = size
+            column_width = max(column_width, size[0])
+            right, bottom = max(right, x + size[0]), max(bottom, y + size[1])
+            y += size[1] + GAP
+        pages = [c for c in children if self.kind(c) == 'TabPage']
+        if pages:
+            inner = [self.place(p) for p in pages]
+            right = max([MARGIN] + [w for w, h in inner]) + 8
+            bottom = max([MARGIN] + [h for w, h in inner]) + 26
+        return (right + MARGIN, bottom + MARGIN)
+
+    def measure(self, name):
+        has_children = any(self.kind(c) not in NOT_CONTROLS for c in self.d.children.get(name, [])) or \
+            self.kind(name) == 'SplitContainer'
+        if has_children:
+            w, h = self.place(name)
+            own = self.own_size(name) if self.kind(name) in FIXED_SIZES else (0, 0)
+            return (max(w, own[0], 100), max(h, own[1], 40))
+        if self.kind(name) in ('Panel', 'GroupBox', 'TabControl', 'FlowLayoutPanel', 'TableLayoutPanel'):
+            return (200, 100)
+        return self.own_size(name)
+
+
+def form_entries(designer, class_name, form):
+    keys = {}
+    for name, key in designer.applied:
+        keys.setdefault(name, key)
+    texts = {}
+    for name in keys:
+        kind = simple(designer.types.get(name))
+        if name == '':
+            texts[name] = text_from_name(class_name, False)
+        elif kind in CAPTION_TYPES or kind in TOOLSTRIP_ITEMS or kind == 'ColumnHeader' or kind.startswith('DataGridView') and kind.endswith('Column'):
+            texts[name] = text_from_name(keys[name])
+    for name in designer.types:
+        if name not in texts and simple(designer.types[name]) in CAPTION_TYPES:
+            texts[name] = text_from_name(name)
+    layout = Layout(designer, texts)
+    content = layout.place('')
+    entries = []
+    for name, key in designer.applied:
+        if keys.get(name) != key:
+            continue
+        kind = simple(designer.types.get(name))
+        sets = designer.sets.get(name, set())
+        if name == '':
+            if 'Text' not in sets and form:
+                entries.append((key + '.Text', 'string', texts[name]))
+            size_prop = 'ClientSize' if form else 'Size'
+            if not sets & {'Size', 'ClientSize'}:
+                entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), max(content[1], 100))))
+            continue
+        if kind in NOT_CONTROLS:
+            continue
+        if name in texts and not sets & {'Text', 'HeaderText'}:
+            prop = 'HeaderText' if kind.startswith('DataGridView') else 'Text'
+            entries.append((key + '.' + prop, 'string', texts[name]))
+        if kind in TOOLSTRIP_ITEMS or kind == 'ColumnHeader' or kind.startswith('DataGridView') and kind.endswith('Column'):
+            continue
+        if name in layout.location and 'Location' not in sets:
+            entries.append((key + '.Location', 'Point', layout.location[name]))
+        if name in layout.size and 'Size' not in sets:
+            entries.append((key + '.Size', 'Size', layout.size[name]))
+        elif name not in layout.size and kind != 'TabPage' and 'Size' not in sets and name in designer.types:
+            entries.append((key + '.Size', 'Size', layout.measure(name)))
+        if 'TabIndex' not in sets and name in designer.parent:
+            siblings = sorted(designer.children[designer.parent[name]], key=designer.designer_order)
+            entries.append((key + '.TabIndex', 'Int32', siblings.index(name)))
+    seen = {e[0] for e in entries}
+    for method, key, cast in designer.gets:
+        if key in seen:
+            continue
+        seen.add(key)
+        if method == 'GetString':
+            base, _, prop = key.rpartition('.')
+            if prop.startswith('Items'):
+                text = text_from_name(base) + ' ' + (prop[5:] or '0')
+            else:
+                text = text_from_name(base or key)
+            entries.append((key, 'string', text))
+        elif simple(cast) in ('Image', 'Bitmap'):
+            entries.append((key, 'Bitmap', None))
+        else:
+            entries.append((key, 'Null', None))
+    return entries
+
+
+def forms(files, bases, logical):
+    crm = re.compile(r'(?:var|[\w.:]*ComponentResourceManager)\s+(\w+)\s*=\s*new\s+(?:[\w.:]*\.)?ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.:]+)\s*\)\s*\)'
+                     r'|(\w+)\s*=\s*new\s+(?:[\w.:]*\.)?ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.:]+)\s*\)\s*\)')
+    count = 0
+    for path, (code, blanked) in sorted(files.items()):
+        matches = list(crm.finditer(code))
+        for i, m in enumerate(matches):
+            var = m.group(1) or m.group(3)
+            type_arg = (m.group(2) or m.group(4)).replace('global::', '')
+            end = matches[i + 1].start() if i + 1 < len(matches) else len(code)
+            designer = Designer(path, code, blanked, var, type_arg, m.start(), end)
+            class_name = type_arg.split('.')[-1]
+            namespace = '.'.join(type_arg.split('.')[:-1]) if '.' in type_arg else namespace_at(blanked, m.start())
+            form = is_form(designer, class_name, namespace, bases)
+            resx = os.path.join(os.path.dirname(path), class_name + '.resx')
+            name = (namespace + '.' if namespace else '') + class_name + '.resources'
+            if resx in logical and logical[resx] != name:
+                print('clash: %s for %s and %s' % (resx, logical[resx], name), file=sys.stderr)
+                continue
+            logical[resx] = name
+            write_resx(resx, form_entries(designer, class_name, form))
+            count += 1
+    return count
+
+# ---------------------------------------------------------------- strongly typed resource classes
+
+def doc_text(doc):
+    """The text of a 'Looks up a localized string similar to ...' comment, or None."""
+    lines = [re.sub(r'^\s*///\s?', '', l) for l in doc.split('\n')]
+    body = '\n'.join(l for l in lines if l.strip() not in ('<summary>', '</summary>'))
+    m = re.search(r'Looks up a localized string similar to (.*)', body, re.S)
+    if not m:
+        return None
+    text = m.group(1).strip('\n')
+    text = re.sub(r'^  ', '', text)
+    if text.endswith(' [rest of string was truncated]";.'):
+        text = text[:-len(' [rest of string was truncated]";.')]
+    elif text.endswith('.'):
+        text = text[:-1]
+    text = text.replace('&lt;', '<').replace('&gt;', '>').replace('&quot;', '"').replace('&apos;', "'").replace('&amp;', '&')
+    return text
+
+
+def typed_classes(files, logical):
+    count = 0
+    rm = re.compile(r'new\s+(?:global::)?(?:System\.Resources\.)?ResourceManager\(\s*"([^"]+)"\s*,\s*typeof\((\w+)\)')
+    member = re.compile(r'((?:[ \t]*///[^\n]*\n)*)[^\n]*\bstatic\s+(?:global::)?([\w.]+)\s+(\w+)\s*\{\s*get\s*\{[^{}]*?'
+                        r'ResourceManager\.(GetString|GetObject|GetStream)\(\s*("(?:[^"\\]|\\.)*")')
+    for path, (code, blanked) in sorted(files.items()):
+        m = rm.search(code)
+        if not m:
+            continue
+        raw = read(path)
+        entries = []
+        for e in member.finditer(raw):
+            doc, kind, key = e.group(1), simple(e.group(2)), unquote(e.group(5))
+            if kind == 'string':
+                text = doc_text(doc)
+                entries.append((key, 'string', text if text is not None else text_from_name(key, False)))
+            elif kind in ('Bitmap', 'Image'):
+                entries.append((key, 'Bitmap', None))
+            else:
+                entries.append((key, 'Null', None))
+        stem = os.path.basename(path)
+        stem = stem[:-len('.Designer.cs')] if stem.lower().endswith('.designer.cs') else stem[:-3]
+        resx = os.path.join(os.path.dirname(path), stem + '.resx')
+        logical[resx] = m.group(1) + '.resources'
+        write_resx(resx, entries)
+        count += 1
+    return count
+
+# ---------------------------------------------------------------- the lists the library imports
+
+def write_props(logical):
+    os.makedirs(PROPS_DIR, exist_ok=True)
+    parts = {}
+    for resx, name in logical.items():
+        rel = os.path.relpath(resx, ROOT)
+        parts.setdefault(rel.split(os.sep)[0], []).append((rel, name))
+    for part, items in sorted(parts.items()):
+        lines = ['<Project>',
+                 '  <!-- Written by tools/resx/make_resx.py: the .resx of part %s under the names that its' % part,
+                 '       ResourceManagers ask for. Lanrovel.csproj imports this file when the part is in the build. -->',
+                 '  <ItemGroup>']
+        for rel, name in sorted(items):
+            lines.append('    <EmbeddedResource Include="$(MSBuildThisFileDirectory)../../%s" LogicalName="%s" WithCulture="false" />'
+                         % (rel.replace(os.sep, '/'), escape(name)))
+        lines += ['  </ItemGroup>', '</Project>', '']
+        with open(os.path.join(PROPS_DIR, part + '.props'), 'w', encoding='utf-8', newline='\r\n') as f:
+            f.write('\n'.join(lines))
+
+
+def main():
+    files = {}
+    for part in sorted(os.listdir(ROOT)):
+        if not re.match(r'^\d{3}_', part):
+            continue
+        for folder, _, names in os.walk(os.path.join(ROOT, part)):
+            for name in names:
+                if name.endswith('.cs'):
+                    path = os.path.join(folder, name)
+                    files[path] = strip_code(read(path))
+    bases = class_bases(files)
+    logical = {}
+    n_forms = forms(files, bases, logical)
+    n_typed = typed_classes(files, logical)
+    write_props(logical)
+    print('%d form/control .resx, %d resource class .resx, %d parts listed' % (
+        n_forms, n_typed, len({os.path.relpath(r, ROOT).split(os.sep)[0] for r in logical})))
+
+
+if __name__ == '__main__':
+    main()
