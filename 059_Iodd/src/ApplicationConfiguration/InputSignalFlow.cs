@@ -126,7 +126,7 @@ namespace Iodd.ApplicationConfiguration
                     // signed or unsigned integers.
                     if (SignalPool.Type == SignalPoolType.Binary)
                     {
-                        if (pdiSignalDescription.DataType != PdiSignalDescription.SignalDataType.Binary)
+                        if (pdiSignalDescription.DataType != PdiSignalDescription.SignalDataType.Boolean)
                             return string.Format("BitOffset {0}: Input signal with data type {1} is not accepted in combination with binary signal pool", pdiSignalDescription.BitOffset, pdiSignalDescription.DataType);
                     }
                     else if (SignalPool.Type == SignalPoolType.Analog)
