@@ -20,13 +20,22 @@ namespace Lanrovel.EASYStarter
     {
         /// <summary>
         /// Starts the program: splash, tracing, main window, the registration of the library's services, modules
-        /// and strategies, then the main window's message loop.
+        /// and strategies, then the main window's message loop. "--iodd &lt;file&gt;" shows the IODD viewer (part 013)
+        /// on an IO-Link device description instead.
         /// </summary>
         [STAThread]
-        private static int Main ()
+        private static int Main (string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            if (args.Length == 2 && args[0] == "--iodd")
+            {
+                var ioddViewerForm = new Iodd.Gui.IoddViewerForm();
+                ioddViewerForm.Initialize(args[1]);
+                Application.Run(ioddViewerForm);
+                return 0;
+            }
+
             SplashScreen.ShowSplash("EASY Starter V" + typeof(Program).Assembly.GetName().Version, string.Empty, null);
             TracingStartUp.InitializeTracing(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory));
 
