@@ -67,7 +67,7 @@ namespace Lanrovel.Engineering.Firmware.Contracts.Model
         /// <summary>
         /// Hardware variant of the firmware.
         /// </summary>
-        HwVersion9400 HwVersion { get; set; }
+        HwVersion9400 HwVersion { get; }
 
         /// <summary>
         /// This method returns the Hardware Variant

@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using Lanrovel.Engineering.Firmware.Contracts.Model;
 using Lanrovel.Engineering.Communication.Contracts.Model;
 using Lanrovel.Engineering.Lpk.Manifest;
-using Lanrovel.Engineering.Strings.Contracts.Model;
 using System.Collections.Generic;
 namespace Lanrovel.Engineering.Firmware.Contracts.Services
 {

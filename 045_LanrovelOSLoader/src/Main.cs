@@ -42,6 +42,11 @@ namespace Lanrovel.OSLoader
         }
 
         /// <summary>
+        /// Gets or sets a value indicating whether the last download ended with a warning.
+        /// </summary>
+        public static bool DownloadWarning { get; set; }
+
+        /// <summary>
         /// Gets or sets a value indicating whether the status bar shows that the program is busy.
         /// </summary>
         public bool StatusBusyOnOff { get => this.busyBar.Visible; set => this.busyBar.Visible = value; }
