@@ -3,7 +3,7 @@ namespace Lanrovel.Engineering.Firmware.Contracts.Model
     /// <summary>
     /// A firmware of the i300.
     /// </summary>
-    public interface IFirmwarei300 : IFirmware, IDownloadToController, IBootProtocol8400
+    public interface IFirmwarei300 : IFirmware, IDownloadToController, IBootProtocol8400, IMultipleControllerHandling
     {
 
         /// <summary>
@@ -13,44 +13,6 @@ namespace Lanrovel.Engineering.Firmware.Contracts.Model
         /// <c>true</c> if [do firmware device check]; otherwise, <c>false</c>.
         /// </value>
         bool DoFirmwareDeviceCheck { get; set; }
-
-        /// <summary>
-        /// Gets or sets the content.
-        /// </summary>
-        /// <value>
-        /// The content.
-        /// </value>
-        ushort Content { get; set; }
-
-        /// <summary>
-        /// Gets or sets the user selection content.
-        /// </summary>
-        /// <value>
-        /// The user selection content.
-        /// </value>
-        ushort UserSelectionContent { get; set; }
-
-        /// <summary>
-        /// Generates the bin list.
-        /// </summary>
-        /// <returns>a readonly collection of single files</returns>
-        ReadOnlyCollection<ILfwFileSingle> GenerateBinList();
-
-        /// <summary>
-        /// Convert LFW header to string for comments
-        /// </summary>
-        /// <returns>the lfw header converted as comments</returns>
-        ReadOnlyCollection<byte> ConvertLfwHeader();
-
-        /// <summary>
-        /// Gets a value indicating whether [supports ethernet download] (NG device is connected by Ethernet).
-        /// </summary>
-        bool SupportsEthernetDownload { get; }
-
-        /// <summary>
-        /// Gets the type of the extended format. (0 = normal format  1 = EX format 2 = EY format).
-        /// </summary>
-        uint TypeOfExtendedFormat { get; }
 
         /// <summary>
         /// Gets the EX identifier.

@@ -59,5 +59,20 @@ namespace Lanrovel.Engineering.Firmware.Contracts.Model
         /// Gets or sets what the value stands for.
         /// </summary>
         public CodeDescriptionTag CodeDescriptionTag { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether <see cref="Code"/> is an object index (else a code number).
+        /// </summary>
+        public bool IsIndex { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the step may fail without failing its sequence.
+        /// </summary>
+        public bool AllowedToFail { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the value is shown in hexadecimal.
+        /// </summary>
+        public bool HexadecimalDisplay { get; set; }
     }
 }
