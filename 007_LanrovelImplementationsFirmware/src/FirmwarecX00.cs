@@ -451,7 +451,7 @@ namespace Lanrovel.Implementations.Firmware
         /// <inheritdoc/>
         public override string ReadConfigXml(string fullFileNameXmlConfig, string xmlSchema)
         {
-            var configReader = new FirmwareConfigReader(fullFileNameXmlConfig, Path.Combine(xmlSchema, "LfwConfigIX00.xsd"));
+            var configReader = new FirmwareConfigReader(fullFileNameXmlConfig, Path.Combine(xmlSchema, "LfwConfigiX00.xsd"));
             // Errors is set before the count check, so it is available even when null is returned.
             this.Errors = new ReadOnlyCollection<string>(configReader.Errors);
             if (0 < configReader.Count)

@@ -510,7 +510,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             var byteData = new byte[data.Length];
                             using(var memoryStream = new MemoryStream(byteData))
                             {
-                                data.CopyToAsync(memoryStream);
+                                data.CopyTo(memoryStream);
                                 byteData = memoryStream.ToArray();
                             }
 
