@@ -1,7 +1,7 @@
 namespace Lanrovel.Engineering.Communication.Contracts.Model
 {
     /// <summary>
-    /// The data type of a value of a device.
+    /// The data type of a value of a device. Where the parts name one type in two ways, the most used name stands.
     /// </summary>
     public enum ItemDataType
     {
@@ -15,16 +15,16 @@ namespace Lanrovel.Engineering.Communication.Contracts.Model
         INT16,
 
         /// <summary>A signed 32 bit integer.</summary>
-        INT32,
+        Integer32,
 
         /// <summary>A signed 64 bit integer.</summary>
         INT64,
 
         /// <summary>An unsigned 8 bit integer.</summary>
-        UInt8,
+        UnsignedInteger8,
 
         /// <summary>An unsigned 16 bit integer.</summary>
-        UInt16,
+        UnsignedInteger16,
 
         /// <summary>An unsigned 32 bit integer.</summary>
         UInt32,
@@ -39,10 +39,10 @@ namespace Lanrovel.Engineering.Communication.Contracts.Model
         Real64,
 
         /// <summary>A string.</summary>
-        String,
+        VisibleString80,
 
         /// <summary>An array of bytes.</summary>
-        ByteArray,
+        UnsignedOctetString,
 
         /// <summary>A date.</summary>
         Date,

@@ -18,16 +18,16 @@ namespace Lanrovel.Implementations.Parameter
             { ItemDataType.Bool, typeof(bool) },
             { ItemDataType.INT8, typeof(sbyte) },
             { ItemDataType.INT16, typeof(short) },
-            { ItemDataType.INT32, typeof(int) },
+            { ItemDataType.Integer32, typeof(int) },
             { ItemDataType.INT64, typeof(long) },
-            { ItemDataType.UInt8, typeof(byte) },
-            { ItemDataType.UInt16, typeof(ushort) },
+            { ItemDataType.UnsignedInteger8, typeof(byte) },
+            { ItemDataType.UnsignedInteger16, typeof(ushort) },
             { ItemDataType.UInt32, typeof(uint) },
             { ItemDataType.UInt64, typeof(ulong) },
             { ItemDataType.Real32, typeof(float) },
             { ItemDataType.Real64, typeof(double) },
-            { ItemDataType.String, typeof(string) },
-            { ItemDataType.ByteArray, typeof(byte[]) },
+            { ItemDataType.VisibleString80, typeof(string) },
+            { ItemDataType.UnsignedOctetString, typeof(byte[]) },
         };
 
         private static readonly Dictionary<Type, double[]> Ranges = new Dictionary<Type, double[]>

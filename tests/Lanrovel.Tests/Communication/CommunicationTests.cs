@@ -58,7 +58,7 @@ namespace Lanrovel.Tests.Communication
         {
             var device = new Device();
             IConnection connection = Connect(device, "127.0.0.1:5001");
-            var definition = Communication.CreateItemDefinitionByIndex(connection, 0x2910, 1, ItemDataType.INT32, 0).ResultObject;
+            var definition = Communication.CreateItemDefinitionByIndex(connection, 0x2910, 1, ItemDataType.Integer32, 0).ResultObject;
 
             var written = Communication.Write(connection.Channel, definition, 1234);
             var read = Communication.Read(connection.Channel, definition);
@@ -73,7 +73,7 @@ namespace Lanrovel.Tests.Communication
         public void UnknownIndexGivesAnErrorResult ()
         {
             IConnection connection = Connect(new Device(), "127.0.0.1:5003");
-            var definition = Communication.CreateItemDefinitionByIndex(connection, 0x7777, 0, ItemDataType.UInt16, 0).ResultObject;
+            var definition = Communication.CreateItemDefinitionByIndex(connection, 0x7777, 0, ItemDataType.UnsignedInteger16, 0).ResultObject;
 
             var read = Communication.Read(connection.Channel, definition);
 
@@ -85,7 +85,7 @@ namespace Lanrovel.Tests.Communication
         public void WriteToAReadOnlyObjectFailsAndKeepsTheValue ()
         {
             IConnection connection = Connect(new Device(), "127.0.0.1:5003");
-            var definition = Communication.CreateItemDefinitionByIndex(connection, 0x1008, 0, ItemDataType.String, 0).ResultObject;
+            var definition = Communication.CreateItemDefinitionByIndex(connection, 0x1008, 0, ItemDataType.VisibleString80, 0).ResultObject;
 
             var written = Communication.Write(connection.Channel, definition, "renamed");
 
@@ -98,8 +98,8 @@ namespace Lanrovel.Tests.Communication
         public void CodeAddressesTheIndexBelow0x5FFF ()
         {
             IConnection connection = Connect(new Device(), "127.0.0.1:5002");
-            var byIndex = Communication.CreateItemDefinitionByIndex(connection, 0x5FFD, 0, ItemDataType.UInt16, 0).ResultObject;
-            var byCode = Communication.CreateItemDefinitionByCode(connection, 2, 0, ItemDataType.UInt16, 0).ResultObject;
+            var byIndex = Communication.CreateItemDefinitionByIndex(connection, 0x5FFD, 0, ItemDataType.UnsignedInteger16, 0).ResultObject;
+            var byCode = Communication.CreateItemDefinitionByCode(connection, 2, 0, ItemDataType.UnsignedInteger16, 0).ResultObject;
 
             Communication.Write(connection.Channel, byIndex, 7);
 
