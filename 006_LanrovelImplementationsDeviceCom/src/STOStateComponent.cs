@@ -3,7 +3,6 @@ using Lanrovel.Engineering.Device.Contracts.Services;
 using Lanrovel.Model.Device;
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 
 namespace Lanrovel.Implementations.Device.Components
 {
@@ -42,7 +41,7 @@ namespace Lanrovel.Implementations.Device.Components
         /// <para>Gets or sets the device strategy manager ISTOState strategies.</para>
         /// <para>This property is a unity dependency property. Do not set this property manually</para>
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public IDeviceStrategyManager DeviceStrategyManager
         {
             get

@@ -18,5 +18,25 @@ namespace Lanrovel.Engineering.Device.Contracts.Services
         /// Returns the description of the device, or null when its type is not known.
         /// </summary>
         IDeviceDescription GetDescription (IDevice device);
+
+        /// <summary>
+        /// Returns the description of the device module, or null when its type is not known.
+        /// </summary>
+        IDeviceModuleDescription GetDescription (IDeviceModule deviceModule);
+
+        /// <summary>
+        /// Returns the description of the application, or null when its type is not known.
+        /// </summary>
+        IApplicationDescription GetDescription (IApplication application);
+
+        /// <summary>
+        /// Returns the descriptions of the device modules that the device description lists.
+        /// </summary>
+        ReadOnlyCollection<IDeviceModuleDescription> GetDeviceModuleDescriptions (IDeviceDescription deviceDescription);
+
+        /// <summary>
+        /// Reads the whole of a description that was made from the preview of a document package.
+        /// </summary>
+        void ResolvePreview (IDescription description);
     }
 }

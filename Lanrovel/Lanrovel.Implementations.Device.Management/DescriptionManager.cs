@@ -6,6 +6,7 @@ namespace Lanrovel.Implementations.Device.Management
     using System.Linq;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Implementations.Device.Description;
     using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
 
@@ -49,6 +50,47 @@ namespace Lanrovel.Implementations.Device.Management
                 this.tracing.Warn("No description of device type {0}.", device.DeviceType);
             }
             return description;
+        }
+
+        /// <inheritdoc />
+        public IDeviceModuleDescription GetDescription (IDeviceModule deviceModule)
+        {
+            if (deviceModule == null)
+            {
+                throw new ArgumentNullException(nameof(deviceModule));
+            }
+            // The data files describe no device modules.
+            this.tracing.Warn("No description of device module {0}.", deviceModule.Name);
+            return null;
+        }
+
+        /// <inheritdoc />
+        public IApplicationDescription GetDescription (IApplication application)
+        {
+            if (application == null)
+            {
+                throw new ArgumentNullException(nameof(application));
+            }
+            // The data files describe no applications.
+            this.tracing.Warn("No description of application {0}.", application.Name);
+            return null;
+        }
+
+        /// <inheritdoc />
+        public ReadOnlyCollection<IDeviceModuleDescription> GetDeviceModuleDescriptions (IDeviceDescription deviceDescription)
+        {
+            var modules = new List<IDeviceModuleDescription>();
+            if (deviceDescription is LxdDeviceDescription lxdDeviceDescription && lxdDeviceDescription.LxdDevice.PassiveDeviceModuleList != null)
+            {
+                modules.AddRange(lxdDeviceDescription.LxdDevice.PassiveDeviceModuleList.PassiveDeviceModules.Select(m => new LxdPassiveDeviceModuleDescription(m, lxdDeviceDescription.EnclosingDocumentPackageFile)));
+            }
+            return new ReadOnlyCollection<IDeviceModuleDescription>(modules);
+        }
+
+        /// <inheritdoc />
+        public void ResolvePreview (IDescription description)
+        {
+            (description as LxdDescription)?.ResolvePreview();
         }
 
         private static IEnumerable<string> ReadLines (string fileName)

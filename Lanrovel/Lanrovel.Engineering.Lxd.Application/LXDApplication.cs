@@ -1,0 +1,11 @@
+namespace Lanrovel.Engineering.Lxd.Application
+{
+    using Lanrovel.Engineering.Lxd.Common;
+
+    /// <summary>
+    /// The description of an application in an LXD document.
+    /// </summary>
+    public class LXDApplication : LXDElement
+    {
+    }
+}

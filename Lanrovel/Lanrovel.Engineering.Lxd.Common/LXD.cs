@@ -1,0 +1,58 @@
+namespace Lanrovel.Engineering.Lxd.Common
+{
+    using System.IO;
+    using System.Xml.Serialization;
+    using Lanrovel.Engineering.Lxd.Application;
+
+    /// <summary>
+    /// An LXD document: the description of a device, a device module or an application.
+    /// </summary>
+    [XmlRoot("LXD")]
+    public class LXD
+    {
+        /// <summary>
+        /// Gets or sets the device that the document describes, or null.
+        /// </summary>
+        public LXDDevice Device { get; set; }
+
+        /// <summary>
+        /// Gets or sets the device module that the document describes, or null.
+        /// </summary>
+        public LXDDeviceModule DeviceModule { get; set; }
+
+        /// <summary>
+        /// Gets or sets the application that the document describes, or null.
+        /// </summary>
+        public LXDApplication Application { get; set; }
+
+        /// <summary>
+        /// Gets or sets the name of the document's file.
+        /// </summary>
+        [XmlIgnore]
+        public string FileName { get; set; }
+
+        /// <summary>
+        /// Gets or sets the file that the document was read from, or the package that holds it.
+        /// </summary>
+        [XmlIgnore]
+        public FileInfo FileInfo { get; set; }
+
+        /// <summary>
+        /// Gets a value indicating whether the document describes a device.
+        /// </summary>
+        [XmlIgnore]
+        public bool IsDeviceDocument => this.Device != null;
+
+        /// <summary>
+        /// Gets a value indicating whether the document describes a device module.
+        /// </summary>
+        [XmlIgnore]
+        public bool IsDeviceModuleDocument => this.DeviceModule != null;
+
+        /// <summary>
+        /// Gets a value indicating whether the document describes an application.
+        /// </summary>
+        [XmlIgnore]
+        public bool IsApplicationDocument => this.Application != null;
+    }
+}

@@ -1,0 +1,23 @@
+namespace Lanrovel.Engineering.Lxd.Common
+{
+    /// <summary>
+    /// The identity of a described device or module.
+    /// </summary>
+    public class LXDIdentity
+    {
+        /// <summary>
+        /// Gets or sets the identification of the device's software.
+        /// </summary>
+        public LXDLanrovelSoftwareIdentification LanrovelSoftwareIdentification { get; set; }
+
+        /// <summary>
+        /// Gets or sets the product name.
+        /// </summary>
+        public string ProductName { get; set; }
+
+        /// <summary>
+        /// Gets or sets the vendor name.
+        /// </summary>
+        public string VendorName { get; set; }
+    }
+}

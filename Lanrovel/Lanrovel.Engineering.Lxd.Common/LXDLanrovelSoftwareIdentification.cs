@@ -1,0 +1,27 @@
+namespace Lanrovel.Engineering.Lxd.Common
+{
+    using System;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// The identification of a device's software: its encoded type and version.
+    /// </summary>
+    public class LXDLanrovelSoftwareIdentification
+    {
+        /// <summary>
+        /// Gets or sets the encoded type (family and variant).
+        /// </summary>
+        public string EncodedType { get; set; }
+
+        /// <summary>
+        /// Gets or sets the version as text ("01.02.03.04").
+        /// </summary>
+        public string Version { get; set; }
+
+        /// <summary>
+        /// Gets the version, or null when its text is no version.
+        /// </summary>
+        [XmlIgnore]
+        public Version TypedVersion => System.Version.TryParse(this.Version, out var version) ? version : null;
+    }
+}
