@@ -22,26 +22,26 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter
         public void RegisterDeviceStrategies()
         {
             // General
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<IWebAccess, WebAccessC670>();
+            SystemManager.RegisterStrategyComponent<IWebAccess, WebAccessC670>();
 
             // Parameter Controller
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<Engineering.UserMenu.Contracts.Strategies.IUserMenu, UserMenuFile9400>();
+            SystemManager.RegisterStrategyComponent<Engineering.UserMenu.Contracts.Strategies.IUserMenu, UserMenuFile9400>();
             // Four IUserMenu strategies are registered side by side here, and likewise four
             // ILforceFilesDownload strategies; this registrar does not choose among them.
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<Engineering.UserMenu.Contracts.Strategies.IUserMenu, UserMenuParameterizedC517>();
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<Engineering.UserMenu.Contracts.Strategies.IUserMenu, UserMenuParameterizedC517NoSubcode>();
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<Engineering.UserMenu.Contracts.Strategies.IUserMenu, UserMenuParameterizedI261C>();
+            SystemManager.RegisterStrategyComponent<Engineering.UserMenu.Contracts.Strategies.IUserMenu, UserMenuParameterizedC517>();
+            SystemManager.RegisterStrategyComponent<Engineering.UserMenu.Contracts.Strategies.IUserMenu, UserMenuParameterizedC517NoSubcode>();
+            SystemManager.RegisterStrategyComponent<Engineering.UserMenu.Contracts.Strategies.IUserMenu, UserMenuParameterizedI261C>();
             // MotecLdaUpload only reports that LDA upload is supported; it carries no transfer
             // logic.
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<IExtendedLdaUpload, Uploads.MotecLdaUpload>();
+            SystemManager.RegisterStrategyComponent<IExtendedLdaUpload, Uploads.MotecLdaUpload>();
             // CurveLC7FileDownloadDefault writes the curve file value by value through parameters
             // 504 to 509.
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<ICurveLC7FileDownload, Downloads.CurveLC7FileDownloadDefault>();
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.LdaFileDownload>();
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.LforceFilesDownloadDefault>();
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.LforceFilesDownloadPlc>();
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.MotecLdaDownload>();
-            global::Engineering.ComponentModel.SystemManager.RegisterStrategyComponent<IProgramBinFileDownload, Downloads.ProgramBinFileDownloadDefault>();
+            SystemManager.RegisterStrategyComponent<ICurveLC7FileDownload, Downloads.CurveLC7FileDownloadDefault>();
+            // LdaFileDownload exists nowhere in the sources: SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.LdaFileDownload>();
+            SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.LforceFilesDownloadDefault>();
+            SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.LforceFilesDownloadPlc>();
+            // MotecLdaDownload is left out of the build (see Lanrovel.csproj): SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.MotecLdaDownload>();
+            SystemManager.RegisterStrategyComponent<IProgramBinFileDownload, Downloads.ProgramBinFileDownloadDefault>();
         }
 
         #endregion

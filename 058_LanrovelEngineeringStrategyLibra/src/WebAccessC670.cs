@@ -33,7 +33,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter
         /// Gets or sets the ParameterCommunication service.
         /// </summary>
         /// <value>The service.</value>
-        [Microsoft.Practices.Unity.Dependency()]
+        [Dependency()]
         public IParameterCommunication ParameterCommunication
         {
             get;

@@ -43,5 +43,13 @@ namespace Lanrovel.Engineering.Communication.Contracts.Services
         /// <param name="path">The directory's path on the device.</param>
         /// <returns>The result.</returns>
         IResult DeleteDirectory(IConnection connection, string path);
+
+        /// <summary>
+        /// Returns the size of a directory of the device and the free space beside it, or null.
+        /// </summary>
+        /// <param name="connection">The open connection to the device.</param>
+        /// <param name="path">The directory's path on the device.</param>
+        /// <returns>The sizes, or null when the device does not tell them.</returns>
+        DirectorySizeInfoResult GetDirectorySize(IConnection connection, string path);
     }
 }

@@ -5,6 +5,7 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
     using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.ProjectManager;
 
     /// <summary>
     /// Connects the devices of the program to the drives that the communication finds, and tells
@@ -39,9 +40,9 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
         ConnectionState GetConnectionState(IDevice device);
 
         /// <summary>
-        /// Returns the connection of the device, or null when it has none.
+        /// Returns the connection of the element (a device), or null when it has none.
         /// </summary>
-        IConnection GetConnection(IDevice device);
+        IConnection GetConnection(IConnectableElement element);
 
         /// <summary>
         /// Returns the address of a connection as the user reads it: channel and device address.

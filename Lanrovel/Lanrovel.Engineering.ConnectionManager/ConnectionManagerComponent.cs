@@ -8,6 +8,7 @@ namespace Lanrovel.Engineering.ConnectionManager
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.ProjectManager;
 
     /// <summary>
     /// The connection manager: finds the drives on the channels of the communication, connects the
@@ -102,11 +103,11 @@ namespace Lanrovel.Engineering.ConnectionManager
         }
 
         /// <inheritdoc/>
-        public IConnection GetConnection(IDevice device)
+        public IConnection GetConnection(IConnectableElement element)
         {
             lock (this.stateLock)
             {
-                return this.connections.TryGetValue(device, out IConnection connection) ? connection : null;
+                return element is IDevice device && this.connections.TryGetValue(device, out IConnection connection) ? connection : null;
             }
         }
 

@@ -15,6 +15,16 @@ namespace Lanrovel.Engineering.Lxd.Common
         public LXDIdentity Identity { get; set; }
 
         /// <summary>
+        /// Gets or sets the codes of the device, or null.
+        /// </summary>
+        public Lanrovel.Engineering.Lxd.Code.LXDCodeList CodeList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the objects of the device, or null.
+        /// </summary>
+        public Lanrovel.Engineering.Lxd.Object.LXDObjectList ObjectList { get; set; }
+
+        /// <summary>
         /// Gets or sets the parameter groups.
         /// </summary>
         public List<LXDParameterGroup> ParameterGroups { get; set; } = new List<LXDParameterGroup>();

@@ -34,6 +34,11 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Services
         IParameterResult Read (IParameter parameter);
 
         /// <summary>
+        /// Reads the value of the parameter from the data source, or from the device when it is null.
+        /// </summary>
+        IParameterResult Read (IParameter parameter, ParameterValueDataSource? dataSource);
+
+        /// <summary>
         /// Reads the values of the parameters from the device.
         /// </summary>
         ReadOnlyCollection<IParameterResult> Read (IEnumerable<IParameter> parameters);

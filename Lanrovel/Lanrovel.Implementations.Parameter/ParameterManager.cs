@@ -189,6 +189,12 @@ namespace Lanrovel.Implementations.Parameter
         }
 
         /// <inheritdoc />
+        public IParameterResult Read (IParameter parameter, ParameterValueDataSource? dataSource)
+        {
+            return this.Read(new[] { parameter }, dataSource ?? ParameterValueDataSource.Device).First();
+        }
+
+        /// <inheritdoc />
         public ReadOnlyCollection<IParameterResult> Read (IEnumerable<IParameter> parameters)
         {
             return new ReadOnlyCollection<IParameterResult>(parameters.Select(this.Read));

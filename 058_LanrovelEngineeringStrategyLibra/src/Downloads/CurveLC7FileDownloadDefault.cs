@@ -29,7 +29,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
         /// Gets or sets the ParameterCommunication service.
         /// </summary>
         /// <value>The service.</value>
-        [Microsoft.Practices.Unity.Dependency()]
+        [Dependency()]
         public IParameterCommunication ParameterCommunication
         {
             get;

@@ -6,9 +6,7 @@ using System.Linq;
 using Lanrovel.Engineering.ApplicationData.Contracts.Model;
 using Lanrovel.Engineering.Communication.Contracts.Model;
 using Lanrovel.Engineering.Communication.Contracts.Services;
-using Lanrovel.Engineering.Compression.FileSystem.Directory;
 using Lanrovel.Engineering.Compression.FileSystem.File;
-using Lanrovel.Engineering.Compression.FileSystem.FileSystem;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Engineering.DataTransferManager.Contracts.Model;
 using Lanrovel.Engineering.Device.Contracts.Services;
@@ -21,7 +19,6 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.StrategyLibrary.Downloads;
 using Lanrovel.Engineering.StrategyLibrary.EASYStarter.Properties;
-using Jalnenia.Engineering.LXD.Device.Contract.Subscription;
 using Microsoft.Practices.Unity;
 using Lanrovel.Model.Device;
 
@@ -687,7 +684,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
 
         public void PostTransferAction(ITransfer transfer, ITransferMessageHandler messageHandler)
         {
-            LdaFileDownload.PostTransferWait(transfer, messageHandler);
+            // LdaFileDownload exists nowhere in the sources: LdaFileDownload.PostTransferWait(transfer, messageHandler);
         }
 
         public bool SaveParameterSetAvailable(Model.Device.IDevice device)

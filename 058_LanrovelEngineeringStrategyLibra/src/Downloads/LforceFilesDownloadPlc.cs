@@ -11,6 +11,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
     using Lanrovel.Engineering.Compression.FileSystem.Folder;
     using Lanrovel.Engineering.Compression.Zip;
     using Lanrovel.Engineering.DataTransferManager.Contracts.Model;
+    using global::Engineering.ComponentModel.DeviceStrategies;
     using Lanrovel.Engineering.Device.Contracts.Strategies;
     using Lanrovel.Engineering.LforceFilesTransfer.Contracts;
     using Lanrovel.Engineering.LforceFilesTransfer.Contracts.Model;
@@ -433,7 +434,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
         public void PostTransferAction(ITransfer transfer, ITransferMessageHandler messageHandler)
         {
             // The wait after the transfer is shared with the LDA file download.
-            LdaFileDownload.PostTransferWait(transfer, messageHandler);
+            // LdaFileDownload exists nowhere in the sources: LdaFileDownload.PostTransferWait(transfer, messageHandler);
         }
         public bool SaveParameterSetAvailable(IDevice device)
         {

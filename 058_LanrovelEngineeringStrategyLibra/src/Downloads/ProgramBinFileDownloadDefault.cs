@@ -1,14 +1,12 @@
 using System;
-using Framework = Lanrovel.Engineering.Framework;
+using Framework = Lanrovel.Engineering;
 using Microsoft.Practices.Unity;
-using Lanrovel.Engineering.ComponentModel;
 using Lanrovel.Engineering.Device.Contracts.Strategies;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.Lxd.Common;
 using Lanrovel.Model.Device;
 using Lanrovel.Engineering.Device.Contracts.Services;
-using Lanrovel.Engineering.Device.Contracts.Model;
 using Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.Strategies;
 using Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.SystemFacade;
 

@@ -41,7 +41,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.UserMenu
         /// <summary>
         /// Gets or sets the device module to use.
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency()]
+        [Dependency()]
         public IGciManager GciManager
         {
             get;

@@ -30,7 +30,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.UserMenu
         /// Gets or sets the service interface used to read parameter values.
         /// </summary>
         /// <value>The service interface.</value>
-        [Microsoft.Practices.Unity.Dependency()]
+        [Dependency()]
         public IParameterManager ParameterManager 
         { 
             get; 
@@ -41,7 +41,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.UserMenu
         /// Gets or sets the service interface used to get descriptions.
         /// </summary>
         /// <value>The service interface used to get descriptions.</value>
-        [Microsoft.Practices.Unity.Dependency()]
+        [Dependency()]
 		public ILxdDescriptionManager DescriptionManager 
         { 
             get; 

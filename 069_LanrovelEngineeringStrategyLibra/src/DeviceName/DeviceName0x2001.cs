@@ -11,7 +11,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.DeviceName
     {
         #region Public Properties
 
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public IParameterManager ParameterManager { get; set; }
 
         public IDevice Device { get; set; }

@@ -21,41 +21,35 @@ namespace Lanrovel.Engineering.StrategyLibrary.Downloads
 
     public class LforceProjectFilesDownloadHelper
     {
-        /// <summary>
-        /// CInitCurveTransfer and CInitCurveDownload both have the value 1210, so converting 1210
-        /// back to a name gives only one of them.
-        /// </summary>
         public enum DownloadChainCmds
         {
-            None = 0,
-            CSetApplNo = 1,
-            CInitDownload = 2,
-            CCheckPrgNo = 3,
-            CReadCfgFilePath = 4,
-            CCheckCfgFile = 5,
-            CDownloadInMemModule = 6,
-            CCheckLicense = 7,
-            CCheckTarget = 8,
-            CCheckPdoModules = 9,
-            CCheckModules =10,
-            CCheckApplicationNo = 11,
-            CCheckWriteLanrovelDefaultAppl = 12,
-            CCheckPassword = 13,
-            CCheckExceptions = 14,
-            CCheckRsp = 15,
-            CCheckQsp = 16,
-            CCheckSpsStop = 17,
-            CPrepareDownload = 18,
-            CStartFileDownload = 19,
-            CFinishFileDownload = 20,
-            CConcludeDownload = 21,
-            CImportPsf = 22,
-            CAbortDownload = 23,
-            CIgnoreErrorStep050 = 109,
-            CInitCurveTransfer = 1210, 
-            CInitCurveDownload = 1210,
-            CActivateCurveData = 1211,
-            CFinishCurveDownload = 1212,
+            DO_NO_COMMAND = 0,
+            B_WriteAppNumber = 1,
+            C_DeleteFlashPLC = 2,
+            D_CheckAppNumber = 3,
+            E_DownloadConfig = 4,
+            F_DeleteFlashHMI = 5,
+            H_DeleteFlashC2000 = 6,
+            I_AppCodesysEmergency = 7,
+            I_DownloadAppCodesys = 8,
+            I_DownloadAppCodesysLX32 = 9,
+            I_DownloadAppInfoOA = 10,
+            I_DownloadC2000Logic = 11,
+            J_ReadC2000State = 12,
+            J_ReadHMIState = 13,
+            J_ReadPlcState = 14,
+            K_StartHMI = 15,
+            K_StartPLC = 16,
+            K_StopHMI = 17,
+            K_StopPLC = 18,
+            L_InitWizard = 19,
+            L_PowerOff = 20,
+            L_ReStart = 21,
+            L_RestartController = 22,
+            M_SendAbort = 23,
+            CD_DownloadFile = 1210,
+            CD_DownloadFileFinished = 1211,
+            CD_InitControlData = 1212,
 }
 
         private readonly IDevice device;

@@ -1,8 +1,6 @@
 using Lanrovel.Engineering.Compression.FileSystem.File;
-using Lanrovel.Engineering.Encoder.Contracts.Services;
 using Lanrovel.Engineering.GciManager.Contracts.Model;
 using Lanrovel.Engineering.GciManager.Contracts.Services;
-using Lanrovel.Engineering.Logging.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 
 
@@ -11,7 +9,6 @@ using Lanrovel.Model.Device;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using ApplyAppVersion = Lanrovel.Engineering.ParameterSetTransfer.Contracts.ApplyAppVersion;
 
 
 namespace Lanrovel.Engineering.StrategyLibrary.Downloads
@@ -23,7 +20,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.Downloads
         /// Property injection. If nothing was injected, the getter asks SystemManager to inject
         /// into this instance first.
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public IGciManager GciManager
         {
             get

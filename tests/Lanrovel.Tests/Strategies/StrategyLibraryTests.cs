@@ -1,0 +1,149 @@
+namespace Lanrovel.Tests.Strategies
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ApplicationData.Contracts.Model;
+    using Lanrovel.Engineering.Compression.FileSystem.File;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.CurveLC7FileTransfer.Contracts.Strategies;
+    using Lanrovel.Engineering.CurveLC7FileTransfer.Contracts.SystemFacade;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Strategies;
+    using Lanrovel.Engineering.LforceFilesTransfer.Contracts.Model;
+    using Lanrovel.Engineering.LforceFilesTransfer.Contracts.Strategies;
+    using Lanrovel.Engineering.LforceFilesTransfer.Contracts.SystemFacade;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.Strategies;
+    using Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.SystemFacade;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// The strategies of parts 058 and 069 as the started program registers them, on devices connected to the
+    /// simulated drives (the 9400 codes lie on the drive at 127.0.0.1:5002, the name 0x2001 on 127.0.0.1:5003).
+    /// </summary>
+    public class StrategyLibraryTests
+    {
+        private static IDevice CreateDevice (string encodedType, string address)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
+            return device;
+        }
+
+        private static T GetStrategy<T> (IDevice device)
+            where T : class
+        {
+            return SystemManager.GetService<IDeviceStrategyManager>().GetStrategy<T>(device);
+        }
+
+        [Fact]
+        public void TheRegistrarsStrategiesAreHandedToTheDevice ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+
+            Assert.IsType<Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads.ProgramBinFileDownloadDefault>(GetStrategy<IProgramBinFileDownload>(device));
+            Assert.True(SystemManager.GetService<Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.Services.IProgramBinFileDownload>().HasProgramBinFileDownload(device));
+        }
+
+        [Fact]
+        public void TheDeviceNameIsReadAndWrittenAt0x2001 ()
+        {
+            var deviceName = GetStrategy<IDeviceName>(CreateDevice("i500", "127.0.0.1:5003"));
+
+            Assert.Equal("Drive A", deviceName.ReadDeviceName(null).ResultObject);
+            Assert.True(deviceName.WriteDeviceName("Drive B").ResultObject);
+            Assert.Equal("Drive B", deviceName.ReadDeviceName(ParameterValueDataSource.Device).ResultObject);
+            Assert.True(deviceName.WriteDeviceName("Drive A").ResultObject);
+        }
+
+        [Fact]
+        public void ACurveFileIsRefusedWhenItsStartCrcDiffersFromC506 ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[] { "1" }.Concat(Enumerable.Repeat("7", 1241)).Concat(new[] { "9" }));
+
+            Assert.False(GetStrategy<ICurveLC7FileDownload>(device).DownloadCurveLC7File(file, new Notification()));
+            Assert.Equal(1u, SystemManager.GetService<IParameterCommunication>().ReadUInt(device, new CodeId(505, 2)).ResultObject);
+        }
+
+        [Fact]
+        public void ACurveFileIsWrittenValueByValueAndEndsWithItsCrcInC509 ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[] { "4660" }.Concat(Enumerable.Range(1, 1241).Select(i => i.ToString())).Concat(new[] { "4661" }));
+            var notification = new Notification();
+
+            Assert.True(GetStrategy<ICurveLC7FileDownload>(device).DownloadCurveLC7File(file, notification));
+
+            var communication = SystemManager.GetService<IParameterCommunication>();
+            Assert.Equal(1241u, communication.ReadUInt(device, new CodeId(504, 2)).ResultObject);
+            Assert.Equal(4661u, communication.ReadUInt(device, new CodeId(509, 0)).ResultObject);
+            Assert.Equal(1241, notification.Progress.Count);
+        }
+
+        private class Notification : IProgramBinFileTransferNotification, ICurveLC7FileTransferNotification, ILforceProjectsFilesTransferNotification
+        {
+            public List<int> Progress { get; } = new List<int>();
+
+            public List<object> Errors { get; } = new List<object>();
+
+            public void NotifyProgress (int current, int max, string message) => this.Progress.Add(current);
+
+            public void NotifyError (object error) => this.Errors.Add(error);
+
+            public void NotifyMessage (string message)
+            {
+            }
+        }
+
+        private class DownloadParameter : ILforceProjectsFilesDownloadParameter
+        {
+            public NonBusServerCommunication DownloadCommunication => NonBusServerCommunication.UseInterfaceConfigurationSettings;
+
+            public IDictionary<string, int> Timeouts { get; } = new Dictionary<string, int> { { "ApplicationLoader.PollAttempts", 2 }, { "ApplicationLoader.TimePoll", 1 } };
+
+            public bool LoadSafety => false;
+
+            public Guid ToolId => Guid.Empty;
+
+            public uint ApplicationNumber => 7;
+
+            public bool AllowUnexpectedModuleConfiguration => false;
+
+            public string RecommendationForCheckPdoModulesError => null;
+
+            public string RecommendationForCheckModulesError => null;
+
+            public bool BackUp => false;
+
+            public IDictionary<string, System.Collections.ObjectModel.ReadOnlyCollection<byte>> BackUpData => null;
+
+            public string User => null;
+
+            public object Authentication => null;
+
+            public string Ip => null;
+        }
+
+        private class ApplicationDataFile : IApplicationDataFile
+        {
+            public System.Collections.Generic.IReadOnlyCollection<AbstractFile> ApplicationDataAbstractFiles => null;
+
+            public IDictionary<AbstractFile, string> SafetyDataAbstractFiles => null;
+
+            public string LdaEncodedType => null;
+
+            public string GetDataText (ApplicationDataIndex index) => null;
+        }
+    }
+}
