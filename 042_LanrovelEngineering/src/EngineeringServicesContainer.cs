@@ -6,12 +6,13 @@ namespace Lanrovel.Engineering
     public class EngineeringServicesContainer
     {
         /// <summary>
-        /// Adds the implementation of a service.
+        /// Adds the implementation of a service; returns this container, so that the additions chain.
         /// </summary>
-        public void Add<TService, TImplementation> ()
+        public EngineeringServicesContainer Add<TService, TImplementation> ()
             where TImplementation : class, TService
         {
             SystemManager.RegisterService<TService, TImplementation>();
+            return this;
         }
     }
 }

@@ -3,6 +3,7 @@ namespace Lanrovel.Engineering.Lxd.Common
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using Lanrovel.Engineering.Lxd.Object;
 
     /// <summary>
     /// The description of a device in an LXD document: its identity, parameter groups and passive modules.
@@ -23,6 +24,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// Gets or sets the passive device modules, or null when the device lists none.
         /// </summary>
         public LXDPassiveDeviceModuleList PassiveDeviceModuleList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the objects (index parameters) of the device, or null when the device lists none.
+        /// </summary>
+        public LXDObjectList ObjectList { get; set; }
 
         /// <summary>
         /// Returns the parameter group with the name, or null.

@@ -31,6 +31,11 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
         bool IsValid { get; }
 
         /// <summary>
+        /// Gets the message why the value is not valid, or null when it is.
+        /// </summary>
+        string ValidationMessage { get; }
+
+        /// <summary>
         /// Gets a value indicating whether the value was read from or written to the device.
         /// </summary>
         bool IsVerified { get; }

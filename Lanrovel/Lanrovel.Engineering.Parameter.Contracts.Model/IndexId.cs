@@ -10,10 +10,10 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="IndexId"/> class.
         /// </summary>
-        public IndexId (int index, int subIndex)
+        public IndexId (int index, int subindex)
         {
             this.Index = index;
-            this.SubIndex = subIndex;
+            this.SubIndex = subindex;
         }
 
         /// <summary>

@@ -56,6 +56,9 @@ namespace Lanrovel.Implementations.Parameter
             }
         }
 
+        /// <inheritdoc />
+        public string ValidationMessage => this.IsValid ? null : string.Format(CultureInfo.InvariantCulture, "The value {0} of {1} is out of the limits {2} ... {3}.", this.DeviceValue, this.parameter.Id, this.parameter.Description.Minimum, this.parameter.Description.Maximum);
+
         /// <summary>
         /// Converts invariant text or a value read from the device to the device value type of the parameter; a
         /// number out of the range of that type stays a double (and is not valid).

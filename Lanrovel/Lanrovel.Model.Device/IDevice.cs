@@ -5,7 +5,7 @@ namespace Lanrovel.Model.Device
     /// <summary>
     /// A device of the project: a drive, controller or I/O system, online or offline.
     /// </summary>
-    public interface IDevice : IProjectElement
+    public interface IDevice : IConnectableElement
     {
         /// <summary>
         /// Gets the encoded type of the device (its family and variant), the key of its description.
