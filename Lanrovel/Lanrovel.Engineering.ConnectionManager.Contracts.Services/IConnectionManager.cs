@@ -5,6 +5,8 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
     using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.Device.Identification;
+    using Lanrovel.Model.ProjectManager;
 
     /// <summary>
     /// Connects the devices of the program to the drives that the communication finds, and tells
@@ -42,6 +44,16 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
         /// Returns the connection of the device, or null when it has none.
         /// </summary>
         IConnection GetConnection(IDevice device);
+
+        /// <summary>
+        /// Returns the connection of the connectable element, or null when it has none.
+        /// </summary>
+        IConnection GetConnection(IConnectableElement connectableElement);
+
+        /// <summary>
+        /// Returns what the identification found out when the element was connected, or null when it was not.
+        /// </summary>
+        IIdentificationResult GetIdentificationResult(IConnectableElement connectableElement);
 
         /// <summary>
         /// Returns the address of a connection as the user reads it: channel and device address.

@@ -7,7 +7,12 @@ namespace Lanrovel.Engineering.ConnectionManager
     using Lanrovel.Engineering.Communication.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Security.Contracts.Model;
+    using Lanrovel.Engineering.Security.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.Device.Identification;
+    using Lanrovel.Model.ProjectManager;
 
     /// <summary>
     /// The connection manager: finds the drives on the channels of the communication, connects the
@@ -19,6 +24,7 @@ namespace Lanrovel.Engineering.ConnectionManager
         private readonly object stateLock = new object();
         private readonly Dictionary<IDevice, IConnection> connections = new Dictionary<IDevice, IConnection>();
         private readonly Dictionary<IDevice, ConnectionState> states = new Dictionary<IDevice, ConnectionState>();
+        private readonly Dictionary<IDevice, IIdentificationResult> identificationResults = new Dictionary<IDevice, IIdentificationResult>();
 
         /// <inheritdoc/>
         public event EventHandler<DeviceEventArgs> ConnectionStateChanged;
@@ -55,11 +61,13 @@ namespace Lanrovel.Engineering.ConnectionManager
             }
 
             bool connected = openResult == null || !openResult.HasError;
+            IIdentificationResult identificationResult = connected ? Identify(device, connection) : null;
             lock (this.stateLock)
             {
                 if (connected)
                 {
                     this.connections[device] = connection;
+                    this.identificationResults[device] = identificationResult;
                 }
                 this.states[device] = connected ? ConnectionState.Online : ConnectionState.Error;
             }
@@ -76,6 +84,7 @@ namespace Lanrovel.Engineering.ConnectionManager
             {
                 this.connections.TryGetValue(device, out connection);
                 this.connections.Remove(device);
+                this.identificationResults.Remove(device);
                 this.states[device] = ConnectionState.Offline;
             }
 
@@ -108,6 +117,42 @@ namespace Lanrovel.Engineering.ConnectionManager
             {
                 return this.connections.TryGetValue(device, out IConnection connection) ? connection : null;
             }
+        }
+
+        /// <inheritdoc/>
+        public IConnection GetConnection(IConnectableElement connectableElement)
+        {
+            return connectableElement is IDevice device ? this.GetConnection(device) : null;
+        }
+
+        /// <inheritdoc/>
+        public IIdentificationResult GetIdentificationResult(IConnectableElement connectableElement)
+        {
+            lock (this.stateLock)
+            {
+                return connectableElement is IDevice device && this.identificationResults.TryGetValue(device, out IIdentificationResult result) ? result : null;
+            }
+        }
+
+        /// <summary>
+        /// Identifies the device on the connection just opened: its description, and whether a login is required;
+        /// when it is, logs in with the connection's user identity.
+        /// </summary>
+        private static IIdentificationResult Identify(IDevice device, IConnection connection)
+        {
+            IDeviceDescription description = SystemManager.GetService<IDescriptionManager>()?.GetDescription(device);
+            ISecurityService securityService = SystemManager.GetService<ISecurityService>();
+            IDeviceSecurity deviceSecurity = null;
+            if (securityService != null)
+            {
+                var checkResult = securityService.DetermineWhetherDeviceAuthenticationIsRequired(connection, description, description?.Identity?.Version, out Version _);
+                var authenticationResult = checkResult == CheckIfDeviceAuthenticationIsRequiredResult.AuthenticationRequired
+                    ? securityService.AuthenticateOnTheDevice(connection)
+                    : DeviceAuthenticationResult.Success;
+                deviceSecurity = new DeviceSecurity(checkResult, authenticationResult);
+            }
+
+            return new IdentificationResult(description, deviceSecurity);
         }
 
         /// <inheritdoc/>
