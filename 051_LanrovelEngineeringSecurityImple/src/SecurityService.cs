@@ -1303,7 +1303,7 @@ namespace Lanrovel.Engineering.Security.Implementations
 			IResult<IConnection, IItemDefinition> result = this.CreateItemDefinition(
 				connection,
 				parameterId,
-				ItemDataType.XString);
+				ItemDataType.String);
 
 			if (result.HasError)
 			{
@@ -1330,7 +1330,7 @@ namespace Lanrovel.Engineering.Security.Implementations
 				IResult<IConnection, IItemDefinition> resultItem = this.CreateItemDefinition(
 					connection,
 					indexId,
-					ItemDataType.DWord);
+					ItemDataType.UInt32);
 
 				if (resultItem.HasError)
 				{
