@@ -5,6 +5,7 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
     using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.Device.Identification;
     using Lanrovel.Model.ProjectManager;
 
     /// <summary>
@@ -43,6 +44,11 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
         /// Returns the connection of the element (a device), or null when it has none.
         /// </summary>
         IConnection GetConnection(IConnectableElement element);
+
+        /// <summary>
+        /// Returns what the identification found out when the element was connected, or null when it was not.
+        /// </summary>
+        IIdentificationResult GetIdentificationResult(IConnectableElement connectableElement);
 
         /// <summary>
         /// Returns the address of a connection as the user reads it: channel and device address.

@@ -1,23 +1,24 @@
 namespace Lanrovel.Engineering.Lxd.Object
 {
     using System.Collections.Generic;
+    using System.Linq;
 
     /// <summary>
-    /// The objects of a device description.
+    /// The objects (index parameters) that a device description holds.
     /// </summary>
     public class LXDObjectList
     {
         /// <summary>
-        /// Gets the objects.
+        /// Gets or sets the objects.
         /// </summary>
-        public List<LXDObject> Objects { get; } = new List<LXDObject>();
+        public List<LXDObject> Objects { get; set; } = new List<LXDObject>();
 
         /// <summary>
         /// Returns the object with the index, or null.
         /// </summary>
         public LXDObject GetObject (int index)
         {
-            return this.Objects.Find(lxdObject => lxdObject.Index == index);
+            return this.Objects.FirstOrDefault(o => o.Index == index);
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace Lanrovel.Engineering.Lxd.Object
 {
     /// <summary>
-    /// A subindex of an array object of a device description.
+    /// A subobject of an array object.
     /// </summary>
     public class LXDSingleArraySubObject
     {

@@ -1,7 +1,7 @@
 namespace Lanrovel.Engineering.Lxd.Object
 {
     /// <summary>
-    /// A subindex of a record object of a device description.
+    /// A subobject of a record object.
     /// </summary>
     public class LXDSingleRecordSubObject
     {

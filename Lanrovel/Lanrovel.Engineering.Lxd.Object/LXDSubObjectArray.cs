@@ -3,13 +3,13 @@ namespace Lanrovel.Engineering.Lxd.Object
     using System.Collections.Generic;
 
     /// <summary>
-    /// The subindexes of an array object.
+    /// The subobjects of an array object.
     /// </summary>
     public class LXDSubObjectArray
     {
         /// <summary>
-        /// Gets the subindexes.
+        /// Gets or sets the subobjects.
         /// </summary>
-        public List<LXDSingleArraySubObject> SubObjects { get; } = new List<LXDSingleArraySubObject>();
+        public List<LXDSingleArraySubObject> SubObjects { get; set; } = new List<LXDSingleArraySubObject>();
     }
 }

@@ -3,21 +3,21 @@ namespace Lanrovel.Engineering.Lxd.Object
     using System.Collections.Generic;
 
     /// <summary>
-    /// The subindexes of a record object.
+    /// The subobjects of a record object.
     /// </summary>
     public class LXDSubObjectRecord
     {
         /// <summary>
-        /// Gets the subindexes.
+        /// Gets or sets the subobjects.
         /// </summary>
-        public List<LXDSingleRecordSubObject> SubObjects { get; } = new List<LXDSingleRecordSubObject>();
+        public List<LXDSingleRecordSubObject> SubObjects { get; set; } = new List<LXDSingleRecordSubObject>();
 
         /// <summary>
-        /// Returns the subindex entry with the number, or null.
+        /// Returns the subobject with the subindex, or null.
         /// </summary>
         public LXDSingleRecordSubObject GetRecordSubObject (int subIndex)
         {
-            return this.SubObjects.Find(subObject => subObject.SubIndex == subIndex);
+            return this.SubObjects.Find(s => s.SubIndex == subIndex);
         }
     }
 }

@@ -1,9 +1,9 @@
 namespace Lanrovel.Model.ProjectManager
 {
     /// <summary>
-    /// An element of a project that a connection reaches, such as a device.
+    /// A project element that the program can connect to a device: a device or an unidentified device.
     /// </summary>
-    public interface IConnectableElement
+    public interface IConnectableElement : IProjectElement
     {
     }
 }
