@@ -23,6 +23,16 @@ from xml.sax.saxutils import escape
 
 ROOT = os.path.abspath(os.path.join(os.path.dirname(__file__), '..', '..'))
 PROPS_DIR = os.path.join(ROOT, 'Lanrovel', 'Resources')
+# Files that other work wrote with their real texts and that this script leaves as they are: part 043's TextData
+# (SetupGui/SetupGui.csproj uses them) and part 049's resources and list.
+KEEP = {os.path.join(ROOT, p) for p in (
+    '043_LanrovelSetupFrameGui/src/Content/Header/textdata.resx',
+    '043_LanrovelSetupFrameGui/src/Content/Install/textdata.resx',
+    '043_LanrovelSetupFrameGui/src/Content/InstallDirectory/textdata.resx',
+    '043_LanrovelSetupFrameGui/src/Content/LicenseDialog/TextData.resx',
+    '043_LanrovelSetupFrameGui/src/Content/LicenseKey/TextData.resx',
+    '049_ElviLia/src/Properties/Resources.resx',
+    'Lanrovel/Resources/049_ElviLia.props')}
 
 # ---------------------------------------------------------------- reading C#
 
@@ -170,6 +180,49 @@ def png_bytes(width, height):
 
 BLANK_PNG = base64.b64encode(png_bytes(16, 16)).decode()
 
+
+def bmp_bytes(width, height, bits):
+    """A bottom-up BMP file, blank: 24 bits black, or 1 bit with every bit set. As ImageList_Write writes it,
+    bfSize counts the headers and the palette only; biSizeImage gives the bits."""
+    stride = ((width * bits + 31) // 32) * 4
+    palette = b'\x00\x00\x00\x00\xff\xff\xff\x00' if bits == 1 else b''
+    pixels = (b'\xff' if bits == 1 else b'\x00') * (stride * height)
+    head = 14 + 40 + len(palette)
+    return (b'BM' + struct.pack('<IHHI', head, 0, 0, head) +
+            struct.pack('<IiiHHIIiiII', 40, width, height, 1, bits, 0, len(pixels), 0, 0, 2 if bits == 1 else 0, 0) +
+            palette + pixels)
+
+
+def image_list_stream(count, width, height):
+    """The BinaryFormatter form of an ImageListStreamer of count blank, fully masked images: its Data is 'MSFt'
+    and the run-length coded (count, byte) pairs of the ILHEAD and the image and mask strips, 4 images a row."""
+    columns, rows = 4, max(1, (count + 3) // 4)
+    data = (struct.pack('<HHhhhhhIh4h', 0x4C49, 0x101, count, count + 4, 4, width, height, 0xFFFFFFFF, 0x19, -1, -1, -1, -1) +
+            bmp_bytes(columns * width, rows * height, 24) + bmp_bytes(columns * width, rows * height, 1))
+    coded = bytearray(b'MSFt')
+    i = 0
+    while i < len(data):
+        run = 1
+        while run < 255 and i + run < len(data) and data[i + run] == data[i]:
+            run += 1
+        coded += bytes((run, data[i]))
+        i += run
+
+    def text(value):
+        raw, size, prefix = value.encode(), len(value.encode()), b''
+        while True:
+            prefix += bytes([(size & 0x7f) | (0x80 if size > 0x7f else 0)])
+            size >>= 7
+            if not size:
+                return prefix + raw
+    library = 'System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089'
+    record = (b'\x00' + struct.pack('<iiii', 1, -1, 1, 0) +
+              b'\x0c' + struct.pack('<i', 2) + text(library) +
+              b'\x05' + struct.pack('<i', 1) + text('System.Windows.Forms.ImageListStreamer') + struct.pack('<i', 1) +
+              text('Data') + b'\x07\x02' + struct.pack('<i', 2) + b'\x09' + struct.pack('<i', 3) +
+              b'\x0f' + struct.pack('<ii', 3, len(coded)) + b'\x02' + bytes(coded) + b'\x0b')
+    return base64.b64encode(record).decode()
+
 # ---------------------------------------------------------------- writing .resx
 
 HEADER = '''<?xml version="1.0" encoding="utf-8"?>
@@ -204,6 +257,10 @@ def entry(name, kind, value):
     if kind == 'Bitmap':
         return ('  <data name="%s" type="System.Drawing.Bitmap, System.Drawing" mimetype="application/x-microsoft.net.object.bytearray.base64">\n'
                 '    <value>%s</value>\n  </data>\n') % (name, BLANK_PNG)
+    if kind == 'ImageList':
+        return ('  <data name="%s" type="System.Windows.Forms.ImageListStreamer, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089" '
+                'mimetype="application/x-microsoft.net.object.binary.base64">\n    <value>%s</value>\n  </data>\n') % (
+                    name, image_list_stream(*value))
     if kind == 'Null':
         return '  <data name="%s" type="System.Resources.ResXNullRef, System.Windows.Forms">\n    <value />\n  </data>\n' % name
     raise ValueError(kind)
@@ -242,10 +299,8 @@ def simple(type_name):
 class Designer:
     """What one InitializeComponent says about its controls."""
 
-    def __init__(self, path, code, blanked, var, type_arg, start, end):
-        self.path = path
-        self.var = var
-        self.type_arg = type_arg
+    def __init__(self, segments):
+        """segments: (code, variable of the ComponentResourceManager, start, end) of each method that fills the class."""
         self.types = {}          # object name -> type
         self.parent = {}         # object name -> container name ('' is $this)
         self.children = {'': []}
@@ -253,7 +308,10 @@ class Designer:
         self.sets = {}           # object name -> set of properties the code sets
         self.gets = []           # (kind, key, cast type)
         self.order = []
-        self.parse(code[start:end], code)
+        self.key_names = {}      # image list name -> {index: the key that its designer names}
+        self.image_sizes = {}    # image list name -> ImageSize the designer sets
+        for code, var, start, end in segments:
+            self.parse(code[start:end], code, var)
 
     def designer_order(self, name):
         """Where the designer writes the control's block: its ApplyResources call, else its creation."""
@@ -277,7 +335,7 @@ class Designer:
         self.parent[child] = container
         self.children.setdefault(container, []).append(child)
 
-    def parse(self, body, whole):
+    def parse(self, body, whole, var):
         for m in re.finditer(r'(?:private|protected|internal|public)\s+(?:readonly\s+)?([\w.]+)\s+(\w+)\s*;', whole):
             self.types.setdefault(m.group(2), m.group(1))
         for stmt in body.split(';'):
@@ -298,13 +356,19 @@ class Designer:
             m = re.match(r'^((?:this\.|base\.)?(?:[\w]+\.)*?)(?:Items|DropDownItems|Columns|TabPages)\.Add\(\s*((?:this\.)?\w+)\s*\)$', s)
             if m and self.name_of(m.group(2)) in self.types:
                 self.add_child(m.group(1).rstrip('.'), m.group(2))
-            m = re.search(r'\b%s\.ApplyResources\(\s*(.+?)\s*,\s*("(?:[^"\\]|\\.)*")\s*\)' % re.escape(self.var), s)
-            if m:
+            m = re.search(r'\b%s\.ApplyResources\(\s*(.+?)\s*,\s*("(?:[^"\\]|\\.)*")\s*\)' % re.escape(var), s)
+            if m and (self.name_of(m.group(1)), unquote(m.group(2))) not in self.applied:
                 self.applied.append((self.name_of(m.group(1)), unquote(m.group(2))))
+            m = re.match(r'^(?:this\.)?(\w+)\.Images\.SetKeyName\(\s*(\d+)\s*,\s*("(?:[^"\\]|\\.)*")', s)
+            if m:
+                self.key_names.setdefault(m.group(1), {})[int(m.group(2))] = unquote(m.group(3))
+            m = re.match(r'^(?:this\.)?(\w+)\.ImageSize\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)\s*\)', s)
+            if m:
+                self.image_sizes[m.group(1)] = (int(m.group(2)), int(m.group(3)))
             m = re.match(r'^(?:this\.|base\.)?((?:\w+\.)*?)(\w+)\s*=[^=]', s)
             if m:
                 self.sets.setdefault(m.group(1).rstrip('.'), set()).add(m.group(2))
-            for g in re.finditer(r'(?:\(\s*\(?([\w.]+)\)?\s*\)\s*)?\(?\s*\b%s\.(GetString|GetObject)\(\s*("(?:[^"\\]|\\.)*")' % re.escape(self.var), s):
+            for g in re.finditer(r'(?:\(\s*\(?([\w.]+)\)?\s*\)\s*)?\(?\s*\b%s\.(GetString|GetObject)\(\s*("(?:[^"\\]|\\.)*")' % re.escape(var), s):
                 self.gets.append((g.group(2), unquote(g.group(3)), g.group(1)))
 
 
@@ -458,34 +522,51 @@ def form_entries(designer, class_name, form):
             entries.append((key, 'string', text))
         elif simple(cast) in ('Image', 'Bitmap'):
             entries.append((key, 'Bitmap', None))
+        elif simple(cast) == 'ImageListStreamer' and designer.key_names.get(key.rpartition('.')[0]):
+            # As many blank images as the designer names keys of, of the size it sets or its keys name, else 16x16.
+            names = designer.key_names[key.rpartition('.')[0]]
+            size = re.search(r'(\d+)x(\d+)', ' '.join(names.values()))
+            size = designer.image_sizes.get(key.rpartition('.')[0]) or (tuple(map(int, size.groups())) if size else (16, 16))
+            entries.append((key, 'ImageList', (max(names) + 1,) + size))
         else:
             entries.append((key, 'Null', None))
     return entries
 
 
+def method_rank(blanked, pos):
+    """Where the method around pos runs in InitializeComponent: the method itself first, then its Part2, Part3 ..."""
+    names = re.findall(r'\bvoid\s+(\w+)\s*\(', blanked[:pos])
+    number = re.search(r'(\d+)$', names[-1]) if names else None
+    return int(number.group(1)) if number else 0
+
+
 def forms(files, bases, logical):
+    """Writes a .resx per class that ComponentResourceManagers name: the methods that fill one class (its
+    InitializeComponent split over several methods and files, or designers that name the same class) share it."""
     crm = re.compile(r'(?:var|[\w.:]*ComponentResourceManager)\s+(\w+)\s*=\s*new\s+(?:[\w.:]*\.)?ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.:]+)\s*\)\s*\)'
                      r'|(\w+)\s*=\s*new\s+(?:[\w.:]*\.)?ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.:]+)\s*\)\s*\)')
-    count = 0
+    classes = {}
     for path, (code, blanked) in sorted(files.items()):
         matches = list(crm.finditer(code))
         for i, m in enumerate(matches):
             var = m.group(1) or m.group(3)
             type_arg = (m.group(2) or m.group(4)).replace('global::', '')
             end = matches[i + 1].start() if i + 1 < len(matches) else len(code)
-            designer = Designer(path, code, blanked, var, type_arg, m.start(), end)
             class_name = type_arg.split('.')[-1]
             namespace = '.'.join(type_arg.split('.')[:-1]) if '.' in type_arg else namespace_at(blanked, m.start())
-            form = is_form(designer, class_name, namespace, bases)
             resx = os.path.join(os.path.dirname(path), class_name + '.resx')
             name = (namespace + '.' if namespace else '') + class_name + '.resources'
             if resx in logical and logical[resx] != name:
                 print('clash: %s for %s and %s' % (resx, logical[resx], name), file=sys.stderr)
                 continue
             logical[resx] = name
-            write_resx(resx, form_entries(designer, class_name, form))
-            count += 1
-    return count
+            segment = ((method_rank(blanked, m.start()), path, m.start()), code, var, m.start(), end)
+            classes.setdefault(resx, (class_name, namespace, []))[2].append(segment)
+    for resx, (class_name, namespace, segments) in classes.items():
+        designer = Designer([s[1:] for s in sorted(segments, key=lambda s: s[0])])
+        if resx not in KEEP:
+            write_resx(resx, form_entries(designer, class_name, is_form(designer, class_name, namespace, bases)))
+    return len(classes)
 
 # ---------------------------------------------------------------- strongly typed resource classes
 
@@ -530,7 +611,8 @@ def typed_classes(files, logical):
         stem = stem[:-len('.Designer.cs')] if stem.lower().endswith('.designer.cs') else stem[:-3]
         resx = os.path.join(os.path.dirname(path), stem + '.resx')
         logical[resx] = m.group(1) + '.resources'
-        write_resx(resx, entries)
+        if resx not in KEEP:
+            write_resx(resx, entries)
         count += 1
     return count
 
@@ -551,6 +633,8 @@ def write_props(logical):
             lines.append('    <EmbeddedResource Include="$(MSBuildThisFileDirectory)../../%s" LogicalName="%s" WithCulture="false" />'
                          % (rel.replace(os.sep, '/'), escape(name)))
         lines += ['  </ItemGroup>', '</Project>', '']
+        if os.path.join(PROPS_DIR, part + '.props') in KEEP:
+            continue
         with open(os.path.join(PROPS_DIR, part + '.props'), 'w', encoding='utf-8', newline='\r\n') as f:
             f.write('\n'.join(lines))
 
