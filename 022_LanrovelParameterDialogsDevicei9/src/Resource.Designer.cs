@@ -5957,5 +5957,85 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
                 return ResourceManager.GetString("toolTip1EncoderResolution", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Interpolation_torque_offset_825x475 {
+            get {
+                object obj = ResourceManager.GetObject("Interpolation_torque_offset_825x475", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Oscillation_damping_775x400 {
+            get {
+                object obj = ResourceManager.GetObject("Oscillation_damping_775x400", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Position_controller_700x375 {
+            get {
+                object obj = ResourceManager.GetObject("Position_controller_700x375", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Velocity_control_2150x550 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Velocity_control_2150x550", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Velocity_control_SL_2150x550 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Velocity_control_SL_2150x550", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Speed_range_limitation_2150x600 {
+            get {
+                object obj = ResourceManager.GetObject("Speed_range_limitation_2150x600", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap V_f_control___Load_position_control_CL_3000x525 {
+            get {
+                object obj = ResourceManager.GetObject("V_f_control___Load_position_control_CL_3000x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap V_f_control___Load_position_control_OL_3000x525 {
+            get {
+                object obj = ResourceManager.GetObject("V_f_control___Load_position_control_OL_3000x525", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

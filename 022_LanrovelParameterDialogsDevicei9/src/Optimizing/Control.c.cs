@@ -92,10 +92,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing {
             System.Collections.BitArray statusWordBits = new System.Collections.BitArray(BitConverter.GetBytes(Convert.ToUInt32(e.ParameterResult.ParameterValue.Value)));
             // This is the same bit the yellow LED shows, though the LED is set to inverted.
             if (statusWordBits.Get(5)) {
-                pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Signal_flow_switch_La_70x55;
+                pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_La_70x55;
             }
             else {
-                pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Signal_flow_switch_Lb_70x55;
+                pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_Lb_70x55;
             }
         }
 
@@ -211,7 +211,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing {
             // 
             // pictureBoxBackground
             // 
-            this.pictureBoxBackground.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Interpolation_torque_offset_825x475;
+            this.pictureBoxBackground.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Interpolation_torque_offset_825x475;
             resources.ApplyResources(this.pictureBoxBackground, "pictureBoxBackground");
             this.pictureBoxBackground.Name = "pictureBoxBackground";
             this.pictureBoxBackground.TabStop = false;
@@ -258,7 +258,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing {
             // 
             // pictureBoxSwitch
             // 
-            this.pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Signal_flow_switch_La_70x55;
+            this.pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_La_70x55;
             resources.ApplyResources(this.pictureBoxSwitch, "pictureBoxSwitch");
             this.pictureBoxSwitch.Name = "pictureBoxSwitch";
             this.pictureBoxSwitch.TabStop = false;

@@ -180,7 +180,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBoxBackground
             // 
-            this.pictureBoxBackground.Image = ((System.Drawing.Image)(Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.interpolation_cyclic_sync_torque_mode_750x525));
+            this.pictureBoxBackground.Image = ((System.Drawing.Image)(Lanrovel.ParameterDialogs.Devicei900.Resource.interpolation_cyclic_sync_torque_mode_750x525));
             resources.ApplyResources(this.pictureBoxBackground, "pictureBoxBackground");
             this.pictureBoxBackground.Name = "pictureBoxBackground";
             this.pictureBoxBackground.TabStop = false;

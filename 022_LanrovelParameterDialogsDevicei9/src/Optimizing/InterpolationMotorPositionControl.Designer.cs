@@ -61,7 +61,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // pictureBoxBackground
       // 
-      this.pictureBoxBackground.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Interpolation_cyclic_sync_position_mode_850x600;
+      this.pictureBoxBackground.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Interpolation_cyclic_sync_position_mode_850x600;
       resources.ApplyResources(this.pictureBoxBackground, "pictureBoxBackground");
       this.pictureBoxBackground.Name = "pictureBoxBackground";
       this.pictureBoxBackground.TabStop = false;
@@ -116,7 +116,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // pictureBoxSwitch
       // 
-      this.pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Signal_flow_triple_switch_La_70x155;
+      this.pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_triple_switch_La_70x155;
       resources.ApplyResources(this.pictureBoxSwitch, "pictureBoxSwitch");
       this.pictureBoxSwitch.Name = "pictureBoxSwitch";
       this.pictureBoxSwitch.TabStop = false;

@@ -55,9 +55,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
           BitArray b0x6041Sub0 = new BitArray(BitConverter.GetBytes(Convert.ToUInt32(e.ParameterResult.ParameterValue.Value)));
 
           if (b0x6041Sub0.Get(5) == true)
-            this.pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Signal_flow_triple_switch_La_70x155;
+            this.pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_triple_switch_La_70x155;
           else
-            this.pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Signal_flow_triple_switch_Lb_70x155;
+            this.pictureBoxSwitch.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_triple_switch_Lb_70x155;
           
         }
       }

@@ -57,7 +57,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBoxBackground
             // 
-            this.pictureBoxBackground.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Oscillation_damping_775x400;
+            this.pictureBoxBackground.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Oscillation_damping_775x400;
             resources.ApplyResources(this.pictureBoxBackground, "pictureBoxBackground");
             this.pictureBoxBackground.Name = "pictureBoxBackground";
             this.pictureBoxBackground.TabStop = false;

@@ -62,7 +62,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBoxBackground
             // 
-            this.pictureBoxBackground.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Position_controller_700x375;
+            this.pictureBoxBackground.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Position_controller_700x375;
             resources.ApplyResources(this.pictureBoxBackground, "pictureBoxBackground");
             this.pictureBoxBackground.Name = "pictureBoxBackground";
             this.pictureBoxBackground.TabStop = false;

@@ -87,7 +87,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Servo_control___Motor_position_control_2475x625;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Servo_control___Motor_position_control_2475x625;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -442,7 +442,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBoxFieldOrientedControl
             // 
-            this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.fb_motor_control_asm_70x40;
+            this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.fb_motor_control_asm_70x40;
             resources.ApplyResources(this.pictureBoxFieldOrientedControl, "pictureBoxFieldOrientedControl");
             this.pictureBoxFieldOrientedControl.Name = "pictureBoxFieldOrientedControl";
             this.pictureBoxFieldOrientedControl.TabStop = false;

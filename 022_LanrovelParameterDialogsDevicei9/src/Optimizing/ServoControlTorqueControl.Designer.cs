@@ -74,7 +74,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Servo_control___Torque_control_1625x600;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Servo_control___Torque_control_1625x600;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -254,7 +254,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBoxFieldOrientedControl
             // 
-            this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.fb_motor_control_asm_70x40;
+            this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.fb_motor_control_asm_70x40;
             resources.ApplyResources(this.pictureBoxFieldOrientedControl, "pictureBoxFieldOrientedControl");
             this.pictureBoxFieldOrientedControl.Name = "pictureBoxFieldOrientedControl";
             this.pictureBoxFieldOrientedControl.TabStop = false;

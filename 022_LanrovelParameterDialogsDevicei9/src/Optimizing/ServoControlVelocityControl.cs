@@ -115,15 +115,15 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // them visible.
             if (controlloopMode == 3 || controlloopMode == 4)
             {
-                this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Servo_control___Velocity_control_SL_2150x550;
-                this.parameterDialogLabel6.Text = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.SpeedFilter;
+                this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Servo_control___Velocity_control_SL_2150x550;
+                this.parameterDialogLabel6.Text = global::Lanrovel.ParameterDialogs.Devicei900.Resource.SpeedFilter;
                 this.labelUnfilteredmotorspeed.Visible = true;
                 this.linkLabelMotorFeedback.Visible = false;
             }
             else
             {
-                this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Servo_control___Velocity_control_2150x550;
-                this.parameterDialogLabel6.Text = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.FeedbackEvaluation;
+                this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Servo_control___Velocity_control_2150x550;
+                this.parameterDialogLabel6.Text = global::Lanrovel.ParameterDialogs.Devicei900.Resource.FeedbackEvaluation;
                 this.labelUnfilteredmotorspeed.Visible = false;
                 this.linkLabelMotorFeedback.Visible = true;
             }
@@ -133,10 +133,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // different part of the page.
             if (Convert.ToInt32(e.ParameterResult.ParameterValue.DeviceValue) == 1 || Convert.ToInt32(e.ParameterResult.ParameterValue.DeviceValue) == 3)
             {
-                this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.fb_motor_control_sm_70x40;
+                this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.fb_motor_control_sm_70x40;
                 // I29E1:0 is shown only for the ASM block.
                 this.parameterControl0x29E1Sub0.Visible = false;
-                this.linkLabelFieldOrientedControl.Text = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.FieldOrientedControl_SM_;
+                this.linkLabelFieldOrientedControl.Text = global::Lanrovel.ParameterDialogs.Devicei900.Resource.FieldOrientedControl_SM_;
                 // The picture, Text and Tag of the field oriented control link must change
                 // together. If they do not, the link can open a dialog that does not match the
                 // motor type it shows.
@@ -144,9 +144,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             }
             else
             {
-                this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.fb_motor_control_asm_70x40;
+                this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.fb_motor_control_asm_70x40;
                 this.parameterControl0x29E1Sub0.Visible = true;
-                this.linkLabelFieldOrientedControl.Text = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.FieldOrientedControl_ASM_;
+                this.linkLabelFieldOrientedControl.Text = global::Lanrovel.ParameterDialogs.Devicei900.Resource.FieldOrientedControl_ASM_;
                 this.linkLabelFieldOrientedControl.Tag = "PdIdFieldOrientedControlAsm";
             }
         }
@@ -257,7 +257,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Servo_control___Velocity_control_2150x550;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Servo_control___Velocity_control_2150x550;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -546,7 +546,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBoxFieldOrientedControl
             // 
-            this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.fb_motor_control_asm_70x40;
+            this.pictureBoxFieldOrientedControl.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.fb_motor_control_asm_70x40;
             resources.ApplyResources(this.pictureBoxFieldOrientedControl, "pictureBoxFieldOrientedControl");
             this.pictureBoxFieldOrientedControl.Name = "pictureBoxFieldOrientedControl";
             this.pictureBoxFieldOrientedControl.TabStop = false;

@@ -102,7 +102,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBoxBackground
             // 
-            this.pictureBoxBackground.Image = Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Speed_range_limitation_2150x600;
+            this.pictureBoxBackground.Image = Lanrovel.ParameterDialogs.Devicei900.Resource.Speed_range_limitation_2150x600;
             resources.ApplyResources(this.pictureBoxBackground, "pictureBoxBackground");
             this.pictureBoxBackground.Name = "pictureBoxBackground";
             this.pictureBoxBackground.TabStop = false;
@@ -134,7 +134,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBoxSwitch
             // 
-            this.pictureBoxSwitch.Image = Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Signal_flow_switch_L2a_70x55;
+            this.pictureBoxSwitch.Image = Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_L2a_70x55;
             resources.ApplyResources(this.pictureBoxSwitch, "pictureBoxSwitch");
             this.pictureBoxSwitch.Name = "pictureBoxSwitch";
             this.pictureBoxSwitch.TabStop = false;
@@ -369,7 +369,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBoxSwitch2
             // 
-            this.pictureBoxSwitch2.Image = Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.Signal_flow_switch_Lb_70x55;
+            this.pictureBoxSwitch2.Image = Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_Lb_70x55;
             resources.ApplyResources(this.pictureBoxSwitch2, "pictureBoxSwitch2");
             this.pictureBoxSwitch2.Name = "pictureBoxSwitch2";
             this.pictureBoxSwitch2.TabStop = false;

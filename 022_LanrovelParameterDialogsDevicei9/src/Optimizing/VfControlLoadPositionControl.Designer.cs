@@ -93,7 +93,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.V_f_control___Load_position_control_CL_3000x525;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.V_f_control___Load_position_control_CL_3000x525;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;

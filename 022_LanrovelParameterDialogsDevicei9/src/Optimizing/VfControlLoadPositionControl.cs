@@ -109,7 +109,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
          // null DeviceValue converts to 0, so it gives open loop.
          if (Convert.ToInt32(e.ParameterResult.ParameterValue.DeviceValue) == 7)
          {
-             pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.V_f_control___Load_position_control_CL_3000x525;
+             pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.V_f_control___Load_position_control_CL_3000x525;
              // Both branches must set the same controls to opposite states, so switching
              // repeatedly between closed and open loop always restores a complete layout.
              this.parameterControl0x2B14Sub1.Visible = true;
@@ -123,7 +123,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
          }
          else
          {
-             pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Optimizing.Resource.V_f_control___Load_position_control_OL_3000x525;
+             pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.V_f_control___Load_position_control_OL_3000x525;
              this.parameterControl0x2B14Sub1.Visible = false;
              this.parameterControl0x2B14Sub2.Visible = false;
              this.parameterControl0x2B14Sub3.Visible = false;
