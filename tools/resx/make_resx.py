@@ -32,7 +32,17 @@ KEEP = {os.path.join(ROOT, p) for p in (
     '043_LanrovelSetupFrameGui/src/Content/LicenseDialog/TextData.resx',
     '043_LanrovelSetupFrameGui/src/Content/LicenseKey/TextData.resx',
     '049_ElviLia/src/Properties/Resources.resx',
-    'Lanrovel/Resources/049_ElviLia.props')}
+    'Lanrovel/Resources/049_ElviLia.props',
+    '013_IoddGui/src/DeviceVariantControl.resx',
+    '013_IoddGui/src/ExpandablePanel.resx',
+    '013_IoddGui/src/ExpandablePanelHeader.resx',
+    '013_IoddGui/src/IoddPropertiesControl.resx',
+    '013_IoddGui/src/IoddViewerControl.resx',
+    '013_IoddGui/src/Resources.resx',
+    'Lanrovel/Resources/013_IoddGui.props',
+    '045_LanrovelOSLoader/src/Properties/Resources.resx',
+    '045_LanrovelOSLoader/src/FirmwareLoaderInfo.resx',
+    'Lanrovel/Resources/045_LanrovelOSLoader.props')}
 
 # ---------------------------------------------------------------- reading C#
 
