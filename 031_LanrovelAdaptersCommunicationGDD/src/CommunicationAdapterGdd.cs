@@ -229,6 +229,14 @@ namespace Lanrovel.Adapters.Communication.GDD
             }
         }
 
+        /// <summary>
+        /// Gets null: the GDD channels offer no file services.
+        /// </summary>
+        public IDeviceFileServicesAdapter GetDeviceFileServicesAdapter(IConnection connection)
+        {
+            return null;
+        }
+
         #endregion
 
         private static ChannelGdd GetChannelGdd(IChannel channel)

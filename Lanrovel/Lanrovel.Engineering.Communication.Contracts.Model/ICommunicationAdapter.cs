@@ -108,5 +108,10 @@ namespace Lanrovel.Engineering.Communication.Contracts.Model
         /// Closes every channel of the adapter.
         /// </summary>
         void ShutDown();
+
+        /// <summary>
+        /// Gets the file services of a connection of the adapter, or null when the connection has none.
+        /// </summary>
+        IDeviceFileServicesAdapter GetDeviceFileServicesAdapter(IConnection connection);
     }
 }
