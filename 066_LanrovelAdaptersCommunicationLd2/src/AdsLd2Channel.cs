@@ -18,7 +18,7 @@ using Google.Protobuf.WellKnownTypes;
 using Item = Lanrovel.AdapterProtocol.gRPC.Generated.Item;
 using Value = Lanrovel.AdapterProtocol.gRPC.Generated.Value;
 using System.Collections.Concurrent;
-using Lanrovel.Adapters.Communication.Ld2.Properties;
+using ItemDataType = Lanrovel.AdapterProtocol.gRPC.Generated.ItemDataType;
 using Grpc.Core;
 using System.Collections;
 using Communication = Lanrovel.AdapterProtocol.gRPC.Generated.Communication;

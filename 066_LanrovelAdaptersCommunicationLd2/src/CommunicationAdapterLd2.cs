@@ -30,11 +30,10 @@ namespace Lanrovel.Adapters.Communication.Ld2
         private const string DiagnosticsScanPathPrefix = "PING-STATE:";
 
         /// <summary>
-        /// The server is always launched from this fixed Program Files path. This is independent of
-        /// the registry ExePath value that decides whether the channel is offered. In a 32-bit
-        /// process on 64-bit Windows, ProgramFiles resolves to the x86 folder.
+        /// The server is launched from the file that the registry ExePath value names, the value that
+        /// also decides whether the channel is offered.
         /// </summary>
-        private readonly string ld2Path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "LCommunication", "Ld2", "Ld2.Server.exe");
+        private string ld2Path => RegistryReader.GetValueFromLocalMachine(Ld2RegisteryNode, ExePath, true)?.ToString();
 
         private Task ld2StartingTask;
 
@@ -1295,11 +1294,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
             lock (this)
             {
                 tracing.EnterMethod();
-                string ld2WorkingDirectory = Path.Combine(
-                    Environment.GetFolderPath(
-                        Environment.SpecialFolder.ProgramFiles),
-                    "LCommunication",
-                    "Ld2");
+                string ld2WorkingDirectory = Path.GetDirectoryName(ld2Path);
                 ProcessStartInfo ld2ProcessStartInfo = new ProcessStartInfo
                 {
                     FileName = ld2Path,
