@@ -5,6 +5,7 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
     using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.Device.Identification;
 
     /// <summary>
     /// Connects the devices of the program to the drives that the communication finds, and tells
@@ -47,5 +48,10 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
         /// Returns the address of a connection as the user reads it: channel and device address.
         /// </summary>
         string GetDisplayAddressPath(IConnection connection);
+
+        /// <summary>
+        /// Returns how the connected device was identified, or null when it is not connected.
+        /// </summary>
+        IIdentificationResult GetIdentificationResult(IDevice device);
     }
 }

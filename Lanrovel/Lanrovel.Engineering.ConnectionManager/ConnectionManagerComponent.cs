@@ -7,7 +7,9 @@ namespace Lanrovel.Engineering.ConnectionManager
     using Lanrovel.Engineering.Communication.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.Device.Identification;
 
     /// <summary>
     /// The connection manager: finds the drives on the channels of the communication, connects the
@@ -85,6 +87,15 @@ namespace Lanrovel.Engineering.ConnectionManager
             }
 
             this.ConnectionStateChanged?.Invoke(this, new DeviceEventArgs(device));
+        }
+
+        /// <inheritdoc/>
+        public IIdentificationResult GetIdentificationResult(IDevice device)
+        {
+            // The device is identified by its description; its software version and modules are not read.
+            return this.GetConnectionState(device) == ConnectionState.Online
+                ? new IdentificationResult(SystemManager.GetService<IDescriptionManager>()?.GetDescription(device))
+                : null;
         }
 
         /// <inheritdoc/>

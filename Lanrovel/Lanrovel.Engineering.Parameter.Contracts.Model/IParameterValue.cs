@@ -36,6 +36,11 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
         bool IsVerified { get; }
 
         /// <summary>
+        /// Gets the message that tells why the value is not valid, or null.
+        /// </summary>
+        string ValidationMessage { get; }
+
+        /// <summary>
         /// Compares the device values: less than 0, 0 or greater than 0 as this value is less than, equal to or
         /// greater than the other.
         /// </summary>

@@ -11,6 +11,8 @@ namespace Lanrovel.Implementations.Parameter
     /// </summary>
     public abstract class ParameterBase : IParameter
     {
+        private object option;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ParameterBase"/> class.
         /// </summary>
@@ -51,7 +53,9 @@ namespace Lanrovel.Implementations.Parameter
         public string FullName => string.Format(CultureInfo.InvariantCulture, "{0}: {1}", this.Id.IdString, this.DisplayName);
 
         /// <inheritdoc />
-        public object Option => null;
+        public object Option => this.option ?? (this.option = this.Description.AllowedValues.Count > 0
+            ? new AllowedValueList(this)
+            : this.Description.IsNumeric ? (object)new LinearValue(this) : null);
 
         /// <inheritdoc />
         public Type ValueDataType => this.Description.DeviceValueType;

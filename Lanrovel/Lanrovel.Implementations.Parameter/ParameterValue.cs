@@ -56,6 +56,22 @@ namespace Lanrovel.Implementations.Parameter
             }
         }
 
+        /// <inheritdoc />
+        public string ValidationMessage
+        {
+            get
+            {
+                var description = this.parameter.Description;
+                if (this.IsValid)
+                {
+                    return null;
+                }
+                return description.AllowedValues.Count > 0
+                    ? string.Format(CultureInfo.InvariantCulture, "The value {0} of {1} is not one of its allowed values.", this.DeviceValue, this.parameter.Id)
+                    : string.Format(CultureInfo.InvariantCulture, "The value {0} of {1} is out of the limits {2} ... {3}.", this.DeviceValue, this.parameter.Id, description.Minimum, description.Maximum);
+            }
+        }
+
         /// <summary>
         /// Converts invariant text or a value read from the device to the device value type of the parameter; a
         /// number out of the range of that type stays a double (and is not valid).

@@ -1,0 +1,31 @@
+namespace Lanrovel.Engineering.ConnectionManager
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Model.Device.Identification;
+
+    /// <summary>
+    /// How a connected device was identified: by the description of its type.
+    /// </summary>
+    public class IdentificationResult : IIdentificationResult
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="IdentificationResult"/> class.
+        /// </summary>
+        public IdentificationResult(IDeviceDescription selectedDescription)
+        {
+            this.SelectedDescription = selectedDescription;
+        }
+
+        /// <inheritdoc/>
+        public IDeviceDescription SelectedDescription { get; }
+
+        /// <inheritdoc/>
+        public Version OnlineSoftwareVersion => null;
+
+        /// <inheritdoc/>
+        public IEnumerable<IDeviceModuleIdentificationResult> IdentifiedDeviceModules => Enumerable.Empty<IDeviceModuleIdentificationResult>();
+    }
+}
