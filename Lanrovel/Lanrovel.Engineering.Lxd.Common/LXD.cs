@@ -1,5 +1,7 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
+    using System;
+    using System.Globalization;
     using System.IO;
     using System.Xml.Serialization;
     using Lanrovel.Engineering.Lxd.Application;
@@ -8,8 +10,28 @@ namespace Lanrovel.Engineering.Lxd.Common
     /// An LXD document: the description of a device, a device module or an application.
     /// </summary>
     [XmlRoot("LXD")]
-    public class LXD
+    public class LXD : LXDElement
     {
+        /// <summary>
+        /// The format of the numbers in LXD documents.
+        /// </summary>
+        public static readonly IFormatProvider NUMERICFORMATPROVIDER = CultureInfo.InvariantCulture;
+
+        /// <summary>
+        /// The culture of the English texts.
+        /// </summary>
+        public static readonly CultureInfo CiEnUs = CultureInfo.GetCultureInfo("en-US");
+
+        /// <summary>
+        /// The culture of the German texts.
+        /// </summary>
+        public static readonly CultureInfo CiDeDe = CultureInfo.GetCultureInfo("de-DE");
+
+        /// <summary>
+        /// The culture of the French texts.
+        /// </summary>
+        public static readonly CultureInfo CiFrFr = CultureInfo.GetCultureInfo("fr-FR");
+
         /// <summary>
         /// Gets or sets the device that the document describes, or null.
         /// </summary>
@@ -24,6 +46,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// Gets or sets the application that the document describes, or null.
         /// </summary>
         public LXDApplication Application { get; set; }
+
+        /// <summary>
+        /// Gets or sets the information about the description, or null.
+        /// </summary>
+        public LXDDescriptionInfo DescriptionInformation { get; set; }
 
         /// <summary>
         /// Gets or sets the name of the document's file.

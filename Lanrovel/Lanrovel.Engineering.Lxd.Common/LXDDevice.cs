@@ -1,8 +1,7 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using Lanrovel.Engineering.Lxd.Code;
+    using Lanrovel.Engineering.Lxd.Object;
 
     /// <summary>
     /// The description of a device in an LXD document: its identity, parameter groups and passive modules.
@@ -15,9 +14,24 @@ namespace Lanrovel.Engineering.Lxd.Common
         public LXDIdentity Identity { get; set; }
 
         /// <summary>
-        /// Gets or sets the parameter groups.
+        /// Gets or sets the parameter groups, or null.
         /// </summary>
-        public List<LXDParameterGroup> ParameterGroups { get; set; } = new List<LXDParameterGroup>();
+        public LXDParameterGroupList ParameterGroupList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the objects (index parameters), or null.
+        /// </summary>
+        public LXDObjectList ObjectList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the codes (code parameters), or null.
+        /// </summary>
+        public LXDCodeList CodeList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the errors that the device reports, or null.
+        /// </summary>
+        public LXDErrorList ErrorList { get; set; }
 
         /// <summary>
         /// Gets or sets the passive device modules, or null when the device lists none.
@@ -29,7 +43,7 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// </summary>
         public LXDParameterGroup GetParameterGroup (string name)
         {
-            return this.ParameterGroups.FirstOrDefault(g => string.Equals(g.Name, name, StringComparison.Ordinal));
+            return this.ParameterGroupList?.GetParameterGroup(name);
         }
     }
 }

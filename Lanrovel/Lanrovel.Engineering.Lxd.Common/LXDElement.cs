@@ -11,9 +11,9 @@ namespace Lanrovel.Engineering.Lxd.Common
         public string Name { get; set; }
 
         /// <summary>
-        /// Gets or sets the document that the element is the root of, set when the document is read.
+        /// Gets or sets the document that holds the element, set when the document is read.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
-        internal LXD Document { get; set; }
+        public LXD EnclosingLXD { get; set; }
     }
 }

@@ -19,5 +19,10 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// Gets or sets the vendor name.
         /// </summary>
         public string VendorName { get; set; }
+
+        /// <summary>
+        /// Gets or sets the text that names the product's firmware.
+        /// </summary>
+        public string ProductInfoText { get; set; }
     }
 }

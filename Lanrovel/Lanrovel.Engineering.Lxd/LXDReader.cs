@@ -31,11 +31,12 @@ namespace Lanrovel.Engineering.Lxd
         {
             var lxd = (LXD)Serializer.Deserialize(stream);
             lxd.FileName = fileName;
+            lxd.EnclosingLXD = lxd;
             foreach (var root in new LXDElement[] { lxd.Device, lxd.DeviceModule, lxd.Application })
             {
                 if (root != null)
                 {
-                    root.Document = lxd;
+                    root.EnclosingLXD = lxd;
                 }
             }
             return lxd;

@@ -16,7 +16,7 @@ namespace Lanrovel.Implementations.Device.Description
         /// document read from a package is a preview unless <paramref name="suppressResolvePreview"/>.
         /// </summary>
         public LxdApplicationDescription (LXDApplication lxdApplication, FileInfo fileInfo, Dictionary<string, string> propertyBag, bool suppressResolvePreview)
-            : base(lxdApplication, fileInfo, !suppressResolvePreview && lxdApplication.Document.FileInfo?.Name != lxdApplication.Document.FileName)
+            : base(lxdApplication, fileInfo, !suppressResolvePreview && lxdApplication.EnclosingLXD.FileInfo?.Name != lxdApplication.EnclosingLXD.FileName)
         {
             this.PropertyBag = propertyBag;
         }

@@ -24,7 +24,7 @@ namespace Lanrovel.Implementations.Device.Description
         /// <summary>
         /// Gets the document.
         /// </summary>
-        public LXD Lxd => this.RootElement.Document;
+        public LXD Lxd => this.RootElement.EnclosingLXD;
 
         /// <summary>
         /// Gets the element that the description is made from.

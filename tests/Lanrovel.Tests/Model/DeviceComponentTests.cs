@@ -91,9 +91,9 @@ namespace Lanrovel.Tests.Model
             using (var zip = new ZipFile())
             {
                 zip.AddEntry("i550.lxd", "<LXD><Device><Name>i550</Name><Identity><LanrovelSoftwareIdentification><EncodedType>i550</EncodedType>"
-                    + "<Version>01.02.00.00</Version></LanrovelSoftwareIdentification></Identity><ParameterGroups><LXDParameterGroup><Name>Basic</Name>"
+                    + "<Version>01.02.00.00</Version></LanrovelSoftwareIdentification></Identity><ParameterGroupList><ParameterGroups><LXDParameterGroup><Name>Basic</Name>"
                     + "<Codes><LXDCodeRef><Number>179</Number><SubCode>2</SubCode></LXDCodeRef></Codes>"
-                    + "<Objects><LXDObjectRef><Index>9729</Index><SubIndex>1</SubIndex></LXDObjectRef></Objects></LXDParameterGroup></ParameterGroups></Device></LXD>");
+                    + "<Objects><LXDObjectRef><Index>9729</Index><SubIndex>1</SubIndex></LXDObjectRef></Objects></LXDParameterGroup></ParameterGroups></ParameterGroupList></Device></LXD>");
                 zip.Save(packageFile);
             }
             var ldp = new LDP();
