@@ -3,6 +3,7 @@ namespace Lanrovel.Engineering.ConnectionManager
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using Lanrovel.Engineering.Device.Contracts.Services.Identification;
     using Lanrovel.Model.Device;
     using Lanrovel.Model.Device.Identification;
 
@@ -21,6 +22,14 @@ namespace Lanrovel.Engineering.ConnectionManager
 
         /// <inheritdoc/>
         public IDeviceDescription SelectedDescription { get; }
+
+        /// <inheritdoc/>
+        public IEnumerable<IDeviceDescription> MatchingDescriptions => this.SelectedDescription == null
+            ? Enumerable.Empty<IDeviceDescription>()
+            : new[] { this.SelectedDescription };
+
+        /// <inheritdoc/>
+        public IDeviceSecurity DeviceSecurity => null;
 
         /// <inheritdoc/>
         public Version OnlineSoftwareVersion => null;

@@ -15,5 +15,12 @@ namespace Lanrovel.Engineering.Device.Contracts.Services
         /// </summary>
         TStrategy GetStrategy<TStrategy> (IDevice device)
             where TStrategy : class;
+
+        /// <summary>
+        /// Returns the strategy of the type that is registered for the device type that the description describes,
+        /// or null when it has none.
+        /// </summary>
+        TStrategy GetStrategy<TStrategy> (IDeviceDescription deviceDescription)
+            where TStrategy : class;
     }
 }

@@ -26,6 +26,14 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
         /// </summary>
         public int SubIndex { get; }
 
+        /// <summary>
+        /// Creates the id from its text ("I2601:1", "I0x2601:1"); returns null when the text is no index id.
+        /// </summary>
+        public static new IndexId FromIdString (string idString)
+        {
+            return ParameterId.FromIdString(idString) as IndexId;
+        }
+
         /// <inheritdoc />
         public override string IdString => string.Format(CultureInfo.InvariantCulture, "I{0:X4}:{1}", this.Index, this.SubIndex);
     }

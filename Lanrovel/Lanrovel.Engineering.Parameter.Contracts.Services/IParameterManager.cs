@@ -34,6 +34,11 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Services
         IParameterResult Read (IParameter parameter);
 
         /// <summary>
+        /// Reads the value of the parameter from the data source; from the device where none is given.
+        /// </summary>
+        IParameterResult Read (IParameter parameter, ParameterValueDataSource? dataSource);
+
+        /// <summary>
         /// Reads the values of the parameters from the device.
         /// </summary>
         ReadOnlyCollection<IParameterResult> Read (IEnumerable<IParameter> parameters);
@@ -93,6 +98,11 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Services
         /// window's thread.
         /// </summary>
         void Subscribe (IParameterSubscriber subscriber, IEnumerable<IParameter> parameters);
+
+        /// <summary>
+        /// Subscribes the subscriber to the parameter.
+        /// </summary>
+        void Subscribe (IParameterSubscriber subscriber, IParameter parameter);
 
         /// <summary>
         /// Unsubscribes the subscriber from all its parameters.

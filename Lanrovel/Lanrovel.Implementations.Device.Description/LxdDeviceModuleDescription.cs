@@ -23,6 +23,9 @@ namespace Lanrovel.Implementations.Device.Description
         public LXDDeviceModuleBase LxdDeviceModuleBase => (LXDDeviceModuleBase)this.RootElement;
 
         /// <inheritdoc />
+        public string DisplayName => this.ProductName;
+
+        /// <inheritdoc />
         protected override LXDIdentity LxdIdentity => this.LxdDeviceModuleBase.Identity;
     }
 }

@@ -1,6 +1,7 @@
 namespace Lanrovel.Implementations.Device.Management
 {
     using System;
+    using System.Linq;
     using global::Engineering.ComponentModel.DeviceStrategies;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Device.Contracts.Services;
@@ -56,24 +57,38 @@ namespace Lanrovel.Implementations.Device.Management
                 throw new ArgumentNullException(nameof(device));
             }
 
-            TStrategy strategy = null;
-            if (this.DescriptionManager.GetDescription(device) is DeviceDescription description)
-            {
-                foreach (var name in description.StrategyNames)
-                {
-                    strategy = SystemManager.GetStrategy<TStrategy>(name);
-                    if (strategy != null)
-                    {
-                        break;
-                    }
-                }
-            }
+            var strategy = FindStrategy<TStrategy>(this.DescriptionManager.GetDescription(device) as DeviceDescription);
             if (strategy is IDeviceStrategy deviceStrategy)
             {
                 deviceStrategy.Device = device;
             }
             this.tracing.LeaveService(strategy);
             return strategy;
+        }
+
+        /// <inheritdoc />
+        public TStrategy GetStrategy<TStrategy> (IDeviceDescription deviceDescription)
+            where TStrategy : class
+        {
+            this.tracing.EnterService(deviceDescription, typeof(TStrategy));
+            if (deviceDescription == null)
+            {
+                throw new ArgumentNullException(nameof(deviceDescription));
+            }
+
+            // A description read from elsewhere (an LXD document) takes the strategies of the data file's
+            // description of its device type.
+            var description = deviceDescription as DeviceDescription ?? this.DescriptionManager.DeviceDescriptions.OfType<DeviceDescription>()
+                .FirstOrDefault(d => string.Equals(d.Identity.EncodedType, deviceDescription.Identity.EncodedType, StringComparison.OrdinalIgnoreCase));
+            var strategy = FindStrategy<TStrategy>(description);
+            this.tracing.LeaveService(strategy);
+            return strategy;
+        }
+
+        private static TStrategy FindStrategy<TStrategy> (DeviceDescription description)
+            where TStrategy : class
+        {
+            return description?.StrategyNames.Select(name => SystemManager.GetStrategy<TStrategy>(name)).FirstOrDefault(s => s != null);
         }
     }
 }

@@ -189,6 +189,12 @@ namespace Lanrovel.Implementations.Parameter
         }
 
         /// <inheritdoc />
+        public IParameterResult Read (IParameter parameter, ParameterValueDataSource? dataSource)
+        {
+            return this.Read(new[] { parameter }, dataSource ?? ParameterValueDataSource.Device).Single();
+        }
+
+        /// <inheritdoc />
         public ReadOnlyCollection<IParameterResult> Read (IEnumerable<IParameter> parameters)
         {
             return new ReadOnlyCollection<IParameterResult>(parameters.Select(this.Read));
@@ -330,6 +336,12 @@ namespace Lanrovel.Implementations.Parameter
             return description.AllowedValues.ToDictionary(
                 v => (IParameterValue)new ParameterValue(ownParameter, ParameterValue.ConvertDeviceValue(description, v.Key), false),
                 v => v.Value);
+        }
+
+        /// <inheritdoc />
+        public void Subscribe (IParameterSubscriber subscriber, IParameter parameter)
+        {
+            this.Subscribe(subscriber, new[] { parameter });
         }
 
         /// <inheritdoc />

@@ -2,6 +2,7 @@ namespace Lanrovel.Model.Device.Identification
 {
     using System;
     using System.Collections.Generic;
+    using Lanrovel.Engineering.Device.Contracts.Services.Identification;
     using Lanrovel.Model.Device;
 
     /// <summary>
@@ -14,6 +15,16 @@ namespace Lanrovel.Model.Device.Identification
         /// Gets the description chosen for the device.
         /// </summary>
         IDeviceDescription SelectedDescription { get; }
+
+        /// <summary>
+        /// Gets the descriptions that fit the device.
+        /// </summary>
+        IEnumerable<IDeviceDescription> MatchingDescriptions { get; }
+
+        /// <summary>
+        /// Gets what was found out about the device's security, or null.
+        /// </summary>
+        IDeviceSecurity DeviceSecurity { get; }
 
         /// <summary>
         /// Gets the version of the software that the device runs, or null when it was not read.

@@ -5,5 +5,9 @@ namespace Lanrovel.Model.Device
     /// </summary>
     public interface IDeviceModuleDescription : IDescription
     {
+        /// <summary>
+        /// Gets the name of the module as shown.
+        /// </summary>
+        string DisplayName { get; }
     }
 }

@@ -16,6 +16,11 @@ namespace Lanrovel.Model.Device
         string Type { get; }
 
         /// <summary>
+        /// Gets the name of the slot as shown.
+        /// </summary>
+        string DisplayName { get; }
+
+        /// <summary>
         /// Gets the offset of the slot: the position of its module among the device's modules.
         /// </summary>
         int Offset { get; }
