@@ -87,6 +87,39 @@ namespace Lanrovel.Engineering.Ldp
         }
 
         /// <summary>
+        /// Reads the main document with the string tables of the cultures only.
+        /// </summary>
+        public LXD GetLXD (string documentName, IList<CultureInfo> cultures)
+        {
+            var lxd = this.GetMainDocument(documentName);
+            lxd.StringTables.RemoveAll(t => !cultures.Any(c => string.Equals(c.Name, t.Culture, StringComparison.OrdinalIgnoreCase)));
+            return lxd;
+        }
+
+        /// <summary>
+        /// Returns the cultures of the main document's string tables.
+        /// </summary>
+        public IList<CultureInfo> GetCulturesOfStringTables (string documentName)
+        {
+            return this.GetMainDocument(documentName).StringTables.Select(t => CultureInfo.GetCultureInfo(t.Culture)).ToList();
+        }
+
+        /// <summary>
+        /// Writes the main document to the directory; returns the path written.
+        /// </summary>
+        public string ExportMainDocument (string documentName, string targetDirectory)
+        {
+            var entry = this.OpenZipFile()[documentName] ?? throw new FileNotFoundException("No document in the package.", documentName);
+            Directory.CreateDirectory(targetDirectory);
+            var targetPath = Path.Combine(targetDirectory, documentName);
+            using (var target = File.Create(targetPath))
+            {
+                entry.Extract(target);
+            }
+            return targetPath;
+        }
+
+        /// <summary>
         /// Reads the main documents for a preview of what the package holds.
         /// </summary>
         public IList<LXD> GetPreviewList ()

@@ -7,5 +7,9 @@ namespace Lanrovel.Engineering.Lxd.Application
     /// </summary>
     public class LXDApplication : LXDElement
     {
+        /// <summary>
+        /// Gets or sets the parameter menu, or null.
+        /// </summary>
+        public LXDMenu Menu { get; set; }
     }
 }

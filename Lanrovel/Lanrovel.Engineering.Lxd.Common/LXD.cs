@@ -1,7 +1,9 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
     using System;
+    using System.Collections.Generic;
     using System.Globalization;
+    using System.Linq;
     using System.IO;
     using System.Xml.Serialization;
     using Lanrovel.Engineering.Lxd.Application;
@@ -53,6 +55,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         public LXDDescriptionInfo DescriptionInformation { get; set; }
 
         /// <summary>
+        /// Gets or sets the string tables: the texts of the document in each culture.
+        /// </summary>
+        public List<LXDStringTable> StringTables { get; set; } = new List<LXDStringTable>();
+
+        /// <summary>
         /// Gets or sets the name of the document's file.
         /// </summary>
         [XmlIgnore]
@@ -81,5 +88,16 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// </summary>
         [XmlIgnore]
         public bool IsApplicationDocument => this.Application != null;
+
+        /// <summary>
+        /// Returns the text with the id in the culture, or null.
+        /// </summary>
+        public string GetLocalizedStringFromDictionary (string rid, CultureInfo culture)
+        {
+            return this.StringTables
+                .Where(t => string.Equals(t.Culture, culture.Name, StringComparison.OrdinalIgnoreCase))
+                .SelectMany(t => t.Strings)
+                .FirstOrDefault(t => t.RID == rid)?.Text;
+        }
     }
 }

@@ -34,6 +34,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         public LXDErrorList ErrorList { get; set; }
 
         /// <summary>
+        /// Gets or sets the parameter menu, or null.
+        /// </summary>
+        public LXDMenu Menu { get; set; }
+
+        /// <summary>
         /// Gets or sets the passive device modules, or null when the device lists none.
         /// </summary>
         public LXDPassiveDeviceModuleList PassiveDeviceModuleList { get; set; }

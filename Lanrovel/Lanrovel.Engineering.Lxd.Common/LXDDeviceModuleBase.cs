@@ -21,5 +21,10 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// Gets or sets the errors that the module reports, or null.
         /// </summary>
         public LXDErrorList ErrorList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the parameter menu, or null.
+        /// </summary>
+        public LXDMenu Menu { get; set; }
     }
 }

@@ -3,7 +3,7 @@ namespace Lanrovel.Engineering.Lxd.Common
     /// <summary>
     /// An error that a device or module reports.
     /// </summary>
-    public class LXDError : LXDElement
+    public class LXDError : LXDNamedLocalizedElement
     {
         /// <summary>
         /// Gets or sets the number of the error.

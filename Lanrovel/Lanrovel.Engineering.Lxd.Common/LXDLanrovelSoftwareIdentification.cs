@@ -1,6 +1,8 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
     using System;
+    using System.Collections.Generic;
+    using System.Linq;
     using System.Xml.Serialization;
 
     /// <summary>
@@ -19,9 +21,27 @@ namespace Lanrovel.Engineering.Lxd.Common
         public string Version { get; set; }
 
         /// <summary>
+        /// Gets or sets the properties of the software.
+        /// </summary>
+        public List<LXDProperty> Properties { get; set; } = new List<LXDProperty>();
+
+        /// <summary>
+        /// Gets or sets the patterns of object values that a device with the software has.
+        /// </summary>
+        public List<LXDObjectValuePattern> ObjectValuePatterns { get; set; } = new List<LXDObjectValuePattern>();
+
+        /// <summary>
         /// Gets the version, or null when its text is no version.
         /// </summary>
         [XmlIgnore]
         public Version TypedVersion => System.Version.TryParse(this.Version, out var version) ? version : null;
+
+        /// <summary>
+        /// Returns the value of the property with the name, or null.
+        /// </summary>
+        public string GetPropertyValue (string name)
+        {
+            return this.Properties.FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.Ordinal))?.Value;
+        }
     }
 }

@@ -1,6 +1,9 @@
 namespace Lanrovel.Engineering.Lxd
 {
+    using System;
+    using System.Collections;
     using System.IO;
+    using System.Reflection;
     using System.Xml.Serialization;
     using Lanrovel.Engineering.Lxd.Common;
 
@@ -31,15 +34,41 @@ namespace Lanrovel.Engineering.Lxd
         {
             var lxd = (LXD)Serializer.Deserialize(stream);
             lxd.FileName = fileName;
-            lxd.EnclosingLXD = lxd;
-            foreach (var root in new LXDElement[] { lxd.Device, lxd.DeviceModule, lxd.Application })
+            SetEnclosingLXD(lxd, lxd);
+            return lxd;
+        }
+
+        /// <summary>
+        /// Sets the document of the element and of the elements it holds.
+        /// </summary>
+        private static void SetEnclosingLXD (object element, LXD lxd)
+        {
+            if (element is LXDElement lxdElement)
             {
-                if (root != null)
+                lxdElement.EnclosingLXD = lxd;
+            }
+            foreach (var property in element.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (property.GetIndexParameters().Length > 0 || !property.CanWrite || property.Name == nameof(LXDElement.EnclosingLXD))
                 {
-                    root.EnclosingLXD = lxd;
+                    continue;
+                }
+                var value = property.GetValue(element);
+                if (value is IEnumerable items && !(value is string))
+                {
+                    foreach (var item in items)
+                    {
+                        if (item != null && item.GetType().Namespace?.StartsWith("Lanrovel.Engineering.Lxd", StringComparison.Ordinal) == true)
+                        {
+                            SetEnclosingLXD(item, lxd);
+                        }
+                    }
+                }
+                else if (value != null && value.GetType().Namespace?.StartsWith("Lanrovel.Engineering.Lxd", StringComparison.Ordinal) == true)
+                {
+                    SetEnclosingLXD(value, lxd);
                 }
             }
-            return lxd;
         }
     }
 }

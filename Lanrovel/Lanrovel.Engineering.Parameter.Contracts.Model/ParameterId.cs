@@ -7,7 +7,7 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
     /// Identifies a parameter of a device: by index and subindex (<see cref="IndexId"/>, "I2601:1") or by code and
     /// subcode (<see cref="CodeId"/>, "C179", "C179:2").
     /// </summary>
-    public abstract class ParameterId : IEquatable<ParameterId>
+    public abstract class ParameterId : IEquatable<ParameterId>, IComparable<ParameterId>, IComparable
     {
         /// <summary>
         /// Gets the text of the id: "I" with the hexadecimal index and the decimal subindex, or "C" with the
@@ -64,6 +64,24 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
             return this.IdString.GetHashCode();
         }
 
+        /// <summary>
+        /// Orders the ids: codes before objects, then by code or index, then by subcode or subindex.
+        /// </summary>
+        public int CompareTo (ParameterId other)
+        {
+            if (other == null)
+            {
+                return 1;
+            }
+            return SortKey(this).CompareTo(SortKey(other));
+        }
+
+        /// <inheritdoc />
+        int IComparable.CompareTo (object obj)
+        {
+            return this.CompareTo(obj as ParameterId);
+        }
+
         /// <inheritdoc />
         public override string ToString ()
         {
@@ -84,6 +102,13 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
         public static bool operator != (ParameterId left, ParameterId right)
         {
             return !(left == right);
+        }
+
+        private static (int, int, int) SortKey (ParameterId id)
+        {
+            return id is CodeId code
+                ? (0, code.Code, code.SubCode)
+                : id is IndexId index ? (1, index.Index, index.SubIndex) : (2, 0, 0);
         }
     }
 }
