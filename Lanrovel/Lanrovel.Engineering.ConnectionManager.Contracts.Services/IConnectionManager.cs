@@ -54,5 +54,6 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
         /// Returns the address of a connection as the user reads it: channel and device address.
         /// </summary>
         string GetDisplayAddressPath(IConnection connection);
+
     }
 }

@@ -8,6 +8,7 @@ namespace Lanrovel.Engineering.ConnectionManager
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services.Identification;
     using Lanrovel.Engineering.Security.Contracts.Model;
     using Lanrovel.Engineering.Security.Contracts.Services;
     using Lanrovel.Model.Device;

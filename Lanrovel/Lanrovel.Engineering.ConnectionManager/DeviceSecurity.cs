@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.ConnectionManager
 {
+    using Lanrovel.Engineering.Device.Contracts.Services.Identification;
     using Lanrovel.Engineering.Security.Contracts.Model;
     using Lanrovel.Model.Device.Identification;
 

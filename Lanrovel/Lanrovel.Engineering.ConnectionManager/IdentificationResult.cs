@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.ConnectionManager
 {
+    using Lanrovel.Engineering.Device.Contracts.Services.Identification;
     using System;
     using Lanrovel.Model.Device;
     using Lanrovel.Model.Device.Identification;

@@ -1,23 +1,24 @@
 namespace Lanrovel.Engineering.Lxd.Code
 {
     using System.Collections.Generic;
+    using System.Linq;
 
     /// <summary>
-    /// The codes of a device description.
+    /// The codes (code parameters) of a device or module description.
     /// </summary>
     public class LXDCodeList
     {
         /// <summary>
-        /// Gets the codes.
+        /// Gets or sets the codes.
         /// </summary>
-        public List<LXDCode> Codes { get; } = new List<LXDCode>();
+        public List<LXDCode> Codes { get; set; } = new List<LXDCode>();
 
         /// <summary>
         /// Returns the code with the number, or null.
         /// </summary>
         public LXDCode GetCode (int number)
         {
-            return this.Codes.Find(code => code.Number == number);
+            return this.Codes.FirstOrDefault(c => c.Number == number);
         }
     }
 }

@@ -1,12 +1,14 @@
 namespace Lanrovel.Engineering.Lxd.Code
 {
+    using Lanrovel.Engineering.Lxd.Common;
+
     /// <summary>
-    /// A subcode of an array code of a device description.
+    /// A subcode of an array code.
     /// </summary>
-    public class LXDSingleArraySubCode
+    public class LXDSingleArraySubCode : LXDElement
     {
         /// <summary>
-        /// Gets or sets the number of the subcode.
+        /// Gets or sets the subcode.
         /// </summary>
         public int Number { get; set; }
     }

@@ -8,8 +8,8 @@ namespace Lanrovel.Engineering.Lxd.Code
     public class LXDSubCodeArray
     {
         /// <summary>
-        /// Gets the subcodes.
+        /// Gets or sets the subcodes.
         /// </summary>
-        public List<LXDSingleArraySubCode> SubCodes { get; } = new List<LXDSingleArraySubCode>();
+        public List<LXDSingleArraySubCode> SubCodes { get; set; } = new List<LXDSingleArraySubCode>();
     }
 }

@@ -1,6 +1,7 @@
 namespace Lanrovel.Engineering.Lxd.Code
 {
     using System.Collections.Generic;
+    using System.Linq;
 
     /// <summary>
     /// The subcodes of a record code.
@@ -8,16 +9,16 @@ namespace Lanrovel.Engineering.Lxd.Code
     public class LXDSubCodeRecord
     {
         /// <summary>
-        /// Gets the subcodes.
+        /// Gets or sets the subcodes.
         /// </summary>
-        public List<LXDSingleRecordSubCode> SubCodes { get; } = new List<LXDSingleRecordSubCode>();
+        public List<LXDSingleRecordSubCode> SubCodes { get; set; } = new List<LXDSingleRecordSubCode>();
 
         /// <summary>
-        /// Returns the subcode with the number, or null.
+        /// Returns the subcode, or null.
         /// </summary>
-        public LXDSingleRecordSubCode GetSingleRecordSubCode (int number)
+        public LXDSingleRecordSubCode GetSingleRecordSubCode (int subCode)
         {
-            return this.SubCodes.Find(subCode => subCode.Number == number);
+            return this.SubCodes.FirstOrDefault(s => s.Number == subCode);
         }
     }
 }

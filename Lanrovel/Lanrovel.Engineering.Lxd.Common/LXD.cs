@@ -1,5 +1,9 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
+    using System;
+    using System.Collections.Generic;
+    using System.Globalization;
+    using System.Linq;
     using System.IO;
     using System.Xml.Serialization;
     using Lanrovel.Engineering.Lxd.Application;
@@ -8,8 +12,28 @@ namespace Lanrovel.Engineering.Lxd.Common
     /// An LXD document: the description of a device, a device module or an application.
     /// </summary>
     [XmlRoot("LXD")]
-    public class LXD
+    public class LXD : LXDElement
     {
+        /// <summary>
+        /// The format of the numbers in LXD documents.
+        /// </summary>
+        public static readonly IFormatProvider NUMERICFORMATPROVIDER = CultureInfo.InvariantCulture;
+
+        /// <summary>
+        /// The culture of the English texts.
+        /// </summary>
+        public static readonly CultureInfo CiEnUs = CultureInfo.GetCultureInfo("en-US");
+
+        /// <summary>
+        /// The culture of the German texts.
+        /// </summary>
+        public static readonly CultureInfo CiDeDe = CultureInfo.GetCultureInfo("de-DE");
+
+        /// <summary>
+        /// The culture of the French texts.
+        /// </summary>
+        public static readonly CultureInfo CiFrFr = CultureInfo.GetCultureInfo("fr-FR");
+
         /// <summary>
         /// Gets or sets the device that the document describes, or null.
         /// </summary>
@@ -24,6 +48,16 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// Gets or sets the application that the document describes, or null.
         /// </summary>
         public LXDApplication Application { get; set; }
+
+        /// <summary>
+        /// Gets or sets the information about the description, or null.
+        /// </summary>
+        public LXDDescriptionInfo DescriptionInformation { get; set; }
+
+        /// <summary>
+        /// Gets or sets the string tables: the texts of the document in each culture.
+        /// </summary>
+        public List<LXDStringTable> StringTables { get; set; } = new List<LXDStringTable>();
 
         /// <summary>
         /// Gets or sets the name of the document's file.
@@ -54,5 +88,16 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// </summary>
         [XmlIgnore]
         public bool IsApplicationDocument => this.Application != null;
+
+        /// <summary>
+        /// Returns the text with the id in the culture, or null.
+        /// </summary>
+        public string GetLocalizedStringFromDictionary (string rid, CultureInfo culture)
+        {
+            return this.StringTables
+                .Where(t => string.Equals(t.Culture, culture.Name, StringComparison.OrdinalIgnoreCase))
+                .SelectMany(t => t.Strings)
+                .FirstOrDefault(t => t.RID == rid)?.Text;
+        }
     }
 }

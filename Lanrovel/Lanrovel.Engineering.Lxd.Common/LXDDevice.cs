@@ -1,8 +1,6 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using Lanrovel.Engineering.Lxd.Code;
     using Lanrovel.Engineering.Lxd.Object;
 
     /// <summary>
@@ -16,14 +14,29 @@ namespace Lanrovel.Engineering.Lxd.Common
         public LXDIdentity Identity { get; set; }
 
         /// <summary>
-        /// Gets or sets the codes of the device, or null.
+        /// Gets or sets the parameter groups, or null.
         /// </summary>
-        public Lanrovel.Engineering.Lxd.Code.LXDCodeList CodeList { get; set; }
+        public LXDParameterGroupList ParameterGroupList { get; set; }
 
         /// <summary>
-        /// Gets or sets the parameter groups.
+        /// Gets or sets the objects (index parameters), or null.
         /// </summary>
-        public List<LXDParameterGroup> ParameterGroups { get; set; } = new List<LXDParameterGroup>();
+        public LXDObjectList ObjectList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the codes (code parameters), or null.
+        /// </summary>
+        public LXDCodeList CodeList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the errors that the device reports, or null.
+        /// </summary>
+        public LXDErrorList ErrorList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the parameter menu, or null.
+        /// </summary>
+        public LXDMenu Menu { get; set; }
 
         /// <summary>
         /// Gets or sets the passive device modules, or null when the device lists none.
@@ -31,16 +44,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         public LXDPassiveDeviceModuleList PassiveDeviceModuleList { get; set; }
 
         /// <summary>
-        /// Gets or sets the objects (index parameters) of the device, or null when the device lists none.
-        /// </summary>
-        public LXDObjectList ObjectList { get; set; }
-
-        /// <summary>
         /// Returns the parameter group with the name, or null.
         /// </summary>
         public LXDParameterGroup GetParameterGroup (string name)
         {
-            return this.ParameterGroups.FirstOrDefault(g => string.Equals(g.Name, name, StringComparison.Ordinal));
+            return this.ParameterGroupList?.GetParameterGroup(name);
         }
     }
 }

@@ -4,7 +4,7 @@ namespace Lanrovel.Engineering.Lxd.Object
     using System.Linq;
 
     /// <summary>
-    /// The objects (index parameters) that a device description holds.
+    /// The objects (index parameters) of a device description.
     /// </summary>
     public class LXDObjectList
     {
@@ -14,7 +14,12 @@ namespace Lanrovel.Engineering.Lxd.Object
         public List<LXDObject> Objects { get; set; } = new List<LXDObject>();
 
         /// <summary>
-        /// Returns the object with the index, or null.
+        /// Gets or sets the templates that objects are made from.
+        /// </summary>
+        public List<LXDObject> ObjectTemplates { get; set; } = new List<LXDObject>();
+
+        /// <summary>
+        /// Returns the object at the index, or null.
         /// </summary>
         public LXDObject GetObject (int index)
         {

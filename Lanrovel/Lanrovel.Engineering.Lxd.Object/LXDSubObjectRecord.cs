@@ -1,6 +1,7 @@
 namespace Lanrovel.Engineering.Lxd.Object
 {
     using System.Collections.Generic;
+    using System.Linq;
 
     /// <summary>
     /// The subobjects of a record object.
@@ -13,11 +14,11 @@ namespace Lanrovel.Engineering.Lxd.Object
         public List<LXDSingleRecordSubObject> SubObjects { get; set; } = new List<LXDSingleRecordSubObject>();
 
         /// <summary>
-        /// Returns the subobject with the subindex, or null.
+        /// Returns the subobject at the subindex, or null.
         /// </summary>
         public LXDSingleRecordSubObject GetRecordSubObject (int subIndex)
         {
-            return this.SubObjects.Find(s => s.SubIndex == subIndex);
+            return this.SubObjects.FirstOrDefault(s => s.SubIndex == subIndex);
         }
     }
 }

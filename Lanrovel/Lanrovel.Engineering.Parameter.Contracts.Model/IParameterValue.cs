@@ -31,14 +31,14 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
         bool IsValid { get; }
 
         /// <summary>
-        /// Gets the message why the value is not valid, or null when it is.
-        /// </summary>
-        string ValidationMessage { get; }
-
-        /// <summary>
         /// Gets a value indicating whether the value was read from or written to the device.
         /// </summary>
         bool IsVerified { get; }
+
+        /// <summary>
+        /// Gets the message that tells why the value is not valid, or null.
+        /// </summary>
+        string ValidationMessage { get; }
 
         /// <summary>
         /// Compares the device values: less than 0, 0 or greater than 0 as this value is less than, equal to or

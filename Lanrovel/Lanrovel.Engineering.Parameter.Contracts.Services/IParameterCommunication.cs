@@ -5,49 +5,48 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Services
     using Lanrovel.Model.Device;
 
     /// <summary>
-    /// Reads and writes single values of a device in a given data type, by code or index, without the
-    /// parameter descriptions.
+    /// Reads and writes parameters of a device directly, as values of their data type.
     /// </summary>
     [Service]
     public interface IParameterCommunication
     {
         /// <summary>
-        /// Reads a byte.
+        /// Reads the parameter as a byte.
         /// </summary>
         IResult<ParameterId, byte> ReadByte (IDevice device, ParameterId parameterId);
 
         /// <summary>
-        /// Reads an unsigned 16 bit value.
+        /// Reads the parameter as an unsigned 16 bit number.
         /// </summary>
         IResult<ParameterId, ushort> ReadUShort (IDevice device, ParameterId parameterId);
 
         /// <summary>
-        /// Reads an unsigned 32 bit value.
+        /// Reads the parameter as an unsigned 32 bit number.
         /// </summary>
         IResult<ParameterId, uint> ReadUInt (IDevice device, ParameterId parameterId);
 
         /// <summary>
-        /// Reads a string.
+        /// Reads the parameter as a string.
         /// </summary>
         IResult<ParameterId, string> ReadString (IDevice device, ParameterId parameterId);
 
         /// <summary>
-        /// Writes a byte.
+        /// Writes the byte to the parameter.
         /// </summary>
         IResult<ParameterId, bool> WriteByte (IDevice device, ParameterId parameterId, byte value);
 
         /// <summary>
-        /// Writes an unsigned 32 bit value.
+        /// Writes the unsigned 32 bit number to the parameter.
         /// </summary>
         IResult<ParameterId, bool> WriteUInt (IDevice device, ParameterId parameterId, uint value);
 
         /// <summary>
-        /// Writes a string.
+        /// Writes the string to the parameter.
         /// </summary>
         IResult<ParameterId, bool> WriteString (IDevice device, ParameterId parameterId, string value);
 
         /// <summary>
-        /// Writes a byte array.
+        /// Writes the bytes to the parameter.
         /// </summary>
         IResult<ParameterId, bool> WriteByteArray (IDevice device, ParameterId parameterId, byte[] value);
     }

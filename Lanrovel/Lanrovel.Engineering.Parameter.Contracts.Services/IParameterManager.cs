@@ -100,6 +100,11 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Services
         void Subscribe (IParameterSubscriber subscriber, IEnumerable<IParameter> parameters);
 
         /// <summary>
+        /// Subscribes the subscriber to the parameter.
+        /// </summary>
+        void Subscribe (IParameterSubscriber subscriber, IParameter parameter);
+
+        /// <summary>
         /// Unsubscribes the subscriber from all its parameters.
         /// </summary>
         void Unsubscribe (IParameterSubscriber subscriber);

@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.Security.Contracts.Services
 {
+    using Lanrovel.Engineering.Device.Contracts.Services.Identification;
     using System;
     using System.Collections.Generic;
     using Lanrovel.Engineering.Communication.Contracts.Model;

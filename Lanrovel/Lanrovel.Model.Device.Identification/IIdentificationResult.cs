@@ -2,6 +2,7 @@ namespace Lanrovel.Model.Device.Identification
 {
     using System;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Device.Contracts.Services.Identification;
 
     /// <summary>
     /// What the identification of a device on its connection found out.

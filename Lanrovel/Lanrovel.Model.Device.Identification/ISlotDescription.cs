@@ -1,17 +1,17 @@
 namespace Lanrovel.Model.Device.Identification
 {
     /// <summary>
-    /// A slot of a device that takes a device module.
+    /// The description of a slot of a device.
     /// </summary>
     public interface ISlotDescription
     {
         /// <summary>
-        /// Gets the type of the slot.
+        /// Gets the type of module the slot takes ("MXI9400").
         /// </summary>
         string SlotType { get; }
 
         /// <summary>
-        /// Gets the offset of the slot's objects.
+        /// Gets the offset of the slot.
         /// </summary>
         int Offset { get; }
     }

@@ -12,6 +12,7 @@ namespace Lanrovel.Tests.Security
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services.Identification;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Lxd;
     using Lanrovel.Engineering.Parameter.Contracts.Model;

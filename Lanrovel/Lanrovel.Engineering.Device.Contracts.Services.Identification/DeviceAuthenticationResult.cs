@@ -1,7 +1,7 @@
-namespace Lanrovel.Engineering.Security.Contracts.Model
+namespace Lanrovel.Engineering.Device.Contracts.Services.Identification
 {
     /// <summary>
-    /// The result of a login on a device.
+    /// How the login to a device went.
     /// </summary>
     public enum DeviceAuthenticationResult
     {
@@ -11,14 +11,9 @@ namespace Lanrovel.Engineering.Security.Contracts.Model
         Success,
 
         /// <summary>
-        /// The connection has no user identity.
+        /// No user name or password was given.
         /// </summary>
         CredentialsMissing,
-
-        /// <summary>
-        /// The credentials could not be written or the status not read.
-        /// </summary>
-        WriteOperationFailed,
 
         /// <summary>
         /// The user name or password is wrong.
@@ -31,8 +26,13 @@ namespace Lanrovel.Engineering.Security.Contracts.Model
         AccountBlocked,
 
         /// <summary>
-        /// The login succeeded, but the device does not support the setting of user rights.
+        /// The device does not support the setting of user rights.
         /// </summary>
-        UserRightSettingNotSupported
+        UserRightSettingNotSupported,
+
+        /// <summary>
+        /// Writing the credentials to the device failed.
+        /// </summary>
+        WriteOperationFailed
     }
 }

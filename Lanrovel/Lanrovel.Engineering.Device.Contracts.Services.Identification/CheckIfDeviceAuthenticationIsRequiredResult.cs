@@ -1,24 +1,24 @@
-namespace Lanrovel.Engineering.Security.Contracts.Model
+namespace Lanrovel.Engineering.Device.Contracts.Services.Identification
 {
     /// <summary>
-    /// The result of the check whether a login on a device is required.
+    /// Whether a device asks for authentication.
     /// </summary>
     public enum CheckIfDeviceAuthenticationIsRequiredResult
     {
         /// <summary>
-        /// A login is required.
+        /// It is not known.
+        /// </summary>
+        UnknownIfAuthenticationIsRequired,
+
+        /// <summary>
+        /// The device asks for authentication.
         /// </summary>
         AuthenticationRequired,
 
         /// <summary>
-        /// No login is required.
+        /// The device does not ask for authentication.
         /// </summary>
         AuthenticationNotRequired,
-
-        /// <summary>
-        /// The security version could not be read.
-        /// </summary>
-        UnknownIfAuthenticationIsRequired,
 
         /// <summary>
         /// The device's security version is not supported.
@@ -26,7 +26,7 @@ namespace Lanrovel.Engineering.Security.Contracts.Model
         SecurityVersionNotSupported,
 
         /// <summary>
-        /// The active user rights could not be read.
+        /// The device's access control status can not be read.
         /// </summary>
         AccessControlStatusNotAccessible
     }
