@@ -124,7 +124,7 @@ namespace Lanrovel.AddIn.Device9400
             // 
             // bitAnnotationControl1
             // 
-            this.bitAnnotationControl1.BitCountStyle = Lanrovel.Gui.Common.BitCountStyle.Bit32;
+            this.bitAnnotationControl1.BitCountStyle = Lanrovel.Gui.Common.BitCountStyle.Bits32;
             this.bitAnnotationControl1.BitMask = 2717941761u;
             resources.ApplyResources(this.bitAnnotationControl1, "bitAnnotationControl1");
             this.bitAnnotationControl1.Name = "bitAnnotationControl1";

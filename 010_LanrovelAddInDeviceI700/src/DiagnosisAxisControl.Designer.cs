@@ -377,7 +377,7 @@ namespace Lanrovel.AddIn.DeviceI700
             if (e.ParameterResult == null)
             {
                 this.txtErrorDescription.Text = string.Empty;
-                this.txtErrorDescription.BackColor = Lanrovel.GuiToolbox.Colors.OfflineReadOnlyValue;
+                this.txtErrorDescription.BackColor = Lanrovel.Gui.Common.Colors.OfflineReadOnlyValue;
                 return;
             }
 
@@ -392,14 +392,14 @@ namespace Lanrovel.AddIn.DeviceI700
             else
             {
                 this.txtErrorDescription.Text = string.Empty;
-                this.txtErrorDescription.BackColor = Lanrovel.GuiToolbox.Colors.ReadError;
+                this.txtErrorDescription.BackColor = Lanrovel.Gui.Common.Colors.ReadError;
                 return;
             }
 
             this.txtErrorDescription.BackColor =
                 e.ParameterResult.DataSource == ParameterValueDataSource.Device
-                    ? Lanrovel.GuiToolbox.Colors.DeviceReadOnlyValue
-                    : Lanrovel.GuiToolbox.Colors.OfflineReadOnlyValue;
+                    ? Lanrovel.Gui.Common.Colors.DeviceReadOnlyValue
+                    : Lanrovel.Gui.Common.Colors.OfflineReadOnlyValue;
         }
 
         private void parameterValueComponentI0x284F_ParameterResultNotified(object sender, ParameterResultEventArgs e)
@@ -413,8 +413,8 @@ namespace Lanrovel.AddIn.DeviceI700
             {
                 this.txtErrorCode.Text = string.Empty;
                 this.txtErrorDescription.Text = string.Empty;
-                this.txtErrorCode.BackColor = Lanrovel.GuiToolbox.Colors.OfflineReadOnlyValue;
-                this.txtErrorDescription.BackColor = Lanrovel.GuiToolbox.Colors.OfflineReadOnlyValue;
+                this.txtErrorCode.BackColor = Lanrovel.Gui.Common.Colors.OfflineReadOnlyValue;
+                this.txtErrorDescription.BackColor = Lanrovel.Gui.Common.Colors.OfflineReadOnlyValue;
                 return;
             }
 
@@ -437,19 +437,19 @@ namespace Lanrovel.AddIn.DeviceI700
             else
             {
                 this.txtErrorDescription.Text = string.Empty;
-                this.txtErrorDescription.BackColor = Lanrovel.GuiToolbox.Colors.ReadError;
-                this.txtErrorCode.BackColor = Lanrovel.GuiToolbox.Colors.ReadError;
+                this.txtErrorDescription.BackColor = Lanrovel.Gui.Common.Colors.ReadError;
+                this.txtErrorCode.BackColor = Lanrovel.Gui.Common.Colors.ReadError;
                 return;
             }
 
             this.txtErrorDescription.BackColor =
                 e.ParameterResult.DataSource == ParameterValueDataSource.Device ?
-                                Lanrovel.GuiToolbox.Colors.DeviceReadOnlyValue :
-                                Lanrovel.GuiToolbox.Colors.OfflineReadOnlyValue;
+                                Lanrovel.Gui.Common.Colors.DeviceReadOnlyValue :
+                                Lanrovel.Gui.Common.Colors.OfflineReadOnlyValue;
             this.txtErrorCode.BackColor =
                 e.ParameterResult.DataSource == ParameterValueDataSource.Device ?
-                                Lanrovel.GuiToolbox.Colors.DeviceReadOnlyValue :
-                                Lanrovel.GuiToolbox.Colors.OfflineReadOnlyValue;
+                                Lanrovel.Gui.Common.Colors.DeviceReadOnlyValue :
+                                Lanrovel.Gui.Common.Colors.OfflineReadOnlyValue;
         }
         #endregion
 

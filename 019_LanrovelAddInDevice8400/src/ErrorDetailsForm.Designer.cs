@@ -128,7 +128,7 @@ namespace Lanrovel.AddIn.Device8400 {
 			// 
 			// bitAnnotationControl1
 			// 
-			this.bitAnnotationControl1.BitCountStyle = Gui.Common.BitCountStyle.Bit32;
+			this.bitAnnotationControl1.BitCountStyle = Gui.Common.BitCountStyle.Bits32;
 			this.bitAnnotationControl1.BitMask = ((uint)(2717941761u));
 			resources.ApplyResources(this.bitAnnotationControl1, "bitAnnotationControl1");
 			this.bitAnnotationControl1.Name = "bitAnnotationControl1";
