@@ -1,0 +1,149 @@
+namespace Lanrovel.Tests.Model
+{
+    using System.Globalization;
+    using System.Linq;
+    using System.Threading;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// The program's parameter managers, with devices made by its device manager from its descriptions and
+    /// connected to the simulated drives that SimulatedDrive.xml names.
+    /// </summary>
+    public class ParameterManagerTests
+    {
+        private static IDevice CreateDevice (string encodedType, string address = null)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (address != null)
+            {
+                var connectionManager = SystemManager.GetService<IConnectionManager>();
+                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
+            }
+            return device;
+        }
+
+        [Fact]
+        public void AParameterIsReadFromTheDrive ()
+        {
+            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+
+            var result = manager.Read(manager.GetIndexParameter(device, 0x1008, 0));
+
+            Assert.False(result.HasError);
+            Assert.Equal("i550 frequency inverter", result.ParameterValue.ValueText);
+            Assert.True(result.ParameterValue.IsVerified);
+        }
+
+        [Fact]
+        public void ACodeParameterIsReadFromIndex0x5FFFMinusItsCode ()
+        {
+            var device = CreateDevice("E84AFGHC", "127.0.0.1:5002");
+
+            var result = SystemManager.GetService<IParameterManager>().Read(SystemManager.GetService<ICodeParameterManager>().GetCodeParameter(device, 51, 1));
+
+            Assert.Equal("8400 HighLine", result.ParameterValue.DeviceValue);
+        }
+
+        [Fact]
+        public void AWrittenValueIsReadBack ()
+        {
+            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            var parameter = manager.GetIndexParameter(device, 0x2915, 0);
+
+            var written = manager.Write(manager.CreateParameterValue(parameter, 60));
+
+            Assert.False(written.HasError);
+            Assert.Equal((ushort)60, manager.Read(parameter).ParameterValue.DeviceValue);
+        }
+
+        [Fact]
+        public void AReadOnlyParameterIsNotWritten ()
+        {
+            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            var parameter = manager.GetIndexParameter(device, 0x1008, 0);
+
+            Assert.True(manager.Write(manager.CreateParameterValue(parameter, "renamed")).HasError);
+        }
+
+        [Fact]
+        public void TextIsParsedInTheGivenCulture ()
+        {
+            var device = CreateDevice("i500");
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            var parameter = manager.GetParameter(device, ParameterId.FromIdString("I2900:1"));
+
+            var german = manager.Parse(parameter, "12.345", CultureInfo.GetCultureInfo("de-DE"));
+            var english = manager.Parse(parameter, "12.345", CultureInfo.GetCultureInfo("en-US"));
+
+            Assert.True(german.Successful);
+            Assert.Equal(12345, german.Value.DeviceValue);
+            Assert.Equal("0x3039", german.Value.GetFormattedValueText(NumberFormat.Hexadecimal));
+            Assert.Equal(12, english.Value.DeviceValue);
+            Assert.False(manager.Parse(parameter, "twelve", CultureInfo.InvariantCulture).Successful);
+        }
+
+        [Fact]
+        public void ASubscriberIsNotifiedOfTheValue ()
+        {
+            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var manager = SystemManager.GetService<IParameterManager>();
+            var subscriber = new Subscriber();
+
+            manager.Subscribe(subscriber, new[] { manager.GetParameter(device, new IndexId(0x1008, 0)) });
+            var notified = subscriber.Notified.Wait(5000);
+            manager.Unsubscribe(subscriber);
+
+            Assert.True(notified);
+            Assert.Equal("i550 frequency inverter", subscriber.Result.ParameterValue.DeviceValue);
+        }
+
+        [Fact]
+        public void AParameterThatTheDeviceLacksIsNotFound ()
+        {
+            var manager = SystemManager.GetService<IParameterManager>();
+
+            Assert.Null(manager.GetParameter(CreateDevice("i500"), new IndexId(0x0001, 0)));
+            Assert.Null(SystemManager.GetService<ICodeParameterManager>().GetCodeParameter(CreateDevice("i500"), 99999, 0));
+        }
+
+        [Fact]
+        public void AValueOutOfTheLimitsIsNotWritten ()
+        {
+            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            // 0x2915:0 is an UInt16: 0 ... 65535.
+            var parameter = manager.GetIndexParameter(device, 0x2915, 0);
+            var before = manager.Read(parameter).ParameterValue.DeviceValue;
+
+            var result = manager.Write(manager.CreateParameterValue(parameter, 70000));
+
+            Assert.True(result.HasError);
+            Assert.Equal(before, manager.Read(parameter).ParameterValue.DeviceValue);
+            Assert.False(manager.Parse(parameter, "65536", CultureInfo.InvariantCulture).Successful);
+        }
+
+        private sealed class Subscriber : IParameterSubscriber
+        {
+            public ManualResetEventSlim Notified { get; } = new ManualResetEventSlim();
+
+            public IParameterResult Result { get; private set; }
+
+            public void Notify (IParameterResult parameterResult)
+            {
+                this.Result = parameterResult;
+                this.Notified.Set();
+            }
+        }
+    }
+}
