@@ -28,6 +28,8 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         private bool allowEdit = true;
 
+        private bool writeProtected;
+
         private bool isUpdating;
 
         /// <summary>
@@ -130,6 +132,25 @@ namespace Lanrovel.Gui.ParameterToolbox
             set
             {
                 this.allowEdit = value;
+                this.UpdateEditable();
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the device is write protected: the box can't be changed.
+        /// </summary>
+        [Browsable(false)]
+        [DefaultValue(false)]
+        public bool WriteProtected
+        {
+            get
+            {
+                return this.writeProtected;
+            }
+
+            set
+            {
+                this.writeProtected = value;
                 this.UpdateEditable();
             }
         }
@@ -280,7 +301,7 @@ namespace Lanrovel.Gui.ParameterToolbox
         private void UpdateEditable()
         {
             bool writable = this.parameter == null || (this.parameter.Attributes & ParameterAttributes.ReadOnly) == 0;
-            this.checkBox.AutoCheck = this.AllowEdit && writable && string.IsNullOrEmpty(this.BitExpression);
+            this.checkBox.AutoCheck = this.AllowEdit && !this.WriteProtected && writable && string.IsNullOrEmpty(this.BitExpression);
         }
 
         private void CheckBox_CheckedChanged(object sender, EventArgs e)

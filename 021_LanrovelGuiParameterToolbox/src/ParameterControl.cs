@@ -57,6 +57,8 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         private bool allowEdit = true;
 
+        private bool writeProtected;
+
         private bool linkEnabled;
 
         private string labelTextValue;
@@ -163,8 +165,26 @@ namespace Lanrovel.Gui.ParameterToolbox
             set
             {
                 this.allowEdit = value;
-                this.valueEditControl.EditMode = value ? EditMode.EditMode : EditMode.ReadOnly;
-                this.UpdateBackColor();
+                this.ApplyEditMode();
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the device is write protected: the value can't be edited.
+        /// </summary>
+        [Browsable(false)]
+        [DefaultValue(false)]
+        public bool WriteProtected
+        {
+            get
+            {
+                return this.writeProtected;
+            }
+
+            set
+            {
+                this.writeProtected = value;
+                this.ApplyEditMode();
             }
         }
 
@@ -286,9 +306,8 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.parameter = parameter;
             this.Visible = this.Visible || parameter != null;
             this.valueEditControl.Initialize(parameter, null);
-            this.valueEditControl.EditMode = this.AllowEdit ? EditMode.EditMode : EditMode.ReadOnly;
+            this.ApplyEditMode();
             this.UpdateTexts();
-            this.UpdateBackColor();
         }
 
         /// <summary>
@@ -466,6 +485,12 @@ namespace Lanrovel.Gui.ParameterToolbox
         private bool IsOn(LanrovelLayoutOption option)
         {
             return (this.lanrovelLayout & (1 << (int)option)) != 0;
+        }
+
+        private void ApplyEditMode()
+        {
+            this.valueEditControl.EditMode = this.AllowEdit && !this.WriteProtected ? EditMode.EditMode : EditMode.ReadOnly;
+            this.UpdateBackColor();
         }
 
         private void UpdateTexts()

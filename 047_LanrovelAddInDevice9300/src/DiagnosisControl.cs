@@ -139,7 +139,7 @@ namespace Lanrovel.AddIn.Device9300
             // is not called.
             switch (option)
             {
-                case DiagnosisOption.LogBook:
+                case DiagnosisOption.Logbook:
                     this.OnLogbookClick();
                     break;
             }

@@ -686,7 +686,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosticDialogs
           this.OnFieldBusClicked();
           break;
 
-        case DiagnosisOption.IoTerminal:
+        case DiagnosisOption.IOTerminal:
           this.OnIOTerminalClicked();
           break;
 
