@@ -34,7 +34,7 @@ namespace Lanrovel.Gui.ParameterToolbox
             if (Engineering.SystemManager.Main.InvokeRequired)
             {
                 // Realize THREAD SAFTY!!!! stackoverflow
-                Engineering.SystemManager.Main.Invoke(new NotifyFinishedDelegate(this.NotifyFinished), result);
+                Engineering.SystemManager.Main.Invoke(new NotifyFinishedDelegate(this.NotifyFinished), new object[] { result });
                 return;
             }
 

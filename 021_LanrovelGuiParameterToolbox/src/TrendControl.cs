@@ -298,7 +298,7 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.refreshTimer.Tick += new System.EventHandler(this.refreshTimer_Tick);
 
             // parameterControl
-            this.parameterControl.LanrovelLayout = Lanrovel.Gui.EditControls.LanrovelLayoutDefinition.OR_Vertikal_560x96;
+            this.parameterControl.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl, "parameterControl"); 
             this.parameterControl.Name = "parameterControl";
             this.parameterControl.ParameterId = null;
