@@ -113,7 +113,7 @@ namespace Lanrovel.Gui.ParameterDialogs
             this.treeView.EndUpdate();
             if (this.treeView.Nodes.Count > 0)
             {
-                this.treeView.SelectedNode = this.treeView.Nodes[0];
+                this.NavigateTo((this.treeView.Nodes[0].Tag as IParameterDialogDescription)?.Id);
             }
         }
 
@@ -131,17 +131,9 @@ namespace Lanrovel.Gui.ParameterDialogs
                 return;
             }
 
-            var node = FindNode(this.treeView.Nodes, parameterDialogId);
-            if (node != null)
-            {
-                this.treeView.SelectedNode = node;
-            }
-            else
-            {
-                // A page hidden from the tree is still shown by its id.
-                this.treeView.SelectedNode = null;
-                this.ShowDialog(this.descriptions[parameterDialogId]);
-            }
+            // A page hidden from the tree is still shown by its id; the tree then selects no node.
+            this.ShowDialog(this.descriptions[parameterDialogId]);
+            this.treeView.SelectedNode = FindNode(this.treeView.Nodes, parameterDialogId);
         }
 
         /// <inheritdoc />

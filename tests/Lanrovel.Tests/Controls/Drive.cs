@@ -1,0 +1,60 @@
+namespace Lanrovel.Tests.Controls
+{
+    using System;
+    using System.Diagnostics;
+    using System.Linq;
+    using System.Threading;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// The simulated i550 of SimulatedDrive.xml, connected through the started program; its 0x2915:0 is a writable
+    /// UInt16.
+    /// </summary>
+    internal static class Drive
+    {
+        public const string WritableId = "I2915:0";
+
+        public static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
+
+        public static IDevice Connect ()
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
+            return device;
+        }
+
+        public static IParameter Writable (IDevice device) => Manager.GetParameter(device, ParameterId.FromIdString(WritableId));
+
+        public static object Read (IDevice device) => Manager.Read(Writable(device)).ParameterValue.DeviceValue;
+
+        public static void Write (IDevice device, ushort value) => Assert.False(Manager.Write(Manager.CreateParameterValue(Writable(device), null, value)).HasError);
+
+        /// <summary>
+        /// Waits up to five seconds (the monitor notifies every half second) until a condition holds.
+        /// </summary>
+        public static bool Until (Func<bool> condition)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > 5000)
+                {
+                    return false;
+                }
+
+                Thread.Sleep(50);
+            }
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,112 @@
+namespace Lanrovel.Tests.Controls
+{
+    using System;
+    using System.Globalization;
+    using Lanrovel.Gui.Common;
+    using Lanrovel.Gui.ParameterDialogs;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Xunit;
+
+    /// <summary>
+    /// A parameter control on a page, bound to the writable parameter of the simulated i550.
+    /// </summary>
+    public class ParameterControlTests
+    {
+        [Fact]
+        public void APageShowsTheValueThatTheDriveHolds ()
+        {
+            var device = Drive.Connect();
+            Drive.Write(device, 42);
+            var page = new ValuePage();
+
+            page.Initialize(device, null, null);
+            page.OnShow();
+            var shown = Drive.Until(() => page.Value.ValueText == "42");
+            page.OnHide();
+
+            Assert.True(shown);
+        }
+
+        [Fact]
+        public void AValueTypedIntoItIsWrittenToTheDrive ()
+        {
+            var device = Drive.Connect();
+            Drive.Write(device, 1);
+            var page = new ValuePage();
+            page.Initialize(device, null, null);
+
+            page.Value.Type((1234).ToString(CultureInfo.CurrentCulture));
+
+            Assert.True(Drive.Until(() => Equals(Drive.Read(device), (ushort)1234)));
+        }
+
+        [Fact]
+        public void TextThatDoesNotParseIsRefused ()
+        {
+            var device = Drive.Connect();
+            Drive.Write(device, 7);
+            var page = new ValuePage();
+            page.Initialize(device, null, null);
+
+            page.Value.Type("seven");
+            page.Value.Type("70000");
+
+            Assert.Equal(Colors.EditInvalid, page.Value.ValueBackColor);
+            Assert.Equal((ushort)7, Drive.Read(device));
+        }
+
+        [Fact]
+        public void AWriteProtectedPageRefusesTyping ()
+        {
+            var device = Drive.Connect();
+            Drive.Write(device, 3);
+            var container = new ParameterDialogContainer { WriteProtectionState = Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Locked };
+            container.Initialize(device, null, new[] { new ParameterDialogDescription("PdIdValue", "Value", typeof(ValuePage), null, true) });
+            container.OnShowAddInControl();
+
+            ((ValuePage)container.CurrentDialog).Value.Type("9");
+            container.OnHideAddInControl();
+
+            Assert.Equal((ushort)3, Drive.Read(device));
+        }
+
+        [Fact]
+        public void ParameterIdsAreParsedWithTheirOffset ()
+        {
+            Drive.Connect();
+
+            Assert.Equal("C5155:2", ParameterMonitorComponent.ParseParameterId("c155:2", 5000).IdString);
+            Assert.Equal("I2915:1", ParameterMonitorComponent.ParseParameterId("I0x2915:1", 0).IdString);
+            Assert.Null(ParameterMonitorComponent.ParseParameterId("Cx", 0));
+            Assert.Null(ParameterMonitorComponent.ParseParameterId("P12", 0));
+        }
+
+        /// <summary>
+        /// A page with one parameter control on the writable parameter.
+        /// </summary>
+        internal sealed class ValuePage : ParameterDialogBase
+        {
+            public ValuePage ()
+            {
+                this.Value = new TypingParameterControl { ParameterId = Drive.WritableId, ParameterMonitor = this.parameterMonitorComponent };
+                this.Controls.Add(this.Value);
+            }
+
+            public TypingParameterControl Value { get; }
+        }
+
+        /// <summary>
+        /// A parameter control whose value is typed and confirmed as with the keyboard.
+        /// </summary>
+        internal sealed class TypingParameterControl : ParameterControl
+        {
+            public System.Drawing.Color ValueBackColor => this.valueEditControl.BackColor;
+
+            public void Type (string text)
+            {
+                this.valueEditControl.Text = text;
+                this.valueEditControl_ValueConfirmed(this.valueEditControl, EventArgs.Empty);
+            }
+        }
+    }
+}
