@@ -197,7 +197,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // ledControlC150B6
             // 
-            this.ledControlC150B6.BitIndex = ((uint)(6u));
+            this.ledControlC150B6.BitIndex = 6;
             resources.ApplyResources(this.ledControlC150B6, "ledControlC150B6");
             this.ledControlC150B6.Name = "ledControlC150B6";
             this.ledControlC150B6.ParameterId = "C150";
@@ -219,7 +219,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // ledControlC150B1
             // 
-            this.ledControlC150B1.BitIndex = ((uint)(1u));
+            this.ledControlC150B1.BitIndex = 1;
             this.ledControlC150B1.LedColor = Lanrovel.Gui.ParameterToolbox.LedColorStyle.Yellow;
             resources.ApplyResources(this.ledControlC150B1, "ledControlC150B1");
             this.ledControlC150B1.Name = "ledControlC150B1";
@@ -228,7 +228,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // ledControlC150B7
             // 
-            this.ledControlC150B7.BitIndex = ((uint)(7u));
+            this.ledControlC150B7.BitIndex = 7;
             this.ledControlC150B7.BitInverted = true;
             resources.ApplyResources(this.ledControlC150B7, "ledControlC150B7");
             this.ledControlC150B7.Name = "ledControlC150B7";
@@ -244,7 +244,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // ledControlC150B12
             // 
-            this.ledControlC150B12.BitIndex = ((uint)(12u));
+            this.ledControlC150B12.BitIndex = 12;
             this.ledControlC150B12.LedColor = Lanrovel.Gui.ParameterToolbox.LedColorStyle.Yellow;
             resources.ApplyResources(this.ledControlC150B12, "ledControlC150B12");
             this.ledControlC150B12.Name = "ledControlC150B12";
@@ -261,7 +261,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // ledControlC155B4
             // 
-            this.ledControlC155B4.BitIndex = ((uint)(4u));
+            this.ledControlC155B4.BitIndex = 4;
             resources.ApplyResources(this.ledControlC155B4, "ledControlC155B4");
             this.ledControlC155B4.Name = "ledControlC155B4";
             this.ledControlC155B4.ParameterId = "C155";

@@ -110,7 +110,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // ledControlI0x2DB8_1_1_A
             // 
             this.ledControlI0x2DB8_1_1_A.BitExpression = null;
-            this.ledControlI0x2DB8_1_1_A.BitIndex = ((uint)(1u));
+            this.ledControlI0x2DB8_1_1_A.BitIndex = 1;
             resources.ApplyResources(this.ledControlI0x2DB8_1_1_A, "ledControlI0x2DB8_1_1_A");
             this.ledControlI0x2DB8_1_1_A.Name = "ledControlI0x2DB8_1_1_A";
             this.ledControlI0x2DB8_1_1_A.ParameterId = "I2DB8:1";
@@ -197,7 +197,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // ledControlI0x2DB8_1_1_B
             // 
             this.ledControlI0x2DB8_1_1_B.BitExpression = null;
-            this.ledControlI0x2DB8_1_1_B.BitIndex = ((uint)(1u));
+            this.ledControlI0x2DB8_1_1_B.BitIndex = 1;
             resources.ApplyResources(this.ledControlI0x2DB8_1_1_B, "ledControlI0x2DB8_1_1_B");
             this.ledControlI0x2DB8_1_1_B.Name = "ledControlI0x2DB8_1_1_B";
             this.ledControlI0x2DB8_1_1_B.ParameterId = "I2DB8:1";
@@ -288,7 +288,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // ledControlI0x2DB8_1_2_C
             // 
             this.ledControlI0x2DB8_1_2_C.BitExpression = null;
-            this.ledControlI0x2DB8_1_2_C.BitIndex = ((uint)(2u));
+            this.ledControlI0x2DB8_1_2_C.BitIndex = 2;
             resources.ApplyResources(this.ledControlI0x2DB8_1_2_C, "ledControlI0x2DB8_1_2_C");
             this.ledControlI0x2DB8_1_2_C.Name = "ledControlI0x2DB8_1_2_C";
             this.ledControlI0x2DB8_1_2_C.ParameterId = "I2DB8:1";
@@ -298,7 +298,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // ledControlI0x2DB8_1_1_C
             // 
             this.ledControlI0x2DB8_1_1_C.BitExpression = null;
-            this.ledControlI0x2DB8_1_1_C.BitIndex = ((uint)(1u));
+            this.ledControlI0x2DB8_1_1_C.BitIndex = 1;
             resources.ApplyResources(this.ledControlI0x2DB8_1_1_C, "ledControlI0x2DB8_1_1_C");
             this.ledControlI0x2DB8_1_1_C.Name = "ledControlI0x2DB8_1_1_C";
             this.ledControlI0x2DB8_1_1_C.ParameterId = "I2DB8:1";

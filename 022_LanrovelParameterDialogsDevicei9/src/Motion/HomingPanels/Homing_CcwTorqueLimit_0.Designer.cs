@@ -31,7 +31,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // ledControl0x500A_005_18
             // 
             this.ledControl0x500A_005_18.BitExpression = null;
-            this.ledControl0x500A_005_18.BitIndex = ((uint)(18u));
+            this.ledControl0x500A_005_18.BitIndex = 18;
             resources.ApplyResources(this.ledControl0x500A_005_18, "ledControl0x500A_005_18");
             this.ledControl0x500A_005_18.Name = "ledControl0x500A_005_18";
             this.ledControl0x500A_005_18.ParameterId = "I0x500A:005";
@@ -39,7 +39,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // ledControl0x500A_005_5
             // 
             this.ledControl0x500A_005_5.BitExpression = null;
-            this.ledControl0x500A_005_5.BitIndex = ((uint)(5u));
+            this.ledControl0x500A_005_5.BitIndex = 5;
             resources.ApplyResources(this.ledControl0x500A_005_5, "ledControl0x500A_005_5");
             this.ledControl0x500A_005_5.Name = "ledControl0x500A_005_5";
             this.ledControl0x500A_005_5.ParameterId = "I0x500A:005";

@@ -116,7 +116,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
             // ledControl0x500a_005_19
             // 
             this.ledControl0x500a_005_19.BitExpression = null;
-            this.ledControl0x500a_005_19.BitIndex = ((uint)(19u));
+            this.ledControl0x500a_005_19.BitIndex = 19;
             resources.ApplyResources(this.ledControl0x500a_005_19, "ledControl0x500a_005_19");
             this.ledControl0x500a_005_19.Name = "ledControl0x500a_005_19";
             this.ledControl0x500a_005_19.ParameterId = "I0x500A:005";
@@ -186,7 +186,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
             // ledControl0x500A_005_18
             // 
             this.ledControl0x500A_005_18.BitExpression = null;
-            this.ledControl0x500A_005_18.BitIndex = ((uint)(18u));
+            this.ledControl0x500A_005_18.BitIndex = 18;
             resources.ApplyResources(this.ledControl0x500A_005_18, "ledControl0x500A_005_18");
             this.ledControl0x500A_005_18.Name = "ledControl0x500A_005_18";
             this.ledControl0x500A_005_18.ParameterId = "I0x500A:005";
@@ -195,7 +195,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
             // ledControl0x500A_005_5
             // 
             this.ledControl0x500A_005_5.BitExpression = null;
-            this.ledControl0x500A_005_5.BitIndex = ((uint)(5u));
+            this.ledControl0x500A_005_5.BitIndex = 5;
             resources.ApplyResources(this.ledControl0x500A_005_5, "ledControl0x500A_005_5");
             this.ledControl0x500A_005_5.Name = "ledControl0x500A_005_5";
             this.ledControl0x500A_005_5.ParameterId = "I0x500A:005";

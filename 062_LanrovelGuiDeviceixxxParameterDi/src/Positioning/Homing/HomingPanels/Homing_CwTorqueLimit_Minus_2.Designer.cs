@@ -146,7 +146,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
             // ledControl0x500A_005_5
             // 
             this.ledControl0x500A_005_5.BitExpression = null;
-            this.ledControl0x500A_005_5.BitIndex = ((uint)(5u));
+            this.ledControl0x500A_005_5.BitIndex = 5;
             resources.ApplyResources(this.ledControl0x500A_005_5, "ledControl0x500A_005_5");
             this.ledControl0x500A_005_5.Name = "ledControl0x500A_005_5";
             this.ledControl0x500A_005_5.ParameterId = "I0x500A:005";
@@ -155,7 +155,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
             // ledControl0x500A_005_18
             // 
             this.ledControl0x500A_005_18.BitExpression = null;
-            this.ledControl0x500A_005_18.BitIndex = ((uint)(18u));
+            this.ledControl0x500A_005_18.BitIndex = 18;
             resources.ApplyResources(this.ledControl0x500A_005_18, "ledControl0x500A_005_18");
             this.ledControl0x500A_005_18.Name = "ledControl0x500A_005_18";
             this.ledControl0x500A_005_18.ParameterId = "I0x500A:005";
