@@ -42,7 +42,10 @@ namespace Lanrovel.Gui.ParameterDialogs
             this.treeView.AfterSelect += this.TreeView_AfterSelect;
             this.toolStrip = new ToolStrip { Dock = DockStyle.Top, Name = "toolStrip", Visible = false };
             this.pagePanel = new Panel { Dock = DockStyle.Fill, AutoScroll = true, Name = "pagePanel" };
-            this.splitContainer = new SplitContainer { Dock = DockStyle.Fill, Name = "splitContainer", SplitterDistance = 200 };
+            // The tree keeps its width of 200 when the tab is resized.
+            this.splitContainer = new SplitContainer { Size = new System.Drawing.Size(800, 500), FixedPanel = FixedPanel.Panel1, Name = "splitContainer" };
+            this.splitContainer.SplitterDistance = 200;
+            this.splitContainer.Dock = DockStyle.Fill;
             this.splitContainer.Panel1.Controls.Add(this.treeView);
             this.splitContainer.Panel2.Controls.Add(this.pagePanel);
             this.splitContainer.Panel2.Controls.Add(this.toolStrip);
