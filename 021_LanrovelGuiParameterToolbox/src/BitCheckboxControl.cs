@@ -22,6 +22,8 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         private IParameter parameter;
 
+        private bool parameterNotFound;
+
         private IParameterValue lastValue;
 
         private Alignment textAlignment = Alignment.Right;
@@ -193,7 +195,12 @@ namespace Lanrovel.Gui.ParameterToolbox
         {
             this.parameter = parameter;
             this.lastValue = null;
-            this.Enabled = true;
+            if (this.parameterNotFound)
+            {
+                // Enabled again only where a parameter that was not found had disabled it.
+                this.parameterNotFound = false;
+                this.Enabled = true;
+            }
             this.UpdateEditable();
         }
 
@@ -213,6 +220,7 @@ namespace Lanrovel.Gui.ParameterToolbox
         public void NotifyParameterNotFound()
         {
             this.parameter = null;
+            this.parameterNotFound = true;
             this.Enabled = false;
         }
 

@@ -39,6 +39,8 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         private IParameter parameter;
 
+        private bool parameterNotFound;
+
         private bool ledState;
 
         private LedColorStyle ledColor = LedColorStyle.Green;
@@ -311,7 +313,12 @@ namespace Lanrovel.Gui.ParameterToolbox
         public void Initialize(IParameter parameter)
         {
             this.parameter = parameter;
-            this.Enabled = true;
+            if (this.parameterNotFound)
+            {
+                // Enabled again only where a parameter that was not found had disabled it.
+                this.parameterNotFound = false;
+                this.Enabled = true;
+            }
             if (this.TextRequired && string.IsNullOrEmpty(this.LabelText) && string.IsNullOrEmpty(this.Text) && parameter != null)
             {
                 this.LabelText = parameter.DisplayName;
@@ -334,6 +341,7 @@ namespace Lanrovel.Gui.ParameterToolbox
         {
             this.parameter = null;
             this.LedState = false;
+            this.parameterNotFound = true;
             this.Enabled = false;
         }
 

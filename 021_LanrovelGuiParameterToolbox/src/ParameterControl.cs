@@ -53,6 +53,8 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         private IParameter parameter;
 
+        private bool parameterNotFound;
+
         private int lanrovelLayout = 3;
 
         private bool allowEdit = true;
@@ -304,7 +306,12 @@ namespace Lanrovel.Gui.ParameterToolbox
         public virtual void Initialize(IParameter parameter)
         {
             this.parameter = parameter;
-            this.Visible = this.Visible || parameter != null;
+            if (this.parameterNotFound)
+            {
+                // Enabled again only where a parameter that was not found had disabled it.
+                this.parameterNotFound = false;
+                this.Enabled = true;
+            }
             this.valueEditControl.Initialize(parameter, null);
             this.ApplyEditMode();
             this.UpdateTexts();
@@ -328,6 +335,7 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.parameter = null;
             this.valueEditControl.Initialize(null, null);
             this.valueEditControl.Text = string.Empty;
+            this.parameterNotFound = true;
             this.Enabled = false;
             this.toolTip.SetToolTip(this.valueEditControl, string.Format(CultureInfo.CurrentCulture, "{0}: parameter not found.", this.ParameterId));
         }

@@ -71,6 +71,18 @@ namespace Lanrovel.Tests.Controls
         }
 
         [Fact]
+        public void AControlWhoseParameterTheDeviceLacksIsDisabled ()
+        {
+            var device = Drive.Connect();
+            var page = new ValuePage();
+            page.Value.ParameterId = "I0001:0";
+
+            page.Initialize(device, null, null);
+
+            Assert.False(page.Value.Enabled);
+        }
+
+        [Fact]
         public void ParameterIdsAreParsedWithTheirOffset ()
         {
             Drive.Connect();
