@@ -139,22 +139,12 @@ namespace Lanrovel.Gui.ParameterToolbox
         }
 
         /// <summary>
-        /// Gets or sets a value indicating whether the device is write protected: the box can't be changed.
+        /// Gets a value indicating whether the device is write protected: the box can't be changed.
         /// </summary>
         [Browsable(false)]
-        [DefaultValue(false)]
         public bool WriteProtected
         {
-            get
-            {
-                return this.writeProtected;
-            }
-
-            set
-            {
-                this.writeProtected = value;
-                this.UpdateEditable();
-            }
+            get { return this.writeProtected; }
         }
 
         /// <summary>
@@ -185,6 +175,16 @@ namespace Lanrovel.Gui.ParameterToolbox
         private static IParameterManager ParameterManager
         {
             get { return SystemManager.IsInitialized ? SystemManager.GetService<IParameterManager>() : null; }
+        }
+
+        /// <summary>
+        /// Sets whether the device is write protected: while it is, the box can't be changed.
+        /// </summary>
+        /// <param name="isWriteProtected"><c>true</c> while the device is write protected.</param>
+        public void SetWriteProtection(bool isWriteProtected)
+        {
+            this.writeProtected = isWriteProtected;
+            this.UpdateEditable();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Lanrovel.Gui.ParameterToolbox
     /// or lies out of the limits is refused and marked. The <see cref="ParameterMonitor"/> keeps the value current.
     /// Which parts are shown is set by <see cref="LanrovelLayout"/>, a sum of <see cref="LanrovelLayoutOption"/> bits.
     /// </summary>
-    public class ParameterControl : UserControl, IParameterMonitorClient, IParameterResultNotification
+    public class ParameterControl : ScalingControl, IParameterMonitorClient, IParameterResultNotification
     {
         /// <summary>
         /// The width of the unit, in pixels.
@@ -172,22 +172,12 @@ namespace Lanrovel.Gui.ParameterToolbox
         }
 
         /// <summary>
-        /// Gets or sets a value indicating whether the device is write protected: the value can't be edited.
+        /// Gets a value indicating whether the device is write protected: the value can't be edited.
         /// </summary>
         [Browsable(false)]
-        [DefaultValue(false)]
         public bool WriteProtected
         {
-            get
-            {
-                return this.writeProtected;
-            }
-
-            set
-            {
-                this.writeProtected = value;
-                this.ApplyEditMode();
-            }
+            get { return this.writeProtected; }
         }
 
         /// <summary>
@@ -278,6 +268,16 @@ namespace Lanrovel.Gui.ParameterToolbox
         private static IParameterManager ParameterManager
         {
             get { return SystemManager.IsInitialized ? SystemManager.GetService<IParameterManager>() : null; }
+        }
+
+        /// <summary>
+        /// Sets whether the device is write protected: while it is, the value can't be edited.
+        /// </summary>
+        /// <param name="isWriteProtected"><c>true</c> while the device is write protected.</param>
+        public void SetWriteProtection(bool isWriteProtected)
+        {
+            this.writeProtected = isWriteProtected;
+            this.ApplyEditMode();
         }
 
         /// <summary>

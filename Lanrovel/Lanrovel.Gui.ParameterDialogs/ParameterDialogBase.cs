@@ -116,11 +116,11 @@ namespace Lanrovel.Gui.ParameterDialogs
             {
                 if (control is ParameterControl parameterControl)
                 {
-                    parameterControl.WriteProtected = isWriteProtected;
+                    parameterControl.SetWriteProtection(isWriteProtected);
                 }
                 else if (control is BitCheckboxControl bitCheckboxControl)
                 {
-                    bitCheckboxControl.WriteProtected = isWriteProtected;
+                    bitCheckboxControl.SetWriteProtection(isWriteProtected);
                 }
             }
         }
