@@ -1,6 +1,5 @@
 namespace Lanrovel.Gui.ParameterToolbox
 {
-    using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Model.Device;
 
     /// <summary>
@@ -46,11 +45,5 @@ namespace Lanrovel.Gui.ParameterToolbox
         /// Binds the clients registered since the last initialization and monitors them too.
         /// </summary>
         void ReInitialize();
-
-        /// <summary>
-        /// Reads a parameter once and notifies its clients of the value.
-        /// </summary>
-        /// <param name="parameter">The parameter.</param>
-        void Refresh(IParameter parameter);
     }
 }
