@@ -243,15 +243,6 @@ namespace Lanrovel.Gui.ParameterToolbox
         }
 
         /// <summary>
-        /// Gets the parameter the LED is bound to, or <c>null</c>.
-        /// </summary>
-        [Browsable(false)]
-        public IParameter Parameter
-        {
-            get { return this.parameter; }
-        }
-
-        /// <summary>
         /// Gets or sets the text shown beside the LED.
         /// </summary>
         [Browsable(true)]

@@ -245,24 +245,6 @@ namespace Lanrovel.Gui.ParameterToolbox
         public bool ShowBitTexts { get; set; }
 
         /// <summary>
-        /// Gets the parameter the control is bound to, or <c>null</c>.
-        /// </summary>
-        [Browsable(false)]
-        public IParameter Parameter
-        {
-            get { return this.parameter; }
-        }
-
-        /// <summary>
-        /// Gets the text of the value as shown.
-        /// </summary>
-        [Browsable(false)]
-        public string ValueText
-        {
-            get { return this.valueEditControl.Text; }
-        }
-
-        /// <summary>
         /// Gets the parameter manager.
         /// </summary>
         private static IParameterManager ParameterManager

@@ -86,15 +86,6 @@ namespace Lanrovel.Gui.EditControls
         }
 
         /// <summary>
-        /// Gets the parameter whose value is edited.
-        /// </summary>
-        [Browsable(false)]
-        public IParameter Parameter
-        {
-            get { return this.parameter; }
-        }
-
-        /// <summary>
         /// Gets the value: the last shown one while nothing is edited, else the edited text parsed, or <c>null</c>
         /// when the text does not parse.
         /// </summary>

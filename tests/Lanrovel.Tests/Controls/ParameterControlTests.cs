@@ -114,6 +114,8 @@ namespace Lanrovel.Tests.Controls
         {
             public System.Drawing.Color ValueBackColor => this.valueEditControl.BackColor;
 
+            public string ValueText => this.valueEditControl.Text;
+
             public void Type (string text)
             {
                 this.valueEditControl.Text = text;
