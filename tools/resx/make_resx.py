@@ -42,7 +42,11 @@ KEEP = {os.path.join(ROOT, p) for p in (
     'Lanrovel/Resources/013_IoddGui.props',
     '045_LanrovelOSLoader/src/Properties/Resources.resx',
     '045_LanrovelOSLoader/src/FirmwareLoaderInfo.resx',
-    'Lanrovel/Resources/045_LanrovelOSLoader.props')}
+    'Lanrovel/Resources/045_LanrovelOSLoader.props',
+    '006_LanrovelImplementationsDeviceCom/src/Properties/Resources.resx',
+    'Lanrovel/Resources/006_LanrovelImplementationsDeviceCom.props',
+    '021_LanrovelGuiParameterToolbox/src/Properties/Resources.resx',
+    '052_LanrovelGuiDiagnosisControl/src/StringResources.resx')}
 
 # ---------------------------------------------------------------- reading C#
 
