@@ -1,5 +1,7 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
+    using System;
+    using System.Globalization;
     using System.IO;
     using System.Xml.Serialization;
     using Lanrovel.Engineering.Lxd.Application;
@@ -10,6 +12,26 @@ namespace Lanrovel.Engineering.Lxd.Common
     [XmlRoot("LXD")]
     public class LXD
     {
+        /// <summary>
+        /// The format of the numbers in LXD documents.
+        /// </summary>
+        public static readonly IFormatProvider NUMERICFORMATPROVIDER = CultureInfo.InvariantCulture;
+
+        /// <summary>
+        /// The culture of the English texts.
+        /// </summary>
+        public static readonly CultureInfo CiEnUs = CultureInfo.GetCultureInfo("en-US");
+
+        /// <summary>
+        /// The culture of the German texts.
+        /// </summary>
+        public static readonly CultureInfo CiDeDe = CultureInfo.GetCultureInfo("de-DE");
+
+        /// <summary>
+        /// The culture of the French texts.
+        /// </summary>
+        public static readonly CultureInfo CiFrFr = CultureInfo.GetCultureInfo("fr-FR");
+
         /// <summary>
         /// Gets or sets the device that the document describes, or null.
         /// </summary>
