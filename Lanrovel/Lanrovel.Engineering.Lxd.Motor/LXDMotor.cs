@@ -8,6 +8,11 @@ namespace Lanrovel.Engineering.Lxd.Motor
     public class LXDMotor : LXDElement
     {
         /// <summary>
+        /// Gets or sets the identity of the motor: its name and vendor.
+        /// </summary>
+        public LXDIdentity MotorIdentity { get; set; }
+
+        /// <summary>
         /// Gets or sets the motor data set.
         /// </summary>
         public LXDMotorDataSet MotorDataSet { get; set; }
