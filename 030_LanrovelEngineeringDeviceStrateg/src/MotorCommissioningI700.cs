@@ -1,20 +1,12 @@
 namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
 {
 	using Lanrovel.Engineering.Communication.Contracts.Services;
-	using Lanrovel.Engineering.ComponentModel;
-	using Lanrovel.Engineering.Device.Contracts.Model;
 	using Lanrovel.Engineering.Device.Contracts.Services;
-	using Lanrovel.Engineering.Device.ControllerPlatform.Contracts;
-	using Lanrovel.Engineering.DeviceStrategies.Contracts;
-	using Lanrovel.Engineering.Framework.Exceptions;
-	using Lanrovel.Engineering.Framework.Xml.Serialization;
-	using Lanrovel.Engineering.Infrastructure.ProgressNotification.Contracts;
 	using Lanrovel.Engineering.Parameter.Contracts.Model;
 	using Lanrovel.Engineering.Parameter.Contracts.Services;
 	using Lanrovel.Engineering.Lxd.Motor;
 	using Lanrovel.Engineering.Lxd.Common;
 	using Lanrovel.Engineering.Motor.Contracts.Model;
-	using Lanrovel.Engineering.Motor.Contracts.Services;
 	using Lanrovel.Engineering.Motor.Contracts.Strategies;
 	using Microsoft.Practices.Unity;
 	using Model.Device;
@@ -30,6 +22,7 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
     /// <summary>
     /// Calculate i700 secific parameters for vector control strategy.
     /// </summary>
+    [StrategyComponent]
     public class MotorCommissioningi700 : MotorCommissioning, IMotorCommissioning
     {
         #region Structures, constants, private fields, properties

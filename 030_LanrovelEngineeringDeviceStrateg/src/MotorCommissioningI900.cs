@@ -7,13 +7,10 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Xml;
 using Lanrovel.Engineering.Device.Contracts.Services;
-using Lanrovel.Engineering.DeviceStrategies.Contracts;
-using Lanrovel.Engineering.Hwl.Contracts;
 using Lanrovel.Engineering.Lxd.Common;
 using Lanrovel.Engineering.Lxd.Motor;
 using Lanrovel.Engineering.Motor.Contracts;
 using Lanrovel.Engineering.Motor.Contracts.Model;
-using Lanrovel.Engineering.Motor.Contracts.Services;
 using Lanrovel.Engineering.Motor.Contracts.Strategies;
 using Lanrovel.Engineering.Parameter.Contracts;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
@@ -25,6 +22,7 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
     /// <summary>
     /// Motor commissioning strategy for i900 devices.
     /// </summary>
+    [StrategyComponent]
     public class MotorCommissioningI900 : MotorCommissioning, IMotorCommissioning
     {
         #region constants used for calculation
