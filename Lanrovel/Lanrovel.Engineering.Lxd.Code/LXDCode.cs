@@ -1,9 +1,11 @@
 namespace Lanrovel.Engineering.Lxd.Code
 {
+    using Lanrovel.Engineering.Lxd.Common;
+
     /// <summary>
     /// A code of a device description: simple, or with the subcodes of an array or a record.
     /// </summary>
-    public class LXDCode
+    public class LXDCode : LXDElement
     {
         /// <summary>
         /// Gets or sets the number of the code.

@@ -10,7 +10,7 @@ namespace Lanrovel.Engineering.Lxd.Code
         /// <summary>
         /// Gets the codes.
         /// </summary>
-        public List<LXDCode> Codes { get; } = new List<LXDCode>();
+        public List<LXDCode> Codes { get; set; } = new List<LXDCode>();
 
         /// <summary>
         /// Returns the code with the number, or null.

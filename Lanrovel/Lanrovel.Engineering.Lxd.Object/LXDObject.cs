@@ -1,12 +1,13 @@
 namespace Lanrovel.Engineering.Lxd.Object
 {
     using System.Xml.Serialization;
+    using Lanrovel.Engineering.Lxd.Common;
 
     /// <summary>
     /// An object (index parameter) of a device description: a simple object, or a record or array of
     /// subobjects.
     /// </summary>
-    public class LXDObject
+    public class LXDObject : LXDElement
     {
         /// <summary>
         /// Gets or sets the index.

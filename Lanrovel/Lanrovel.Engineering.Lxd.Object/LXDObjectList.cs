@@ -14,6 +14,11 @@ namespace Lanrovel.Engineering.Lxd.Object
         public List<LXDObject> Objects { get; set; } = new List<LXDObject>();
 
         /// <summary>
+        /// Gets or sets the templates that objects are made from.
+        /// </summary>
+        public List<LXDObject> ObjectTemplates { get; set; } = new List<LXDObject>();
+
+        /// <summary>
         /// Returns the object with the index, or null.
         /// </summary>
         public LXDObject GetObject (int index)

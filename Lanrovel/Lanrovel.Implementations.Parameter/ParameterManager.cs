@@ -339,6 +339,12 @@ namespace Lanrovel.Implementations.Parameter
         }
 
         /// <inheritdoc />
+        public void Subscribe (IParameterSubscriber subscriber, IParameter parameter)
+        {
+            this.Subscribe(subscriber, new[] { parameter });
+        }
+
+        /// <inheritdoc />
         public void Subscribe (IParameterSubscriber subscriber, IEnumerable<IParameter> parameters)
         {
             if (subscriber == null)

@@ -57,7 +57,20 @@ namespace Lanrovel.Implementations.Parameter
         }
 
         /// <inheritdoc />
-        public string ValidationMessage => this.IsValid ? null : string.Format(CultureInfo.InvariantCulture, "The value {0} of {1} is out of the limits {2} ... {3}.", this.DeviceValue, this.parameter.Id, this.parameter.Description.Minimum, this.parameter.Description.Maximum);
+        public string ValidationMessage
+        {
+            get
+            {
+                var description = this.parameter.Description;
+                if (this.IsValid)
+                {
+                    return null;
+                }
+                return description.AllowedValues.Count > 0
+                    ? string.Format(CultureInfo.InvariantCulture, "The value {0} of {1} is not one of its allowed values.", this.DeviceValue, this.parameter.Id)
+                    : string.Format(CultureInfo.InvariantCulture, "The value {0} of {1} is out of the limits {2} ... {3}.", this.DeviceValue, this.parameter.Id, description.Minimum, description.Maximum);
+            }
+        }
 
         /// <summary>
         /// Converts invariant text or a value read from the device to the device value type of the parameter; a
