@@ -1,6 +1,8 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
     using System;
+    using System.Collections.Generic;
+    using System.Linq;
     using System.Xml.Serialization;
 
     /// <summary>
@@ -23,5 +25,19 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// </summary>
         [XmlIgnore]
         public Version TypedVersion => System.Version.TryParse(this.Version, out var version) ? version : null;
+
+        /// <summary>
+        /// Gets or sets the further properties of the identification ("ProjectName", "ProductCodeComplete").
+        /// </summary>
+        [XmlElement("Property")]
+        public List<LXDProperty> Properties { get; set; } = new List<LXDProperty>();
+
+        /// <summary>
+        /// Returns the value of the property with the name, or null.
+        /// </summary>
+        public string GetPropertyValue (string name)
+        {
+            return this.Properties.FirstOrDefault(p => p.Name == name)?.Value;
+        }
     }
 }
