@@ -89,7 +89,7 @@ namespace Lanrovel.Implementations.ApplicationData
                             case ApplicationIndexes.BinProgram:
                                 return new BinProgramData(fileInfo.FullName);
 
-                            case ApplicationIndexes.CurveLc9:
+                            case ApplicationIndexes.LC9CurveData:
                                 return new CurveLc9Data(fileInfo.FullName);
 
                             case ApplicationIndexes.CurveLc7:

@@ -309,7 +309,7 @@ namespace Lanrovel.Implementations.ApplicationData
         [LzInternal]
         public VersionInCompatibleReasons CurrentVersionDoesNotSupportThisDownload
         {
-            get { return VersionInCompatibleReasons.Compatible; }
+            get { return VersionInCompatibleReasons.None; }
         }
 
         /// <summary>

@@ -54,12 +54,12 @@ namespace Lanrovel.Implementations.ApplicationData
 			this.FullFileName = fileName;
 
 			this.DataType.Name = "Device application";
-			this.DataType.Index = ApplicationIndexes.DeviceApplicationData;
+			this.DataType.Index = ApplicationIndexes.LDeviceApplication;
 			// This runs in the constructor before SetFileData and already opens the archive
 			// through ApplicationDataAbstractFiles, so FullFileName must be set first. The read
 			// marks the application files as read, so a later ActivateFileCaching(true) reuses
 			// this list rather than reading again.
-			this.DataType.InternalIndex = this.SetInternalApplicationIndex(ApplicationIndexes.DeviceApplicationData);
+			this.DataType.InternalIndex = this.SetInternalApplicationIndex(ApplicationIndexes.LDeviceApplication);
 
 			this.DataType.Extension = "lda";
 
@@ -70,7 +70,7 @@ namespace Lanrovel.Implementations.ApplicationData
 
 		private ApplicationIndexes SetInternalApplicationIndex(ApplicationIndexes originApplicationIndex)
 		{
-			if (originApplicationIndex != ApplicationIndexes.DeviceApplicationData)
+			if (originApplicationIndex != ApplicationIndexes.LDeviceApplication)
 			{
 				return originApplicationIndex;
 			}
@@ -554,7 +554,7 @@ namespace Lanrovel.Implementations.ApplicationData
 				// A negative credit is not listed at all.
 				if (handler.Ident.ApplicationCredit >= 0)
 				{
-					this.data.Add(ApplicationDataIndex.APpplicationCredit, handler.Ident.ApplicationCredit.ToString(CultureInfo.InvariantCulture));
+					this.data.Add(ApplicationDataIndex.ApplicationCredit, handler.Ident.ApplicationCredit.ToString(CultureInfo.InvariantCulture));
 				}
 			}
 
@@ -597,7 +597,7 @@ namespace Lanrovel.Implementations.ApplicationData
 			if (null != handler.CurveData && handler.CurveData.ContainsCurveData)
 			{
 				this.data.Add(ApplicationDataIndex.CurveDataPasswordDependend, handler.CurveData.CurvePasswordDependend.ToString(CultureInfo.InvariantCulture));
-				this.data.Add(ApplicationDataIndex.CurveDataMemoryModulDependend, handler.CurveData.CurveMemoryModuleDependend.ToString(CultureInfo.InvariantCulture));
+				this.data.Add(ApplicationDataIndex.CurveDataMemoryModuleDependend, handler.CurveData.CurveMemoryModuleDependend.ToString(CultureInfo.InvariantCulture));
 				this.data.Add(ApplicationDataIndex.CurveDataTargetSerialNumber, handler.CurveData.CurveMemoryModuleSerialNumber);
 				this.data.Add(ApplicationDataIndex.CurveDataFileGuid, handler.CurveData.CurveFileGuid);
 				this.data.Add(ApplicationDataIndex.CurveDataMechanicalDataName, handler.CurveData.CurveMechanicalDataName);
@@ -778,7 +778,7 @@ namespace Lanrovel.Implementations.ApplicationData
 					dataText.Add(dispData);
 				}
 
-				dispData = this.SetDataText(ApplicationDataIndex.APpplicationCredit);
+				dispData = this.SetDataText(ApplicationDataIndex.ApplicationCredit);
 				if (null != dispData)
 				{
 					dataText.Add(dispData);
@@ -820,7 +820,7 @@ namespace Lanrovel.Implementations.ApplicationData
 					dataText.Add(dispData);
 				}
 
-				dispData = this.SetDataText(ApplicationDataIndex.CurveDataMemoryModulDependend);
+				dispData = this.SetDataText(ApplicationDataIndex.CurveDataMemoryModuleDependend);
 				if (null != dispData)
 				{
 					dataText.Add(dispData);
@@ -957,18 +957,18 @@ namespace Lanrovel.Implementations.ApplicationData
 				// flags below follow this result.
 				if (!string.IsNullOrEmpty(identFirmwareCode) && identFirmwareCode.Contains("E84"))
 				{
-					return ParameterChangeTypes.Restricted;
+					return ParameterChangeTypes.CommunicationAndMotor;
 				}
 
-				return ParameterChangeTypes.None;
+				return ParameterChangeTypes.NoParameters;
 			}
 		}
 
 		/// <inheritdoc />
-		public bool HasExcludeCommunicationParameter => this.ParameterChangeable == ParameterChangeTypes.Restricted;
+		public bool HasExcludeCommunicationParameter => this.ParameterChangeable == ParameterChangeTypes.CommunicationAndMotor;
 
 		/// <inheritdoc />
-		public bool HasExcludeMotorParameter => this.ParameterChangeable == ParameterChangeTypes.Restricted;
+		public bool HasExcludeMotorParameter => this.ParameterChangeable == ParameterChangeTypes.CommunicationAndMotor;
 
 		/// <inheritdoc />
 		public bool ExcludeCommunicationParameter { get; set; }

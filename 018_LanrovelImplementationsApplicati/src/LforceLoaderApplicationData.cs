@@ -438,7 +438,7 @@ namespace Lanrovel.Implementations.ApplicationData
         public VersionInCompatibleReasons CurrentVersionDoesNotSupportThisDownload
         {
             // no restriction for LFL
-            get { return VersionInCompatibleReasons.NoCompatibilityConflict; }
+            get { return VersionInCompatibleReasons.None; }
         }
 
         /// <summary>
@@ -544,8 +544,8 @@ namespace Lanrovel.Implementations.ApplicationData
             SetFileData(fileName);
 
             DataType.Name = "L-force Loader application data";
-            DataType.Index = ApplicationIndexes.Lfl;
-            DataType.InternalIndex = SetInternalApplicationIndex(ApplicationIndexes.Lfl);
+            DataType.Index = ApplicationIndexes.LforceLoader;
+            DataType.InternalIndex = SetInternalApplicationIndex(ApplicationIndexes.LforceLoader);
             // Addable uses this extension as the first parameter of result 7.
             DataType.Extension = "lfl";
         }
@@ -557,7 +557,7 @@ namespace Lanrovel.Implementations.ApplicationData
         /// <returns>The correct application type</returns>
         private ApplicationIndexes SetInternalApplicationIndex(ApplicationIndexes originApplicationIndex)
         {
-            if (ApplicationIndexes.Lfl == originApplicationIndex)
+            if (ApplicationIndexes.LforceLoader == originApplicationIndex)
             {
                 Lanrovel.Engineering.IReadOnlyCollection<AbstractFile> files = this.ApplicationDataAbstractFiles;
                 // Only one file is allowed by container format (lfl)
@@ -679,7 +679,7 @@ namespace Lanrovel.Implementations.ApplicationData
                     data.Add(ApplicationDataIndex.CurveDataCurveFileId, fileHandler.CurveData.CurveFileGuid);
                     data.Add(ApplicationDataIndex.CurveDataMechanicalStructureName, fileHandler.CurveData.CurveMechanicalDataName);
                     data.Add(ApplicationDataIndex.CurveDataMechanicalStructureNumber, fileHandler.CurveData.CurveMechanicalDataNumber.ToString(CultureInfo.InvariantCulture));
-                    data.Add(ApplicationDataIndex.CurveDataTimeStamp, fileHandler.CurveData.CurveTimeStamp.ToString(CultureInfo.InvariantCulture));
+                    data.Add(ApplicationDataIndex.CurveDataTimestamp, fileHandler.CurveData.CurveTimeStamp.ToString(CultureInfo.InvariantCulture));
                     data.Add(ApplicationDataIndex.CurveDataMinimumMemoryModuleLicenceMask, fileHandler.CurveData.CurveMinMemoryModuleLicence.ToString(CultureInfo.InvariantCulture));
                 }
             }
@@ -921,7 +921,7 @@ namespace Lanrovel.Implementations.ApplicationData
                 {
                     displayData.Add(dataValueHandler);
                 }
-                dataValueHandler = SetDataText(ApplicationDataIndex.CurveDataTimeStamp);
+                dataValueHandler = SetDataText(ApplicationDataIndex.CurveDataTimestamp);
                 if (null != dataValueHandler)
                 {
                     displayData.Add(dataValueHandler);

@@ -9,9 +9,19 @@ namespace Lanrovel.Engineering.ApplicationData.Contracts.Model
     public interface IApplicationDataFile
     {
         /// <summary>
+        /// Gets the full name of the file.
+        /// </summary>
+        string FullFileName { get; }
+
+        /// <summary>
+        /// Gets the type of the application data.
+        /// </summary>
+        ApplicationDataType DataType { get; }
+
+        /// <summary>
         /// Gets the files of the application.
         /// </summary>
-        IReadOnlyCollection<AbstractFile> ApplicationDataAbstractFiles { get; }
+        Lanrovel.Engineering.IReadOnlyCollection<AbstractFile> ApplicationDataAbstractFiles { get; }
 
         /// <summary>
         /// Gets the safety files of the application, each with its name on the device.
@@ -22,6 +32,11 @@ namespace Lanrovel.Engineering.ApplicationData.Contracts.Model
         /// Gets the encoded type of the device that the LDA file was made for.
         /// </summary>
         string LdaEncodedType { get; }
+
+        /// <summary>
+        /// Gets why the firmware of the device does not support the download of this file.
+        /// </summary>
+        VersionInCompatibleReasons CurrentVersionDoesNotSupportThisDownload { get; }
 
         /// <summary>
         /// Returns the data text of the entry, or null.

@@ -137,7 +137,13 @@ namespace Lanrovel.Tests.Strategies
 
         private class ApplicationDataFile : IApplicationDataFile
         {
-            public System.Collections.Generic.IReadOnlyCollection<AbstractFile> ApplicationDataAbstractFiles => null;
+            public string FullFileName => null;
+
+            public ApplicationDataType DataType => null;
+
+            public Lanrovel.Engineering.IReadOnlyCollection<AbstractFile> ApplicationDataAbstractFiles => null;
+
+            public VersionInCompatibleReasons CurrentVersionDoesNotSupportThisDownload => VersionInCompatibleReasons.None;
 
             public IDictionary<AbstractFile, string> SafetyDataAbstractFiles => null;
 

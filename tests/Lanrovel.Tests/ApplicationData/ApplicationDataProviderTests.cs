@@ -1,0 +1,182 @@
+namespace Lanrovel.Tests.ApplicationData
+{
+    using System.IO;
+    using System.Linq;
+    using System.Text;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ApplicationData.Contracts.Model;
+    using Lanrovel.Engineering.ApplicationData.Contracts.Services;
+    using Lanrovel.Engineering.Compression.FileSystem.File;
+    using Lanrovel.Engineering.Compression.Zip;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Lxd;
+    using Lanrovel.Implementations.ApplicationData;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Part 018's application data provider as the program registers it: files recognised by extension, an .lfl
+    /// archive written with the program's zip layer (part 026's LoaderFile is not in the build), an .lc9 header made
+    /// here, and a device on the simulated 8400 drive (127.0.0.1:5002).
+    /// </summary>
+    public class ApplicationDataProviderTests
+    {
+        private static IApplicationDataProvider Provider
+        {
+            get
+            {
+                StartedProgram.Start();
+                return SystemManager.GetService<IApplicationDataProvider>();
+            }
+        }
+
+        private static string TempFile (string extension) => Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + extension);
+
+        private static string WriteLfl ()
+        {
+            var path = TempFile(".lfl");
+            var archive = new ZipArchive(new DiskFile(path));
+            using (var writer = new StreamWriter(archive.CreateFile("ProjectExportList.xml", true).OpenWrite(true)))
+            {
+                writer.Write("<ProjectExportList><Ident Firmware=\"E84AFGHC\" /><Version Firmware=\"1.0\" />"
+                    + "<FileListInfo ApplName=\"Conveyor\" NumberOfFiles=\"1\" /><File Name=\"app.bin\" /></ProjectExportList>");
+            }
+            using (var stream = archive.CreateFile("app.bin", true).OpenWrite(true))
+            {
+                stream.WriteByte(1);
+            }
+            return path;
+        }
+
+        private static string WriteLc9 ()
+        {
+            var path = TempFile(".lc9");
+            using (var writer = new BinaryWriter(File.Create(path)))
+            {
+                writer.Write((ushort)24);
+                writer.Write((ushort)9);
+                writer.Write(3u);
+                writer.Write(512u);
+                writer.Write(1234u);
+                writer.Write((ushort)7);
+                writer.Write((ushort)5);
+                writer.Write(Encoding.ASCII.GetBytes("Cam\0"));
+            }
+            return path;
+        }
+
+        [Fact]
+        public void RecognisesAFileByItsExtension ()
+        {
+            var lfl = WriteLfl();
+            var unknown = TempFile(".xyz");
+            File.WriteAllText(unknown, "x");
+            try
+            {
+                Assert.Equal(ApplicationIndexes.LforceLoader, Provider.DetermineApplicationDataType(lfl).DataType.Index);
+                Assert.Null(Provider.DetermineApplicationDataType(unknown));
+                Assert.Null(Provider.DetermineApplicationDataType(TempFile(".lfl")));
+            }
+            finally
+            {
+                File.Delete(lfl);
+                File.Delete(unknown);
+            }
+        }
+
+        [Fact]
+        public void ReadsAnLflArchiveAndAddsItOnlyAlone ()
+        {
+            var lfl = WriteLfl();
+            try
+            {
+                var data = new LforceLoaderApplicationData(lfl);
+                var set = Provider.CreateDataSet();
+
+                Assert.Equal("Conveyor", data.GetDataText(ApplicationDataIndex.ApplicationName));
+                Assert.Equal("E84AFGHC", data.GetDataText(ApplicationDataIndex.HardwareFirmware));
+                Assert.Equal("app.bin", data.ApplicationDataAbstractFiles.Single().Name);
+                Assert.Null(data.Addable(set));
+                set.Add(new LforceLoaderApplicationData(lfl));
+                Assert.Equal(1, data.Addable(set).ResultObject);
+                Assert.Equal(7, new LforceLoaderApplicationData(TempFile(".lfl")).Addable(set).ResultObject);
+            }
+            finally
+            {
+                File.Delete(lfl);
+            }
+        }
+
+        [Fact]
+        public void ReadsTheHeaderOfAnLc9CurveFile ()
+        {
+            var lc9 = WriteLc9();
+            try
+            {
+                var data = Provider.DetermineApplicationDataType(lc9);
+
+                Assert.Equal(ApplicationIndexes.LC9CurveData, data.DataType.Index);
+                Assert.Equal("3", data.GetDataText(ApplicationDataIndex.CurveDataVersion));
+                Assert.Equal("512", data.GetDataText(ApplicationDataIndex.CurveDataSize));
+                Assert.Equal("Cam", data.GetDataText(ApplicationDataIndex.CurveSymbolicName));
+            }
+            finally
+            {
+                File.Delete(lc9);
+            }
+        }
+
+        [Fact]
+        public void ChecksADataSetAgainstADevice ()
+        {
+            var gdc = TempFile(".gdc");
+            File.WriteAllText(gdc, "x");
+            try
+            {
+                var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGHC");
+                var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+                var set = Provider.CreateDataSet();
+
+                Assert.Equal(0, Provider.CheckDataDeviceCombination(device, set).Single().ResultObject);
+                set.Add(Provider.DetermineApplicationDataType(gdc));
+                Assert.Equal(1100, Provider.CheckDataDeviceCombination(device, set).Single().ResultObject);
+            }
+            finally
+            {
+                File.Delete(gdc);
+            }
+        }
+
+        [Fact]
+        public void DescribesTheContentOfAConnectedDevice ()
+        {
+            var lxd = new LXDReader().Read(new MemoryStream(Encoding.UTF8.GetBytes(
+                "<LXD><Device><Name>8400</Name><Identity><LanrovelSoftwareIdentification><EncodedType>E84AFGHC</EncodedType>"
+                + "<Version>01.02.00.00</Version></LanrovelSoftwareIdentification></Identity></Device></LXD>")), "8400.lxd");
+            var description = (IDeviceDescription)SystemManager.GetService<ILxdDescriptionManager>().CreateDescription(lxd);
+            var provider = Provider;
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
+            try
+            {
+                var content = provider.GetDataContentDescription(device);
+
+                Assert.Equal("E84AFGHC", content.DeviceType);
+                Assert.Equal(connectionManager.GetIdentificationResult(device).OnlineSoftwareVersion.ToString(), content.Version);
+            }
+            finally
+            {
+                connectionManager.Disconnect(device);
+            }
+        }
+
+        [Fact]
+        public void OffersConnectionTypesOnlyForADeviceApplicationToAPlc ()
+        {
+            Assert.Contains("CT_Ethernet", Provider.GetPossibleConnections(DeviceType.Plc, ApplicationIndexes.LDeviceApplication));
+            Assert.Null(Provider.GetPossibleConnections(DeviceType.Plc, ApplicationIndexes.LforceLoader));
+        }
+    }
+}
