@@ -440,9 +440,9 @@ namespace Ld2.Server
         private static PropertyBag Bag(string address, string name, string state)
         {
             var bag = new PropertyBag();
-            bag.Bag.Add("Address", new ConfigurationEntry { Value = new Value { StringValue = address }, DataType = ItemDataType.VisibleString80 });
-            bag.Bag.Add("Name", new ConfigurationEntry { Value = new Value { StringValue = name }, DataType = ItemDataType.VisibleString80 });
-            bag.Bag.Add("State", new ConfigurationEntry { Value = new Value { StringValue = state }, DataType = ItemDataType.VisibleString80 });
+            bag.Bag.Add("Address", new ConfigurationEntry { Value = new Value { StringValue = address }, DataType = ItemDataType.String });
+            bag.Bag.Add("Name", new ConfigurationEntry { Value = new Value { StringValue = name }, DataType = ItemDataType.String });
+            bag.Bag.Add("State", new ConfigurationEntry { Value = new Value { StringValue = state }, DataType = ItemDataType.String });
             return bag;
         }
 

@@ -32,7 +32,7 @@ namespace Ld2.Server
                 case ItemDataType.Float: return typeof(float);
                 case ItemDataType.Double: return typeof(double);
                 case ItemDataType.Char: return typeof(char);
-                case ItemDataType.VisibleString80: return typeof(string);
+                case ItemDataType.String: return typeof(string);
                 case ItemDataType.DateTime: return typeof(DateTime);
                 case ItemDataType.ArrayOfByte: return typeof(byte[]);
                 default: throw new ArgumentOutOfRangeException(nameof(dataType), dataType, null);
@@ -77,7 +77,7 @@ namespace Ld2.Server
                 case ItemDataType.Double:
                     return new Value { NumberDoubleValue = Convert.ToDouble(value, CultureInfo.InvariantCulture) };
                 case ItemDataType.Char:
-                case ItemDataType.VisibleString80:
+                case ItemDataType.String:
                     return new Value { StringValue = Convert.ToString(value, CultureInfo.InvariantCulture) };
                 case ItemDataType.DateTime:
                     return new Value { DateTime = Timestamp.FromDateTime(((DateTime)value).ToUniversalTime()) };
