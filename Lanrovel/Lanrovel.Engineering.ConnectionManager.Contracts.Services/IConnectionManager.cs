@@ -5,6 +5,8 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
     using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.Device.Identification;
+    using Lanrovel.Model.ProjectManager;
 
     /// <summary>
     /// Connects the devices of the program to the drives that the communication finds, and tells
@@ -39,9 +41,14 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Services
         ConnectionState GetConnectionState(IDevice device);
 
         /// <summary>
-        /// Returns the connection of the device, or null when it has none.
+        /// Returns the connection of the device (or of a device found but not identified), or null when it has none.
         /// </summary>
-        IConnection GetConnection(IDevice device);
+        IConnection GetConnection(IProjectElement projectElement);
+
+        /// <summary>
+        /// Returns what the identification of the device on its connection found, or null when it has no connection.
+        /// </summary>
+        IIdentificationResult GetIdentificationResult(IProjectElement projectElement);
 
         /// <summary>
         /// Returns the address of a connection as the user reads it: channel and device address.

@@ -7,7 +7,10 @@ namespace Lanrovel.Engineering.ConnectionManager
     using Lanrovel.Engineering.Communication.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.Device.Identification;
+    using Lanrovel.Model.ProjectManager;
 
     /// <summary>
     /// The connection manager: finds the drives on the channels of the communication, connects the
@@ -102,12 +105,25 @@ namespace Lanrovel.Engineering.ConnectionManager
         }
 
         /// <inheritdoc/>
-        public IConnection GetConnection(IDevice device)
+        public IConnection GetConnection(IProjectElement projectElement)
         {
             lock (this.stateLock)
             {
-                return this.connections.TryGetValue(device, out IConnection connection) ? connection : null;
+                return projectElement is IDevice device && this.connections.TryGetValue(device, out IConnection connection) ? connection : null;
             }
+        }
+
+        /// <inheritdoc/>
+        public IIdentificationResult GetIdentificationResult(IProjectElement projectElement)
+        {
+            IConnection connection = this.GetConnection(projectElement);
+            if (connection == null)
+            {
+                return null;
+            }
+
+            IDeviceDescription description = SystemManager.GetService<IDescriptionManager>().GetDescription((IDevice)projectElement);
+            return new IdentificationResult(connection.IsOpen, description);
         }
 
         /// <inheritdoc/>
