@@ -272,7 +272,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
 
             // The button is enabled only when all three hold: every parameter is changeable,
             // ForceDeviceAppProgram is not set, and the device is connected.
-            bool enableControls = (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.AllParametersChangeable) && !isSwitchForceDeviceAppProgramSet && (connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Connected);
+            bool enableControls = (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked) && !isSwitchForceDeviceAppProgramSet && (connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Connected);
 
             buttonApplicationChange.Enabled = enableControls;
         }

@@ -231,8 +231,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion
 
             // Both wizards follow the same rule. Either write protection or simulation disables
             // them.
-            buttonHoming.Enabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.NotWriteProtected && !isSimulationActive;
-            buttonDI1.Enabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.NotWriteProtected && !isSimulationActive;
+            buttonHoming.Enabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked && !isSimulationActive;
+            buttonDI1.Enabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked && !isSimulationActive;
         }
 
         protected override void Dispose(bool disposing)

@@ -403,7 +403,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion {
 
         private void RefreshControls() {
             var junctionLock = SystemManager.GetService<IApplicationController>()?.IsSwitchSet(ApplicationSwitches.DisableWriteAccessToSharedParameter) ?? false;
-            var writeEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Writable && !junctionLock;
+            var writeEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked && !junctionLock;
             this.bitCheckboxControl0x500ASub162Bit2.Enabled = writeEnabled;
             this.bitCheckboxControl0x500ASub162Bit1.Enabled = writeEnabled;
             this.bitCheckboxControl0x500ASub162Bit4.Enabled = writeEnabled;

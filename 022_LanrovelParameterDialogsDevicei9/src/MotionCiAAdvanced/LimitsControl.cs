@@ -151,7 +151,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.MotionCiAAdvanced
 
 			// Editing is allowed only when write protection is Inactive and communication is off.
 			// Any other protection state locks it. Only the four bit checkboxes are switched here.
-			bool readWrite = ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Inactive && !applicationCommunicationEnabled;
+			bool readWrite = ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked && !applicationCommunicationEnabled;
 
 			bitCheckboxControl0x500DSub162Bit2.Enabled = readWrite;
 			bitCheckboxControl0x500DSub162Bit1.Enabled = readWrite;

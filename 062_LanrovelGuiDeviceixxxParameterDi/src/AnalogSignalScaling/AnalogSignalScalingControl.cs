@@ -150,7 +150,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             if (isDeviceOnline)
             {
                 if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.ParameterEditor)
-                    && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.NotProtected)
+                    && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
                 {
                     // A status of 0 allows activation and 1 allows deactivation. Any other value
                     // disables both.
@@ -242,7 +242,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             if (isDeviceOnline)
             {
                 if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.ParameterEditor)
-                    && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.NotProtected)
+                    && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
                 {
                     if (value == 0)
                     {
@@ -530,7 +530,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             // panel is not view-only, the action manager is at editor level and write protection
             // is off. Otherwise they are left to the status handlers.
             if (isViewOnly || !isDeviceOnline || !(ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.ParameterEditor)
-                           && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.NotProtected))
+                           && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked))
             {
                 //Deactivate Buttons
                 button_scaling1_activate.Enabled = false;
@@ -593,7 +593,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
                 || isParameterreadOnly
                 || (parameterValue == 1 && isDeviceOnline)
                 || !(ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.ParameterEditor)
-                     && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.NotProtected))
+                     && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked))
             {
                 textBox.BackColor = isDeviceOnline ? Colors.DeviceReadOnlyValue : Colors.OfflineReadOnlyValue;
             }

@@ -114,8 +114,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BacNet
                 return;
             }
             // The enabled state follows the protection state alone.
-            this.buttonResetCurrentValues.Enabled = (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.NotProtected);
-            this.buttonResetDefaultValues.Enabled = (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.NotProtected);
+            this.buttonResetCurrentValues.Enabled = (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked);
+            this.buttonResetDefaultValues.Enabled = (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked);
         }
 
         #endregion

@@ -119,7 +119,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
             }
             // Either condition alone locks the controls, and nothing here unlocks them. Unlocking
             // happens only in the state-changed handler.
-            if (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) != WriteProtectionState.None)
+            if (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) != WriteProtectionState.Unlocked)
             {
                 this.canOpenConsumerHeartbeatTimeControl1.SetWriteProtection(true);
                 this.canOpenConsumerHeartbeatTimeControl2.SetWriteProtection(true);
@@ -234,7 +234,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
         /// </summary>
         private void WriteAccessProtectionManager_WriteAccessProtectionStateChanged(object sender, DeviceEventArgs e)
         {
-            if ((this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.None)
+            if ((this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked)
                 && !this.ApplicationController.IsSwitchSet(ApplicationSwitches.DemoMode))
             {
                 this.canOpenConsumerHeartbeatTimeControl1.SetWriteProtection(false);

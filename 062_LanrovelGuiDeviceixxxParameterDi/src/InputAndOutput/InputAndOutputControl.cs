@@ -1443,7 +1443,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                 this.toolTipForDisabledBtnConfigureTerminals = Resource.NotAvailableInViewOnlyMode;
                 enableButton = false;
             }
-            else if (this.writeProtectionState != WriteProtectionState.NoProtection)
+            else if (this.writeProtectionState != WriteProtectionState.Unlocked)
             {
                 this.toolTipForDisabledBtnConfigureTerminals = Resource.NotAvailableDueToMissingUserRights;
                 enableButton = false;

@@ -130,20 +130,20 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency
       // Each button is enabled only while the container reports WriteEnabled and the page is not
       // in view-only mode. Including the view-only flag keeps a later write-protection change from
       // re-enabling buttons that Initialize disabled.
-      this.rbtnDriveOptimized.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
-      this.rbtnMinimalPowerLoss.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
+      this.rbtnDriveOptimized.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
+      this.rbtnMinimalPowerLoss.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
 
-      this.rbtnFixed2kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
-      this.rbtnFixed4kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
-      this.rbtnFixed8kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
-      this.rbtnFixed16kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
+      this.rbtnFixed2kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
+      this.rbtnFixed4kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
+      this.rbtnFixed8kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
+      this.rbtnFixed16kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
 
-      this.rbtnVar2to4kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
-      this.rbtnVar2to8kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
-      this.rbtnVar2to16kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
-      this.rbtnVar4to8kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
-      this.rbtnVar4to16kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
-      this.rbtnVar8to16kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.WriteEnabled) && !this.isViewOnlyMode;
+      this.rbtnVar2to4kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
+      this.rbtnVar2to8kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
+      this.rbtnVar2to16kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
+      this.rbtnVar4to8kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
+      this.rbtnVar4to16kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
+      this.rbtnVar8to16kHz.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && !this.isViewOnlyMode;
     }
 
     #region Radiobuttons CheckedChanged

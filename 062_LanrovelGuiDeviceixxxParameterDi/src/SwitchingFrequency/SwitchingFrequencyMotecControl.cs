@@ -76,7 +76,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency
     {
       base.OnUpdateWriteProtectionState();
       // View-only mode keeps the buttons disabled even when writing is allowed.
-      bool enable = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.WriteAllowed && !this.isViewOnlyMode;
+      bool enable = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked && !this.isViewOnlyMode;
       this.rbtnFixed8kHz.Enabled = enable;
       this.rbtnFixed12kHz.Enabled = enable;
       this.rbtnFixed16kHz.Enabled = enable;

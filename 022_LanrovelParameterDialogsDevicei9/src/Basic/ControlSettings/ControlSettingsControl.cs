@@ -338,7 +338,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings
         {
             this.suggestedValueFor2904 = null;
             if (this.ParameterDialogContainer.WriteProtectionState !=
-                WriteProtectionState.WriteAccessNotProtectedActive)
+                WriteProtectionState.Unlocked)
             {
                 this.UpdateActualSpeedFilterTimeControls(String.Empty, false, false, String.Empty);
                 return;
@@ -460,7 +460,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings
             var mode = appController?.IsSwitchSet(ApplicationSwitches.ApplicationSwitchSubPosition1) ?? false;
 
             bool enabled = this.ParameterDialogContainer.WriteProtectionState ==
-                           WriteProtectionState.WriteAccessNotProtectedActive && !mode;
+                           WriteProtectionState.Unlocked && !mode;
 
             this.radioButtonImmediately.Enabled = enabled;
             this.radioButtonTriggered.Enabled = enabled;
@@ -1032,7 +1032,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings
         private void SetButtonCommitState()
         {
             if (this.ParameterDialogContainer.WriteProtectionState !=
-                WriteProtectionState.WriteAccessNotProtectedActive)
+                WriteProtectionState.Unlocked)
             {
                 this.buttonTransferControllerSettings.Enabled = false;
                 return;

@@ -1309,7 +1309,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
         {
             // Only enable the button when:
             // 1. WP is disabled
-            if (this.ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Disabled)
+            if (this.ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked)
             {
                 this.buttonTransferSuggestedValues.Enabled = false;
                 return;

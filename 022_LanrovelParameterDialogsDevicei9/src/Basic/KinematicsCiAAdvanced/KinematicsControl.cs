@@ -1241,7 +1241,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // Transfer is allowed only with no write protection and without the PanelXAssistant
             // switch.
             var isValueTransferAllowed = ParameterDialogContainer.WriteProtectionState ==
-                                         Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.NoProtection &&
+                                         Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked &&
                                          !isSwitchPanelXAssistant;
 
             buttonValueTransfer.Enabled = isValueTransferAllowed;

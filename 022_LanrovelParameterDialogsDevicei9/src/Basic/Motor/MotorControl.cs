@@ -434,7 +434,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
                 }
             }
 
-            btnSelectMotor.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unprotected);
+            btnSelectMotor.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked);
         }
 
         private void RefreshEstimateButtons()
@@ -456,7 +456,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
                 }
             }
 
-            buttonEstimate.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unprotected);
+            buttonEstimate.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked);
         }
 
         private void RefreshIdentificationRelatedControls()
@@ -468,7 +468,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
                                     (ConnectionState.Online == connectionState) &&
                                     ActionManager.ExecutionLevel == ActionManagerExecutionLevel.Default;
 
-            buttonIdentify.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unprotected);
+            buttonIdentify.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked);
         }
 
         private void RefreshInitializeControls()
@@ -478,7 +478,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
             var allowEnableButton = (connectionState == ConnectionState.Online || connectionState == ConnectionState.MayBeOnline)
                                     && ActionManager.ExecutionLevel == ActionManagerExecutionLevel.Default;
 
-            buttonInitialize.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unprotected);
+            buttonInitialize.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked);
         }
 
         private void RefreshCommitControls()
@@ -486,7 +486,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
             var allowEnableButton = (connectionState == ConnectionState.Online || connectionState == ConnectionState.MayBeOnline)
                                     && ActionManager.ExecutionLevel == ActionManagerExecutionLevel.Default;
 
-            buttonCommit.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unprotected);
+            buttonCommit.Enabled = allowEnableButton && (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked);
         }
 
         /// <summary>
@@ -584,7 +584,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
             // The radio buttons can be used only at the default execution level and without write
             // protection; otherwise the method is only displayed.
             if (ActionManager.ExecutionLevel == ActionManagerExecutionLevel.Default &&
-                ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unprotected)
+                ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
             {
                 rbtn2C08Equals1.Enabled = true;
                 rbtn2C08Equals2.Enabled = true;

@@ -124,7 +124,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
 
             // Without an application controller the panel is treated as not view-only.
             this.isViewOnlyMode = SystemManager.GetService<IApplicationController>()?.IsSwitchSet(ApplicationSwitches.ViewOnlyMode) ?? false;
-            this.isWritable = this.parameterDialogContainer.WriteProtectionState == Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Off;
+            this.isWritable = this.parameterDialogContainer.WriteProtectionState == Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
 
             this.UpdateTransferButtonState();
 

@@ -488,7 +488,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
 
             Button button = sender as Button;
             // Writing is allowed in the dialog only when write protection is Disabled.
-            bool isWriteEnabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Disabled;
+            bool isWriteEnabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
             using (CalculateIncrementsPerRevolution1 selectIncrementsPerRevolution = new CalculateIncrementsPerRevolution1())
             {
                 selectIncrementsPerRevolution.Initialize(this.Device, isWriteEnabled);
@@ -506,7 +506,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
             (sender as Button).Enabled = false;
 
             Button button = sender as Button;
-            bool isWriteEnabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Disabled;
+            bool isWriteEnabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
             using (CalculateIncrementsPerRevolution2 selectIncrementsPerRevolution = new CalculateIncrementsPerRevolution2())
             {
                 selectIncrementsPerRevolution.Initialize(this.Device, isWriteEnabled);

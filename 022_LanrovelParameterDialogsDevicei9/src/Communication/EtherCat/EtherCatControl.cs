@@ -149,7 +149,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
           { 
             // All three must hold: online, system execution level, and write protection not
             // active.
-            if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.SystemLevel) && base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.WriteProtectionNotActive)
+            if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.SystemLevel) && base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
             {
               this.buttonRestartCurrentValues.Enabled = true;
             }

@@ -213,7 +213,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profinet
       // action manager is at Edit level, and write protection is disabled. This method runs again
       // on connection changes, execution level changes and write protection updates, so any new
       // condition added here needs its own change notification.
-      if (this.connectionState == ConnectionState.Connected && this.ActionManager.ExecutionLevel.Equals(Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Edit) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Disabled)
+      if (this.connectionState == ConnectionState.Connected && this.ActionManager.ExecutionLevel.Equals(Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Edit) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
       {
         this.buttonRestartCurrentValues.Enabled = true;
         this.buttonRestartDefaultValues.Enabled = true;

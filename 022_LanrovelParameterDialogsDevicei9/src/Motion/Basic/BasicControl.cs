@@ -290,7 +290,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.Basic
             // Despite its name, this flag also requires that no motion is active. The button is
             // enabled only when write protection is Inactive, no motion is active and the device
             // is Connected.
-            bool bWriteProtectState = ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Inactive && !bMotionIsActive;
+            bool bWriteProtectState = ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked && !bMotionIsActive;
             buttonReset.Enabled = bWriteProtectState && connectionState == ConnectionState.Connected;
         }
         #endregion

@@ -256,7 +256,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning
             // While the application controller holds the frozen configuration switch, writes are
             // disabled even if write protection allows them.
             bool applicationControllerRUN = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.FreezeConfiguration) ?? false;
-            bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Enabled &&
+            bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked &&
                                          !applicationControllerRUN;
 
             HandleValueCombobox();
@@ -273,7 +273,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning
         private void HandleValueCombobox()
         {
             bool applicationControllerRUN = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.FreezeConfiguration) ?? false;
-            bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Enabled;
+            bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
             
             if (parameter0x500XSub170Value == int.MinValue)
             {
@@ -1062,7 +1062,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning
                 else
                 {
                     bool applicationControllerRUN = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.FreezeConfiguration) ?? false;
-                    bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Enabled &&
+                    bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked &&
                                                  !applicationControllerRUN;
 
                     buttonStart.Enabled = parameterWriteEnabled;

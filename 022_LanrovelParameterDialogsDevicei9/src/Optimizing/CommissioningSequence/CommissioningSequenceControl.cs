@@ -245,8 +245,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence
             base.OnUpdateWriteProtectionState();
 
             // The LED, the icon and the label all react to any protection state other than Off.
-            ledCtrlAccessProtection.LedState = (WriteProtectionState)ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Off;
-            pbxAccessProtection.Visible = lblAccessProtection.Visible = (WriteProtectionState)ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Off;
+            ledCtrlAccessProtection.LedState = (WriteProtectionState)ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked;
+            pbxAccessProtection.Visible = lblAccessProtection.Visible = (WriteProtectionState)ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked;
             EnableStartButton();
         }
 
@@ -277,7 +277,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence
                 PpiProblem ||
                 faultActive || underVoltage || stoActive ||
                 oscilloscopeInUse ||
-                ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Off ||
+                ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked ||
                 !actionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Engineering) ||
                 !controllerDisabled ||
                 (ValueOf2DDFSub5.HasValue && ValueOf2DDFSub7.HasValue && 1 == ValueOf2DDFSub5 && 10 != ValueOf2DDFSub7) ||

@@ -1312,7 +1312,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             // colours.
             bool isWriteAllowed = (ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Normal) ||
                                   ApplicationController.IsSwitchSet(ApplicationSwitches.Simulation) ||
-                                  WapState != WriteProtectionState.OpenWrite;
+                                  WapState != WriteProtectionState.Unlocked;
 
             object deviceValue = rowInfo.SourceParameterValue?.DeviceValue;
 
@@ -1395,7 +1395,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
             bool isWriteAllowed = (ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Normal) ||
                                   ApplicationController.IsSwitchSet(ApplicationSwitches.Simulation) ||
-                                  WapState != WriteProtectionState.OpenWrite;
+                                  WapState != WriteProtectionState.Unlocked;
 
             object deviceValue = rowInfo.SourceParameterValue?.DeviceValue;
 
@@ -1473,7 +1473,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
             bool isWriteAllowed = (ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Normal) ||
                                   ApplicationController.IsSwitchSet(ApplicationSwitches.Simulation) ||
-                                  WapState != WriteProtectionState.OpenWrite;
+                                  WapState != WriteProtectionState.Unlocked;
 
             object deviceValue = rowInfo.SourceParameterValue?.DeviceValue;
 

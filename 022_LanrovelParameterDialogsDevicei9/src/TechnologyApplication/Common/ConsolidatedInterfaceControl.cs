@@ -572,7 +572,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             // NotWriteProtected locks the controls even when the caller passes true, and passing
             // false always locks.
             enable = enable &&
-                     ParameterDialogContainer.WriteProtectionState == WriteProtectionState.NotWriteProtected;
+                     ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
 
             parameterControl0x5045Sub10.AllowEdit = enable;
             // These 0x5045 bit checkboxes are switched through Enabled, not AllowEdit. Only the
@@ -620,7 +620,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             // This is the same write-protection gate as in SetVirtualMasterInEnabled, so true from
             // the caller is only a request.
             enable = enable &&
-                     ParameterDialogContainer.WriteProtectionState == WriteProtectionState.NotWriteProtected;
+                     ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
 
             parameterControl0x5045Sub110.AllowEdit = enable;
             parameterControl0x5045Sub111.AllowEdit = enable;

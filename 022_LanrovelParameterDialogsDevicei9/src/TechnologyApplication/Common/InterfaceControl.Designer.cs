@@ -11,7 +11,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
         {
             var enableControls = Engineering.SystemManager.GetService<Engineering.ApplicationController.Contracts.Services.IApplicationController>()?.IsSwitchSet(Engineering.ApplicationController.Contracts.Services.ApplicationSwitches.MonitorMode) == true
                     ? false
-                    : ParameterDialogContainer.WriteProtectionState == Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.None;
+                    : ParameterDialogContainer.WriteProtectionState == Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
 
             bitCheckboxControl0x50xxSub10Bit0.Enabled = enableControls;
             bitCheckboxControl0x50xxSub10Bit1.Enabled = enableControls;

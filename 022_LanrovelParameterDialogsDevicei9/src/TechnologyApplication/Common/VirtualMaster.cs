@@ -229,7 +229,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
         {
             // Editing needs both conditions. An online device that is write-protected still gets
             // read-only controls.
-            enable &= base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Disabled;
+            enable &= base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
 
             parameterControl0x5045Sub110.AllowEdit = enable;
             parameterControl0x5045Sub111.AllowEdit = enable;
@@ -252,7 +252,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
         private void SetInEnabled(bool enable)
         {
-            enable &= base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Disabled;
+            enable &= base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
 
             parameterControl0x5045Sub10.AllowEdit = enable;
             bitCheckboxControl0x5045Sub10Bit7.Enabled = enable;
@@ -270,7 +270,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
         private void SetGlobalSwitchesEnabled(bool enable)
         {
-            enable &= base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Disabled;
+            enable &= base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
 
             // These two checkboxes depend only on connection and write protection, not on the path
             // bits. They stay usable so a cleared path can be switched back on.

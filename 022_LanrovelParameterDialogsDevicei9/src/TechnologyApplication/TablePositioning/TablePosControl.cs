@@ -401,7 +401,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
             bool isTablePosenabled = SystemManager.GetService<IApplicationController>()?.IsSwitchSet(ApplicationSwitches.TechnologyApplicationTablePositioning) ?? false;
             // The wizard button is enabled only with write access granted and while the table
             // positioning switch is not set.
-            bool isButtonEnabled = ((this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.WriteAccessGranted) && !isTablePosenabled);
+            bool isButtonEnabled = ((this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked) && !isTablePosenabled);
 
             this.buttonDI1.Enabled = isButtonEnabled;
         }

@@ -89,7 +89,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
 
         private void EnableDisableButtons( bool enabled ) {
             // check write protection first!
-            enabled = enabled && base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Off;
+            enabled = enabled && base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
             this.button1.Enabled = this.buttonCommit.Enabled = enabled;
         }
 

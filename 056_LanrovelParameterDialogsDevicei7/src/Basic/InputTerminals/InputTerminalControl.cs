@@ -124,7 +124,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.InputTerminals
             Boolean parameterAccessLocked = applicationController?.IsSwitchSet(ApplicationSwitches.ParameterAccessLocked) ?? false;
             // Editing needs write protection Off and no parameter-access lock. Either one alone
             // disables it.
-            if (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Off && !parameterAccessLocked)
+            if (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked && !parameterAccessLocked)
                 writeEnabled = true;
             else
                 writeEnabled = false;

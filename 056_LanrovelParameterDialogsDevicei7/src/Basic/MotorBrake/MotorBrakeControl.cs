@@ -411,7 +411,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorBrake
 
             // Editing is allowed only when write protection is Enabled and the SystemSetup switch
             // is not set.
-            enabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Enabled
+            enabled = this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked
                       && !applicationSwitchSet;
 
             // Re-applies the new enabled state to the controls that follow it.

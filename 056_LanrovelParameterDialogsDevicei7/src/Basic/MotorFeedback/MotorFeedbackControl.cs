@@ -352,7 +352,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
 
             CalculateIncrementsPerRevolution1 calculateIncrementsPerRevolution1 = new CalculateIncrementsPerRevolution1();
             // The dialog gets write access only when the container reports no write protection.
-            calculateIncrementsPerRevolution1.Initialize(this.Device, this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.None);
+            calculateIncrementsPerRevolution1.Initialize(this.Device, this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked);
             calculateIncrementsPerRevolution1.ShowDialog();
             calculateIncrementsPerRevolution1.Dispose();
 
@@ -368,7 +368,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
             var calculateChange = sender as Button;
 
             CalculateIncrementsPerRevolution2 calculateIncrementsPerRevolution2 = new CalculateIncrementsPerRevolution2();
-            calculateIncrementsPerRevolution2.Initialize(this.Device, this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.None);
+            calculateIncrementsPerRevolution2.Initialize(this.Device, this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked);
             calculateIncrementsPerRevolution2.ShowDialog();
             calculateIncrementsPerRevolution2.Dispose();
 

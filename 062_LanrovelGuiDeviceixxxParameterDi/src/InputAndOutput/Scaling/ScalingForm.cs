@@ -233,7 +233,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
 
       ParameterControl pc = control as ParameterControl;
       if (pc != null) {
-        pc.SetWriteProtection(writeProtectionState != WriteProtectionState.Disabled);
+        pc.SetWriteProtection(writeProtectionState != WriteProtectionState.Unlocked);
       }
       foreach (Control c in control.Controls) {
         SetWriteProtection(c, writeProtectionState);

@@ -207,7 +207,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic
             bool presetSwitch = this.applicationControllerManager?.IsSwitchSet(ApplicationSwitches.PServiceActive) ?? false;
 
             var isWritable = (this.ParameterDialogContainer.WriteProtectionState ==
-                WriteProtectionState.NotWriteProtected) && (!presetSwitch);
+                WriteProtectionState.Unlocked) && (!presetSwitch);
 
             this.buttonResetFollowingErrPanel.Enabled = isWritable && (this.connectionState == ConnectionState.Online);
         }

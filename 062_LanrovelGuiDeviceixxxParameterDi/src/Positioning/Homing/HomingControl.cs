@@ -176,7 +176,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing
 
             // Both conditions are required: the settings must be editable and the device must not
             // be online.
-            this.buttonHoming.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Editable) && isOnline == false;
+            this.buttonHoming.Enabled = (this.ParameterDialogContainer.WriteProtectionState == Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked) && isOnline == false;
         }
         #endregion
 
