@@ -16,7 +16,7 @@ namespace Lanrovel.Engineering.WpfInfrastructure
 
         #region construction
 
-        public SimpleDelegateCommand(Action action, bool isExecutable)
+        public SimpleDelegateCommand(System.Action action, bool isExecutable)
         {
             Action = action;
             IsExecutable = isExecutable;
@@ -26,7 +26,7 @@ namespace Lanrovel.Engineering.WpfInfrastructure
 
         #region public properties        
 
-        public Action Action { get; set; }
+        public System.Action Action { get; set; }
         
         public bool IsExecutable
         {

@@ -1,0 +1,24 @@
+namespace Lanrovel.Engineering.HelpManager.Contracts.Model
+{
+    using System;
+
+    /// <summary>
+    /// Tells the kind of help target that a control or dialog is.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]
+    public sealed class HelpContextTypeAttribute : Attribute
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="HelpContextTypeAttribute"/> class.
+        /// </summary>
+        public HelpContextTypeAttribute (HelpTargetContext helpTargetContext)
+        {
+            this.HelpTargetContext = helpTargetContext;
+        }
+
+        /// <summary>
+        /// Gets the kind of help target.
+        /// </summary>
+        public HelpTargetContext HelpTargetContext { get; }
+    }
+}

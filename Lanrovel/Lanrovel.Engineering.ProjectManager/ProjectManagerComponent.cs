@@ -1,0 +1,171 @@
+namespace Lanrovel.Engineering.ProjectManager
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Model.ProjectManager;
+
+    /// <summary>
+    /// The project manager: a project that holds the online folder from the start; offline folders and devices
+    /// are added under them. Adding or removing an element modifies its parent.
+    /// </summary>
+    [Component]
+    public class ProjectManagerComponent : IProjectManager
+    {
+        private readonly object treeLock = new object();
+        private readonly Dictionary<IProjectElement, IProjectElement> parents = new Dictionary<IProjectElement, IProjectElement>();
+        private readonly Dictionary<IProjectElement, List<IProjectElement>> children = new Dictionary<IProjectElement, List<IProjectElement>>();
+        private readonly HashSet<IProjectElement> modified = new HashSet<IProjectElement>();
+        private readonly Dictionary<Tuple<IProjectElement, Type>, IDataElement> dataElements = new Dictionary<Tuple<IProjectElement, Type>, IDataElement>();
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProjectManagerComponent"/> class: a project holding the online folder.
+        /// </summary>
+        public ProjectManagerComponent ()
+        {
+            this.CurrentProject = new Project("Project", this.GetParent);
+            this.children[this.CurrentProject] = new List<IProjectElement>();
+            this.OnlineFolder = new OnlineFolder("Online devices", this.GetParent);
+            this.AddProjectElement(this.OnlineFolder, this.CurrentProject);
+            this.modified.Clear();
+        }
+
+        /// <inheritdoc/>
+        public event EventHandler<ProjectElementEventArgs> ProjectElementAdded;
+
+        /// <inheritdoc/>
+        public event EventHandler<ProjectElementsEventArgs> ProjectElementsRemoved;
+
+        /// <inheritdoc/>
+        public IProject CurrentProject { get; }
+
+        /// <inheritdoc/>
+        public IOnlineFolder OnlineFolder { get; }
+
+        /// <inheritdoc/>
+        public IProjectElement GetParent (IProjectElement projectElement)
+        {
+            lock (this.treeLock)
+            {
+                return projectElement != null && this.parents.TryGetValue(projectElement, out var parent) ? parent : null;
+            }
+        }
+
+        /// <inheritdoc/>
+        public IEnumerable<IProjectElement> GetChildren (IProjectElement projectElement)
+        {
+            lock (this.treeLock)
+            {
+                return projectElement != null && this.children.TryGetValue(projectElement, out var list) ? list.ToList() : new List<IProjectElement>();
+            }
+        }
+
+        /// <inheritdoc/>
+        public void AddProjectElement (IProjectElement projectElement, IProjectElement parent)
+        {
+            if (projectElement == null)
+            {
+                throw new ArgumentNullException(nameof(projectElement));
+            }
+            lock (this.treeLock)
+            {
+                if (parent == null || !this.children.ContainsKey(parent))
+                {
+                    throw new ArgumentException("The parent is not an element of the project.", nameof(parent));
+                }
+                if (this.parents.ContainsKey(projectElement))
+                {
+                    throw new ArgumentException("The element is already in the project.", nameof(projectElement));
+                }
+                this.parents[projectElement] = parent;
+                this.children[parent].Add(projectElement);
+                this.children[projectElement] = new List<IProjectElement>();
+                this.modified.Add(parent);
+            }
+            this.ProjectElementAdded?.Invoke(this, new ProjectElementEventArgs(projectElement));
+        }
+
+        /// <inheritdoc/>
+        public void RemoveProjectElements (IEnumerable<IProjectElement> projectElements)
+        {
+            var removed = new List<IProjectElement>();
+            lock (this.treeLock)
+            {
+                foreach (var projectElement in projectElements.ToList())
+                {
+                    // The project and an element removed before (or with its folder) are left alone.
+                    if (!this.parents.TryGetValue(projectElement, out var parent))
+                    {
+                        continue;
+                    }
+                    this.children[parent].Remove(projectElement);
+                    this.modified.Add(parent);
+                    this.RemoveTree(projectElement, removed);
+                }
+            }
+            if (removed.Count > 0)
+            {
+                this.ProjectElementsRemoved?.Invoke(this, new ProjectElementsEventArgs(removed));
+            }
+        }
+
+        /// <inheritdoc/>
+        public bool IsModified (IProjectElement projectElement, bool includeChildren)
+        {
+            lock (this.treeLock)
+            {
+                return this.modified.Contains(projectElement)
+                    || (includeChildren && this.GetChildren(projectElement).Any(child => this.IsModified(child, true)));
+            }
+        }
+
+        /// <inheritdoc/>
+        public void SetModified (IProjectElement projectElement, bool modified)
+        {
+            lock (this.treeLock)
+            {
+                if (modified)
+                {
+                    this.modified.Add(projectElement);
+                }
+                else
+                {
+                    this.modified.Remove(projectElement);
+                }
+            }
+        }
+
+        /// <inheritdoc/>
+        public T GetDataElement<T> (IProjectElement projectElement) where T : IDataElement, new()
+        {
+            var key = Tuple.Create(projectElement, typeof(T));
+            lock (this.treeLock)
+            {
+                if (!this.dataElements.TryGetValue(key, out var dataElement))
+                {
+                    dataElement = new T();
+                    dataElement.Initialize(projectElement);
+                    this.dataElements[key] = dataElement;
+                }
+                return (T)dataElement;
+            }
+        }
+
+        private void RemoveTree (IProjectElement projectElement, List<IProjectElement> removed)
+        {
+            foreach (var child in this.children[projectElement].ToList())
+            {
+                this.RemoveTree(child, removed);
+            }
+            this.children.Remove(projectElement);
+            this.parents.Remove(projectElement);
+            this.modified.Remove(projectElement);
+            foreach (var key in this.dataElements.Keys.Where(k => k.Item1 == projectElement).ToList())
+            {
+                this.dataElements.Remove(key);
+            }
+            removed.Add(projectElement);
+        }
+    }
+}
