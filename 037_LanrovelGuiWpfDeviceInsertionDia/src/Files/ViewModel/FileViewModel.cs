@@ -18,7 +18,7 @@ namespace Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel
         [Dependency]
         public IDeviceStrategyManager DeviceStrategyManager { get; set; }
 
-        public FileViewModel(TreeElement parent, IDeviceFile deviceFile, Action propertyChangedCallback, string axis, string key)
+        public FileViewModel(TreeElement parent, IDeviceFile deviceFile, System.Action propertyChangedCallback, string axis, string key)
             : base(parent, deviceFile.File?.Name, propertyChangedCallback)
         {
             this.DeviceFile = deviceFile;

@@ -21,12 +21,12 @@ namespace Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel
     public class FolderViewModel : TreeElement
     {
         private readonly DirectoryInfo directory;
-        private readonly Action propertyChangedCallback;
+        private readonly System.Action propertyChangedCallback;
         private readonly ObservableCollection<TreeElement> children = new ObservableCollection<TreeElement>();
         private bool isExpanded;
         private string description;
         private Dispatcher dispatcher;
-        public FolderViewModel(TreeElement parent, DirectoryInfo directory, bool searchFiles, Action propertyChangedCallback)
+        public FolderViewModel(TreeElement parent, DirectoryInfo directory, bool searchFiles, System.Action propertyChangedCallback)
             : base(parent, directory.Name, propertyChangedCallback)
         {
             this.directory = directory;
@@ -79,7 +79,7 @@ namespace Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel
 
             if (!this.dispatcher.CheckAccess())
             {
-                this.dispatcher.Invoke(new Action(() => this.UpdateParent(parent)));
+                this.dispatcher.Invoke(new System.Action(() => this.UpdateParent(parent)));
                 return;
             }
 
@@ -351,7 +351,7 @@ namespace Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel
             // thread.
             if (!this.dispatcher.CheckAccess())
             {
-                this.dispatcher.Invoke(new Action(this.UpdateChildren));
+                this.dispatcher.Invoke(new System.Action(this.UpdateChildren));
                 return;
             }
 
