@@ -1,14 +1,49 @@
 namespace Lanrovel.EASYStarter
 {
+    using System;
+    using System.Collections.Generic;
     using System.Drawing;
+    using System.Linq;
     using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Action.Contracts.Model;
+    using Lanrovel.Engineering.Action.Contracts.Services;
+    using Lanrovel.Engineering.AddInManagement;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Model;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ApplicationLogic.Contracts.Model;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Navigator.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Gui.Action;
+    using Lanrovel.Gui.DeviceInsertionControls;
+    using Lanrovel.Gui.DeviceInsertionControls.DeviceInsertion;
+    using Lanrovel.Gui.DeviceToolbox.DeviceViewModel;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Model.ProjectManager;
 
     /// <summary>
     /// The main window of the program: menu, tool bar, the project's navigator and the tabs of the selected device,
-    /// status bar.
+    /// status bar. The navigator shows the project's folders and their devices as part 040's device view models; the
+    /// tabs are the controls that the add-ins give for the selected device, in their order, each created when its
+    /// tab is first shown and released when another device is selected.
     /// </summary>
     public class MainForm : Form
     {
+        /// <summary>
+        /// The name of the action group that the tool bar shows.
+        /// </summary>
+        public const string ToolbarGroupName = "Toolbar";
+
+        private readonly Dictionary<TabPage, IAddInControl> addInControls = new Dictionary<TabPage, IAddInControl>();
+        private IProjectManager projectManager;
+        private INavigator navigator;
+        private AddInManager addInManager;
+        private IDevice shownDevice;
+        private IAddInControl shownControl;
+        private bool servicesConnected;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="MainForm"/> class.
         /// </summary>
@@ -18,6 +53,16 @@ namespace Lanrovel.EASYStarter
             this.StatusStrip = new StatusStrip { Name = "statusStrip" };
             this.StatusLabel = new ToolStripStatusLabel { Name = "statusLabel", Spring = true, TextAlign = ContentAlignment.MiddleLeft };
             this.StatusStrip.Items.Add(this.StatusLabel);
+            this.ToolBar = new ActionBarControl { Name = "toolBar", ActionGroupName = ToolbarGroupName, Dock = DockStyle.Top };
+            this.NavigatorTree = new TreeView { Name = "navigatorTree", Dock = DockStyle.Fill, HideSelection = false };
+            this.NavigatorTree.AfterSelect += this.NavigatorTree_AfterSelect;
+            this.DeviceTabs = new TabControl { Name = "deviceTabs", Dock = DockStyle.Fill };
+            this.DeviceTabs.SelectedIndexChanged += this.DeviceTabs_SelectedIndexChanged;
+            var splitContainer = new SplitContainer { Name = "splitContainer", Dock = DockStyle.Fill, FixedPanel = FixedPanel.Panel1 };
+            splitContainer.Panel1.Controls.Add(this.NavigatorTree);
+            splitContainer.Panel2.Controls.Add(this.DeviceTabs);
+            this.Controls.Add(splitContainer);
+            this.Controls.Add(this.ToolBar);
             this.Controls.Add(this.StatusStrip);
             this.Controls.Add(this.MenuStrip);
             this.MainMenuStrip = this.MenuStrip;
@@ -25,6 +70,7 @@ namespace Lanrovel.EASYStarter
             this.Text = "EASY Starter";
             this.ClientSize = new Size(1024, 700);
             this.StartPosition = FormStartPosition.CenterScreen;
+            splitContainer.SplitterDistance = 260;
         }
 
         /// <summary>
@@ -41,5 +87,357 @@ namespace Lanrovel.EASYStarter
         /// Gets the text field of the status bar.
         /// </summary>
         public ToolStripStatusLabel StatusLabel { get; }
+
+        /// <summary>
+        /// Gets the tool bar: part 025's action bar on the "Toolbar" group.
+        /// </summary>
+        public ActionBarControl ToolBar { get; }
+
+        /// <summary>
+        /// Gets the navigator: a node per folder of the project, holding a node per device whose tag is the device's
+        /// view model.
+        /// </summary>
+        public TreeView NavigatorTree { get; }
+
+        /// <summary>
+        /// Gets the tabs of the selected device.
+        /// </summary>
+        public TabControl DeviceTabs { get; }
+
+        /// <summary>
+        /// Gets the action that inserts online devices.
+        /// </summary>
+        public IGenericAction InsertDevicesAction { get; private set; }
+
+        /// <summary>
+        /// Gets the action that removes the selected devices from the project.
+        /// </summary>
+        public IGenericAction RemoveDevicesAction { get; private set; }
+
+        /// <summary>
+        /// Takes the shell's services, once they are registered: the actions of the menu and the tool bar, the
+        /// project's elements and the navigator's selection.
+        /// </summary>
+        internal void ConnectServices ()
+        {
+            if (this.servicesConnected)
+            {
+                return;
+            }
+            this.servicesConnected = true;
+            this.projectManager = SystemManager.GetService<IProjectManager>();
+            this.navigator = SystemManager.GetService<INavigator>();
+            this.addInManager = (AddInManager)SystemManager.GetService<IAddInManager>();
+
+            this.CreateActions();
+            this.ToolBar.UpdateView();
+
+            foreach (var folder in this.projectManager.GetChildren(this.projectManager.CurrentProject))
+            {
+                this.AddNode(folder);
+            }
+            this.projectManager.ProjectElementAdded += this.ProjectManager_ProjectElementAdded;
+            this.projectManager.ProjectElementsRemoved += this.ProjectManager_ProjectElementsRemoved;
+            this.navigator.SelectionChanged += this.Navigator_SelectionChanged;
+            this.UpdateStatus();
+        }
+
+        /// <summary>
+        /// Returns the navigator's node of the element, or null.
+        /// </summary>
+        public TreeNode FindNode (IProjectElement projectElement)
+        {
+            return this.NavigatorTree.Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>()))
+                .FirstOrDefault(n => GetProjectElement(n) == projectElement);
+        }
+
+        /// <summary>
+        /// Shows the dialog that inserts devices of the layout.
+        /// </summary>
+        public void ShowInsertionDialog (DeviceInsertionLayout layout)
+        {
+            using (var form = new DevicesInsertionForm(layout))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <inheritdoc/>
+        protected override void OnLoad (EventArgs e)
+        {
+            this.ConnectServices();
+            base.OnLoad(e);
+        }
+
+        /// <inheritdoc/>
+        protected override void OnShown (EventArgs e)
+        {
+            base.OnShown(e);
+
+            // The program offers the insertion of devices at its start, while the project holds none.
+            if (!this.projectManager.GetChildren(this.projectManager.OnlineFolder).Any())
+            {
+                this.ShowInsertionDialog(new InsertLayout());
+            }
+        }
+
+        /// <inheritdoc/>
+        protected override void OnFormClosed (FormClosedEventArgs e)
+        {
+            this.ShowDevice(null);
+            base.OnFormClosed(e);
+        }
+
+        /// <inheritdoc/>
+        protected override void Dispose (bool disposing)
+        {
+            if (disposing && this.servicesConnected)
+            {
+                this.projectManager.ProjectElementAdded -= this.ProjectManager_ProjectElementAdded;
+                this.projectManager.ProjectElementsRemoved -= this.ProjectManager_ProjectElementsRemoved;
+                this.navigator.SelectionChanged -= this.Navigator_SelectionChanged;
+            }
+            base.Dispose(disposing);
+        }
+
+        private static IProjectElement GetProjectElement (TreeNode node)
+        {
+            return node?.Tag is Element element ? element.ProjectElement : node?.Tag as IProjectElement;
+        }
+
+        /// <summary>
+        /// Returns a tool bar image: the glyph drawn on a square.
+        /// </summary>
+        private static Image CreateImage (string glyph)
+        {
+            var bitmap = new Bitmap(32, 32);
+            using (var graphics = Graphics.FromImage(bitmap))
+            using (var font = new Font(FontFamily.GenericSansSerif, 18, FontStyle.Bold, GraphicsUnit.Pixel))
+            {
+                graphics.Clear(Color.Transparent);
+                TextRenderer.DrawText(graphics, glyph, font, new Rectangle(0, 0, 32, 32), SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+            return bitmap;
+        }
+
+        private void CreateActions ()
+        {
+            var actionManager = SystemManager.GetService<IActionManager>();
+            this.InsertDevicesAction = actionManager.CreateGenericAction("InsertDevicesAction", "Insert devices...", true, true, CreateImage("+"), ActionExecutionLevel.HighlyUsedCategory, action => this.ShowInsertionDialog(new InsertLayout()));
+            this.InsertDevicesAction.Description = "Searches the connected drives and inserts them as online devices.";
+            this.RemoveDevicesAction = actionManager.CreateGenericAction("RemoveDevicesAction", "Remove devices", false, true, CreateImage("-"), ActionExecutionLevel.HighlyUsedCategory, action => this.RemoveSelectedDevices());
+            this.RemoveDevicesAction.Description = "Removes the selected devices from the project.";
+            var openAction = actionManager.CreateGenericAction("OpenDeviceFilesAction", "Open device files...", true, true, null, ActionExecutionLevel.Application, action => this.ShowInsertionDialog(new OpenLayout()));
+            var exitAction = actionManager.CreateGenericAction("ExitAction", "Exit", true, true, null, ActionExecutionLevel.Application, action => this.Close());
+
+            var toolbar = actionManager.GetGroup(ToolbarGroupName);
+            if (toolbar == null)
+            {
+                toolbar = actionManager.CreateGroup();
+                actionManager.Register(ToolbarGroupName, toolbar);
+            }
+            var projectGroup = actionManager.CreateGroup();
+            projectGroup.Actions.Add(this.InsertDevicesAction);
+            projectGroup.Actions.Add(this.RemoveDevicesAction);
+            toolbar.Groups.Insert(0, projectGroup);
+
+            var fileMenu = new ToolStripMenuItem("&File") { Name = "fileMenu" };
+            foreach (var action in new IAction[] { this.InsertDevicesAction, this.RemoveDevicesAction, openAction, null, exitAction })
+            {
+                fileMenu.DropDownItems.Add(action == null ? (ToolStripItem)new ToolStripSeparator() : this.CreateMenuItem(action));
+            }
+            this.MenuStrip.Items.Add(fileMenu);
+        }
+
+        private ToolStripMenuItem CreateMenuItem (IAction action)
+        {
+            var item = new ToolStripMenuItem(action.Text) { Name = action.Name, Enabled = action.Enabled };
+            item.Click += (sender, e) => action.Execute();
+            action.PropertyChanged += (sender, e) => item.Enabled = action.Enabled;
+            return item;
+        }
+
+        private void RemoveSelectedDevices ()
+        {
+            this.projectManager.RemoveProjectElements(this.navigator.SelectedDevices.Cast<IProjectElement>().ToList());
+        }
+
+        private void AddNode (IProjectElement projectElement)
+        {
+            var parent = this.projectManager.GetParent(projectElement);
+            if (projectElement is IDevice device)
+            {
+                var parentNode = this.FindNode(parent);
+                if (parentNode == null)
+                {
+                    return;
+                }
+                var viewModel = this.CreateViewModel(device, parent is IOnlineFolder);
+                var node = new TreeNode(GetNodeText(viewModel)) { Name = device.Id.ToString(), Tag = viewModel };
+                parentNode.Nodes.Add(node);
+                parentNode.Expand();
+            }
+            else if (parent == this.projectManager.CurrentProject)
+            {
+                var node = new TreeNode(projectElement.DisplayName) { Name = projectElement.Id.ToString(), Tag = projectElement };
+                this.NavigatorTree.Nodes.Add(node);
+                foreach (var child in this.projectManager.GetChildren(projectElement))
+                {
+                    this.AddNode(child);
+                }
+            }
+        }
+
+        private static string GetNodeText (Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device viewModel)
+        {
+            return viewModel.ShowDeviceType ? viewModel.Text + " " + viewModel.DeviceType : viewModel.Text;
+        }
+
+        private Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device CreateViewModel (IDevice device, bool online)
+        {
+            var productName = SystemManager.GetService<IDescriptionManager>().GetDescription(device)?.ProductName ?? device.DeviceType;
+            var displayInfo = new DeviceDisplayInfo(device.DisplayName, productName, DeviceDisplayMode.J, true);
+            return online ? new OnlineDevice(device, displayInfo) : (Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device)new OfflineDevice(device, displayInfo, true);
+        }
+
+        private void ProjectManager_ProjectElementAdded (object sender, ProjectElementEventArgs e)
+        {
+            this.InvokeOnWindow(() => this.AddNode(e.ProjectElement));
+        }
+
+        private void ProjectManager_ProjectElementsRemoved (object sender, ProjectElementsEventArgs e)
+        {
+            this.InvokeOnWindow(() =>
+            {
+                foreach (var projectElement in e.ProjectElements)
+                {
+                    this.FindNode(projectElement)?.Remove();
+                }
+            });
+        }
+
+        private void InvokeOnWindow (System.Action action)
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(action);
+            }
+            else
+            {
+                action();
+            }
+        }
+
+        private void NavigatorTree_AfterSelect (object sender, TreeViewEventArgs e)
+        {
+            this.navigator.SelectElements(new[] { GetProjectElement(e.Node) });
+        }
+
+        private void Navigator_SelectionChanged (object sender, EventArgs e)
+        {
+            this.InvokeOnWindow(() =>
+            {
+                var selected = this.navigator.SelectedElements.FirstOrDefault();
+                var node = this.FindNode(selected);
+                if (node != null && this.NavigatorTree.SelectedNode != node)
+                {
+                    this.NavigatorTree.SelectedNode = node;
+                }
+                var devices = this.navigator.SelectedDevices;
+                this.RemoveDevicesAction.Enabled = devices.Count > 0;
+                this.ShowDevice(devices.Count == 1 ? devices[0] : null);
+                this.UpdateStatus();
+            });
+        }
+
+        /// <summary>
+        /// Replaces the tabs by those that the add-ins give for the device: the shown control is hidden and the
+        /// controls created are released to their add-ins.
+        /// </summary>
+        private void ShowDevice (IDevice device)
+        {
+            if (device == this.shownDevice)
+            {
+                return;
+            }
+            this.shownControl?.OnHideAddInControl();
+            this.shownControl = null;
+            foreach (var pair in this.addInControls)
+            {
+                pair.Key.Controls.Remove(pair.Value.AddInControl);
+                pair.Value.AddInControlDescription.AddIn.ReleaseAddInControl(pair.Value);
+            }
+            this.addInControls.Clear();
+            this.shownDevice = device;
+
+            this.DeviceTabs.SelectedIndexChanged -= this.DeviceTabs_SelectedIndexChanged;
+            foreach (TabPage page in this.DeviceTabs.TabPages.Cast<TabPage>().ToList())
+            {
+                this.DeviceTabs.TabPages.Remove(page);
+                page.Dispose();
+            }
+            if (device != null && this.addInManager != null)
+            {
+                foreach (var description in this.addInManager.GetControlDescriptions(device))
+                {
+                    this.DeviceTabs.TabPages.Add(new TabPage(description.Title) { Name = description.Id, Tag = description });
+                }
+            }
+            this.DeviceTabs.SelectedIndexChanged += this.DeviceTabs_SelectedIndexChanged;
+            this.ShowSelectedTab();
+        }
+
+        private void DeviceTabs_SelectedIndexChanged (object sender, EventArgs e)
+        {
+            this.ShowSelectedTab();
+        }
+
+        /// <summary>
+        /// Hides the control shown and shows that of the selected tab, created by its add-in on first show.
+        /// </summary>
+        private void ShowSelectedTab ()
+        {
+            var page = this.DeviceTabs.SelectedTab;
+            IAddInControl control = null;
+            if (page != null && this.addInControls.TryGetValue(page, out control) && control == this.shownControl)
+            {
+                return;
+            }
+            this.shownControl?.OnHideAddInControl();
+            this.shownControl = null;
+            if (page == null || this.shownDevice == null)
+            {
+                return;
+            }
+            if (control == null)
+            {
+                var description = (IAddInControlDescription)page.Tag;
+                control = description.AddIn.GetControl(description, this.shownDevice);
+                if (control == null)
+                {
+                    return;
+                }
+                control.AddInControl.Dock = DockStyle.Fill;
+                page.Controls.Add(control.AddInControl);
+                this.addInControls[page] = control;
+            }
+            this.shownControl = control;
+            control.OnShowAddInControl();
+        }
+
+        private void UpdateStatus ()
+        {
+            var device = this.shownDevice;
+            if (device == null)
+            {
+                this.StatusLabel.Text = string.Format("{0} online devices", this.projectManager.GetChildren(this.projectManager.OnlineFolder).Count());
+                return;
+            }
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            var connection = connectionManager.GetConnection(device);
+            this.StatusLabel.Text = connection == null
+                ? device.DisplayName
+                : string.Format("{0}: {1}, {2}", device.DisplayName, connectionManager.GetConnectionState(device), connectionManager.GetDisplayAddressPath(connection));
+        }
     }
 }

@@ -8,6 +8,8 @@ namespace Lanrovel.EASYStarter
     using System.Windows.Forms;
     using global::Engineering.ComponentModel.DeviceStrategies;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.Customization;
     using Lanrovel.Engineering.Customization.Contracts.Services;
     using Lanrovel.Engineering.WpfInfrastructure;
@@ -34,6 +36,7 @@ namespace Lanrovel.EASYStarter
             var modules = SystemManager.Initialize(mainForm);
             Register(modules);
             SystemManager.Startup();
+            var addInManager = StartUpAddIns();
 
             WindowInteropProvider.MainForm = mainForm;
             SystemManager.OnProgramInitialized(mainForm);
@@ -41,6 +44,7 @@ namespace Lanrovel.EASYStarter
 
             Application.Run(mainForm);
 
+            addInManager.ShutDownAddIns();
             SystemManager.RemoveTemporaryDirectory();
             return (int)SystemManager.ExitCode;
         }
@@ -79,17 +83,48 @@ namespace Lanrovel.EASYStarter
         }
 
         /// <summary>
-        /// Returns the types of the assembly that load; under Mono the WPF types don't.
+        /// Creates the add-ins of the library, injects their services and starts them, and returns the add-in manager
+        /// that holds them.
+        /// </summary>
+        internal static AddInManager StartUpAddIns ()
+        {
+            var addInManager = (AddInManager)SystemManager.GetService<IAddInManager>();
+            addInManager.StartUpAddIns(GetLoadableTypes(typeof(SystemManager).Assembly));
+            return addInManager;
+        }
+
+        /// <summary>
+        /// Returns the types of the assembly that load; under Mono the WPF types don't, nor the types built on them,
+        /// which throw when first used.
         /// </summary>
         private static IEnumerable<Type> GetLoadableTypes (Assembly assembly)
         {
+            Type[] types;
             try
             {
-                return assembly.GetTypes();
+                types = assembly.GetTypes();
             }
             catch (ReflectionTypeLoadException ex)
             {
-                return ex.Types.Where(t => t != null);
+                types = ex.Types;
+            }
+            return types.Where(t => t != null && Loads(t)).ToList();
+        }
+
+        /// <summary>
+        /// Returns whether the type loads with its base types and interfaces.
+        /// </summary>
+        private static bool Loads (Type type)
+        {
+            try
+            {
+                // Asking whether the type is an interface's sets up its class, which fails when a base type doesn't load.
+                typeof(IDisposable).IsAssignableFrom(type);
+                return true;
+            }
+            catch (TypeLoadException)
+            {
+                return false;
             }
         }
     }

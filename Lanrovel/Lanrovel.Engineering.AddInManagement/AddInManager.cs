@@ -4,7 +4,6 @@ namespace Lanrovel.Engineering.AddInManagement
     using System.Collections.Generic;
     using System.Drawing;
     using System.Linq;
-    using System.Reflection;
     using Lanrovel.Engineering.AddInManagement.Contracts.Model;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
 
@@ -31,22 +30,12 @@ namespace Lanrovel.Engineering.AddInManagement
         }
 
         /// <summary>
-        /// Creates each public, concrete <see cref="IAddIn"/> class of the assembly that loads, injects its services
-        /// and starts it. An add-in that fails to start is traced and left out.
+        /// Creates each public, concrete <see cref="IAddIn"/> class of the types (those of an assembly that load),
+        /// injects its services and starts it. An add-in that fails to start is traced and left out.
         /// </summary>
-        public void StartUpAddIns (Assembly assembly)
+        public void StartUpAddIns (IEnumerable<Type> types)
         {
-            Type[] types;
-            try
-            {
-                types = assembly.GetTypes();
-            }
-            catch (ReflectionTypeLoadException ex)
-            {
-                types = ex.Types.Where(t => t != null).ToArray();
-            }
-
-            foreach (var type in types.Where(t => t.IsClass && !t.IsAbstract && t.IsPublic && typeof(IAddIn).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null))
+            foreach (var type in types.Where(t => t.IsClass && !t.IsAbstract && t.IsVisible && typeof(IAddIn).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null))
             {
                 try
                 {

@@ -1,9 +1,9 @@
 namespace Lanrovel.Engineering.ApplicationLogic.Contracts.Services
 {
     using System;
+    using System.Collections;
     using System.Collections.Generic;
     using System.IO;
-    using System.Windows.Data;
     using System.Xml;
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Model;
     using Lanrovel.Model.Device;
@@ -21,9 +21,9 @@ namespace Lanrovel.Engineering.ApplicationLogic.Contracts.Services
         IOfflineFolder OfflineFolderRoot { get; }
 
         /// <summary>
-        /// Gets the view models of the offline devices, in the order the navigator shows them.
+        /// Gets the offline devices, in the order they were opened.
         /// </summary>
-        ListCollectionView OfflineDevicesCollectionView { get; }
+        IList OfflineDevicesCollectionView { get; }
 
         /// <summary>
         /// Returns the directory that the element's offline data was opened from, or null when it was never saved.

@@ -1,10 +1,10 @@
 namespace Lanrovel.Engineering.ApplicationLogic
 {
     using System;
+    using System.Collections;
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
-    using System.Windows.Data;
     using System.Xml;
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Model;
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
@@ -28,10 +28,10 @@ namespace Lanrovel.Engineering.ApplicationLogic
         /// <inheritdoc/>
         public IOfflineFolder OfflineFolderRoot { get; private set; }
 
-        /// <summary>
-        /// Gets null: the navigator keeps the view models of the offline devices.
-        /// </summary>
-        public ListCollectionView OfflineDevicesCollectionView => null;
+        /// <inheritdoc/>
+        public IList OfflineDevicesCollectionView => this.OfflineFolderRoot == null
+            ? new List<IProjectElement>()
+            : SystemManager.GetService<IProjectManager>().GetChildren(this.OfflineFolderRoot).ToList();
 
         /// <inheritdoc/>
         public DirectoryInfo GetSourceDirectory (IProjectElement projectElement)

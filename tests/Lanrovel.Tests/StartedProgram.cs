@@ -6,7 +6,7 @@ namespace Lanrovel.Tests
     using Lanrovel.Engineering;
 
     /// <summary>
-    /// Runs the main program's start once for all tests, as Program.Main does, without the window's message loop:
+    /// Runs the main program's start once for all tests, as Program.Main does (add-ins included), without the window's message loop:
     /// the system manager may be initialized only once in a process.
     /// </summary>
     public static class StartedProgram
@@ -17,6 +17,7 @@ namespace Lanrovel.Tests
             var modules = SystemManager.Initialize(form);
             Program.Register(modules);
             SystemManager.Startup();
+            Program.StartUpAddIns();
             return form;
         });
 

@@ -1,0 +1,95 @@
+namespace Lanrovel.Tests.Shell
+{
+    using System.Linq;
+    using Lanrovel.EASYStarter;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Navigator.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Gui.DeviceInsertion.Common;
+    using Lanrovel.Gui.DeviceInsertionControls.Online;
+    using Lanrovel.Gui.DeviceToolbox.DeviceViewModel;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Model.ProjectManager;
+    using Xunit;
+
+    /// <summary>
+    /// The online search control finds the simulated drives through the connection manager and inserts the chosen
+    /// ones into the project, where the main window's navigator shows them.
+    /// </summary>
+    public class DeviceInsertionTests
+    {
+        [Fact]
+        public void TheSearchIdentifiesTheSimulatedDrivesByTheNameTheyReport ()
+        {
+            StartedProgram.Start();
+            using (var control = new SearchOnlineDevicesControl())
+            {
+                control.ExecuteAction();
+
+                Assert.Equal(
+                    new[] { "i950 servo inverter", "8400 HighLine C", "i550 frequency inverter" },
+                    control.FoundDevices.OrderBy(f => f.Connection.Id).Select(f => f.Description?.ProductName));
+                Assert.Equal(DialogState.Enabled, control.CurrentState.DialogState);
+            }
+        }
+
+        [Fact]
+        public void AnInsertedDriveIsConnectedInTheProjectAndTheNavigatorAndRemovingItTakesItOut ()
+        {
+            StartedProgram.Start();
+            var projectManager = SystemManager.GetService<IProjectManager>();
+            using (var mainForm = new MainForm())
+            using (var control = new SearchOnlineDevicesControl())
+            {
+                mainForm.ConnectServices();
+                control.ExecuteAction();
+                foreach (var found in control.FoundDevices)
+                {
+                    found.IsChosen = found.Connection.Id == "127.0.0.1:5001";
+                }
+                var finished = false;
+                control.InsertionFinished += (sender, e) => finished = !e.HasError;
+
+                control.ExecuteAction();
+
+                Assert.True(finished);
+                var device = projectManager.GetChildren(projectManager.OnlineFolder).OfType<IDevice>().Last();
+                Assert.Equal("i950", device.DeviceType);
+                Assert.Equal(ConnectionState.Online, SystemManager.GetService<IConnectionManager>().GetConnectionState(device));
+                var node = mainForm.FindNode(device);
+                Assert.IsType<OnlineDevice>(node.Tag);
+                Assert.Same(mainForm.FindNode(projectManager.OnlineFolder), node.Parent);
+
+                mainForm.NavigatorTree.SelectedNode = node;
+                Assert.Equal(new[] { device }, SystemManager.GetService<INavigator>().SelectedOnlineDevices);
+
+                mainForm.RemoveDevicesAction.Execute();
+
+                Assert.DoesNotContain(device, projectManager.GetChildren(projectManager.OnlineFolder));
+                Assert.Null(mainForm.FindNode(device));
+                Assert.Empty(SystemManager.GetService<INavigator>().SelectedElements);
+            }
+        }
+
+        [Fact]
+        public void RemovingAFolderRemovesItsDevicesInOneEvent ()
+        {
+            StartedProgram.Start();
+            var projectManager = SystemManager.GetService<IProjectManager>();
+            var folder = new Engineering.ProjectManager.OfflineFolder("Offline", projectManager.GetParent);
+            projectManager.AddProjectElement(folder, projectManager.CurrentProject);
+            var device = new Implementations.Device.Management.Device("i550", "Drive");
+            projectManager.AddProjectElement(device, folder);
+            ProjectElementsEventArgs removed = null;
+            projectManager.ProjectElementsRemoved += (sender, e) => removed = e;
+
+            projectManager.RemoveProjectElements(new IProjectElement[] { folder, device });
+
+            Assert.Equal(new IProjectElement[] { device, folder }, removed.ProjectElements);
+            Assert.Null(projectManager.GetParent(device));
+            Assert.Throws<System.ArgumentException>(() => projectManager.AddProjectElement(device, folder));
+        }
+    }
+}
