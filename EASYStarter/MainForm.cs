@@ -296,7 +296,8 @@ namespace Lanrovel.EASYStarter
         private Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device CreateViewModel (IDevice device, bool online)
         {
             var productName = SystemManager.GetService<IDescriptionManager>().GetDescription(device)?.ProductName ?? device.DeviceType;
-            var displayInfo = new DeviceDisplayInfo(device.DisplayName, productName, DeviceDisplayMode.J, true);
+            var displayMode = device.DisplayName == productName ? DeviceDisplayMode.Name : DeviceDisplayMode.J;
+            var displayInfo = new DeviceDisplayInfo(device.DisplayName, productName, displayMode, true);
             return online ? new OnlineDevice(device, displayInfo) : (Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device)new OfflineDevice(device, displayInfo, true);
         }
 

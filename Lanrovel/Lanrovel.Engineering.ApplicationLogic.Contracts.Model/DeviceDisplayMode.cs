@@ -6,12 +6,17 @@ namespace Lanrovel.Engineering.ApplicationLogic.Contracts.Model
     public enum DeviceDisplayMode
     {
         /// <summary>
+        /// By its name alone, which is its product name.
+        /// </summary>
+        Name,
+
+        /// <summary>
         /// By its name, followed by its product type.
         /// </summary>
         J,
 
         /// <summary>
-        /// By its product type alone, the device having no name of its own.
+        /// By the name that the program gave it, followed by its product type.
         /// </summary>
         N
     }

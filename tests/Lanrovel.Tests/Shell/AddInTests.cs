@@ -3,6 +3,7 @@ namespace Lanrovel.Tests.Shell
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
+    using Lanrovel.AddIn.ParameterList;
     using Lanrovel.EASYStarter;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement;
@@ -17,7 +18,7 @@ namespace Lanrovel.Tests.Shell
 
     /// <summary>
     /// The add-in manager starts the add-ins that it finds and the main window shows their tabs for the selected
-    /// device. No add-in part is in the build yet, so the add-in is this one: two tabs for an i950, none else.
+    /// device: part 068's parameter list, and this test's add-in with two tabs for an i950.
     /// </summary>
     public class AddInTests
     {
@@ -40,14 +41,23 @@ namespace Lanrovel.Tests.Shell
         }
 
         [Fact]
-        public void TheAddInFoundIsStartedWithItsServicesAndListsItsTabsInTheirOrderForTheDevicesItAppliesTo ()
+        public void TheLibrarysAddInIsStartedAndListsItsTabForADeviceAndNoneForAFolder ()
+        {
+            StartedProgram.Start();
+
+            Assert.Single(AddInManager.AddIns.OfType<ParameterListAddIn>());
+            Assert.Equal(new[] { "Device - all parameters" }, AddInManager.GetControlDescriptions(CreateDevice("i550")).Select(d => d.Title));
+            Assert.Empty(AddInManager.GetControlDescriptions(SystemManager.GetService<IProjectManager>().OnlineFolder));
+        }
+
+        [Fact]
+        public void AnAddInFoundIsStartedWithItsServicesAndItsTabsAreListedInTheirOrderAmongTheOthers ()
         {
             var addIn = StartedAddIn();
 
             Assert.True(addIn.Started);
             Assert.Same(AddInManager, addIn.AddInManager);
-            Assert.Equal(new[] { "Diagnosis", "Settings" }, AddInManager.GetControlDescriptions(CreateDevice("i950")).Select(d => d.Title));
-            Assert.Empty(AddInManager.GetControlDescriptions(CreateDevice("i550")));
+            Assert.Equal(new[] { "Diagnosis", "Settings", "Device - all parameters" }, AddInManager.GetControlDescriptions(CreateDevice("i950")).Select(d => d.Title));
         }
 
         [Fact]
@@ -64,13 +74,13 @@ namespace Lanrovel.Tests.Shell
                 projectManager.AddProjectElement(other, projectManager.OnlineFolder);
 
                 SystemManager.GetService<INavigator>().SelectElement(drive);
-                Assert.Equal(new[] { "Diagnosis", "Settings" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.Equal(new[] { "Diagnosis", "Settings", "Device - all parameters" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
                 var shown = addIn.Controls.Single();
                 Assert.Same(shown.AddInControl, mainForm.DeviceTabs.TabPages[0].Controls[0]);
                 Assert.True(shown.IsShown);
 
                 mainForm.NavigatorTree.SelectedNode = mainForm.FindNode(other);
-                Assert.Empty(mainForm.DeviceTabs.TabPages);
+                Assert.Equal(new[] { "Device - all parameters" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
                 Assert.False(shown.IsShown);
                 Assert.Empty(addIn.Controls);
 
