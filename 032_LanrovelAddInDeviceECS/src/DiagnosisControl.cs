@@ -9,7 +9,7 @@ namespace Lanrovel.AddIn.DeviceECS
     using Lanrovel.Gui.Action;
     using Lanrovel.Gui.Common;
     using Lanrovel.Gui.DiagnosisControl;
-    using Lanrovel.Gui.HelpManager;
+    using Lanrovel.GUI.HelpManager;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using System;

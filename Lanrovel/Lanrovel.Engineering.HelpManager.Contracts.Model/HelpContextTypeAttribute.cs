@@ -17,8 +17,22 @@ namespace Lanrovel.Engineering.HelpManager.Contracts.Model
         }
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="HelpContextTypeAttribute"/> class for a help target with a name.
+        /// </summary>
+        public HelpContextTypeAttribute (HelpTargetContext helpTargetContext, string helpContextName)
+            : this(helpTargetContext)
+        {
+            this.HelpContextName = helpContextName;
+        }
+
+        /// <summary>
         /// Gets the kind of help target.
         /// </summary>
         public HelpTargetContext HelpTargetContext { get; }
+
+        /// <summary>
+        /// Gets the name of the help target, or null.
+        /// </summary>
+        public string HelpContextName { get; }
     }
 }

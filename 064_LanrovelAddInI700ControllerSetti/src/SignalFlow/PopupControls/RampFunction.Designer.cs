@@ -9,7 +9,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
 using Lanrovel.Gui.GraphicsToolbox;
-using Lanrovel.Gui.HelpManager;
+using Lanrovel.GUI.HelpManager;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Gui.SignalflowToolbox;
 using Lanrovel.Model.Device;

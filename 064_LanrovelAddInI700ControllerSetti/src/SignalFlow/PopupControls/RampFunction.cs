@@ -10,7 +10,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Logic;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
-using Lanrovel.Gui.HelpManager;
+using Lanrovel.GUI.HelpManager;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Gui.SignalflowToolbox;
 using Lanrovel.Gui.GraphicsToolbox;

@@ -1,0 +1,103 @@
+namespace Lanrovel.Engineering.HelpManager
+{
+    using System;
+    using System.IO;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering.HelpManager.Contracts.Services;
+    using Lanrovel.Engineering.HelpManager.Contracts.Services.Utilities;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Model.Device;
+
+    /// <summary>
+    /// The help manager: a device's help is the file Help/&lt;device type&gt;.chm beside the program, a parameter's
+    /// help the topic of its index or code in its device's file; the program's own help is Help/EASYStarter.chm.
+    /// The hints of parameters are in the folder Help/ParameterHints.
+    /// </summary>
+    [Component]
+    public class HelpManagerComponent : IHelpChmFiles, IHelpProviderFactory
+    {
+        private const string ProgramHelpFileName = "EASYStarter.chm";
+
+        private readonly ITracing tracing = SystemManager.GetTracing(typeof(HelpManagerComponent));
+
+        /// <summary>
+        /// Gets the folder of the help files.
+        /// </summary>
+        public static DirectoryInfo HelpDirectory => new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Help"));
+
+        /// <inheritdoc/>
+        public IHelpProvider GetDeviceHelpProvider (IDevice device)
+        {
+            return this.GetDeviceHelpProvider(device, 0);
+        }
+
+        /// <inheritdoc/>
+        public IHelpProvider GetDeviceHelpProvider (IDevice device, long topicId)
+        {
+            return new HelpProvider(device == null ? null : Path.Combine(HelpDirectory.FullName, device.DeviceType + ".chm"), topicId);
+        }
+
+        /// <inheritdoc/>
+        public IHelpProvider GetDeviceModuleHelpProvider (IDeviceModule deviceModule)
+        {
+            return this.GetDeviceHelpProvider(deviceModule?.Parent as IDevice);
+        }
+
+        /// <inheritdoc/>
+        public IHelpProvider GetParameterHelpProvider (IParameter parameter)
+        {
+            var device = SystemManager.GetService<IParameterManager>().GetDevice(parameter);
+            var topicId = parameter.Id is IndexId indexId ? indexId.Index : (parameter.Id as CodeId)?.Code ?? 0;
+            return this.GetDeviceHelpProvider(device, topicId);
+        }
+
+        /// <inheritdoc/>
+        public bool HelpFileExists (IHelpProvider helpProvider, HelpFileSearchPrecision precision)
+        {
+            return this.FindHelpFile(helpProvider, precision) != null;
+        }
+
+        /// <inheritdoc/>
+        public bool GetProductUsesParameterHintFeature ()
+        {
+            return Directory.Exists(Path.Combine(HelpDirectory.FullName, "ParameterHints"));
+        }
+
+        /// <summary>
+        /// Shows the provider's help file at its topic; without it, the program's help; without that, nothing.
+        /// </summary>
+        public void ShowHelp (IHelpProvider helpProvider)
+        {
+            var file = this.FindHelpFile(helpProvider, HelpFileSearchPrecision.ReflectionOrRelated);
+            if (file == null)
+            {
+                this.tracing.Warn("No help file for {0}.", helpProvider?.DeviceFileUrl);
+                return;
+            }
+            var parent = SystemManager.Main as Control;
+            if (file == helpProvider.DeviceFileUrl && helpProvider.TopicId != 0)
+            {
+                Help.ShowHelp(parent, file, HelpNavigator.TopicId, helpProvider.TopicId.ToString());
+            }
+            else
+            {
+                Help.ShowHelp(parent, file);
+            }
+        }
+
+        /// <summary>
+        /// Returns the provider's help file when it exists, else with <see cref="HelpFileSearchPrecision.ReflectionOrRelated"/>
+        /// the program's help file when that exists, else null.
+        /// </summary>
+        private string FindHelpFile (IHelpProvider helpProvider, HelpFileSearchPrecision precision)
+        {
+            if (helpProvider?.DeviceFileUrl != null && File.Exists(helpProvider.DeviceFileUrl))
+            {
+                return helpProvider.DeviceFileUrl;
+            }
+            var programHelpFile = Path.Combine(HelpDirectory.FullName, ProgramHelpFileName);
+            return precision == HelpFileSearchPrecision.ReflectionOrRelated && File.Exists(programHelpFile) ? programHelpFile : null;
+        }
+    }
+}
