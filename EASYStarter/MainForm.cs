@@ -42,6 +42,7 @@ namespace Lanrovel.EASYStarter
         private AddInManager addInManager;
         private IDevice shownDevice;
         private IAddInControl shownControl;
+        private IActionGroup projectActionGroup;
         private bool servicesConnected;
 
         /// <summary>
@@ -196,6 +197,7 @@ namespace Lanrovel.EASYStarter
                 this.projectManager.ProjectElementAdded -= this.ProjectManager_ProjectElementAdded;
                 this.projectManager.ProjectElementsRemoved -= this.ProjectManager_ProjectElementsRemoved;
                 this.navigator.SelectionChanged -= this.Navigator_SelectionChanged;
+                SystemManager.GetService<IActionManager>().GetGroup(ToolbarGroupName).Groups.Remove(this.projectActionGroup);
             }
             base.Dispose(disposing);
         }
@@ -236,10 +238,10 @@ namespace Lanrovel.EASYStarter
                 toolbar = actionManager.CreateGroup();
                 actionManager.Register(ToolbarGroupName, toolbar);
             }
-            var projectGroup = actionManager.CreateGroup();
-            projectGroup.Actions.Add(this.InsertDevicesAction);
-            projectGroup.Actions.Add(this.RemoveDevicesAction);
-            toolbar.Groups.Insert(0, projectGroup);
+            this.projectActionGroup = actionManager.CreateGroup();
+            this.projectActionGroup.Actions.Add(this.InsertDevicesAction);
+            this.projectActionGroup.Actions.Add(this.RemoveDevicesAction);
+            toolbar.Groups.Insert(0, this.projectActionGroup);
 
             var fileMenu = new ToolStripMenuItem("&File") { Name = "fileMenu" };
             foreach (var action in new IAction[] { this.InsertDevicesAction, this.RemoveDevicesAction, openAction, null, exitAction })
