@@ -1,39 +1,34 @@
 namespace Lanrovel.Engineering.AddInManagement.Contracts.Model
 {
     /// <summary>
-    /// An add-in of the main program: it gives the tabs (controls) that it shows for a context (a device).
+    /// An add-in of the main program: it is started at start and shut down at exit, and gives the controls
+    /// (tabs) that it shows for a context such as the selected device.
     /// </summary>
     public interface IAddIn
     {
         /// <summary>
-        /// Starts the add-in, after its services are injected.
+        /// Starts the add-in once its services are injected.
         /// </summary>
-        void StartUpAddIn();
+        void StartUpAddIn ();
 
         /// <summary>
-        /// Shuts the add-in down, at the end of the program.
+        /// Shuts the add-in down at the program's exit.
         /// </summary>
-        void ShutDownAddIn();
+        void ShutDownAddIn ();
 
         /// <summary>
-        /// Gives the descriptions of the controls that the add-in shows for a context, in their order.
+        /// Returns the descriptions of the controls that the add-in shows for the context, or null for none.
         /// </summary>
-        /// <param name="context">The context (a device).</param>
-        /// <returns>The descriptions; empty when the add-in does not apply.</returns>
-        ReadOnlyCollection<IAddInControlDescription> GetControlDescriptions(object context);
+        ReadOnlyCollection<IAddInControlDescription> GetControlDescriptions (object context);
 
         /// <summary>
-        /// Creates the control of a description for a context.
+        /// Creates the control of one of the add-in's descriptions for the context, or returns null.
         /// </summary>
-        /// <param name="controlDescription">The description.</param>
-        /// <param name="context">The context (a device).</param>
-        /// <returns>The control, or <c>null</c> when the description is not the add-in's.</returns>
-        IAddInControl GetControl(IAddInControlDescription controlDescription, object context);
+        IAddInControl GetControl (IAddInControlDescription controlDescription, object context);
 
         /// <summary>
-        /// Releases a control that <see cref="GetControl"/> created.
+        /// Releases a control that the add-in created.
         /// </summary>
-        /// <param name="addInControl">The control.</param>
-        void ReleaseAddInControl(IAddInControl addInControl);
+        void ReleaseAddInControl (IAddInControl addInControl);
     }
 }

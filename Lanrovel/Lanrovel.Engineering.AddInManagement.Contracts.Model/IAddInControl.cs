@@ -3,28 +3,28 @@ namespace Lanrovel.Engineering.AddInManagement.Contracts.Model
     using System.Windows.Forms;
 
     /// <summary>
-    /// A control that an add-in shows as a tab of the main window.
+    /// A control that an add-in shows on a tab of the main window.
     /// </summary>
     public interface IAddInControl
     {
         /// <summary>
-        /// Gets the control that the tab shows.
+        /// Gets the control to show.
         /// </summary>
         Control AddInControl { get; }
 
         /// <summary>
-        /// Gets the description the control was created for.
+        /// Gets the description that the control was created for.
         /// </summary>
         IAddInControlDescription AddInControlDescription { get; }
 
         /// <summary>
-        /// Tells the control that its tab is shown.
+        /// Called when the control's tab is shown.
         /// </summary>
-        void OnShowAddInControl();
+        void OnShowAddInControl ();
 
         /// <summary>
-        /// Tells the control that its tab is hidden.
+        /// Called when the control's tab is hidden.
         /// </summary>
-        void OnHideAddInControl();
+        void OnHideAddInControl ();
     }
 }

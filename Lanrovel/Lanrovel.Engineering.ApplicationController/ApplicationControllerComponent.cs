@@ -1,18 +1,37 @@
 namespace Lanrovel.Engineering.ApplicationController
 {
+    using System.Reflection;
     using Lanrovel.Engineering.ApplicationController.Contracts.Services;
 
     /// <summary>
-    /// The application controller. (Stopgap of issue 44; the main window issue writes it: nothing sets a switch
-    /// yet, so none is set.)
+    /// The application controller of EASY Starter: the software frame, the name and version of the program, and
+    /// the switches, none of which EASY Starter sets.
     /// </summary>
     [Component]
     public class ApplicationControllerComponent : IApplicationController
     {
         /// <inheritdoc/>
-        public bool IsSwitchSet(ApplicationSwitches applicationSwitch)
+        public ApplicationFrames ApplicationFrame => ApplicationFrames.Software;
+
+        /// <inheritdoc/>
+        public string ApplicationName => "EASYStarter";
+
+        /// <inheritdoc/>
+        public string ApplicationDisplayName => "EASY Starter";
+
+        /// <inheritdoc/>
+        public string ApplicationVersion => (Assembly.GetEntryAssembly() ?? typeof(ApplicationControllerComponent).Assembly).GetName().Version.ToString();
+
+        /// <inheritdoc/>
+        public ApplicationSwitches Switches { get; }
+
+        /// <inheritdoc/>
+        public bool IsFixOnlineDevicesActive => this.IsSwitchSet(ApplicationSwitches.FixOnlineDeviceList);
+
+        /// <inheritdoc/>
+        public bool IsSwitchSet (ApplicationSwitches applicationSwitch)
         {
-            return false;
+            return (this.Switches & applicationSwitch) == applicationSwitch && applicationSwitch != ApplicationSwitches.None;
         }
     }
 }

@@ -1,14 +1,18 @@
 namespace Lanrovel.Engineering.WriteAccessProtection.Contracts.Model
 {
     /// <summary>
-    /// Whether the parameters of a device may be written (the write-access protection of the device).
+    /// The write access protection of a device.
     /// </summary>
     public enum WriteProtectionState
     {
-        /// <summary>Not protected: the parameters may be written.</summary>
+        /// <summary>
+        /// The parameters may be written.
+        /// </summary>
         Unlocked,
 
-        /// <summary>Protected: the parameters may not be written.</summary>
+        /// <summary>
+        /// The device's write access protection is active: its parameters may not be written.
+        /// </summary>
         Locked
     }
 }

@@ -46,7 +46,14 @@ KEEP = {os.path.join(ROOT, p) for p in (
     '006_LanrovelImplementationsDeviceCom/src/Properties/Resources.resx',
     'Lanrovel/Resources/006_LanrovelImplementationsDeviceCom.props',
     '021_LanrovelGuiParameterToolbox/src/Properties/Resources.resx',
-    '052_LanrovelGuiDiagnosisControl/src/StringResources.resx')}
+    '052_LanrovelGuiDiagnosisControl/src/StringResources.resx',
+    '020_LanrovelMaintenanceToolWelcomeDi/src/Properties/Resources.resx',
+    'Lanrovel/Resources/020_LanrovelMaintenanceToolWelcomeDi.props',
+    '025_LanrovelGuiAction/src/ActionBarControl.resx',
+    '037_LanrovelGuiWpfDeviceInsertionDia/src/Properties/Resources.resx',
+    '040_LanrovelGuiDeviceToolbox/src/Properties/Resources.resx',
+    '068_LanrovelAddInParameterList/src/ParameterListAddInControl.resx',
+    '068_LanrovelAddInParameterList/src/ResourcesStrings.resx')}
 
 # ---------------------------------------------------------------- reading C#
 
