@@ -10,6 +10,9 @@ namespace Lanrovel.OSLoader
     using Lanrovel.Engineering.Customization;
     using Lanrovel.Engineering.Customization.Contracts.Services;
     using Lanrovel.Engineering.Firmware.Contracts.Strategies;
+    using Lanrovel.Engineering.PackageManagement.Contracts.Services;
+    using Lanrovel.Implementations.Firmware;
+    using Lanrovel.Implementations.Packages;
     using Lanrovel.OSLoader.LocalBatchValidationStrategies;
 
     /// <summary>
@@ -52,7 +55,7 @@ namespace Lanrovel.OSLoader
         }
 
         /// <summary>
-        /// Registers the customization, the communication services, the modules of the firmware and the batch
+        /// Registers the customization, the communication services, the module repository, the firmware module and the batch
         /// parsers with the system manager.
         /// </summary>
         internal static void Register (EngineeringModulesContainer modules)
@@ -68,10 +71,20 @@ namespace Lanrovel.OSLoader
                 SystemManager.RegisterComponent(type);
             }
 
-            // Part 007's FirmwareModule joins here (modules.Add, then modules.Initialize) once part 007 is in the build.
+            RegisterFirmware(modules);
             modules.Initialize();
 
             RegisterCommandLineParsers();
+        }
+
+        /// <summary>
+        /// Registers the module repository, whose firmware packages the firmware provider lists, and the
+        /// firmware module with its provider.
+        /// </summary>
+        internal static void RegisterFirmware (EngineeringModulesContainer modules)
+        {
+            SystemManager.RegisterService<IModuleRepositoryAccess, ModuleRepositoryAccess>();
+            modules.Add(new FirmwareModule());
         }
 
         /// <summary>

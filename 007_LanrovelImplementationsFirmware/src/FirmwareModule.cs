@@ -16,7 +16,7 @@ namespace Lanrovel.Implementations.Firmware
         {
             // This module registers a single service, mapping IFirmwareProvider to
             // FirmwareProvider.
-            services.Add<IFirmwareProvider, FirmwareProvider>(null);
+            services.Add<IFirmwareProvider, FirmwareProvider>();
         }
 
         /// <summary>

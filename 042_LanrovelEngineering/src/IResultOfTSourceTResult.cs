@@ -10,6 +10,6 @@ namespace Lanrovel.Engineering
         /// <summary>
         /// Gets the object that the operation worked on.
         /// </summary>
-        TSource Source { get; }
+        TSource ContextObject { get; }
     }
 }

@@ -13,7 +13,7 @@ namespace Lanrovel.Engineering
         public Result (TSource source, TResult resultObject)
             : base(resultObject)
         {
-            this.Source = source;
+            this.ContextObject = source;
         }
 
         /// <summary>
@@ -22,10 +22,10 @@ namespace Lanrovel.Engineering
         public Result (TSource source, TResult resultObject, object errorObject)
             : base(resultObject, errorObject)
         {
-            this.Source = source;
+            this.ContextObject = source;
         }
 
         /// <inheritdoc/>
-        public TSource Source { get; }
+        public TSource ContextObject { get; }
     }
 }

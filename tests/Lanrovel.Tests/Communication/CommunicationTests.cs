@@ -115,7 +115,7 @@ namespace Lanrovel.Tests.Communication
             IItem item = Communication.AddItem(connection.Channel, definition).ResultObject;
             EventHandler<OnDataChangeEventArgs> handler = (sender, e) =>
             {
-                if (e.Results.Any(r => r.Source == item && Equals(r.ResultObject, 42u)))
+                if (e.Results.Any(r => r.ContextObject == item && Equals(r.ResultObject, 42u)))
                 {
                     reported.Set();
                 }

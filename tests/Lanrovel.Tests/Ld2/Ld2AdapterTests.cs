@@ -144,7 +144,7 @@ namespace Lanrovel.Tests.Ld2
             {
                 lock (reported)
                 {
-                    reported.AddRange(e.Results.Where(r => r.Source == item).Select(r => r.ResultObject));
+                    reported.AddRange(e.Results.Where(r => r.ContextObject == item).Select(r => r.ResultObject));
                 }
             };
             Func<object, bool> wasReported = value => { lock (reported) { return reported.Contains(value); } };

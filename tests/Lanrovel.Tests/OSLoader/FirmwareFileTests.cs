@@ -1,0 +1,93 @@
+namespace Lanrovel.Tests.OSLoader
+{
+    using System;
+    using System.IO;
+    using System.Linq;
+    using System.Text;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Firmware.Contracts.Model;
+    using Lanrovel.Engineering.Firmware.Contracts.Services;
+    using Xunit;
+    using Program = Lanrovel.OSLoader.Program;
+
+    /// <summary>
+    /// Part 007's firmware provider reads an lfw file (binary, with the 8400's extended comment) and its
+    /// description, as the OS Loader registers it.
+    /// </summary>
+    public class FirmwareFileTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "lfw" + Guid.NewGuid().ToString("N"));
+
+        public FirmwareFileTests ()
+        {
+            StartedProgram.Start();
+            Program.RegisterFirmware(new EngineeringModulesContainer());
+            Directory.CreateDirectory(this.folder);
+        }
+
+        public void Dispose () => Directory.Delete(this.folder, true);
+
+        /// <summary>
+        /// Writes an 8400 lfw file whose extended comment lists one image for controller 1 and one for controller 2.
+        /// </summary>
+        private string Write8400Lfw (string tag)
+        {
+            var comment = Encoding.ASCII.GetBytes("E84AVS01.02.03.04" + tag + ";4099;0002;"
+                + "001;00000003;00000000;0000000000;" + "001;00000002;00000000;0000000000;" + "test build");
+            var header = new MemoryStream();
+            var writer = new BinaryWriter(header);
+            writer.Write(Encoding.ASCII.GetBytes("LFW1"));
+            writer.Write(0u);
+            writer.Write((uint)TargetType.Target8400);
+            writer.Write(1);
+            writer.Write(7);
+            foreach (var text in new[] { "E84AVS", "E8_EY_4", "StateLine", "01.02", "01.02.03.04", "A", "B", "2024-01-01" })
+            {
+                writer.Write((ushort)text.Length);
+                writer.Write(Encoding.ASCII.GetBytes(text));
+            }
+
+            writer.Write((ushort)comment.Length);
+            writer.Write(comment);
+            writer.Write(new byte[] { 1, 2, 3, 9, 8 });
+            var data = header.ToArray();
+            BitConverter.GetBytes((uint)(data.Length - 5)).CopyTo(data, 4);
+            var file = Path.Combine(this.folder, "fw8400.lfw");
+            File.WriteAllBytes(file, data);
+            File.WriteAllText(Path.Combine(this.folder, "fw8400.xml"),
+                "<LfwConfig ConfigType=\"8400\"><Displaytext>8400 StateLine</Displaytext><SupportsEthernetDownload>1</SupportsEthernetDownload></LfwConfig>");
+            return file;
+        }
+
+        [Fact]
+        public void An8400LfwGivesItsControllersImagesAndAnFtpDownload ()
+        {
+            var provider = SystemManager.GetService<IFirmwareProvider>();
+            var file = this.Write8400Lfw("8400 Bin-File-Info");
+
+            var firmware = provider.GetInterfaceForFirmwareFile(new[] { file }, AppDomain.CurrentDomain.BaseDirectory, null).Firmware as IFirmware8400;
+
+            Assert.NotNull(firmware);
+            Assert.Equal("8400 StateLine", firmware.DisplayText);
+            Assert.Equal(5u, firmware.SizeBin);
+            var images = firmware.GenerateBinList();
+            Assert.Equal(new uint[] { 1, 2 }, images.Select(i => i.Controller));
+            Assert.Equal(new byte[] { 9, 8 }, images[1].FirmwareBuffer.ToArray());
+            Assert.Contains("FTP", provider.GetDownloadCommunication(firmware, out var definition));
+            Assert.Equal("8400Ex", definition);
+        }
+
+        [Fact]
+        public void AnLfwWithoutItsTagIsReadAsAGenericDriveAndRefusedWithoutItsCfgFile ()
+        {
+            var file = this.Write8400Lfw("8400 Bin-File-Info");
+            var data = File.ReadAllBytes(file);
+            data[0] = (byte)'X';
+            File.WriteAllBytes(file, data);
+
+            var result = SystemManager.GetService<IFirmwareProvider>().GetInterfaceForFirmwareFile(new[] { file }, AppDomain.CurrentDomain.BaseDirectory, null);
+
+            Assert.Null(result.Firmware);
+        }
+    }
+}
