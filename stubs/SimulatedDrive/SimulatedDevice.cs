@@ -32,6 +32,9 @@ namespace SimulatedDrive
         /// <summary>Gets the device type.</summary>
         public string Type { get; }
 
+        /// <summary>Gets the files the drive keeps.</summary>
+        public SimulatedFileArea Files { get; } = new SimulatedFileArea();
+
         /// <summary>
         /// Adds an object to the dictionary.
         /// </summary>

@@ -23,6 +23,7 @@ namespace SimulatedDrive
         private readonly string settingsFile;
         private readonly HashSet<string> connected = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private Dictionary<string, SimulatedDevice> devices;
+        private List<SimulatedFtpServer> ftpServers = new List<SimulatedFtpServer>();
 
         /// <summary>
         /// Creates the driver with the settings file beside the assembly.
@@ -49,6 +50,9 @@ namespace SimulatedDrive
         {
             this.devices = XDocument.Load(this.settingsFile).Root.Elements("Drive").Select(CreateDevice)
                 .ToDictionary(device => device.Address, StringComparer.OrdinalIgnoreCase);
+
+            // Each drive serves its files by FTP at its own address; an address already taken serves none.
+            this.ftpServers = this.devices.Values.Select(device => new SimulatedFtpServer(device.Files, device.Address)).Where(server => server.Start()).ToList();
         }
 
         /// <inheritdoc/>
@@ -56,6 +60,7 @@ namespace SimulatedDrive
         {
             this.connected.Clear();
             this.devices = null;
+            this.ftpServers.ForEach(server => server.Stop());
         }
 
         /// <inheritdoc/>
