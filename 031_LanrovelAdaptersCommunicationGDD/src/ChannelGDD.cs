@@ -53,6 +53,11 @@ namespace Lanrovel.Adapters.Communication.GDD
 
         private IDriver Driver { get; set; }
 
+        /// <summary>
+        /// Gets the driver's file services, or null when its devices keep no files.
+        /// </summary>
+        public IFileDriver FileDriver { get { return this.Driver as IFileDriver; } }
+
         public ICommunicationAdapter CommunicationAdapter { get { return this.CommunicationAdapterGdd; } }
 
         public string Id { get; private set; }

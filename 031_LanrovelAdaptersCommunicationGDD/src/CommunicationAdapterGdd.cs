@@ -230,11 +230,11 @@ namespace Lanrovel.Adapters.Communication.GDD
         }
 
         /// <summary>
-        /// Gets null: the GDD channels offer no file services.
+        /// Gets the file services of the connection's driver, or null when its devices keep no files.
         /// </summary>
         public IDeviceFileServicesAdapter GetDeviceFileServicesAdapter(IConnection connection)
         {
-            return null;
+            return GetConnectionGdd(connection).ChannelGdd.FileDriver == null ? null : new DeviceFileServicesAdapterGdd();
         }
 
         #endregion

@@ -79,7 +79,7 @@ namespace SimulatedDrive
 
                 try
                 {
-                    entry.Value = Convert.ChangeType(value, entry.DataType, CultureInfo.InvariantCulture);
+                    entry.Value = entry.DataType == typeof(object) ? value : Convert.ChangeType(value, entry.DataType, CultureInfo.InvariantCulture);
                 }
                 catch (Exception exception) when (exception is InvalidCastException || exception is FormatException || exception is OverflowException)
                 {

@@ -16,6 +16,9 @@ namespace SimulatedDrive
         /// <summary>The value does not match the data type of the object.</summary>
         public const uint DataTypeMismatch = 0x06070010;
 
+        /// <summary>A file could not be read, written or deleted.</summary>
+        public const uint FileError = 0x08000000;
+
         /// <summary>The drive is not connected or not there.</summary>
         public const uint NotConnected = 0x08000020;
 

@@ -9,11 +9,12 @@ namespace SimulatedDrive
     using System.Linq;
     using System.Xml.Linq;
     using Lanrovel.Adapters.Communication.GDD.Contracts;
+    using Lanrovel.Engineering;
 
     /// <summary>
     /// The driver of the simulated drives.
     /// </summary>
-    public class SimulatedDriver : IDriver
+    public class SimulatedDriver : IDriver, IFileDriver
     {
         /// <summary>
         /// The settings file beside the assembly.
@@ -124,6 +125,50 @@ namespace SimulatedDrive
         public IEnumerable<WriteParameterResult> WriteParameters(IDictionary<ParameterId, object> parameterValues)
         {
             return parameterValues.Select(pair => this.WriteParameter(pair.Key, pair.Value)).ToList();
+        }
+
+        /// <inheritdoc/>
+        public IResult WriteFile(string connectionId, string path, byte[] content)
+        {
+            SimulatedDevice device = this.GetConnectedDevice(connectionId, out SimulatedDriveError error);
+            if (device != null && !device.Files.Write(path, content))
+            {
+                error = new SimulatedDriveError(SimulatedDriveError.FileError, "A directory is named " + path + ".");
+            }
+
+            return new Result(error);
+        }
+
+        /// <inheritdoc/>
+        public IResult<byte[]> ReadFile(string connectionId, string path)
+        {
+            SimulatedDevice device = this.GetConnectedDevice(connectionId, out SimulatedDriveError error);
+            byte[] content = device?.Files.Read(path);
+            if (device != null && content == null)
+            {
+                error = new SimulatedDriveError(SimulatedDriveError.FileError, "No file " + path + ".");
+            }
+
+            return new Result<byte[]>(content, error);
+        }
+
+        /// <inheritdoc/>
+        public IResult DeleteFile(string connectionId, string path)
+        {
+            SimulatedDevice device = this.GetConnectedDevice(connectionId, out SimulatedDriveError error);
+            if (device != null && !device.Files.Delete(path))
+            {
+                error = new SimulatedDriveError(SimulatedDriveError.FileError, "No file " + path + ".");
+            }
+
+            return new Result(error);
+        }
+
+        /// <inheritdoc/>
+        public IResult<bool> FileExists(string connectionId, string path)
+        {
+            SimulatedDevice device = this.GetConnectedDevice(connectionId, out SimulatedDriveError error);
+            return new Result<bool>(device?.Files.Read(path) != null, error);
         }
 
         private SimulatedDevice GetConnectedDevice(string connectionId, out SimulatedDriveError error)

@@ -90,17 +90,21 @@ namespace SimulatedDrive
         }
 
         /// <summary>
-        /// Makes a directory in an existing one; returns false when the name is taken or the parent is missing.
+        /// Makes a directory and the directories above it; returns false when the name is taken.
         /// </summary>
         public bool CreateDirectory(string path)
         {
             string key = Normalize(path);
             lock (this.files)
             {
-                int slash = key.LastIndexOf('/');
-                if (this.files.ContainsKey(key) || this.directories.Contains(key) || !this.directories.Contains(slash < 0 ? string.Empty : key.Substring(0, slash)))
+                if (this.files.ContainsKey(key) || this.directories.Contains(key))
                 {
                     return false;
+                }
+
+                for (int slash = key.IndexOf('/'); slash > 0; slash = key.IndexOf('/', slash + 1))
+                {
+                    this.directories.Add(key.Substring(0, slash));
                 }
 
                 return this.directories.Add(key);
