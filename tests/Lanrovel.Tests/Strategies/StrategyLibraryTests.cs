@@ -6,6 +6,8 @@ namespace Lanrovel.Tests.Strategies
     using System.Linq;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ApplicationData.Contracts.Model;
+    using Lanrovel.Engineering.Communication.Contracts.Services;
+    using Lanrovel.Engineering.Compression.FileSystem.Folder;
     using Lanrovel.Engineering.Compression.FileSystem.File;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.CurveLC7FileTransfer.Contracts.Strategies;
@@ -19,6 +21,9 @@ namespace Lanrovel.Tests.Strategies
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.Strategies;
     using Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.SystemFacade;
+    using Lanrovel.Engineering.StrategyLibrary.Downloads;
+    using Lanrovel.Engineering.UserMenu.Contracts.Strategies;
+    using Lanrovel.Engineering.WebBrowser.Contracts.Strategies;
     using Lanrovel.Model.Device;
     using Xunit;
 
@@ -91,6 +96,112 @@ namespace Lanrovel.Tests.Strategies
             Assert.Equal(1241, notification.Progress.Count);
         }
 
+        [Fact]
+        public void AProgramFileIsHandedOverAfterTheC514C515Handshake ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[] { 0xFF, 0x02, 0x10 });
+            var notification = new Notification();
+
+            Assert.True(GetStrategy<IProgramBinFileDownload>(device).DownloadProgramBinFile(file, null, notification));
+            Assert.Empty(notification.Errors);
+            Assert.Equal(3u, SystemManager.GetService<IParameterCommunication>().ReadUInt(device, new CodeId(514, 6)).ResultObject);
+        }
+
+        [Fact]
+        public void ABusyC515TimesOutAndTheChainIsAborted ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var notification = new Notification();
+
+            Assert.False(GetStrategy<ILforceFilesDownload>(device).DownloadLforceProjectFiles(new ApplicationDataFile(), new DownloadParameter(), notification));
+            Assert.Equal(new object[] { "Error (Timeout) at command: 2", "Send abort message" }, notification.Errors);
+            Assert.Equal(23u, SystemManager.GetService<IParameterCommunication>().ReadUInt(device, new CodeId(514, 6)).ResultObject);
+        }
+
+        [Fact]
+        public void AProjectIsWrittenIntoTheDrivesConfigurationPath ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var communication = SystemManager.GetService<IParameterCommunication>();
+            var project = new ApplicationDataFile(CreateFile("project49", "\\App.bin", 1, 2, 3), CreateFile("project49", "\\ProjectExportList.xml", 4));
+            communication.WriteUInt(device, new CodeId(515, 0), 0);
+            try
+            {
+                Assert.True(GetStrategy<ILforceFilesDownload>(device).DownloadLforceProjectFiles(project, new DownloadParameter(), new Notification()));
+            }
+            finally
+            {
+                communication.WriteUInt(device, new CodeId(515, 0), 2);
+            }
+
+            var files = SystemManager.GetService<IDeviceFileServices>();
+            var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
+            Assert.Equal(new byte[] { 1, 2, 3 }, files.ReadFile(connection, "Device:\\NVM\\Projects\\AP00001\\App.bin").ResultObject);
+            Assert.True(files.ReadFile(connection, "Device:\\NVM\\Projects\\AP00001\\ProjectExportList.xml").HasError);
+            Assert.Equal(7u, communication.ReadUInt(device, new CodeId(514, 1)).ResultObject);
+        }
+
+        [Fact]
+        public void ThePlcExportIsWrittenToTheDrivesFtpServer ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var project = new ApplicationDataFile(CreateFile("plc49", "\\PlcDesignerExport\\Code\\App.bin", 5, 6));
+            var plcDownload = SystemManager.GetStrategy<ILforceFilesDownload>("LforceFilesDownloadPlc");
+            plcDownload.Device = device;
+            var notification = new Notification();
+
+            Assert.True(plcDownload.DownloadLforceProjectFiles(project, new DownloadParameter { DownloadCommunication = NonBusServerCommunication.CommunicationFTP, Ip = "127.0.0.1:5002" }, notification));
+            Assert.Empty(notification.Errors);
+            var files = SystemManager.GetService<IDeviceFileServices>();
+            Assert.Equal(new byte[] { 5, 6 }, files.ReadFile(SystemManager.GetService<IConnectionManager>().GetConnection(device), "/plc/Code/App.bin").ResultObject);
+        }
+
+        [Fact]
+        public void The9400UserMenuIsReadFromTheDrivesProjectDirectory ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var menu = "<UserMenu><Parameter Code=\"12\" Subcode=\"0\"/><Parameter Code=\"13\" Subcode=\"2\"/><Parameter Code=\"x\" Subcode=\"1\"/></UserMenu>";
+            var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
+            SystemManager.GetService<IDeviceFileServices>().WriteFile(connection, "Device:\\NVM\\Projects\\AP00001\\UserMenu.xml", System.Text.Encoding.UTF8.GetBytes(menu));
+
+            Assert.Equal(new ParameterId[] { new CodeId(12, 0), new CodeId(13, 2) }, GetStrategy<IUserMenu>(device).ReadUserMenu());
+        }
+
+        [Fact]
+        public void ASafetyCommandIsWrittenBehindItsKeyWhichStaysOnlyForTheStart ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var communication = SystemManager.GetService<IParameterCommunication>();
+            var safety = new LforceSafetyDownloadHelper(device, communication);
+
+            Assert.True(safety.WriteSafetyCommand(5).ResultObject);
+            Assert.Equal(0xDE379C42u, communication.ReadUInt(device, new CodeId(0x3AA4, 0)).ResultObject);
+            Assert.True(safety.WriteSafetyCommand(1).ResultObject);
+            Assert.Equal(0u, communication.ReadUInt(device, new CodeId(0x3AA4, 0)).ResultObject);
+            Assert.Equal(1, communication.ReadByte(device, new CodeId(0x3A9A, 0)).ResultObject);
+        }
+
+        [Fact]
+        public void NoWebAddressIsGivenForAConnectionWhoseAddressPathIsNoBareIpAddress ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+
+            Assert.Equal(string.Empty, GetStrategy<IWebAccess>(device).GetHttpServerUrl());
+        }
+
+        private static AbstractFile CreateFile (string drive, string path, params byte[] content)
+        {
+            var file = new MemoryFolder(drive, "\\").GetFile(path.TrimStart('\\'));
+            using (var stream = file.OpenWrite(true))
+            {
+                stream.Write(content, 0, content.Length);
+            }
+
+            return file;
+        }
+
         private class Notification : IProgramBinFileTransferNotification, ICurveLC7FileTransferNotification, ILforceProjectsFilesTransferNotification
         {
             public List<int> Progress { get; } = new List<int>();
@@ -108,7 +219,7 @@ namespace Lanrovel.Tests.Strategies
 
         private class DownloadParameter : ILforceProjectsFilesDownloadParameter
         {
-            public NonBusServerCommunication DownloadCommunication => NonBusServerCommunication.UseInterfaceConfigurationSettings;
+            public NonBusServerCommunication DownloadCommunication { get; set; } = NonBusServerCommunication.UseInterfaceConfigurationSettings;
 
             public IDictionary<string, int> Timeouts { get; } = new Dictionary<string, int> { { "ApplicationLoader.PollAttempts", 2 }, { "ApplicationLoader.TimePoll", 1 } };
 
@@ -128,20 +239,25 @@ namespace Lanrovel.Tests.Strategies
 
             public IDictionary<string, System.Collections.ObjectModel.ReadOnlyCollection<byte>> BackUpData => null;
 
-            public string User => null;
+            public string User => "user";
 
             public object Authentication => null;
 
-            public string Ip => null;
+            public string Ip { get; set; }
         }
 
         private class ApplicationDataFile : IApplicationDataFile
         {
+            public ApplicationDataFile (params AbstractFile[] files)
+            {
+                this.ApplicationDataAbstractFiles = new Lanrovel.Engineering.ReadOnlyCollection<AbstractFile>(files);
+            }
+
             public string FullFileName => null;
 
             public ApplicationDataType DataType => null;
 
-            public Lanrovel.Engineering.IReadOnlyCollection<AbstractFile> ApplicationDataAbstractFiles => null;
+            public Lanrovel.Engineering.IReadOnlyCollection<AbstractFile> ApplicationDataAbstractFiles { get; }
 
             public VersionInCompatibleReasons CurrentVersionDoesNotSupportThisDownload => VersionInCompatibleReasons.None;
 
@@ -149,7 +265,7 @@ namespace Lanrovel.Tests.Strategies
 
             public string LdaEncodedType => null;
 
-            public string GetDataText (ApplicationDataIndex index) => null;
+            public string GetDataText (ApplicationDataIndex index) => index == ApplicationDataIndex.PlcDesignerInProjectPath ? "plc" : null;
         }
     }
 }
