@@ -32,6 +32,9 @@ namespace SimulatedDrive
         /// <summary>Gets the device type.</summary>
         public string Type { get; }
 
+        /// <summary>Gets the files the drive keeps.</summary>
+        public SimulatedFileArea Files { get; } = new SimulatedFileArea();
+
         /// <summary>
         /// Adds an object to the dictionary.
         /// </summary>
@@ -76,7 +79,7 @@ namespace SimulatedDrive
 
                 try
                 {
-                    entry.Value = Convert.ChangeType(value, entry.DataType, CultureInfo.InvariantCulture);
+                    entry.Value = entry.DataType == typeof(object) ? value : Convert.ChangeType(value, entry.DataType, CultureInfo.InvariantCulture);
                 }
                 catch (Exception exception) when (exception is InvalidCastException || exception is FormatException || exception is OverflowException)
                 {
