@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.Customization
 {
+    using Lanrovel.Engineering.Customization.Contracts.Model;
     using Lanrovel.Engineering.Customization.Contracts.Services;
 
     /// <summary>
@@ -16,5 +17,14 @@ namespace Lanrovel.Engineering.Customization
         {
             return text;
         }
+
+        /// <inheritdoc/>
+        public EasyStarterSettings EasyStarter { get; } = new EasyStarterSettings { Title = "EASY Starter", MotorSelectionEnabled = true, Communication = new CommunicationSettings() };
+
+        /// <inheritdoc/>
+        public PackageRepositorySettings PackageRepository => null;
+
+        /// <inheritdoc/>
+        public SafetyParameterListSettings SafetyParameterList => null;
     }
 }
