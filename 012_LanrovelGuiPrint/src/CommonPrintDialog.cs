@@ -7,6 +7,7 @@ namespace Lanrovel.Gui.Print
 
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Gui.Common;
+    using Lanrovel.Gui.CustomPrintDialog;
 
     public partial class CommonPrintDialog : Form
     {

@@ -27,21 +27,21 @@ namespace Lanrovel.Gui.Print
         /// <summary>
         /// These services are filled in by Unity through SystemManager.InjectServices.
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public IDeviceManager DeviceManager
         {
             get;
             set;
         }
 
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public IDescriptionManager DescriptionManager
         {
             get;
             set;
         }
 
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public IConnectionManager ConnectionManager
         {
             get;
@@ -119,9 +119,9 @@ namespace Lanrovel.Gui.Print
                 ReportPage.AddPageHeader(
                     this.Title,
                     builder,
-                    line1Text: this.Line1Text,
-                    line2Text: this.Line2Text,
-                    line3Text: this.Line3Text);
+                    line1: this.Line1Text,
+                    line2: this.Line2Text,
+                    line3: this.Line3Text);
 
                 // Footer
                 builder.AddPageFooterLine();
