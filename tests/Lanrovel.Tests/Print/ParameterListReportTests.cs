@@ -1,0 +1,151 @@
+namespace Lanrovel.Tests.Print
+{
+    using System.Collections;
+    using System.Drawing;
+    using System.Reflection;
+    using System.Drawing.Printing;
+    using System.Linq;
+    using global::Engineering.ComponentModel.FunctionStrategies;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.CustomPrintDialog;
+    using Lanrovel.Gui.ParameterList;
+    using Lanrovel.Gui.Print;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Part 012's parameter list report of simulated drives, laid out as the preview does, through a
+    /// PreviewPrintController (no printer exists here).
+    /// </summary>
+    public class ParameterListReportTests
+    {
+        private static IDevice Connect (string encodedType, string address)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
+            return device;
+        }
+
+        private static IParameterValue Read (IDevice device, string id)
+        {
+            var manager = SystemManager.GetService<IParameterManager>();
+            return manager.Read(manager.GetParameter(device, ParameterId.FromIdString(id))).ParameterValue;
+        }
+
+        /// <summary>
+        /// Lays the pages out as PrintDocument.Print does with the preview's controller, onto A4 page images of a
+        /// hundred dots an inch: Mono's Print refuses to start without an installed printer, which this machine lacks.
+        /// </summary>
+        private class PreviewedDocument : ParameterListDocument
+        {
+            public int Preview ()
+            {
+                // The printer is a device: Mono's printing services are told of one so that page settings answer.
+                var services = typeof(PrinterSettings).Assembly.GetType("System.Drawing.Printing.PrintingServicesUnix");
+                services.GetField("cups_installed", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, true);
+                ((Hashtable)services.GetField("installed_printers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))["Preview"] = null;
+                typeof(PrinterSettings).GetField("printer_name", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this.PrinterSettings, "Preview");
+                this.DefaultPageSettings.PrinterSettings = this.PrinterSettings;
+                this.OnBeginPrint(new PrintEventArgs());
+                int pages = 0;
+                bool more = true;
+                while (more)
+                {
+                    this.OnQueryPageSettings(new QueryPageSettingsEventArgs(this.DefaultPageSettings));
+                    var margins = this.DefaultPageSettings.Margins;
+                    using (var page = new Bitmap(827, 1169))
+                    using (var graphics = Graphics.FromImage(page))
+                    {
+                        page.SetResolution(100, 100);
+                        var bounds = new Rectangle(margins.Left, margins.Top, 827 - margins.Left - margins.Right, 1169 - margins.Top - margins.Bottom);
+                        var e = new PrintPageEventArgs(graphics, bounds, new Rectangle(0, 0, 827, 1169), this.DefaultPageSettings);
+                        this.OnPrintPage(e);
+                        more = e.HasMorePages;
+                    }
+
+                    pages++;
+                }
+
+                this.OnEndPrint(new PrintEventArgs());
+                return pages;
+            }
+        }
+
+        [Fact]
+        public void TwoDrivesGiveAPageEachWithItsHeaderAndParameters ()
+        {
+            var codeDevice = Connect("E84AFGHC", "127.0.0.1:5002");
+            var indexDevice = Connect("i550", "127.0.0.1:5003");
+            var document = new PreviewedDocument { Title = "Parameter list" };
+            document.Add(codeDevice, new[] { Read(codeDevice, "C51:1") });
+            document.Add(indexDevice, new[] { Read(indexDevice, "I2915:0") });
+
+            Assert.Equal(2, document.Preview());
+
+            var tables = document.Body.OfType<SectionTable>().ToList();
+            Assert.Equal(4, tables.Count);
+            Assert.Equal("8400 HighLine C", tables[0].DataView[0][1]);
+            Assert.EndsWith("127.0.0.1:5002", (string)tables[0].DataView[1][3]);
+            Assert.Equal("C00051", tables[1].DataView[0]["Code"]);
+            Assert.Equal("8400 HighLine", tables[1].DataView[0]["Value"]);
+            Assert.Equal("i550 frequency inverter", tables[2].DataView[0][1]);
+            Assert.Equal("0x2915", tables[3].DataView[0]["Index"]);
+            Assert.Equal(new[] { "Code", "SubCode", "Name", "Value", "Unit" }, tables[1].Columns.Select(c => c.Field));
+        }
+
+        private class TreeMenuExtension : IParameterListExtension
+        {
+            public object Context { get; set; }
+
+            public bool HasTreeMenu => true;
+        }
+
+        private class TreeMenuFactory : IFunctionStrategyFactory
+        {
+            public IDevice Device;
+
+            public TStrategyType GetFunctionStrategy<TStrategyType> (object context)
+                where TStrategyType : class, IFunctionStrategy
+            {
+                return context == this.Device && typeof(TStrategyType) == typeof(IParameterListExtension) ? new TreeMenuExtension { Context = context } as TStrategyType : null;
+            }
+        }
+
+        [Fact]
+        public void ATreeMenuStrategyBringsTheAddressAndDisplayCodeColumns ()
+        {
+            var device = Connect("i550", "127.0.0.1:5003");
+            SystemManager.FunctionStrategyManager.RegisterFunctionStrategyFactory(new TreeMenuFactory { Device = device });
+            var document = new PreviewedDocument();
+            document.Add(device, new[] { Read(device, "I2915:0") });
+
+            Assert.Equal(1, document.Preview());
+
+            var table = document.Body.OfType<SectionTable>().Last();
+            Assert.Equal(new[] { "Address", "DisplayCode", "Name", "Value", "Unit" }, table.Columns.Select(c => c.Field));
+            Assert.StartsWith("Address" + System.Environment.NewLine + "(Address Path: ", table.Columns[0].HeaderText);
+            Assert.Equal("I2915:0", table.DataView[0]["Address"]);
+        }
+
+        [Fact]
+        public void TheFooterCarriesThePageNumber ()
+        {
+            var device = Connect("i550", "127.0.0.1:5003");
+            var document = new PreviewedDocument { Title = "Parameter list" };
+            document.Add(device, new[] { Read(device, "I2915:0") });
+
+            document.Preview();
+
+            var footer = document.PageFooter.OfType<SectionText>().Single();
+            Assert.Equal("Parameter list", footer.Left);
+            Assert.Equal("Page %p", footer.Right);
+        }
+    }
+}
