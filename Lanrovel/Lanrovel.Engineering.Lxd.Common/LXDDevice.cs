@@ -44,6 +44,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         public LXDPassiveDeviceModuleList PassiveDeviceModuleList { get; set; }
 
         /// <summary>
+        /// Gets or sets the slots that device modules are plugged into.
+        /// </summary>
+        public System.Collections.Generic.List<LXDSlot> Slots { get; set; } = new System.Collections.Generic.List<LXDSlot>();
+
+        /// <summary>
         /// Returns the parameter group with the name, or null.
         /// </summary>
         public LXDParameterGroup GetParameterGroup (string name)

@@ -59,7 +59,11 @@ namespace Lanrovel.Implementations.Device.Management
             {
                 throw new ArgumentNullException(nameof(deviceModule));
             }
-            // The data files describe no device modules.
+            // A module plugged by the device module manager knows its description.
+            if (deviceModule is DeviceModule module)
+            {
+                return module.Description;
+            }
             this.tracing.Warn("No description of device module {0}.", deviceModule.Name);
             return null;
         }
