@@ -14,9 +14,6 @@ namespace Lanrovel.Engineering.ApplicationData.Contracts.Model
         /// <summary>The AppSwNumber entry.</summary>
         AppSwNumber,
 
-        /// <summary>The ApplicationArchiveType entry.</summary>
-        ApplicationArchiveType,
-
         /// <summary>The ApplicationCredit entry.</summary>
         ApplicationCredit,
 
@@ -107,27 +104,6 @@ namespace Lanrovel.Engineering.ApplicationData.Contracts.Model
         /// <summary>The FullFileName entry.</summary>
         FullFileName,
 
-        /// <summary>The HardwareFirmware entry.</summary>
-        HardwareFirmware,
-
-        /// <summary>The HardwareFirmwareVersion entry.</summary>
-        HardwareFirmwareVersion,
-
-        /// <summary>The HardwareMemoryModule entry.</summary>
-        HardwareMemoryModule,
-
-        /// <summary>The HardwareModuleSlot1 entry.</summary>
-        HardwareModuleSlot1,
-
-        /// <summary>The HardwareModuleSlot1Version entry.</summary>
-        HardwareModuleSlot1Version,
-
-        /// <summary>The HardwareModuleSlot2 entry.</summary>
-        HardwareModuleSlot2,
-
-        /// <summary>The HardwareSafetyModule entry.</summary>
-        HardwareSafetyModule,
-
         /// <summary>The Ident entry.</summary>
         Ident,
 
@@ -203,32 +179,11 @@ namespace Lanrovel.Engineering.ApplicationData.Contracts.Model
         /// <summary>The PortfolioTarget entry.</summary>
         PortfolioTarget,
 
-        /// <summary>The ProjectVersion entry.</summary>
-        ProjectVersion,
-
         /// <summary>The SafetyFilesLoaderPassword entry.</summary>
         SafetyFilesLoaderPassword,
 
         /// <summary>The SimpleFileName entry.</summary>
         SimpleFileName,
-
-        /// <summary>The Slot1DeviceType entry.</summary>
-        Slot1DeviceType,
-
-        /// <summary>The Slot1Version entry.</summary>
-        Slot1Version,
-
-        /// <summary>The Slot2DeviceType entry.</summary>
-        Slot2DeviceType,
-
-        /// <summary>The Slot3DeviceType entry.</summary>
-        Slot3DeviceType,
-
-        /// <summary>The Slot4DeviceType entry.</summary>
-        Slot4DeviceType,
-
-        /// <summary>The Slot5DeviceType entry.</summary>
-        Slot5DeviceType,
 
         /// <summary>The VisiWinExportFolder2FileCount entry.</summary>
         VisiWinExportFolder2FileCount,
@@ -247,5 +202,36 @@ namespace Lanrovel.Engineering.ApplicationData.Contracts.Model
 
         /// <summary>The VisiWinNetInProjectPath entry.</summary>
         VisiWinNetInProjectPath,
+
+        /// <summary>The HardwareFirmware entry, the same as Ident (archives and device applications name it so).</summary>
+        HardwareFirmware = Ident,
+        /// <summary>The Slot1DeviceType entry, the same as Ident (archives and device applications name it so).</summary>
+        Slot1DeviceType = Ident,
+        /// <summary>The HardwareFirmwareVersion entry, the same as IdentVersion (archives and device applications name it so).</summary>
+        HardwareFirmwareVersion = IdentVersion,
+        /// <summary>The ProjectVersion entry, the same as IdentVersion (archives and device applications name it so).</summary>
+        ProjectVersion = IdentVersion,
+        /// <summary>The HardwareModuleSlot1 entry, the same as IdentModuleSlot1 (archives and device applications name it so).</summary>
+        HardwareModuleSlot1 = IdentModuleSlot1,
+        /// <summary>The Slot2DeviceType entry, the same as IdentModuleSlot1 (archives and device applications name it so).</summary>
+        Slot2DeviceType = IdentModuleSlot1,
+        /// <summary>The HardwareModuleSlot1Version entry, the same as IdentModuleSlot1Version (archives and device applications name it so).</summary>
+        HardwareModuleSlot1Version = IdentModuleSlot1Version,
+        /// <summary>The Slot1Version entry, the same as IdentModuleSlot1Version (archives and device applications name it so).</summary>
+        Slot1Version = IdentModuleSlot1Version,
+        /// <summary>The HardwareMemoryModule entry, the same as IdentMemoryModule (archives and device applications name it so).</summary>
+        HardwareMemoryModule = IdentMemoryModule,
+        /// <summary>The Slot3DeviceType entry, the same as IdentMemoryModule (archives and device applications name it so).</summary>
+        Slot3DeviceType = IdentMemoryModule,
+        /// <summary>The HardwareModuleSlot2 entry, the same as IdentModuleSlot2 (archives and device applications name it so).</summary>
+        HardwareModuleSlot2 = IdentModuleSlot2,
+        /// <summary>The Slot4DeviceType entry, the same as IdentModuleSlot2 (archives and device applications name it so).</summary>
+        Slot4DeviceType = IdentModuleSlot2,
+        /// <summary>The HardwareSafetyModule entry, the same as IdentSafetyModule (archives and device applications name it so).</summary>
+        HardwareSafetyModule = IdentSafetyModule,
+        /// <summary>The Slot5DeviceType entry, the same as IdentSafetyModule (archives and device applications name it so).</summary>
+        Slot5DeviceType = IdentSafetyModule,
+        /// <summary>The ApplicationArchiveType entry, the same as LFLArchiveSubType (archives and device applications name it so).</summary>
+        ApplicationArchiveType = LFLArchiveSubType,
     }
 }

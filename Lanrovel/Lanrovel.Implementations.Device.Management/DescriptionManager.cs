@@ -6,13 +6,15 @@ namespace Lanrovel.Implementations.Device.Management
     using System.Linq;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Lxd;
     using Lanrovel.Implementations.Device.Description;
     using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// Gives each device its description from the data files beside the program: Data/DeviceDescriptions.csv
-    /// (the device types) and Data/ParameterDescriptions.csv (the parameters, which every type holds).
+    /// (the device types), Data/ParameterDescriptions.csv (the parameters, which every type holds) and the LXD
+    /// documents Data/*.lxd.
     /// </summary>
     [Component]
     public class DescriptionManager : IDescriptionManager
@@ -107,7 +109,11 @@ namespace Lanrovel.Implementations.Device.Management
         {
             this.tracing.Debug("Loading the descriptions from {0} ...", DataDirectory);
             var parameters = ReadLines("ParameterDescriptions.csv").Select(ParameterDescription.FromLine).ToList();
-            return new ReadOnlyCollection<IDeviceDescription>(ReadLines("DeviceDescriptions.csv").Select(l => DeviceDescription.FromLine(l, parameters)));
+            // The LXD documents beside them (Data/*.lxd) come first: a device type they describe is given their
+            // description, and takes its parameters and strategies from the data file's line of its type.
+            var lxdDescriptions = Directory.GetFiles(DataDirectory, "*.lxd").Select(f => new LXDReader().Read(f)).Where(l => l.Device != null)
+                .Select(l => (IDeviceDescription)new LxdDeviceDescription(l.Device, l.FileInfo));
+            return new ReadOnlyCollection<IDeviceDescription>(lxdDescriptions.Concat(ReadLines("DeviceDescriptions.csv").Select(l => DeviceDescription.FromLine(l, parameters))).ToList());
         }
     }
 }

@@ -57,7 +57,8 @@ namespace Lanrovel.Implementations.Device.Management
                 throw new ArgumentNullException(nameof(device));
             }
 
-            var strategy = FindStrategy<TStrategy>(this.DescriptionManager.GetDescription(device) as DeviceDescription);
+            var description = this.DescriptionManager.GetDescription(device);
+            var strategy = description == null ? null : this.GetStrategy<TStrategy>(description);
             if (strategy is IDeviceStrategy deviceStrategy)
             {
                 deviceStrategy.Device = device;

@@ -439,7 +439,9 @@ namespace Lanrovel.Implementations.Parameter
                 if (!this.parameters.TryGetValue(device, out var deviceParameters))
                 {
                     deviceParameters = new Dictionary<ParameterId, ParameterBase>();
-                    if (this.DescriptionManager.GetDescription(device) is DeviceDescription description)
+                    // A type that an LXD document describes takes the parameters of the data file's line of its type.
+                    if ((this.DescriptionManager.GetDescription(device) as DeviceDescription ?? this.DescriptionManager.DeviceDescriptions.OfType<DeviceDescription>()
+                        .FirstOrDefault(d => string.Equals(d.Identity.EncodedType, device.DeviceType, StringComparison.OrdinalIgnoreCase))) is DeviceDescription description)
                     {
                         foreach (var parameterDescription in description.Parameters)
                         {

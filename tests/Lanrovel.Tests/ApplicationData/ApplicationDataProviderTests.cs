@@ -33,13 +33,13 @@ namespace Lanrovel.Tests.ApplicationData
 
         private static string TempFile (string extension) => Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + extension);
 
-        private static string WriteLfl ()
+        private static string WriteLfl (string type = "E84AFGHC", string version = "1.0")
         {
             var path = TempFile(".lfl");
             var archive = new ZipArchive(new DiskFile(path));
             using (var writer = new StreamWriter(archive.CreateFile("ProjectExportList.xml", true).OpenWrite(true)))
             {
-                writer.Write("<ProjectExportList><Ident Firmware=\"E84AFGHC\" /><Version Firmware=\"1.0\" />"
+                writer.Write("<ProjectExportList><Ident Firmware=\"" + type + "\" /><Version Firmware=\"" + version + "\" />"
                     + "<FileListInfo ApplName=\"Conveyor\" NumberOfFiles=\"1\" /><File Name=\"app.bin\" /></ProjectExportList>");
             }
             using (var stream = archive.CreateFile("app.bin", true).OpenWrite(true))
@@ -145,6 +145,34 @@ namespace Lanrovel.Tests.ApplicationData
             finally
             {
                 File.Delete(gdc);
+            }
+        }
+
+        [Fact]
+        public void AnArchiveForNewerFirmwareThanTheDrivesIsRefused ()
+        {
+            var provider = Provider;
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "190SECURED");
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
+            var current = WriteLfl("190SECURED", "1.0");
+            var newer = WriteLfl("190SECURED", "2.0");
+            try
+            {
+                var set = provider.CreateDataSet();
+                set.Add(provider.DetermineApplicationDataType(current));
+                Assert.Equal(0, provider.CheckDataDeviceCombination(device, set).Single().ResultObject);
+
+                set = provider.CreateDataSet();
+                set.Add(provider.DetermineApplicationDataType(newer));
+                Assert.Equal(1, provider.CheckDataDeviceCombination(device, set).First().ResultObject);
+            }
+            finally
+            {
+                connectionManager.Disconnect(device);
+                File.Delete(current);
+                File.Delete(newer);
             }
         }
 

@@ -2,10 +2,8 @@ namespace Lanrovel.Tests.Security
 {
     using System;
     using System.Collections.Generic;
-    using System.IO;
     using System.Linq;
     using System.Security;
-    using System.Text;
     using System.Threading;
     using System.Threading.Tasks;
     using global::Engineering.ComponentModel.FunctionStrategies;
@@ -14,7 +12,6 @@ namespace Lanrovel.Tests.Security
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services.Identification;
     using Lanrovel.Engineering.Device.Contracts.Services;
-    using Lanrovel.Engineering.Lxd;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.Security.Contracts.Model;
@@ -30,23 +27,19 @@ namespace Lanrovel.Tests.Security
     /// </summary>
     public class SecurityServiceTests
     {
-        private const string SecurityDeviceDocument =
-            "<LXD><Device><Name>Secured drive</Name><Identity><LanrovelSoftwareIdentification><EncodedType>190SECURED</EncodedType>"
-            + "<Version>1.0</Version></LanrovelSoftwareIdentification></Identity><ObjectList><Objects><LXDObject><Index>8192</Index>"
-            + "<SubObjectRecord><SubObjects><LXDSingleRecordSubObject><SubIndex>32</SubIndex></LXDSingleRecordSubObject>"
-            + "</SubObjects></SubObjectRecord></LXDObject></Objects></ObjectList></Device></LXD>";
-
         private static ISecurityService Security => SystemManager.GetService<ISecurityService>();
 
-        private static IDevice CreateDevice (bool connect = true)
+        private static IDevice CreateDevice (bool connect = true, string encodedType = "E84AFGHC", UserIdentity user = null)
         {
             StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGHC");
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
             var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
             if (connect)
             {
                 var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
+                var connection = connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002");
+                connection.UserIdentity = user;
+                Assert.False(connectionManager.Connect(device, connection).HasError);
             }
             return device;
         }
@@ -119,8 +112,7 @@ namespace Lanrovel.Tests.Security
         {
             var device = CreateDevice();
             var connection = SignIn(device, 0);
-            var lxd = new LXDReader().Read(new MemoryStream(Encoding.UTF8.GetBytes(SecurityDeviceDocument)), "Secured.lxd");
-            var description = (IDeviceDescription)SystemManager.GetService<ILxdDescriptionManager>().CreateDescription(lxd);
+            var description = SystemManager.GetService<IDescriptionManager>().GetDescription(CreateDevice(connect: false, encodedType: "190SECURED"));
 
             Set(device, 0x5905, 3, 0u);
             Assert.Equal(CheckIfDeviceAuthenticationIsRequiredResult.AuthenticationRequired, Security.DetermineWhetherDeviceAuthenticationIsRequired(connection, description, null, out Version securityVersion));
@@ -149,6 +141,33 @@ namespace Lanrovel.Tests.Security
             // The 8400's description names no security functions: it is not logged off.
             Security.LogOut(device);
             Assert.Equal("L\tOperator\tSecret12", Get(device, 0x5905, 1));
+        }
+
+        [Fact]
+        public void ADriveLoggedInToOnConnectIsLoggedOff ()
+        {
+            var device = CreateDevice();
+            Set(device, 0x5905, 1, "");
+            Set(device, 0x5905, 3, 0u);
+            Set(device, 0x5905, 2, 8u);
+
+            // Acts as the drive: once logged in, all rights are active.
+            var drive = Task.Run(() =>
+            {
+                var end = DateTime.Now.AddSeconds(10);
+                while (!"L\tOperator\tSecret12".Equals(Get(device, 0x5905, 1)) && DateTime.Now < end)
+                {
+                    Thread.Sleep(50);
+                }
+                Set(device, 0x5905, 3, 0x7Fu);
+            });
+            var secured = CreateDevice(encodedType: "190SECURED", user: new UserIdentity("Operator", "Secret12"));
+            Assert.True(drive.Wait(1000));
+            Assert.Equal(DeviceAuthenticationResult.Success, SystemManager.GetService<IConnectionManager>().GetIdentificationResult(secured).DeviceSecurity.DeviceAuthenticationResult);
+
+            Security.LogOut(secured);
+
+            Assert.Equal("X\t", Get(device, 0x5905, 1));
         }
 
         [Fact]
