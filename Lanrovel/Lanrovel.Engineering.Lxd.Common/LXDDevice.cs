@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
+    using System.Collections.Generic;
     using Lanrovel.Engineering.Lxd.Code;
     using Lanrovel.Engineering.Lxd.Object;
 
@@ -42,6 +43,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         /// Gets or sets the passive device modules, or null when the device lists none.
         /// </summary>
         public LXDPassiveDeviceModuleList PassiveDeviceModuleList { get; set; }
+
+        /// <summary>
+        /// Gets or sets the slots of the device.
+        /// </summary>
+        public List<LXDSlot> Slots { get; set; } = new List<LXDSlot>();
 
         /// <summary>
         /// Returns the parameter group with the name, or null.
