@@ -323,7 +323,7 @@ namespace Lanrovel.Implementations.ParameterMenu.Components
                         int index = 0;
                         foreach (var subSubMenu in subMenu.SubMenus)
                         {
-                            CollectSubMenu(subSubMenu, lxdMenuDescription, index);
+                            CollectSubMenu(subSubMenu, lxdMenuDescription, index, offset);
                             index++;
                         }
                     }
@@ -333,18 +333,18 @@ namespace Lanrovel.Implementations.ParameterMenu.Components
             }
         }
 
-        private static void CollectSubMenu(Lanrovel.Engineering.Lxd.Common.LXDSubMenu lxdSubMenu, LxdMenuDescription subMenuDescription, int index)
+        private static void CollectSubMenu(Lanrovel.Engineering.Lxd.Common.LXDSubMenu lxdSubMenu, LxdMenuDescription subMenuDescription, int index, int offset)
         {
             if (HasParameterReferences(lxdSubMenu) || (lxdSubMenu.SubMenus != null && 0 < lxdSubMenu.SubMenus.Count))
             {
                 // exists parameters or subMenu
-                var lxdMenuDescription = new LxdMenuDescription(lxdSubMenu, new ReadOnlyCollection<IMenuDescription>(Array.Empty<IMenuDescription>()), 0);
+                var lxdMenuDescription = new LxdMenuDescription(lxdSubMenu, new ReadOnlyCollection<IMenuDescription>(Array.Empty<IMenuDescription>()), offset);
                 if (lxdSubMenu.SubMenus != null && 0 < lxdSubMenu.SubMenus.Count)
                 {
                     int subIndex = 0;
                     foreach (var subSubMenu in lxdSubMenu.SubMenus)
                     {
-                        CollectSubMenu(subSubMenu, lxdMenuDescription, subIndex);
+                        CollectSubMenu(subSubMenu, lxdMenuDescription, subIndex, offset);
                         subIndex++;
                     }
                 }
