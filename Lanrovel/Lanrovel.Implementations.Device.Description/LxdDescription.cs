@@ -24,7 +24,7 @@ namespace Lanrovel.Implementations.Device.Description
         /// <summary>
         /// Gets the document.
         /// </summary>
-        public LXD Lxd => this.RootElement.EnclosingLXD;
+        public LXD Lxd => this.RootElement?.EnclosingLXD;
 
         /// <summary>
         /// Gets the element that the description is made from.
@@ -42,7 +42,7 @@ namespace Lanrovel.Implementations.Device.Description
         public bool IsPreview { get; private set; }
 
         /// <inheritdoc />
-        public DeviceIdentity Identity
+        public virtual DeviceIdentity Identity
         {
             get
             {

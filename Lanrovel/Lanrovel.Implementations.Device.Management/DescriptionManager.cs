@@ -6,13 +6,16 @@ namespace Lanrovel.Implementations.Device.Management
     using System.Linq;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Lxd;
+    using Lanrovel.Engineering.Lxd.Common;
     using Lanrovel.Implementations.Device.Description;
     using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// Gives each device its description from the data files beside the program: Data/DeviceDescriptions.csv
-    /// (the device types) and Data/ParameterDescriptions.csv (the parameters, which every type holds).
+    /// (the device types) and Data/ParameterDescriptions.csv (the parameters, which every type holds), and a type's
+    /// LXD document Data/EncodedType.lxd where one is shipped (its menus, slots and passive modules).
     /// </summary>
     [Component]
     public class DescriptionManager : IDescriptionManager
@@ -59,9 +62,13 @@ namespace Lanrovel.Implementations.Device.Management
             {
                 throw new ArgumentNullException(nameof(deviceModule));
             }
-            // The data files describe no device modules.
-            this.tracing.Warn("No description of device module {0}.", deviceModule.Name);
-            return null;
+            // A module keeps the description that it was plugged in from.
+            var description = (deviceModule as DeviceModule)?.Description;
+            if (description == null)
+            {
+                this.tracing.Warn("No description of device module {0}.", deviceModule.Name);
+            }
+            return description;
         }
 
         /// <inheritdoc />
@@ -103,7 +110,16 @@ namespace Lanrovel.Implementations.Device.Management
         {
             this.tracing.Debug("Loading the descriptions from {0} ...", DataDirectory);
             var parameters = ReadLines("ParameterDescriptions.csv").Select(ParameterDescription.FromLine).ToList();
-            return new ReadOnlyCollection<IDeviceDescription>(ReadLines("DeviceDescriptions.csv").Select(l => DeviceDescription.FromLine(l, parameters)));
+            return new ReadOnlyCollection<IDeviceDescription>(ReadLines("DeviceDescriptions.csv").Select(l => DeviceDescription.FromLine(l, parameters, ReadLxdDevice(l.Split(';')[0]))));
+        }
+
+        /// <summary>
+        /// Reads the LXD document that the data directory holds for the device type (EncodedType.lxd), or returns null.
+        /// </summary>
+        private static LXDDevice ReadLxdDevice (string encodedType)
+        {
+            var fileName = Path.Combine(DataDirectory, encodedType + ".lxd");
+            return File.Exists(fileName) ? new LXDReader().Read(fileName).Device : null;
         }
     }
 }

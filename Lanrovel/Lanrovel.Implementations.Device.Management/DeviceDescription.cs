@@ -4,19 +4,23 @@ namespace Lanrovel.Implementations.Device.Management
     using System.Collections.Generic;
     using System.Globalization;
     using System.Linq;
+    using Lanrovel.Engineering.Lxd.Common;
+    using Lanrovel.Implementations.Device.Description;
     using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// The description of a device type as the device descriptions data file gives it: its identity, the
-    /// names of its strategies, and its parameters.
+    /// names of its strategies, and its parameters; its LXD document, when one is shipped for the type, gives the rest
+    /// (menus, slots, passive modules).
     /// </summary>
-    public class DeviceDescription : IDeviceDescription
+    public class DeviceDescription : LxdDeviceDescription
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="DeviceDescription"/> class.
         /// </summary>
-        public DeviceDescription (DeviceIdentity identity, IEnumerable<string> strategyNames, IEnumerable<ParameterDescription> parameters)
+        public DeviceDescription (DeviceIdentity identity, IEnumerable<string> strategyNames, IEnumerable<ParameterDescription> parameters, LXDDevice lxdDevice = null)
+            : base(lxdDevice, lxdDevice?.EnclosingLXD?.FileInfo)
         {
             this.Identity = identity;
             this.StrategyNames = strategyNames.ToList().AsReadOnly();
@@ -25,9 +29,9 @@ namespace Lanrovel.Implementations.Device.Management
 
         /// <summary>
         /// Creates the description from a line of the data file, EncodedType;ProductName;VendorName;Version;Strategies,
-        /// where Strategies is "Name|Name".
+        /// where Strategies is "Name|Name"; the LXD document of the type is optional.
         /// </summary>
-        public static DeviceDescription FromLine (string line, IEnumerable<ParameterDescription> parameters)
+        public static DeviceDescription FromLine (string line, IEnumerable<ParameterDescription> parameters, LXDDevice lxdDevice = null)
         {
             var fields = line.Split(';');
             if (fields.Length < 5)
@@ -35,14 +39,11 @@ namespace Lanrovel.Implementations.Device.Management
                 throw new FormatException("Device description needs 5 fields: " + line);
             }
             var identity = new DeviceIdentity(fields[0], Version.Parse(fields[3]), fields[1], fields[2]);
-            return new DeviceDescription(identity, fields[4].Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries), parameters);
+            return new DeviceDescription(identity, fields[4].Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries), parameters, lxdDevice);
         }
 
         /// <inheritdoc />
-        public DeviceIdentity Identity { get; }
-
-        /// <inheritdoc />
-        public string ProductName => this.Identity.ProductName;
+        public override DeviceIdentity Identity { get; }
 
         /// <summary>
         /// Gets the names of the strategy components registered for the device type.
