@@ -65,13 +65,20 @@ namespace Lanrovel.EASYStarter
 
             var types = GetLoadableTypes(typeof(SystemManager).Assembly).Where(t => t.IsClass && !t.IsAbstract).ToList();
 
+            // Then the device model's services: a module's component (part 036's) takes them when it is created.
+            var deviceTypes = types.Where(t => t.Namespace != null && t.Namespace.StartsWith("Lanrovel.Implementations.Device.", StringComparison.Ordinal)).ToList();
+            foreach (var type in deviceTypes)
+            {
+                SystemManager.RegisterComponent(type);
+            }
+
             foreach (var moduleType in types.Where(t => typeof(IEngineeringModule).IsAssignableFrom(t)))
             {
                 modules.Add((IEngineeringModule)Activator.CreateInstance(moduleType));
             }
             modules.Initialize();
 
-            foreach (var type in types)
+            foreach (var type in types.Except(deviceTypes))
             {
                 SystemManager.RegisterComponent(type);
             }
