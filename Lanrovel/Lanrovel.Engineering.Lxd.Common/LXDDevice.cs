@@ -1,6 +1,5 @@
 namespace Lanrovel.Engineering.Lxd.Common
 {
-    using System.Collections.Generic;
     using Lanrovel.Engineering.Lxd.Code;
     using Lanrovel.Engineering.Lxd.Object;
 
@@ -45,9 +44,9 @@ namespace Lanrovel.Engineering.Lxd.Common
         public LXDPassiveDeviceModuleList PassiveDeviceModuleList { get; set; }
 
         /// <summary>
-        /// Gets or sets the slots of the device.
+        /// Gets or sets the slots that device modules are plugged into.
         /// </summary>
-        public List<LXDSlot> Slots { get; set; } = new List<LXDSlot>();
+        public System.Collections.Generic.List<LXDSlot> Slots { get; set; } = new System.Collections.Generic.List<LXDSlot>();
 
         /// <summary>
         /// Returns the parameter group with the name, or null.

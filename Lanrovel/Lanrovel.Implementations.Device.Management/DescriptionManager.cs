@@ -7,15 +7,14 @@ namespace Lanrovel.Implementations.Device.Management
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Lxd;
-    using Lanrovel.Engineering.Lxd.Common;
     using Lanrovel.Implementations.Device.Description;
     using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// Gives each device its description from the data files beside the program: Data/DeviceDescriptions.csv
-    /// (the device types) and Data/ParameterDescriptions.csv (the parameters, which every type holds), and a type's
-    /// LXD document Data/EncodedType.lxd where one is shipped (its menus, slots and passive modules).
+    /// (the device types), Data/ParameterDescriptions.csv (the parameters, which every type holds) and the LXD
+    /// documents Data/*.lxd.
     /// </summary>
     [Component]
     public class DescriptionManager : IDescriptionManager
@@ -62,13 +61,13 @@ namespace Lanrovel.Implementations.Device.Management
             {
                 throw new ArgumentNullException(nameof(deviceModule));
             }
-            // A module keeps the description that it was plugged in from.
-            var description = (deviceModule as DeviceModule)?.Description;
-            if (description == null)
+            // A module plugged by the device module manager knows its description.
+            if (deviceModule is DeviceModule module)
             {
-                this.tracing.Warn("No description of device module {0}.", deviceModule.Name);
+                return module.Description;
             }
-            return description;
+            this.tracing.Warn("No description of device module {0}.", deviceModule.Name);
+            return null;
         }
 
         /// <inheritdoc />
@@ -110,16 +109,11 @@ namespace Lanrovel.Implementations.Device.Management
         {
             this.tracing.Debug("Loading the descriptions from {0} ...", DataDirectory);
             var parameters = ReadLines("ParameterDescriptions.csv").Select(ParameterDescription.FromLine).ToList();
-            return new ReadOnlyCollection<IDeviceDescription>(ReadLines("DeviceDescriptions.csv").Select(l => DeviceDescription.FromLine(l, parameters, ReadLxdDevice(l.Split(';')[0]))));
-        }
-
-        /// <summary>
-        /// Reads the LXD document that the data directory holds for the device type (EncodedType.lxd), or returns null.
-        /// </summary>
-        private static LXDDevice ReadLxdDevice (string encodedType)
-        {
-            var fileName = Path.Combine(DataDirectory, encodedType + ".lxd");
-            return File.Exists(fileName) ? new LXDReader().Read(fileName).Device : null;
+            // The LXD documents beside them (Data/*.lxd) come first: a device type they describe is given their
+            // description, and takes its parameters and strategies from the data file's line of its type.
+            var lxdDescriptions = Directory.GetFiles(DataDirectory, "*.lxd").Select(f => new LXDReader().Read(f)).Where(l => l.Device != null)
+                .Select(l => (IDeviceDescription)new LxdDeviceDescription(l.Device, l.FileInfo));
+            return new ReadOnlyCollection<IDeviceDescription>(lxdDescriptions.Concat(ReadLines("DeviceDescriptions.csv").Select(l => DeviceDescription.FromLine(l, parameters))).ToList());
         }
     }
 }

@@ -4,23 +4,19 @@ namespace Lanrovel.Implementations.Device.Management
     using System.Collections.Generic;
     using System.Globalization;
     using System.Linq;
-    using Lanrovel.Engineering.Lxd.Common;
-    using Lanrovel.Implementations.Device.Description;
     using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// The description of a device type as the device descriptions data file gives it: its identity, the
-    /// names of its strategies, and its parameters; its LXD document, when one is shipped for the type, gives the rest
-    /// (menus, slots, passive modules).
+    /// names of its strategies, and its parameters.
     /// </summary>
-    public class DeviceDescription : LxdDeviceDescription
+    public class DeviceDescription : IDeviceDescription
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="DeviceDescription"/> class.
         /// </summary>
-        public DeviceDescription (DeviceIdentity identity, IEnumerable<string> strategyNames, IEnumerable<ParameterDescription> parameters, LXDDevice lxdDevice = null)
-            : base(lxdDevice, lxdDevice?.EnclosingLXD?.FileInfo)
+        public DeviceDescription (DeviceIdentity identity, IEnumerable<string> strategyNames, IEnumerable<ParameterDescription> parameters)
         {
             this.Identity = identity;
             this.StrategyNames = strategyNames.ToList().AsReadOnly();
@@ -29,9 +25,9 @@ namespace Lanrovel.Implementations.Device.Management
 
         /// <summary>
         /// Creates the description from a line of the data file, EncodedType;ProductName;VendorName;Version;Strategies,
-        /// where Strategies is "Name|Name"; the LXD document of the type is optional.
+        /// where Strategies is "Name|Name".
         /// </summary>
-        public static DeviceDescription FromLine (string line, IEnumerable<ParameterDescription> parameters, LXDDevice lxdDevice = null)
+        public static DeviceDescription FromLine (string line, IEnumerable<ParameterDescription> parameters)
         {
             var fields = line.Split(';');
             if (fields.Length < 5)
@@ -39,11 +35,14 @@ namespace Lanrovel.Implementations.Device.Management
                 throw new FormatException("Device description needs 5 fields: " + line);
             }
             var identity = new DeviceIdentity(fields[0], Version.Parse(fields[3]), fields[1], fields[2]);
-            return new DeviceDescription(identity, fields[4].Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries), parameters, lxdDevice);
+            return new DeviceDescription(identity, fields[4].Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries), parameters);
         }
 
         /// <inheritdoc />
-        public override DeviceIdentity Identity { get; }
+        public DeviceIdentity Identity { get; }
+
+        /// <inheritdoc />
+        public string ProductName => this.Identity.ProductName;
 
         /// <summary>
         /// Gets the names of the strategy components registered for the device type.

@@ -5,25 +5,20 @@ namespace Lanrovel.Implementations.Device.Management
     using Lanrovel.Model.ProjectManager;
 
     /// <summary>
-    /// A device module of the project, plugged into a slot of a device by the device module manager.
+    /// A device module plugged into a slot of a device, created by the device module manager from a module description.
     /// </summary>
     public class DeviceModule : IDeviceModule
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="DeviceModule"/> class.
         /// </summary>
-        public DeviceModule (IDeviceModuleDescription description, IDevice device)
+        public DeviceModule (IDeviceModuleDescription description, Slot slot)
         {
             this.Id = Guid.NewGuid();
             this.Description = description;
+            this.Slot = slot;
             this.Name = description.DisplayName;
-            this.Parent = device;
         }
-
-        /// <summary>
-        /// Gets the description that the module was plugged in from.
-        /// </summary>
-        public IDeviceModuleDescription Description { get; }
 
         /// <inheritdoc />
         public Guid Id { get; }
@@ -35,7 +30,17 @@ namespace Lanrovel.Implementations.Device.Management
         public string DisplayName => this.Name;
 
         /// <inheritdoc />
-        public IProjectElement Parent { get; }
+        public IProjectElement Parent => this.Slot.Device;
+
+        /// <summary>
+        /// Gets the description of the module.
+        /// </summary>
+        public IDeviceModuleDescription Description { get; }
+
+        /// <summary>
+        /// Gets the slot that the module is plugged into.
+        /// </summary>
+        public Slot Slot { get; }
 
         /// <inheritdoc />
         public override string ToString () => this.Name;

@@ -6,87 +6,56 @@ namespace Lanrovel.Implementations.Device.Management
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Model.Device;
-    using Microsoft.Practices.Unity;
 
     /// <summary>
-    /// Gives the slots of each device, which its LXD document lists, and the modules plugged into them.
+    /// Gives the slots of a device, as its LXD description lists them, and the modules plugged into them.
     /// </summary>
     [Component]
     public class DeviceModuleManager : IDeviceModuleManager
     {
-        private readonly ITracing tracing;
         private readonly Dictionary<IDevice, List<Slot>> slots = new Dictionary<IDevice, List<Slot>>();
-        private ILxdDescriptionManager lxdDescriptionManager;
-
-        /// <summary>
-        /// Initializes a new instance of the <see cref="DeviceModuleManager"/> class.
-        /// </summary>
-        public DeviceModuleManager ()
-        {
-            this.tracing = SystemManager.GetTracing(this);
-        }
-
-        /// <summary>
-        /// Gets or sets the LXD description manager.
-        /// </summary>
-        [Dependency]
-        public ILxdDescriptionManager LxdDescriptionManager
-        {
-            // A component registered as an instance gets its services on first read.
-            get
-            {
-                if (this.lxdDescriptionManager == null)
-                {
-                    SystemManager.InjectServices(this);
-                }
-
-                return this.lxdDescriptionManager;
-            }
-
-            set => this.lxdDescriptionManager = value;
-        }
+        private readonly Dictionary<ISlot, DeviceModule> modules = new Dictionary<ISlot, DeviceModule>();
 
         /// <inheritdoc />
         public IDevice GetDevice (IDeviceModule deviceModule)
         {
-            return ((Slot)this.GetSlot(deviceModule))?.Device;
+            return (deviceModule as DeviceModule)?.Slot.Device;
         }
 
         /// <inheritdoc />
         public ReadOnlyCollection<IDeviceModule> GetDeviceModules (IDevice device)
         {
-            return new ReadOnlyCollection<IDeviceModule>(this.GetDeviceSlots(device).Where(s => s.DeviceModule != null).Select(s => s.DeviceModule));
+            lock (this.modules)
+            {
+                return new ReadOnlyCollection<IDeviceModule>(this.GetSlotList(device).Where(this.modules.ContainsKey).Select(s => (IDeviceModule)this.modules[s]).ToList());
+            }
         }
 
         /// <inheritdoc />
         public IDeviceModule GetDeviceModule (ISlot slot)
         {
-            return ((Slot)slot ?? throw new ArgumentNullException(nameof(slot))).DeviceModule;
+            lock (this.modules)
+            {
+                return slot != null && this.modules.TryGetValue(slot, out var module) ? module : null;
+            }
         }
 
         /// <inheritdoc />
         public ReadOnlyCollection<ISlot> GetSlots (IDevice device)
         {
-            return new ReadOnlyCollection<ISlot>(this.GetDeviceSlots(device));
+            return new ReadOnlyCollection<ISlot>(this.GetSlotList(device).Cast<ISlot>().ToList());
         }
 
         /// <inheritdoc />
         public ISlot GetSlot (IDeviceModule deviceModule)
         {
-            if (deviceModule == null)
-            {
-                throw new ArgumentNullException(nameof(deviceModule));
-            }
-            lock (this.slots)
-            {
-                return this.slots.Values.SelectMany(s => s).FirstOrDefault(s => s.DeviceModule == deviceModule);
-            }
+            return (deviceModule as DeviceModule)?.Slot;
         }
 
         /// <inheritdoc />
         public ISlot GetSlot (IDevice device, string slotName)
         {
-            return this.GetDeviceSlots(device).FirstOrDefault(s => s.Id == slotName);
+            return this.GetSlotList(device).FirstOrDefault(s => s.Id == slotName);
         }
 
         /// <inheritdoc />
@@ -96,14 +65,19 @@ namespace Lanrovel.Implementations.Device.Management
             {
                 throw new ArgumentNullException(nameof(deviceModuleDescription));
             }
-            var deviceSlot = (Slot)slot ?? throw new ArgumentNullException(nameof(slot));
-            // A module plugged into an occupied slot replaces the one there.
-            deviceSlot.DeviceModule = new DeviceModule(deviceModuleDescription, deviceSlot.Device);
-            this.tracing.Debug("Module {0} plugged into slot {1} of {2}.", deviceSlot.DeviceModule, deviceSlot.Id, deviceSlot.Device);
-            return deviceSlot.DeviceModule;
+            if (!(slot is Slot deviceSlot))
+            {
+                throw new ArgumentException("The slot is not a slot of a device of this program.", nameof(slot));
+            }
+            var module = new DeviceModule(deviceModuleDescription, deviceSlot);
+            lock (this.modules)
+            {
+                this.modules[slot] = module;
+            }
+            return module;
         }
 
-        private List<Slot> GetDeviceSlots (IDevice device)
+        private List<Slot> GetSlotList (IDevice device)
         {
             if (device == null)
             {
@@ -113,8 +87,8 @@ namespace Lanrovel.Implementations.Device.Management
             {
                 if (!this.slots.TryGetValue(device, out var deviceSlots))
                 {
-                    var lxdDevice = this.LxdDescriptionManager.GetLxd(device);
-                    deviceSlots = lxdDevice == null ? new List<Slot>() : lxdDevice.Slots.Select(s => new Slot(s, device)).ToList();
+                    var lxdDevice = SystemManager.GetService<ILxdDescriptionManager>()?.GetLxd(device);
+                    deviceSlots = lxdDevice == null ? new List<Slot>() : lxdDevice.Slots.Select(s => new Slot(device, s.Name, s.Type, s.Offset)).ToList();
                     this.slots.Add(device, deviceSlots);
                 }
                 return deviceSlots;

@@ -1,23 +1,27 @@
 namespace Lanrovel.Implementations.Device.Management
 {
-    using Lanrovel.Engineering.Lxd.Common;
     using Lanrovel.Model.Device;
 
     /// <summary>
-    /// A slot of a device as its LXD document describes it, with the module plugged into it.
+    /// A slot of a device, as the device's description lists it.
     /// </summary>
     public class Slot : ISlot
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="Slot"/> class.
         /// </summary>
-        public Slot (LXDSlot lxdSlot, IDevice device)
+        public Slot (IDevice device, string id, string type, int offset)
         {
-            this.Id = lxdSlot.Name;
-            this.Type = lxdSlot.Type;
-            this.Offset = lxdSlot.Offset;
             this.Device = device;
+            this.Id = id;
+            this.Type = type;
+            this.Offset = offset;
         }
+
+        /// <summary>
+        /// Gets the device that holds the slot.
+        /// </summary>
+        public IDevice Device { get; }
 
         /// <inheritdoc />
         public string Id { get; }
@@ -31,14 +35,7 @@ namespace Lanrovel.Implementations.Device.Management
         /// <inheritdoc />
         public int Offset { get; }
 
-        /// <summary>
-        /// Gets the device that the slot belongs to.
-        /// </summary>
-        public IDevice Device { get; }
-
-        /// <summary>
-        /// Gets or sets the module plugged into the slot, or null.
-        /// </summary>
-        public IDeviceModule DeviceModule { get; set; }
+        /// <inheritdoc />
+        public override string ToString () => this.Id;
     }
 }
