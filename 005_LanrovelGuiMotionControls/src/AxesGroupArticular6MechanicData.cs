@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using Lanrovel.Engineering.DeviceIPC.Contracts;
 using Lanrovel.Gui.MotionControlBase;
 using Lanrovel.Gui.MotionControls.AxesGroup;
-using Model.Device;
 
 namespace Lanrovel.Gui.MotionControls
 {
@@ -156,7 +155,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcA3Coupling
             // 
-            this.pcA3Coupling.LanrovelLayout = Gui.ParameterToolbox.enLabelLayout.enLabelLeftAligned;
+            this.pcA3Coupling.LanrovelLayout = 3;
             resources.ApplyResources(this.pcA3Coupling, "pcA3Coupling");
             this.pcA3Coupling.Name = "pcA3Coupling";
             this.pcA3Coupling.ParameterId = "Sub10Offset3";

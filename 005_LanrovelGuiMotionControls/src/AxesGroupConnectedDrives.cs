@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Forms;
-using Lanrovel.Engineering.Parameter.Contracts.SymbolicParameterAccess;
 #endregion Using directives
 
 namespace Lanrovel.Gui.MotionControls
@@ -475,7 +474,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcAux3
             // 
-            this.pcAux3.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcAux3.LanrovelLayout = 3;
             resources.ApplyResources(this.pcAux3, "pcAux3");
             this.pcAux3.Name = "pcAux3";
             this.pcAux3.ParameterId = "Sub59Offset0";
@@ -483,7 +482,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcAux2
             // 
-            this.pcAux2.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcAux2.LanrovelLayout = 3;
             resources.ApplyResources(this.pcAux2, "pcAux2");
             this.pcAux2.Name = "pcAux2";
             this.pcAux2.ParameterId = "Sub58Offset0";
@@ -491,7 +490,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcAux4
             // 
-            this.pcAux4.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcAux4.LanrovelLayout = 3;
             resources.ApplyResources(this.pcAux4, "pcAux4");
             this.pcAux4.Name = "pcAux4";
             this.pcAux4.ParameterId = "Sub60Offset0";
@@ -499,7 +498,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcAux1
             // 
-            this.pcAux1.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcAux1.LanrovelLayout = 3;
             resources.ApplyResources(this.pcAux1, "pcAux1");
             this.pcAux1.Name = "pcAux1";
             this.pcAux1.ParameterId = "Sub57Offset0";
@@ -507,7 +506,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcAux5
             // 
-            this.pcAux5.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcAux5.LanrovelLayout = 3;
             resources.ApplyResources(this.pcAux5, "pcAux5");
             this.pcAux5.Name = "pcAux5";
             this.pcAux5.ParameterId = "Sub61Offset0";
@@ -515,7 +514,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcAux6
             // 
-            this.pcAux6.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcAux6.LanrovelLayout = 3;
             resources.ApplyResources(this.pcAux6, "pcAux6");
             this.pcAux6.Name = "pcAux6";
             this.pcAux6.ParameterId = "Sub62Offset0";
@@ -613,7 +612,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcUseAsVirtual
             // 
-            this.pcUseAsVirtual.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcUseAsVirtual.LanrovelLayout = 3;
             resources.ApplyResources(this.pcUseAsVirtual, "pcUseAsVirtual");
             this.pcUseAsVirtual.Name = "pcUseAsVirtual";
             this.pcUseAsVirtual.ParameterId = "Sub29Offset0";
@@ -621,7 +620,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcA5
             // 
-            this.pcA5.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcA5.LanrovelLayout = 3;
             resources.ApplyResources(this.pcA5, "pcA5");
             this.pcA5.Name = "pcA5";
             this.pcA5.ParameterId = "Sub55Offset0";
@@ -629,7 +628,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcA6
             // 
-            this.pcA6.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcA6.LanrovelLayout = 3;
             resources.ApplyResources(this.pcA6, "pcA6");
             this.pcA6.Name = "pcA6";
             this.pcA6.ParameterId = "Sub56Offset0";
@@ -655,7 +654,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcA2
             // 
-            this.pcA2.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcA2.LanrovelLayout = 3;
             resources.ApplyResources(this.pcA2, "pcA2");
             this.pcA2.Name = "pcA2";
             this.pcA2.ParameterId = "Sub52Offset0";
@@ -681,7 +680,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcA3
             // 
-            this.pcA3.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcA3.LanrovelLayout = 3;
             resources.ApplyResources(this.pcA3, "pcA3");
             this.pcA3.Name = "pcA3";
             this.pcA3.ParameterId = "Sub53Offset0";
@@ -689,7 +688,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcA4
             // 
-            this.pcA4.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcA4.LanrovelLayout = 3;
             resources.ApplyResources(this.pcA4, "pcA4");
             this.pcA4.Name = "pcA4";
             this.pcA4.ParameterId = "Sub54Offset0";
@@ -697,7 +696,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcA1
             // 
-            this.pcA1.LanrovelLayout = Lanrovel.Common.Controls.LanrovelLayout.Read;
+            this.pcA1.LanrovelLayout = 3;
             resources.ApplyResources(this.pcA1, "pcA1");
             this.pcA1.Name = "pcA1";
             this.pcA1.ParameterId = "Sub51Offset0";

@@ -9,7 +9,6 @@ using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.DeviceIPC.Contracts;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
-using Lanrovel.Engineering.Parameter.Contracts.Model.Keys;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Lanrovel.Gui.MotionControls

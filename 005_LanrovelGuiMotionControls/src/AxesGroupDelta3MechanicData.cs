@@ -7,7 +7,6 @@ using Lanrovel.Gui.MotionControlBase;
 using Lanrovel.Engineering.DeviceIPC.Contracts;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.Parameter.Contracts.Model.Keys;
 using System.Linq;
 
 namespace Lanrovel.Gui.MotionControls

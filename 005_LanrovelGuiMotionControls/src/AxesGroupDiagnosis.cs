@@ -264,7 +264,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcGroupType
             // 
-            this.pcGroupType.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayout.Wide;
+            this.pcGroupType.LanrovelLayout = 3;
             resources.ApplyResources(this.pcGroupType, "pcGroupType");
             this.pcGroupType.Name = "pcGroupType";
             this.pcGroupType.ParameterId = "Sub3Offset0";
@@ -272,7 +272,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcGroupName
             // 
-            this.pcGroupName.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayout.Wide;
+            this.pcGroupName.LanrovelLayout = 3;
             resources.ApplyResources(this.pcGroupName, "pcGroupName");
             this.pcGroupName.Name = "pcGroupName";
             this.pcGroupName.ParameterId = "Sub2Offset0";
@@ -317,7 +317,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcGroupState
             // 
-            this.pcGroupState.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayout.Wide;
+            this.pcGroupState.LanrovelLayout = 3;
             resources.ApplyResources(this.pcGroupState, "pcGroupState");
             this.pcGroupState.Name = "pcGroupState";
             this.pcGroupState.ParameterId = "Sub4Offset0";
@@ -325,7 +325,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcGroupErrorID
             // 
-            this.pcGroupErrorID.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayout.Wide;
+            this.pcGroupErrorID.LanrovelLayout = 3;
             resources.ApplyResources(this.pcGroupErrorID, "pcGroupErrorID");
             this.pcGroupErrorID.Name = "pcGroupErrorID";
             this.pcGroupErrorID.ParameterId = "Sub6Offset0";
@@ -333,7 +333,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcErrorSource
             // 
-            this.pcErrorSource.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayout.Wide;
+            this.pcErrorSource.LanrovelLayout = 3;
             resources.ApplyResources(this.pcErrorSource, "pcErrorSource");
             this.pcErrorSource.Name = "pcErrorSource";
             this.pcErrorSource.ParameterId = "Sub7Offset0";

@@ -9,7 +9,6 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.GuiToolbox;
 
-using NodeDataIPC = Lanrovel.Engineering.ConnectionManager.Contracts.NodeDataIPC;
 using Lanrovel.Gui.MotionControlBase;
 using Lanrovel.Gui.MotionControls.AxesGroup;
 

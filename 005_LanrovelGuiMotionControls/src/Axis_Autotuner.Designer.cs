@@ -226,7 +226,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcMaxAcc
             // 
-            this.pcMaxAcc.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Default;
+            this.pcMaxAcc.LanrovelLayout = 3;
             resources.ApplyResources(this.pcMaxAcc, "pcMaxAcc");
             this.pcMaxAcc.Name = "pcMaxAcc";
             this.pcMaxAcc.ParameterId = "Sub172Offset0";
@@ -234,7 +234,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcMaxVel
             // 
-            this.pcMaxVel.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Default;
+            this.pcMaxVel.LanrovelLayout = 3;
             resources.ApplyResources(this.pcMaxVel, "pcMaxVel");
             this.pcMaxVel.Name = "pcMaxVel";
             this.pcMaxVel.ParameterId = "Sub171Offset0";
@@ -242,7 +242,7 @@ namespace Lanrovel.Gui.MotionControls
             // 
             // pcMaxDist
             // 
-            this.pcMaxDist.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Default;
+            this.pcMaxDist.LanrovelLayout = 3;
             resources.ApplyResources(this.pcMaxDist, "pcMaxDist");
             this.pcMaxDist.Name = "pcMaxDist";
             this.pcMaxDist.ParameterId = "Sub173Offset0";

@@ -1125,7 +1125,7 @@ namespace Lanrovel.Gui.MotionControls
                 (e.ParameterResult.HasError == false) &&
                 (e.ParameterResult.ParameterValue != null) &&
                 (e.ParameterResult.ParameterValue.Value != null) &&
-                (e.ParameterResult.DataSource == ParameterValueDataSource.Online))
+                (e.ParameterResult.DataSource == ParameterValueDataSource.Device))
             {
                 UInt32 AxisStatus = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
                 this.AxisAvailable     = (AxisStatus & (1 << 25)) == (1 << 25);

@@ -132,7 +132,7 @@ namespace Lanrovel.Gui.MotionControls
             bool isOfflineMode = applicationController?.IsSwitchSet(ApplicationSwitches.OfflineMode) ?? false;
 
             // Only NONE counts as writable; every other protection state disables both buttons.
-            bool isWriteEnabled = this.writeAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.NONE;
+            bool isWriteEnabled = this.writeAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked;
             // Only the wizard buttons follow this state; the parameter controls are not changed
             // here.
             this.buttonHoming.Enabled = isWriteEnabled && !isOfflineMode;

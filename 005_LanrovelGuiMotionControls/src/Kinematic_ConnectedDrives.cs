@@ -373,7 +373,7 @@ namespace Lanrovel.Gui.MotionControls
             //
             // pcCouplingMode
             //
-            this.pcCouplingMode.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutContainer.Collapsed;
+            this.pcCouplingMode.LanrovelLayout = 0;
             resources.ApplyResources(this.pcCouplingMode, "pcCouplingMode");
             this.pcCouplingMode.Name = "pcCouplingMode";
             this.pcCouplingMode.ParameterId = "Sub35Offset0";
@@ -399,7 +399,7 @@ namespace Lanrovel.Gui.MotionControls
             //
             // pcA2
             //
-            this.pcA2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutContainer.Collapsed;
+            this.pcA2.LanrovelLayout = 0;
             resources.ApplyResources(this.pcA2, "pcA2");
             this.pcA2.Name = "pcA2";
             this.pcA2.ParameterId = "Sub31Offset0";
@@ -407,7 +407,7 @@ namespace Lanrovel.Gui.MotionControls
             //
             // pcA1
             //
-            this.pcA1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutContainer.Collapsed;
+            this.pcA1.LanrovelLayout = 0;
             resources.ApplyResources(this.pcA1, "pcA1");
             this.pcA1.Name = "pcA1";
             this.pcA1.ParameterId = "Sub30Offset0";

@@ -67,7 +67,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
             // 
             // pbMotor
             // 
-            this.pbMotor.BackgroundImage = global::Lanrovel.Gui.MotionControls.Properties.Resources.ArticulatedPLinA1_4dof_Kinematikparameter_400px;
+            this.pbMotor.BackgroundImage = global::Lanrovel.Gui.MotionControls.Resources.ArticulatedPLinA1_4dof_Kinematikparameter_400px;
             resources.ApplyResources(this.pbMotor, "pbMotor");
             this.pbMotor.Name = "pbMotor";
             this.pbMotor.TabStop = false;

@@ -82,7 +82,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveA1
       // 
-      this.parameterControlDriveA1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveA1.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveA1, "parameterControlDriveA1");
       this.parameterControlDriveA1.Name = "parameterControlDriveA1";
       this.parameterControlDriveA1.ParameterId = "Sub70Offset0";
@@ -90,7 +90,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveA2
       // 
-      this.parameterControlDriveA2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveA2.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveA2, "parameterControlDriveA2");
       this.parameterControlDriveA2.Name = "parameterControlDriveA2";
       this.parameterControlDriveA2.ParameterId = "Sub71Offset0";
@@ -98,7 +98,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveA3
       // 
-      this.parameterControlDriveA3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveA3.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveA3, "parameterControlDriveA3");
       this.parameterControlDriveA3.Name = "parameterControlDriveA3";
       this.parameterControlDriveA3.ParameterId = "Sub72Offset0";
@@ -106,7 +106,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveA4
       // 
-      this.parameterControlDriveA4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveA4.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveA4, "parameterControlDriveA4");
       this.parameterControlDriveA4.Name = "parameterControlDriveA4";
       this.parameterControlDriveA4.ParameterId = "Sub73Offset0";
@@ -114,7 +114,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveA5
       // 
-      this.parameterControlDriveA5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveA5.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveA5, "parameterControlDriveA5");
       this.parameterControlDriveA5.Name = "parameterControlDriveA5";
       this.parameterControlDriveA5.ParameterId = "Sub74Offset0";
@@ -122,7 +122,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveA6
       // 
-      this.parameterControlDriveA6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveA6.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveA6, "parameterControlDriveA6");
       this.parameterControlDriveA6.Name = "parameterControlDriveA6";
       this.parameterControlDriveA6.ParameterId = "Sub75Offset0";
@@ -130,7 +130,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveAux6
       // 
-      this.parameterControlDriveAux6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveAux6.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveAux6, "parameterControlDriveAux6");
       this.parameterControlDriveAux6.Name = "parameterControlDriveAux6";
       this.parameterControlDriveAux6.ParameterId = "Sub81Offset0";
@@ -138,7 +138,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveAux5
       // 
-      this.parameterControlDriveAux5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveAux5.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveAux5, "parameterControlDriveAux5");
       this.parameterControlDriveAux5.Name = "parameterControlDriveAux5";
       this.parameterControlDriveAux5.ParameterId = "Sub80Offset0";
@@ -146,7 +146,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveAux4
       // 
-      this.parameterControlDriveAux4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveAux4.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveAux4, "parameterControlDriveAux4");
       this.parameterControlDriveAux4.Name = "parameterControlDriveAux4";
       this.parameterControlDriveAux4.ParameterId = "Sub79Offset0";
@@ -154,7 +154,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveAux3
       // 
-      this.parameterControlDriveAux3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveAux3.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveAux3, "parameterControlDriveAux3");
       this.parameterControlDriveAux3.Name = "parameterControlDriveAux3";
       this.parameterControlDriveAux3.ParameterId = "Sub78Offset0";
@@ -162,7 +162,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveAux2
       // 
-      this.parameterControlDriveAux2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveAux2.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveAux2, "parameterControlDriveAux2");
       this.parameterControlDriveAux2.Name = "parameterControlDriveAux2";
       this.parameterControlDriveAux2.ParameterId = "Sub77Offset0";
@@ -170,7 +170,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
       // 
       // parameterControlDriveAux1
       // 
-      this.parameterControlDriveAux1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.UnitTop;
+      this.parameterControlDriveAux1.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControlDriveAux1, "parameterControlDriveAux1");
       this.parameterControlDriveAux1.Name = "parameterControlDriveAux1";
       this.parameterControlDriveAux1.ParameterId = "Sub76Offset0";

@@ -81,7 +81,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
             // 
             // pictureBoxKinematic
             // 
-            this.pictureBoxKinematic.Image = global::Lanrovel.Gui.MotionControls.AxesGroup.Resources.Portal2dof_Antriebe_400Pxl;
+            this.pictureBoxKinematic.Image = global::Lanrovel.Gui.MotionControls.Resources.Portal2dof_Antriebe_400Pxl;
             this.pictureBoxKinematic.Location = new System.Drawing.Point(10, 10);
             this.pictureBoxKinematic.Name = "pictureBoxKinematic";
             this.pictureBoxKinematic.Size = new System.Drawing.Size(400, 405);

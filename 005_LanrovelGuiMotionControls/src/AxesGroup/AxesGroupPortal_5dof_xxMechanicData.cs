@@ -115,7 +115,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.Gui.MotionControls.AxesGroup.Resources.PortalAC_5dof_Kinematikparameter_400Pxl;
+            this.pictureBox1.Image = global::Lanrovel.Gui.MotionControls.Resources.PortalAC_5dof_Kinematikparameter_400Pxl;
             this.pictureBox1.Location = new System.Drawing.Point(10, 10);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(450, 450);
@@ -170,7 +170,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Lanrovel.Gui.MotionControls.AxesGroup.Resources.PortalAC_5dof_Kinematikparameter_Detail_400Pxl;
+            this.pictureBox2.Image = global::Lanrovel.Gui.MotionControls.Resources.PortalAC_5dof_Kinematikparameter_Detail_400Pxl;
             this.pictureBox2.Location = new System.Drawing.Point(460, 10);
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Size = new System.Drawing.Size(450, 450);

@@ -98,23 +98,23 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
             switch (uiAxesGroup)
             {
                 case 3:
-                    img = Lanrovel.Gui.MotionControls.AxesGroup.Resources.Portal3dof_Antriebe_400Pxl; 
+                    img = Lanrovel.Gui.MotionControls.Resources.Portal3dof_Antriebe_400Pxl; 
                     break;
 
                 case 10:
-                    img = Lanrovel.Gui.MotionControls.AxesGroup.Resources.Portal6dof_Antriebe_400Pxl;
+                    img = Lanrovel.Gui.MotionControls.Resources.Portal6dof_Antriebe_400Pxl;
                     break;
 
                 case 14:
-                    img = Lanrovel.Gui.MotionControls.AxesGroup.Resources.Portal4dof_Antriebe_400Pxl;
+                    img = Lanrovel.Gui.MotionControls.Resources.Portal4dof_Antriebe_400Pxl;
                     break;
 
                 case 15:
-                    img = Lanrovel.Gui.MotionControls.AxesGroup.Resources.Portal4dof_Antriebe_400Pxl;
+                    img = Lanrovel.Gui.MotionControls.Resources.Portal4dof_Antriebe_400Pxl;
                     break;
 
                 default: 
-                    img = Lanrovel.Gui.MotionControls.AxesGroup.Resources.Portal4dof_Antriebe_400Pxl;
+                    img = Lanrovel.Gui.MotionControls.Resources.Portal4dof_Antriebe_400Pxl;
                     break;
             }
 
@@ -148,7 +148,7 @@ namespace Lanrovel.Gui.MotionControls.AxesGroup
             // 
             // pictureBoxKinematic
             // 
-            this.pictureBoxKinematic.Image = global::Lanrovel.Gui.MotionControls.AxesGroup.Resources.Portal3dof_Antriebe_400Pxl;
+            this.pictureBoxKinematic.Image = global::Lanrovel.Gui.MotionControls.Resources.Portal3dof_Antriebe_400Pxl;
             this.pictureBoxKinematic.Location = new System.Drawing.Point(10, 10);
             this.pictureBoxKinematic.Name = "pictureBoxKinematic";
             this.pictureBoxKinematic.Size = new System.Drawing.Size(400, 405);

@@ -140,7 +140,7 @@ namespace Lanrovel.Gui.MotionControls.Gantry
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayoutStyle.ScreenToBottom;
+            this.parameterControl1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "Sub170Offset0";

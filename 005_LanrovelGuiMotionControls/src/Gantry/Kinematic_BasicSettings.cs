@@ -212,8 +212,8 @@ namespace Lanrovel.Gui.MotionControls.Gantry
             // The reset buttons are enabled only when no application is active and the device is
             // Connected. A missing application controller counts as no application active.
             bool resetButtonEnabled = !(this.applicationControllerManager?.IsSwitchSet(ApplicationSwitches.ApplicationActive) ?? false);
-            this.buttonReset.Enabled = resetButtonEnabled && this.connectionState == ConnectionState.Connected;
-            this.buttonReset2.Enabled = resetButtonEnabled && this.connectionState == ConnectionState.Connected;
+            this.buttonReset.Enabled = resetButtonEnabled && this.connectionState == ConnectionState.Online;
+            this.buttonReset2.Enabled = resetButtonEnabled && this.connectionState == ConnectionState.Online;
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace Lanrovel.Gui.MotionControls.Gantry
         {
             get
             {
-                return Lanrovel.Gui.MotionControls.Gantry.Resources.BasicSettingsId;
+                return Lanrovel.Gui.MotionControls.Resources.BasicSettingsId;
             }
         }
 
@@ -16,7 +16,7 @@ namespace Lanrovel.Gui.MotionControls.Gantry
         {
             get
             {
-                return Lanrovel.Gui.MotionControls.Gantry.Resources.BasicSettingsName;
+                return Lanrovel.Gui.MotionControls.Resources.BasicSettingsName;
             }
         }
 

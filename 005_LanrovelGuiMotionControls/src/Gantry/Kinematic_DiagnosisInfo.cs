@@ -14,7 +14,7 @@ namespace Lanrovel.Gui.MotionControls.Gantry
         {
             get
             {
-                return Lanrovel.Gui.MotionControls.Gantry.Resources.DiagnosisId;
+                return Lanrovel.Gui.MotionControls.Resources.DiagnosisId;
             }
         }
 
@@ -25,7 +25,7 @@ namespace Lanrovel.Gui.MotionControls.Gantry
         {
             get
             {
-                return Lanrovel.Gui.MotionControls.Gantry.Resources.DiagnosisName;
+                return Lanrovel.Gui.MotionControls.Resources.DiagnosisName;
             }
         }
 

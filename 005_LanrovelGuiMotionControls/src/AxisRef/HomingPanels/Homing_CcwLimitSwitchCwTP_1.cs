@@ -189,7 +189,7 @@ namespace Lanrovel.Gui.MotionControls.AxisRef.HomingPanels
             // parameterControlSub80Offset0
             // 
             this.parameterControlSub80Offset0.AllowEdit = false;
-            this.parameterControlSub80Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextBox;
+            this.parameterControlSub80Offset0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlSub80Offset0, "parameterControlSub80Offset0");
             this.parameterControlSub80Offset0.Name = "parameterControlSub80Offset0";
             this.parameterControlSub80Offset0.ParameterId = "Sub80Offset0";
@@ -232,21 +232,21 @@ namespace Lanrovel.Gui.MotionControls.AxisRef.HomingPanels
             // 
             // parameterControlSub10Offset0
             // 
-            this.parameterControlSub10Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextBox_RightTop;
+            this.parameterControlSub10Offset0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControlSub10Offset0, "parameterControlSub10Offset0");
             this.parameterControlSub10Offset0.Name = "parameterControlSub10Offset0";
             this.parameterControlSub10Offset0.ParameterId = "Sub10Offset0";
             // 
             // parameterControlSub14Offset0
             // 
-            this.parameterControlSub14Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextBox_RightTop;
+            this.parameterControlSub14Offset0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControlSub14Offset0, "parameterControlSub14Offset0");
             this.parameterControlSub14Offset0.Name = "parameterControlSub14Offset0";
             this.parameterControlSub14Offset0.ParameterId = "Sub14Offset0";
             // 
             // parameterControlSub71Offset0
             // 
-            this.parameterControlSub71Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ComboBox;
+            this.parameterControlSub71Offset0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlSub71Offset0, "parameterControlSub71Offset0");
             this.parameterControlSub71Offset0.Name = "parameterControlSub71Offset0";
             this.parameterControlSub71Offset0.ParameterId = "Sub71Offset0";

@@ -216,21 +216,21 @@ namespace Lanrovel.Gui.MotionControls.AxisRef.HomingPanels
             // 
             // parameterControlSub10Offset0
             // 
-            this.parameterControlSub10Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextBox_RightTop;
+            this.parameterControlSub10Offset0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControlSub10Offset0, "parameterControlSub10Offset0");
             this.parameterControlSub10Offset0.Name = "parameterControlSub10Offset0";
             this.parameterControlSub10Offset0.ParameterId = "Sub10Offset0";
             // 
             // parameterControlSub14Offset0
             // 
-            this.parameterControlSub14Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextBox_RightTop;
+            this.parameterControlSub14Offset0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControlSub14Offset0, "parameterControlSub14Offset0");
             this.parameterControlSub14Offset0.Name = "parameterControlSub14Offset0";
             this.parameterControlSub14Offset0.ParameterId = "Sub14Offset0";
             // 
             // parameterControlSub71Offset0
             // 
-            this.parameterControlSub71Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ComboBox;
+            this.parameterControlSub71Offset0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlSub71Offset0, "parameterControlSub71Offset0");
             this.parameterControlSub71Offset0.Name = "parameterControlSub71Offset0";
             this.parameterControlSub71Offset0.ParameterId = "Sub71Offset0";

@@ -13,8 +13,6 @@ using Engineering.ApplicationController.Contracts;
 using Engineering.WriteAccessProtection.Contracts;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Gui.SignalflowToolbox;
-using Lanrovel.Gui.ParameterToolbox.ParameterBoxReferences;
-using Lanrovel.Gui.ParameterToolbox.ParameterConstruction;
 
 using Model.Device;
 

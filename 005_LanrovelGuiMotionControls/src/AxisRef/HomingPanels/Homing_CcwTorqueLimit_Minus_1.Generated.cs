@@ -14,8 +14,6 @@ using Engineering.ApplicationController.Contracts;
 using Engineering.WriteAccessProtection.Contracts;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Gui.SignalflowToolbox;
-using Lanrovel.Gui.ParameterToolbox.ParameterBoxReferences;
-using Lanrovel.Gui.ParameterToolbox.ParameterConstruction;
 
 using Model.Device;
 
@@ -214,21 +212,21 @@ using Model.Device;
             // 
             // parameterControlSub10Offset0
             // 
-            this.parameterControlSub10Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.po_nm;
+            this.parameterControlSub10Offset0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControlSub10Offset0, "parameterControlSub10Offset0");
             this.parameterControlSub10Offset0.Name = "parameterControlSub10Offset0";
             this.parameterControlSub10Offset0.ParameterId = "Sub10Offset0";
             // 
             // parameterControlSub14Offset0
             // 
-            this.parameterControlSub14Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.po_nm;
+            this.parameterControlSub14Offset0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControlSub14Offset0, "parameterControlSub14Offset0");
             this.parameterControlSub14Offset0.Name = "parameterControlSub14Offset0";
             this.parameterControlSub14Offset0.ParameterId = "Sub14Offset0";
             // 
             // parameterControlSub71Offset0
             // 
-            this.parameterControlSub71Offset0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.po_bto;
+            this.parameterControlSub71Offset0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlSub71Offset0, "parameterControlSub71Offset0");
             this.parameterControlSub71Offset0.Name = "parameterControlSub71Offset0";
             this.parameterControlSub71Offset0.ParameterId = "Sub71Offset0";

@@ -1,0 +1,42 @@
+using Lanrovel.Engineering.DeviceIPC.Contracts;
+
+namespace Lanrovel.Gui.MotionControls
+{
+    /// <summary>
+    /// Describes the mechanic data of an encoder page (Axis_MechanicData_Encoder).
+    /// </summary>
+    public class Axis_MechanicData_EncoderInfo : IMotionControlInfo
+    {
+        /// <summary>
+        /// Gets the id of the page.
+        /// </summary>
+        public string Id
+        {
+            get { return Lanrovel.Gui.MotionControls.Resources.MechanicDataId; }
+        }
+
+        /// <summary>
+        /// Gets the name of the page.
+        /// </summary>
+        public string DisplayName
+        {
+            get { return Lanrovel.Gui.MotionControls.Resources.MechanicDataName; }
+        }
+
+        /// <summary>
+        /// Creates a new page.
+        /// </summary>
+        public IMotionControl GetControl()
+        {
+            return new Axis_MechanicData_Encoder();
+        }
+
+        /// <summary>
+        /// Accepts every library and version.
+        /// </summary>
+        public bool CheckDialog(string library, string version)
+        {
+            return true;
+        }
+    }
+}

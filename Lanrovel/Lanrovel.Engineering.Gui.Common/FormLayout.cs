@@ -1,0 +1,98 @@
+namespace Lanrovel.Engineering.Gui.Common
+{
+    using System;
+    using System.Linq;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Gives the program's forms their common frame: dialogs fixed in size, centred on their owner and kept out of
+    /// the task bar, with a row of OK, Cancel, Apply or Close buttons at the bottom.
+    /// </summary>
+    public static class FormLayout
+    {
+        /// <summary>
+        /// Gives a form the frame of a dialog.
+        /// </summary>
+        /// <param name="form">The form.</param>
+        /// <param name="useLanrovelIcon">Whether the form shows its icon.</param>
+        /// <param name="considerDpiChange">Whether the form scales with the screen's resolution.</param>
+        public static void InitializeCommonDialog(Form form, bool useLanrovelIcon = false, bool considerDpiChange = false)
+        {
+            form.FormBorderStyle = FormBorderStyle.FixedDialog;
+            form.MaximizeBox = false;
+            form.MinimizeBox = false;
+            form.ShowInTaskbar = false;
+            form.ShowIcon = useLanrovelIcon;
+            form.StartPosition = FormStartPosition.CenterParent;
+            if (considerDpiChange)
+            {
+                form.AutoScaleMode = AutoScaleMode.Dpi;
+            }
+        }
+
+        /// <summary>
+        /// Gives a form the frame of a dialog and a Close button.
+        /// </summary>
+        /// <param name="form">The form.</param>
+        /// <param name="considerDpiChange">Whether the form scales with the screen's resolution.</param>
+        public static void InitializeCloseDialog(Form form, bool considerDpiChange = false)
+        {
+            InitializeCommonDialog(form, false, considerDpiChange);
+            form.CancelButton = AddButtons(form, "Close")[0];
+        }
+
+        /// <summary>
+        /// Gives a form the frame of a dialog and OK and Cancel buttons; Cancel closes the form, OK does what the
+        /// caller hands to its Click.
+        /// </summary>
+        /// <param name="form">The form.</param>
+        /// <returns>The OK button.</returns>
+        public static Button InitializeOkCancelDialog(Form form)
+        {
+            InitializeCommonDialog(form);
+            var buttons = AddButtons(form, "OK", "Cancel");
+            form.AcceptButton = buttons[0];
+            form.CancelButton = buttons[1];
+            return buttons[0];
+        }
+
+        /// <summary>
+        /// Gives a form the frame of a dialog and Apply, OK and Cancel buttons; Apply calls the handler.
+        /// </summary>
+        /// <param name="form">The form.</param>
+        /// <param name="applyHandler">The handler of the Apply button.</param>
+        public static void InitializeApplyOkCancelDialog(Form form, EventHandler applyHandler)
+        {
+            InitializeCommonDialog(form);
+            var buttons = AddButtons(form, "Apply", "OK", "Cancel");
+            buttons[0].Click += applyHandler;
+            buttons[1].DialogResult = DialogResult.OK;
+            form.AcceptButton = buttons[1];
+            form.CancelButton = buttons[2];
+        }
+
+        /// <summary>
+        /// Gives a form the frame of a window of its own, which may be sized.
+        /// </summary>
+        /// <param name="form">The form.</param>
+        public static void InitializeCommonWindow(Form form)
+        {
+            form.FormBorderStyle = FormBorderStyle.Sizable;
+            form.ShowInTaskbar = false;
+            form.StartPosition = FormStartPosition.CenterParent;
+        }
+
+        /// <summary>
+        /// Adds a row of buttons at the bottom of a form, in the given order from the left; the last one cancels.
+        /// </summary>
+        private static Button[] AddButtons(Form form, params string[] texts)
+        {
+            var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
+            var buttons = texts.Select(text => new Button { Text = text, Name = "button" + text }).ToArray();
+            buttons[buttons.Length - 1].DialogResult = DialogResult.Cancel;
+            panel.Controls.AddRange(Enumerable.Reverse(buttons).ToArray());
+            form.Controls.Add(panel);
+            return buttons;
+        }
+    }
+}
