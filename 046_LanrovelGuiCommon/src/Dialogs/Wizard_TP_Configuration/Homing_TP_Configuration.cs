@@ -4,15 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Lanrovel.Engineering.Datagrid;
 using Lanrovel.Model.Device;
-using Lanrovel.Engineering.ParameterGrid;
 using System.Resources;
 using System.Globalization;
 using Lanrovel.Engineering.Gui.Common;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.Parameter.Contracts.Service;
 using Lanrovel.Engineering;
 
 namespace Lanrovel.Gui.Common.Dialogs.Wizard_TP_Configuration
