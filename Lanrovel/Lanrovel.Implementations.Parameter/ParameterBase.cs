@@ -53,7 +53,9 @@ namespace Lanrovel.Implementations.Parameter
         public string FullName => string.Format(CultureInfo.InvariantCulture, "{0}: {1}", this.Id.IdString, this.DisplayName);
 
         /// <inheritdoc />
-        public object Option => this.option ?? (this.option = this.Description.AllowedValues.Count > 0
+        public object Option => this.option ?? (this.option = this.Description.BitTexts.Count > 0
+            ? new BitField(this)
+            : this.Description.AllowedValues.Count > 0
             ? new AllowedValueList(this)
             : this.Description.IsNumeric ? (object)new LinearValue(this) : null);
 

@@ -46,7 +46,7 @@ namespace Lanrovel.Implementations.Parameter
         /// <summary>
         /// Creates the description from a line of the data file:
         /// Id;Name;DataType;Unit;Factor;Minimum;Maximum;Default;Attributes;Values, where DataType is an ItemDataType and Values is
-        /// "value=text|value=text".
+        /// "value=text|value=text", or for a bit field "bit0=text|bit1=text".
         /// </summary>
         public static ParameterDescription FromLine (string line)
         {
@@ -78,6 +78,12 @@ namespace Lanrovel.Implementations.Parameter
             foreach (var entry in fields[9].Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var pair = entry.Split(new[] { '=' }, 2);
+                if (pair[0].StartsWith("bit", StringComparison.OrdinalIgnoreCase))
+                {
+                    description.BitTexts.Add(int.Parse(pair[0].Substring(3), CultureInfo.InvariantCulture), pair[1]);
+                    continue;
+                }
+
                 description.AllowedValues.Add(long.Parse(pair[0], CultureInfo.InvariantCulture), pair[1]);
             }
             return description;
@@ -137,6 +143,11 @@ namespace Lanrovel.Implementations.Parameter
         /// Gets the texts of the allowed device values; empty when the value is a number.
         /// </summary>
         public IDictionary<long, string> AllowedValues { get; } = new SortedDictionary<long, string>();
+
+        /// <summary>
+        /// Gets the texts of the bits of a bit field, by bit number; empty when the value is no bit field.
+        /// </summary>
+        public IDictionary<int, string> BitTexts { get; } = new SortedDictionary<int, string>();
 
         /// <summary>
         /// Gets a value indicating whether the device value is a number.
