@@ -73,5 +73,16 @@ namespace Lanrovel.Tests.Motion
 
             Assert.Equal((ushort)1, this.Read("I5001:170"));
         }
+
+        [Fact]
+        public void AGantryResetSetsOnlyItsBitOfSub8 ()
+        {
+            var page = this.Page("L_MK1P_GANTRY", "Kinematic_BasicSettings", 0x5101);
+            this.Write("I5101:8", (ushort)4);
+
+            Click(page, "buttonReset2_Click");
+
+            Assert.Equal((ushort)6, this.Read("I5101:8"));
+        }
     }
 }
