@@ -1,108 +1,97 @@
 namespace Lanrovel.Engineering.Gui.Common
 {
     using System;
-    using System.Drawing;
+    using System.Linq;
     using System.Windows.Forms;
 
     /// <summary>
-    /// Gives the program's windows and dialogs their common frame and, to dialogs, their buttons in a row at the
-    /// bottom right.
+    /// Gives the program's forms their common frame: dialogs fixed in size, centred on their owner and kept out of
+    /// the task bar, with a row of OK, Cancel, Apply or Close buttons at the bottom.
     /// </summary>
     public static class FormLayout
     {
         /// <summary>
-        /// The margin around the buttons and their distance, in pixels.
+        /// Gives a form the frame of a dialog.
         /// </summary>
-        private const int Margin = 8;
-
-        /// <summary>
-        /// Makes the form a window of the program: sizable, centred on its owner.
-        /// </summary>
-        public static void InitializeCommonWindow(Form form)
+        /// <param name="form">The form.</param>
+        /// <param name="useLanrovelIcon">Whether the form shows its icon.</param>
+        /// <param name="considerDpiChange">Whether the form scales with the screen's resolution.</param>
+        public static void InitializeCommonDialog(Form form, bool useLanrovelIcon = false, bool considerDpiChange = false)
         {
-            form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowInTaskbar = false;
-        }
-
-        /// <summary>
-        /// Makes the form a dialog of the program: fixed frame, centred on its owner, no minimize and maximize boxes;
-        /// the program's icon shows only if asked for.
-        /// </summary>
-        public static void InitializeCommonDialog(Form form, bool useLanrovelIcon)
-        {
-            InitializeCommonWindow(form);
             form.FormBorderStyle = FormBorderStyle.FixedDialog;
-            form.MinimizeBox = false;
             form.MaximizeBox = false;
+            form.MinimizeBox = false;
+            form.ShowInTaskbar = false;
             form.ShowIcon = useLanrovelIcon;
+            form.StartPosition = FormStartPosition.CenterParent;
+            if (considerDpiChange)
+            {
+                form.AutoScaleMode = AutoScaleMode.Dpi;
+            }
         }
 
         /// <summary>
-        /// Makes the form a dialog with a Close button, which cancels it.
+        /// Gives a form the frame of a dialog and a Close button.
         /// </summary>
-        public static void InitializeCloseDialog(Form form, bool useLanrovelIcon = false)
+        /// <param name="form">The form.</param>
+        /// <param name="considerDpiChange">Whether the form scales with the screen's resolution.</param>
+        public static void InitializeCloseDialog(Form form, bool considerDpiChange = false)
         {
-            InitializeCommonDialog(form, useLanrovelIcon);
-            form.CancelButton = AddButtons(form, new Button { Text = "Close", DialogResult = DialogResult.Cancel })[0];
+            InitializeCommonDialog(form, false, considerDpiChange);
+            form.CancelButton = AddButtons(form, "Close")[0];
         }
 
         /// <summary>
-        /// Makes the form a dialog with OK and Cancel buttons, which close it with their result, and returns the OK
-        /// button.
+        /// Gives a form the frame of a dialog and OK and Cancel buttons; Cancel closes the form, OK does what the
+        /// caller hands to its Click.
         /// </summary>
+        /// <param name="form">The form.</param>
+        /// <returns>The OK button.</returns>
         public static Button InitializeOkCancelDialog(Form form)
         {
-            InitializeCommonDialog(form, false);
-            var buttons = AddButtons(form, new Button { Text = "OK", DialogResult = DialogResult.OK }, new Button { Text = "Cancel", DialogResult = DialogResult.Cancel });
+            InitializeCommonDialog(form);
+            var buttons = AddButtons(form, "OK", "Cancel");
             form.AcceptButton = buttons[0];
             form.CancelButton = buttons[1];
             return buttons[0];
         }
 
         /// <summary>
-        /// Makes the form a dialog with Apply, OK and Cancel buttons; Apply calls the handler and leaves the dialog
-        /// open.
+        /// Gives a form the frame of a dialog and Apply, OK and Cancel buttons; Apply calls the handler.
         /// </summary>
-        public static void InitializeApplyOkCancelDialog(Form form, EventHandler applyClicked)
+        /// <param name="form">The form.</param>
+        /// <param name="applyHandler">The handler of the Apply button.</param>
+        public static void InitializeApplyOkCancelDialog(Form form, EventHandler applyHandler)
         {
-            var apply = new Button { Text = "Apply" };
-            apply.Click += applyClicked;
-            InitializeOkCancelDialog(form);
-            AddButtons(form, apply);
+            InitializeCommonDialog(form);
+            var buttons = AddButtons(form, "Apply", "OK", "Cancel");
+            buttons[0].Click += applyHandler;
+            buttons[1].DialogResult = DialogResult.OK;
+            form.AcceptButton = buttons[1];
+            form.CancelButton = buttons[2];
         }
 
         /// <summary>
-        /// Adds a row of buttons below the form's controls, its last button at the right, the row before those
-        /// already there.
+        /// Gives a form the frame of a window of its own, which may be sized.
         /// </summary>
-        private static Button[] AddButtons(Form form, params Button[] buttons)
+        /// <param name="form">The form.</param>
+        public static void InitializeCommonWindow(Form form)
         {
-            int top = form.ClientSize.Height;
-            int right = form.ClientSize.Width - Margin;
-            foreach (Control control in form.Controls)
-            {
-                if (control is Button && control.Anchor == (AnchorStyles.Bottom | AnchorStyles.Right))
-                {
-                    top = Math.Min(top, control.Top - Margin);
-                    right = Math.Min(right, control.Left - Margin);
-                }
-            }
+            form.FormBorderStyle = FormBorderStyle.Sizable;
+            form.ShowInTaskbar = false;
+            form.StartPosition = FormStartPosition.CenterParent;
+        }
 
-            if (top == form.ClientSize.Height)
-            {
-                form.ClientSize = new Size(form.ClientSize.Width, form.ClientSize.Height + buttons[0].Height + (2 * Margin));
-            }
-
-            top += Margin;
-
-            for (int i = buttons.Length - 1; i >= 0; i--)
-            {
-                buttons[i].Location = new Point(right - buttons[i].Width, top);
-                buttons[i].Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-                right = buttons[i].Left - Margin;
-                form.Controls.Add(buttons[i]);
-            }
-
+        /// <summary>
+        /// Adds a row of buttons at the bottom of a form, in the given order from the left; the last one cancels.
+        /// </summary>
+        private static Button[] AddButtons(Form form, params string[] texts)
+        {
+            var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
+            var buttons = texts.Select(text => new Button { Text = text, Name = "button" + text }).ToArray();
+            buttons[buttons.Length - 1].DialogResult = DialogResult.Cancel;
+            panel.Controls.AddRange(Enumerable.Reverse(buttons).ToArray());
+            form.Controls.Add(panel);
             return buttons;
         }
     }
