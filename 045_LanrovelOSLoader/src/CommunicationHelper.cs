@@ -821,7 +821,7 @@ namespace Lanrovel.OSLoader
                     logString += ")";
                 }
                 string data = Convert.ToString(objectData, CultureInfo.InvariantCulture);
-                if (dataType == ItemDataType.ByteArray)
+                if (dataType == ItemDataType.UnsignedOctetString)
                 {
                     byte[] bytes = objectData as byte[];
                     if (bytes != null)

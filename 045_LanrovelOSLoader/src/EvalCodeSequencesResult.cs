@@ -1,5 +1,9 @@
 namespace Lanrovel.OSLoader
 {
+    using System.Collections.Generic;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Communication.Contracts.Model;
+    using Lanrovel.Engineering.Firmware.Contracts.Model;
     using Lanrovel.OpcUaClient.Errors;
 
     /// <summary>
@@ -21,5 +25,25 @@ namespace Lanrovel.OSLoader
         /// Gets or sets a value indicating whether every step that may not fail succeeded.
         /// </summary>
         public bool MasterResult { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the channel addresses parameters by index.
+        /// </summary>
+        public bool IndexAsId { get; set; }
+
+        /// <summary>
+        /// Gets or sets the tag of the code description that each read item came from.
+        /// </summary>
+        public Dictionary<IItemDefinition, CodeDescriptionTag> ItemCodeDescriptionManagement { get; set; }
+
+        /// <summary>
+        /// Gets or sets the results of the reads, in sequence order.
+        /// </summary>
+        public System.Collections.ObjectModel.ReadOnlyCollection<IResult<IItemDefinition, object>> ReadResults { get; set; }
+
+        /// <summary>
+        /// Gets or sets the results of the writes, in sequence order.
+        /// </summary>
+        public System.Collections.ObjectModel.ReadOnlyCollection<IResult<IItemDefinition, bool>> WriteResults { get; set; }
     }
 }

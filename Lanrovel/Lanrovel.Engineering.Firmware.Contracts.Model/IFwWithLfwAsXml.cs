@@ -83,5 +83,21 @@ namespace Lanrovel.Engineering.Firmware.Contracts.Model
         /// The type of the encoded.
         /// </value>
         string EncodedType { get; }
+
+        /// <summary>
+        /// The tag of the firmware part. Mandatory!
+        /// </summary>
+        /// <value>
+        /// The fw package tag.
+        /// </value>
+        string FwPackageTag { get; }
+
+        /// <summary>
+        /// The tag of the bootloader part. Stored in the TAR archive as well. Optional!
+        /// </summary>
+        /// <value>
+        /// The boot loader tag.
+        /// </value>
+        string BootLoaderTag { get; }
     }
 }

@@ -22,7 +22,7 @@ namespace Lanrovel.Engineering.Firmware.Contracts.Model
         /// <summary>
         /// Gets or sets the safety versions by safety type; null when the firmware has none.
         /// </summary>
-        public IDictionary<string, string> SafetyVersion { get; set; }
+        public Dictionary<string, string> SafetyVersion { get; set; }
 
         /// <summary>
         /// Gets or sets the safety version of the partner unit.

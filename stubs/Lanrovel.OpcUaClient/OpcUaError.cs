@@ -31,6 +31,8 @@ namespace Lanrovel.OpcUaClient.Errors
         /// <summary>
         /// Returns the text with the status code.
         /// </summary>
+        public string GetErrorMessage() => this.ToString();
+
         public override string ToString() => string.Format(System.Globalization.CultureInfo.InvariantCulture, "0x{0:X8} {1}", this.StatusCode, this.Text);
     }
 }

@@ -168,7 +168,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                 // the loop after it.
                 foreach (var item in fwi300.GenerateBinList())
                 {
-                    if (item.Content != FirmwarePackageContent)
+                    if (item.Controller != FirmwarePackageContent)
                     {
                         continue;
                     }

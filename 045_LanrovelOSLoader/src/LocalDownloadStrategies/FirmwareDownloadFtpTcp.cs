@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.Communication.Contracts.Model;
@@ -96,7 +97,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
             // empty.
             if (authenticationObject != null)
             {
-                var authentication = authenticationObject as SFftpAuthentication;
+                var authentication = authenticationObject as Lanrovel.Engineering.StrategyLibrary.Download.SFftpAuthentification;
                 if(authentication != null )
                 {
                     ftpPassword = authentication.AuthenticationPassword;

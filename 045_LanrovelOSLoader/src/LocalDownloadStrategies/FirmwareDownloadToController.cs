@@ -388,7 +388,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
 
                     if (authenticationObject != null)
                     {
-                        if (authenticationObject is SFftpAuthentication sFtpAuthentication)
+                        if (authenticationObject is Lanrovel.Engineering.StrategyLibrary.Download.SFftpAuthentification sFtpAuthentication)
                             Password = sFtpAuthentication.AuthenticationPassword;
                     }
 
