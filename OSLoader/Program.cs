@@ -7,8 +7,11 @@ namespace Lanrovel.OSLoader
     using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Configuration;
+    using Lanrovel.Engineering.Configuration.Contracts.Services;
     using Lanrovel.Engineering.Customization;
     using Lanrovel.Engineering.Customization.Contracts.Services;
+    using Lanrovel.Engineering.Firmware.Contracts.Services;
     using Lanrovel.Engineering.Firmware.Contracts.Strategies;
     using Lanrovel.Engineering.PackageManagement.Contracts.Services;
     using Lanrovel.Implementations.Firmware;
@@ -62,6 +65,7 @@ namespace Lanrovel.OSLoader
         {
             // The customization comes first: the temporary directory needs it.
             SystemManager.RegisterService<ICustomization, Customization>();
+            SystemManager.RegisterComponent(typeof(ConfigurationComponent));
 
             var types = GetLoadableTypes(typeof(SystemManager).Assembly).Where(t => t.IsClass && !t.IsAbstract).ToList();
             foreach (var type in types.Where(t => t.Namespace != null && (t.Namespace.StartsWith("Lanrovel.Engineering.Communication", StringComparison.Ordinal)
@@ -101,8 +105,10 @@ namespace Lanrovel.OSLoader
         }
 
         /// <summary>
-        /// Validates the batch arguments with the parser of the command in args[1] and returns its exit code; 2 when
-        /// no parser knows the command.
+        /// Validates the batch arguments with the parser of the command in args[1]; when they are valid, downloads the
+        /// parser's firmware file over its communication. Returns the parser's exit code when it is not 0 (2 when no
+        /// parser knows the command), 4 when the file gives no firmware or no download strategy suits it, 5 when the
+        /// connection or the download fails, else 0.
         /// </summary>
         /// <param name="args">The command line, the program's path first.</param>
         internal static int RunBatch (string[] args)
@@ -114,7 +120,43 @@ namespace Lanrovel.OSLoader
                 return 2;
             }
 
-            return parser.RunValidation(args);
+            var exitCode = parser.RunValidation(args);
+            if (exitCode != 0)
+            {
+                return exitCode;
+            }
+
+            FirmwareLoaderStartUp.LogFile = new OldStyleLogFile(parser.LogFile, false);
+            var provider = SystemManager.GetService<IFirmwareProvider>();
+            var firmware = provider.GetInterfaceForFirmwareFile(new[] { Path.GetFullPath(parser.LfwFile) }, AppDomain.CurrentDomain.BaseDirectory, null)?.Firmware;
+            var strategy = firmware == null ? null : CommunicationHelper.GetFirmwareDownloadStrategy(firmware, parser.CommunicationType, provider);
+            if (strategy == null)
+            {
+                return 4;
+            }
+
+            using (strategy)
+            {
+                bool connected;
+                switch (strategy)
+                {
+                    case IFirmwareDownloadConnectRemovableMediaData media:
+                        connected = media.Connect(firmware, new DirectoryInfo(parser.CommunicationDefine), parser.CommunicationDefine, true, false);
+                        break;
+                    case IFirmwareDownloadConnect8400 bootLoader:
+                        connected = bootLoader.Connect(parser.CommunicationDefine);
+                        break;
+                    case IFirmwareDownloadTransferConnect transfer:
+                        connected = !transfer.Connect(CommunicationHelper.ElementalCommunicationDefine(parser.CommunicationType), parser.CommunicationDefine, null, parser.FtpUser, null, null, parser.UserIdentity).HasError;
+                        break;
+                    default:
+                        connected = false;
+                        break;
+                }
+
+                var timeouts = CommunicationHelper.GetTimeouts(firmware, SystemManager.GetService<IConfiguration>());
+                return connected && strategy.Download(firmware, timeouts, parser.UserIdentity) ? 0 : 5;
+            }
         }
 
         /// <summary>

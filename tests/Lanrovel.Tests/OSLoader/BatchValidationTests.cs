@@ -31,8 +31,18 @@ namespace Lanrovel.Tests.OSLoader
         [InlineData("/GLOBALDRIVEBATCH fw.lfw COM1 9600 115200 log.txt", 0)]
         [InlineData("/GLOBALDRIVEBATCH fw.lfw COM1 fast", 2)]
         [InlineData("/GLOBALDRIVEBATCH /?", 1)]
+        public void TheFamilysParserGivesTheExitCode (string commandLine, int exitCode)
+        {
+            var args = ("OSLoader.exe " + commandLine).Split(' ');
+
+            Assert.Equal(exitCode, SystemManager.GetStrategy<ICommandLineParser>(args[1].TrimStart('/')).RunValidation(args));
+        }
+
+        [Theory]
         [InlineData("/UNKNOWNBATCH fw.lfw 127.0.0.1", 2)]
-        public void RunBatchReturnsTheExitCodeOfTheFamilysParser (string commandLine, int exitCode)
+        [InlineData("/I900BATCH ?", 1)]
+        [InlineData("/I900BATCH missing.lfw 127.0.0.1 log.txt", 4)]
+        public void RunBatchDownloadsOnlyAfterAValidCommandLine (string commandLine, int exitCode)
         {
             Assert.Equal(exitCode, Program.RunBatch(("OSLoader.exe " + commandLine).Split(' ')));
         }

@@ -89,5 +89,23 @@ namespace Lanrovel.Tests.OSLoader
 
             Assert.Null(result.Firmware);
         }
+
+        [Fact]
+        public void The8400FirmwareIsRefusedByADriveOfAnotherTypeKey ()
+        {
+            var provider = SystemManager.GetService<IFirmwareProvider>();
+            var firmware = provider.GetInterfaceForFirmwareFile(new[] { this.Write8400Lfw("8400 Bin-File-Info") }, AppDomain.CurrentDomain.BaseDirectory, null).Firmware;
+            var typeCode = new RawCodeDescription { ProductFamily = "8400", Code = 51, SubCode = 1, DataType = Lanrovel.Engineering.Communication.Contracts.Model.ItemDataType.VisibleString80, CodeDescriptionTag = CodeDescriptionTag.TypeCode };
+            var log = new Lanrovel.OSLoader.OldStyleLogFile(Path.Combine(this.folder, "log.txt"), false);
+
+            var sequence = Lanrovel.OSLoader.CommunicationHelper.EvalCodeSequence(new ReadOnlyCollection<string>(new[] { "Simulated drives" }), "127.0.0.1:5002", new ReadOnlyCollection<IRawCodeDescription>(new IRawCodeDescription[] { typeCode }), log);
+            var reads = sequence.ReadResults.ToDictionary(r => sequence.ItemCodeDescriptionManagement[r.ContextObject]);
+            var check = Lanrovel.OSLoader.CommunicationHelper.MinimalConsistentCheck(firmware, reads, "FTP", null);
+
+            Assert.True(sequence.MasterResult);
+            Assert.Equal("8400 HighLine", reads[CodeDescriptionTag.TypeCode].ResultObject);
+            Assert.False(check.IsConsistent);
+            Assert.Equal("8400 HighLine", check.DeviceValue);
+        }
     }
 }
