@@ -232,6 +232,10 @@ namespace Lanrovel.EASYStarter
             var openAction = actionManager.CreateGenericAction("OpenDeviceFilesAction", "Open device files...", true, true, null, ActionExecutionLevel.Application, action => this.ShowInsertionDialog(new OpenLayout()));
             var exitAction = actionManager.CreateGenericAction("ExitAction", "Exit", true, true, null, ActionExecutionLevel.Application, action => this.Close());
 
+            // The shown tab of a device binds what the action executes and whether it can (part 048's user menu).
+            var applyFactorySettingAction = actionManager.CreateGenericAction("ApplyFactorySetting", "Apply factory setting", false, true, null, ActionExecutionLevel.Dialog, null);
+            actionManager.Register(applyFactorySettingAction);
+
             var toolbar = actionManager.GetGroup(ToolbarGroupName);
             if (toolbar == null)
             {
@@ -249,6 +253,9 @@ namespace Lanrovel.EASYStarter
                 fileMenu.DropDownItems.Add(action == null ? (ToolStripItem)new ToolStripSeparator() : this.CreateMenuItem(action));
             }
             this.MenuStrip.Items.Add(fileMenu);
+            var editMenu = new ToolStripMenuItem("&Edit") { Name = "editMenu" };
+            editMenu.DropDownItems.Add(this.CreateMenuItem(applyFactorySettingAction));
+            this.MenuStrip.Items.Add(editMenu);
         }
 
         private ToolStripMenuItem CreateMenuItem (IAction action)

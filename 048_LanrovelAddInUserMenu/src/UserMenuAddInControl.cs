@@ -162,6 +162,7 @@ namespace Lanrovel.AddIn.UserMenu
             }
 
             labelMessage.Visible = false;
+            labelLoading.Visible = false;
 
             // The first index or code parameter found picks the controller; if there is neither,
             // Initialize is not called.

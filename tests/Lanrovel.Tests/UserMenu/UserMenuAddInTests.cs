@@ -1,0 +1,208 @@
+namespace Lanrovel.Tests.UserMenu
+{
+    using System;
+    using System.Linq;
+    using System.Text;
+    using System.Threading;
+    using System.Windows.Forms;
+    using Lanrovel.AddIn.UserMenu;
+    using Lanrovel.EASYStarter;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Action.Contracts.Services;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.Communication.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Navigator.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Part 048's user menu tab as the started program's add-in manager and main window show it, on the simulated
+    /// i500 (its user menu at 0x261C on the drive at 127.0.0.1:5003) and the 9400 (UserMenu.xml on the drive at
+    /// 127.0.0.1:5002, read by FTP).
+    /// </summary>
+    public class UserMenuAddInTests
+    {
+        private static readonly IndexId Frequency = new IndexId(0x2915, 0);
+
+        private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
+
+        private static IDevice CreateDevice (string encodedType, string address = null)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (address != null)
+            {
+                var connectionManager = SystemManager.GetService<IConnectionManager>();
+                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
+            }
+            return device;
+        }
+
+        /// <summary>
+        /// Shows the main window with the device selected and its user menu tab, and waits until the menu is loaded.
+        /// </summary>
+        private static void ShowUserMenu (IDevice device, Action<MainForm, Control> test)
+        {
+            var projectManager = SystemManager.GetService<IProjectManager>();
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            using (var mainForm = new MainForm())
+            {
+                try
+                {
+                    mainForm.ConnectServices();
+                    projectManager.AddProjectElement(device, projectManager.OnlineFolder);
+                    mainForm.Show();
+                    SystemManager.GetService<INavigator>().SelectElement(device);
+                    mainForm.DeviceTabs.SelectedTab = mainForm.DeviceTabs.TabPages["Lanrovel.UserMenu"];
+                    var control = mainForm.DeviceTabs.SelectedTab.Controls[0];
+                    WaitFor(() => control.Controls["parameterListControl"].Visible || control.Controls["labelMessage"].Visible);
+                    test(mainForm, control);
+                }
+                finally
+                {
+                    mainForm.Close();
+                    projectManager.RemoveProjectElements(new[] { device });
+                    SynchronizationContext.SetSynchronizationContext(context);
+                }
+            }
+        }
+
+        private static void WaitFor (Func<bool> condition)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "Timed out.");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        private static DataGridView Grid (Control control) => (DataGridView)control.Controls["parameterListControl"].Controls["grid"];
+
+        private static string[] Column (Control control, string name) => Grid(control).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[name].Value).ToArray();
+
+        private static void Write (IDevice device, ParameterId id, object value)
+        {
+            var parameter = Parameters.GetParameter(device, id);
+            Assert.False(Parameters.Write(Parameters.CreateParameterValue(parameter, value)).HasError);
+        }
+
+        [Fact]
+        public void AnI500GetsTheUserMenuTabAndADriveWithoutAUserMenuNone ()
+        {
+            var addInManager = SystemManager.GetService<IAddInManager>();
+
+            Assert.Contains("Lanrovel.UserMenu", addInManager.GetControlDescriptions(CreateDevice("i500")).Select(d => d.Id));
+            Assert.DoesNotContain("Lanrovel.UserMenu", addInManager.GetControlDescriptions(CreateDevice("i550")).Select(d => d.Id));
+        }
+
+        [Fact]
+        public void ShowingTheTabListsTheParametersOfTheDrivesUserMenu ()
+        {
+            ShowUserMenu(CreateDevice("i500", "127.0.0.1:5003"), (mainForm, control) =>
+            {
+                Assert.IsType<UserMenuAddInControl>(control);
+                Assert.Equal(new[] { "0x2915:0", "0x1008:0", "0x2001:0" }, Column(control, "Address"));
+                Assert.Equal(new[] { "50", "i550 frequency inverter", "Drive A" }, Column(control, "Value"));
+                Assert.False(control.Controls["labelLoading"].Visible);
+                Assert.False(control.Controls["labelMessage"].Visible);
+            });
+        }
+
+        [Fact]
+        public void TheValuesAreKeptCurrentOnlyWhileTheTabIsShown ()
+        {
+            var device = CreateDevice("i500", "127.0.0.1:5003");
+            ShowUserMenu(device, (mainForm, control) =>
+            {
+                try
+                {
+                    Write(device, Frequency, 60);
+                    WaitFor(() => Column(control, "Value")[0] == "60");
+
+                    mainForm.DeviceTabs.SelectedIndex = mainForm.DeviceTabs.TabPages.IndexOfKey("Lanrovel.UserMenu") == 0 ? 1 : 0;
+                    Write(device, Frequency, 70);
+                    var end = DateTime.Now.AddSeconds(1.5);
+                    WaitFor(() => DateTime.Now > end);
+                    Assert.Equal("60", Column(control, "Value")[0]);
+                }
+                finally
+                {
+                    Write(device, Frequency, 50);
+                }
+            });
+        }
+
+        [Fact]
+        public void TheUserMenuIsReadAgainWhenTheTabIsShownAgain ()
+        {
+            var device = CreateDevice("i500", "127.0.0.1:5003");
+            var communication = SystemManager.GetService<IParameterCommunication>();
+            ShowUserMenu(device, (mainForm, control) =>
+            {
+                var tabs = mainForm.DeviceTabs;
+                var userMenuTab = tabs.SelectedTab;
+                tabs.SelectedIndex = tabs.SelectedIndex == 0 ? 1 : 0;
+                Assert.False(communication.WriteUInt(device, new IndexId(0x261C, 4), 0x10000000).HasError);
+                try
+                {
+                    tabs.SelectedTab = userMenuTab;
+                    WaitFor(() => Grid(control).Rows.Count == 4 && control.Controls["parameterListControl"].Visible);
+                    Assert.Equal("0x1000:0", Column(control, "Address")[3]);
+                }
+                finally
+                {
+                    communication.WriteUInt(device, new IndexId(0x261C, 4), 0);
+                }
+            });
+        }
+
+        [Fact]
+        public void ApplyFactorySettingWritesTheDefaultOfTheSelectedWritableParameters ()
+        {
+            var device = CreateDevice("i500", "127.0.0.1:5003");
+            ShowUserMenu(device, (mainForm, control) =>
+            {
+                var action = SystemManager.GetService<IActionManager>().Get("ApplyFactorySetting");
+                var grid = Grid(control);
+                try
+                {
+                    grid.Rows[1].Selected = true;
+                    Assert.False(action.Enabled);
+
+                    grid.Rows[0].Selected = true;
+                    Assert.True(action.Enabled);
+                    action.Execute();
+                    Assert.Equal("0", Parameters.Read(Parameters.GetParameter(device, Frequency)).ParameterValue.ValueText);
+                    Assert.Equal("0", Column(control, "Value")[0]);
+                }
+                finally
+                {
+                    Write(device, Frequency, 50);
+                }
+            });
+        }
+
+        [Fact]
+        public void AnEmptyUserMenuShowsTheMessageInsteadOfTheList ()
+        {
+            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
+            SystemManager.GetService<IDeviceFileServices>().WriteFile(connection, "Device:\\NVM\\Projects\\AP00001\\UserMenu.xml", Encoding.UTF8.GetBytes("<UserMenu/>"));
+
+            ShowUserMenu(device, (mainForm, control) =>
+            {
+                Assert.True(control.Controls["labelMessage"].Visible);
+                Assert.False(control.Controls["parameterListControl"].Visible);
+            });
+        }
+    }
+}
