@@ -9,6 +9,7 @@ namespace Lanrovel.Tests.UserMenu
     using Lanrovel.EASYStarter;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Action.Contracts.Services;
+    using Lanrovel.Engineering.AddInManagement;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.Communication.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -62,7 +63,7 @@ namespace Lanrovel.Tests.UserMenu
                     SystemManager.GetService<INavigator>().SelectElement(device);
                     mainForm.DeviceTabs.SelectedTab = mainForm.DeviceTabs.TabPages["Lanrovel.UserMenu"];
                     var control = mainForm.DeviceTabs.SelectedTab.Controls[0];
-                    WaitFor(() => control.Controls["parameterListControl"].Visible || control.Controls["labelMessage"].Visible);
+                    WaitFor(() => !control.Controls["labelLoading"].Visible);
                     test(mainForm, control);
                 }
                 finally
@@ -98,7 +99,7 @@ namespace Lanrovel.Tests.UserMenu
         [Fact]
         public void AnI500GetsTheUserMenuTabAndADriveWithoutAUserMenuNone ()
         {
-            var addInManager = SystemManager.GetService<IAddInManager>();
+            var addInManager = (AddInManager)SystemManager.GetService<IAddInManager>();
 
             Assert.Contains("Lanrovel.UserMenu", addInManager.GetControlDescriptions(CreateDevice("i500")).Select(d => d.Id));
             Assert.DoesNotContain("Lanrovel.UserMenu", addInManager.GetControlDescriptions(CreateDevice("i550")).Select(d => d.Id));
@@ -112,7 +113,6 @@ namespace Lanrovel.Tests.UserMenu
                 Assert.IsType<UserMenuAddInControl>(control);
                 Assert.Equal(new[] { "0x2915:0", "0x1008:0", "0x2001:0" }, Column(control, "Address"));
                 Assert.Equal(new[] { "50", "i550 frequency inverter", "Drive A" }, Column(control, "Value"));
-                Assert.False(control.Controls["labelLoading"].Visible);
                 Assert.False(control.Controls["labelMessage"].Visible);
             });
         }
