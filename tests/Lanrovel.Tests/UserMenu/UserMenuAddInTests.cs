@@ -90,6 +90,8 @@ namespace Lanrovel.Tests.UserMenu
 
         private static string[] Column (Control control, string name) => Grid(control).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[name].Value).ToArray();
 
+        private static string Read (IDevice device, ParameterId id) => Parameters.Read(Parameters.GetParameter(device, id)).ParameterValue.ValueText;
+
         private static void Write (IDevice device, ParameterId id, object value)
         {
             var parameter = Parameters.GetParameter(device, id);
@@ -108,11 +110,12 @@ namespace Lanrovel.Tests.UserMenu
         [Fact]
         public void ShowingTheTabListsTheParametersOfTheDrivesUserMenu ()
         {
-            ShowUserMenu(CreateDevice("i500", "127.0.0.1:5003"), (mainForm, control) =>
+            var device = CreateDevice("i500", "127.0.0.1:5003");
+            ShowUserMenu(device, (mainForm, control) =>
             {
                 Assert.IsType<UserMenuAddInControl>(control);
                 Assert.Equal(new[] { "0x2915:0", "0x1008:0", "0x2001:0" }, Column(control, "Address"));
-                Assert.Equal(new[] { "50", "i550 frequency inverter", "Drive A" }, Column(control, "Value"));
+                Assert.Equal(new[] { Read(device, Frequency), "i550 frequency inverter", "Drive A" }, Column(control, "Value"));
                 Assert.False(control.Controls["labelMessage"].Visible);
             });
         }
@@ -121,6 +124,7 @@ namespace Lanrovel.Tests.UserMenu
         public void TheValuesAreKeptCurrentOnlyWhileTheTabIsShown ()
         {
             var device = CreateDevice("i500", "127.0.0.1:5003");
+            var original = Read(device, Frequency);
             ShowUserMenu(device, (mainForm, control) =>
             {
                 try
@@ -136,7 +140,7 @@ namespace Lanrovel.Tests.UserMenu
                 }
                 finally
                 {
-                    Write(device, Frequency, 50);
+                    Write(device, Frequency, ushort.Parse(original));
                 }
             });
         }
@@ -169,6 +173,7 @@ namespace Lanrovel.Tests.UserMenu
         public void ApplyFactorySettingWritesTheDefaultOfTheSelectedWritableParameters ()
         {
             var device = CreateDevice("i500", "127.0.0.1:5003");
+            var original = Read(device, Frequency);
             ShowUserMenu(device, (mainForm, control) =>
             {
                 var action = SystemManager.GetService<IActionManager>().Get("ApplyFactorySetting");
@@ -181,12 +186,12 @@ namespace Lanrovel.Tests.UserMenu
                     grid.Rows[0].Selected = true;
                     Assert.True(action.Enabled);
                     action.Execute();
-                    Assert.Equal("0", Parameters.Read(Parameters.GetParameter(device, Frequency)).ParameterValue.ValueText);
+                    Assert.Equal("0", Read(device, Frequency));
                     Assert.Equal("0", Column(control, "Value")[0]);
                 }
                 finally
                 {
-                    Write(device, Frequency, 50);
+                    Write(device, Frequency, ushort.Parse(original));
                 }
             });
         }
