@@ -1,4 +1,4 @@
-namespace Lanrovel.Gui.ExtendedParameterList
+namespace Lanrovel.GuiToolbox.EditControls.FilterParameters
 {
     /// <summary>
     /// Which parameters a parameter list shows.
