@@ -174,7 +174,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // fieldbusMappingTableControl
             // 
-            this.fieldbusMappingTableControl.AppliedPdoType = Lanrovel.Gui.CommonDialogs.PdoType.PdoMixed;
+            this.fieldbusMappingTableControl.AppliedPdoType = Lanrovel.Gui.CommonDialogs.PdoType.Both;
             resources.ApplyResources(this.fieldbusMappingTableControl, "fieldbusMappingTableControl");
             this.fieldbusMappingTableControl.MappingParameter = null;
             this.fieldbusMappingTableControl.Name = "fieldbusMappingTableControl";

@@ -72,7 +72,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // combo box.
             this.fieldbusMappingTableControl.ReloadDataStart += new EventHandler(fieldbusMappingTableControl_ReloadDataStart);
             this.fieldbusMappingTableControl.ReloadDataFinished += new EventHandler(fieldbusMappingTableControl_ReloadDataFinished);
-            this.fieldbusMappingTableControl.Initialize(device, new Lanrovel.Engineering.Parameter.Contracts.Model.IndexId(0x24E0, 0), 16, 256, true, "", PdoType.PdoMixed);
+            this.fieldbusMappingTableControl.Initialize(device, new Lanrovel.Engineering.Parameter.Contracts.Model.IndexId(0x24E0, 0), 16, 256, true, "", PdoType.Both);
             this.fieldbusMappingTableControl.ShowEdit = false;
             this.fieldbusMappingTableControl.RefreshData();
             initialized = true;

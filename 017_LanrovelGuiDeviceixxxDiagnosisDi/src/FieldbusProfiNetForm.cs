@@ -56,7 +56,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             this.fieldbusMappingTableControl.ReloadDataStart    += this.FieldbusMappingTableControlOnReloadDataStart;
             this.fieldbusMappingTableControl.ReloadDataFinished += this.FieldbusMappingTableControlOnReloadDataFinished;
             // Starts with the same mapping index as the RPDO1 branch of the combo box handler.
-            this.fieldbusMappingTableControl.Initialize(device, new IndexId(9440, 0), 16, 64, true, "", PdoType.Rpdo);
+            this.fieldbusMappingTableControl.Initialize(device, new IndexId(9440, 0), 16, 64, true, "", PdoType.Receive);
             this.fieldbusMappingTableControl.ShowEdit = false;
             this.fieldbusMappingTableControl.RefreshData();
             // Set last, so later selection changes only reach a table that is already initialized.
@@ -270,7 +270,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             resources.ApplyResources(this.fieldbusMappingTableControl, "fieldbusMappingTableControl");
             this.fieldbusMappingTableControl.MappingParameter = null;
             this.fieldbusMappingTableControl.Name = "fieldbusMappingTableControl";
-            this.fieldbusMappingTableControl.AppliedPdoType = Lanrovel.Gui.CommonDialogs.PdoType.Rpdo;
+            this.fieldbusMappingTableControl.AppliedPdoType = Lanrovel.Gui.CommonDialogs.PdoType.Receive;
             this.fieldbusMappingTableControl.ReadOnly = false;
             this.fieldbusMappingTableControl.ShowEdit = true;
             this.fieldbusMappingTableControl.Title = null;

@@ -800,7 +800,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // plcMappingTableControlRPDO
             // 
             resources.ApplyResources(this.plcMappingTableControlRPDO, "plcMappingTableControlRPDO");
-            this.plcMappingTableControlRPDO.AppliedPdoType = Lanrovel.Gui.CommonDialogs.PdoType.ReceiveProcessData;
+            this.plcMappingTableControlRPDO.AppliedPdoType = Lanrovel.Gui.CommonDialogs.PdoType.Receive;
             this.plcMappingTableControlRPDO.MappingParameter = null;
             this.plcMappingTableControlRPDO.Name = "plcMappingTableControlRPDO";
             this.plcMappingTableControlRPDO.ReadOnly = false;
@@ -818,7 +818,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // plcMappingTableControlTPDO
             // 
             resources.ApplyResources(this.plcMappingTableControlTPDO, "plcMappingTableControlTPDO");
-            this.plcMappingTableControlTPDO.AppliedPdoType = Lanrovel.Gui.CommonDialogs.PdoType.TransmitProcessData;
+            this.plcMappingTableControlTPDO.AppliedPdoType = Lanrovel.Gui.CommonDialogs.PdoType.Transmit;
             this.plcMappingTableControlTPDO.MappingParameter = null;
             this.plcMappingTableControlTPDO.Name = "plcMappingTableControlTPDO";
             this.plcMappingTableControlTPDO.ReadOnly = false;
