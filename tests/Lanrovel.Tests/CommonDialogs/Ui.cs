@@ -1,0 +1,71 @@
+namespace Lanrovel.Tests.CommonDialogs
+{
+    using System;
+    using System.Diagnostics;
+    using System.Reflection;
+    using System.Threading;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Runs the dialogs' own handlers on the test thread: pumps its messages while waiting, and answers the modal dialog
+    /// that a handler opens.
+    /// </summary>
+    internal static class Ui
+    {
+        /// <summary>
+        /// Calls a private event handler of a control.
+        /// </summary>
+        public static void Click (object control, string handler) =>
+            control.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null, EventArgs.Empty });
+
+        /// <summary>
+        /// Gets a private field of a control.
+        /// </summary>
+        public static T Field<T> (object control, string name) =>
+            (T)control.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+
+        /// <summary>
+        /// Runs an action that opens a modal dialog; once the dialog is open, answers it and presses its accept button.
+        /// </summary>
+        public static void Answer (Action open, Action<Form> answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            var ticks = 0;
+            timer.Tick += (sender, e) =>
+            {
+                if (++ticks < 2 || Application.OpenForms.Count == 0)
+                {
+                    return;
+                }
+
+                timer.Stop();
+                var dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+                answer(dialog);
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+        }
+
+        /// <summary>
+        /// Pumps messages until a condition holds, up to ten seconds.
+        /// </summary>
+        public static bool Until (Func<bool> condition)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > 10000)
+                {
+                    return false;
+                }
+
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+
+            return true;
+        }
+    }
+}
