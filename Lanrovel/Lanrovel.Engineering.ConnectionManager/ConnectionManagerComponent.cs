@@ -37,10 +37,18 @@ namespace Lanrovel.Engineering.ConnectionManager
             List<IConnection> found = new List<IConnection>();
             foreach (IChannel channel in SystemManager.GetService<ICommunicationAdapterPool>().GetAvailableChannels())
             {
-                // A channel that doesn't open is left out of the scan.
-                if (channel.IsOpen || !communication.Open(channel).HasError)
+                // A channel that doesn't open, or whose adapter fails (the LD2 adapter throws when its server is not
+                // reachable), is left out of the scan.
+                try
                 {
-                    found.AddRange(communication.SearchAvailableConnections(channel));
+                    if (channel.IsOpen || !communication.Open(channel).HasError)
+                    {
+                        found.AddRange(communication.SearchAvailableConnections(channel));
+                    }
+                }
+                catch (Exception ex)
+                {
+                    SystemManager.GetTracing(typeof(ConnectionManagerComponent)).Exception("Scan of channel " + channel.Name + " failed.", ex);
                 }
             }
 
