@@ -49,7 +49,7 @@ namespace Lanrovel.EASYStarter.Commands
         {
             // The state change is handled by OnlineCommandBase for the current selection. The
             // parameter is ignored.
-            this.SetApplicationState(ApplicationState.StopPlc);
+            this.SetApplicationState(Lanrovel.Model.Device.ApplicationState.Stop);
         }
 
         /// <summary>

@@ -60,5 +60,16 @@ namespace Lanrovel.Engineering.ApplicationLogic.Contracts.Services
         /// Selects which of the matching device descriptions a device file is opened with.
         /// </summary>
         void SelectDeviceDescription (IDeviceFile deviceFile, IDeviceDescription deviceDescription);
+
+        /// <summary>
+        /// Sets the directory that the element's offline data is saved in.
+        /// </summary>
+        void SetSourceDirectory (IProjectElement projectElement, DirectoryInfo directory);
+
+        /// <summary>
+        /// Opens the project saved in the directory: its devices go into a new offline folder, whose source
+        /// directory it is. Returns the folder.
+        /// </summary>
+        IOfflineFolder OpenProject (DirectoryInfo directory);
     }
 }

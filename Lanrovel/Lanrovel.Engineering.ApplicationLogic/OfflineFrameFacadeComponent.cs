@@ -109,6 +109,24 @@ namespace Lanrovel.Engineering.ApplicationLogic
         }
 
         /// <inheritdoc/>
+        public void SetSourceDirectory (IProjectElement projectElement, DirectoryInfo directory)
+        {
+            this.sourceDirectories[projectElement] = directory;
+        }
+
+        /// <inheritdoc/>
+        public IOfflineFolder OpenProject (DirectoryInfo directory)
+        {
+            var projectManager = SystemManager.GetService<IProjectManager>();
+            this.CloseOfflineData();
+            this.OfflineFolderRoot = new OfflineFolder(directory.Name, projectManager.GetParent);
+            this.sourceDirectories[this.OfflineFolderRoot] = directory;
+            projectManager.AddProjectElement(this.OfflineFolderRoot, projectManager.CurrentProject);
+            projectManager.OpenProject(directory, this.OfflineFolderRoot);
+            return this.OfflineFolderRoot;
+        }
+
+        /// <inheritdoc/>
         public IList<IDevice> InsertDeviceFiles (IEnumerable<IDeviceFile> deviceFiles, DirectoryInfo sourceDirectory)
         {
             var projectManager = SystemManager.GetService<IProjectManager>();

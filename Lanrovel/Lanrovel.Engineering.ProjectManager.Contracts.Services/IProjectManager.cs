@@ -65,5 +65,16 @@ namespace Lanrovel.Engineering.ProjectManager.Contracts.Services
         /// Returns the data of the type kept for the element, created and initialized on first use.
         /// </summary>
         T GetDataElement<T> (IProjectElement projectElement) where T : IDataElement, new();
+
+        /// <summary>
+        /// Writes the devices that the folder holds, with their parameter values, into the directory; the folder is
+        /// then no longer modified.
+        /// </summary>
+        void SaveProject (IProjectElement folder, System.IO.DirectoryInfo directory);
+
+        /// <summary>
+        /// Reads the devices written into the directory, with their parameter values, into the folder.
+        /// </summary>
+        IList<Lanrovel.Model.Device.IDevice> OpenProject (System.IO.DirectoryInfo directory, IProjectElement folder);
     }
 }

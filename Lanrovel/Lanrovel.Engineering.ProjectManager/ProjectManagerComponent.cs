@@ -2,7 +2,13 @@ namespace Lanrovel.Engineering.ProjectManager
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
+    using System.IO;
     using System.Linq;
+    using System.Xml.Linq;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Model.Device;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Model.ProjectManager;
 
@@ -150,6 +156,61 @@ namespace Lanrovel.Engineering.ProjectManager
                 }
                 return (T)dataElement;
             }
+        }
+
+        /// <summary>
+        /// The file that a project folder is written into.
+        /// </summary>
+        public const string ProjectFileName = "Project.xml";
+
+        /// <inheritdoc/>
+        public void SaveProject (IProjectElement folder, DirectoryInfo directory)
+        {
+            var parameterManager = SystemManager.GetService<IParameterManager>();
+            var root = new XElement("Project");
+            foreach (var device in this.GetChildren(folder).OfType<IDevice>())
+            {
+                var element = new XElement("Device", new XAttribute("Type", SystemManager.GetService<IDescriptionManager>().GetDescription(device)?.Identity.EncodedType ?? device.DeviceType), new XAttribute("Name", device.DisplayName));
+                foreach (var result in parameterManager.Read(parameterManager.GetParameters(device)).Where(r => !r.HasError && r.ParameterValue?.DeviceValue != null))
+                {
+                    var value = result.ParameterValue.DeviceValue;
+                    element.Add(new XElement("Value", new XAttribute("Id", result.Parameter.Id), new XAttribute("Type", value.GetType().FullName), Convert.ToString(value, CultureInfo.InvariantCulture)));
+                }
+                root.Add(element);
+            }
+            directory.Create();
+            root.Save(Path.Combine(directory.FullName, ProjectFileName));
+            this.SetModified(folder, false);
+            foreach (var child in this.GetChildren(folder))
+            {
+                this.SetModified(child, false);
+            }
+        }
+
+        /// <inheritdoc/>
+        public IList<IDevice> OpenProject (DirectoryInfo directory, IProjectElement folder)
+        {
+            var deviceManager = SystemManager.GetService<IDeviceManager>();
+            var descriptions = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions;
+            var devices = new List<IDevice>();
+            foreach (var element in XElement.Load(Path.Combine(directory.FullName, ProjectFileName)).Elements("Device"))
+            {
+                var description = descriptions.FirstOrDefault(d => d.Identity.EncodedType == (string)element.Attribute("Type"));
+                if (description == null)
+                {
+                    continue;
+                }
+                var device = deviceManager.CreateDevice(description);
+                var values = this.GetDataElement<ParameterValuesDataElement>(device).Values;
+                foreach (var value in element.Elements("Value"))
+                {
+                    values[(string)value.Attribute("Id")] = Convert.ChangeType(value.Value, Type.GetType((string)value.Attribute("Type")), CultureInfo.InvariantCulture);
+                }
+                this.AddProjectElement(device, folder);
+                devices.Add(device);
+            }
+            this.SetModified(folder, false);
+            return devices;
         }
 
         private void RemoveTree (IProjectElement projectElement, List<IProjectElement> removed)

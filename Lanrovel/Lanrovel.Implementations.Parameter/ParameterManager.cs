@@ -6,11 +6,14 @@ namespace Lanrovel.Implementations.Parameter
     using System.Linq;
     using System.Threading;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
     using Lanrovel.Engineering.Communication.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Implementations.Device.Management;
     using Lanrovel.Model.Device;
     using Microsoft.Practices.Unity;
@@ -159,6 +162,17 @@ namespace Lanrovel.Implementations.Parameter
             return new ReadOnlyCollection<ICodeParameter>(this.GetDeviceParameters(device).Values.OfType<ICodeParameter>());
         }
 
+        /// <summary>
+        /// Returns the values that the project keeps for the device when it is an offline device, else null.
+        /// </summary>
+        private static Dictionary<string, object> OfflineValues (IDevice device)
+        {
+            var offlineFrameFacade = SystemManager.GetService<IOfflineFrameFacade>();
+            return offlineFrameFacade != null && offlineFrameFacade.IsOfflineElement(device)
+                ? SystemManager.GetService<IProjectManager>().GetDataElement<ParameterValuesDataElement>(device).Values
+                : null;
+        }
+
         /// <inheritdoc />
         public IDevice GetDevice (IParameter parameter)
         {
@@ -173,7 +187,13 @@ namespace Lanrovel.Implementations.Parameter
             IParameterResult result;
             var connection = this.ConnectionManager.GetConnection(ownParameter.Device);
             var definition = connection == null ? null : this.Communication.CreateItemDefinitionByIndex(connection, ownParameter.DeviceIndex, ownParameter.DeviceSubIndex, ownParameter.ItemDataType, 0);
-            if (definition == null || definition.HasError)
+            var offlineValues = connection == null ? OfflineValues(ownParameter.Device) : null;
+            if (offlineValues != null && offlineValues.TryGetValue(ownParameter.Id.ToString(), out var offlineValue))
+            {
+                // An offline device's value is the one its project keeps.
+                result = new ParameterResult(parameter, new ParameterValue(ownParameter, ParameterValue.ConvertDeviceValue(ownParameter.Description, offlineValue), true), null, ParameterValueDataSource.Offline);
+            }
+            else if (definition == null || definition.HasError)
             {
                 result = new ParameterResult(parameter, null, definition?.ErrorObject ?? "The device is not connected.", ParameterValueDataSource.Device);
             }
@@ -229,6 +249,13 @@ namespace Lanrovel.Implementations.Parameter
             else if (!parameterValue.IsValid)
             {
                 result = new ParameterResult(parameter, null, string.Format(CultureInfo.InvariantCulture, "The value {0} of {1} is out of the limits {2} ... {3}.", parameterValue.DeviceValue, parameter.Id, description.Minimum, description.Maximum), ParameterValueDataSource.Device);
+            }
+            else if (connection == null && OfflineValues(parameter.Device) is Dictionary<string, object> offlineValues)
+            {
+                // An offline device's value is kept by its project.
+                offlineValues[parameter.Id.ToString()] = parameterValue.DeviceValue;
+                SystemManager.GetService<IProjectManager>().SetModified(parameter.Device, true);
+                result = new ParameterResult(parameter, new ParameterValue(parameter, parameterValue.DeviceValue, true), null, ParameterValueDataSource.Offline);
             }
             else if (connection == null)
             {

@@ -1,0 +1,17 @@
+namespace Lanrovel.Engineering.ApplicationLogic.Contracts.Services
+{
+    using System.Collections.Generic;
+    using Lanrovel.Model.ProjectManager;
+
+    /// <summary>
+    /// The program's logic over the project.
+    /// </summary>
+    [Service]
+    public interface IApplicationLogic
+    {
+        /// <summary>
+        /// Removes the elements from the project: online devices are disconnected first.
+        /// </summary>
+        void RemoveProjectElements (IEnumerable<IProjectElement> projectElements);
+    }
+}

@@ -1,0 +1,30 @@
+namespace Lanrovel.Engineering.ApplicationLogic
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Model.ProjectManager;
+
+    /// <summary>
+    /// The program's logic over the project: removing elements disconnects the online devices among them and
+    /// removes them from the project.
+    /// </summary>
+    [Component]
+    public class ApplicationLogicComponent : IApplicationLogic
+    {
+        /// <inheritdoc/>
+        public void RemoveProjectElements (IEnumerable<IProjectElement> projectElements)
+        {
+            var elements = projectElements.ToList();
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            foreach (var device in elements.OfType<IDevice>().Where(d => connectionManager.GetConnection(d) != null))
+            {
+                connectionManager.Disconnect(device);
+            }
+            SystemManager.GetService<IProjectManager>().RemoveProjectElements(elements);
+        }
+    }
+}
