@@ -5,6 +5,7 @@ namespace Lanrovel.EASYStarter
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
+    using Lanrovel.EASYStarter.Commands;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Action.Contracts.Model;
     using Lanrovel.Engineering.Action.Contracts.Services;
@@ -43,6 +44,7 @@ namespace Lanrovel.EASYStarter
         private IDevice shownDevice;
         private IAddInControl shownControl;
         private IActionGroup projectActionGroup;
+        private IActionGroup commandActionGroup;
         private bool servicesConnected;
 
         /// <summary>
@@ -114,6 +116,11 @@ namespace Lanrovel.EASYStarter
         /// Gets the action that removes the selected devices from the project.
         /// </summary>
         public IGenericAction RemoveDevicesAction { get; private set; }
+
+        /// <summary>
+        /// Gets the main program's commands (part 001), in the order of their menu.
+        /// </summary>
+        public IList<CommandBase> Commands { get; } = new List<CommandBase>();
 
         /// <summary>
         /// Takes the shell's services, once they are registered: the actions of the menu and the tool bar, the
@@ -198,6 +205,11 @@ namespace Lanrovel.EASYStarter
                 this.projectManager.ProjectElementsRemoved -= this.ProjectManager_ProjectElementsRemoved;
                 this.navigator.SelectionChanged -= this.Navigator_SelectionChanged;
                 SystemManager.GetService<IActionManager>().GetGroup(ToolbarGroupName).Groups.Remove(this.projectActionGroup);
+                SystemManager.GetService<IActionManager>().GetGroup(ToolbarGroupName).Groups.Remove(this.commandActionGroup);
+                foreach (var command in this.Commands)
+                {
+                    command.Dispose();
+                }
             }
             base.Dispose(disposing);
         }
@@ -249,11 +261,70 @@ namespace Lanrovel.EASYStarter
                 fileMenu.DropDownItems.Add(action == null ? (ToolStripItem)new ToolStripSeparator() : this.CreateMenuItem(action));
             }
             this.MenuStrip.Items.Add(fileMenu);
+            this.CreateCommands(actionManager, fileMenu);
+        }
+
+        /// <summary>
+        /// Creates the main program's commands and puts them into the menu (project commands into the file menu,
+        /// device commands into the device menu) and the device commands into the tool bar, with their shortcuts.
+        /// </summary>
+        private void CreateCommands (IActionManager actionManager, ToolStripMenuItem fileMenu)
+        {
+            var projectCommands = new CommandBase[] { new OpenCommand(), new SaveCommand(), new SaveAsCommand(), new SaveCopyAsCommand(), new RemoveProjectElementsCommand() };
+            var deviceCommands = new CommandBase[] { new SaveParametersetCommand(), new ResetErrorCommand(), new ResetDeviceCommand(), new OpticalTrackingCommand(), new RunPlcCommand(), new StopPlcCommand(), CreateWhereItLoads(() => new ManualControlCommand()) }.Where(c => c != null);
+            var settingsCommand = new SettingsCommand();
+            var commandGroup = this.commandActionGroup = actionManager.CreateGroup();
+            var index = fileMenu.DropDownItems.Count - 2;
+            foreach (var command in projectCommands)
+            {
+                fileMenu.DropDownItems.Insert(index++, this.CreateMenuItem(this.CreateCommandAction(actionManager, command)));
+            }
+            var deviceMenu = new ToolStripMenuItem("&Device") { Name = "deviceMenu" };
+            foreach (var command in deviceCommands)
+            {
+                var action = this.CreateCommandAction(actionManager, command);
+                deviceMenu.DropDownItems.Add(this.CreateMenuItem(action));
+                commandGroup.Actions.Add(action);
+            }
+            var toolsMenu = new ToolStripMenuItem("&Tools") { Name = "toolsMenu" };
+            toolsMenu.DropDownItems.Add(this.CreateMenuItem(this.CreateCommandAction(actionManager, settingsCommand)));
+            this.MenuStrip.Items.Add(deviceMenu);
+            this.MenuStrip.Items.Add(toolsMenu);
+            actionManager.GetGroup(ToolbarGroupName).Groups.Add(commandGroup);
+        }
+
+        /// <summary>
+        /// Returns the command, or null where its type doesn't load: under Mono, a command built on WPF (manual control).
+        /// </summary>
+        private static CommandBase CreateWhereItLoads (Func<CommandBase> create)
+        {
+            try
+            {
+                return create();
+            }
+            catch (TypeLoadException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Returns the action of the command: its text, tooltip and shortcut; enabled while the command can execute.
+        /// </summary>
+        private IGenericAction CreateCommandAction (IActionManager actionManager, CommandBase command)
+        {
+            this.Commands.Add(command);
+            var action = actionManager.CreateGenericAction(command.GetType().Name, command.Text, command.CanExecute(null), true, CreateImage(command.Text.Substring(0, 1)), ActionExecutionLevel.HighlyUsedCategory, a => command.Execute(null));
+            action.Shortcut = command.Shortcut;
+            action.Description = command.Tooltip;
+            command.CanExecuteChanged += (sender, e) => this.InvokeOnWindow(() => action.Enabled = command.CanExecute(null));
+            command.TooltipChanged += (sender, e) => this.InvokeOnWindow(() => action.Description = command.Tooltip);
+            return action;
         }
 
         private ToolStripMenuItem CreateMenuItem (IAction action)
         {
-            var item = new ToolStripMenuItem(action.Text) { Name = action.Name, Enabled = action.Enabled };
+            var item = new ToolStripMenuItem(action.Text) { Name = action.Name, Enabled = action.Enabled, ShortcutKeys = (Keys)action.Shortcut };
             item.Click += (sender, e) => action.Execute();
             action.PropertyChanged += (sender, e) => item.Enabled = action.Enabled;
             return item;

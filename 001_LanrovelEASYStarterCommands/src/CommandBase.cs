@@ -113,7 +113,7 @@ namespace Lanrovel.EASYStarter.Commands
         /// <summary>
         /// Returns whether the command can execute: in view-only mode only with <see cref="CommandFeatures.ViewOnly"/>;
         /// a command that takes devices needs a selection of at least one device, only of the kinds it takes, and of
-        /// one device unless it takes several; the user needs its right on each selected online device.
+        /// one device unless it takes several; the user needs its right on each selected online device that provides security functions.
         /// </summary>
         /// <param name="parameter">The command parameter.</param>
         public virtual bool CanExecute(object parameter)
@@ -144,7 +144,7 @@ namespace Lanrovel.EASYStarter.Commands
 
             var securityService = SystemManager.GetService<ISecurityService>();
             return this.RequiredUserRight == UserRight.None || securityService == null
-                || this.Navigator.SelectedOnlineDevices.All(d => securityService.IsUserRightActive(d, this.RequiredUserRight));
+                || this.Navigator.SelectedOnlineDevices.All(d => !securityService.ProvidesSecurityFunctions(d) || securityService.IsUserRightActive(d, this.RequiredUserRight));
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Lanrovel.Implementations.Device.Components
     /// The drive objects that the device actions of the main program's commands read and write through the
     /// parameter manager: the device command "save user data" (0x2022:3, as part 011 names it), the CiA 402
     /// control word (0x6040: fault reset bit 7, enable operation 0x0F, shut down 0x06) and status word (0x6041:
-    /// bit 2 operation enabled), and the application state (0x2831:0, the value of <see cref="ApplicationState"/>),
+    /// bit 2 operation enabled), and the application state (0x2FF0:0, the value of <see cref="ApplicationState"/>),
     /// an object that no part names: the program's own choice, which the simulated drives hold.
     /// </summary>
     internal static class DriveObjects
@@ -17,7 +17,7 @@ namespace Lanrovel.Implementations.Device.Components
         internal static readonly IndexId SaveUserData = new IndexId(0x2022, 3);
         internal static readonly IndexId ControlWord = new IndexId(0x6040, 0);
         internal static readonly IndexId StatusWord = new IndexId(0x6041, 0);
-        internal static readonly IndexId ApplicationState = new IndexId(0x2831, 0);
+        internal static readonly IndexId ApplicationState = new IndexId(0x2FF0, 0);
 
         internal const int FaultReset = 0x80;
         internal const int EnableOperation = 0x0F;

@@ -1,0 +1,136 @@
+namespace Lanrovel.Tests.Commands
+{
+    using System;
+    using System.IO;
+    using System.Linq;
+    using Lanrovel.EASYStarter;
+    using Lanrovel.EASYStarter.Commands;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ApplicationLogic;
+    using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Navigator.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Engineering.WpfDialogService.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// The main program's commands (part 001) as the main window holds them, on the simulated i550 (127.0.0.1:5003).
+    /// </summary>
+    public class CommandTests
+    {
+        private static IDevice ConnectI550 ()
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            var projectManager = SystemManager.GetService<IProjectManager>();
+            projectManager.AddProjectElement(device, projectManager.OnlineFolder);
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
+            return device;
+        }
+
+        private static object Read (IDevice device, int index)
+        {
+            var parameterManager = SystemManager.GetService<IParameterManager>();
+            return parameterManager.Read(parameterManager.GetParameter(device, new IndexId(index, 0))).ParameterValue.DeviceValue;
+        }
+
+        private static T Command<T> (MainForm mainForm) where T : CommandBase => mainForm.Commands.OfType<T>().Single();
+
+        [Fact]
+        public void ResetFaultWritesTheFaultResetBitOfTheControlWordAndIsDisabledWithNoDeviceSelected ()
+        {
+            var device = ConnectI550();
+            using (var mainForm = new MainForm())
+            {
+                mainForm.ConnectServices();
+                var navigator = SystemManager.GetService<INavigator>();
+                var command = Command<ResetErrorCommand>(mainForm);
+                navigator.SelectElements(Enumerable.Empty<Lanrovel.Model.ProjectManager.IProjectElement>());
+                Assert.False(command.CanExecute(null));
+
+                navigator.SelectElement(device);
+                Assert.True(command.CanExecute(null));
+                command.Execute(null);
+
+                Assert.Equal(0x80, Convert.ToInt32(Read(device, 0x6040)));
+            }
+        }
+
+        [Fact]
+        public void RunAndStopSetTheDrivesApplicationStateOnceConfirmedAndStopInhibitsTheController ()
+        {
+            var device = ConnectI550();
+            var answers = new Answers();
+            SystemManager.RegisterInstance<IDialogService>(answers);
+            using (var mainForm = new MainForm())
+            {
+                mainForm.ConnectServices();
+                SystemManager.GetService<INavigator>().SelectElement(device);
+
+                Command<RunPlcCommand>(mainForm).Execute(null);
+                Assert.Equal((byte)ApplicationState.Start, Read(device, 0x2FF0));
+                Assert.Equal(1, answers.Asked);
+
+                answers.Answer = MessageBoxResult.No;
+                Command<StopPlcCommand>(mainForm).Execute(null);
+                Assert.Equal((byte)ApplicationState.Start, Read(device, 0x2FF0));
+
+                answers.Answer = MessageBoxResult.Yes;
+                Command<StopPlcCommand>(mainForm).Execute(null);
+                Assert.Equal((byte)ApplicationState.Stop, Read(device, 0x2FF0));
+                Assert.Equal(0x06, Convert.ToInt32(Read(device, 0x6040)));
+            }
+        }
+
+        [Fact]
+        public void SaveWritesTheOfflineDevicesAndTheirValuesAndOpeningTheFolderGivesThemBack ()
+        {
+            StartedProgram.Start();
+            var directory = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "CommandTests" + Guid.NewGuid().ToString("N")));
+            var offlineFrameFacade = SystemManager.GetService<IOfflineFrameFacade>();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
+            var file = new DeviceFile(new FileInfo(Path.Combine(directory.FullName, "drive.lda"))) { SelectedDeviceDescription = description };
+            var device = ((IDeviceInsertionController)offlineFrameFacade).InsertDeviceFiles(new[] { file }, directory).Single();
+            var parameterManager = SystemManager.GetService<IParameterManager>();
+            var parameter = parameterManager.GetParameter(device, new IndexId(0x2915, 0));
+            Assert.False(parameterManager.Write(parameterManager.CreateParameterValue(parameter, (ushort)42, (ushort)42)).HasError);
+            using (var mainForm = new MainForm())
+            {
+                mainForm.ConnectServices();
+                SystemManager.GetService<INavigator>().SelectElement(device);
+                var command = Command<SaveCommand>(mainForm);
+                Assert.True(command.CanExecute(null));
+
+                command.Execute(null);
+
+                var folder = offlineFrameFacade.OpenProject(directory);
+                var reopened = SystemManager.GetService<IProjectManager>().GetChildren(folder).OfType<IDevice>().Single();
+                Assert.NotSame(device, reopened);
+                Assert.Equal("i550", SystemManager.GetService<IDescriptionManager>().GetDescription(reopened).Identity.EncodedType);
+                Assert.Equal(42, Convert.ToInt32(parameterManager.Read(parameterManager.GetParameter(reopened, new IndexId(0x2915, 0))).ParameterValue.DeviceValue));
+                offlineFrameFacade.CloseOfflineData();
+            }
+            directory.Delete(true);
+        }
+
+        private class Answers : IDialogService
+        {
+            public MessageBoxResult Answer { get; set; } = MessageBoxResult.Yes;
+
+            public int Asked { get; private set; }
+
+            public MessageBoxResult ShowModalMessage (string message, string title, MessageBoxButton button, MessageBoxImage image, MessageBoxResult defaultResult)
+            {
+                this.Asked++;
+                return this.Answer;
+            }
+        }
+    }
+}
