@@ -16,10 +16,10 @@ namespace Lanrovel.Tests.Model
     /// </summary>
     public class DeviceComponentTests
     {
-        private static IDevice CreateDevice ()
+        private static IDevice CreateDevice (string encodedType = "i550")
         {
             StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
             return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
         }
 
@@ -75,7 +75,8 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void AnErrorIsNotResetWithoutAStrategy ()
         {
-            var device = CreateDevice();
+            // The 8400's codes hold no CiA 402 control word: it gets no reset strategy.
+            var device = CreateDevice("E84AFGHC");
             var resetError = SystemManager.GetService<IResetError>();
 
             Assert.False(resetError.CanResetError(device));
