@@ -17,6 +17,7 @@ namespace Lanrovel.EASYStarter
     using Lanrovel.Engineering.Navigator.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Gui.Action;
+    using Lanrovel.Gui.CompareParameterSet;
     using Lanrovel.Gui.DeviceInsertionControls;
     using Lanrovel.Gui.DeviceInsertionControls.DeviceInsertion;
     using Lanrovel.Gui.DeviceToolbox.DeviceViewModel;
@@ -116,6 +117,11 @@ namespace Lanrovel.EASYStarter
         public IGenericAction RemoveDevicesAction { get; private set; }
 
         /// <summary>
+        /// Gets the action that compares the parameter set of the selected device with a reference.
+        /// </summary>
+        public IGenericAction CompareParameterSetsAction { get; private set; }
+
+        /// <summary>
         /// Takes the shell's services, once they are registered: the actions of the menu and the tool bar, the
         /// project's elements and the navigator's selection.
         /// </summary>
@@ -161,6 +167,15 @@ namespace Lanrovel.EASYStarter
             {
                 form.ShowDialog(this);
             }
+        }
+
+        /// <summary>
+        /// Returns the parameter set comparison of the selected device, or null where not one device is selected.
+        /// </summary>
+        public CompareParameterSetForm CreateCompareForm ()
+        {
+            var devices = this.navigator.SelectedDevices;
+            return devices.Count == 1 ? new CompareParameterSetForm(devices[0]) : null;
         }
 
         /// <inheritdoc/>
@@ -229,6 +244,13 @@ namespace Lanrovel.EASYStarter
             this.InsertDevicesAction.Description = "Searches the connected drives and inserts them as online devices.";
             this.RemoveDevicesAction = actionManager.CreateGenericAction("RemoveDevicesAction", "Remove devices", false, true, CreateImage("-"), ActionExecutionLevel.HighlyUsedCategory, action => this.RemoveSelectedDevices());
             this.RemoveDevicesAction.Description = "Removes the selected devices from the project.";
+            this.CompareParameterSetsAction = actionManager.CreateGenericAction("CompareParameterSetsAction", "Compare parameter sets...", false, true, null, ActionExecutionLevel.Application, action =>
+            {
+                using (var form = this.CreateCompareForm())
+                {
+                    form?.ShowDialog(this);
+                }
+            });
             var openAction = actionManager.CreateGenericAction("OpenDeviceFilesAction", "Open device files...", true, true, null, ActionExecutionLevel.Application, action => this.ShowInsertionDialog(new OpenLayout()));
             var exitAction = actionManager.CreateGenericAction("ExitAction", "Exit", true, true, null, ActionExecutionLevel.Application, action => this.Close());
 
@@ -244,7 +266,7 @@ namespace Lanrovel.EASYStarter
             toolbar.Groups.Insert(0, this.projectActionGroup);
 
             var fileMenu = new ToolStripMenuItem("&File") { Name = "fileMenu" };
-            foreach (var action in new IAction[] { this.InsertDevicesAction, this.RemoveDevicesAction, openAction, null, exitAction })
+            foreach (var action in new IAction[] { this.InsertDevicesAction, this.RemoveDevicesAction, this.CompareParameterSetsAction, openAction, null, exitAction })
             {
                 fileMenu.DropDownItems.Add(action == null ? (ToolStripItem)new ToolStripSeparator() : this.CreateMenuItem(action));
             }
@@ -348,6 +370,7 @@ namespace Lanrovel.EASYStarter
                 }
                 var devices = this.navigator.SelectedDevices;
                 this.RemoveDevicesAction.Enabled = devices.Count > 0;
+                this.CompareParameterSetsAction.Enabled = devices.Count == 1;
                 this.ShowDevice(devices.Count == 1 ? devices[0] : null);
                 this.UpdateStatus();
             });

@@ -449,13 +449,13 @@ namespace Lanrovel.Gui.CompareParameterSet
                     // does not stop the remaining writes.
                     IParameterResult writeResult = this.ParameterManager.Write(parValue);
 
-                    displayReport.Append(writeResult.ParameterValue.Parameter.Id);
+                    displayReport.Append(parValue.Parameter.Id);
                     displayReport.Append(@"\tab ");
-                    displayReport.Append(writeResult.ParameterValue.Parameter.DisplayName);
+                    displayReport.Append(parValue.Parameter.DisplayName);
                     displayReport.Append(@"\tab ");
-                    displayReport.Append(writeResult.ParameterValue.ValueText);
+                    displayReport.Append(parValue.ValueText);
                     displayReport.Append(@"\tab ");
-                    displayReport.Append(writeResult.ParameterValue.Parameter.Unit);
+                    displayReport.Append(parValue.Parameter.Unit);
                     displayReport.Append(@"\par ");
 
                     // The error text follows the row of the failed parameter. That set stays in
@@ -733,7 +733,7 @@ namespace Lanrovel.Gui.CompareParameterSet
                 var fstrategy = SystemManager.FunctionStrategyManager.GetFunctionStrategy<IIdentificationObjectsFunctionExtension>(device);
                 if (fstrategy != null)
                 {
-                    var result = fstrategy.ReadFirmwareVersion(ParameterValueDataSource.Online);
+                    var result = fstrategy.ReadFirmwareVersion(ParameterValueDataSource.Device);
                     if (result != null && result.HasError == false)
                     {
                         // The firmware read is used only when no version is known yet or when it

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameters.Gui.Wpf.Controls.ParameterDetails;
-using Lanrovel.Engineering.Parameter.Contracts.Transfer;
 using Engineering.ComponentModel.FunctionStrategies;
-using Lanrovel.Engineering.Device.Contracts.Transfer;
 
 namespace Lanrovel.Gui.CompareParameterSet
 {

@@ -1,5 +1,7 @@
 namespace Lanrovel.Engineering.Parameter.Contracts.Model
 {
+    using Lanrovel.Engineering.Contracts.Device.Comparison;
+
     /// <summary>
     /// A value of a parameter: the value as shown (scaled) and the value as the device holds it.
     /// </summary>

@@ -3,6 +3,7 @@ namespace Lanrovel.Implementations.Parameter
     using System;
     using System.Globalization;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Contracts.Device.Comparison;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
 
     /// <summary>

@@ -1,4 +1,4 @@
-namespace Lanrovel.Engineering.Parameter.Contracts.Model
+namespace Lanrovel.Engineering.Contracts.Device.Comparison
 {
     /// <summary>
     /// The result of comparing two values.
