@@ -335,22 +335,9 @@ namespace Lanrovel.Implementations.ErrorTextsExportManager
 					builder.AppendFormat(Resources.NumberInDec + "{0}", separator);
 					builder.AppendFormat(Resources.NumberInHex + "{0}", separator);
 
-					// A language header appears only when at least one entry in the section has
-					// text in that language.
-					if (keyValuePair.Value.Where(a => !string.IsNullOrEmpty(a.GermanText)).Any())
-					{
-						builder.AppendFormat(Resources.GermanColumnHeader + "{0}", separator);
-					}
-
-					if (keyValuePair.Value.Where(a => !string.IsNullOrEmpty(a.EnglishText)).Any())
-					{
-						builder.AppendFormat(Resources.EnglishColumnHeader + "{0}", separator);
-					}
-
-					if (keyValuePair.Value.Where(a => !string.IsNullOrEmpty(a.FrenchText)).Any())
-					{
-						builder.AppendFormat(Resources.FrenchColumnHeader, separator);
-					}
+					builder.AppendFormat(Resources.GermanColumnHeader + "{0}", separator);
+					builder.AppendFormat(Resources.EnglishColumnHeader + "{0}", separator);
+					builder.AppendFormat(Resources.FrenchColumnHeader, separator);
 
 					builder.AppendLine();
 

@@ -1,0 +1,190 @@
+namespace Lanrovel.Tests.ErrorTexts
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using global::Engineering.ComponentModel.FunctionStrategies;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.ErrorTextsExportManager.Contracts.Model;
+    using Lanrovel.Engineering.ErrorTextsExportManager.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Part 029's export of error texts through the service that the start registers; the texts come from a
+    /// function-strategy factory of the tests (part 050's add-in, which gives them for safety controllers, is not in
+    /// the build). The dialogs (Mono's WinForms save dialog, the folder dialog behind the code pack's stand-in) are
+    /// answered as a user would.
+    /// </summary>
+    public sealed class ErrorTextExportTests : IDisposable
+    {
+        private const string Header = "No. in dec\tNo. in hex\tGerman\tEnglish\tFrench";
+
+        private static readonly Dictionary<IDevice, Dictionary<string, List<ErrorTextData>>> Texts = Register();
+
+        private string proposedName;
+
+        private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "errortexts-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        public ErrorTextExportTests ()
+        {
+            StartedProgram.Start();
+        }
+
+        private static IExportProvider Export => SystemManager.GetService<IExportProvider>();
+
+        [Fact]
+        public void OneFamilyIsWrittenToTheChosenFileBySection ()
+        {
+            var controller = CreateDevice("43005153", new Dictionary<string, List<ErrorTextData>>
+            {
+                ["0x2007:000"] = new List<ErrorTextData> { Text("1", "Fehler", "Error", "Erreur"), Text("10", "Zeit", "Timeout", "Délai") },
+                ["0x2009:000"] = new List<ErrorTextData> { Text("2", "Wert", "Value", "Valeur") },
+            });
+            var file = Path.Combine(this.folder, "controller.txt");
+            this.SaveAs(file);
+
+            Assert.True(Export.WriteExportErrorFile(new[] { controller }));
+
+            Assert.Equal("Safety controller_1_0", this.proposedName);
+            Assert.Equal(
+                new[] { "[0x2007:000]", Header, "1\t0x1\tFehler\tError\tErreur", "10\t0xA\tZeit\tTimeout\tDélai", string.Empty, "[0x2009:000]", Header, "2\t0x2\tWert\tValue\tValeur", string.Empty },
+                File.ReadAllLines(file));
+        }
+
+        [Fact]
+        public void FamiliesGoIntoTheFolderOnceEachWithoutOverwriting ()
+        {
+            var texts = new Dictionary<string, List<ErrorTextData>> { ["0x2007:000"] = new List<ErrorTextData> { Text("1", "Fehler", "Error", "Erreur") } };
+            var existing = Path.Combine(this.folder, "Safety controller_1_0.txt");
+            File.WriteAllText(existing, "kept");
+            this.AnswerFolder();
+
+            Assert.True(Export.WriteExportErrorFile(new[] { CreateDevice("43005153", texts), CreateDevice("43005153", texts), CreateDevice("190SECURED", texts) }));
+
+            Assert.Equal(new[] { "Safety controller_1_0.txt", "Safety controller_1_0~1.txt", "Secured drive_1_0.txt" }, Directory.GetFiles(this.folder).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
+            Assert.Equal("kept", File.ReadAllText(existing));
+            Assert.Equal("[0x2007:000]", File.ReadLines(Path.Combine(this.folder, "Safety controller_1_0~1.txt")).First());
+        }
+
+        [Fact]
+        public void A190DeviceGetsItsNotesAndASectionWithoutFrenchKeepsItsColumns ()
+        {
+            var drive = CreateDevice("190SECURED", new Dictionary<string, List<ErrorTextData>>
+            {
+                ["0x603F:000"] = new List<ErrorTextData> { Text("12816", "Überstrom", "Overcurrent", string.Empty) },
+            });
+            var file = Path.Combine(this.folder, "drive.txt");
+            this.SaveAs(file);
+
+            Assert.True(Export.WriteExportErrorFile(new[] { drive }));
+
+            Assert.Equal(
+                new[]
+                {
+                    "Please refer xdd file for Error text und Error code for 0x603F:000,0x1003:XX", string.Empty, "[0x603F:000]",
+                    "the device type error text is defined statically by object 0x1003:00X (e.g: 0x1003:002,0x1003:003 and the such)", string.Empty,
+                    Header, "12816\t0x3210\tÜberstrom\tOvercurrent\t", string.Empty,
+                },
+                File.ReadAllLines(file));
+        }
+
+        [Fact]
+        public void ADeviceWithoutTheStrategyIsSkipped ()
+        {
+            var i550 = SystemManager.GetService<IDeviceManager>().CreateDevice(SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550"));
+            this.AnswerFolder();
+
+            Assert.True(Export.WriteExportErrorFile(new[] { i550, CreateDevice("43005153", new Dictionary<string, List<ErrorTextData>> { ["0x2007:000"] = new List<ErrorTextData>() }) }));
+
+            Assert.Equal(new[] { "Safety controller_1_0.txt" }, Directory.GetFiles(this.folder).Select(Path.GetFileName));
+        }
+
+        public void Dispose () => Directory.Delete(this.folder, true);
+
+        private static ErrorTextData Text (string number, string german, string english, string french) =>
+            new ErrorTextData(number, "0x" + int.Parse(number).ToString("X"), german, english, french);
+
+        private static IDevice CreateDevice (string encodedType, Dictionary<string, List<ErrorTextData>> texts)
+        {
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            Texts[device] = texts;
+            return device;
+        }
+
+        private static Dictionary<string, List<ErrorTextData>> TextsOf (object context) => context is IDevice device && Texts.TryGetValue(device, out var texts) ? texts : null;
+
+        private static Dictionary<IDevice, Dictionary<string, List<ErrorTextData>>> Register ()
+        {
+            SystemManager.FunctionStrategyManager.RegisterFunctionStrategyFactory(new Factory());
+            return new Dictionary<IDevice, Dictionary<string, List<ErrorTextData>>>();
+        }
+
+        /// <summary>
+        /// Answers the next modal dialog that opens on this thread.
+        /// </summary>
+        private static void AnswerDialog (Action<Form> answer)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Types the file's path into the save dialog and saves, keeping the name the dialog proposed.
+        /// </summary>
+        private void SaveAs (string file) => AnswerDialog(dialog =>
+        {
+            var name = Controls(dialog).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+            this.proposedName = name.Text;
+            name.Text = file;
+            Click(dialog, "Save");
+        });
+
+        /// <summary>
+        /// Picks the test's folder in the folder dialog: Mono's folder tree here starts at a desktop folder that does
+        /// not exist, so the folder is given to the dialog as picking it in the tree would.
+        /// </summary>
+        private void AnswerFolder () => AnswerDialog(dialog =>
+        {
+            var tree = Controls(dialog).OfType<TreeView>().Single();
+            ((FolderBrowserDialog)tree.GetType().GetField("parentDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree)).SelectedPath = this.folder;
+            Click(dialog, "OK");
+        });
+
+        private static void Click (Form dialog, string text) => Controls(dialog).OfType<Button>().Single(b => b.Text == text).PerformClick();
+
+        private static IEnumerable<Control> Controls (Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+
+        private sealed class Factory : IFunctionStrategyFactory
+        {
+            public TStrategyType GetFunctionStrategy<TStrategyType> (object context)
+                where TStrategyType : class, IFunctionStrategy
+            {
+                return TextsOf(context) != null ? new Strategy { Context = context } as TStrategyType : null;
+            }
+        }
+
+        private sealed class Strategy : IExportErrorTextFunctionExtension
+        {
+            public object Context { get; set; }
+
+            public bool SupportsErrorTextsExport (IDevice device) => true;
+
+            public Dictionary<string, List<ErrorTextData>> GetExportDataForErrorText () => TextsOf(this.Context);
+        }
+    }
+}
