@@ -13,5 +13,10 @@ namespace Lanrovel.Engineering.ApplicationLogic.Contracts.Services
         /// Removes the elements from the project: online devices are disconnected first.
         /// </summary>
         void RemoveProjectElements (IEnumerable<IProjectElement> projectElements);
+
+        /// <summary>
+        /// Gets a value indicating whether the program runs in view-only mode, where nothing is changed.
+        /// </summary>
+        bool IsViewOnlyModeActive { get; }
     }
 }

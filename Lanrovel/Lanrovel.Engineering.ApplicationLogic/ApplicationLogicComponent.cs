@@ -2,6 +2,7 @@ namespace Lanrovel.Engineering.ApplicationLogic
 {
     using System.Collections.Generic;
     using System.Linq;
+    using Lanrovel.Engineering.ApplicationController.Contracts.Services;
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
@@ -26,5 +27,8 @@ namespace Lanrovel.Engineering.ApplicationLogic
             }
             SystemManager.GetService<IProjectManager>().RemoveProjectElements(elements);
         }
+
+        /// <inheritdoc/>
+        public bool IsViewOnlyModeActive => SystemManager.GetService<IApplicationController>()?.IsSwitchSet(ApplicationSwitches.IsViewOnly) == true;
     }
 }
