@@ -17,7 +17,7 @@ namespace Lanrovel.Tests.ApplicationData
 
     /// <summary>
     /// Part 018's application data provider as the program registers it: files recognised by extension, an .lfl
-    /// archive written with the program's zip layer (part 026's LoaderFile is not in the build), an .lc9 header made
+    /// archive written with the program's zip layer, an .lc9 header made
     /// here, and a device on the simulated 8400 drive (127.0.0.1:5002).
     /// </summary>
     public class ApplicationDataProviderTests
@@ -134,7 +134,7 @@ namespace Lanrovel.Tests.ApplicationData
             File.WriteAllText(gdc, "x");
             try
             {
-                var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGHC");
+                var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGSC");
                 var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
                 var set = Provider.CreateDataSet();
 

@@ -80,7 +80,7 @@ namespace Lanrovel.Tests.Lfl
 
                 Assert.Equal("E84AFGHC", preview.EncodedType);
                 Assert.Equal("1.30.0", preview.ProjectExportList.DeviceVersion);
-                Assert.Equal("E84AFGHC-1.30", preview.PdbId);
+                Assert.Equal("PDB84AFGHC0130", preview.PdbId);
                 Assert.Equal(values.Length, preview.ParameterCount);
                 Assert.True(Manager.IsValid(preview, DescriptionType.Device));
                 Assert.True(Manager.HasDescription(preview, DescriptionType.Device));
