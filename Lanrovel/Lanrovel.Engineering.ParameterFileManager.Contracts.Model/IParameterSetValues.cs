@@ -4,23 +4,24 @@ namespace Lanrovel.Engineering.ParameterFileManager.Contracts.Model
     using Lanrovel.Engineering.Parameter.Contracts.Model;
 
     /// <summary>
-    /// One parameter set of a file, evaluated against a device.
+    /// A parameter set evaluated against a device.
     /// </summary>
     public interface IParameterSetValues
     {
         /// <summary>
-        /// Gets the values of the set that are values of the device's parameters.
+        /// Gets the values of the set's parameters that the device has.
         /// </summary>
         IEnumerable<IParameterValue> ParameterValues { get; }
 
         /// <summary>
-        /// Gets those of <see cref="ParameterValues"/> that are valid for the device's parameters.
+        /// Gets the values that can be written to the device: valid, and of parameters with write access unless
+        /// read-only ones were asked for.
         /// </summary>
         IEnumerable<IParameterValue> ValidParameterValues { get; }
 
         /// <summary>
-        /// Gets every entry of the set: an <see cref="IParameterValue"/> where the device has the parameter, else the
-        /// entry's <see cref="ParameterId"/>.
+        /// Gets every parameter of the set in file order: its <see cref="IParameterValue"/> where the device has
+        /// it, otherwise its <see cref="ParameterId"/>.
         /// </summary>
         IEnumerable<object> AllImportedParameters { get; }
     }

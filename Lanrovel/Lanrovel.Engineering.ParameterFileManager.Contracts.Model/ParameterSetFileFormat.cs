@@ -1,18 +1,13 @@
 namespace Lanrovel.Engineering.ParameterFileManager.Contracts.Model
 {
     /// <summary>
-    /// The file formats of parameter sets.
+    /// The formats of parameter set files.
     /// </summary>
     public enum ParameterSetFileFormat
     {
         /// <summary>
-        /// A .gdc parameter set file.
+        /// A parameter set file (.gdc).
         /// </summary>
-        Gdc,
-
-        /// <summary>
-        /// A .gdc parameter set file of the values that an EPC file holds.
-        /// </summary>
-        EpcGdc
+        Gdc
     }
 }

@@ -8,72 +8,39 @@ namespace Lanrovel.Engineering.ParameterFileManager.Contracts.Services
     using Lanrovel.Model.Device;
 
     /// <summary>
-    /// Writes parameter set files of a device, reads them and evaluates their values against a device.
+    /// Writes and reads parameter set files and evaluates them against a device.
     /// </summary>
     [Service]
     public interface IParameterFileManager
     {
         /// <summary>
-        /// Gets the writers of the file formats that parameter sets can be saved in.
+        /// Gets the writers of every format.
         /// </summary>
         IEnumerable<IParameterSetWriter> ParameterSetWriters { get; }
 
         /// <summary>
-        /// Gets the writer of a file format.
+        /// Returns the writer of the format.
         /// </summary>
-        /// <param name="format">The file format.</param>
-        /// <returns>The writer.</returns>
-        IParameterSetWriter GetParameterSetWriter(ParameterSetFileFormat format);
+        IParameterSetWriter GetParameterSetWriter (ParameterSetFileFormat format);
 
         /// <summary>
-        /// Writes the values of a device's parameters to a file.
+        /// Writes the parameter values of the device to the file in the writer's format.
         /// </summary>
-        /// <param name="writer">The writer of the file format.</param>
-        /// <param name="file">The file.</param>
-        /// <param name="device">The device.</param>
-        /// <param name="parameterValues">The values.</param>
-        void WriteParameterFile(IParameterSetWriter writer, FileInfo file, IDevice device, IEnumerable<IParameterValue> parameterValues);
+        void WriteParameterFile (IParameterSetWriter writer, FileInfo file, IDevice device, IEnumerable<IParameterValue> parameterValues);
 
         /// <summary>
-        /// Writes the values of a device's parameters to a file, for one axis of the device.
+        /// Reads a parameter set file; its format is told by its extension.
         /// </summary>
-        /// <param name="writer">The writer of the file format.</param>
-        /// <param name="file">The file.</param>
-        /// <param name="device">The device.</param>
-        /// <param name="axis">The axis.</param>
-        /// <param name="writeMode">How the parameter set is written.</param>
-        /// <param name="parameterValues">The values.</param>
-        void WriteParameterFile(IParameterSetWriter writer, FileInfo file, IDevice device, int axis, ParameterSetWriteMode writeMode, IEnumerable<IParameterValue> parameterValues);
+        IParameterFileInfo ReadParameterFile (FileInfo file);
 
         /// <summary>
-        /// Reads a parameter set file.
+        /// Reads a parameter set file of the format from the stream.
         /// </summary>
-        /// <param name="file">The file.</param>
-        /// <returns>What the file holds.</returns>
-        IParameterFileInfo ReadParameterFile(FileInfo file);
+        IParameterFileInfo ReadParameterFile (Stream stream, ParameterSetFileFormat format);
 
         /// <summary>
-        /// Reads a parameter set file of a format from a stream.
+        /// Evaluates a read parameter set file against the device's parameters.
         /// </summary>
-        /// <param name="stream">The stream.</param>
-        /// <param name="format">The file format.</param>
-        /// <returns>What the file holds.</returns>
-        IParameterFileInfo ReadParameterFile(Stream stream, ParameterSetFileFormat format);
-
-        /// <summary>
-        /// Evaluates what a parameter set file holds against a device: its values as values of the device's parameters.
-        /// </summary>
-        /// <param name="parameterFile">What the file holds.</param>
-        /// <param name="device">The device.</param>
-        /// <param name="ignoreDeviceType">Whether a file of another device type is evaluated too.</param>
-        /// <returns>The parameter sets.</returns>
-        IParameterFileDataSet EvaluateParameterFile(IParameterFileInfo parameterFile, IDevice device, bool ignoreDeviceType);
-
-        /// <summary>
-        /// Gets whether a device has one axis or several.
-        /// </summary>
-        /// <param name="device">The device.</param>
-        /// <returns>The kind of the device.</returns>
-        AxesDeviceType GetAxesDeviceType(IDevice device);
+        IParameterFileDataSet EvaluateParameterFile (IParameterFileInfo parameterFile, IDevice device, bool includeReadOnlyParameters);
     }
 }

@@ -1,12 +1,12 @@
-namespace Lanrovel.Engineering.ParameterFileManager.Contracts.Services
+namespace Lanrovel.Engineering.ParameterFileManager.Contracts.Model
 {
     /// <summary>
-    /// Writes parameter sets in one file format.
+    /// Writes parameter set files of one format.
     /// </summary>
     public interface IParameterSetWriter
     {
         /// <summary>
-        /// Gets the description of the file format (for a file filter).
+        /// Gets the description of the format, for file dialogs.
         /// </summary>
         string FormatDescription { get; }
 
