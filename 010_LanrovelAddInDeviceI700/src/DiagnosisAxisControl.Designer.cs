@@ -353,7 +353,7 @@ namespace Lanrovel.AddIn.DeviceI700
         private static string GetErrorMessage(Lanrovel.Engineering.Lxd.Common.LXDDevice lxdDevice, ushort id)
         {
             // get the error messages from the I700 device
-            foreach (LanrovelXmlDocument.LXDError error in
+            foreach (Lanrovel.Engineering.Lxd.Common.LXDError error in
                       lxdDevice.ErrorList.Errors)
             {
                 if (error.Number == id)
@@ -614,7 +614,7 @@ namespace Lanrovel.AddIn.DeviceI700
             // parameterControlI0x6041
             // 
             this.parameterControlI0x6041.AllowEdit = false;
-            this.parameterControlI0x6041.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bitnames;
+            this.parameterControlI0x6041.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControlI0x6041, "parameterControlI0x6041");
             this.parameterControlI0x6041.Name = "parameterControlI0x6041";
             this.parameterControlI0x6041.ParameterId = "I0x6041";
@@ -624,7 +624,7 @@ namespace Lanrovel.AddIn.DeviceI700
             // parameterControlI0x6061
             // 
             this.parameterControlI0x6061.AllowEdit = false;
-            this.parameterControlI0x6061.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Combobox;
+            this.parameterControlI0x6061.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x6061, "parameterControlI0x6061");
             this.parameterControlI0x6061.Name = "parameterControlI0x6061";
             this.parameterControlI0x6061.ParameterId = "I0x6061";
@@ -633,7 +633,7 @@ namespace Lanrovel.AddIn.DeviceI700
             // parameterControlI0x603F
             // 
             this.parameterControlI0x603F.AllowEdit = false;
-            this.parameterControlI0x603F.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bitnames;
+            this.parameterControlI0x603F.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControlI0x603F, "parameterControlI0x603F");
             this.parameterControlI0x603F.Name = "parameterControlI0x603F";
             this.parameterControlI0x603F.ParameterId = "I0x603F";
@@ -725,7 +725,7 @@ namespace Lanrovel.AddIn.DeviceI700
             // parameterControlI0x2c00
             // 
             this.parameterControlI0x2c00.AllowEdit = false;
-            this.parameterControlI0x2c00.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Combobox;
+            this.parameterControlI0x2c00.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2c00, "parameterControlI0x2c00");
             this.parameterControlI0x2c00.Name = "parameterControlI0x2c00";
             this.parameterControlI0x2c00.ParameterId = "I0x2c00";

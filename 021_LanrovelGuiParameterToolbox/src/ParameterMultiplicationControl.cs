@@ -11,7 +11,6 @@ using Lanrovel.Gui.Common;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.ParameterGuiManager.Contracts.Services;
-using Lanrovel.Engineering.ApplicationLogic.Contracts.Services.ParameterGuiControl;
 using Lanrovel.Gui.ParameterToolbox.Properties;
 using Lanrovel.Engineering.HelpManager.Contracts.Services;
 using Lanrovel.Engineering.HelpManager.Contracts.Services.ParameterHints;
@@ -434,16 +433,16 @@ namespace Lanrovel.Gui.ParameterToolbox
 
             if (AllowEdit)
             {
-                // Only OfflineMemory counts as offline. Every other data source gets the device
+                // Only Offline counts as offline. Every other data source gets the device
                 // colors.
-                if (lastParameterResult.DataSource == ParameterValueDataSource.OfflineMemory)
+                if (lastParameterResult.DataSource == ParameterValueDataSource.Offline)
                     valueEditControl.BackColor = Colors.OfflineValue;
                 else
                     valueEditControl.BackColor = Colors.DeviceValue;
             }
             else
             {
-                if (lastParameterResult.DataSource == ParameterValueDataSource.OfflineMemory)
+                if (lastParameterResult.DataSource == ParameterValueDataSource.Offline)
                     valueEditControl.BackColor = Colors.OfflineReadOnlyValue;
                 else
                     valueEditControl.BackColor = Colors.DeviceReadOnlyValue;

@@ -1,0 +1,77 @@
+namespace Lanrovel.Tests.DeviceI700
+{
+    using System.Linq;
+    using Lanrovel.AddIn.DeviceI700;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Controls;
+    using Xunit;
+
+    /// <summary>
+    /// Part 010's Diagnosis tab of the simulated i700 (127.0.0.1:5004) as the started program's add-in manager gives it.
+    /// </summary>
+    public class DiagnosisTabTests
+    {
+        private static IDevice Connect (string encodedType)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5004")).HasError);
+            return device;
+        }
+
+        private static DiagnosisControl Tab (IDevice device)
+        {
+            var addIn = ((Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>()).AddIns.OfType<DeviceI700AddIn>().Single();
+            var description = addIn.GetControlDescriptions(device).Single(d => d.Id == "Lanrovel.i700.Diagnosis");
+            return (DiagnosisControl)addIn.GetControl(description, device);
+        }
+
+        private static T Field<T> (object owner, string name) =>
+            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+
+        private static void Write (IDevice device, int index, ushort value)
+        {
+            var manager = SystemManager.GetService<IParameterManager>();
+            Assert.False(manager.Write(manager.CreateParameterValue(manager.GetParameter(device, new IndexId(index, 0)), null, value)).HasError);
+        }
+
+        [Fact]
+        public void ASingleAxisTabHoldsOnePanelADoubleAxisTabTwoTheSecondAtTheAxisOffset ()
+        {
+            Assert.Single(Tab(Connect("69070001")).AxisControls);
+            var axes = Tab(Connect("69070002")).AxisControls;
+
+            Assert.Equal(2, axes.Count);
+            Assert.Equal(0x800, Field<ParameterMonitorComponent>(axes[1], "parameterMonitorComponent").Offset);
+        }
+
+        [Fact]
+        public void TheOperationEnabledLedFollowsTheStatusWordOfItsAxisUntilStopped ()
+        {
+            var device = Connect("69070002");
+            Write(device, 0x6041, 0x0027);
+            Write(device, 0x6841, 0x0040);
+            var tab = Tab(device);
+            var ledA = Field<LedControl>(tab.AxisControls[0], "ledControlOperationEnabled");
+            var ledB = Field<LedControl>(tab.AxisControls[1], "ledControlSwitchedOnDisabled");
+
+            tab.OnShowAddInControl();
+            var on = Drive.Until(() => ledA.LedState && ledB.LedState);
+            tab.OnHideAddInControl();
+            Write(device, 0x6041, 0x0040);
+            var stayed = !Drive.Until(() => !ledA.LedState);
+
+            Assert.True(on);
+            Assert.True(stayed);
+        }
+    }
+}
