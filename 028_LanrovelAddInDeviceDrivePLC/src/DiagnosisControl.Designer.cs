@@ -105,7 +105,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC170S8
             // 
-            this.parameterControlC170S8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.SubValueLayout;
+            this.parameterControlC170S8.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlC170S8, "parameterControlC170S8");
             this.parameterControlC170S8.Name = "parameterControlC170S8";
             this.parameterControlC170S8.ParameterId = "C170:8";
@@ -113,7 +113,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC169S8
             // 
-            this.parameterControlC169S8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.CenterLayout;
+            this.parameterControlC169S8.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC169S8, "parameterControlC169S8");
             this.parameterControlC169S8.Name = "parameterControlC169S8";
             this.parameterControlC169S8.ParameterId = "C169:8";
@@ -121,7 +121,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC168S8
             // 
-            this.parameterControlC168S8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.TopLayout;
+            this.parameterControlC168S8.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC168S8, "parameterControlC168S8");
             this.parameterControlC168S8.Name = "parameterControlC168S8";
             this.parameterControlC168S8.ParameterId = "C168:8";
@@ -129,7 +129,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC170S7
             // 
-            this.parameterControlC170S7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.SubValueLayout;
+            this.parameterControlC170S7.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlC170S7, "parameterControlC170S7");
             this.parameterControlC170S7.Name = "parameterControlC170S7";
             this.parameterControlC170S7.ParameterId = "C170:7";
@@ -137,7 +137,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC169S7
             // 
-            this.parameterControlC169S7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.CenterLayout;
+            this.parameterControlC169S7.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC169S7, "parameterControlC169S7");
             this.parameterControlC169S7.Name = "parameterControlC169S7";
             this.parameterControlC169S7.ParameterId = "C169:7";
@@ -145,7 +145,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC168S7
             // 
-            this.parameterControlC168S7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.TopLayout;
+            this.parameterControlC168S7.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC168S7, "parameterControlC168S7");
             this.parameterControlC168S7.Name = "parameterControlC168S7";
             this.parameterControlC168S7.ParameterId = "C168:7";
@@ -153,7 +153,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC170S6
             // 
-            this.parameterControlC170S6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.SubValueLayout;
+            this.parameterControlC170S6.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlC170S6, "parameterControlC170S6");
             this.parameterControlC170S6.Name = "parameterControlC170S6";
             this.parameterControlC170S6.ParameterId = "C170:6";
@@ -161,7 +161,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC169S6
             // 
-            this.parameterControlC169S6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.CenterLayout;
+            this.parameterControlC169S6.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC169S6, "parameterControlC169S6");
             this.parameterControlC169S6.Name = "parameterControlC169S6";
             this.parameterControlC169S6.ParameterId = "C169:6";
@@ -169,7 +169,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC168S6
             // 
-            this.parameterControlC168S6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.TopLayout;
+            this.parameterControlC168S6.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC168S6, "parameterControlC168S6");
             this.parameterControlC168S6.Name = "parameterControlC168S6";
             this.parameterControlC168S6.ParameterId = "C168:6";
@@ -177,7 +177,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC170S5
             // 
-            this.parameterControlC170S5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.SubValueLayout;
+            this.parameterControlC170S5.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlC170S5, "parameterControlC170S5");
             this.parameterControlC170S5.Name = "parameterControlC170S5";
             this.parameterControlC170S5.ParameterId = "C170:5";
@@ -185,7 +185,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC169S5
             // 
-            this.parameterControlC169S5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.CenterLayout;
+            this.parameterControlC169S5.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC169S5, "parameterControlC169S5");
             this.parameterControlC169S5.Name = "parameterControlC169S5";
             this.parameterControlC169S5.ParameterId = "C169:5";
@@ -193,7 +193,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC168S5
             // 
-            this.parameterControlC168S5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.TopLayout;
+            this.parameterControlC168S5.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC168S5, "parameterControlC168S5");
             this.parameterControlC168S5.Name = "parameterControlC168S5";
             this.parameterControlC168S5.ParameterId = "C168:5";
@@ -201,7 +201,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC170S4
             // 
-            this.parameterControlC170S4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.SubValueLayout;
+            this.parameterControlC170S4.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlC170S4, "parameterControlC170S4");
             this.parameterControlC170S4.Name = "parameterControlC170S4";
             this.parameterControlC170S4.ParameterId = "C170:4";
@@ -209,7 +209,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC169S4
             // 
-            this.parameterControlC169S4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.CenterLayout;
+            this.parameterControlC169S4.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC169S4, "parameterControlC169S4");
             this.parameterControlC169S4.Name = "parameterControlC169S4";
             this.parameterControlC169S4.ParameterId = "C169:4";
@@ -217,7 +217,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC168S4
             // 
-            this.parameterControlC168S4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.TopLayout;
+            this.parameterControlC168S4.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC168S4, "parameterControlC168S4");
             this.parameterControlC168S4.Name = "parameterControlC168S4";
             this.parameterControlC168S4.ParameterId = "C168:4";
@@ -225,7 +225,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC170S3
             // 
-            this.parameterControlC170S3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.SubValueLayout;
+            this.parameterControlC170S3.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlC170S3, "parameterControlC170S3");
             this.parameterControlC170S3.Name = "parameterControlC170S3";
             this.parameterControlC170S3.ParameterId = "C170:3";
@@ -233,7 +233,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC169S3
             // 
-            this.parameterControlC169S3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.CenterLayout;
+            this.parameterControlC169S3.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC169S3, "parameterControlC169S3");
             this.parameterControlC169S3.Name = "parameterControlC169S3";
             this.parameterControlC169S3.ParameterId = "C169:3";
@@ -241,7 +241,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC168S3
             // 
-            this.parameterControlC168S3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.TopLayout;
+            this.parameterControlC168S3.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC168S3, "parameterControlC168S3");
             this.parameterControlC168S3.Name = "parameterControlC168S3";
             this.parameterControlC168S3.ParameterId = "C168:3";
@@ -249,7 +249,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC170S2
             // 
-            this.parameterControlC170S2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.SubValueLayout;
+            this.parameterControlC170S2.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlC170S2, "parameterControlC170S2");
             this.parameterControlC170S2.Name = "parameterControlC170S2";
             this.parameterControlC170S2.ParameterId = "C170:2";
@@ -257,7 +257,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC169S2
             // 
-            this.parameterControlC169S2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.CenterLayout;
+            this.parameterControlC169S2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC169S2, "parameterControlC169S2");
             this.parameterControlC169S2.Name = "parameterControlC169S2";
             this.parameterControlC169S2.ParameterId = "C169:2";
@@ -265,7 +265,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC168S2
             // 
-            this.parameterControlC168S2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.TopLayout;
+            this.parameterControlC168S2.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC168S2, "parameterControlC168S2");
             this.parameterControlC168S2.Name = "parameterControlC168S2";
             this.parameterControlC168S2.ParameterId = "C168:2";
@@ -274,7 +274,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // parameterControlC170S1
             // 
             this.parameterControlC170S1.LabelText = "Counter";
-            this.parameterControlC170S1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.No;
+            this.parameterControlC170S1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC170S1, "parameterControlC170S1");
             this.parameterControlC170S1.Name = "parameterControlC170S1";
             this.parameterControlC170S1.ParameterId = "C170:1";
@@ -283,7 +283,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // parameterControlC169S1
             // 
             this.parameterControlC169S1.LabelText = "Failtime";
-            this.parameterControlC169S1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.SubValueLabelLayout;
+            this.parameterControlC169S1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlC169S1, "parameterControlC169S1");
             this.parameterControlC169S1.Name = "parameterControlC169S1";
             this.parameterControlC169S1.ParameterId = "C169:1";
@@ -292,7 +292,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // parameterControlC168S1
             // 
             this.parameterControlC168S1.LabelText = "Failure";
-            this.parameterControlC168S1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.LeftLayout;
+            this.parameterControlC168S1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC168S1, "parameterControlC168S1");
             this.parameterControlC168S1.Name = "parameterControlC168S1";
             this.parameterControlC168S1.ParameterId = "C168:1";
@@ -312,7 +312,7 @@ namespace Lanrovel.AddIn.DeviceDrivePLC
             // 
             // parameterControlC183
             // 
-            this.parameterControlC183.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ParameterLayout.SingleValueLayout;
+            this.parameterControlC183.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC183, "parameterControlC183");
             this.parameterControlC183.Name = "parameterControlC183";
             this.parameterControlC183.ParameterId = "C183";
