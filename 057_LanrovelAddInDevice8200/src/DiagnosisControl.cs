@@ -248,7 +248,7 @@ namespace Lanrovel.AddIn.Device8200
       // parameterControlC164
       //
       this.parameterControlC164.AllowEdit = false;
-      this.parameterControlC164.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutParameterControl.ParameterNameRightValueLeft;
+      this.parameterControlC164.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControlC164, "parameterControlC164");
       this.parameterControlC164.Name = "parameterControlC164";
       this.parameterControlC164.ParameterId = "C164";
@@ -257,7 +257,7 @@ namespace Lanrovel.AddIn.Device8200
       // parameterControlC163
       //
       this.parameterControlC163.AllowEdit = false;
-      this.parameterControlC163.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutParameterControl.ParameterNameRightValueLeft;
+      this.parameterControlC163.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControlC163, "parameterControlC163");
       this.parameterControlC163.Name = "parameterControlC163";
       this.parameterControlC163.ParameterId = "C163";
@@ -266,7 +266,7 @@ namespace Lanrovel.AddIn.Device8200
       // parameterControlC162
       //
       this.parameterControlC162.AllowEdit = false;
-      this.parameterControlC162.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutParameterControl.ParameterNameRightValueLeft;
+      this.parameterControlC162.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControlC162, "parameterControlC162");
       this.parameterControlC162.Name = "parameterControlC162";
       this.parameterControlC162.ParameterId = "C162";
@@ -289,7 +289,7 @@ namespace Lanrovel.AddIn.Device8200
       // parameterControlC161
       //
       this.parameterControlC161.AllowEdit = false;
-      this.parameterControlC161.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutParameterControl.ParameterNameRightValueLeft;
+      this.parameterControlC161.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControlC161, "parameterControlC161");
       this.parameterControlC161.Name = "parameterControlC161";
       this.parameterControlC161.ParameterId = "C161";
