@@ -4,22 +4,34 @@ namespace Lanrovel.Engineering.HelpManager
     using System.IO;
     using System.Windows.Forms;
     using Lanrovel.Engineering.HelpManager.Contracts.Services;
+    using Lanrovel.Engineering.HelpManager.Contracts.Services.ParameterHints;
     using Lanrovel.Engineering.HelpManager.Contracts.Services.Utilities;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.HelpControls;
+    using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// The help manager: a device's help is the file Help/&lt;device type&gt;.chm beside the program, a parameter's
     /// help the topic of its index or code in its device's file; the program's own help is Help/EASYStarter.chm.
-    /// The hints of parameters are in the folder Help/ParameterHints.
+    /// The hints of parameters are in the folder Help/ParameterHints; a parameter's hint window shows the help text of
+    /// its description.
     /// </summary>
     [Component]
-    public class HelpManagerComponent : IHelpChmFiles, IHelpProviderFactory
+    public class HelpManagerComponent : IHelpChmFiles, IHelpProviderFactory, IHelpManagerParameterHints
     {
         private const string ProgramHelpFileName = "EASYStarter.chm";
 
         private readonly ITracing tracing = SystemManager.GetTracing(typeof(HelpManagerComponent));
+
+        private ParameterHelpWindow parameterHelpWindow;
+
+        /// <inheritdoc/>
+        public event EventHandler<HelpParmeterEventArgs> UpdateParameterHelp;
+
+        /// <inheritdoc/>
+        public event EventHandler CloseParameterHelp;
 
         /// <summary>
         /// Gets the folder of the help files.
@@ -84,6 +96,37 @@ namespace Lanrovel.Engineering.HelpManager
             {
                 Help.ShowHelp(parent, file);
             }
+        }
+
+        /// <summary>
+        /// Opens the hint window on the parameter, or lets the open one show it.
+        /// </summary>
+        public void ShowParameterHintHelp (IParameter parameter)
+        {
+            if (this.parameterHelpWindow == null || this.parameterHelpWindow.IsDisposed)
+            {
+                this.parameterHelpWindow = new ParameterHelpWindow();
+            }
+            this.parameterHelpWindow.ChangeParameter(parameter, SystemManager.GetService<IParameterManager>().GetDevice(parameter), this.GetText(parameter));
+            this.parameterHelpWindow.Show(SystemManager.Main as IWin32Window);
+        }
+
+        /// <inheritdoc/>
+        public void UpdateParameterHintHelp (IParameter parameter)
+        {
+            this.UpdateParameterHelp?.Invoke(this, new HelpParmeterEventArgs(parameter, this.GetText(parameter)));
+        }
+
+        /// <inheritdoc/>
+        public void CloseParameterHintHelp ()
+        {
+            this.CloseParameterHelp?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <inheritdoc/>
+        public string GetText (IParameter parameter)
+        {
+            return (parameter as ParameterBase)?.Description.HelpText ?? string.Empty;
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Lanrovel.Implementations.Parameter
     /// <summary>
     /// The description of one parameter as the parameter descriptions data file gives it: id, name, data type,
     /// unit, scaling (value = device value * factor), limits and default of the device value, attributes and
-    /// the texts of the allowed values.
+    /// the texts of the allowed values, and an optional help text.
     /// </summary>
     public class ParameterDescription
     {
@@ -68,6 +68,7 @@ namespace Lanrovel.Implementations.Parameter
                 Attributes = fields[8].Length == 0
                     ? ParameterAttributes.None
                     : (ParameterAttributes)Enum.Parse(typeof(ParameterAttributes), fields[8].Replace('|', ','), true),
+                HelpText = fields.Length > 10 ? fields[10] : string.Empty,
             };
             // Without limits of its own a number keeps to the range of its data type.
             if (Ranges.TryGetValue(description.DeviceValueType, out var range))
@@ -138,6 +139,11 @@ namespace Lanrovel.Implementations.Parameter
         /// Gets the attributes.
         /// </summary>
         public ParameterAttributes Attributes { get; private set; }
+
+        /// <summary>
+        /// Gets the help text (the 11th field), empty where the line holds none.
+        /// </summary>
+        public string HelpText { get; private set; }
 
         /// <summary>
         /// Gets the texts of the allowed device values; empty when the value is a number.
