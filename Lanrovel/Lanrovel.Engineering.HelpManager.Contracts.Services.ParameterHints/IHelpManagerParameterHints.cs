@@ -1,34 +1,42 @@
 namespace Lanrovel.Engineering.HelpManager.Contracts.Services.ParameterHints
 {
+    using System;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
 
     /// <summary>
-    /// The help manager's window of hints to a parameter.
+    /// The hints of parameters: the help window of one parameter, which a parameter field opens, follows and closes.
     /// </summary>
+    [Service]
     public interface IHelpManagerParameterHints
     {
         /// <summary>
-        /// Shows the hint of a parameter.
+        /// Occurs when the help window is to show another parameter.
         /// </summary>
-        /// <param name="parameter">The parameter.</param>
-        void ShowParameterHintHelp(IParameter parameter);
+        event EventHandler<HelpParmeterEventArgs> UpdateParameterHelp;
 
         /// <summary>
-        /// Shows the hint of another parameter in the open hint window.
+        /// Occurs when the help window is to close.
         /// </summary>
-        /// <param name="parameter">The parameter.</param>
-        void UpdateParameterHintHelp(IParameter parameter);
+        event EventHandler CloseParameterHelp;
 
         /// <summary>
-        /// Closes the hint window.
+        /// Opens the help window on the parameter.
         /// </summary>
-        void CloseParameterHintHelp();
+        void ShowParameterHintHelp (IParameter parameter);
 
         /// <summary>
-        /// Gets the hint text of a parameter.
+        /// Lets an open help window show the parameter.
         /// </summary>
-        /// <param name="parameter">The parameter.</param>
-        /// <returns>The text.</returns>
-        string GetText(IParameter parameter);
+        void UpdateParameterHintHelp (IParameter parameter);
+
+        /// <summary>
+        /// Closes the help window.
+        /// </summary>
+        void CloseParameterHintHelp ();
+
+        /// <summary>
+        /// Returns the help text of the parameter, empty where its description holds none.
+        /// </summary>
+        string GetText (IParameter parameter);
     }
 }
