@@ -22,6 +22,7 @@ using Lanrovel.Engineering.Parameter.Contracts;
 using System.Linq;
 using Lanrovel.Engineering.Lxd.Object;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 
 namespace Lanrovel.Gui.Common
 {
@@ -304,7 +305,7 @@ namespace Lanrovel.Gui.Common
                 : indentation;
             attributesInfo.Append(Strings.LinkedOfflineDeviceValue + linkdeOfflineDeviceValueindentation);
             var offlineDeviceParameterValueText =
-                ParameterManager.Read(offlineParameter,ParameterValueDataSource.CachedValue).ParameterValue.ValueText;
+                ParameterManager.Read(offlineParameter,ParameterValueDataSource.Cache).ParameterValue.ValueText;
             if (!String.IsNullOrEmpty(offlineDeviceParameterValueText))
             {
                 attributesInfo.Append(offlineDeviceParameterValueText + " " + offlineParameter.Unit);
@@ -452,16 +453,16 @@ namespace Lanrovel.Gui.Common
                 case MuteData.INT16:
                     attributesInfo.Append(Strings.DataType + indentation + "INT - " + Strings.Signed + " " + Strings.Integer + " (2 " + Strings.Bytes + ")");
                     break;
-                case MuteData.INT32:
+                case MuteData.Integer32:
                     attributesInfo.Append(Strings.DataType + indentation + "DINT - " + Strings.Signed + " " + Strings.Double + " " + Strings.Integer + " (4 " + Strings.Bytes + ")");
                     break;
                 case MuteData.INT64:
                     attributesInfo.Append(Strings.DataType + indentation + "LINT - " + Strings.Signed + " " + Strings.Long + " " + Strings.Integer + " (8 " + Strings.Bytes + ")");
                     break;
-                case MuteData.UInt8:
+                case MuteData.UnsignedInteger8:
                     attributesInfo.Append(Strings.DataType + indentation + "USINT - " + Strings.Unsigned + " " + Strings.Short + " " + Strings.Integer + " (1 " + Strings.Byte + ")");
                     break;
-                case MuteData.UInt16:
+                case MuteData.UnsignedInteger16:
                     attributesInfo.Append(Strings.DataType + indentation + "UINT - " + Strings.Unsigned + " " + Strings.Integer + " (2 " + Strings.Bytes + ")");
                     break;
                 case MuteData.UInt32:
@@ -476,12 +477,12 @@ namespace Lanrovel.Gui.Common
                 case MuteData.Real64:
                     attributesInfo.Append(Strings.DataType + indentation + "LREAL - " + Strings.IEEE754 + " " + Strings.Long2 + " " + Strings.Real + " (8 " + Strings.Bytes + ")");
                     break;
-                case MuteData.String:
+                case MuteData.VisibleString80:
                     // The string, byte-array and date helpers may write nothing, but the newline
                     // after the switch is still appended.
                     AppendStringDataTypeInfo(parameter);
                     break;
-                case MuteData.ByteArray:
+                case MuteData.UnsignedOctetString:
                     // This requires an IArrayOption on the parameter; any other option makes the
                     // cast throw.
                     AppendByteArrayDataTypeInfo(parameter);

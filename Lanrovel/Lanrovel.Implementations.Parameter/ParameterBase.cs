@@ -57,7 +57,10 @@ namespace Lanrovel.Implementations.Parameter
             ? new BitField(this)
             : this.Description.AllowedValues.Count > 0
             ? new AllowedValueList(this)
-            : this.Description.IsNumeric ? (object)new LinearValue(this) : null);
+            : this.Description.IsNumeric ? (object)new LinearValue(this)
+            : this.Description.ItemDataType == ItemDataType.VisibleString80 ? new StringOption(this)
+            : this.Description.ItemDataType == ItemDataType.UnsignedOctetString ? new ArrayOption(this)
+            : this.Description.ItemDataType == ItemDataType.Date ? (object)new DateOption(this) : null);
 
         /// <inheritdoc />
         public Type ValueDataType => this.Description.DeviceValueType;
