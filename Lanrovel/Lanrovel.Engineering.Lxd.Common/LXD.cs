@@ -90,12 +90,12 @@ namespace Lanrovel.Engineering.Lxd.Common
         public bool IsApplicationDocument => this.Application != null;
 
         /// <summary>
-        /// Returns the text with the id in the culture, or null.
+        /// Returns the text with the id in the culture, else in the document's first string table, or null.
         /// </summary>
         public string GetLocalizedStringFromDictionary (string rid, CultureInfo culture)
         {
             return this.StringTables
-                .Where(t => string.Equals(t.Culture, culture.Name, StringComparison.OrdinalIgnoreCase))
+                .OrderBy(t => string.Equals(t.Culture, culture.Name, StringComparison.OrdinalIgnoreCase) ? 0 : 1)
                 .SelectMany(t => t.Strings)
                 .FirstOrDefault(t => t.RID == rid)?.Text;
         }

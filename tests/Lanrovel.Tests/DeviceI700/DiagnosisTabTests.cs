@@ -73,5 +73,23 @@ namespace Lanrovel.Tests.DeviceI700
             Assert.True(on);
             Assert.True(stayed);
         }
+        [Theory]
+        [InlineData(0x4310, "Heatsink overtemperature")]
+        [InlineData(0x7303, "Resolver fault")]
+        [InlineData(0x1234, "Unknown")]
+        public void TheErrorCodeIsShownWithItsTextFromTheDescriptionsErrorList (int errorCode, string text)
+        {
+            var device = Connect("69070001");
+            Write(device, 0x603F, (ushort)errorCode);
+            var tab = Tab(device);
+            var textBox = Field<System.Windows.Forms.TextBox>(tab.AxisControls[0], "txtErrorDescription");
+
+            tab.OnShowAddInControl();
+            var shown = Drive.Until(() => textBox.Text == text);
+            tab.OnHideAddInControl();
+            Write(device, 0x603F, 0);
+
+            Assert.True(shown, textBox.Text);
+        }
     }
 }
