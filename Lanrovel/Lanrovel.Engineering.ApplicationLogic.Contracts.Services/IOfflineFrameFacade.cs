@@ -66,10 +66,5 @@ namespace Lanrovel.Engineering.ApplicationLogic.Contracts.Services
         /// </summary>
         void SetSourceDirectory (IProjectElement projectElement, DirectoryInfo directory);
 
-        /// <summary>
-        /// Opens the project saved in the directory: its devices go into a new offline folder, whose source
-        /// directory it is. Returns the folder.
-        /// </summary>
-        IOfflineFolder OpenProject (DirectoryInfo directory);
     }
 }

@@ -2,12 +2,15 @@ namespace Lanrovel.Engineering.ApplicationLogic
 {
     using System.Collections.Generic;
     using System.IO;
+    using System.Linq;
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Model;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.DeviceApplication.Contracts.Services;
     using Lanrovel.Model.Device;
 
     /// <summary>
-    /// A device archive (.lda) in a folder of device files. The archive holds no device type that a description
-    /// could be matched with, so no description matches and it can't be inserted until one is selected.
+    /// A device archive (.lda) in a folder of device files. The descriptions of the device type that the archive
+    /// names match, and the first is selected; an archive that names none can't be inserted until one is selected.
     /// </summary>
     public class DeviceFile : IDeviceFile
     {
@@ -17,6 +20,13 @@ namespace Lanrovel.Engineering.ApplicationLogic
         public DeviceFile (FileInfo file)
         {
             this.File = file;
+            var encodedType = SystemManager.GetService<IDeviceApplicationManager>().OpenPreview(file)?.EncodedType;
+            foreach (var description in SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.Where(d => encodedType != null && d.Identity.EncodedType == encodedType))
+            {
+                this.MatchingDeviceDescriptions.Add(description);
+            }
+
+            this.SelectedDeviceDescription = this.MatchingDeviceDescriptions.FirstOrDefault();
         }
 
         /// <inheritdoc/>

@@ -9,6 +9,8 @@ namespace Lanrovel.Engineering.ApplicationLogic
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Model;
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.DeviceApplication.Contracts.Model;
+    using Lanrovel.Engineering.DeviceApplication.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Model.Device;
@@ -115,22 +117,11 @@ namespace Lanrovel.Engineering.ApplicationLogic
         }
 
         /// <inheritdoc/>
-        public IOfflineFolder OpenProject (DirectoryInfo directory)
-        {
-            var projectManager = SystemManager.GetService<IProjectManager>();
-            this.CloseOfflineData();
-            this.OfflineFolderRoot = new OfflineFolder(directory.Name, projectManager.GetParent);
-            this.sourceDirectories[this.OfflineFolderRoot] = directory;
-            projectManager.AddProjectElement(this.OfflineFolderRoot, projectManager.CurrentProject);
-            projectManager.OpenProject(directory, this.OfflineFolderRoot);
-            return this.OfflineFolderRoot;
-        }
-
-        /// <inheritdoc/>
         public IList<IDevice> InsertDeviceFiles (IEnumerable<IDeviceFile> deviceFiles, DirectoryInfo sourceDirectory)
         {
             var projectManager = SystemManager.GetService<IProjectManager>();
             var deviceManager = SystemManager.GetService<IDeviceManager>();
+            var deviceApplicationManager = SystemManager.GetService<IDeviceApplicationManager>();
             var devices = new List<IDevice>();
             foreach (var deviceFile in deviceFiles.Where(f => f.CanInsert))
             {
@@ -141,6 +132,15 @@ namespace Lanrovel.Engineering.ApplicationLogic
                     projectManager.AddProjectElement(this.OfflineFolderRoot, projectManager.CurrentProject);
                 }
                 var device = deviceManager.CreateDevice(deviceFile.SelectedDeviceDescription);
+                var preview = deviceApplicationManager.OpenPreview(deviceFile.File);
+                using (var values = preview == null ? null : deviceApplicationManager.OpenRead(preview, ProjectManagerComponent.ParameterFileName, FileType.Parameter))
+                {
+                    if (values != null)
+                    {
+                        projectManager.ReadParameterValues(device, values);
+                    }
+                }
+
                 projectManager.AddProjectElement(device, this.OfflineFolderRoot);
                 devices.Add(device);
             }

@@ -67,14 +67,14 @@ namespace Lanrovel.Engineering.ProjectManager.Contracts.Services
         T GetDataElement<T> (IProjectElement projectElement) where T : IDataElement, new();
 
         /// <summary>
-        /// Writes the devices that the folder holds, with their parameter values, into the directory; the folder is
-        /// then no longer modified.
+        /// Writes each device that the folder holds into the directory as a device archive (.lda) with its parameter
+        /// values; the folder is then no longer modified.
         /// </summary>
         void SaveProject (IProjectElement folder, System.IO.DirectoryInfo directory);
 
         /// <summary>
-        /// Reads the devices written into the directory, with their parameter values, into the folder.
+        /// Keeps the parameter values that a device archive's parameter file holds as the offline device's values.
         /// </summary>
-        IList<Lanrovel.Model.Device.IDevice> OpenProject (System.IO.DirectoryInfo directory, IProjectElement folder);
+        void ReadParameterValues (Lanrovel.Model.Device.IDevice device, System.IO.Stream stream);
     }
 }

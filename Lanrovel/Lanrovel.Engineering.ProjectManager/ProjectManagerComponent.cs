@@ -5,7 +5,10 @@ namespace Lanrovel.Engineering.ProjectManager
     using System.Globalization;
     using System.IO;
     using System.Linq;
+    using System.Text;
     using System.Xml.Linq;
+    using ElviLia;
+    using ElviLia.Model;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
@@ -159,27 +162,44 @@ namespace Lanrovel.Engineering.ProjectManager
         }
 
         /// <summary>
-        /// The file that a project folder is written into.
+        /// The file in the Load area of a device archive that holds the device's parameter values.
         /// </summary>
-        public const string ProjectFileName = "Project.xml";
+        public const string ParameterFileName = "Parameters.xml";
 
         /// <inheritdoc/>
         public void SaveProject (IProjectElement folder, DirectoryInfo directory)
         {
             var parameterManager = SystemManager.GetService<IParameterManager>();
-            var root = new XElement("Project");
+            var names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            directory.Create();
             foreach (var device in this.GetChildren(folder).OfType<IDevice>())
             {
-                var element = new XElement("Device", new XAttribute("Type", SystemManager.GetService<IDescriptionManager>().GetDescription(device)?.Identity.EncodedType ?? device.DeviceType), new XAttribute("Name", device.DisplayName));
+                var identity = SystemManager.GetService<IDescriptionManager>().GetDescription(device)?.Identity;
+                var element = new XElement("Device", new XAttribute("Name", device.DisplayName));
                 foreach (var result in parameterManager.Read(parameterManager.GetParameters(device)).Where(r => !r.HasError && r.ParameterValue?.DeviceValue != null))
                 {
                     var value = result.ParameterValue.DeviceValue;
                     element.Add(new XElement("Value", new XAttribute("Id", result.Parameter.Id), new XAttribute("Type", value.GetType().FullName), Convert.ToString(value, CultureInfo.InvariantCulture)));
                 }
-                root.Add(element);
+
+                // The archive's Description area holds an LXD document that names the device type.
+                var lxd = new XElement("LXD", new XElement("Device", new XElement("Name", device.DisplayName), new XElement("Identity",
+                    new XElement("LanrovelSoftwareIdentification", new XElement("EncodedType", identity?.EncodedType ?? device.DeviceType)), new XElement("ProductName", identity?.ProductName))));
+                var name = string.Concat(device.DisplayName.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c));
+                for (var number = 2; !names.Add(name); number++)
+                {
+                    name = string.Format(CultureInfo.InvariantCulture, "{0} ({1})", name.Split(new[] { " (" }, StringSplitOptions.None)[0], number);
+                }
+
+                using (var lda = LDA.Create())
+                {
+                    lda.CreateLDAXml();
+                    lda.AddFile(new MemoryStream(Encoding.UTF8.GetBytes(lxd.ToString())), "Device.lxd", FileArea.Description);
+                    lda.AddFile(new MemoryStream(Encoding.UTF8.GetBytes(element.ToString())), ParameterFileName, FileArea.Load);
+                    lda.Save(new FileInfo(Path.Combine(directory.FullName, name + ".lda")));
+                }
             }
-            directory.Create();
-            root.Save(Path.Combine(directory.FullName, ProjectFileName));
+
             this.SetModified(folder, false);
             foreach (var child in this.GetChildren(folder))
             {
@@ -188,29 +208,13 @@ namespace Lanrovel.Engineering.ProjectManager
         }
 
         /// <inheritdoc/>
-        public IList<IDevice> OpenProject (DirectoryInfo directory, IProjectElement folder)
+        public void ReadParameterValues (IDevice device, Stream stream)
         {
-            var deviceManager = SystemManager.GetService<IDeviceManager>();
-            var descriptions = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions;
-            var devices = new List<IDevice>();
-            foreach (var element in XElement.Load(Path.Combine(directory.FullName, ProjectFileName)).Elements("Device"))
+            var values = this.GetDataElement<ParameterValuesDataElement>(device).Values;
+            foreach (var value in XElement.Load(stream).Elements("Value"))
             {
-                var description = descriptions.FirstOrDefault(d => d.Identity.EncodedType == (string)element.Attribute("Type"));
-                if (description == null)
-                {
-                    continue;
-                }
-                var device = deviceManager.CreateDevice(description);
-                var values = this.GetDataElement<ParameterValuesDataElement>(device).Values;
-                foreach (var value in element.Elements("Value"))
-                {
-                    values[(string)value.Attribute("Id")] = Convert.ChangeType(value.Value, Type.GetType((string)value.Attribute("Type")), CultureInfo.InvariantCulture);
-                }
-                this.AddProjectElement(device, folder);
-                devices.Add(device);
+                values[(string)value.Attribute("Id")] = Convert.ChangeType(value.Value, Type.GetType((string)value.Attribute("Type")), CultureInfo.InvariantCulture);
             }
-            this.SetModified(folder, false);
-            return devices;
         }
 
         private void RemoveTree (IProjectElement projectElement, List<IProjectElement> removed)

@@ -177,6 +177,36 @@ namespace Lanrovel.Tests.ApplicationData
         }
 
         [Fact]
+        public void ADeviceApplicationThatWantsCreditIsRefusedOnADriveWithNone ()
+        {
+            var provider = Provider;
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "190SECURED");
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
+            var path = TempFile(".lda");
+            using (var lda = global::ElviLia.LDA.Create())
+            {
+                lda.CreateLDAXml();
+                lda.AddFile(new MemoryStream(Encoding.UTF8.GetBytes("<ProjectExportList><Ident Firmware=\"190SECURED\" /><Version Firmware=\"1.0.0.0\" />"
+                    + "<Application Credit=\"5\" /></ProjectExportList>")), "ProjectExportList.xml", global::ElviLia.Model.FileArea.Load);
+                lda.Save(new FileInfo(path));
+            }
+            try
+            {
+                var set = provider.CreateDataSet();
+                set.Add(provider.DetermineApplicationDataType(path));
+
+                Assert.Contains(9, provider.CheckDataDeviceCombination(device, set).Select(r => r.ResultObject));
+            }
+            finally
+            {
+                connectionManager.Disconnect(device);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void DescribesTheContentOfAConnectedDevice ()
         {
             var lxd = new LXDReader().Read(new MemoryStream(Encoding.UTF8.GetBytes(

@@ -90,7 +90,7 @@ namespace Lanrovel.Tests.Commands
         }
 
         [Fact]
-        public void SaveWritesTheOfflineDevicesAndTheirValuesAndOpeningTheFolderGivesThemBack ()
+        public void SaveWritesTheOfflineDevicesAsArchivesAndOpeningTheirFilesGivesThemBackWithTheirValues ()
         {
             StartedProgram.Start();
             var directory = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "CommandTests" + Guid.NewGuid().ToString("N")));
@@ -110,8 +110,8 @@ namespace Lanrovel.Tests.Commands
 
                 command.Execute(null);
 
-                var folder = offlineFrameFacade.OpenProject(directory);
-                var reopened = SystemManager.GetService<IProjectManager>().GetChildren(folder).OfType<IDevice>().Single();
+                offlineFrameFacade.CloseOfflineData();
+                var reopened = ((IDeviceInsertionController)offlineFrameFacade).InsertDeviceFiles(offlineFrameFacade.GetDeviceFiles(directory, false), directory).Single();
                 Assert.NotSame(device, reopened);
                 Assert.Equal("i550", SystemManager.GetService<IDescriptionManager>().GetDescription(reopened).Identity.EncodedType);
                 Assert.Equal(42, Convert.ToInt32(parameterManager.Read(parameterManager.GetParameter(reopened, new IndexId(0x2915, 0))).ParameterValue.DeviceValue));
