@@ -8,7 +8,6 @@ namespace Lanrovel.AddIn.Device9300
     using Lanrovel.Model.Device;
     using Microsoft.Practices.Unity;
     using System;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     /// <summary>

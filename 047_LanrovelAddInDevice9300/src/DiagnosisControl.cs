@@ -122,7 +122,7 @@ namespace Lanrovel.AddIn.Device9300
 
             // The connection state is read only once, here. In this class, a connection opened
             // later does not re-enable the logbook.
-            if (ConnectionManager.GetConnectionState(device) != ConnectionState.Open)
+            if (ConnectionManager.GetConnectionState(device) != ConnectionState.Online)
             {
                 // required function isn't available
                 this.LogbookEnabled = false;

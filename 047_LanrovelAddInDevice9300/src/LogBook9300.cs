@@ -95,12 +95,11 @@ namespace Lanrovel.AddIn.Device9300
             {
                 return;
             }
-            // Delete is allowed only while C170:1 reads 0; any other value disables it and shows
-            // the label. This runs on each notification, so it can re-enable the button after
-            // Initialize disabled it.
+            // Delete is allowed only while C170:1 reads 0, and only at the Expert level that
+            // Initialize checks; any other value disables it and shows the label.
             if (Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture) == 0)
             {
-                actionButtonDelete.Enabled = true;
+                actionButtonDelete.Enabled = SystemManager.GetService<IActionManager>().ExecutionLevel == ActionManagerExecutionLevel.Expert;
                 labelDeleteLogbook.Visible = false;
             }
             else
