@@ -24,7 +24,8 @@ from xml.sax.saxutils import escape
 ROOT = os.path.abspath(os.path.join(os.path.dirname(__file__), '..', '..'))
 PROPS_DIR = os.path.join(ROOT, 'Lanrovel', 'Resources')
 # Files that other work wrote with their real texts and that this script leaves as they are: part 043's TextData
-# (SetupGui/SetupGui.csproj uses them) and part 049's resources and list.
+# (SetupGui/SetupGui.csproj uses them), part 049's resources and list, and part 047's LogBook9300.resx (the text of
+# its Delete button, an ActionButton).
 KEEP = {os.path.join(ROOT, p) for p in (
     '043_LanrovelSetupFrameGui/src/Content/Header/textdata.resx',
     '043_LanrovelSetupFrameGui/src/Content/Install/textdata.resx',
