@@ -302,7 +302,7 @@ namespace Lanrovel.AddIn.DeviceI750.DiagnosticDialogs
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.AddIn.DeviceI750.DiagnosticDialogs.Images.Input_output_425x300;
+            this.pictureBox1.Image = global::Lanrovel.AddIn.DeviceI750.Images.Input_output_425x300;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -339,7 +339,7 @@ namespace Lanrovel.AddIn.DeviceI750.DiagnosticDialogs
             // 
             // pictureBoxBottomView
             // 
-            this.pictureBoxBottomView.Image = global::Lanrovel.AddIn.DeviceI750.DiagnosticDialogs.Images.i750_SI_x106_x107_200x250;
+            this.pictureBoxBottomView.Image = global::Lanrovel.AddIn.DeviceI750.Images.i750_SI_x106_x107_200x250;
             resources.ApplyResources(this.pictureBoxBottomView, "pictureBoxBottomView");
             this.pictureBoxBottomView.Name = "pictureBoxBottomView";
             this.pictureBoxBottomView.TabStop = false;
@@ -371,14 +371,14 @@ namespace Lanrovel.AddIn.DeviceI750.DiagnosticDialogs
             // 
             // pictureBoxInverterDI1
             // 
-            this.pictureBoxInverterDI1.Image = global::Lanrovel.AddIn.DeviceI750.DiagnosticDialogs.Images.IO_No_Negation_25x20;
+            this.pictureBoxInverterDI1.Image = global::Lanrovel.AddIn.DeviceI750.Images.IO_No_Negation_25x20;
             resources.ApplyResources(this.pictureBoxInverterDI1, "pictureBoxInverterDI1");
             this.pictureBoxInverterDI1.Name = "pictureBoxInverterDI1";
             this.pictureBoxInverterDI1.TabStop = false;
             // 
             // pictureBoxInverterDI2
             // 
-            this.pictureBoxInverterDI2.Image = global::Lanrovel.AddIn.DeviceI750.DiagnosticDialogs.Images.IO_No_Negation_25x20;
+            this.pictureBoxInverterDI2.Image = global::Lanrovel.AddIn.DeviceI750.Images.IO_No_Negation_25x20;
             resources.ApplyResources(this.pictureBoxInverterDI2, "pictureBoxInverterDI2");
             this.pictureBoxInverterDI2.Name = "pictureBoxInverterDI2";
             this.pictureBoxInverterDI2.TabStop = false;

@@ -43,7 +43,7 @@ namespace Lanrovel.Tests.Print
         /// Lays the pages out as PrintDocument.Print does with the preview's controller, onto A4 page images of a
         /// hundred dots an inch: Mono's Print refuses to start without an installed printer, which this machine lacks.
         /// </summary>
-        private class PreviewedDocument : ParameterListDocument
+        internal class PreviewedDocument : ParameterListDocument
         {
             public int Preview ()
             {
