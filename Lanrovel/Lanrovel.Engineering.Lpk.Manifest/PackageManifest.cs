@@ -12,6 +12,8 @@ namespace Lanrovel.Engineering.Lpk.Manifest
     {
         private readonly List<PackageModule> modules = new List<PackageModule>();
 
+        private readonly Dictionary<string, string[]> displayNodes = new Dictionary<string, string[]>();
+
         /// <summary>
         /// Creates the manifest of a package.
         /// </summary>
@@ -66,6 +68,16 @@ namespace Lanrovel.Engineering.Lpk.Manifest
         public string Content { get; set; }
 
         /// <summary>
+        /// Gets the text of the package's content category in its languages, or null.
+        /// </summary>
+        public PackageText ContentText { get; private set; }
+
+        /// <summary>
+        /// Gets the path of view nodes that the package is shown under, by culture name.
+        /// </summary>
+        public IReadOnlyDictionary<string, string[]> DisplayNodes => this.displayNodes;
+
+        /// <summary>
         /// Gets the package's properties.
         /// </summary>
         public PackageProperties Properties { get; }
@@ -97,6 +109,31 @@ namespace Lanrovel.Engineering.Lpk.Manifest
         public void AddModule(PackageModule module)
         {
             this.modules.Add(module);
+        }
+
+        /// <summary>
+        /// Sets the text of the package's content category in a language.
+        /// </summary>
+        /// <param name="text">The text.</param>
+        /// <param name="culture">The language.</param>
+        public void SetContentText(string text, CultureInfo culture)
+        {
+            if (this.ContentText == null)
+            {
+                this.ContentText = new PackageText(this.Content);
+            }
+
+            this.ContentText.SetText(text, culture);
+        }
+
+        /// <summary>
+        /// Sets the path of view nodes that the package is shown under in a language.
+        /// </summary>
+        /// <param name="nodes">The texts of the nodes, from the top.</param>
+        /// <param name="culture">The language.</param>
+        public void SetDisplayNodes(string[] nodes, CultureInfo culture)
+        {
+            this.displayNodes[culture.Name] = nodes;
         }
 
         /// <summary>

@@ -25,6 +25,11 @@ namespace Lanrovel.Engineering.Lpk.Manifest
         public string Text { get; }
 
         /// <summary>
+        /// Gets the texts of the languages, by culture name.
+        /// </summary>
+        public IEnumerable<KeyValuePair<string, string>> LocalizedTexts => this.texts;
+
+        /// <summary>
         /// Sets the text of a language.
         /// </summary>
         /// <param name="text">The text.</param>

@@ -50,6 +50,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         public LXDApplication Application { get; set; }
 
         /// <summary>
+        /// Gets or sets the motor that the document describes, or null.
+        /// </summary>
+        public Lanrovel.Engineering.Lxd.Motor.LXDMotor Motor { get; set; }
+
+        /// <summary>
         /// Gets or sets the information about the description, or null.
         /// </summary>
         public LXDDescriptionInfo DescriptionInformation { get; set; }

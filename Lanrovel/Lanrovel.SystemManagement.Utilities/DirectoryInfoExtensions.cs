@@ -14,5 +14,13 @@ namespace Lanrovel.SystemManagement.Utilities
         {
             return new FileInfo(Path.Combine(directory.FullName, fileName));
         }
+
+        /// <summary>
+        /// Returns the sub-directory of the name in the directory.
+        /// </summary>
+        public static DirectoryInfo Combine (this DirectoryInfo directory, string directoryName)
+        {
+            return new DirectoryInfo(Path.Combine(directory.FullName, directoryName ?? string.Empty));
+        }
     }
 }
