@@ -12,7 +12,7 @@ namespace Lanrovel.EASYStarter
     using Lanrovel.Engineering.AddInManagement;
     using Lanrovel.Engineering.AddInManagement.Contracts.Model;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
-    using Lanrovel.Engineering.ApplicationLogic.Contracts.Model;
+    using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Navigator.Contracts.Services;
@@ -397,9 +397,7 @@ namespace Lanrovel.EASYStarter
 
         private Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device CreateViewModel (IDevice device, bool online)
         {
-            var productName = SystemManager.GetService<IDescriptionManager>().GetDescription(device)?.ProductName ?? device.DeviceType;
-            var displayMode = device.DisplayName == productName ? DeviceDisplayMode.Name : DeviceDisplayMode.J;
-            var displayInfo = new DeviceDisplayInfo(device.DisplayName, productName, displayMode, true);
+            var displayInfo = SystemManager.GetService<IDeviceDisplayInfoProvider>().GetDeviceDisplayInfo(device);
             return online ? new OnlineDevice(device, displayInfo) : (Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device)new OfflineDevice(device, displayInfo, true);
         }
 

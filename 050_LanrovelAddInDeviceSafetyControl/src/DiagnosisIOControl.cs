@@ -120,7 +120,7 @@ namespace Lanrovel.AddIn.DeviceSafetyController
             // parameter0x2017
             // 
             this.parameter0x2017.AllowEdit = false;
-            this.parameter0x2017.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.IndexBin;
+            this.parameter0x2017.LanrovelLayout = 1;
             resources.ApplyResources(this.parameter0x2017, "parameter0x2017");
             this.parameter0x2017.Name = "parameter0x2017";
             this.parameter0x2017.ParameterId = "I0x2017";
@@ -129,7 +129,7 @@ namespace Lanrovel.AddIn.DeviceSafetyController
             // parameter0x1001
             // 
             this.parameter0x1001.AllowEdit = false;
-            this.parameter0x1001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.BinValue;
+            this.parameter0x1001.LanrovelLayout = 0;
             resources.ApplyResources(this.parameter0x1001, "parameter0x1001");
             this.parameter0x1001.Name = "parameter0x1001";
             this.parameter0x1001.ParameterId = "I0x1001";
@@ -138,7 +138,7 @@ namespace Lanrovel.AddIn.DeviceSafetyController
             // parameter0x200A
             // 
             this.parameter0x200A.AllowEdit = false;
-            this.parameter0x200A.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.IndexBin;
+            this.parameter0x200A.LanrovelLayout = 1;
             resources.ApplyResources(this.parameter0x200A, "parameter0x200A");
             this.parameter0x200A.Name = "parameter0x200A";
             this.parameter0x200A.ParameterId = "I0x200A";
@@ -147,7 +147,7 @@ namespace Lanrovel.AddIn.DeviceSafetyController
             // parameter0x2007
             // 
             this.parameter0x2007.AllowEdit = false;
-            this.parameter0x2007.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.IndexBin;
+            this.parameter0x2007.LanrovelLayout = 1;
             resources.ApplyResources(this.parameter0x2007, "parameter0x2007");
             this.parameter0x2007.Name = "parameter0x2007";
             this.parameter0x2007.ParameterId = "I0x2007";
@@ -156,7 +156,7 @@ namespace Lanrovel.AddIn.DeviceSafetyController
             // parameter0x201A
             // 
             this.parameter0x201A.AllowEdit = false;
-            this.parameter0x201A.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.IndexBin;
+            this.parameter0x201A.LanrovelLayout = 1;
             resources.ApplyResources(this.parameter0x201A, "parameter0x201A");
             this.parameter0x201A.Name = "parameter0x201A";
             this.parameter0x201A.ParameterId = "I0x201A";
@@ -224,7 +224,7 @@ namespace Lanrovel.AddIn.DeviceSafetyController
             // parameter0x7000
             // 
             this.parameter0x7000.AllowEdit = false;
-            this.parameter0x7000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.BinValue;
+            this.parameter0x7000.LanrovelLayout = 0;
             resources.ApplyResources(this.parameter0x7000, "parameter0x7000");
             this.parameter0x7000.Name = "parameter0x7000";
             this.parameter0x7000.ParameterId = "I0x7000";
@@ -268,7 +268,7 @@ namespace Lanrovel.AddIn.DeviceSafetyController
             // parameter0x8000
             // 
             this.parameter0x8000.AllowEdit = false;
-            this.parameter0x8000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.BinValue;
+            this.parameter0x8000.LanrovelLayout = 0;
             resources.ApplyResources(this.parameter0x8000, "parameter0x8000");
             this.parameter0x8000.Name = "parameter0x8000";
             this.parameter0x8000.ParameterId = "I0x8000";

@@ -4,7 +4,6 @@ using Lanrovel.Engineering.AddInManagement.Contracts.Services;
 using Lanrovel.Engineering.ErrorTextsExportManager.Contracts.Services;
 using Lanrovel.Engineering.Device.Contracts.Services;
 using Lanrovel.Engineering.FunctionExtensionLibrary.IdentificationObjects;
-using Lanrovel.Engineering.FunctionExtensionLibrary.MenuAccess;
 using Lanrovel.Gui.FunctionExtensions;
 using Lanrovel.Gui.Common;
 using Lanrovel.Model.Device;

@@ -6,6 +6,7 @@ namespace Lanrovel.Implementations.Device.Management
     using System.Linq;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Ldp;
     using Lanrovel.Engineering.Lxd;
     using Lanrovel.Implementations.Device.Description;
     using Lanrovel.Implementations.Parameter;
@@ -14,7 +15,7 @@ namespace Lanrovel.Implementations.Device.Management
     /// <summary>
     /// Gives each device its description from the data files beside the program: Data/DeviceDescriptions.csv
     /// (the device types), Data/ParameterDescriptions.csv (the parameters, which every type holds) and the LXD
-    /// documents Data/*.lxd.
+    /// documents Data/*.lxd and the document packages Data/*.ldp.
     /// </summary>
     [Component]
     public class DescriptionManager : IDescriptionManager
@@ -105,14 +106,34 @@ namespace Lanrovel.Implementations.Device.Management
             return File.ReadAllLines(Path.Combine(DataDirectory, fileName)).Skip(1).Where(l => l.Trim().Length > 0 && !l.StartsWith("#", StringComparison.Ordinal));
         }
 
+        /// <summary>
+        /// Returns the descriptions of the devices in the document package (LDP), made from its preview.
+        /// </summary>
+        private static IEnumerable<IDeviceDescription> ReadPackage (string fileName)
+        {
+            var ldp = new LDP();
+            try
+            {
+                ldp.Open(fileName, FileAccess.Read);
+                return ldp.GetPreviewList().Where(l => l.Device != null)
+                    .Select(l => (IDeviceDescription)new LxdDeviceDescription(l.Device, new FileInfo(fileName), DescriptionSource.Unspecified)).ToList();
+            }
+            finally
+            {
+                ldp.Close();
+            }
+        }
+
         private ReadOnlyCollection<IDeviceDescription> Load ()
         {
             this.tracing.Debug("Loading the descriptions from {0} ...", DataDirectory);
             var parameters = ReadLines("ParameterDescriptions.csv").Select(ParameterDescription.FromLine).ToList();
-            // The LXD documents beside them (Data/*.lxd) come first: a device type they describe is given their
-            // description, and takes its parameters and strategies from the data file's line of its type.
+            // The LXD documents beside them (Data/*.lxd, and those of the packages Data/*.ldp) come first: a device type
+            // they describe is given their description, and takes its parameters and strategies from the data file's
+            // line of its type.
             var lxdDescriptions = Directory.GetFiles(DataDirectory, "*.lxd").Select(f => new LXDReader().Read(f)).Where(l => l.Device != null)
-                .Select(l => (IDeviceDescription)new LxdDeviceDescription(l.Device, l.FileInfo));
+                .Select(l => (IDeviceDescription)new LxdDeviceDescription(l.Device, l.FileInfo))
+                .Concat(Directory.GetFiles(DataDirectory, "*.ldp").SelectMany(ReadPackage));
             return new ReadOnlyCollection<IDeviceDescription>(lxdDescriptions.Concat(ReadLines("DeviceDescriptions.csv").Select(l => DeviceDescription.FromLine(l, parameters))).ToList());
         }
     }

@@ -16,8 +16,8 @@ namespace Lanrovel.Tests.ErrorTexts
 
     /// <summary>
     /// Part 029's export of error texts through the service that the start registers; the texts come from a
-    /// function-strategy factory of the tests (part 050's add-in, which gives them for safety controllers, is not in
-    /// the build). The dialogs (Mono's WinForms save dialog, the folder dialog behind the code pack's stand-in) are
+    /// function-strategy factory of the tests where no add-in gives them (part 050's add-in gives a safety controller's,
+    /// asked first). The dialogs (Mono's WinForms save dialog, the folder dialog behind the code pack's stand-in) are
     /// answered as a user would.
     /// </summary>
     public sealed class ErrorTextExportTests : IDisposable
@@ -40,7 +40,7 @@ namespace Lanrovel.Tests.ErrorTexts
         [Fact]
         public void OneFamilyIsWrittenToTheChosenFileBySection ()
         {
-            var controller = CreateDevice("43005153", new Dictionary<string, List<ErrorTextData>>
+            var controller = CreateDevice("c520", new Dictionary<string, List<ErrorTextData>>
             {
                 ["0x2007:000"] = new List<ErrorTextData> { Text("1", "Fehler", "Error", "Erreur"), Text("10", "Zeit", "Timeout", "Délai") },
                 ["0x2009:000"] = new List<ErrorTextData> { Text("2", "Wert", "Value", "Valeur") },
@@ -50,7 +50,7 @@ namespace Lanrovel.Tests.ErrorTexts
 
             Assert.True(Export.WriteExportErrorFile(new[] { controller }));
 
-            Assert.Equal("Safety controller_1_0", this.proposedName);
+            Assert.Equal("c520 motion controller_1_0", this.proposedName);
             Assert.Equal(
                 new[] { "[0x2007:000]", Header, "1\t0x1\tFehler\tError\tErreur", "10\t0xA\tZeit\tTimeout\tDélai", string.Empty, "[0x2009:000]", Header, "2\t0x2\tWert\tValue\tValeur", string.Empty },
                 File.ReadAllLines(file));

@@ -29,7 +29,8 @@ namespace Lanrovel.Tests.Shell
                 control.ExecuteAction();
 
                 Assert.Equal(
-                    new[] { "i950 servo inverter", "8400 HighLine C", "i550 frequency inverter", "i700 servo inverter", "c520 motion controller", "i550 frequency inverter", "i550 frequency inverter" },
+                    new[] { "i950 servo inverter", "8400 HighLine C", "i550 frequency inverter", "i700 servo inverter", "c520 motion controller", "i550 frequency inverter", "i550 frequency inverter",
+                        "Safety controller", "Safety I/O module", "Safety I/O module SDI6 SDO4" },
                     control.FoundDevices.OrderBy(f => f.Connection.Id).Select(f => f.Description?.ProductName));
                 Assert.Equal(DialogState.Enabled, control.CurrentState.DialogState);
             }
