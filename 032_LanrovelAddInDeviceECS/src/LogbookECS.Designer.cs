@@ -127,7 +127,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC170_8
             // 
-            this.parameterControlC170_8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControlC170_8.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC170_8, "parameterControlC170_8");
             this.parameterControlC170_8.Name = "parameterControlC170_8";
             this.parameterControlC170_8.ParameterId = "C170:8";
@@ -135,7 +135,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC169_8
             // 
-            this.parameterControlC169_8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Top;
+            this.parameterControlC169_8.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC169_8, "parameterControlC169_8");
             this.parameterControlC169_8.Name = "parameterControlC169_8";
             this.parameterControlC169_8.ParameterId = "C169:8";
@@ -143,7 +143,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC168_8
             // 
-            this.parameterControlC168_8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+            this.parameterControlC168_8.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC168_8, "parameterControlC168_8");
             this.parameterControlC168_8.Name = "parameterControlC168_8";
             this.parameterControlC168_8.ParameterId = "C168:8";
@@ -151,7 +151,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC170_7
             // 
-            this.parameterControlC170_7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControlC170_7.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC170_7, "parameterControlC170_7");
             this.parameterControlC170_7.Name = "parameterControlC170_7";
             this.parameterControlC170_7.ParameterId = "C170:7";
@@ -159,7 +159,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC169_7
             // 
-            this.parameterControlC169_7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Top;
+            this.parameterControlC169_7.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC169_7, "parameterControlC169_7");
             this.parameterControlC169_7.Name = "parameterControlC169_7";
             this.parameterControlC169_7.ParameterId = "C169:7";
@@ -167,7 +167,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC168_7
             // 
-            this.parameterControlC168_7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+            this.parameterControlC168_7.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC168_7, "parameterControlC168_7");
             this.parameterControlC168_7.Name = "parameterControlC168_7";
             this.parameterControlC168_7.ParameterId = "C168:7";
@@ -175,7 +175,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC170_6
             // 
-            this.parameterControlC170_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControlC170_6.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC170_6, "parameterControlC170_6");
             this.parameterControlC170_6.Name = "parameterControlC170_6";
             this.parameterControlC170_6.ParameterId = "C170:6";
@@ -183,7 +183,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC169_6
             // 
-            this.parameterControlC169_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Top;
+            this.parameterControlC169_6.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC169_6, "parameterControlC169_6");
             this.parameterControlC169_6.Name = "parameterControlC169_6";
             this.parameterControlC169_6.ParameterId = "C169:6";
@@ -191,7 +191,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC168_6
             // 
-            this.parameterControlC168_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+            this.parameterControlC168_6.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC168_6, "parameterControlC168_6");
             this.parameterControlC168_6.Name = "parameterControlC168_6";
             this.parameterControlC168_6.ParameterId = "C168:6";
@@ -199,7 +199,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC170_5
             // 
-            this.parameterControlC170_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControlC170_5.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC170_5, "parameterControlC170_5");
             this.parameterControlC170_5.Name = "parameterControlC170_5";
             this.parameterControlC170_5.ParameterId = "C170:5";
@@ -207,7 +207,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC169_5
             // 
-            this.parameterControlC169_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Top;
+            this.parameterControlC169_5.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC169_5, "parameterControlC169_5");
             this.parameterControlC169_5.Name = "parameterControlC169_5";
             this.parameterControlC169_5.ParameterId = "C169:5";
@@ -215,7 +215,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC168_5
             // 
-            this.parameterControlC168_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+            this.parameterControlC168_5.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC168_5, "parameterControlC168_5");
             this.parameterControlC168_5.Name = "parameterControlC168_5";
             this.parameterControlC168_5.ParameterId = "C168:5";
@@ -223,7 +223,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC170_4
             // 
-            this.parameterControlC170_4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControlC170_4.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC170_4, "parameterControlC170_4");
             this.parameterControlC170_4.Name = "parameterControlC170_4";
             this.parameterControlC170_4.ParameterId = "C170:4";
@@ -231,7 +231,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC169_4
             // 
-            this.parameterControlC169_4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Top;
+            this.parameterControlC169_4.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC169_4, "parameterControlC169_4");
             this.parameterControlC169_4.Name = "parameterControlC169_4";
             this.parameterControlC169_4.ParameterId = "C169:4";
@@ -239,7 +239,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC168_4
             // 
-            this.parameterControlC168_4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+            this.parameterControlC168_4.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC168_4, "parameterControlC168_4");
             this.parameterControlC168_4.Name = "parameterControlC168_4";
             this.parameterControlC168_4.ParameterId = "C168:4";
@@ -247,7 +247,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC170_3
             // 
-            this.parameterControlC170_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControlC170_3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC170_3, "parameterControlC170_3");
             this.parameterControlC170_3.Name = "parameterControlC170_3";
             this.parameterControlC170_3.ParameterId = "C170:3";
@@ -255,7 +255,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC169_3
             // 
-            this.parameterControlC169_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Top;
+            this.parameterControlC169_3.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC169_3, "parameterControlC169_3");
             this.parameterControlC169_3.Name = "parameterControlC169_3";
             this.parameterControlC169_3.ParameterId = "C169:3";
@@ -263,7 +263,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC168_3
             // 
-            this.parameterControlC168_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+            this.parameterControlC168_3.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC168_3, "parameterControlC168_3");
             this.parameterControlC168_3.Name = "parameterControlC168_3";
             this.parameterControlC168_3.ParameterId = "C168:3";
@@ -271,7 +271,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC170_2
             // 
-            this.parameterControlC170_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControlC170_2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC170_2, "parameterControlC170_2");
             this.parameterControlC170_2.Name = "parameterControlC170_2";
             this.parameterControlC170_2.ParameterId = "C170:2";
@@ -279,7 +279,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC169_2
             // 
-            this.parameterControlC169_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Top;
+            this.parameterControlC169_2.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC169_2, "parameterControlC169_2");
             this.parameterControlC169_2.Name = "parameterControlC169_2";
             this.parameterControlC169_2.ParameterId = "C169:2";
@@ -320,7 +320,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC168_2
             // 
-            this.parameterControlC168_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+            this.parameterControlC168_2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC168_2, "parameterControlC168_2");
             this.parameterControlC168_2.Name = "parameterControlC168_2";
             this.parameterControlC168_2.ParameterId = "C168:2";
@@ -328,7 +328,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC170_1
             // 
-            this.parameterControlC170_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControlC170_1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC170_1, "parameterControlC170_1");
             this.parameterControlC170_1.Name = "parameterControlC170_1";
             this.parameterControlC170_1.ParameterId = "C170:1";
@@ -341,7 +341,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC169_1
             // 
-            this.parameterControlC169_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Top;
+            this.parameterControlC169_1.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlC169_1, "parameterControlC169_1");
             this.parameterControlC169_1.Name = "parameterControlC169_1";
             this.parameterControlC169_1.ParameterId = "C169:1";
@@ -354,7 +354,7 @@ namespace Lanrovel.AddIn.DeviceECS
             // 
             // parameterControlC168_1
             // 
-            this.parameterControlC168_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+            this.parameterControlC168_1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC168_1, "parameterControlC168_1");
             this.parameterControlC168_1.Name = "parameterControlC168_1";
             this.parameterControlC168_1.ParameterId = "C168:1";

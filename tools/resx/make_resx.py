@@ -55,7 +55,8 @@ KEEP = {os.path.join(ROOT, p) for p in (
     '037_LanrovelGuiWpfDeviceInsertionDia/src/Properties/Resources.resx',
     '040_LanrovelGuiDeviceToolbox/src/Properties/Resources.resx',
     '068_LanrovelAddInParameterList/src/ParameterListAddInControl.resx',
-    '068_LanrovelAddInParameterList/src/ResourcesStrings.resx')}
+    '068_LanrovelAddInParameterList/src/ResourcesStrings.resx',
+    '032_LanrovelAddInDeviceECS/src/LogbookECS.resx')}
 
 # ---------------------------------------------------------------- reading C#
 
