@@ -57,7 +57,8 @@ KEEP = {os.path.join(ROOT, p) for p in (
     '040_LanrovelGuiDeviceToolbox/src/Properties/Resources.resx',
     '068_LanrovelAddInParameterList/src/ParameterListAddInControl.resx',
     '068_LanrovelAddInParameterList/src/ResourcesStrings.resx',
-    '047_LanrovelAddInDevice9300/src/LogBook9300.resx')}
+    '047_LanrovelAddInDevice9300/src/LogBook9300.resx',
+    '032_LanrovelAddInDeviceECS/src/LogbookECS.resx')}
 
 # ---------------------------------------------------------------- reading C#
 
