@@ -18,5 +18,10 @@ namespace Lanrovel.Engineering.ApplicationLogic.Contracts.Services
         /// Gets a value indicating whether the program runs in view-only mode, where nothing is changed.
         /// </summary>
         bool IsViewOnlyModeActive { get; }
+
+        /// <summary>
+        /// Returns whether the two devices are of the same device type, so that one's data suits the other.
+        /// </summary>
+        bool AreDevicesCompatible (Lanrovel.Model.Device.IDevice device1, Lanrovel.Model.Device.IDevice device2);
     }
 }

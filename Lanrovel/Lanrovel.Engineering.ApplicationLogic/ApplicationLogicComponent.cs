@@ -30,5 +30,8 @@ namespace Lanrovel.Engineering.ApplicationLogic
 
         /// <inheritdoc/>
         public bool IsViewOnlyModeActive => SystemManager.GetService<IApplicationController>()?.IsSwitchSet(ApplicationSwitches.IsViewOnly) == true;
+
+        /// <inheritdoc/>
+        public bool AreDevicesCompatible (IDevice device1, IDevice device2) => device1.DeviceType == device2.DeviceType;
     }
 }
