@@ -5,6 +5,7 @@
 namespace Lanrovel.Safety.Integration.EditorFactory
 {
     using System;
+    using System.Collections.Generic;
     using System.Globalization;
     using System.Linq;
     using System.Text;
@@ -20,6 +21,7 @@ namespace Lanrovel.Safety.Integration.EditorFactory
         private readonly SafetyEditorInformation information;
         private readonly SafetyEditorProperties properties;
         private readonly SafetyParameterValueList values = new SafetyParameterValueList();
+        private readonly Dictionary<string, TextBox> boxes = new Dictionary<string, TextBox>();
         private byte[] parameterSetData;
         private uint checksum;
         private SafetyEditorState state;
@@ -150,11 +152,12 @@ namespace Lanrovel.Safety.Integration.EditorFactory
         }
 
         /// <summary>
-        /// Changes a parameter's value: the set is made anew and SafetyParameterSetChanged raised.
+        /// Changes a parameter's value (unless read-only or unchanged): the set is made anew and
+        /// SafetyParameterSetChanged raised.
         /// </summary>
         public void ChangeValue (string id, string value)
         {
-            if (this.properties.ReadOnly)
+            if (this.properties.ReadOnly || this.values.Any(v => v.Id == id && v.Value == value))
             {
                 return;
             }
@@ -178,6 +181,10 @@ namespace Lanrovel.Safety.Integration.EditorFactory
             if (index >= 0)
             {
                 this.values[index] = new SafetyParameterValue(id, value);
+            }
+            if (this.boxes.TryGetValue(id, out var box))
+            {
+                box.Text = value;
             }
         }
 
@@ -206,6 +213,7 @@ namespace Lanrovel.Safety.Integration.EditorFactory
                 row.Children.Add(new Label { Content = id, Width = 120 });
                 var box = new TextBox { Text = value.Value, IsReadOnly = this.properties.ReadOnly };
                 box.LostFocus += (sender, e) => this.ChangeValue(id, box.Text);
+                this.boxes[id] = box;
                 row.Children.Add(box);
                 panel.Children.Add(row);
             }
