@@ -469,7 +469,7 @@ namespace Lanrovel.EASYStarter
             foreach (var pair in this.addInControls)
             {
                 pair.Key.Controls.Remove(pair.Value.AddInControl);
-                pair.Value.AddInControlDescription.AddIn.ReleaseAddInControl(pair.Value);
+                ((IAddInControlDescription)pair.Key.Tag).AddIn.ReleaseAddInControl(pair.Value);
             }
             this.addInControls.Clear();
             this.shownDevice = device;

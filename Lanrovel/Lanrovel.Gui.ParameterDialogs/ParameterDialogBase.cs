@@ -60,6 +60,15 @@ namespace Lanrovel.Gui.ParameterDialogs
         }
 
         /// <summary>
+        /// Creates a tool strip button for <see cref="ToolStripItems"/>: it shows the image, has the text as tool tip
+        /// and calls the handler when clicked.
+        /// </summary>
+        protected static ToolStripButton CreateToolStripButton(string text, System.Drawing.Image image, System.EventHandler onClick)
+        {
+            return new ToolStripButton(text, image, onClick) { DisplayStyle = ToolStripItemDisplayStyle.Image, ToolTipText = text };
+        }
+
+        /// <summary>
         /// Gets a value indicating whether the page is shown (between <see cref="OnShow"/> and <see cref="OnHide"/>).
         /// </summary>
         [Browsable(false)]

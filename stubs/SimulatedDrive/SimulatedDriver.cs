@@ -189,11 +189,26 @@ namespace SimulatedDrive
             foreach (XElement entry in drive.Elements("Entry"))
             {
                 Type dataType = Type.GetType("System." + (string)entry.Attribute("type"), true);
+                string value = (string)entry.Attribute("value");
                 device.Add(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")), dataType,
-                    Convert.ChangeType((string)entry.Attribute("value"), dataType, CultureInfo.InvariantCulture), (bool)entry.Attribute("readOnly"));
+                    dataType == typeof(byte[]) ? ParseBytes(value) : Convert.ChangeType(value, dataType, CultureInfo.InvariantCulture), (bool)entry.Attribute("readOnly"));
             }
 
             return device;
+        }
+
+        /// <summary>
+        /// Reads an octet string given as hex digits, two a byte.
+        /// </summary>
+        private static byte[] ParseBytes(string text)
+        {
+            byte[] bytes = new byte[text.Length / 2];
+            for (int i = 0; i < bytes.Length; i++)
+            {
+                bytes[i] = byte.Parse(text.Substring(2 * i, 2), NumberStyles.HexNumber, CultureInfo.InvariantCulture);
+            }
+
+            return bytes;
         }
 
         private static int ParseNumber(string text)

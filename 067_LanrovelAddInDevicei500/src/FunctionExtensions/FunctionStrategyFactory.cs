@@ -4,7 +4,6 @@ using Lanrovel.Engineering.DeviceI500.Strategies;
 using Lanrovel.Gui.DataTransfer;
 using Lanrovel.Gui.FunctionExtensions;
 using Lanrovel.Gui.ParameterList;
-using Lanrovel.AddIn.Devicei500.FunctionExtensions.DeviceApplicationUpload;
 using Lanrovel.Model.Device;
 
 namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
@@ -29,16 +28,19 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
                 {
                     return new ParameterListExtension { Context = context } as TStrategyType;
                 }
-                if (typeof(TStrategyType) == typeof(IParameterMapperExtension))
-                {
-                    return new ParameterMapperExtension { Context = context } as TStrategyType;
-                }
-                if (typeof(TStrategyType) == typeof(IDeviceApplicationUpload))
-                {
-                    // The context is converted with 'as IDevice', so a non-device context yields
-                    // an upload strategy whose Context is null.
-                    return new DeviceApplicationUpload { Context = context as IDevice } as TStrategyType;
-                }
+                // ParameterMapperExtension harvests part 062's pages, which are not in the build yet.
+                //if (typeof(TStrategyType) == typeof(IParameterMapperExtension))
+                //{
+                //    return new ParameterMapperExtension { Context = context } as TStrategyType;
+                //}
+                // The i500's DeviceApplicationUpload writes an .lda through the device application builder's writing
+                // side, which no part implements yet (nor part 061's upload, its caller, in the build).
+                //if (typeof(TStrategyType) == typeof(IDeviceApplicationUpload))
+                //{
+                //    // The context is converted with 'as IDevice', so a non-device context yields
+                //    // an upload strategy whose Context is null.
+                //    return new DeviceApplicationUpload { Context = context as IDevice } as TStrategyType;
+                //}
             }
 
             // The cabinet variant supports only the parameter list extension.

@@ -49,7 +49,7 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
         
         public bool HasTreeMenu { get { return true; } }
 
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public Engineering.Configuration.Contracts.Services.IConfiguration Configuration { get; set; }
 
         public bool HasUserMenuConfigurationDialog { get { return true; } }
