@@ -1,6 +1,7 @@
 namespace Lanrovel.Tests.Devicei500
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
     using System.Runtime.Remoting.Messaging;
@@ -18,10 +19,12 @@ namespace Lanrovel.Tests.Devicei500
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using ParameterSelectionForm = Lanrovel.Gui.CommonDialogs.ParameterSelectionForm;
     using Lanrovel.Gui.ParameterList;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Gui.ServiceDataUpload;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Controls;
     using Xunit;
 
@@ -196,6 +199,35 @@ namespace Lanrovel.Tests.Devicei500
             finally
             {
                 extension.WriteFavorites(device, 0x261C, 50, null);
+            }
+        }
+
+        [Fact]
+        public void TheFavouritesDialogWritesTheSelectionAcceptedInTheParameterPicker ()
+        {
+            var device = Create("i500");
+            var extension = (ParameterListExtension)SystemManager.FunctionStrategyManager.GetFunctionStrategy<IParameterListExtension>(device);
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            var original = extension.ReadAllFavorites(device);
+            try
+            {
+                Ui.Answer(() => extension.ShowUserMenuConfigurationDialog(null), form =>
+                {
+                    Assert.Equal(new IndexId(0x2001, 0), ((ParameterSelectionForm)form).ParameterConfiguration[3].Id);
+                    ((ParameterSelectionForm)form).ParameterConfiguration = new Dictionary<int, IParameter> { { 2, manager.GetIndexParameter(device, 0x1008, 0) } };
+                });
+                var favourites = extension.ReadAllFavorites(device);
+
+                Assert.Equal(new IndexId(0x1008, 0), favourites[2].Id);
+                Assert.Null(favourites[1]);
+                Assert.Null(favourites[3]);
+            }
+            finally
+            {
+                foreach (var favourite in original.Where(f => f.Key <= 3))
+                {
+                    extension.WriteFavorites(device, 0x261C, favourite.Key, favourite.Value);
+                }
             }
         }
 
