@@ -2,6 +2,7 @@ namespace Lanrovel.Tests.CommonDialogs
 {
     using System;
     using System.Diagnostics;
+    using System.Linq;
     using System.Reflection;
     using System.Threading;
     using System.Windows.Forms;
@@ -33,13 +34,13 @@ namespace Lanrovel.Tests.CommonDialogs
             var ticks = 0;
             timer.Tick += (sender, e) =>
             {
-                if (++ticks < 2 || Application.OpenForms.Count == 0)
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (++ticks < 2 || dialog == null)
                 {
                     return;
                 }
 
                 timer.Stop();
-                var dialog = Application.OpenForms[Application.OpenForms.Count - 1];
                 answer(dialog);
                 ((Button)dialog.AcceptButton).PerformClick();
             };
