@@ -263,7 +263,6 @@ namespace Lanrovel.EASYStarter
                     form?.ShowDialog(this);
                 }
             });
-            var openAction = actionManager.CreateGenericAction("OpenDeviceFilesAction", "Open device files...", true, true, null, ActionExecutionLevel.Application, action => this.ShowInsertionDialog(new OpenLayout()));
             var exitAction = actionManager.CreateGenericAction("ExitAction", "Exit", true, true, null, ActionExecutionLevel.Application, action => this.Close());
 
             // The shown tab of a device binds what the action executes and whether it can (part 048's user menu).
@@ -282,7 +281,7 @@ namespace Lanrovel.EASYStarter
             toolbar.Groups.Insert(0, this.projectActionGroup);
 
             var fileMenu = new ToolStripMenuItem("&File") { Name = "fileMenu" };
-            foreach (var action in new IAction[] { this.InsertDevicesAction, this.RemoveDevicesAction, this.CompareParameterSetsAction, openAction, null, exitAction })
+            foreach (var action in new IAction[] { this.InsertDevicesAction, this.RemoveDevicesAction, this.CompareParameterSetsAction, null, exitAction })
             {
                 fileMenu.DropDownItems.Add(action == null ? (ToolStripItem)new ToolStripSeparator() : this.CreateMenuItem(action));
             }
