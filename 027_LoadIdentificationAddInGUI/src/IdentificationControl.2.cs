@@ -4,16 +4,9 @@ using Microsoft.Practices.Unity;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Engineering.AddInManagement.Contracts;
 using Lanrovel.Engineering.AddInManagement.Contracts.Model;
-using Lanrovel.Engineering.GciManager.Contracts.GciMessaging;
-using Lanrovel.Engineering.JobManager.Contracts;
 using Lanrovel.Engineering.Parameter.Contracts;
-using Lanrovel.Engineering.Parameter.Contracts.Identifiers;
-using Lanrovel.Engineering.Parameter.Contracts.Metadata;
-using Lanrovel.Engineering.Device.Contracts.Model;
 using Lanrovel.Engineering.Device.Contracts.Services;
-using Lanrovel.Engineering.Customization.Contracts.ApplicationEvents;
 using Lanrovel.Engineering.Customization.Contracts;
-using Lanrovel.Engineering.DriveManager.Services;
 using LoadIdentificationAddIn.Devices;
 using LoadIdentificationAddIn;
 
