@@ -42,7 +42,7 @@ namespace LoadIdentificationAddIn.GUI
             if (this.controlDescription == null)
             {
                 this.controlDescription = SystemManager.GetService<IAddInManager>().CreateAddInControlDescription(
-                    this, "Lanrovel.LoadIdentification", Resources.TabPageLoadIdentification, 2000, null);
+                    this, "Lanrovel.LoadIdentification", Resources.LoadIdentification, 2000, null);
             }
 
             return new ReadOnlyCollection<IAddInControlDescription>(new[] { this.controlDescription });

@@ -254,11 +254,11 @@ namespace LoadIdentificationAddIn.Properties
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Tab Page Load Identification.
+        ///   Looks up a localized string similar to Load Identification.
         /// </summary>
-        internal static string TabPageLoadIdentification {
+        internal static string LoadIdentification {
             get {
-                return ResourceManager.GetString("TabPageLoadIdentification", resourceCulture);
+                return ResourceManager.GetString("LoadIdentification", resourceCulture);
             }
         }
 

@@ -57,7 +57,7 @@ namespace Lanrovel.Tests.Shell
 
             Assert.True(addIn.Started);
             Assert.Same(AddInManager, addIn.AddInManager);
-            Assert.Equal(new[] { "Diagnosis", "Settings", "Device - all parameters" }, AddInManager.GetControlDescriptions(CreateDevice("i950")).Select(d => d.Title));
+            Assert.Equal(new[] { "Diagnosis", "Settings", "Load Identification", "Device - all parameters" }, AddInManager.GetControlDescriptions(CreateDevice("i950")).Select(d => d.Title));
         }
 
         [Fact]
@@ -74,7 +74,7 @@ namespace Lanrovel.Tests.Shell
                 projectManager.AddProjectElement(other, projectManager.OnlineFolder);
 
                 SystemManager.GetService<INavigator>().SelectElement(drive);
-                Assert.Equal(new[] { "Diagnosis", "Settings", "Device - all parameters" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.Equal(new[] { "Diagnosis", "Settings", "Load Identification", "Device - all parameters" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
                 var shown = addIn.Controls.Single();
                 Assert.Same(shown.AddInControl, mainForm.DeviceTabs.TabPages[0].Controls[0]);
                 Assert.True(shown.IsShown);
