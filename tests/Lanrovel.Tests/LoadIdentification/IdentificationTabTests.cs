@@ -213,5 +213,17 @@ namespace Lanrovel.Tests.LoadIdentification
             Assert.Equal(new[] { "V02", Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments) }, written);
             Assert.Equal("/tmp/identification", Field<TextBox>(tab, "AutosavePfad").Text);
         }
+
+        [Fact]
+        public void APanelsHelpButtonShowsItsPictureInAWindowOfItsOwn ()
+        {
+            var tab = Tab(Device("69070001", false));
+
+            Call(Field<IdentificationControli750>(tab, "Controli750"), "btHelpPRBS_Drz_Click", null, EventArgs.Empty);
+            var forms = Application.OpenForms.OfType<ImageForm>().ToList();
+            forms.ForEach(f => f.Close());
+
+            Assert.Single(forms);
+        }
     }
 }
