@@ -12,6 +12,7 @@ namespace Lanrovel.EASYStarter.Commands
     using Lanrovel.Model.Device;
 
     using Microsoft.Practices.Unity;
+    using Resources = Lanrovel.EASYStarter.Commands.Properties.Resources;
 
     /// <summary>
     /// Saves the devices parameter set into the device itself

@@ -73,10 +73,10 @@ namespace Lanrovel.Gui.DataTransfer
         [Dependency()]
         public INavigator Navigator { get; set; }
 
-        [Dependency()]
+        [OptionalDependency]
         public IIoLinkConfigurationManager IoLinkConfigurationManager { get; set; }
 
-        [Dependency]
+        [OptionalDependency]
         public ITerminalFunctionIdentification TerminalFunctionIdentification { get; set; }
 
         private IWin32Window Owner { get; set; }
@@ -257,14 +257,13 @@ namespace Lanrovel.Gui.DataTransfer
 
                     if(transfers.Count == 1)
                     {
-                        // The save provider signals success by returning null, so a non-null
-                        // return counts as failure.
+                        // The save provider returns null when the user cancels or writing fails.
                         result = saveParameterSetProvider.SaveParameterFile(
                             transfers[0], 
                             Selection.WriteMode, 
                             axis, 
                             Owner,
-                            FilterParameterValues) == null;
+                            FilterParameterValues) != null;
                     }
                     else
                     {
@@ -273,7 +272,7 @@ namespace Lanrovel.Gui.DataTransfer
                             Selection.WriteMode,
                             axis,
                             Owner,
-                            FilterParameterValues) == null;
+                            FilterParameterValues) != null;
                     }
                 }
                 else if (Selection.IsModifyDeviceApplicationSelected)

@@ -26,5 +26,10 @@ namespace Lanrovel.Engineering.DataTransferManager.Contracts.Model
         /// Runs the transfer and tells the handler of its progress, errors and end.
         /// </summary>
         void Execute (ITransferMessageHandler messageHandler);
+
+        /// <summary>
+        /// Asks the running transfer to stop; it ends in the state <see cref="TransferState.Aborted"/>.
+        /// </summary>
+        void Abort ();
     }
 }

@@ -19,5 +19,20 @@ namespace Lanrovel.Engineering.DataTransferManager.Contracts.Model
         /// Notifies the end of the transfer.
         /// </summary>
         void NotifyFinished (ITransfer transfer);
+
+        /// <summary>
+        /// Notifies a message of the transfer; with preventAutoClose the transfer form stays open to show it.
+        /// </summary>
+        void NotifyMessage (ITransfer transfer, string message, bool preventAutoClose = false);
+
+        /// <summary>
+        /// Notifies that every transfer of the process has ended.
+        /// </summary>
+        void NotifyProcessFinished (ITransferProcess transferProcess);
+
+        /// <summary>
+        /// Notifies that the process is being aborted.
+        /// </summary>
+        void NotifyAborting (ITransferProcess transferProcess);
     }
 }

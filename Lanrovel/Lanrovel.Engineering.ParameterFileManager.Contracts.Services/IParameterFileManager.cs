@@ -29,6 +29,17 @@ namespace Lanrovel.Engineering.ParameterFileManager.Contracts.Services
         void WriteParameterFile (IParameterSetWriter writer, FileInfo file, IDevice device, IEnumerable<IParameterValue> parameterValues);
 
         /// <summary>
+        /// Writes the parameter values of the device's axis (0: the whole device, 1: axis A, 2: axis B) to the file in the
+        /// writer's format.
+        /// </summary>
+        void WriteParameterFile (IParameterSetWriter writer, FileInfo file, IDevice device, int axis, ParameterSetWriteMode writeMode, IEnumerable<IParameterValue> parameterValues);
+
+        /// <summary>
+        /// Returns whether the device has one axis or several.
+        /// </summary>
+        AxesDeviceType GetAxesDeviceType (IDevice device);
+
+        /// <summary>
         /// Reads a parameter set file; its format is told by its extension.
         /// </summary>
         IParameterFileInfo ReadParameterFile (FileInfo file);

@@ -1,11 +1,13 @@
 namespace Lanrovel.Engineering.ServiceDataUpload.Contracts.Services
 {
+    using Lanrovel.Engineering;
     using Lanrovel.Engineering.ServiceDataUpload.Contracts.Model;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// The service that uploads the service data (logbook and more) of a device.
     /// </summary>
+    [Service]
     public interface IServiceDataUpload
     {
         /// <summary>

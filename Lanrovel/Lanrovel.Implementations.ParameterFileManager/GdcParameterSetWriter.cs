@@ -7,6 +7,7 @@ namespace Lanrovel.Implementations.ParameterFileManager
     using System.Xml;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.ParameterFileManager.Contracts.Model;
+    using Lanrovel.Engineering.ParameterFileManager.Contracts.Services;
 
     /// <summary>
     /// Writes and reads parameter set files (.gdc) in their plainest form, XML:

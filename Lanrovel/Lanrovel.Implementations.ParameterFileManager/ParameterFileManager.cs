@@ -44,6 +44,24 @@ namespace Lanrovel.Implementations.ParameterFileManager
             }
         }
 
+        /// <summary>
+        /// Writes the values as <see cref="WriteParameterFile(IParameterSetWriter, FileInfo, IDevice, IEnumerable{IParameterValue})"/>
+        /// does: the plain format holds one set of values a file, and no write mode is named.
+        /// </summary>
+        public void WriteParameterFile (IParameterSetWriter writer, FileInfo file, IDevice device, int axis, ParameterSetWriteMode writeMode, IEnumerable<IParameterValue> parameterValues)
+        {
+            this.WriteParameterFile(writer, file, device, parameterValues);
+        }
+
+        /// <summary>
+        /// Returns <see cref="AxesDeviceType.MultiAxes"/> for a device whose reset-error strategy tells more than one axis.
+        /// </summary>
+        public AxesDeviceType GetAxesDeviceType (IDevice device)
+        {
+            var resetError = SystemManager.GetService<IResetError>();
+            return resetError != null && resetError.GetAxis(device) > 1 ? AxesDeviceType.MultiAxes : AxesDeviceType.SingleAxis;
+        }
+
         /// <inheritdoc />
         public IParameterFileInfo ReadParameterFile (FileInfo file)
         {

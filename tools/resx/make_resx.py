@@ -32,6 +32,8 @@ KEEP = {os.path.join(ROOT, p) for p in (
     '043_LanrovelSetupFrameGui/src/Content/LicenseDialog/TextData.resx',
     '043_LanrovelSetupFrameGui/src/Content/LicenseKey/TextData.resx',
     '049_ElviLia/src/Properties/Resources.resx',
+    '054_LanrovelEngineeringGuiDataTransf/src/Properties/Resources.resx',
+    '061_LanrovelGuiDataTransfer/src/Resources.resx',
     '010_LanrovelAddInDeviceI700/src/Properties/Resources.resx',
     'Lanrovel/Resources/010_LanrovelAddInDeviceI700.props',
     'Lanrovel/Resources/049_ElviLia.props',

@@ -1,4 +1,4 @@
-namespace Lanrovel.Engineering.ParameterFileManager.Contracts.Model
+namespace Lanrovel.Engineering.ParameterFileManager.Contracts.Services
 {
     /// <summary>
     /// Writes parameter set files of one format.
