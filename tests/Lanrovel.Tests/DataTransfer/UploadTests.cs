@@ -24,7 +24,7 @@ namespace Lanrovel.Tests.DataTransfer
     /// The main window's Upload command (part 061's upload manager, part 054's save provider) on the simulated i550s
     /// (127.0.0.1:5003, 5006, 5007), the test answering each dialog as it opens.
     /// </summary>
-    public class UploadTests
+    public class UploadTests : IDisposable
     {
         private static readonly ParameterId Writable = ParameterId.FromIdString("I2915:0");
 
@@ -38,12 +38,27 @@ namespace Lanrovel.Tests.DataTransfer
             var device = Connect("127.0.0.1:5003", 4321);
             var directory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
 
-            Upload(new[] { device }, Accept(form => Navigator.SelectElements(Enumerable.Empty<IProjectElement>())), Apply, SaveAs(directory, ""));
+            var selection = Upload(new[] { device }, Accept(form => Navigator.SelectElements(Enumerable.Empty<IProjectElement>())), Apply, SaveAs(directory, ""));
 
             var file = directory.GetFiles("*.gdc").Single();
             Assert.Equal(new UploadManager().GetFilename(device) + ".gdc", file.Name);
             Assert.Contains("<Parameter Id=\"I2915:0\" Value=\"4321\" />", File.ReadAllText(file.FullName));
-            Assert.Equal(new IProjectElement[] { device }, Navigator.SelectedElements);
+            Assert.Equal(new IProjectElement[] { device }, selection);
+            directory.Delete(true);
+        }
+
+        [Fact]
+        public void AUserDefinedUploadSavesOnlyThePickedParameters ()
+        {
+            var device = Connect("127.0.0.1:5003", 808);
+            var directory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+            var picked = new Dictionary<int, IParameter> { { 1, Parameters.GetParameter(device, Writable) } };
+
+            Upload(new[] { device }, Accept(form => Check(form, "userDefined")), Accept(form => ((Lanrovel.Gui.CommonDialogs.ParameterSelectionForm)form).ParameterConfiguration = picked), Apply, SaveAs(directory, ""));
+
+            var text = File.ReadAllText(directory.GetFiles("*.gdc").Single().FullName);
+            Assert.Contains("<Parameter Id=\"I2915:0\" Value=\"808\" />", text);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(text, "<Parameter "));
             directory.Delete(true);
         }
 
@@ -53,10 +68,10 @@ namespace Lanrovel.Tests.DataTransfer
             var device = Connect("127.0.0.1:5003", 17);
             var directory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
 
-            Upload(new[] { device }, Accept(form => Navigator.SelectElements(Enumerable.Empty<IProjectElement>())), Apply, form => Press(form.CancelButton));
+            var selection = Upload(new[] { device }, Accept(form => Navigator.SelectElements(Enumerable.Empty<IProjectElement>())), Apply, form => Press(form.CancelButton));
 
             Assert.Empty(directory.GetFiles());
-            Assert.Empty(Navigator.SelectedElements);
+            Assert.Empty(selection);
             directory.Delete(true);
         }
 
@@ -103,11 +118,23 @@ namespace Lanrovel.Tests.DataTransfer
             projectManager.AddProjectElement(offline, folder);
             SystemManager.GetService<IDeviceLinks>().AddDeviceLink(device, offline, true);
 
-            Upload(new[] { device }, Accept(form => Check(form, "modifyLinkedDevice")), Apply);
+            var selection = Upload(new[] { device }, Accept(form => Check(form, "modifyLinkedDevice")), Apply);
 
             Assert.Equal(555, Convert.ToInt32(Parameters.Read(Parameters.GetParameter(offline, Writable)).ParameterValue.DeviceValue));
-            Assert.Equal(new IProjectElement[] { offline }, Navigator.SelectedElements);
+            Assert.Equal(new IProjectElement[] { offline }, selection);
             projectManager.RemoveProjectElements(new IProjectElement[] { folder, offline });
+        }
+
+        /// <summary>
+        /// The dialogs, owned by the program's window, created its handle, and Mono then marshals the parameter
+        /// manager's notifications to the test thread: the handle and Mono's record of its thread are undone, as the
+        /// other tests, which don't pump messages, expect the notifications on the manager's own thread.
+        /// </summary>
+        public void Dispose ()
+        {
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(Control).GetMethod("DestroyHandle", flags).Invoke(StartedProgram.Start(), null);
+            typeof(Control).GetField("creator_thread", flags)?.SetValue(StartedProgram.Start(), null);
         }
 
         /// <summary>
@@ -129,9 +156,10 @@ namespace Lanrovel.Tests.DataTransfer
         /// <summary>
         /// Selects the devices and runs the Upload command, the main window's for one device (its navigator tree selects
         /// one node); each dialog that opens is answered by the next answer, which returns false while the dialog is not
-        /// ready yet.
+        /// ready yet. Returns the navigator's selection after the command, which is cleared before the main window
+        /// closes (so that its tabs stop monitoring).
         /// </summary>
-        private static void Upload (IDevice[] devices, params Func<Form, bool>[] answers)
+        private static IList<IProjectElement> Upload (IDevice[] devices, params Func<Form, bool>[] answers)
         {
             using (var mainForm = devices.Length == 1 ? new MainForm() : null)
             using (var ownCommand = new UploadCommand())
@@ -158,6 +186,9 @@ namespace Lanrovel.Tests.DataTransfer
                 }
 
                 Assert.Empty(pending);
+                var selection = Navigator.SelectedElements.ToList();
+                Navigator.SelectElements(Enumerable.Empty<IProjectElement>());
+                return selection;
             }
         }
 
