@@ -160,7 +160,7 @@ namespace Lanrovel.Gui.DataTransfer
             }
         }
 
-        private void Show (ITransfer transfer, string message)
+        private void ShowState (ITransfer transfer, string message)
         {
             if (this.items.TryGetValue(transfer, out var item))
             {
@@ -176,7 +176,7 @@ namespace Lanrovel.Gui.DataTransfer
         {
             foreach (var transfer in this.transferProcess.Transfers)
             {
-                this.Show(transfer, null);
+                this.ShowState(transfer, null);
             }
             this.applyButton.Enabled = true;
             if (this.AutoClose && !this.preventAutoClose && this.transferProcess.Transfers.All(t => t.State == TransferState.OK))
@@ -199,17 +199,17 @@ namespace Lanrovel.Gui.DataTransfer
             }
 
             public void NotifyProgress (ITransfer transfer, int current, int max, string message) =>
-                this.form.OnUi(() => this.form.Show(transfer, max > 0 ? string.Format("{0} %", current * 100 / max) : message));
+                this.form.OnUi(() => this.form.ShowState(transfer, max > 0 ? string.Format("{0} %", current * 100 / max) : message));
 
-            public void NotifyError (ITransfer transfer, string message) => this.form.OnUi(() => this.form.Show(transfer, message));
+            public void NotifyError (ITransfer transfer, string message) => this.form.OnUi(() => this.form.ShowState(transfer, message));
 
-            public void NotifyFinished (ITransfer transfer) => this.form.OnUi(() => this.form.Show(transfer, null));
+            public void NotifyFinished (ITransfer transfer) => this.form.OnUi(() => this.form.ShowState(transfer, null));
 
             public void NotifyMessage (ITransfer transfer, string message, bool preventAutoClose = false) =>
                 this.form.OnUi(() =>
                 {
                     this.form.preventAutoClose |= preventAutoClose;
-                    this.form.Show(transfer, message);
+                    this.form.ShowState(transfer, message);
                 });
 
             public void NotifyProcessFinished (ITransferProcess transferProcess) => this.form.OnUi(this.form.Finished);
