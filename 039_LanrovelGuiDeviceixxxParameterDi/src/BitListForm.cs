@@ -245,12 +245,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
             this.valueDec.AcceptsReturn = true;
             resources.ApplyResources(this.valueDec, "valueDec");
             this.valueDec.Name = "valueDec";
-            this.valueDec.ValueStyle = Gui.Common.ValueStyle.Decimal;
+            this.valueDec.ValueStyle = Gui.Common.ValueStyle.DefaultValue;
             this.valueDec.TextChanged += new EventHandler(this.valueDec_TextChanged);
             this.valueHex.AcceptsReturn = true;
             resources.ApplyResources(this.valueHex, "valueHex");
             this.valueHex.Name = "valueHex";
-            this.valueHex.ValueStyle = Gui.Common.ValueStyle.Hexadecimal;
+            this.valueHex.ValueStyle = Gui.Common.ValueStyle.HexadecimalValue;
             this.valueHex.TextChanged += new EventHandler(this.valueHex_TextChanged);
             resources.ApplyResources(this.bitListControl, "bitListControl");
             this.bitListControl.Name = "bitListControl";

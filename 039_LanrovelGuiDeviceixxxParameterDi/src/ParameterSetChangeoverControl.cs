@@ -166,8 +166,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
                     acceptParameter = false;
                 }
 
-                if (parameter.ItemDataType == ItemDataType.String ||
-                    parameter.ItemDataType == ItemDataType.OctetString ||
+                if (parameter.ItemDataType == ItemDataType.VisibleString80 ||
+                    parameter.ItemDataType == ItemDataType.UnsignedOctetString ||
                     parameter.ItemDataType == ItemDataType.UnicodeString)
                 {
                     acceptParameter = false;

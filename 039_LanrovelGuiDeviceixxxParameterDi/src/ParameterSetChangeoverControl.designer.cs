@@ -101,7 +101,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
             // 
             // parameterControlI4046
             // 
-            this.parameterControlI4046.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Classic;
+            this.parameterControlI4046.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI4046, "parameterControlI4046");
             this.parameterControlI4046.Name = "parameterControlI4046";
             this.parameterControlI4046.ParameterId = "I4046";
@@ -109,7 +109,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
             // 
             // parameterControlI2631S40
             // 
-            this.parameterControlI2631S40.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Classic;
+            this.parameterControlI2631S40.LanrovelLayout = 3;
             this.parameterControlI2631S40.LinkEnabled = true;
             resources.ApplyResources(this.parameterControlI2631S40, "parameterControlI2631S40");
             this.parameterControlI2631S40.Name = "parameterControlI2631S40";
@@ -119,7 +119,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
             // 
             // parameterControlI2631S41
             // 
-            this.parameterControlI2631S41.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Classic;
+            this.parameterControlI2631S41.LanrovelLayout = 3;
             this.parameterControlI2631S41.LinkEnabled = true;
             resources.ApplyResources(this.parameterControlI2631S41, "parameterControlI2631S41");
             this.parameterControlI2631S41.Name = "parameterControlI2631S41";
@@ -129,7 +129,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
             // 
             // parameterControlI2631S42
             // 
-            this.parameterControlI2631S42.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Classic;
+            this.parameterControlI2631S42.LanrovelLayout = 3;
             this.parameterControlI2631S42.LinkEnabled = true;
             resources.ApplyResources(this.parameterControlI2631S42, "parameterControlI2631S42");
             this.parameterControlI2631S42.Name = "parameterControlI2631S42";
@@ -281,7 +281,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
             // parameterControlI4047S1
             // 
             resources.ApplyResources(this.parameterControlI4047S1, "parameterControlI4047S1");
-            this.parameterControlI4047S1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Classic;
+            this.parameterControlI4047S1.LanrovelLayout = 3;
             this.parameterControlI4047S1.Name = "parameterControlI4047S1";
             this.parameterControlI4047S1.ParameterId = "I4047:1";
             this.parameterControlI4047S1.ParameterMonitor = this.parameterMonitorComponent;
@@ -289,7 +289,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
             // parameterControlI4047S2
             // 
             resources.ApplyResources(this.parameterControlI4047S2, "parameterControlI4047S2");
-            this.parameterControlI4047S2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Classic;
+            this.parameterControlI4047S2.LanrovelLayout = 3;
             this.parameterControlI4047S2.Name = "parameterControlI4047S2";
             this.parameterControlI4047S2.ParameterId = "I4047:2";
             this.parameterControlI4047S2.ParameterMonitor = this.parameterMonitorComponent;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.Action.Contracts.Services;
-using Lanrovel.Engineering.ApplicationController.Contracts.Model;
 using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
 using Lanrovel.Engineering.Communication.Contracts.Services;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
@@ -18,12 +17,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Services;
 using Lanrovel.Gui.Common;
-using Lanrovel.Gui.Common.CustomEventArgs;
-using Lanrovel.Gui.Common.DataGridViewExtensions;
-using Lanrovel.Gui.Common.ExtensionMethods;
 using Lanrovel.Gui.ParameterDialogs.Internal;
-using Lanrovel.Gui.ParameterDialogs.Internal.ResourceMgr;
-using Lanrovel.Gui.ParameterToolbox.Validation.Common;
 using Microsoft.Practices.Unity;
 using Lanrovel.Model.Device;
 
@@ -916,6 +910,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 			List<IParameterValue> parameterValues = new List<IParameterValue>();
 
 			var parameterToRead = new List<IParameter>();
+			var sourceRows = new List<DataGridViewRow>();
 			foreach (DataGridViewRow row in grid.Rows)
 			{
 				var rowTag = row.Tag as Row;
@@ -944,11 +939,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 					if (sourcePar != null)
 					{
 						parameterToRead.Add(sourcePar);
+						sourceRows.Add(row);
 					}
 				}
 			}
 			var result = ParameterManager.Read(parameterToRead);
-			int r = 0;
 			foreach (DataGridViewRow row in grid.Rows)
 			{
 				var rowTag = row.Tag as Row;
@@ -970,15 +965,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 							targetPar = rowTag.GetParameterSetValueByIndex(3);
 							break;
 					}
-					if (targetPar != null)
+					if (targetPar != null && sourceRows.Contains(row))
 					{
 						try
 						{
-							// result[r] only lines up with this row while every earlier row also
-							// added a source parameter to the read. r advances for every grid row,
-							// and the read only holds entries for non-null sources. A failed index
-							// or conversion is logged and that row is left out of the write.
-							var converted = Convert.ChangeType(result[r].ParameterValue.DeviceValue, targetPar.ValueDataType, CultureInfo.InvariantCulture);
+							// The read holds one entry for each row with a source, in row order. A
+							// failed conversion is logged and that row is left out of the write.
+							var converted = Convert.ChangeType(result[sourceRows.IndexOf(row)].ParameterValue.DeviceValue, targetPar.ValueDataType, CultureInfo.InvariantCulture);
 							var pvNew = ParameterManager.CreateParameterValue(targetPar, null, converted);
 							parameterValues.Add(pvNew);
 						}
@@ -988,7 +981,6 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 						}
 					}
 				}
-				r++;
 			}
 			indexParameterManager.Write(parameterValues);
 		}

@@ -400,7 +400,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 
 			if (this.isEditable)
 			{
-				if (this.lastParameterResult.DataSource == ParameterValueDataSource.DeviceOfflineBuffer)
+				if (this.lastParameterResult.DataSource == ParameterValueDataSource.Offline)
 				{
 					BackColor = Colors.OfflineValue;
 				}
@@ -411,7 +411,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 			}
 			else
 			{
-				if (this.lastParameterResult.DataSource == ParameterValueDataSource.DeviceOfflineBuffer)
+				if (this.lastParameterResult.DataSource == ParameterValueDataSource.Offline)
 				{
 					BackColor = Colors.OfflineReadOnlyValue;
 				}

@@ -5,6 +5,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Model.Device;
 
     /// <summary>
@@ -35,6 +36,18 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
 
             IParameterResult result = parameterManager.Read(parameter, ParameterValueDataSource.Device);
             return result != null && !result.HasError;
+        }
+
+        /// <summary>
+        /// Returns the tree of the parameter pages of an i500 in its Settings tab. Of the pages, only the parameter set
+        /// changeover (part 039) is in the build: the tree holds it alone.
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <returns>The root of the tree.</returns>
+        public static ParameterDialogDescription ActuatingSpeedOverview(IDevice device)
+        {
+            return new ParameterDialogDescription(
+                "PdIdMultipleParameterSetSetup", Resource.PdIdMultipleParameterSetSetup, typeof(Psco.ParameterSetChangeoverControl), null, true);
         }
     }
 }

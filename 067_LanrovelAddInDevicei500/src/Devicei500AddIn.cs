@@ -12,10 +12,10 @@ namespace Lanrovel.AddIn.Devicei500
     using Lanrovel.Engineering.DeviceI500.Strategies;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
-    // Parts 017 (DiagnosisControl) and 062 (Defines) are not in the build yet.
+    // Part 017 (DiagnosisControl) is not in the build yet.
     //using Lanrovel.Gui.Deviceixxx.DiagnosticDialogs;
     using Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.Logbook;
-    //using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ServiceDataUpload;
     using Lanrovel.Model.Device;
@@ -106,11 +106,11 @@ namespace Lanrovel.AddIn.Devicei500
 
             // Diagnosis and settings are always listed. The logbook and safety diagnosis are
             // appended after them when their conditions hold.
-            // Part 017's diagnosis and part 062's settings pages are not in the build yet: their tabs are not offered.
+            // Part 017's diagnosis is not in the build yet: its tab is not offered.
             List<IAddInControlDescription> list = new List<IAddInControlDescription>
             {
                 //diagnosisControlDescription,
-                //settingsControlDescription
+                settingsControlDescription
             };
 
             var appController =
@@ -174,7 +174,7 @@ namespace Lanrovel.AddIn.Devicei500
 
                 var list = new List<ParameterDialogDescription>
                 {
-                    //Defines.ActuatingSpeedOverview(device)
+                    Defines.ActuatingSpeedOverview(device)
                 };
 
                 container.Initialize(

@@ -46,5 +46,8 @@ namespace Lanrovel.Engineering.Communication.Contracts.Model
 
         /// <summary>A date.</summary>
         Date,
+
+        /// <summary>A Unicode string.</summary>
+        UnicodeString,
     }
 }

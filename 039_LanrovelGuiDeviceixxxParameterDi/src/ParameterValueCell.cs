@@ -1,0 +1,72 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Lanrovel.Engineering.Parameter.Contracts.Model;
+using Lanrovel.Gui.ParameterDialogs.Internal;
+
+namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
+{
+    /// <summary>
+    /// A grid cell whose value is an <see cref="IParameterValue"/>, shown as its text, or any other object (an empty
+    /// text, an error), shown as its string; it is edited in a <see cref="CellEditControl"/>.
+    /// </summary>
+    public class ParameterValueCell : DataGridViewTextBoxCell
+    {
+        /// <inheritdoc />
+        public override Type ValueType
+        {
+            get { return typeof(object); }
+        }
+
+        /// <inheritdoc />
+        public override Type FormattedValueType
+        {
+            get { return typeof(string); }
+        }
+
+        /// <inheritdoc />
+        public override Type EditType
+        {
+            get { return typeof(CellEditControl); }
+        }
+
+        /// <summary>
+        /// Binds the edit control to the row's parameter and the parameter of this cell's set before the grid hands it
+        /// the cell's text.
+        /// </summary>
+        /// <inheritdoc />
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            var cellEdit = this.DataGridView.EditingControl as CellEditControl;
+            var row = this.DataGridView.Rows[rowIndex].Tag as Row;
+            if (cellEdit != null && row != null)
+            {
+                cellEdit.EditingControlDataGridView = this.DataGridView;
+                cellEdit.Initialize(row.Parameter, row.GetParameterSetValueByIndex(this.ColumnIndex - Row.EditColumnStartIndex), this.GetValue(rowIndex) as IParameterValue);
+            }
+
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+        }
+
+        /// <summary>
+        /// The edited value (an <see cref="IParameterValue"/>) is taken as it is.
+        /// </summary>
+        /// <inheritdoc />
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            return formattedValue;
+        }
+
+        /// <inheritdoc />
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            var parameterValue = value as IParameterValue;
+            if (parameterValue != null)
+            {
+                return parameterValue.ValueText;
+            }
+
+            return value == null ? string.Empty : value.ToString();
+        }
+    }
+}

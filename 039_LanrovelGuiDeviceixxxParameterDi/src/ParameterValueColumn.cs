@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
+{
+    /// <summary>
+    /// A grid column of parameter values: its cells are <see cref="ParameterValueCell"/>s.
+    /// </summary>
+    public class ParameterValueColumn : DataGridViewTextBoxColumn
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ParameterValueColumn"/> class.
+        /// </summary>
+        public ParameterValueColumn()
+        {
+            this.CellTemplate = new ParameterValueCell();
+        }
+    }
+}
