@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterDialogs.Internal;
@@ -8,9 +9,10 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 {
     /// <summary>
     /// A grid cell whose value is an <see cref="IParameterValue"/>, shown as its text, or any other object (an empty
-    /// text, an error), shown as its string; it is edited in a <see cref="CellEditControl"/>.
+    /// text, an error), shown as its string; it is edited in a <see cref="CellEditControl"/> (a text box cell would
+    /// take a text box as editor under Mono).
     /// </summary>
-    public class ParameterValueCell : DataGridViewTextBoxCell
+    public class ParameterValueCell : DataGridViewCell
     {
         /// <inheritdoc />
         public override Type ValueType
@@ -55,6 +57,20 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
             return formattedValue;
+        }
+
+        /// <summary>
+        /// Paints the cell with its text.
+        /// </summary>
+        /// <inheritdoc />
+        protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+        {
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
+            if ((paintParts & DataGridViewPaintParts.ContentForeground) != 0)
+            {
+                var foreColor = (cellState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionForeColor : cellStyle.ForeColor;
+                TextRenderer.DrawText(graphics, formattedValue as string, cellStyle.Font, cellBounds, foreColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
         }
 
         /// <inheritdoc />

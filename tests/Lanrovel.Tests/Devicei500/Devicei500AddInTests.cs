@@ -20,6 +20,7 @@ namespace Lanrovel.Tests.Devicei500
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using ParameterSelectionForm = Lanrovel.Gui.CommonDialogs.ParameterSelectionForm;
+    using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ParameterList;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Gui.ServiceDataUpload;
@@ -105,9 +106,9 @@ namespace Lanrovel.Tests.Devicei500
         }
 
         [Fact]
-        public void AnI500GetsTheLogbookAndSafetyTabsAnotherDeviceNone ()
+        public void AnI500GetsTheSettingsLogbookAndSafetyTabsAnotherDeviceNone ()
         {
-            Assert.Equal(new[] { "Lanrovel.i500.Logbook", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(Create("i500")));
+            Assert.Equal(new[] { "Lanrovel.i500.Settings", "Lanrovel.i500.Logbook", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(Create("i500")));
             Assert.Null(Tabs(Create("i550", false)));
         }
 
@@ -117,7 +118,7 @@ namespace Lanrovel.Tests.Devicei500
             var device = Create("i500");
             Replacing<IIndexParameterManager>(
                 call => call.MethodName == "GetParameter" && Equals(call.Args[1], new IndexId(0x2115, 2)) ? DBNull.Value : null,
-                () => Assert.Equal(new[] { "Lanrovel.i500.Logbook" }, Tabs(device)));
+                () => Assert.Equal(new[] { "Lanrovel.i500.Settings", "Lanrovel.i500.Logbook" }, Tabs(device)));
         }
 
         [Fact]
@@ -126,7 +127,7 @@ namespace Lanrovel.Tests.Devicei500
             var device = Create("i500");
             Replacing<IApplicationController>(
                 call => call.MethodName == "get_ApplicationFrame" ? (object)ApplicationFrames.Expert : null,
-                () => Assert.Equal(new[] { "Lanrovel.i500.SafetyDiagnosis" }, Tabs(device)));
+                () => Assert.Equal(new[] { "Lanrovel.i500.Settings", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(device)));
         }
 
         [Fact]
@@ -135,8 +136,9 @@ namespace Lanrovel.Tests.Devicei500
             var device = Create("i500");
             var controls = Tabs(device).Select(id => Open(device, id)).ToList();
 
-            Assert.IsType<LogbookEtherCATControl>(controls[0]);
-            Assert.IsType<SafetyDiagnosisControl>(controls[1]);
+            Assert.IsType<ParameterDialogContainer>(controls[0]);
+            Assert.IsType<LogbookEtherCATControl>(controls[1]);
+            Assert.IsType<SafetyDiagnosisControl>(controls[2]);
             controls.ForEach(AddIn.ReleaseAddInControl);
             Assert.All(controls, c => Assert.True(((Control)c).IsDisposed));
         }
