@@ -106,6 +106,25 @@ namespace Lanrovel.Tests.ParameterSetChangeover
         }
 
         [Fact]
+        public void ABitFieldsSetValueIsEditedInTheBitListAndWritten ()
+        {
+            using (var page = new Page())
+            {
+                try
+                {
+                    page.Grid.CurrentCell = page.Grid[6, 4];
+                    Ui.Answer(() => page.Grid.BeginEdit(false), form => Ui.Field<TextBox>(form, "valueDec").Text = "2");
+
+                    Assert.True(Ui.Until(() => Read(page.Device, 0x4042, 5) == 2));
+                }
+                finally
+                {
+                    Write(page.Device, 0x4042, 5, 1);
+                }
+            }
+        }
+
+        [Fact]
         public void CopyingTheActiveValuesPastAnEmptySlotGivesEachSlotItsOwn ()
         {
             using (var page = new Page())
