@@ -857,7 +857,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null))
+            if (disposing)
             {
                 if (this.GridControl != null)
                 {
@@ -873,7 +873,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
                     this.controller.Dispose();
                 }
 
-                components.Dispose();
+                components?.Dispose();
             }
 
             base.Dispose(disposing);
