@@ -375,7 +375,7 @@ namespace CommissioningSequence.Steps
         // classification ends here.
         if (actPosCtrl.HasError)
         {
-          Log?.Create(nameof(Activate)).Level(LogLevel.Warning).Text("Getting position control classification was not possible.").Write();
+          Log?.Create(nameof(Activate)).Level(LogLevel.Warn).Text("Getting position control classification was not possible.").Write();
           ActivePosCtrl = PosCtrlClassification.MotorEncoder;
           return;
         }
@@ -405,7 +405,7 @@ namespace CommissioningSequence.Steps
         var actPosCtrl = Read(IndexId500DSub90);
         if (actPosCtrl.HasError)
         {
-          Log?.Create(nameof(Activate)).Level(LogLevel.Warning).Text("Getting position control classification was not possible.").Write();
+          Log?.Create(nameof(Activate)).Level(LogLevel.Warn).Text("Getting position control classification was not possible.").Write();
           ActivePosCtrl = PosCtrlClassification.MotorEncoder;
         }
         else
@@ -427,7 +427,7 @@ namespace CommissioningSequence.Steps
         var state = Read(IndexId5810Sub1);
         if (state.HasError)
         {
-          Log?.Create(nameof(Activate)).Level(LogLevel.Warning).Text("Getting application state was not possible.").Write();
+          Log?.Create(nameof(Activate)).Level(LogLevel.Warn).Text("Getting application state was not possible.").Write();
         }
         else
         {
@@ -637,7 +637,7 @@ namespace CommissioningSequence.Steps
       catch (Exception ex)
       {
         // Conversion failures are logged and the previously cached values are kept.
-        Log?.Create(nameof(ParameterResultNotificationHandler)).Level(LogLevel.Warning).Text(ex.Message).Write();
+        Log?.Create(nameof(ParameterResultNotificationHandler)).Level(LogLevel.Warn).Text(ex.Message).Write();
       }
     }
 

@@ -361,7 +361,7 @@ namespace CommissioningSequence.Steps
             // Evaluate Controller/Inverter state
             if (!ControllerIsInhibited())
             {
-                Log?.Create().Level(Jalnenia.Logging.Contracts.LogLevel.Error)
+                Log?.Create().Level(Lanrovel.Logging.Contracts.LogLevel.Error)
                     .Text($"Device seems to be in use. Processing will not continue.").Write();
                 return new Result(PredefinedError.DeviceNotInRightState);
             }
@@ -576,25 +576,25 @@ namespace CommissioningSequence.Steps
                 // branch as CommunicationFault.
                 if (MaxTuningSteps == 0)
                 {
-                    Log?.Create().Level(Jalnenia.Logging.Contracts.LogLevel.Error)
+                    Log?.Create().Level(Lanrovel.Logging.Contracts.LogLevel.Error)
                         .Text($"Maximum of tuning steps reached.").Write();
                     sequenceResult = new Result(PredefinedError.InitialGainToLow);
                 }
                 else if (isCanceled)
                 {
-                    Log?.Create().Level(Jalnenia.Logging.Contracts.LogLevel.Error)
+                    Log?.Create().Level(Lanrovel.Logging.Contracts.LogLevel.Error)
                         .Text($"Canceled by user.").Write();
                     sequenceResult = new Result(PredefinedError.CanceledByUser);
                 }
                 else if (hasControllerInhibit)
                 {
-                    Log?.Create().Level(Jalnenia.Logging.Contracts.LogLevel.Error)
+                    Log?.Create().Level(Lanrovel.Logging.Contracts.LogLevel.Error)
                         .Text($"Controller inhibit unexpected set.").Write();
                     sequenceResult = new Result(PredefinedError.DeviceNotInRightState);
                 }
                 else
                 {
-                    Log?.Create().Level(Jalnenia.Logging.Contracts.LogLevel.Error)
+                    Log?.Create().Level(Lanrovel.Logging.Contracts.LogLevel.Error)
                        .Text($"Access to parameters not possible.").Write();
                     sequenceResult = new Result(PredefinedError.CommunicationFault);
                 }
@@ -1081,7 +1081,7 @@ namespace CommissioningSequence.Steps
             }
             catch (Exception ex)
             {
-                Log?.Create().Level(Jalnenia.Logging.Contracts.LogLevel.Error)
+                Log?.Create().Level(Lanrovel.Logging.Contracts.LogLevel.Error)
                     .Text(ex.Message).Write();
             }
         }
