@@ -13,9 +13,9 @@ namespace CommissioningSequence.Tools
         private const int MaximumIterations = 4000;
 
         /// <summary>
-        /// The spread of the simplex's costs below which a fit has converged.
+        /// The size of the simplex (in the logarithms of the times) below which a fit has converged.
         /// </summary>
-        private const double Tolerance = 1e-12;
+        private const double Tolerance = 1e-9;
 
         /// <summary>
         /// Returns the phase of a measured signal relative to a reference (degrees), within (-180, 180].
@@ -121,7 +121,7 @@ namespace CommissioningSequence.Tools
             for (var iteration = 0; iteration < MaximumIterations; iteration++)
             {
                 Array.Sort(values, points);
-                if (Math.Abs(values[dimension] - values[0]) <= Tolerance * (Math.Abs(values[0]) + Tolerance))
+                if (Size(points) <= Tolerance)
                 {
                     best = points[0];
                     return true;
@@ -170,6 +170,23 @@ namespace CommissioningSequence.Tools
             Array.Sort(values, points);
             best = points[0];
             return false;
+        }
+
+        /// <summary>
+        /// Returns the largest distance of a vertex from the best one (the first).
+        /// </summary>
+        private static double Size(double[][] points)
+        {
+            var size = 0.0;
+            for (var vertex = 1; vertex < points.Length; vertex++)
+            {
+                for (var axis = 0; axis < points[0].Length; axis++)
+                {
+                    size = Math.Max(size, Math.Abs(points[vertex][axis] - points[0][axis]));
+                }
+            }
+
+            return size;
         }
 
         /// <summary>
