@@ -238,6 +238,27 @@ namespace Lanrovel.Tests.CommissioningSequence
         }
 
         [Fact]
+        public void TheExpertProtocolOfAnImportReadsBackToTheSameFit ()
+        {
+            var file = Path.GetTempFileName();
+            WithDialog(form =>
+            {
+                var currentControl = Step<CurrentCtrlStep>(form);
+                currentControl.Import(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CommissioningSequence", "CurrentLoop_V07.txt"), null);
+                var t1 = form.Sequence.FittingResult.T1;
+
+                currentControl.WriteExpertProtocol(file);
+                form.Sequence.FittingResult.T1 = 0;
+                currentControl.Import(file, null);
+
+                Assert.True(currentControl.FittingSuccessful);
+                Assert.Equal(t1, form.Sequence.FittingResult.T1, 6);
+                Assert.Equal(form.Sequence.VpCur, currentControl.VpOptOrg);
+            });
+            File.Delete(file);
+        }
+
+        [Fact]
         public void AProtocolOfAnotherLoopIsRefused ()
         {
             var file = Path.GetTempFileName();
