@@ -276,6 +276,28 @@ namespace Lanrovel.Tests.CommissioningSequence
         }
 
         [Fact]
+        public void TheIterativeSpeedControllerAdaptionFailsWhenTheDriveRefusesTheRamps ()
+        {
+            WithDialog(form =>
+            {
+                var speedControl = Step<SpeedCtrlInitialStep>(form);
+                try
+                {
+                    speedControl.StartIterativeAdaption(CancellationToken.None);
+                    Until(() => speedControl.Result.Value == ResultValue.Failed && speedControl.StatusAndProgress.Status == Status.NotRunning);
+
+                    Assert.Equal(PredefinedError.CommunicationFault, speedControl.Result.Error);
+                    Assert.Equal(2, Convert.ToInt32(Read(0x6060, 0)));
+                }
+                finally
+                {
+                    Write(0x6060, 0, 8);
+                    Write(0x2824, 0, 1);
+                }
+            });
+        }
+
+        [Fact]
         public void TheManualSpeedControllerSettingTakesTheDrivesValues ()
         {
             WithDialog(form =>
