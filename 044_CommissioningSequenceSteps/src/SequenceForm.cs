@@ -1,6 +1,7 @@
 namespace CommissioningSequence
 {
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
     using System.IO;
@@ -35,6 +36,11 @@ namespace CommissioningSequence
         /// The navigation buttons.
         /// </summary>
         private readonly FlowLayoutPanel navigationPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
+
+        /// <summary>
+        /// Show the step's current values in its settings' fields.
+        /// </summary>
+        private readonly List<Action> refreshers = new List<Action>();
 
         /// <summary>
         /// Cancels a running search or movement.
@@ -150,6 +156,7 @@ namespace CommissioningSequence
             this.ExportButton.Enabled = step.ExportEnabled;
             this.ImportButton.Visible = step.ImportAvailable;
             this.ImportButton.Enabled = step.ImportEnabled;
+            this.refreshers.ForEach(refresh => refresh());
             foreach (Control control in this.stepPanel.Controls)
             {
                 if (control.Tag is Func<bool> enabled)
@@ -181,35 +188,36 @@ namespace CommissioningSequence
             var step = this.Sequence.CurrentStep;
             this.titleLabel.Text = string.Format("Step {0} of {1}: {2}", this.Sequence.CurrentStepIndex + 1, this.Sequence.Steps.Count, step.GetType().Name);
             this.stepPanel.Controls.Clear();
+            this.refreshers.Clear();
             switch (step)
             {
                 case PreparationStep preparation:
-                    this.AddChoice("Hanging load", preparation.HangingLoadOption, value => preparation.HangingLoadOption = value);
+                    this.AddChoice("Hanging load", () => preparation.HangingLoadOption, value => preparation.HangingLoadOption = value);
                     var brake = new CheckBox { Text = "Brake via I/O", Checked = preparation.BrakeViaIo, AutoSize = true };
                     brake.CheckedChanged += (s, e) => preparation.BrakeViaIo = brake.Checked;
                     this.stepPanel.Controls.Add(brake);
                     break;
                 case KinematicStep kinematic:
-                    this.AddChoice("Unit", kinematic.SelectedUnit, value => kinematic.SelectedUnit = value);
-                    this.AddText("Units per motor revolution (CiA 402)", kinematic.Cia402UnitsPerMotorRevolutionText, text => kinematic.Cia402UnitsPerMotorRevolutionText = text);
+                    this.AddChoice("Unit", () => kinematic.SelectedUnit, value => kinematic.SelectedUnit = value);
+                    this.AddText("Units per motor revolution (CiA 402)", () => kinematic.Cia402UnitsPerMotorRevolutionText, text => kinematic.Cia402UnitsPerMotorRevolutionText = text);
                     break;
                 case CableCheckStep cableCheck:
                     this.AddButton("Start cable check", cableCheck.StartCableCheck, () => cableCheck.StartEnabled);
                     this.AddButton("Reset fault", cableCheck.ResetFault, () => cableCheck.ResetFaultAvailable);
                     break;
                 case CurrentCtrlStep currentControl:
-                    this.AddChoice("Optimization", currentControl.Option, value => currentControl.Option = value);
+                    this.AddChoice("Optimization", () => currentControl.Option, value => currentControl.Option = value);
                     this.AddButton("Start optimization", currentControl.StartOptimization, () => currentControl.StartEnabled);
                     break;
                 case SpeedCtrlInitialStep speedControl:
-                    this.AddChoice("Method", speedControl.Method, value => speedControl.Method = value);
+                    this.AddChoice("Method", () => speedControl.Method, value => speedControl.Method = value);
                     this.AddButton("Start", () => this.StartSpeedControl(speedControl), () => speedControl.StatusAndProgress.Status == Status.NotRunning);
                     this.AddButton("Cancel", () => this.cancellation?.Cancel(), () => speedControl.StatusAndProgress.Status == Status.Running);
                     break;
                 case AutoTunerStep autoTuner:
-                    this.AddText("Acceleration", autoTuner.LoadSideAccelerationText, text => autoTuner.LoadSideAccelerationText = text);
-                    this.AddText("Velocity", autoTuner.LoadSideVelocityText, text => autoTuner.LoadSideVelocityText = text);
-                    this.AddText("Distance", autoTuner.TravelingDistanceText, text => autoTuner.TravelingDistanceText = text);
+                    this.AddText("Acceleration", () => autoTuner.LoadSideAccelerationText, text => autoTuner.LoadSideAccelerationText = text);
+                    this.AddText("Velocity", () => autoTuner.LoadSideVelocityText, text => autoTuner.LoadSideVelocityText = text);
+                    this.AddText("Distance", () => autoTuner.TravelingDistanceText, text => autoTuner.TravelingDistanceText = text);
                     this.AddButton("Write optimization goal", () => autoTuner.WriteOptimizationGoal("Standard", "Vp x " + autoTuner.ZnFactorVelGain + ", Tn x " + autoTuner.ZnFactorVelTime + ", position Vp x " + autoTuner.ZnFactorPosGain), () => autoTuner.StatusAndProgress.Status == Status.NotRunning);
                     this.AddButton("Start movement", () => this.StartMovement(autoTuner), () => autoTuner.StatusAndProgress.Status == Status.NotRunning);
                     this.AddButton("Cancel", () => this.cancellation?.Cancel(), () => autoTuner.StatusAndProgress.Status == Status.Running);
@@ -311,9 +319,9 @@ namespace CommissioningSequence
         }
 
         /// <summary>
-        /// Adds a choice of an enumeration's values.
+        /// Adds a choice of an enumeration's values, showing the step's value.
         /// </summary>
-        private void AddChoice<TValue>(string text, TValue value, Action<TValue> choose)
+        private void AddChoice<TValue>(string text, Func<TValue> value, Action<TValue> choose)
         {
             this.stepPanel.Controls.Add(new Label { Text = text, AutoSize = true, Margin = new Padding(3, 8, 3, 3) });
             var choice = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 180 };
@@ -322,19 +330,27 @@ namespace CommissioningSequence
                 choice.Items.Add(item);
             }
 
-            choice.SelectedItem = value;
+            choice.SelectedItem = value();
             choice.SelectionChangeCommitted += (s, e) => choose((TValue)choice.SelectedItem);
+            this.refreshers.Add(() => choice.SelectedItem = value());
             this.stepPanel.Controls.Add(choice);
         }
 
         /// <summary>
-        /// Adds a text field whose text is taken when it is left.
+        /// Adds a text field that shows the step's text and whose text is taken when it is left.
         /// </summary>
-        private void AddText(string text, string value, Action<string> take)
+        private void AddText(string text, Func<string> value, Action<string> take)
         {
             this.stepPanel.Controls.Add(new Label { Text = text, AutoSize = true, Margin = new Padding(3, 8, 3, 3) });
-            var field = new TextBox { Text = value, Width = 100 };
+            var field = new TextBox { Text = value(), Width = 100 };
             field.Leave += (s, e) => take(field.Text);
+            this.refreshers.Add(() =>
+            {
+                if (!field.Focused)
+                {
+                    field.Text = value();
+                }
+            });
             this.stepPanel.Controls.Add(field);
         }
 
