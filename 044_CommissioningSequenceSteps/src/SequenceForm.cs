@@ -132,7 +132,17 @@ namespace CommissioningSequence
 
             this.stateList.Items.Clear();
             this.stateList.Items.Add("Result: " + step.Result);
-            foreach (var property in new[] { "StatusAndProgress", "State", "DriveFault", "DriveModeDiffersFromCia402", "OperationModeLessZero", "BrakeModeDiffersFromOff", "ActiveTa", "ActivePosCtrl", "MotionKind", "UnitsPerMotorRevolutionText", "VpOptOrg", "VpOptRes", "MotorSpeedText" })
+            var statusAndProgress = step.GetType().GetProperty("StatusAndProgress")?.GetValue(step);
+            foreach (var part in new[] { "Status", "Progress", "Percentage", "IxtActualValue" })
+            {
+                var value = statusAndProgress?.GetType().GetProperty(part)?.GetValue(statusAndProgress);
+                if (value != null)
+                {
+                    this.stateList.Items.Add(part + ": " + value);
+                }
+            }
+
+            foreach (var property in new[] { "State", "DriveFault", "DriveModeDiffersFromCia402", "OperationModeLessZero", "BrakeModeDiffersFromOff", "ActiveTa", "ActivePosCtrl", "MotionKind", "UnitsPerMotorRevolutionText", "VpOptOrg", "VpOptRes", "MotorSpeedText" })
             {
                 var value = step.GetType().GetProperty(property)?.GetValue(step);
                 if (value != null)
