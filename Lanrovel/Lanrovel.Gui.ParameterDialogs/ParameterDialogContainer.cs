@@ -126,6 +126,16 @@ namespace Lanrovel.Gui.ParameterDialogs
             return parameterDialogId != null && this.descriptions.ContainsKey(parameterDialogId);
         }
 
+        /// <summary>
+        /// Returns the description of the page of an id, or <c>null</c>.
+        /// </summary>
+        /// <param name="parameterDialogId">The id of the page.</param>
+        /// <returns>The description.</returns>
+        public IParameterDialogDescription GetDescription(string parameterDialogId)
+        {
+            return this.ExistsDialog(parameterDialogId) ? this.descriptions[parameterDialogId] : null;
+        }
+
         /// <inheritdoc />
         public void NavigateTo(string parameterDialogId)
         {

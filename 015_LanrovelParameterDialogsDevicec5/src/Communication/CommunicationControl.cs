@@ -10,14 +10,12 @@ using System.Windows.Forms;
 
 #region Lanrovel
 
-using Gui.Common;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui.Navigation;
 using Lanrovel.ParameterDialogs.Devicec500.Common;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui;
-using Lanrovel.Engineering.Device.ControllerPlatform.CoreModel;
 
 #endregion
 

@@ -146,7 +146,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
         private void RefreshControls()
         {
             // The restart button needs both an active connection and the Online execution level.
-            if ((connectionState == ConnectionState.Connected) && (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Online)))
+            if ((connectionState == ConnectionState.Online) && (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Online)))
             {
                 this.buttonRestartCurrentValues.Enabled = true;
             }
@@ -320,7 +320,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // Disabled controls raise no mouse events, so the wrapping panel's MouseMove provides
             // the hint. The tooltip shows only while the pointer is over the button and the device
             // is not connected; the execution level is not checked here.
-            if (c != null && c == this.buttonRestartCurrentValues && connectionManager.GetConnectionState(Device) != ConnectionState.Connected)
+            if (c != null && c == this.buttonRestartCurrentValues && connectionManager.GetConnectionState(Device) != ConnectionState.Online)
             {
                 // MouseMove fires on every pixel of movement, so this flag keeps Show from being
                 // called again and restarting the 5000 ms timer while the tip is up.

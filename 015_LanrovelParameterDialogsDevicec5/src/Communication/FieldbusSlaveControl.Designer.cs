@@ -44,7 +44,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // parameterControl0x231FSub2
             // 
             this.parameterControl0x231FSub2.AllowEdit = false;
-            this.parameterControl0x231FSub2.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayoutTypes.StandardLanrovelLayout;
+            this.parameterControl0x231FSub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x231FSub2, "parameterControl0x231FSub2");
             this.parameterControl0x231FSub2.Name = "parameterControl0x231FSub2";
             this.parameterControl0x231FSub2.ParameterId = "I231F:2";

@@ -2,13 +2,11 @@ using System;
 using System.Windows.Forms;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui;
 using Lanrovel.Engineering.Device.Contracts;
-using Lanrovel.Engineering.ParameterLogic.IO;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
 using Lanrovel.ParameterDialogs.Devicec500.Common;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Gui.ParameterToolbox.ParameterComponent;
 using System.Net;
 
 namespace Lanrovel.ParameterDialogs.Devicec500.Communication

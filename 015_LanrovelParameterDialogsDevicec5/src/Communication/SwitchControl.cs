@@ -15,7 +15,6 @@ using Lanrovel.Gui.ParameterToolbox;
 using LZService = Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.Action.Contracts.Services;
 using Lanrovel.ParameterDialogs.Devicec500.Common;
-using Lanrovel.ParameterDialogs.Devicec500.Resources;
 
 namespace Lanrovel.ParameterDialogs.Devicec500.Communication
 {
@@ -107,7 +106,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // depends on the result.
             bool pM500RelaisCardExist = Defines.ExistsParameter(device, new IndexId(8991, 5));
 
-            IntroductionLabel.Text = pM500RelaisCardExist ? Resources.Resources.LableForEncodedType24_New : Resources.Resources.AdjustableSwitch_X396_X397;
+            IntroductionLabel.Text = pM500RelaisCardExist ? Resources.LableForEncodedType24_New : Resources.AdjustableSwitch_X396_X397;
         }
 
         private void ActionManager_ExecutionLevelChanged(object sender, ActionManagerEventArgs e)
@@ -176,7 +175,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // and the action manager allows the execution.
             // --------------------------------------------------------------
 
-            if (this.par0x231FSub1Value == 90 && this.connectionState == ConnectionState.Connected)
+            if (this.par0x231FSub1Value == 90 && this.connectionState == ConnectionState.Online)
             {   // Wert des Parameters 'Device control:Device control mode:Actual value (231F:1)' ist 90 ('Parameterization')
                 // Only the Thread and Manager levels allow the restart. Any other level falls
                 // through and disables the button.
@@ -298,7 +297,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                 if (!this.isShown)
                 {
                     // Nur anzeigen, wenn keine Verbindung besteht
-                    if (this.connectionState == ConnectionState.Connected)
+                    if (this.connectionState == ConnectionState.Online)
                         return;
 
                     string tipMessage = null;
@@ -435,7 +434,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // parameterControl0x231Fsub1
             // 
             this.parameterControl0x231Fsub1.AllowEdit = false;
-            this.parameterControl0x231Fsub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialogNormalLabelWidth;
+            this.parameterControl0x231Fsub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x231Fsub1, "parameterControl0x231Fsub1");
             this.parameterControl0x231Fsub1.Name = "parameterControl0x231Fsub1";
             this.parameterControl0x231Fsub1.ParameterId = "I231F:1";
@@ -514,7 +513,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // parameterControl0x2455Sub5
             // 
             this.parameterControl0x2455Sub5.AllowEdit = false;
-            this.parameterControl0x2455Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialogNormalLabelWidth;
+            this.parameterControl0x2455Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2455Sub5, "parameterControl0x2455Sub5");
             this.parameterControl0x2455Sub5.Name = "parameterControl0x2455Sub5";
             this.parameterControl0x2455Sub5.ParameterId = "I2455:5";
@@ -523,7 +522,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // parameterControl0x2455Sub4
             // 
             this.parameterControl0x2455Sub4.AllowEdit = false;
-            this.parameterControl0x2455Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialog;
+            this.parameterControl0x2455Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2455Sub4, "parameterControl0x2455Sub4");
             this.parameterControl0x2455Sub4.Name = "parameterControl0x2455Sub4";
             this.parameterControl0x2455Sub4.ParameterId = "I2455:4";
@@ -531,7 +530,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // 
             // parameterControl0x2454Sub4
             // 
-            this.parameterControl0x2454Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialogNormalLabelWidth;
+            this.parameterControl0x2454Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2454Sub4, "parameterControl0x2454Sub4");
             this.parameterControl0x2454Sub4.Name = "parameterControl0x2454Sub4";
             this.parameterControl0x2454Sub4.ParameterId = "I2454:4";
@@ -540,7 +539,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // parameterControl0x2455Sub3
             // 
             this.parameterControl0x2455Sub3.AllowEdit = false;
-            this.parameterControl0x2455Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialog;
+            this.parameterControl0x2455Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2455Sub3, "parameterControl0x2455Sub3");
             this.parameterControl0x2455Sub3.Name = "parameterControl0x2455Sub3";
             this.parameterControl0x2455Sub3.ParameterId = "I2455:3";
@@ -548,7 +547,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // 
             // parameterControl0x2454Sub3
             // 
-            this.parameterControl0x2454Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialogNormalLabelWidth;
+            this.parameterControl0x2454Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2454Sub3, "parameterControl0x2454Sub3");
             this.parameterControl0x2454Sub3.Name = "parameterControl0x2454Sub3";
             this.parameterControl0x2454Sub3.ParameterId = "I2454:3";
@@ -557,7 +556,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // parameterControl0x2455Sub2
             // 
             this.parameterControl0x2455Sub2.AllowEdit = false;
-            this.parameterControl0x2455Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialog;
+            this.parameterControl0x2455Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2455Sub2, "parameterControl0x2455Sub2");
             this.parameterControl0x2455Sub2.Name = "parameterControl0x2455Sub2";
             this.parameterControl0x2455Sub2.ParameterId = "I2455:2";
@@ -565,7 +564,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // 
             // parameterControl0x2454Sub2
             // 
-            this.parameterControl0x2454Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialogNormalLabelWidth;
+            this.parameterControl0x2454Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2454Sub2, "parameterControl0x2454Sub2");
             this.parameterControl0x2454Sub2.Name = "parameterControl0x2454Sub2";
             this.parameterControl0x2454Sub2.ParameterId = "I2454:2";
@@ -574,7 +573,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // parameterControl0x2455Sub1
             // 
             this.parameterControl0x2455Sub1.AllowEdit = false;
-            this.parameterControl0x2455Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialog;
+            this.parameterControl0x2455Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2455Sub1, "parameterControl0x2455Sub1");
             this.parameterControl0x2455Sub1.Name = "parameterControl0x2455Sub1";
             this.parameterControl0x2455Sub1.ParameterId = "I2455:1";
@@ -582,7 +581,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // 
             // parameterControl0x2454Sub1
             // 
-            this.parameterControl0x2454Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.InDialogNormalLabelWidth;
+            this.parameterControl0x2454Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2454Sub1, "parameterControl0x2454Sub1");
             this.parameterControl0x2454Sub1.Name = "parameterControl0x2454Sub1";
             this.parameterControl0x2454Sub1.ParameterId = "I2454:1";
