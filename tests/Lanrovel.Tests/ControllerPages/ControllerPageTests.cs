@@ -1,0 +1,162 @@
+namespace Lanrovel.Tests.ControllerPages
+{
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Action.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.ControllerPlatform.Gui;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.ParameterDialogs;
+    using Lanrovel.Model.Device;
+    using Lanrovel.ParameterDialogs.Devicec500.Basic;
+    using Lanrovel.ParameterDialogs.Devicec500.Communication;
+    using Lanrovel.Tests.CommonDialogs;
+    using Xunit;
+    using Defines = Lanrovel.ParameterDialogs.Devicec500.Defines;
+
+    /// <summary>
+    /// The c4xx/c5xx pages of part 015 in the Settings tab's container, over the simulated c520 (127.0.0.1:5005).
+    /// </summary>
+    public class ControllerPageTests
+    {
+        private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
+
+        private static IDevice Controller(bool connect)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "c520");
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (connect)
+            {
+                var connectionManager = SystemManager.GetService<IConnectionManager>();
+                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5005")).HasError);
+            }
+
+            return device;
+        }
+
+        private static ParameterDialogContainer SettingsTab(IDevice device, string page)
+        {
+            var container = new ParameterDialogContainer();
+            container.Initialize(device, null, Defines.GetParameterDialogs(device));
+            container.NavigateTo(page);
+            return container;
+        }
+
+        private static IParameter Parameter(IDevice device, string id) => Manager.GetParameter(device, ParameterId.FromIdString(id));
+
+        private static object Read(IDevice device, string id) => Manager.Read(Parameter(device, id)).ParameterValue.DeviceValue;
+
+        private static void Write(IDevice device, string id, object value) => Assert.False(Manager.Write(Manager.CreateParameterValue(Parameter(device, id), null, value)).HasError);
+
+        private static void Handle(object page, string handler, object sender) =>
+            page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new[] { sender, null });
+
+        [Fact]
+        public void TheTreeHoldsThePagesAndACommunicationLinkShowsItsPage ()
+        {
+            var device = Controller(connect: true);
+            using (var container = SettingsTab(device, "PdIdCommunication"))
+            {
+                var communication = (CommunicationControl)container.CurrentDialog;
+
+                Handle(communication, "linkLabel_LinkClicked", Ui.Field<LinkLabel>(communication, "linkLabelSwitchPort"));
+
+                Assert.True(Engineering.Device.ControllerPlatform.Gui.Defines.IsC5xx(device));
+                Assert.True(new[] { "PdIdBasicSetup", "PdIdSystemTime", "PdIdEngineeringPort", "PdIdSwitch", "PdIdSysLog", "PdIdProfinet", "PdIdOpcUaClient" }.All(container.ExistsDialog));
+                Assert.IsType<SwitchControl>(container.CurrentDialog);
+            }
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void TheSwitchRestartIsOfferedOnlyOnlineAndWritesOneTo2453Sub1 (bool online)
+        {
+            var device = Controller(online);
+            var actionManager = SystemManager.GetService<IActionManager>();
+            var level = actionManager.ExecutionLevel;
+            actionManager.ExecutionLevel = ActionManagerExecutionLevel.Manager;
+            try
+            {
+                if (online)
+                {
+                    Write(device, "I2453:1", 12);
+                }
+
+                using (var container = SettingsTab(device, "PdIdSwitch"))
+                {
+                    container.OnShowAddInControl();
+                    var page = (SwitchControl)container.CurrentDialog;
+                    var button = Ui.Field<Button>(page, "buttonRestartCurrentValues");
+                    var enabled = Ui.Until(() => button.Enabled);
+                    if (enabled)
+                    {
+                        Handle(page, "buttonRestartCurrentValues_Click", button);
+                    }
+
+                    container.OnHideAddInControl();
+
+                    Assert.Equal(online, enabled);
+                    Assert.Equal("Restart with current values", button.Text);
+                    if (online)
+                    {
+                        Assert.Equal(1, Read(device, "I2453:1"));
+                    }
+                }
+            }
+            finally
+            {
+                actionManager.ExecutionLevel = level;
+            }
+        }
+
+        [Fact]
+        public void TheCreditWarningShowsWhileTheCreditIsBelowTheNeededCredit ()
+        {
+            var device = Controller(connect: true);
+            Write(device, "I2012:2", 3);
+            Write(device, "I2013:2", 5);
+            using (var container = SettingsTab(device, "PdIdBasicSetup"))
+            using (var form = new Form { Controls = { container } })
+            {
+                form.Show();
+                container.OnShowAddInControl();
+                var warning = Ui.Field<PictureBox>((BasicControl)container.CurrentDialog, "pictureBoxWarningCredit");
+
+                var shown = Ui.Until(() => warning.Visible);
+                Write(device, "I2012:2", 5);
+                var hiddenAtEqualCredit = Ui.Until(() => !warning.Visible);
+                container.OnHideAddInControl();
+
+                Assert.True(shown);
+                Assert.True(hiddenAtEqualCredit);
+            }
+        }
+
+        [Fact]
+        public void AClientPasswordIsWrittenTo2477Sub101 ()
+        {
+            var device = Controller(connect: true);
+            using (var container = SettingsTab(device, "PdIdOpcUaClient"))
+            {
+                var page = (OpcUaClientControl)container.CurrentDialog;
+
+                Ui.Answer(
+                    () => Handle(page, "button0x2477Sub101_Click", null),
+                    form =>
+                    {
+                        Assert.IsType<GdsPasswordForm>(form);
+                        Ui.Field<TextBox>(form, "textBoxPassword").Text = "Client1!";
+                        Ui.Field<TextBox>(form, "textBoxConfirmation").Text = "Client1!";
+                    });
+
+                Assert.Equal("Client1!", Read(device, "I2477:101"));
+            }
+        }
+    }
+}
