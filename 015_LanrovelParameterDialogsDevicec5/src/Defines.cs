@@ -29,7 +29,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500
             {
                 Page("PdIdEngineeringPort", "Engineering port", typeof(EngineeringPortControl)),
                 ExistsParameter(device, new IndexId(0x2453, 0)) ? Page("PdIdSwitch", "Switch", typeof(SwitchControl)) : null,
-                //ExistsParameter(device, new IndexId(0x5910, 1)) ? Page("PdIdFirewall", "Firewall", typeof(FirewallControl)) : null,
+                ExistsParameter(device, new IndexId(0x5910, 1)) ? Page("PdIdFirewall", "Firewall", typeof(FirewallControl)) : null,
                 ExistsParameter(device, new IndexId(0x5914, 1)) ? Page("PdIdSysLog", "Syslog", typeof(SysLogControl)) : null,
                 Page(
                     "PdIdFieldbusSlave",

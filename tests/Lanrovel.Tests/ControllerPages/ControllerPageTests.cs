@@ -57,18 +57,18 @@ namespace Lanrovel.Tests.ControllerPages
             page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new[] { sender, null });
 
         [Fact]
-        public void TheTreeHoldsThePagesAndACommunicationLinkShowsItsPage ()
+        public void TheTreeHoldsThePagesAndTheFirewallLinkShowsTheFirewallPage ()
         {
             var device = Controller(connect: true);
             using (var container = SettingsTab(device, "PdIdCommunication"))
             {
                 var communication = (CommunicationControl)container.CurrentDialog;
 
-                Handle(communication, "linkLabel_LinkClicked", Ui.Field<LinkLabel>(communication, "linkLabelSwitchPort"));
+                Handle(communication, "linkLabel_LinkClicked", Ui.Field<LinkLabel>(communication, "linkLabelFirewall"));
 
                 Assert.True(Engineering.Device.ControllerPlatform.Gui.Defines.IsC5xx(device));
-                Assert.True(new[] { "PdIdBasicSetup", "PdIdSystemTime", "PdIdEngineeringPort", "PdIdSwitch", "PdIdSysLog", "PdIdProfinet", "PdIdOpcUaClient" }.All(container.ExistsDialog));
-                Assert.IsType<SwitchControl>(container.CurrentDialog);
+                Assert.True(new[] { "PdIdBasicSetup", "PdIdSystemTime", "PdIdEngineeringPort", "PdIdSwitch", "PdIdFirewall", "PdIdSysLog", "PdIdProfinet", "PdIdOpcUaClient" }.All(container.ExistsDialog));
+                Assert.IsType<FirewallControl>(container.CurrentDialog);
             }
         }
 
@@ -135,6 +135,28 @@ namespace Lanrovel.Tests.ControllerPages
 
                 Assert.True(shown);
                 Assert.True(hiddenAtEqualCredit);
+            }
+        }
+
+        [Fact]
+        public void AnActiveFirewallMarksAClientIpRangeWhoseEndIsBelowItsStart ()
+        {
+            var device = Controller(connect: true);
+            Write(device, "I5910:4", "10.0.0.9");
+            Write(device, "I5910:5", "10.0.0.1");
+            using (var container = SettingsTab(device, "PdIdFirewall"))
+            using (var form = new Form { Controls = { container } })
+            {
+                form.Show();
+                container.OnShowAddInControl();
+                var page = (FirewallControl)container.CurrentDialog;
+                var reversed = Ui.Field<PictureBox>(page, "pictureBoxIPrange2");
+                var ordered = Ui.Field<PictureBox>(page, "pictureBoxIPrange1");
+
+                var marked = Ui.Until(() => reversed.Visible && !ordered.Visible);
+                container.OnHideAddInControl();
+
+                Assert.True(marked);
             }
         }
 
