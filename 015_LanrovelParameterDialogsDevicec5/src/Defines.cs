@@ -37,7 +37,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500
                     typeof(FieldbusSlaveControl),
                     Page("PdIdProfinet", "PROFINET", typeof(ProfinetControl)),
                     Page("PdIdEtherCat", "EtherCAT", typeof(EtherCatControl))),
-                //Page("PdIdEtherCatMaster", "EtherCAT master", typeof(EtherCatMasterControl)),
+                Page("PdIdEtherCatMaster", "EtherCAT master", typeof(EtherCatMasterControl)),
                 Page("PdIdOpcUaServer", "OPC UA server", typeof(OpcUaServerControl)),
                 Page("PdIdOpcUaClient", "OPC UA client", typeof(OpcUaClientControl)),
                 Page("PdIdOpcUaPubSub", "OPC UA PubSub", typeof(OpcUaPubSubControl)),

@@ -1,3 +1,4 @@
+using Lanrovel.Engineering;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui.Wpf.View;
@@ -6,6 +7,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.GuiToolbox;
+using Lanrovel.Model.Device;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -161,6 +161,42 @@ namespace Lanrovel.Tests.ControllerPages
         }
 
         [Fact]
+        public void ClearingAllCountersOfTheMasterWritesThreeTo5850Sub2 ()
+        {
+            var device = Controller(connect: true);
+            Write(device, "I5850:2", 12);
+            using (var container = SettingsTab(device, "PdIdEtherCatMaster"))
+            {
+                var page = (EtherCatMasterControl)container.CurrentDialog;
+                var button = Ui.Field<Button>(page, "buttonClearAllCounters");
+
+                Handle(page, "buttonClearAllCounters_Click", button);
+
+                Assert.Equal("Reset all counters", button.Text);
+                Assert.True(Ui.Until(() => 3.Equals(Read(device, "I5850:2"))));
+            }
+        }
+
+        [Fact]
+        public void NextShowsTheDiagnosisOfTheNextSlaveAndPreviousWrapsToTheLast ()
+        {
+            var device = Controller(connect: true);
+            using (var container = SettingsTab(device, "PdIdEtherCatMaster"))
+            {
+                var page = (EtherCatMasterControl)container.CurrentDialog;
+                Panel Slave(int number) => Ui.Field<Panel>(page, "panelSlave" + number);
+
+                Handle(page, "buttonNext_Click", null);
+                var second = Slave(2).Visible && !Slave(1).Visible;
+                Handle(page, "buttonPrevious_Click", null);
+                Handle(page, "buttonPrevious_Click", null);
+
+                Assert.True(second);
+                Assert.True(Slave(4).Visible && !Slave(1).Visible && !Slave(2).Visible);
+            }
+        }
+
+        [Fact]
         public void AClientPasswordIsWrittenTo2477Sub101 ()
         {
             var device = Controller(connect: true);
