@@ -5,6 +5,8 @@ namespace Lanrovel.Tests.ControllerPages
     using System.Windows.Forms;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Action.Contracts.Services;
+    using Lanrovel.Engineering.AddInManagement;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.ControllerPlatform.Gui;
     using Lanrovel.Engineering.Device.Contracts.Services;
@@ -12,11 +14,11 @@ namespace Lanrovel.Tests.ControllerPages
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Model.Device;
+    using Lanrovel.ParameterDialogs.Devicec500;
     using Lanrovel.ParameterDialogs.Devicec500.Basic;
     using Lanrovel.ParameterDialogs.Devicec500.Communication;
     using Lanrovel.Tests.CommonDialogs;
     using Xunit;
-    using Defines = Lanrovel.ParameterDialogs.Devicec500.Defines;
 
     /// <summary>
     /// The c4xx/c5xx pages of part 015 in the Settings tab's container, over the simulated c520 (127.0.0.1:5005).
@@ -39,10 +41,12 @@ namespace Lanrovel.Tests.ControllerPages
             return device;
         }
 
+        private static AddInManager AddIns => (AddInManager)SystemManager.GetService<IAddInManager>();
+
         private static ParameterDialogContainer SettingsTab(IDevice device, string page)
         {
-            var container = new ParameterDialogContainer();
-            container.Initialize(device, null, Defines.GetParameterDialogs(device));
+            var description = AddIns.GetControlDescriptions(device).Single(d => d.Id == SettingsAddIn.SettingsControlId);
+            var container = (ParameterDialogContainer)description.AddIn.GetControl(description, device);
             container.NavigateTo(page);
             return container;
         }
@@ -66,7 +70,7 @@ namespace Lanrovel.Tests.ControllerPages
 
                 Handle(communication, "linkLabel_LinkClicked", Ui.Field<LinkLabel>(communication, "linkLabelFirewall"));
 
-                Assert.True(Engineering.Device.ControllerPlatform.Gui.Defines.IsC5xx(device));
+                Assert.DoesNotContain(AddIns.GetControlDescriptions(Controls.Drive.Connect()), d => d.AddIn is SettingsAddIn);
                 Assert.True(new[] { "PdIdBasicSetup", "PdIdSystemTime", "PdIdEngineeringPort", "PdIdSwitch", "PdIdFirewall", "PdIdSysLog", "PdIdProfinet", "PdIdOpcUaClient" }.All(container.ExistsDialog));
                 Assert.IsType<FirewallControl>(container.CurrentDialog);
             }
