@@ -143,6 +143,22 @@ namespace Lanrovel.Tests.ControllerPages
         }
 
         [Fact]
+        public void TheProfinetStopWritesFiveTo2380Sub0 ()
+        {
+            var device = Controller(connect: true);
+            Write(device, "I2380:0", 12);
+            using (var container = SettingsTab(device, "PdIdProfinet"))
+            {
+                var page = (ProfinetControl)container.CurrentDialog;
+
+                Handle(page, "buttonStopCommunication_Click", null);
+
+                Assert.Equal("Stop communication", Ui.Field<Button>(page, "buttonStopCommunication").Text);
+                Assert.Equal(5, Read(device, "I2380:0"));
+            }
+        }
+
+        [Fact]
         public void AnActiveFirewallMarksAClientIpRangeWhoseEndIsBelowItsStart ()
         {
             var device = Controller(connect: true);
