@@ -1,10 +1,13 @@
 // Stands in for FTD2XX_NET.FTDI, FTDI's D2XX .NET wrapper, which is not served here: the USB adapter of the 8400
 // boot loader. The devices it reaches are the simulated ones that are attached (FTDI.Attach); a write hands the
-// bytes to the device, whose answer waits in the receive buffer for the reads.
+// bytes to the device, whose answer waits in the receive buffer for the reads. The 8400 boot loaders named in
+// FTD2XX_NET.xml beside the assembly (<Adapters><BootLoader8400 serialNumber="..." /></Adapters>) are attached at start.
 namespace FTD2XX_NET
 {
     using System;
     using System.Collections.Generic;
+    using System.IO;
+    using System.Xml.Linq;
 
     /// <summary>
     /// An FTDI USB adapter.
@@ -14,6 +17,18 @@ namespace FTD2XX_NET
         private static readonly Dictionary<string, IFtdiDevice> Devices = new Dictionary<string, IFtdiDevice>();
         private readonly List<byte> receiveBuffer = new List<byte>();
         private IFtdiDevice device;
+
+        static FTDI()
+        {
+            var settings = Path.Combine(Path.GetDirectoryName(new Uri(typeof(FTDI).Assembly.CodeBase).LocalPath), "FTD2XX_NET.xml");
+            if (File.Exists(settings))
+            {
+                foreach (var element in XDocument.Load(settings).Root.Elements("BootLoader8400"))
+                {
+                    Attach(new BootLoader8400((string)element.Attribute("serialNumber")));
+                }
+            }
+        }
 
         /// <summary>
         /// The status of an adapter call.

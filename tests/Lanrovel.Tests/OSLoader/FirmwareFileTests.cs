@@ -3,7 +3,6 @@ namespace Lanrovel.Tests.OSLoader
     using System;
     using System.IO;
     using System.Linq;
-    using System.Text;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Firmware.Contracts.Model;
     using Lanrovel.Engineering.Firmware.Contracts.Services;
@@ -27,37 +26,7 @@ namespace Lanrovel.Tests.OSLoader
 
         public void Dispose () => Directory.Delete(this.folder, true);
 
-        /// <summary>
-        /// Writes an 8400 lfw file whose extended comment lists one image for controller 1 and one for controller 2.
-        /// </summary>
-        private string Write8400Lfw (string tag)
-        {
-            var comment = Encoding.ASCII.GetBytes("E84AVS01.02.03.04" + tag + ";4099;0002;"
-                + "001;00000003;00000000;0000000000;" + "001;00000002;00000000;0000000000;" + "test build");
-            var header = new MemoryStream();
-            var writer = new BinaryWriter(header);
-            writer.Write(Encoding.ASCII.GetBytes("LFW1"));
-            writer.Write(0u);
-            writer.Write((uint)TargetType.Target8400);
-            writer.Write(1);
-            writer.Write(7);
-            foreach (var text in new[] { "E84AVS", "E8_EY_4", "StateLine", "01.02", "01.02.03.04", "A", "B", "2024-01-01" })
-            {
-                writer.Write((ushort)text.Length);
-                writer.Write(Encoding.ASCII.GetBytes(text));
-            }
-
-            writer.Write((ushort)comment.Length);
-            writer.Write(comment);
-            writer.Write(new byte[] { 1, 2, 3, 9, 8 });
-            var data = header.ToArray();
-            BitConverter.GetBytes((uint)(data.Length - 5)).CopyTo(data, 4);
-            var file = Path.Combine(this.folder, "fw8400.lfw");
-            File.WriteAllBytes(file, data);
-            File.WriteAllText(Path.Combine(this.folder, "fw8400.xml"),
-                "<LfwConfig ConfigType=\"8400\"><Displaytext>8400 StateLine</Displaytext><SupportsEthernetDownload>1</SupportsEthernetDownload></LfwConfig>");
-            return file;
-        }
+        private string Write8400Lfw (string tag) => TestLfw.Write(this.folder, "fw8400", TargetType.Target8400, TestLfw.Comment8400.Replace("8400 Bin-File-Info", tag), new byte[] { 1, 2, 3, 9, 8 }, TestLfw.Xml8400);
 
         [Fact]
         public void An8400LfwGivesItsControllersImagesAndAnFtpDownload ()

@@ -1,0 +1,64 @@
+namespace Lanrovel.Tests.OSLoader
+{
+    using System;
+    using System.IO;
+    using System.Linq;
+    using System.Text;
+    using FTD2XX_NET;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Firmware.Contracts.Model;
+    using Xunit;
+    using Program = Lanrovel.OSLoader.Program;
+
+    /// <summary>
+    /// The OS Loader's batch runs: a test lfw downloaded by the strategy that the command line and the firmware select.
+    /// </summary>
+    public class BatchDownloadTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "lfw" + Guid.NewGuid().ToString("N"));
+
+        public BatchDownloadTests ()
+        {
+            StartedProgram.Start();
+            Program.RegisterFirmware(new EngineeringModulesContainer());
+            Program.RegisterCommandLineParsers();
+            Directory.CreateDirectory(this.folder);
+        }
+
+        public void Dispose () => Directory.Delete(this.folder, true);
+
+        private int Run (string commandLine) => Program.RunBatch(("OSLoader.exe " + commandLine + " " + Path.Combine(this.folder, "log.txt")).Split(' '));
+
+        [Fact]
+        public void AnIX00FirmwareIsCopiedToTheTargetFolder ()
+        {
+            File.WriteAllBytes(Path.Combine(this.folder, "fw.bin"), new byte[] { 5, 6, 7 });
+            var bin = new MemoryStream();
+            var writer = new BinaryWriter(bin);
+            writer.Write(Encoding.ASCII.GetBytes("767FA800-6EB5-46CB-A30B-DC30DE9F39B5"));
+            writer.Write(1);
+            writer.Write((ushort)0);
+            writer.Write(6);
+            writer.Write(Encoding.ASCII.GetBytes("fw.bin"));
+            var lfw = TestLfw.Write(this.folder, "fwi950", TargetType.TargetiX00, string.Empty, bin.ToArray(), "<LfwConfig><Displaytext>i950</Displaytext></LfwConfig>");
+            var media = Path.Combine(this.folder, "media");
+
+            Assert.Equal(0, this.Run("/I900BATCH " + lfw + " TargetDir=" + media));
+            Assert.Equal(new byte[] { 5, 6, 7 }, File.ReadAllBytes(Path.Combine(media, "fw.bin")));
+        }
+
+        [Fact]
+        public void An8400FirmwareIsProgrammedThroughTheBootLoader ()
+        {
+            var bootLoader = new BootLoader8400("TEST8400");
+            FTDI.Attach(bootLoader);
+            var lfw = TestLfw.Write(this.folder, "fw8400", TargetType.Target8400, TestLfw.Comment8400, new byte[] { 1, 2, 3, 9, 8 }, TestLfw.Xml8400);
+
+            Assert.Equal(0, this.Run("/I300BATCH " + lfw + " TEST8400 9600 115200"));
+            Assert.Equal(new byte[] { 1, 2, 3 }, bootLoader.GetFlash(0, false));
+            Assert.Equal(new byte[] { 9, 8 }, bootLoader.GetFlash(0, true));
+            Assert.True(bootLoader.Restarted);
+            Assert.Equal(5, this.Run("/I300BATCH " + lfw + " NOADAPTER 9600 115200"));
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace Lanrovel.Tests.OSLoader
+{
+    using System;
+    using System.IO;
+    using System.Text;
+    using Lanrovel.Engineering.Firmware.Contracts.Model;
+
+    /// <summary>
+    /// Writes test lfw files (binary form, see part 007's LfwFile) with their description beside them.
+    /// </summary>
+    internal static class TestLfw
+    {
+        /// <summary>
+        /// The 8400's extended comment: one image for controller 1 (3 bytes), one for controller 2 (2 bytes).
+        /// </summary>
+        public const string Comment8400 = "E84AVS01.02.03.048400 Bin-File-Info;4099;0002;001;00000003;00000000;0000000000;001;00000002;00000000;0000000000;test build";
+
+        /// <summary>
+        /// The description of an 8400 firmware that also downloads over Ethernet.
+        /// </summary>
+        public const string Xml8400 = "<LfwConfig ConfigType=\"8400\"><Displaytext>8400 StateLine</Displaytext><SupportsEthernetDownload>1</SupportsEthernetDownload></LfwConfig>";
+
+        /// <summary>
+        /// Writes name.lfw and name.xml into the folder; returns the lfw file's path.
+        /// </summary>
+        public static string Write (string folder, string name, TargetType target, string comment, byte[] bin, string xml)
+        {
+            var header = new MemoryStream();
+            var writer = new BinaryWriter(header);
+            writer.Write(Encoding.ASCII.GetBytes("LFW1"));
+            writer.Write(0u);
+            writer.Write((uint)target);
+            writer.Write(1);
+            writer.Write(7);
+            foreach (var text in new[] { "E84AVS", "E8_EY_4", "StateLine", "01.02", "01.02.03.04", "A", "B", "2024-01-01", comment })
+            {
+                writer.Write((ushort)Encoding.ASCII.GetByteCount(text));
+                writer.Write(Encoding.ASCII.GetBytes(text));
+            }
+
+            var size = (uint)header.Length;
+            writer.Write(bin);
+            var data = header.ToArray();
+            BitConverter.GetBytes(size).CopyTo(data, 4);
+            var file = Path.Combine(folder, name + ".lfw");
+            File.WriteAllBytes(file, data);
+            File.WriteAllText(Path.Combine(folder, name + ".xml"), xml);
+            return file;
+        }
+    }
+}
