@@ -35,7 +35,7 @@ namespace Lanrovel.OSLoader
             Application.SetCompatibleTextRenderingDefault(false);
             TracingStartUp.InitializeTracing(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory));
 
-            var main = new Main();
+            var main = CreateWizard();
             var modules = SystemManager.Initialize(main);
             Register(modules);
             SystemManager.Startup();
@@ -48,6 +48,7 @@ namespace Lanrovel.OSLoader
             }
             else
             {
+                FirmwareLoaderStartUp.LogFile = new OldStyleLogFile(null, false);
                 SystemManager.OnProgramInitialized(main);
                 Application.Run(main);
                 exitCode = (int)SystemManager.ExitCode;
@@ -55,6 +56,16 @@ namespace Lanrovel.OSLoader
 
             SystemManager.RemoveTemporaryDirectory();
             return exitCode;
+        }
+
+        /// <summary>
+        /// Creates the wizard form with its pages: the firmware (from the sub-folders of the folder "Firmware" beside
+        /// the program and the installed firmware packages), the connection to the device and the download.
+        /// </summary>
+        internal static Main CreateWizard ()
+        {
+            var firmwareFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Firmware");
+            return new Main(new SelectFirmware(new[] { firmwareFolder }), new ConnectDevice(), new DownloadFirmware());
         }
 
         /// <summary>
@@ -137,23 +148,7 @@ namespace Lanrovel.OSLoader
 
             using (strategy)
             {
-                bool connected;
-                switch (strategy)
-                {
-                    case IFirmwareDownloadConnectRemovableMediaData media:
-                        connected = media.Connect(firmware, new DirectoryInfo(parser.CommunicationDefine), parser.CommunicationDefine, true, false);
-                        break;
-                    case IFirmwareDownloadConnect8400 bootLoader:
-                        connected = bootLoader.Connect(parser.CommunicationDefine);
-                        break;
-                    case IFirmwareDownloadTransferConnect transfer:
-                        connected = !transfer.Connect(CommunicationHelper.ElementalCommunicationDefine(parser.CommunicationType), parser.CommunicationDefine, null, parser.FtpUser, null, null, parser.UserIdentity).HasError;
-                        break;
-                    default:
-                        connected = false;
-                        break;
-                }
-
+                var connected = DownloadFirmware.Connect(strategy, firmware, parser.CommunicationType, parser.CommunicationDefine, parser.FtpUser, parser.UserIdentity);
                 var timeouts = CommunicationHelper.GetTimeouts(firmware, SystemManager.GetService<IConfiguration>());
                 return connected && strategy.Download(firmware, timeouts, parser.UserIdentity) ? 0 : 5;
             }

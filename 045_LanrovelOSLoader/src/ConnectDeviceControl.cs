@@ -11,7 +11,8 @@ namespace Lanrovel.OSLoader
 
     /// <summary>
     /// The page that connects to the device: it reads the firmware's version codes from the device at each
-    /// connection id and checks that the firmware suits it; Next shows once a device passes.
+    /// connection id and checks that the firmware suits it; Next shows once a device passes, or at once when the
+    /// download needs no parameter channel (a removable medium, the boot loader).
     /// </summary>
     internal class ConnectDeviceControl : UserControl
     {
@@ -48,6 +49,16 @@ namespace Lanrovel.OSLoader
             var provider = SystemManager.GetService<IFirmwareProvider>();
             var channelNames = provider.GetCommunicationChannelName(firmware, downloadConnection);
             var codes = provider.GetVersionCodeSequence(firmware, downloadConnection);
+            var strategy = CommunicationHelper.GetFirmwareDownloadStrategy(firmware, downloadConnection, provider);
+            var bootLoader = strategy?.UsesBootLoaderCommunication ?? false;
+            strategy?.Dispose();
+            if (channelNames.Count == 0 || bootLoader)
+            {
+                // A removable medium or the boot loader has no parameter channel: the download connects itself.
+                this.connectedId = connectionIds?.FirstOrDefault()?.Id;
+                connectionIds = null;
+            }
+
             foreach (var id in connectionIds ?? new List<ConnectionId>())
             {
                 var sequence = CommunicationHelper.EvalCodeSequence(channelNames, id.Id, codes, FirmwareLoaderStartUp.LogFile, this.entry.UserIdentity);

@@ -9,7 +9,7 @@ namespace Lanrovel.OSLoader
 
     /// <summary>
     /// The wizard form of the OS Loader: it leads through its pages (choose the firmware, connect, download) and
-    /// shows in its status bar what the pages are busy with.
+    /// shows in its status bar what the pages are busy with. The first page shows when the form is loaded.
     /// </summary>
     public class Main : Form, IWizardController, IMyWizardControllerEx, IStatusBarSetter
     {
@@ -35,10 +35,6 @@ namespace Lanrovel.OSLoader
             this.wizard.StartVisible = false;
             this.wizard.Initialize(this);
             this.wizard.SetNavigation(this.pages.Select(p => p.NavigationText).ToList(), 0);
-            if (this.pages.Count > 0)
-            {
-                this.ShowPage(0);
-            }
         }
 
         /// <summary>
@@ -125,6 +121,18 @@ namespace Lanrovel.OSLoader
             }
         }
 
+        /// <summary>
+        /// Shows the first page when the form is loaded: its pages use the program's services.
+        /// </summary>
+        protected override void OnLoad (System.EventArgs e)
+        {
+            base.OnLoad(e);
+            if (this.pages.Count > 0)
+            {
+                this.ShowPage(0);
+            }
+        }
+
         private void MoveTo (int index, bool next)
         {
             if (index < 0 || index >= this.pages.Count)
@@ -136,13 +144,15 @@ namespace Lanrovel.OSLoader
             if (current is IMyWizardEntry currentEntry)
             {
                 currentEntry.Next = next;
-                if (this.pages[index] is IMyWizardEntry nextEntry)
-                {
-                    CopyData(currentEntry, nextEntry);
-                }
             }
 
+            // A page keeps its data in BeforeHide, so the data is handed on after it.
             current.BeforeHide();
+            if (current is IMyWizardEntry from && this.pages[index] is IMyWizardEntry to)
+            {
+                CopyData(from, to);
+            }
+
             current.AfterHide();
             this.ShowPage(index);
         }

@@ -231,5 +231,23 @@ namespace Lanrovel.OSLoader.Properties {
                 return ResourceManager.GetString("Wizard_Page_Establish_connection", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Select firmware.
+        /// </summary>
+        internal static string Wizard_Page_Select_firmware {
+            get {
+                return ResourceManager.GetString("Wizard_Page_Select_firmware", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Download firmware.
+        /// </summary>
+        internal static string Wizard_Page_Download_firmware {
+            get {
+                return ResourceManager.GetString("Wizard_Page_Download_firmware", resourceCulture);
+            }
+        }
     }
 }
