@@ -2,6 +2,7 @@ namespace Lanrovel.OSLoader
 {
     using System;
     using System.Collections.Generic;
+    using System.Configuration;
     using System.IO;
     using System.Linq;
     using System.Reflection;
@@ -119,7 +120,8 @@ namespace Lanrovel.OSLoader
         /// Validates the batch arguments with the parser of the command in args[1]; when they are valid, downloads the
         /// parser's firmware file over its communication. Returns the parser's exit code when it is not 0 (2 when no
         /// parser knows the command), 4 when the file gives no firmware or no download strategy suits it, 5 when the
-        /// connection or the download fails, else 0.
+        /// connection or the download fails, else 0. A bare IP address gets the port of the setting
+        /// Lanrovel.OSLoader.DevicePort, where one is given.
         /// </summary>
         /// <param name="args">The command line, the program's path first.</param>
         internal static int RunBatch (string[] args)
@@ -146,9 +148,17 @@ namespace Lanrovel.OSLoader
                 return 4;
             }
 
+            // The parsers take a bare IP address; the setting Lanrovel.OSLoader.DevicePort, where given, adds the port.
+            var address = parser.CommunicationDefine;
+            var port = ConfigurationManager.AppSettings["Lanrovel.OSLoader.DevicePort"];
+            if (!string.IsNullOrEmpty(port) && CommunicationHelper.IsValidIp(address))
+            {
+                address += ":" + port;
+            }
+
             using (strategy)
             {
-                var connected = DownloadFirmware.Connect(strategy, firmware, parser.CommunicationType, parser.CommunicationDefine, parser.FtpUser, parser.UserIdentity);
+                var connected = DownloadFirmware.Connect(strategy, firmware, parser.CommunicationType, address, parser.FtpUser, parser.UserIdentity);
                 var timeouts = CommunicationHelper.GetTimeouts(firmware, SystemManager.GetService<IConfiguration>());
                 return connected && strategy.Download(firmware, timeouts, parser.UserIdentity) ? 0 : 5;
             }

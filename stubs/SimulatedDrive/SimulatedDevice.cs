@@ -5,6 +5,7 @@ namespace SimulatedDrive
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.Linq;
 
     /// <summary>
     /// A simulated drive at an address on this machine.
@@ -12,6 +13,7 @@ namespace SimulatedDrive
     public class SimulatedDevice
     {
         private readonly Dictionary<Tuple<int, int>, SimulatedObject> objects = new Dictionary<Tuple<int, int>, SimulatedObject>();
+        private readonly Dictionary<Tuple<int, int>, Queue<int>> programming = new Dictionary<Tuple<int, int>, Queue<int>>();
 
         /// <summary>
         /// Creates a drive.
@@ -44,6 +46,15 @@ namespace SimulatedDrive
         }
 
         /// <summary>
+        /// Makes an object the drive's internal programming of an uploaded firmware: a write of 1 starts it, and
+        /// the reads that follow give its progress 20, 40, 60, 80, 100, then 0 when it is done.
+        /// </summary>
+        public void AddProgramming(int index, int subIndex)
+        {
+            this.programming[Tuple.Create(index, subIndex)] = new Queue<int>();
+        }
+
+        /// <summary>
         /// Reads an object: its value, or the drive's error.
         /// </summary>
         public object Read(int index, int subIndex, out SimulatedDriveError error)
@@ -55,6 +66,11 @@ namespace SimulatedDrive
                 {
                     error = new SimulatedDriveError(SimulatedDriveError.ObjectDoesNotExist, "Object does not exist.");
                     return null;
+                }
+
+                if (this.programming.TryGetValue(Tuple.Create(index, subIndex), out Queue<int> steps) && steps.Count > 0)
+                {
+                    entry.Value = Convert.ChangeType(steps.Dequeue(), entry.DataType, CultureInfo.InvariantCulture);
                 }
 
                 return entry.Value;
@@ -80,6 +96,10 @@ namespace SimulatedDrive
                 try
                 {
                     entry.Value = entry.DataType == typeof(object) ? value : Convert.ChangeType(value, entry.DataType, CultureInfo.InvariantCulture);
+                    if (this.programming.TryGetValue(Tuple.Create(index, subIndex), out Queue<int> steps) && Convert.ToInt32(entry.Value, CultureInfo.InvariantCulture) == 1)
+                    {
+                        new[] { 20, 40, 60, 80, 100, 0 }.ToList().ForEach(steps.Enqueue);
+                    }
                 }
                 catch (Exception exception) when (exception is InvalidCastException || exception is FormatException || exception is OverflowException)
                 {

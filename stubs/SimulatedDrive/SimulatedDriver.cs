@@ -4,6 +4,7 @@ namespace SimulatedDrive
 {
     using System;
     using System.Collections.Generic;
+    using System.Configuration;
     using System.Globalization;
     using System.IO;
     using System.Linq;
@@ -40,7 +41,8 @@ namespace SimulatedDrive
         public SimulatedDriver(string settingsFile)
         {
             this.settingsFile = settingsFile;
-            this.Name = (string)XDocument.Load(settingsFile).Root.Attribute("channel");
+            // A program may reach the drives under the channel name it expects (app setting SimulatedDrive.Channel).
+            this.Name = ConfigurationManager.AppSettings["SimulatedDrive.Channel"] ?? (string)XDocument.Load(settingsFile).Root.Attribute("channel");
         }
 
         /// <inheritdoc/>
@@ -192,6 +194,10 @@ namespace SimulatedDrive
                 string value = (string)entry.Attribute("value");
                 device.Add(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")), dataType,
                     dataType == typeof(byte[]) ? ParseBytes(value) : Convert.ChangeType(value, dataType, CultureInfo.InvariantCulture), (bool)entry.Attribute("readOnly"));
+                if ((bool?)entry.Attribute("programming") == true)
+                {
+                    device.AddProgramming(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")));
+                }
             }
 
             return device;

@@ -1,12 +1,14 @@
 namespace Lanrovel.Tests.OSLoader
 {
     using System;
+    using System.Diagnostics;
     using System.IO;
     using System.Linq;
     using System.Text;
     using FTD2XX_NET;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Firmware.Contracts.Model;
+    using Lanrovel.OSLoader;
     using Xunit;
     using Program = Lanrovel.OSLoader.Program;
 
@@ -45,6 +47,29 @@ namespace Lanrovel.Tests.OSLoader
 
             Assert.Equal(0, this.Run("/I900BATCH " + lfw + " TargetDir=" + media));
             Assert.Equal(new byte[] { 5, 6, 7 }, File.ReadAllBytes(Path.Combine(media, "fw.bin")));
+        }
+
+        /// <summary>
+        /// The started OS Loader (its own process and App.config: the simulated drives under the channel "Ethernet NRT",
+        /// the port 5002 of the simulated 8400 added to the bare IP address) uploads the firmware by FTP, then starts
+        /// and follows the drive's internal programming.
+        /// </summary>
+        [Fact]
+        public void TheOSLoaderDownloadsAn8400FirmwareByFtp ()
+        {
+            var lfw = TestLfw.Write(this.folder, "fw8400", TargetType.Target8400, TestLfw.Comment8400, new byte[] { 1, 2, 3, 9, 8 }, TestLfw.Xml8400);
+            var log = Path.Combine(this.folder, "log.txt");
+            var start = new ProcessStartInfo("mono", string.Join(" ", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OSLoader.exe"), "/I300BATCH", lfw, "127.0.0.1", "user", "password", log)) { UseShellExecute = false };
+
+            using (var process = Process.Start(start))
+            {
+                Assert.True(process.WaitForExit(60000));
+                Assert.True(process.ExitCode == 0, File.Exists(log) ? File.ReadAllText(log) : "exit code " + process.ExitCode);
+            }
+
+            var uploaded = CommunicationHelper.ReadBinaryFileOnFtpServer(new Uri("ftp://127.0.0.1:5002/FwLoaderFirmware.lfw"), "user", "password");
+            Assert.True(uploaded.Success, uploaded.EthernetExceptionText);
+            Assert.Equal(new byte[] { 1, 2, 3, 9, 8 }, uploaded.DataBuffer.Skip(uploaded.DataBuffer.Length - 5));
         }
 
         [Fact]
