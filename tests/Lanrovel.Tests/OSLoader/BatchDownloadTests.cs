@@ -52,11 +52,13 @@ namespace Lanrovel.Tests.OSLoader
         /// <summary>
         /// The started OS Loader (its own process and App.config: the simulated drives under the channel "Ethernet NRT",
         /// the port 5002 of the simulated 8400 added to the bare IP address) uploads the firmware by FTP, then starts
-        /// and follows the drive's internal programming.
+        /// and follows the drive's internal programming. The simulated drives of this process serve FTP once their
+        /// channel is open.
         /// </summary>
         [Fact]
         public void TheOSLoaderDownloadsAn8400FirmwareByFtp ()
         {
+            Assert.True(CommunicationHelper.OpenConnection("Simulated drives", "127.0.0.1:5002", out _));
             var lfw = TestLfw.Write(this.folder, "fw8400", TargetType.Target8400, TestLfw.Comment8400, new byte[] { 1, 2, 3, 9, 8 }, TestLfw.Xml8400);
             var log = Path.Combine(this.folder, "log.txt");
             var start = new ProcessStartInfo("mono", string.Join(" ", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OSLoader.exe"), "/I300BATCH", lfw, "127.0.0.1", "user", "password", log)) { UseShellExecute = false };
