@@ -130,7 +130,8 @@ namespace Lanrovel.OSLoader
 
         /// <summary>
         /// Connects a download strategy by its kind: a removable medium to the folder, the 8400 boot loader to the USB
-        /// adapter of the serial number, a file transfer to the address.
+        /// adapter of the serial number, a file transfer to the address (by the whole download connection, e.g.
+        /// Controller_FTP).
         /// </summary>
         /// <param name="strategy">The download strategy.</param>
         /// <param name="firmware">The firmware to download.</param>
@@ -148,7 +149,7 @@ namespace Lanrovel.OSLoader
                 case IFirmwareDownloadConnect8400 bootLoader:
                     return bootLoader.Connect(address);
                 case IFirmwareDownloadTransferConnect transfer:
-                    return !transfer.Connect(CommunicationHelper.ElementalCommunicationDefine(downloadConnection), address, null, user, null, null, userIdentity).HasError;
+                    return !transfer.Connect(downloadConnection, address, null, user, null, null, userIdentity).HasError;
                 default:
                     return false;
             }
