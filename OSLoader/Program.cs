@@ -2,6 +2,7 @@ namespace Lanrovel.OSLoader
 {
     using System;
     using System.Collections.Generic;
+    using System.Configuration;
     using System.IO;
     using System.Linq;
     using System.Reflection;
@@ -35,7 +36,7 @@ namespace Lanrovel.OSLoader
             Application.SetCompatibleTextRenderingDefault(false);
             TracingStartUp.InitializeTracing(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory));
 
-            var main = new Main();
+            var main = CreateWizard();
             var modules = SystemManager.Initialize(main);
             Register(modules);
             SystemManager.Startup();
@@ -48,6 +49,7 @@ namespace Lanrovel.OSLoader
             }
             else
             {
+                FirmwareLoaderStartUp.LogFile = new OldStyleLogFile(null, false);
                 SystemManager.OnProgramInitialized(main);
                 Application.Run(main);
                 exitCode = (int)SystemManager.ExitCode;
@@ -55,6 +57,16 @@ namespace Lanrovel.OSLoader
 
             SystemManager.RemoveTemporaryDirectory();
             return exitCode;
+        }
+
+        /// <summary>
+        /// Creates the wizard form with its pages: the firmware (from the sub-folders of the folder "Firmware" beside
+        /// the program and the installed firmware packages), the connection to the device and the download.
+        /// </summary>
+        internal static Main CreateWizard ()
+        {
+            var firmwareFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Firmware");
+            return new Main(new SelectFirmware(new[] { firmwareFolder }), new ConnectDevice(), new DownloadFirmware());
         }
 
         /// <summary>
@@ -108,7 +120,8 @@ namespace Lanrovel.OSLoader
         /// Validates the batch arguments with the parser of the command in args[1]; when they are valid, downloads the
         /// parser's firmware file over its communication. Returns the parser's exit code when it is not 0 (2 when no
         /// parser knows the command), 4 when the file gives no firmware or no download strategy suits it, 5 when the
-        /// connection or the download fails, else 0.
+        /// connection or the download fails, else 0. A bare IP address gets the port of the setting
+        /// Lanrovel.OSLoader.DevicePort, where one is given.
         /// </summary>
         /// <param name="args">The command line, the program's path first.</param>
         internal static int RunBatch (string[] args)
@@ -135,25 +148,17 @@ namespace Lanrovel.OSLoader
                 return 4;
             }
 
+            // The parsers take a bare IP address; the setting Lanrovel.OSLoader.DevicePort, where given, adds the port.
+            var address = parser.CommunicationDefine;
+            var port = ConfigurationManager.AppSettings["Lanrovel.OSLoader.DevicePort"];
+            if (!string.IsNullOrEmpty(port) && CommunicationHelper.IsValidIp(address))
+            {
+                address += ":" + port;
+            }
+
             using (strategy)
             {
-                bool connected;
-                switch (strategy)
-                {
-                    case IFirmwareDownloadConnectRemovableMediaData media:
-                        connected = media.Connect(firmware, new DirectoryInfo(parser.CommunicationDefine), parser.CommunicationDefine, true, false);
-                        break;
-                    case IFirmwareDownloadConnect8400 bootLoader:
-                        connected = bootLoader.Connect(parser.CommunicationDefine);
-                        break;
-                    case IFirmwareDownloadTransferConnect transfer:
-                        connected = !transfer.Connect(CommunicationHelper.ElementalCommunicationDefine(parser.CommunicationType), parser.CommunicationDefine, null, parser.FtpUser, null, null, parser.UserIdentity).HasError;
-                        break;
-                    default:
-                        connected = false;
-                        break;
-                }
-
+                var connected = DownloadFirmware.Connect(strategy, firmware, parser.CommunicationType, address, parser.FtpUser, parser.UserIdentity);
                 var timeouts = CommunicationHelper.GetTimeouts(firmware, SystemManager.GetService<IConfiguration>());
                 return connected && strategy.Download(firmware, timeouts, parser.UserIdentity) ? 0 : 5;
             }
