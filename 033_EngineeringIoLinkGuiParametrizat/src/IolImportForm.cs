@@ -766,7 +766,7 @@ namespace Engineering.IoLink.Gui.Parametrization
             this.Error = error;
         }
 
-        public IoLinkParameterResult(IoLinkParameterValue parameterValue, Object error) : base()
+        public IoLinkParameterResult(IoLinkParameterValue parameterValue, Object error = null) : base()
         {
             this.Parameter = parameterValue?.Parameter;
             this.ParameterValue = parameterValue;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using Engineering.IoLink.DataAccess;
-using Engineering.IoLink.Gui.Common;
 using Lanrovel.Engineering.IoLink.Contracts.Model;
 
 namespace Engineering.IoLink.Gui.Parametrization

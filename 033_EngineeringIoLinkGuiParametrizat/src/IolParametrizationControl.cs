@@ -361,7 +361,7 @@ namespace Engineering.IoLink.Gui.Parametrization
                         break;
 
                     case ConnectionState.Online:
-                    case ConnectionState.LostConnection:
+                    case ConnectionState.Error:
                         tssbUpload.Visible = true;
                         tssbUpload.Enabled = EnableUpload(connectionState);
                         tssbDownload.Visible = true;

@@ -83,7 +83,7 @@ namespace Engineering.IoLink.Gui.Parametrization
     {
       // Without a connection manager the device counts as offline, so closing still saves the
       // recent values.
-      ConnectionState connectionState = ConnectionState.ConnectionClosed;
+      ConnectionState connectionState = ConnectionState.Offline;
       IConnectionManager connectionManager = SystemManager.GetService<IConnectionManager>();
       if (connectionManager != null)
       {
@@ -94,7 +94,7 @@ namespace Engineering.IoLink.Gui.Parametrization
       // only when editable and offline.
       if (!iolParametrizationControl.UnusedValuesExist || viewOnlyModeIsActive)
       {
-        if ((viewOnlyModeIsActive == false) && (connectionState == ConnectionState.ConnectionClosed))
+        if ((viewOnlyModeIsActive == false) && (connectionState == ConnectionState.Offline))
         {
           iolParametrizationControl.SaveRecentValuesInOfflineCase();
         }
@@ -104,14 +104,14 @@ namespace Engineering.IoLink.Gui.Parametrization
 
       string messageText = Resources.CloseParametrizationDialogTextOffline;
       // A connection error also gets the online wording. Any other state keeps the offline text.
-      if (connectionState == ConnectionState.Connected || connectionState == ConnectionState.ConnectionError)
+      if (connectionState == ConnectionState.Online || connectionState == ConnectionState.Error)
       {
         messageText = Resources.CloseParametrizationDialogTextOnline;
       }
 
       if (MessageBox.Show(this, messageText, Resources.CloseParametrizationDialogTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
       {
-        if ((viewOnlyModeIsActive == false) && (connectionState == ConnectionState.ConnectionClosed))
+        if ((viewOnlyModeIsActive == false) && (connectionState == ConnectionState.Offline))
         {
           iolParametrizationControl.SaveRecentValuesInOfflineCase();
         }

@@ -8,7 +8,6 @@ using Engineering.IoLink.Gui.Parametrization.Grid;
 using Iodd.Abstractions;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.IoLink.Contracts.Model;
-using Lanrovel.Engineering.IoLink.Contracts.Model.Device;
 using Lanrovel.Engineering.IoLink.Contracts.Model.Menu;
 using Lanrovel.Engineering.IoLink.Contracts.Services;
 using Lanrovel.Gui.Common;
@@ -677,7 +676,7 @@ namespace Engineering.IoLink.Gui.Parametrization
 
                 // Only rw and wo entries show the stored new value in the icon. For other access
                 // rights the icon reflects the device value alone.
-                if ((parameterListEntry.AccessRights == AccessRights.rw) || (parameterListEntry.AccessRights == AccessRights.wo))
+                if ((parameterListEntry.AccessRights == AccessRights.ReadWrite) || (parameterListEntry.AccessRights == AccessRights.WriteOnly))
                 {
                     if (parameterListEntry.MenuEntry.Button == null)
                     {
@@ -706,7 +705,7 @@ namespace Engineering.IoLink.Gui.Parametrization
                 }
                 // A cell is read-only for ro and na entries, and also for wo entries while
                 // offline, since a write-only value has nothing to show without a device.
-                bool newValueCellIsReadOnly = (parameterListEntry.AccessRights == AccessRights.ro) || (parameterListEntry.AccessRights == AccessRights.na) || (initialConnectionState == ConnectionState.Offline && parameterListEntry.AccessRights == AccessRights.wo);
+                bool newValueCellIsReadOnly = (parameterListEntry.AccessRights == AccessRights.ReadOnly) || (parameterListEntry.AccessRights == AccessRights.NotAvailable) || (initialConnectionState == ConnectionState.Offline && parameterListEntry.AccessRights == AccessRights.WriteOnly);
                 row.Cells[NewValueColumn.Index].ReadOnly = newValueCellIsReadOnly;
 
                 // A stored new value is shown only in an editable cell. Read-only cells get an
@@ -892,7 +891,7 @@ namespace Engineering.IoLink.Gui.Parametrization
                 return false;
             }
 
-            return (parameterListEntry.AccessRights == AccessRights.wo) || (parameterListEntry.AccessRights == AccessRights.rw);
+            return (parameterListEntry.AccessRights == AccessRights.WriteOnly) || (parameterListEntry.AccessRights == AccessRights.ReadWrite);
         }
 
         private IolParameterListEntryValue GetParameterListEntryValue(DataGridViewCell cell)

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.Communication.Contracts.Services;
 using Lanrovel.Engineering.Gui.Common;
-using Lanrovel.Engineering.Gui.Common.Application.Localization;
 using Lanrovel.Engineering.Infrastructure.ProgressNotification;
 using Lanrovel.Engineering.IoLink.Contracts.Model;
 using Lanrovel.Engineering.IoLink.Contracts.Model.ResultsAndErrors;
