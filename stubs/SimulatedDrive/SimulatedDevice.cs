@@ -38,6 +38,16 @@ namespace SimulatedDrive
         /// <summary>
         /// Adds an object to the dictionary.
         /// </summary>
+        private readonly Dictionary<int, SimulatedIoLinkDevice> ioLinkDevices = new Dictionary<int, SimulatedIoLinkDevice>();
+
+        private int smiAccessIndex = -1;
+
+        public void AddIoLinkDevice(int smiIndex, int terminal, SimulatedIoLinkDevice ioLinkDevice)
+        {
+            this.smiAccessIndex = smiIndex;
+            this.ioLinkDevices[terminal] = ioLinkDevice;
+        }
+
         public void Add(int index, int subIndex, Type dataType, object value, bool readOnly)
         {
             this.objects[Tuple.Create(index, subIndex)] = new SimulatedObject(dataType, value, readOnly);
@@ -86,7 +96,44 @@ namespace SimulatedDrive
                     return new SimulatedDriveError(SimulatedDriveError.DataTypeMismatch, exception.Message);
                 }
 
+                if (index == this.smiAccessIndex && subIndex == 0 && entry.Value is byte[] request)
+                {
+                    entry.Value = this.AnswerSmiRequest(request);
+                }
+
                 return null;
+            }
+        }
+
+        /// <summary>
+        /// Passes a request of the SMI access object on to the IO-Link device on its terminal: terminal, argument block
+        /// id (0x3000 write, 0x3001 read), index (2 octets), subindex, data. The response: terminal, the same id and
+        /// the data read, or the id 0xFFFF, the id expected, the error code and additional code.
+        /// </summary>
+        private byte[] AnswerSmiRequest(byte[] request)
+        {
+            if (request.Length < 6)
+            {
+                return new byte[0];
+            }
+
+            var header = new List<byte> { request[0], request[1], request[2] };
+            int argBlockId = request[1] << 8 | request[2];
+            try
+            {
+                if (!this.ioLinkDevices.TryGetValue(request[0], out SimulatedIoLinkDevice ioLinkDevice) || (argBlockId != 0x3000 && argBlockId != 0x3001))
+                {
+                    throw new IoLinkErrorException(0x80, 0x20);
+                }
+
+                var data = new byte[request.Length - 6];
+                Array.Copy(request, 6, data, 0, data.Length);
+                header.AddRange(ioLinkDevice.Answer(argBlockId == 0x3000, request[3] << 8 | request[4], request[5], data));
+                return header.ToArray();
+            }
+            catch (IoLinkErrorException error)
+            {
+                return new[] { request[0], (byte)0xFF, (byte)0xFF, request[1], request[2], (byte)error.ErrorCode, (byte)error.AdditionalCode };
             }
         }
     }

@@ -194,6 +194,12 @@ namespace SimulatedDrive
                     dataType == typeof(byte[]) ? ParseBytes(value) : Convert.ChangeType(value, dataType, CultureInfo.InvariantCulture), (bool)entry.Attribute("readOnly"));
             }
 
+            foreach (XElement ioLinkDevice in drive.Elements("IoLinkDevice"))
+            {
+                device.AddIoLinkDevice(ParseNumber((string)ioLinkDevice.Attribute("smiIndex")), (int)ioLinkDevice.Attribute("terminal"),
+                    new SimulatedIoLinkDevice(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (string)ioLinkDevice.Attribute("iodd"))));
+            }
+
             return device;
         }
 
