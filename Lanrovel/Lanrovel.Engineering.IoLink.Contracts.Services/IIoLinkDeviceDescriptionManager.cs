@@ -1,11 +1,13 @@
 namespace Lanrovel.Engineering.IoLink.Contracts.Services
 {
+    using Lanrovel.Engineering;
     using Iodd.Abstractions;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// Gives the IO-Link device description (IODD) of the device on a terminal of a drive.
     /// </summary>
+    [Service]
     public interface IIoLinkDeviceDescriptionManager
     {
         /// <summary>

@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.IoLink.Contracts.Services
 {
+    using Lanrovel.Engineering;
     using System.Collections.Generic;
     using System.IO;
     using Iodd.Abstractions;
@@ -9,6 +10,7 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Services
     /// <summary>
     /// Reads the menus of an IO-Link device's user interface from its IODD.
     /// </summary>
+    [Service]
     public interface IIoLinkMenuManager
     {
         /// <summary>

@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.IoLink.Contracts.Services
 {
+    using Lanrovel.Engineering;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -14,6 +15,7 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Services
     /// Reads and writes the parameters of the IO-Link device on a terminal of a drive through the drive's SMI
     /// access parameter (ISDU requests of the standardized master interface).
     /// </summary>
+    [Service]
     public interface IIoLinkParameterCommunication2
     {
         /// <summary>

@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.IoLink.Contracts.Services
 {
+    using Lanrovel.Engineering;
     using System.Collections.Generic;
     using Iodd.Abstractions;
     using Lanrovel.Engineering.IoLink.Contracts.Model;
@@ -9,6 +10,7 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Services
     /// Reads and writes IO-Link parameter files: files chosen by the user, and the values that the project
     /// keeps for the IO-Link device on a terminal of a device.
     /// </summary>
+    [Service]
     public interface IIoLinkParameterFileManager
     {
         /// <summary>

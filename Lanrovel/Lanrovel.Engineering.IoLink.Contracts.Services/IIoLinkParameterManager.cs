@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.IoLink.Contracts.Services
 {
+    using Lanrovel.Engineering;
     using System.Collections.Generic;
     using Iodd.Abstractions;
     using Lanrovel.Engineering.IoLink.Contracts.Model;
@@ -7,6 +8,7 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Services
     /// <summary>
     /// Gives the parameters of an IO-Link device description.
     /// </summary>
+    [Service]
     public interface IIoLinkParameterManager
     {
         /// <summary>

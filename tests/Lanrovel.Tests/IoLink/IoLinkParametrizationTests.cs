@@ -1,0 +1,141 @@
+namespace Lanrovel.Tests.IoLink
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.IO;
+    using System.Linq;
+    using System.Windows.Forms;
+    using global::Engineering.IoLink.Gui.Parametrization;
+    using global::Iodd.Abstractions;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.IoLink.Contracts.Model;
+    using Lanrovel.Engineering.IoLink.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Implementations.IoLink;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Iodd;
+    using Xunit;
+
+    /// <summary>
+    /// Part 033's IO-Link parameter editor on terminal X3.1 of the simulated i550 at 127.0.0.1:5017, whose IO-Link
+    /// device is the test sensor (Setpoint 0x40, 10 to 1000, default 100; Output mode 0x41; Counters 0x50, read-only).
+    /// </summary>
+    public class IoLinkParametrizationTests
+    {
+        private static readonly IoLinkParameterAddress Setpoint = new IoLinkParameterAddress(0x40, 0);
+
+        private static IIoLinkParameterCommunication2 Communication => SystemManager.GetService<IIoLinkParameterCommunication2>();
+
+        private static IDevice CreateDevice (bool online)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (online)
+            {
+                var connectionManager = SystemManager.GetService<IConnectionManager>();
+                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5017")).HasError);
+            }
+            else
+            {
+                SystemManager.GetService<IProjectManager>().GetDataElement<IoLinkDeviceData>(device).IoddFiles[1] = Path.GetFullPath(IoddReaderTests.TestFile);
+            }
+
+            return device;
+        }
+
+        /// <summary>
+        /// Opens the editor on terminal 1 (its first upload included) and runs the test's steps on it; the transfer
+        /// dialogs close once done, message boxes are answered Yes (or OK).
+        /// </summary>
+        private static void Edit (IDevice device, Action<IolParametrizationForm, IolParametrizationControl> steps, bool viewOnly = false)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) => CloseFinishedDialogs();
+            timer.Start();
+            try
+            {
+                using (var form = new IolParametrizationForm())
+                {
+                    form.Initialize(device, 1, UserRole.Specialist, viewOnly);
+                    form.Show();
+                    var control = Ui.Field<IolParametrizationControl>(form, "iolParametrizationControl");
+                    Assert.True(Ui.Until(() => control.IoLinkDeviceDescription != null && Values(control, "recentValues") != null));
+                    steps(form, control);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        private static void CloseFinishedDialogs ()
+        {
+            foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            {
+                var abort = dialog.Controls.Find("buttonAbort", true).FirstOrDefault();
+                var answer = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK);
+                if (abort?.Enabled == false)
+                {
+                    dialog.Close();
+                }
+                else if (abort == null && answer != null)
+                {
+                    answer.PerformClick();
+                }
+            }
+        }
+
+        private static IDictionary<IoLinkParameterAddress, IoLinkParameterResult> Values (IolParametrizationControl control, string name) =>
+            Ui.Field<IDictionary<IoLinkParameterAddress, IoLinkParameterResult>>(control, name);
+
+        private static IoLinkParameter Parameter (IolParametrizationControl control, IoLinkParameterAddress address) =>
+            control.IoLinkParameterManager.GetParametersDerivedFromVariableCollection(control.IoLinkDeviceDescription).Single(p => p.Address.Equals(address));
+
+        private static object ReadFromDevice (IolParametrizationControl control, IoLinkParameterAddress address)
+        {
+            var read = Communication.ReadBlock(new[] { Parameter(control, address) }, control.SmiAccessParameter, 1, control.IoLinkDeviceDescription, null, null, 10);
+            return read.ReadResultList.Single().ParameterValue.GetValue();
+        }
+
+        private static void SetNewValue (IolParametrizationControl control, IoLinkParameterAddress address, string text) =>
+            Values(control, "newValues")[address] = new IoLinkParameterResult(Parameter(control, address).Parse(text));
+
+        [Fact]
+        public void OpeningOnlineUploadsTheDevicesValues ()
+        {
+            var device = CreateDevice(true);
+            Edit(device, (form, control) =>
+            {
+                Assert.Equal("X3.1 - IO-Link: Test Vendor - Test Sensor", form.Text);
+                var written = Communication.WriteBlock(new[] { Parameter(control, Setpoint).Parse("250") }, control.SmiAccessParameter, 1, control.IoLinkDeviceDescription, null, null, 10);
+                Assert.False(written.WriteResultList.Single().ParameterWriteError != null);
+
+                Ui.Click(control, "UploadAllParameterValues_Click");
+
+                Assert.Equal(250UL, Values(control, "recentValues")[Setpoint].ParameterValue.GetValue());
+            });
+        }
+
+        [Fact]
+        public void ADownloadedValueReachesTheDevice ()
+        {
+            Edit(CreateDevice(true), (form, control) =>
+            {
+                SetNewValue(control, Setpoint, "321");
+
+                Ui.Click(control, "DownloadAllNewValues_Click");
+
+                Assert.Equal(321UL, ReadFromDevice(control, Setpoint));
+                Assert.Empty(Values(control, "newValues"));
+                Assert.Equal(321UL, Values(control, "recentValues")[Setpoint].ParameterValue.GetValue());
+            });
+        }
+    }
+}
