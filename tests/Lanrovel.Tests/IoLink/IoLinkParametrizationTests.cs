@@ -81,13 +81,17 @@ namespace Lanrovel.Tests.IoLink
             {
                 var abort = dialog.Controls.Find("buttonAbort", true).FirstOrDefault();
                 var answer = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK);
-                if (abort?.Enabled == false)
+                if (abort != null && (!abort.Enabled || !abort.Visible))
                 {
                     dialog.Close();
                 }
                 else if (abort == null && answer != null)
                 {
                     answer.PerformClick();
+                }
+                else if (abort == null)
+                {
+                    dialog.Close();
                 }
             }
         }
@@ -136,6 +140,60 @@ namespace Lanrovel.Tests.IoLink
                 Assert.Empty(Values(control, "newValues"));
                 Assert.Equal(321UL, Values(control, "recentValues")[Setpoint].ParameterValue.GetValue());
             });
+        }
+
+        [Fact]
+        public void OfflineAppliedValuesAreKeptWhenTheEditorCloses ()
+        {
+            var device = CreateDevice(false);
+            Edit(device, (form, control) =>
+            {
+                Assert.Equal(100UL, Values(control, "recentValues")[Setpoint].ParameterValue.GetValue());
+                SetNewValue(control, Setpoint, "555");
+
+                Ui.Click(control, "ApplyNewValuesOfAllParameters_Click");
+            });
+
+            Edit(device, (form, control) => Assert.Equal(555UL, Values(control, "recentValues")[Setpoint].ParameterValue.GetValue()));
+        }
+
+        [Fact]
+        public void AnExportedFileIsImportedAgainAndAnotherDevicesFileIsRefused ()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "TestSensor" + IoLinkParameterFileData.IoLinkParameterValueSetFileExtension);
+            Edit(CreateDevice(false), (form, control) =>
+            {
+                SetNewValue(control, Setpoint, "777");
+                Ui.Click(control, "ApplyNewValuesOfAllParameters_Click");
+                var export = (IList<IoLinkParameterValue>)control.GetType().GetMethod("GetExportParameterValueList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, null);
+                control.IoLinkParameterFileManager.WriteParameterFile(file, control.IoLinkDeviceDescription, export);
+
+                Assert.Equal("777", Import(control, file).Single(result => result.Parameter.Address.Equals(Setpoint)).ParameterValue.ToString());
+
+                File.WriteAllText(file, File.ReadAllText(file).Replace("DeviceId=\"4711\"", "DeviceId=\"4712\""));
+                Assert.Empty(Import(control, file));
+            });
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void ViewOnlyBlocksTheDownload ()
+        {
+            Edit(CreateDevice(true), (form, control) =>
+            {
+                Assert.True(Ui.Field<ToolStripSplitButton>(control, "tssbUpload").Enabled);
+                Assert.False(Ui.Field<ToolStripSplitButton>(control, "tssbDownload").Enabled);
+            }, viewOnly: true);
+        }
+
+        private static List<IoLinkParameterResult> Import (IolParametrizationControl control, string file)
+        {
+            using (var dialog = new IolImportForm())
+            {
+                dialog.Initialize(control.Device, 1, file, control.IoLinkDeviceDescription, Ui.Field<IolParametrizationMenuControl>(control, "iolParameterMenuControl").AllUserRoleParameters);
+                dialog.ShowDialog();
+                return dialog.ImportResults.ToList();
+            }
         }
     }
 }
