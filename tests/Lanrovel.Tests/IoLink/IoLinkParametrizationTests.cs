@@ -80,7 +80,7 @@ namespace Lanrovel.Tests.IoLink
             foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
                 var abort = dialog.Controls.Find("buttonAbort", true).FirstOrDefault();
-                var answer = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK);
+                var answer = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", string.Empty) == "Yes" || b.Text == "OK");
                 if (abort != null && (!abort.Enabled || !abort.Visible))
                 {
                     dialog.Close();
@@ -184,6 +184,33 @@ namespace Lanrovel.Tests.IoLink
                 Assert.True(Ui.Field<ToolStripSplitButton>(control, "tssbUpload").Enabled);
                 Assert.False(Ui.Field<ToolStripSplitButton>(control, "tssbDownload").Enabled);
             }, viewOnly: true);
+        }
+
+        [Fact]
+        public void TheDeviceIsLockedThenUnlocked ()
+        {
+            // The test sensor's IODD with the device access locks (0x000C, bit 0: parameter write access), which the
+            // IODD standard definitions would give.
+            var variant = Path.Combine(Path.GetTempPath(), "TestSensorWithLocks.xml");
+            var text = File.ReadAllText(IoddReaderTests.TestFile).Replace("<VariableCollection>", "<VariableCollection><Variable id=\"V_DeviceAccessLocks\" index=\"12\" accessRights=\"rw\"><Datatype xsi:type=\"RecordT\" bitLength=\"16\"><RecordItem subindex=\"1\" bitOffset=\"0\"><SimpleDatatype xsi:type=\"BooleanT\"/><Name textId=\"TI_Switch\"/></RecordItem></Datatype><Name textId=\"TI_Switch\"/></Variable>");
+            File.WriteAllText(variant, text.Replace("765583876", StampCrc.Calculate(System.Text.Encoding.UTF8.GetBytes(text)).ToString()));
+            var device = CreateDevice(true);
+            SystemManager.GetService<IProjectManager>().GetDataElement<IoLinkDeviceData>(device).IoddFiles[1] = variant;
+            Edit(device, (form, control) =>
+            {
+                Assert.True(Ui.Field<ToolStripButton>(control, "tsbLockUnlock").Enabled);
+
+                Ui.Click(control, "LockUnlock_Click");
+                Assert.True(Communication.GetParameterWriteAccessLockStatus(control.SmiAccessParameter, 1, control.IoLinkDeviceDescription, 10));
+                SetNewValue(control, Setpoint, "444");
+                Ui.Click(control, "DownloadAllNewValues_Click");
+                Assert.NotEqual(444UL, ReadFromDevice(control, Setpoint));
+                Assert.True(Values(control, "newValues").ContainsKey(Setpoint));
+
+                Ui.Click(control, "LockUnlock_Click");
+                Assert.False(Communication.GetParameterWriteAccessLockStatus(control.SmiAccessParameter, 1, control.IoLinkDeviceDescription, 10));
+            });
+            File.Delete(variant);
         }
 
         private static List<IoLinkParameterResult> Import (IolParametrizationControl control, string file)
