@@ -158,6 +158,18 @@ namespace Lanrovel.Tests.IoLink
         }
 
         [Fact]
+        public void FactorySettingsBecomeNewValues ()
+        {
+            Edit(CreateDevice(false), (form, control) =>
+            {
+                Ui.Click(control, "SetFactorySettingsOfAllParameters");
+
+                Assert.Equal(100UL, Values(control, "newValues")[Setpoint].ParameterValue.GetValue());
+                Values(control, "newValues").Clear();
+            });
+        }
+
+        [Fact]
         public void AnExportedFileIsImportedAgainAndAnotherDevicesFileIsRefused ()
         {
             var file = Path.Combine(Path.GetTempPath(), "TestSensor" + IoLinkParameterFileData.IoLinkParameterValueSetFileExtension);
