@@ -200,6 +200,12 @@ namespace SimulatedDrive
                 }
             }
 
+            foreach (XElement ioLinkDevice in drive.Elements("IoLinkDevice"))
+            {
+                device.AddIoLinkDevice(ParseNumber((string)ioLinkDevice.Attribute("smiIndex")), (int)ioLinkDevice.Attribute("terminal"),
+                    new SimulatedIoLinkDevice(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (string)ioLinkDevice.Attribute("iodd"))));
+            }
+
             return device;
         }
 
