@@ -129,7 +129,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl1
             // 
             this.parameterControl1.AllowEdit = false;
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I2001";
@@ -138,7 +138,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl2
             // 
             this.parameterControl2.AllowEdit = false;
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I2000:1";
@@ -147,7 +147,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl3
             // 
             this.parameterControl3.AllowEdit = false;
-            this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl3.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl3, "parameterControl3");
             this.parameterControl3.Name = "parameterControl3";
             this.parameterControl3.ParameterId = "I2000:2";
@@ -184,7 +184,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl4
             // 
             this.parameterControl4.AllowEdit = false;
-            this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl4.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl4, "parameterControl4");
             this.parameterControl4.Name = "parameterControl4";
             this.parameterControl4.ParameterId = "I2000:4";
@@ -198,7 +198,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl5
             // 
             this.parameterControl5.AllowEdit = false;
-            this.parameterControl5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl5.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl5, "parameterControl5");
             this.parameterControl5.Name = "parameterControl5";
             this.parameterControl5.ParameterId = "I2002:4";
@@ -207,7 +207,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl6
             // 
             this.parameterControl6.AllowEdit = false;
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl6.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I2002:6";
@@ -222,7 +222,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl7
             // 
             this.parameterControl7.AllowEdit = false;
-            this.parameterControl7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl7.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl7, "parameterControl7");
             this.parameterControl7.Name = "parameterControl7";
             this.parameterControl7.ParameterId = "I2002:5";
@@ -231,7 +231,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl8
             // 
             this.parameterControl8.AllowEdit = false;
-            this.parameterControl8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl8.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl8, "parameterControl8");
             this.parameterControl8.Name = "parameterControl8";
             this.parameterControl8.ParameterId = "I2002:7";
@@ -264,7 +264,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl9
             // 
             this.parameterControl9.AllowEdit = false;
-            this.parameterControl9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl9.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl9, "parameterControl9");
             this.parameterControl9.Name = "parameterControl9";
             this.parameterControl9.ParameterId = "I2000:5";
@@ -359,7 +359,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A1Sub003
             // 
             this.parameterControl0x24A1Sub003.AllowEdit = false;
-            this.parameterControl0x24A1Sub003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A1Sub003.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A1Sub003, "parameterControl0x24A1Sub003");
             this.parameterControl0x24A1Sub003.Name = "parameterControl0x24A1Sub003";
             this.parameterControl0x24A1Sub003.ParameterId = "I24A1:003";
@@ -368,7 +368,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A1Sub004
             // 
             this.parameterControl0x24A1Sub004.AllowEdit = false;
-            this.parameterControl0x24A1Sub004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A1Sub004.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A1Sub004, "parameterControl0x24A1Sub004");
             this.parameterControl0x24A1Sub004.Name = "parameterControl0x24A1Sub004";
             this.parameterControl0x24A1Sub004.ParameterId = "I24A1:004";
@@ -377,7 +377,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A1Sub005
             // 
             this.parameterControl0x24A1Sub005.AllowEdit = false;
-            this.parameterControl0x24A1Sub005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A1Sub005.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A1Sub005, "parameterControl0x24A1Sub005");
             this.parameterControl0x24A1Sub005.Name = "parameterControl0x24A1Sub005";
             this.parameterControl0x24A1Sub005.ParameterId = "I24A1:005";
@@ -400,7 +400,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A2Sub003
             // 
             this.parameterControl0x24A2Sub003.AllowEdit = false;
-            this.parameterControl0x24A2Sub003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A2Sub003.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A2Sub003, "parameterControl0x24A2Sub003");
             this.parameterControl0x24A2Sub003.Name = "parameterControl0x24A2Sub003";
             this.parameterControl0x24A2Sub003.ParameterId = "I24A2:003";
@@ -409,7 +409,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A2Sub004
             // 
             this.parameterControl0x24A2Sub004.AllowEdit = false;
-            this.parameterControl0x24A2Sub004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A2Sub004.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A2Sub004, "parameterControl0x24A2Sub004");
             this.parameterControl0x24A2Sub004.Name = "parameterControl0x24A2Sub004";
             this.parameterControl0x24A2Sub004.ParameterId = "I24A2:004";
@@ -418,7 +418,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A2Sub005
             // 
             this.parameterControl0x24A2Sub005.AllowEdit = false;
-            this.parameterControl0x24A2Sub005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A2Sub005.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A2Sub005, "parameterControl0x24A2Sub005");
             this.parameterControl0x24A2Sub005.Name = "parameterControl0x24A2Sub005";
             this.parameterControl0x24A2Sub005.ParameterId = "I24A2:005";
@@ -441,7 +441,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A3Sub003
             // 
             this.parameterControl0x24A3Sub003.AllowEdit = false;
-            this.parameterControl0x24A3Sub003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A3Sub003.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A3Sub003, "parameterControl0x24A3Sub003");
             this.parameterControl0x24A3Sub003.Name = "parameterControl0x24A3Sub003";
             this.parameterControl0x24A3Sub003.ParameterId = "I24A3:003";
@@ -450,7 +450,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A3Sub004
             // 
             this.parameterControl0x24A3Sub004.AllowEdit = false;
-            this.parameterControl0x24A3Sub004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A3Sub004.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A3Sub004, "parameterControl0x24A3Sub004");
             this.parameterControl0x24A3Sub004.Name = "parameterControl0x24A3Sub004";
             this.parameterControl0x24A3Sub004.ParameterId = "I24A3:004";
@@ -459,7 +459,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A3Sub005
             // 
             this.parameterControl0x24A3Sub005.AllowEdit = false;
-            this.parameterControl0x24A3Sub005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A3Sub005.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A3Sub005, "parameterControl0x24A3Sub005");
             this.parameterControl0x24A3Sub005.Name = "parameterControl0x24A3Sub005";
             this.parameterControl0x24A3Sub005.ParameterId = "I24A3:005";
@@ -482,7 +482,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A4Sub003
             // 
             this.parameterControl0x24A4Sub003.AllowEdit = false;
-            this.parameterControl0x24A4Sub003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A4Sub003.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A4Sub003, "parameterControl0x24A4Sub003");
             this.parameterControl0x24A4Sub003.Name = "parameterControl0x24A4Sub003";
             this.parameterControl0x24A4Sub003.ParameterId = "I24A4:003";
@@ -491,7 +491,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A4Sub004
             // 
             this.parameterControl0x24A4Sub004.AllowEdit = false;
-            this.parameterControl0x24A4Sub004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A4Sub004.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A4Sub004, "parameterControl0x24A4Sub004");
             this.parameterControl0x24A4Sub004.Name = "parameterControl0x24A4Sub004";
             this.parameterControl0x24A4Sub004.ParameterId = "I24A4:004";
@@ -500,7 +500,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl0x24A4Sub005
             // 
             this.parameterControl0x24A4Sub005.AllowEdit = false;
-            this.parameterControl0x24A4Sub005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl0x24A4Sub005.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x24A4Sub005, "parameterControl0x24A4Sub005");
             this.parameterControl0x24A4Sub005.Name = "parameterControl0x24A4Sub005";
             this.parameterControl0x24A4Sub005.ParameterId = "I24A4:005";
@@ -662,7 +662,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parameterControl_0x212C_001
             // 
-            this.parameterControl_0x212C_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl_0x212C_001.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_0x212C_001, "parameterControl_0x212C_001");
             this.parameterControl_0x212C_001.Name = "parameterControl_0x212C_001";
             this.parameterControl_0x212C_001.ParameterId = "I212C:1";
@@ -670,7 +670,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parameterControl2000Sub14
             // 
-            this.parameterControl2000Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UsedLayout.Unknown;
+            this.parameterControl2000Sub14.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl2000Sub14, "parameterControl2000Sub14");
             this.parameterControl2000Sub14.Name = "parameterControl2000Sub14";
             this.parameterControl2000Sub14.ParameterId = "I2000:14";

@@ -74,7 +74,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_23C2Sub1
             // 
-            this.parCtrl_23C2Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayoutSize.Layout_9_5;
+            this.parCtrl_23C2Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_23C2Sub1, "parCtrl_23C2Sub1");
             this.parCtrl_23C2Sub1.Name = "parCtrl_23C2Sub1";
             this.parCtrl_23C2Sub1.ParameterId = "I23C2:1";
@@ -82,7 +82,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_23C3
             // 
-            this.parCtrl_23C3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayoutSize.Layout_19_19_15_15;
+            this.parCtrl_23C3.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_23C3, "parCtrl_23C3");
             this.parCtrl_23C3.Name = "parCtrl_23C3";
             this.parCtrl_23C3.ParameterId = "I23C3:0";
@@ -114,7 +114,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_23C2Sub2
             // 
-            this.parCtrl_23C2Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayoutSize.Layout_9_5;
+            this.parCtrl_23C2Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_23C2Sub2, "parCtrl_23C2Sub2");
             this.parCtrl_23C2Sub2.Name = "parCtrl_23C2Sub2";
             this.parCtrl_23C2Sub2.ParameterId = "I23C2:2";
@@ -122,7 +122,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_23C2Sub3
             // 
-            this.parCtrl_23C2Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayoutSize.Layout_9_5;
+            this.parCtrl_23C2Sub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_23C2Sub3, "parCtrl_23C2Sub3");
             this.parCtrl_23C2Sub3.Name = "parCtrl_23C2Sub3";
             this.parCtrl_23C2Sub3.ParameterId = "I23C2:3";
@@ -130,7 +130,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_23C2Sub5
             // 
-            this.parCtrl_23C2Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayoutSize.Layout_9_5;
+            this.parCtrl_23C2Sub5.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_23C2Sub5, "parCtrl_23C2Sub5");
             this.parCtrl_23C2Sub5.Name = "parCtrl_23C2Sub5";
             this.parCtrl_23C2Sub5.ParameterId = "I23C2:5";
@@ -145,7 +145,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_23C8Sub1
             // 
-            this.parCtrl_23C8Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayoutSize.Layout_9_5;
+            this.parCtrl_23C8Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_23C8Sub1, "parCtrl_23C8Sub1");
             this.parCtrl_23C8Sub1.Name = "parCtrl_23C8Sub1";
             this.parCtrl_23C8Sub1.ParameterId = "I23C8:1";

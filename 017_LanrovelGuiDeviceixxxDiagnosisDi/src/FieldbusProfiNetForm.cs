@@ -184,7 +184,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_2382Sub4
             // 
-            this.parCtrl_2382Sub4.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Row;
+            this.parCtrl_2382Sub4.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_2382Sub4, "parCtrl_2382Sub4");
             this.parCtrl_2382Sub4.Name = "parCtrl_2382Sub4";
             this.parCtrl_2382Sub4.ParameterId = "I2382:4";
@@ -192,7 +192,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_2382Sub5
             // 
-            this.parCtrl_2382Sub5.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Row;
+            this.parCtrl_2382Sub5.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_2382Sub5, "parCtrl_2382Sub5");
             this.parCtrl_2382Sub5.Name = "parCtrl_2382Sub5";
             this.parCtrl_2382Sub5.ParameterId = "I2382:5";
@@ -200,7 +200,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_2382Sub1
             // 
-            this.parCtrl_2382Sub1.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Row;
+            this.parCtrl_2382Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_2382Sub1, "parCtrl_2382Sub1");
             this.parCtrl_2382Sub1.Name = "parCtrl_2382Sub1";
             this.parCtrl_2382Sub1.ParameterId = "I2382:1";
@@ -208,7 +208,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_2382Sub2
             // 
-            this.parCtrl_2382Sub2.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Row;
+            this.parCtrl_2382Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_2382Sub2, "parCtrl_2382Sub2");
             this.parCtrl_2382Sub2.Name = "parCtrl_2382Sub2";
             this.parCtrl_2382Sub2.ParameterId = "I2382:2";
@@ -216,7 +216,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_2382Sub3
             // 
-            this.parCtrl_2382Sub3.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Row;
+            this.parCtrl_2382Sub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_2382Sub3, "parCtrl_2382Sub3");
             this.parCtrl_2382Sub3.Name = "parCtrl_2382Sub3";
             this.parCtrl_2382Sub3.ParameterId = "I2382:3";
@@ -224,7 +224,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_2388
             // 
-            this.parCtrl_2388.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Above;
+            this.parCtrl_2388.LanrovelLayout = 9;
             resources.ApplyResources(this.parCtrl_2388, "parCtrl_2388");
             this.parCtrl_2388.Name = "parCtrl_2388";
             this.parCtrl_2388.ParameterId = "I2388:0";
@@ -232,7 +232,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_2389Sub1
             // 
-            this.parCtrl_2389Sub1.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Row;
+            this.parCtrl_2389Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parCtrl_2389Sub1, "parCtrl_2389Sub1");
             this.parCtrl_2389Sub1.Name = "parCtrl_2389Sub1";
             this.parCtrl_2389Sub1.ParameterId = "I2389:1";
@@ -240,7 +240,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // 
             // parCtrl_2389Sub2
             // 
-            this.parCtrl_2389Sub2.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Above;
+            this.parCtrl_2389Sub2.LanrovelLayout = 9;
             resources.ApplyResources(this.parCtrl_2389Sub2, "parCtrl_2389Sub2");
             this.parCtrl_2389Sub2.Name = "parCtrl_2389Sub2";
             this.parCtrl_2389Sub2.ParameterId = "I2389:2";

@@ -99,7 +99,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl1
             // 
             this.parameterControl1.AllowEdit = false;
-            this.parameterControl1.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Tooltip;
+            this.parameterControl1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I401F:1";
@@ -115,7 +115,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl2
             // 
             this.parameterControl2.AllowEdit = false;
-            this.parameterControl2.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Tooltip;
+            this.parameterControl2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I401F:6";
@@ -124,7 +124,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControl3
             // 
             this.parameterControl3.AllowEdit = false;
-            this.parameterControl3.LanrovelLayout = Lanrovel.GuiToolbox.LabelLayout.Label_Tooltip;
+            this.parameterControl3.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl3, "parameterControl3");
             this.parameterControl3.Name = "parameterControl3";
             this.parameterControl3.ParameterId = "I401F:2";

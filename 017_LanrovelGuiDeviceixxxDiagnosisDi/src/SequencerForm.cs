@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Lanrovel.GuiToolbox;
-using Lanrovel.Engineering.Gui.Common.Helpers;
 using Lanrovel.Model.Device;
 
 namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs

@@ -36,5 +36,38 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
             IParameterResult result = parameterManager.Read(parameter, ParameterValueDataSource.Device);
             return result != null && !result.HasError;
         }
+
+        /// <summary>
+        /// Returns whether a device is an i500 Motec (the decentralised variant).
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <returns>true if the device is an i500 Motec.</returns>
+        public static bool IsMotec(IDevice device)
+        {
+            return Lanrovel.Engineering.DeviceI500.Strategies.I500EncodedTypeEquator.Isi500Motec(device);
+        }
+
+        /// <summary>
+        /// Returns whether a device has the sequencer: it has the sequencer's diagnosis object 0x2DAE:1.
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <returns>true if the device has the sequencer.</returns>
+        public static bool HasSequencer(IDevice device)
+        {
+            return ExistsParameter(device, new IndexId(0x2DAE, 1));
+        }
+
+        /// <summary>
+        /// Gets the display name of a parameter: the part after its first colon, or the whole name when it has none.
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <param name="parameterId">The id of the parameter.</param>
+        /// <returns>The display name, or an empty text when the device has no such parameter.</returns>
+        public static string GetDisplayNameAfterColonOrComplete(IDevice device, ParameterId parameterId)
+        {
+            string displayName = SystemManager.GetService<IParameterManager>().GetParameter(device, parameterId)?.DisplayName ?? string.Empty;
+            int colon = displayName.IndexOf(':');
+            return colon < 0 ? displayName : displayName.Substring(colon + 1).Trim();
+        }
     }
 }

@@ -12,9 +12,9 @@ namespace Lanrovel.AddIn.Devicei500
     using Lanrovel.Engineering.DeviceI500.Strategies;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
-    // Parts 017 (DiagnosisControl) and 062 (Defines) are not in the build yet.
-    //using Lanrovel.Gui.Deviceixxx.DiagnosticDialogs;
+    using Lanrovel.Gui.Deviceixxx.DiagnosticDialogs;
     using Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.Logbook;
+    // Part 062's settings pages (Defines.ActuatingSpeedOverview) are not in the build yet.
     //using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ServiceDataUpload;
@@ -106,10 +106,10 @@ namespace Lanrovel.AddIn.Devicei500
 
             // Diagnosis and settings are always listed. The logbook and safety diagnosis are
             // appended after them when their conditions hold.
-            // Part 017's diagnosis and part 062's settings pages are not in the build yet: their tabs are not offered.
+            // Part 062's settings pages are not in the build yet: their tab is not offered.
             List<IAddInControlDescription> list = new List<IAddInControlDescription>
             {
-                //diagnosisControlDescription,
+                diagnosisControlDescription,
                 //settingsControlDescription
             };
 
@@ -154,12 +154,12 @@ namespace Lanrovel.AddIn.Devicei500
                 return null; // we only support this for i500 axis modules
             }
 
-            //if (controlDescription == diagnosisControlDescription)
-            //{
-            //    var diagnosisControl = new DiagnosisControl();
-            //    diagnosisControl.Initialize(controlDescription, device);
-            //    return diagnosisControl;
-            //}
+            if (controlDescription == diagnosisControlDescription)
+            {
+                var diagnosisControl = new DiagnosisControl();
+                diagnosisControl.Initialize(controlDescription, device);
+                return diagnosisControl;
+            }
 
             if (controlDescription == safetyDiagnosisControlDescription)
             {

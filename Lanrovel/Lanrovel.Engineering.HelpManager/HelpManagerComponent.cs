@@ -3,7 +3,11 @@ namespace Lanrovel.Engineering.HelpManager
     using System;
     using System.IO;
     using System.Windows.Forms;
+    using System.Collections.Generic;
+    using System.Globalization;
+    using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.HelpManager.Contracts.Services;
+    using Lanrovel.Engineering.HelpManager.Contracts.Services.ErrorHints;
     using Lanrovel.Engineering.HelpManager.Contracts.Services.ParameterHints;
     using Lanrovel.Engineering.HelpManager.Contracts.Services.Utilities;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
@@ -19,13 +23,15 @@ namespace Lanrovel.Engineering.HelpManager
     /// its description.
     /// </summary>
     [Component]
-    public class HelpManagerComponent : IHelpChmFiles, IHelpProviderFactory, IHelpManagerParameterHints
+    public class HelpManagerComponent : IHelpChmFiles, IHelpProviderFactory, IHelpManagerParameterHints, IHelpManagerErrorHints
     {
         private const string ProgramHelpFileName = "EASYStarter.chm";
 
         private readonly ITracing tracing = SystemManager.GetTracing(typeof(HelpManagerComponent));
 
         private ParameterHelpWindow parameterHelpWindow;
+
+        private readonly Dictionary<IDevice, Dictionary<int, IErrorHint>> errorHints = new Dictionary<IDevice, Dictionary<int, IErrorHint>>();
 
         /// <inheritdoc/>
         public event EventHandler<HelpParmeterEventArgs> UpdateParameterHelp;
@@ -141,6 +147,37 @@ namespace Lanrovel.Engineering.HelpManager
             }
             var programHelpFile = Path.Combine(HelpDirectory.FullName, ProgramHelpFileName);
             return precision == HelpFileSearchPrecision.ReflectionOrRelated && File.Exists(programHelpFile) ? programHelpFile : null;
+        }
+
+        /// <summary>
+        /// Loads the error hints of a device from the error list of its LXD description: the error's text is its
+        /// cause; the descriptions give no remedies or response.
+        /// </summary>
+        /// <param name="device">The device.</param>
+        public void LoadErrorHints (IDevice device)
+        {
+            var hints = new Dictionary<int, IErrorHint>();
+            var errors = SystemManager.GetService<ILxdDescriptionManager>()?.GetLxd(device)?.ErrorList?.Errors;
+            if (errors != null)
+            {
+                foreach (var error in errors)
+                {
+                    hints[(int)error.Number] = new ErrorHint { Cause = error.GetLocalizedCDATA(CultureInfo.CurrentUICulture) };
+                }
+            }
+
+            this.errorHints[device] = hints;
+        }
+
+        /// <inheritdoc/>
+        public IErrorHint GetErrorHintData (IDevice device, int errorId)
+        {
+            if (!this.errorHints.TryGetValue(device, out var hints))
+            {
+                return null;
+            }
+
+            return hints.TryGetValue(errorId, out var hint) ? hint : null;
         }
     }
 }

@@ -8,6 +8,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Common
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
+    using Resource = Lanrovel.ParameterDialogs.Devicei750.Resource;
 
     /// <summary>
     /// The picture of an i750 beside its pages: the front of the device with its safety module (extended safety

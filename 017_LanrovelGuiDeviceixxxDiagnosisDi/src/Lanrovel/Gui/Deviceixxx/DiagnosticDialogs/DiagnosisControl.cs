@@ -23,6 +23,8 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosticDialogs
   using Gui.Common;
   using Gui.Deviceixxx.DiagnosisDialogs;
   using Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs;
+  using Strings = Gui.Deviceixxx.DiagnosisDialogs.Strings;
+  using Logbook = Gui.Deviceixxx.DiagnosisDialogs.Logbook;
 
   [HelpContextType(HelpTargetContext.DiagramNodeDialog)]
   [HelpDialogReferenceName("HI_00000001")]
@@ -378,16 +380,17 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosticDialogs
       // Parameter 0x2630:10 takes precedence over the type code. Otherwise the ninth character of
       // EncodedType selects the form. The length check keeps a short code from indexing past its
       // end; such a code falls through to the last branch.
-      if (this.parameter_0x2630_10_Exists)
-      {
-        using (Devicei5xxmotecIoForm form = new Devicei5xxmotecIoForm())
-        {
-          FormLayout.InitializeCloseDialog(form);
-          form.Initialize(this.context);
-          form.ShowDialog(this);
-        }
-      }
-      else if (descriptino.Identity.EncodedType.Length > 8 && descriptino.Identity.EncodedType[8] == '3')
+      // The Motec I/O form (Devicei5xxmotecIoForm) is not in the build yet (see Lanrovel.csproj): its branch waits.
+      //if (this.parameter_0x2630_10_Exists)
+      //{
+      //  using (Devicei5xxmotecIoForm form = new Devicei5xxmotecIoForm())
+      //  {
+      //    FormLayout.InitializeCloseDialog(form);
+      //    form.Initialize(this.context);
+      //    form.ShowDialog(this);
+      //  }
+      //}
+      if (descriptino.Identity.EncodedType.Length > 8 && descriptino.Identity.EncodedType[8] == '3')
       {
         using (Devicei510IoForm form = new Devicei510IoForm())
         {
