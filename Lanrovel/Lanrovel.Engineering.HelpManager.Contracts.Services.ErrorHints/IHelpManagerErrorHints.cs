@@ -1,10 +1,12 @@
 namespace Lanrovel.Engineering.HelpManager.Contracts.Services.ErrorHints
 {
+    using Lanrovel.Engineering;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// The hints to the error codes of devices.
     /// </summary>
+    [Service]
     public interface IHelpManagerErrorHints
     {
         /// <summary>

@@ -107,7 +107,7 @@ namespace Lanrovel.Tests.Devicei500
         [Fact]
         public void AnI500GetsTheLogbookAndSafetyTabsAnotherDeviceNone ()
         {
-            Assert.Equal(new[] { "Lanrovel.i500.Logbook", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(Create("i500")));
+            Assert.Equal(new[] { "Lanrovel.i500.Diagnosis", "Lanrovel.i500.Logbook", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(Create("i500")));
             Assert.Null(Tabs(Create("i550", false)));
         }
 
@@ -117,7 +117,7 @@ namespace Lanrovel.Tests.Devicei500
             var device = Create("i500");
             Replacing<IIndexParameterManager>(
                 call => call.MethodName == "GetParameter" && Equals(call.Args[1], new IndexId(0x2115, 2)) ? DBNull.Value : null,
-                () => Assert.Equal(new[] { "Lanrovel.i500.Logbook" }, Tabs(device)));
+                () => Assert.Equal(new[] { "Lanrovel.i500.Diagnosis", "Lanrovel.i500.Logbook" }, Tabs(device)));
         }
 
         [Fact]
@@ -126,7 +126,7 @@ namespace Lanrovel.Tests.Devicei500
             var device = Create("i500");
             Replacing<IApplicationController>(
                 call => call.MethodName == "get_ApplicationFrame" ? (object)ApplicationFrames.Expert : null,
-                () => Assert.Equal(new[] { "Lanrovel.i500.SafetyDiagnosis" }, Tabs(device)));
+                () => Assert.Equal(new[] { "Lanrovel.i500.Diagnosis", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(device)));
         }
 
         [Fact]
@@ -135,8 +135,9 @@ namespace Lanrovel.Tests.Devicei500
             var device = Create("i500");
             var controls = Tabs(device).Select(id => Open(device, id)).ToList();
 
-            Assert.IsType<LogbookEtherCATControl>(controls[0]);
-            Assert.IsType<SafetyDiagnosisControl>(controls[1]);
+            Assert.IsType<Lanrovel.Gui.Deviceixxx.DiagnosticDialogs.DiagnosisControl>(controls[0]);
+            Assert.IsType<LogbookEtherCATControl>(controls[1]);
+            Assert.IsType<SafetyDiagnosisControl>(controls[2]);
             controls.ForEach(AddIn.ReleaseAddInControl);
             Assert.All(controls, c => Assert.True(((Control)c).IsDisposed));
         }
