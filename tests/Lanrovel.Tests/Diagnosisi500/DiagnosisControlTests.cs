@@ -11,6 +11,7 @@ namespace Lanrovel.Tests.Diagnosisi500
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.DiagnosisControl;
     using Strings = Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.Strings;
     using Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs;
@@ -117,6 +118,19 @@ namespace Lanrovel.Tests.Diagnosisi500
 
             Assert.True(ClickAndWait<Devicei550IoForm>(tab, "tsIOdiagnosis",
                 form => form.Controls[0].Controls.OfType<ParameterControl>().Select(c => c.ParameterId).SequenceEqual(new[] { "I60FD:0", "I2DA4:1", "I2DA4:16", "I2DA5:1", "I2DA5:16" })));
+        }
+
+        [Fact]
+        public void TheErrorExplanationGivesTheDescriptionsTextForAListedCodeOnly ()
+        {
+            var device = I500();
+            var tab = Tab(device);
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            Func<int, string> explain = code => (string)typeof(DiagnosisControl).GetMethod("GetExplanationText_0x603F_Sub0", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(tab, new object[] { manager.CreateParameterValue(manager.GetIndexParameter(device, 0x603F, 0), null, code) });
+
+            Assert.StartsWith(Strings.CauseText + Environment.NewLine + "Heatsink overtemperature" + Environment.NewLine, explain(0x4310));
+            Assert.Null(explain(0x2320));
         }
     }
 }
