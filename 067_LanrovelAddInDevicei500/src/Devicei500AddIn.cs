@@ -12,8 +12,7 @@ namespace Lanrovel.AddIn.Devicei500
     using Lanrovel.Engineering.DeviceI500.Strategies;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
-    // Part 017 (DiagnosisControl) is not in the build yet.
-    //using Lanrovel.Gui.Deviceixxx.DiagnosticDialogs;
+    using Lanrovel.Gui.Deviceixxx.DiagnosticDialogs;
     using Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.Logbook;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
     using Lanrovel.Gui.ParameterDialogs;
@@ -106,10 +105,9 @@ namespace Lanrovel.AddIn.Devicei500
 
             // Diagnosis and settings are always listed. The logbook and safety diagnosis are
             // appended after them when their conditions hold.
-            // Part 017's diagnosis is not in the build yet: its tab is not offered.
             List<IAddInControlDescription> list = new List<IAddInControlDescription>
             {
-                //diagnosisControlDescription,
+                diagnosisControlDescription,
                 settingsControlDescription
             };
 
@@ -154,12 +152,12 @@ namespace Lanrovel.AddIn.Devicei500
                 return null; // we only support this for i500 axis modules
             }
 
-            //if (controlDescription == diagnosisControlDescription)
-            //{
-            //    var diagnosisControl = new DiagnosisControl();
-            //    diagnosisControl.Initialize(controlDescription, device);
-            //    return diagnosisControl;
-            //}
+            if (controlDescription == diagnosisControlDescription)
+            {
+                var diagnosisControl = new DiagnosisControl();
+                diagnosisControl.Initialize(controlDescription, device);
+                return diagnosisControl;
+            }
 
             if (controlDescription == safetyDiagnosisControlDescription)
             {

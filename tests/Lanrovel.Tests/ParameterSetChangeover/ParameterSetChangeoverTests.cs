@@ -87,21 +87,20 @@ namespace Lanrovel.Tests.ParameterSetChangeover
         [Fact]
         public void AValueEditedInACellIsWrittenToItsSet ()
         {
-            using (var page = new Page())
+            var page = new Page();
+            try
             {
-                try
-                {
-                    page.Grid.CurrentCell = page.Grid[7, 2];
-                    Assert.True(page.Grid.BeginEdit(false));
-                    Ui.Field<ValueEditControl>(page.Grid.EditingControl, "valueEditControl").Text = "42";
-                    page.Grid.EndEdit();
+                page.Grid.CurrentCell = page.Grid[7, 2];
+                Assert.True(page.Grid.BeginEdit(false));
+                Ui.Field<ValueEditControl>(page.Grid.EditingControl, "valueEditControl").Text = "42";
+                page.Grid.EndEdit();
 
-                    Assert.True(Ui.Until(() => Read(page.Device, 0x4043, 3) == 42));
-                }
-                finally
-                {
-                    Write(page.Device, 0x4043, 3, 22);
-                }
+                Assert.True(Ui.Until(() => Read(page.Device, 0x4043, 3) == 42));
+            }
+            finally
+            {
+                page.Dispose();
+                Write(page.Device, 0x4043, 3, 22);
             }
         }
 
