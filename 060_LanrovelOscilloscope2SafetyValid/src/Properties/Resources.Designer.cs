@@ -200,5 +200,68 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Properties
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Modify Oscilloscope Settings.
+        /// </summary>
+        internal static string ModifyOscilloscopeSettings {
+            get {
+                return ResourceManager.GetString("ModifyOscilloscopeSettings", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Activation Wrning 1.
+        /// </summary>
+        internal static string MotorActivationWrning1 {
+            get {
+                return ResourceManager.GetString("MotorActivationWrning1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor Activation Wrning 2.
+        /// </summary>
+        internal static string MotorActivationWrning2 {
+            get {
+                return ResourceManager.GetString("MotorActivationWrning2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Parameter Read Error Text.
+        /// </summary>
+        internal static string ParameterReadErrorText {
+            get {
+                return ResourceManager.GetString("ParameterReadErrorText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Safety Validation Control Activation Dialog.
+        /// </summary>
+        internal static string SafetyValidationControlActivationDialog {
+            get {
+                return ResourceManager.GetString("SafetyValidationControlActivationDialog", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Switch To Oscilloscope.
+        /// </summary>
+        internal static string SwitchToOscilloscope {
+            get {
+                return ResourceManager.GetString("SwitchToOscilloscope", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Value Out Of Range.
+        /// </summary>
+        internal static string ValueOutOfRange {
+            get {
+                return ResourceManager.GetString("ValueOutOfRange", resourceCulture);
+            }
+        }
     }
 }

@@ -502,7 +502,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
         public ISafetyTest SafetyTest { get; set; }
 
         /// <inheritdoc />
-        public IReadOnlyCollection<ISafetyFunction> AllSafetyFunctions { get; set; }
+        public System.Collections.Generic.IReadOnlyCollection<ISafetyFunction> AllSafetyFunctions { get; set; }
 
         /// <inheritdoc />
         public void Initialize()
@@ -1648,15 +1648,15 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
         {
             // Other connection states leave the colors unchanged.
             ConnectionState connectionState = this.ConnectionManager.GetConnectionState(this.device);
-            if (connectionState == ConnectionState.NotConnectedWithError)
+            if (connectionState == ConnectionState.Error)
             {
                 this.ChangeBackColorForTextboxes(Colors.ReadError);
             }
-            else if (connectionState == ConnectionState.DeviceOnline)
+            else if (connectionState == ConnectionState.Online)
             {
                 this.ChangeBackColorForTextboxes(Colors.DeviceReadOnlyValue);
             }
-            else if (connectionState == ConnectionState.DeviceOffline)
+            else if (connectionState == ConnectionState.Offline)
             {
                 this.ChangeBackColorForTextboxes(Colors.OfflineReadOnlyValue);
             }
@@ -2372,7 +2372,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
             var listparameterwrite = new List<IParameterValue>(iparamValue) { value };
 
             var ipfmanager = SystemManager.GetService<IParameterFileManager>();
-            IParameterSetWriter parameterSetWriter = ipfmanager.GetParameterSetWriter(ParameterSetFileFormat.GDC);
+            IParameterSetWriter parameterSetWriter = ipfmanager.GetParameterSetWriter(ParameterSetFileFormat.Gdc);
             ipfmanager.WriteParameterFile(parameterSetWriter, new FileInfo(temporaryGdcFilePath), this.device, listparameterwrite);
         }
 

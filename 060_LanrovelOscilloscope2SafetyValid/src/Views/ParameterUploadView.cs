@@ -378,7 +378,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
         {
             List<IParameterValue> listOfParameterValues = ReadDeviceParametersEpcFile(epcFileContent, device as IDevice);
             var parameterFileManager = SystemManager.GetService<IParameterFileManager>();
-            var writer = parameterFileManager.GetParameterSetWriter(ParameterSetFileFormat.EpcGdc);
+            var writer = parameterFileManager.GetParameterSetWriter(ParameterSetFileFormat.Gdc);
             parameterFileManager.WriteParameterFile(writer, fileInfo, device as IDevice, listOfParameterValues);
         }
 
@@ -477,9 +477,8 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
 
             if (previousDeviceFolderPath != null)
             {
-                int index = previousDeviceFolderPath.LastIndexOf('\\');
                 // Takes the last path segment: "C:\out\Drive_Label" gives "Drive_Label".
-                string previousFolderDeviceName = previousDeviceFolderPath.Substring(index).Remove(0, 1); //to remove '\\'
+                string previousFolderDeviceName = Path.GetFileName(previousDeviceFolderPath);
                 // The flag is set when the new folder name equals the previous one. Nothing in
                 // this class resets it to false.
                 if (string.Equals(folderName, previousFolderDeviceName))
@@ -537,7 +536,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
         {
             if (!IsDeviceFolderNameChanged || !ToolBase.IsSafetyValidationActive)
             {
-                var fileInfo = new FileInfo(ToolBase.FrameSafetyValidationFactory.CreateSafetyValidation().ActiveDeviceSafetyValidationOutputFolderPath + @"\" + "DeviceParameters.gdc");
+                var fileInfo = new FileInfo(Path.Combine(ToolBase.FrameSafetyValidationFactory.CreateSafetyValidation().ActiveDeviceSafetyValidationOutputFolderPath, "DeviceParameters.gdc"));
                 CreateGdcFileForParametersInEpcFile(EpcResourceFiles.DeviceParameters, device, fileInfo);
 
                 if (_token.IsCancellationRequested)

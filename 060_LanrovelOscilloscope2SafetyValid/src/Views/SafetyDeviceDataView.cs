@@ -173,7 +173,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
 				textBoxTotalTransmissionForCiaAdv.ReadOnly = true;
 				switch (connectionState)
 				{
-					case ConnectionState.Disconnected:
+					case ConnectionState.Error:
 						ChangeBackColorForTextboxes(Colors.ReadError);
 						break;
 					case ConnectionState.Online:

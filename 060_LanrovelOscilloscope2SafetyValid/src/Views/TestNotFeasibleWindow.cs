@@ -35,7 +35,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
 
       private void okButton_Click( object sender, EventArgs e )
       {
-         this.SafetyTest.UpdateTestStatus( TestStatus.NotFeasible );
+         this.SafetyTest.UpdateTestStatus( TestStatus.TestIsNotFeasible );
 
          string directoryName = Path.GetDirectoryName( this.TestNotFeasiblePath );
          // GetDirectoryName yields null or empty for a bare file name or a root, and

@@ -68,7 +68,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views.ValidationWithoutOscillo
             // 
             // parameterControl0x2118Sub1
             // 
-            this.parameterControl0x2118Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.GuiText;
+            this.parameterControl0x2118Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2118Sub1, "parameterControl0x2118Sub1");
             this.parameterControl0x2118Sub1.Name = "parameterControl0x2118Sub1";
             this.parameterControl0x2118Sub1.ParameterId = "I2118:1";

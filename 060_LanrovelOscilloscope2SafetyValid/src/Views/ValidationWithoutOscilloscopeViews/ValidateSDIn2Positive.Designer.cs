@@ -68,7 +68,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views.ValidationWithoutOscillo
             // 
             // parameterControl0x2118Sub2
             // 
-            this.parameterControl0x2118Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.GuiText;
+            this.parameterControl0x2118Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2118Sub2, "parameterControl0x2118Sub2");
             this.parameterControl0x2118Sub2.Name = "parameterControl0x2118Sub2";
             this.parameterControl0x2118Sub2.ParameterId = "I2118:2";

@@ -1,0 +1,9 @@
+namespace Lanrovel.Engineering.Oscilloscope.Contracts.View
+{
+    /// <summary>
+    /// The view that uploads the parameters of the safety device.
+    /// </summary>
+    public interface IParameterUploadView : IPopupDialogExtendedView
+    {
+    }
+}

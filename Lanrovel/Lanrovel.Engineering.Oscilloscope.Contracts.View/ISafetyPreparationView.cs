@@ -1,0 +1,9 @@
+namespace Lanrovel.Engineering.Oscilloscope.Contracts.View
+{
+    /// <summary>
+    /// The view that prepares the safety validation.
+    /// </summary>
+    public interface ISafetyPreparationView : IPopupDialogExtendedView
+    {
+    }
+}
