@@ -216,8 +216,8 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
             // Shows only the last two path segments, with the leading separator kept by Substring.
             // For example, "D:\Out\Dev1\Run" gives last 11 and prev 6, so the label shows
             // "...\Dev1\Run". The full path is still shown in the tooltip.
-            int last = folderPath.LastIndexOf('\\');
-            int prev = last > 0 ? folderPath.LastIndexOf('\\', last - 1) : -1;
+            int last = folderPath.LastIndexOf(Path.DirectorySeparatorChar);
+            int prev = last > 0 ? folderPath.LastIndexOf(Path.DirectorySeparatorChar, last - 1) : -1;
             folderPathLinkLabel.Text = "..." + folderPath.Substring(prev);
 
             PathToolTip.SetToolTip(folderPathLinkLabel, folderPath);

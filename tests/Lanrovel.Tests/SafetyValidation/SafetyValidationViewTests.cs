@@ -1,0 +1,202 @@
+namespace Lanrovel.Tests.SafetyValidation
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Oscilloscope.Contracts.Exceptions;
+    using Lanrovel.Engineering.Oscilloscope.Contracts.Model.SafetyValidation;
+    using Lanrovel.Engineering.Oscilloscope.Contracts.View;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Oscilloscope2.SafetyValidation.TosFile;
+    using Lanrovel.Oscilloscope2.SafetyValidation.Views;
+    using Lanrovel.Oscilloscope2.SafetyValidation.Views.ValidationWithoutOscilloscopeViews;
+    using Lanrovel.Tests.Controls;
+    using global::Oscilloscope2;
+    using Xunit;
+
+    /// <summary>
+    /// Part 060's safety-validation views as the Oscilloscope2 tool (its stand-in) opens them through the library's
+    /// ViewProvider, on the simulated i950 at 127.0.0.1:5001.
+    /// </summary>
+    public class SafetyValidationViewTests
+    {
+        private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
+
+        private static ToolBase Tool ()
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i950");
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5001")).HasError);
+            string folder = Path.Combine(Path.GetTempPath(), "SafetyValidation" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return new ToolBase(device, "i950", folder);
+        }
+
+        private static IDevice Device (ToolBase tool) => (IDevice)tool.ContextObject;
+
+        private static object Read (ToolBase tool, int index, int subIndex) => Manager.Read(Manager.GetParameter(Device(tool), new IndexId(index, subIndex))).ParameterValue.Value;
+
+        private static void Write (ToolBase tool, int index, int subIndex, int value) =>
+            Assert.False(Manager.Write(Manager.CreateParameterValue(Manager.GetParameter(Device(tool), new IndexId(index, subIndex)), value)).HasError);
+
+        private static void Click (object view, string handler) =>
+            view.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
+
+        private static T Field<T> (object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        private static bool Until (Func<bool> condition) => Drive.Until(() =>
+        {
+            Application.DoEvents();
+            return condition();
+        });
+
+        private static PopupDialog Upload (ToolBase tool)
+        {
+            var view = Oscilloscope2Host.CreateView<IParameterUploadView>(tool);
+            var dialog = Oscilloscope2Host.Show(view);
+            Assert.True(Until(() => dialog.IsCommitted || tool.SafetyValidation.Errors.Count > 0));
+            return dialog;
+        }
+
+        private static SafetyTest Test (string name) => new SafetyTest
+        {
+            FunctionNameForDialog = "SLS",
+            FunctionNameForVariable = "SLS",
+            TestNameForDialog = name,
+            TestNameForVariable = name,
+            Test = name,
+            Variant = "1",
+            IsTestSelected = true,
+            Hints = { HintInformation = { new HintInformation { HintText = "Switch " + name } } },
+        };
+
+        [Fact]
+        public void TheUploadWritesTheDeviceFolderWithItsParameterSetAndASecondUploadKeepsIt ()
+        {
+            var tool = Tool();
+
+            Assert.True(Upload(tool).IsCommitted);
+
+            string folder = tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath;
+            Assert.Equal(SystemManager.GetService<IDeviceManager>().GetDeviceName(Device(tool)) + "_7", Path.GetFileName(folder));
+            Assert.Equal(tool.SafetyValidation.SafetyValidationOutputFolderPath, Path.GetDirectoryName(folder));
+            Assert.True(File.Exists(Path.Combine(folder, "DeviceParameters.gdc")));
+            Assert.True(Upload(tool).IsCommitted);
+            Assert.Empty(tool.SafetyValidation.Errors);
+        }
+
+        [Fact]
+        public void TheTestRecordIsSavedAsDeviceDataXmlAndLoadedByTheNextView ()
+        {
+            var tool = Tool();
+            tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath = tool.SafetyValidation.SafetyValidationOutputFolderPath;
+            var view = (SafetyDeviceDataView)Oscilloscope2Host.CreateView<ISafetyDeviceDataView>(tool);
+            view.safetyParameterValueStorage = new SafetyParameterValueStorage(tool);
+            var dialog = Oscilloscope2Host.Show(view);
+            Field<TextBox>(view, "textBoxAcceptanceTestNo").Text = "AT-17";
+            Field<TextBox>(view, "textBoxCarriedOutBy").Text = "Tester";
+
+            Click(view, "buttonOK_Click");
+
+            Assert.True(dialog.IsCommitted);
+            var next = (SafetyDeviceDataView)Oscilloscope2Host.CreateView<ISafetyDeviceDataView>(tool);
+            next.safetyParameterValueStorage = new SafetyParameterValueStorage(tool);
+            Oscilloscope2Host.Show(next);
+            Assert.Equal("AT-17", Field<TextBox>(next, "textBoxAcceptanceTestNo").Text);
+            Assert.Equal("Tester", Field<TextBox>(next, "textBoxCarriedOutBy").Text);
+        }
+
+        [Fact]
+        public void ChoosingATestCommitsTheSelectedTestAndTheMissingSafetyLibraryIsReported ()
+        {
+            var tool = Tool();
+            tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath = tool.SafetyValidation.SafetyValidationOutputFolderPath;
+            var view = Oscilloscope2Host.CreateView<ISelectFunctionTests>(tool);
+            var chosen = Test("SLS_Positive");
+            view.SafetyTests = new List<ISafetyTest> { new SafetyTest { TestNameForDialog = "SMS", IsTestSelectable = false }, chosen };
+
+            var dialog = Oscilloscope2Host.Show(view);
+            Click(view, "executeTestButton_Click");
+
+            Assert.True(dialog.IsCommitted);
+            Assert.Same(chosen, view.SelectedSafetyTest);
+            Assert.False(view.IsToCreateProtocol);
+            // Implementations.Safety.dll (Windows only) is not beside the program.
+            Assert.Single(tool.SafetyValidation.Errors);
+        }
+
+        [Fact]
+        public void TheMotorRunStartsAndHaltsTheMoveAndActivateSafetyWrites2110Sub19 ()
+        {
+            var tool = Tool();
+            tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath = tool.SafetyValidation.SafetyValidationOutputFolderPath;
+            using (var stream = File.Create(Path.Combine(tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath, "DeviceData.xml")))
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(DeviceData)).Serialize(stream, new DeviceData { TotalTransmission = 1, FeedConstant = 360, MaxPermittedVelocity = 1000, MaxPermittedAccDec = 100 });
+            }
+
+            Write(tool, 0x2110, 19, 0);
+            var view = Oscilloscope2Host.CreateView<IMotorActivationView>(tool);
+            view.SafetyTest = Test("SLS_Positive");
+            Oscilloscope2Host.Show(view);
+            var controller = Field<MotorActivationController>(view, "contrlActivationController");
+            controller.SelectAsync();
+
+            Click(view, "buttonStart_Click");
+            Assert.True(controller.IsRunning());
+            Assert.Equal(0x001F, Convert.ToInt32(Read(tool, 0x6040, 0)));
+            Click(view, "buttonHalt_Click");
+            Assert.False(controller.IsRunning());
+            Assert.Equal(0x010F, Convert.ToInt32(Read(tool, 0x6040, 0)));
+            Click(view, "buttonActivateSafety_Click");
+            Assert.Equal(1, Convert.ToInt32(Read(tool, 0x2110, 19)));
+        }
+
+        [Fact]
+        public void TheChecksWithoutOscilloscopeShowTheTestAndItsVerdictEndsTheDialog ()
+        {
+            var tool = Tool();
+            var sdOut = Oscilloscope2Host.CreateView<ISafetyValidationWithoutOscilloscopeViewForSDOut1PositiveTestView>(tool);
+            sdOut.SafetyTest = Test("SD_Out1_Positive");
+            var sdOutDialog = Oscilloscope2Host.Show(sdOut);
+            var view = Oscilloscope2Host.CreateView<ISafetyValidationWithoutOscilloscopeView>(tool);
+            view.SafetyTest = Test("SD_In1_Positive");
+            var dialog = Oscilloscope2Host.Show(view);
+
+            Click(sdOut, "SafetyTestFailedtoolStripButton_Click");
+            Click(view, "SafetyTestPassedtoolStripButton_Click");
+
+            Assert.True(sdOutDialog.IsDismissed);
+            Assert.Equal("Switch SD_Out1_Positive", ((Control)sdOut).Controls.Find("label1", true).Single().Text);
+            Assert.True(dialog.IsCommitted);
+            Assert.Equal(Lanrovel.Oscilloscope2.SafetyValidation.Resources.SafetyValidationTestSDIn1Positive, view.Title);
+            var check = ((Control)view).Controls.Find("panelMain", true).Single().Controls.OfType<ValidateSDIn1Positive>().Single();
+            Assert.Equal("Switch SD_In1_Positive", check.Controls.Find("label1", true).Single().Text);
+            ((IPopupDialogExtendedView)view).OnClose();
+        }
+
+        [Fact]
+        public void APlaceholderResolvesToItsSafetyParameterAndAnUnknownOneThrows ()
+        {
+            var tool = Tool();
+            var storage = new SafetyParameterValueStorage(tool);
+
+            Assert.Equal("2", new FaultReactionPlaceholderValueProvider(tool, storage).GetResolvedValue("fr_sls1"));
+            Assert.Equal("-100", new OffsetPlaceholderValueProvider(tool, storage).GetResolvedValue("off_sca1"));
+            Assert.Equal("true", new DiagnosticMarksPlaceholderValueProvider(tool, storage).GetResolvedValue("dm_vis"));
+            var exception = Assert.Throws<PlaceholderResolutionException>(() => new FaultReactionPlaceholderValueProvider(tool, storage).GetResolvedValue("fr_unknown"));
+            Assert.Equal("fr_unknown", exception.Placeholder);
+        }
+    }
+}
