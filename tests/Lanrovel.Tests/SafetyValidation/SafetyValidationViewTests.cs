@@ -198,5 +198,69 @@ namespace Lanrovel.Tests.SafetyValidation
             var exception = Assert.Throws<PlaceholderResolutionException>(() => new FaultReactionPlaceholderValueProvider(tool, storage).GetResolvedValue("fr_unknown"));
             Assert.Equal("fr_unknown", exception.Placeholder);
         }
+        [Fact]
+        public void TheUploadReadsTheOneBinFileOfThePredefinedParameterSet ()
+        {
+            var tool = Tool();
+            string folder = Path.Combine(tool.SafetyValidation.SafetyValidationOutputFolderPath, SystemManager.GetService<IDeviceManager>().GetDeviceName(Device(tool)) + "_7", Constants.FolderNameContainingBinFile);
+            Directory.CreateDirectory(folder);
+            using (var writer = new BinaryWriter(File.Create(Path.Combine(folder, "Safety.bin"))))
+            {
+                // The header's seventh word points to the metadata, whose second and third words give the
+                // parameter area: records of length, index, subindex and data.
+                writer.Write(new uint[] { 0, 0, 0, 0, 0, 0, 32, 0, 0, 44, 10 }.SelectMany(BitConverter.GetBytes).ToArray());
+                writer.Write((ushort)4);
+                writer.Write((ushort)0x28C5);
+                writer.Write((ushort)1);
+                writer.Write(5);
+            }
+
+            var view = (ParameterUploadView)Oscilloscope2Host.CreateView<IParameterUploadView>(tool);
+            var dialog = Oscilloscope2Host.Show(view);
+
+            Assert.True(Until(() => dialog.IsCommitted));
+            Assert.Equal(5, view.BinFileHashTable["0x28C5:1"]);
+            Assert.Equal(2, view.OverallEpcFileHashTable["0x28C5:1"]);
+        }
+
+        [Fact]
+        public void ATestMarkedNotFeasibleKeepsItsReasonAndIsResetWhenTheListSelectsItAgain ()
+        {
+            var tool = Tool();
+            tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath = tool.SafetyValidation.SafetyValidationOutputFolderPath;
+            var test = Test("SLS_Positive");
+            test.GetTestNotFeasiblePath = Path.Combine(tool.SafetyValidation.SafetyValidationOutputFolderPath, "SLS", "NotFeasible.txt");
+            using (var window = new TestNotFeasibleWindow(test))
+            {
+                Field<TextBox>(window, "ReasonTextBox").Text = "No load on the axis";
+                Click(window, "okButton_Click");
+            }
+
+            Assert.Equal(TestStatus.TestIsNotFeasible, test.TestStatus);
+            using (var window = new TestNotFeasibleWindow(test))
+            {
+                Assert.Equal("No load on the axis", Field<TextBox>(window, "ReasonTextBox").Text);
+            }
+
+            var view = Oscilloscope2Host.CreateView<ISelectFunctionTests>(tool);
+            view.SafetyTests = new List<ISafetyTest> { test };
+            Oscilloscope2Host.Show(view);
+            Assert.Equal(TestStatus.NA, test.TestStatus);
+            Assert.Null(Field<DataGridView>(view, "dataGridView").Rows[0].Cells[4].Value);
+        }
+
+        [Fact]
+        public void TheDiagnosticMarkSourceMapsTheStoredCode ()
+        {
+            var tool = Tool();
+            Write(tool, 0x2883, 0, 14);
+            string fourteen = new DiagnosticMarksPlaceholderValueProvider(tool, new SafetyParameterValueStorage(tool)).GetResolvedValue("dm_source");
+            Write(tool, 0x2883, 0, 7);
+            string seven = new DiagnosticMarksPlaceholderValueProvider(tool, new SafetyParameterValueStorage(tool)).GetResolvedValue("dm_source");
+            Write(tool, 0x2883, 0, 1);
+
+            Assert.Equal("6", fourteen);
+            Assert.Equal("0", seven);
+        }
     }
 }
