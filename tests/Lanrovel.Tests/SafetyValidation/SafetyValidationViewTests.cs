@@ -262,5 +262,27 @@ namespace Lanrovel.Tests.SafetyValidation
             Assert.Equal("6", fourteen);
             Assert.Equal("0", seven);
         }
+        [Fact]
+        public void TheSafeInputCheckWarnsWhenItsChannelsDifferAndWhenTheInputStaysInactive ()
+        {
+            var tool = Tool();
+            Write(tool, 0x2870, 3, 1 << 16);
+            var view = Oscilloscope2Host.CreateView<ISafetyValidationWithoutOscilloscopeView>(tool);
+            view.SafetyTest = Test("SD_In1_Positive");
+            Oscilloscope2Host.Show(view);
+            var check = ((Control)view).Controls.Find("panelMain", true).Single().Controls.OfType<ValidateSDIn1Positive>().Single();
+            var warning = Field<Label>(check, "warningText");
+
+            bool channelsDiffer = Until(() => warning.Text == Lanrovel.Oscilloscope2.SafetyValidation.Resources.WarningTextT4);
+            Write(tool, 0x2118, 1, 1);
+            Write(tool, 0x2870, 3, (1 << 16) | (1 << 17));
+            bool inputNotActive = Until(() => warning.Text == Lanrovel.Oscilloscope2.SafetyValidation.Resources.WarningTextT5);
+            ((IPopupDialogExtendedView)view).OnClose();
+            Write(tool, 0x2870, 3, 0);
+            Write(tool, 0x2118, 1, 0);
+
+            Assert.True(channelsDiffer);
+            Assert.True(inputNotActive);
+        }
     }
 }
