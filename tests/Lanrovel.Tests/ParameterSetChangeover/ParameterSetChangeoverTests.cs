@@ -99,6 +99,9 @@ namespace Lanrovel.Tests.ParameterSetChangeover
             }
             finally
             {
+                // The cell's write runs on the parameter manager's worker: let it land before the value is put back.
+                var settle = System.Diagnostics.Stopwatch.StartNew();
+                Ui.Until(() => settle.ElapsedMilliseconds > 1000);
                 page.Dispose();
                 Write(page.Device, 0x4043, 3, 22);
             }
