@@ -4,6 +4,7 @@ namespace Lanrovel.AddIn.DeviceIPC
     using System;
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Diagnostics.CodeAnalysis;
     using System.Drawing;
     using System.Windows.Forms;
@@ -418,8 +419,7 @@ namespace Lanrovel.AddIn.DeviceIPC
             // restart cyclic communication for current tree item               
             if (this.SelectedItem != null)
             {
-                var control = this.SelectedItem.ControlInfoDiagnose.GetControl();
-                if (control != null)
+                foreach (var control in this.motionPanel.Controls.OfType<IMotionControl>())
                 {
                     control.StartCommunication();
                 }

@@ -14,7 +14,6 @@ using Lanrovel.Engineering.HelpManager.Contracts.Services.Utilities;
 using Lanrovel.Engineering.DeviceIPC.Contracts;
 using Lanrovel.Gui.ComboTreeBox;
 using System.Windows.Forms;
-using Lanrovel.Engineering.Device.Contracts.Logging;
 using Microsoft.Practices.Unity;
 
 namespace Lanrovel.AddIn.DeviceIPC
@@ -797,7 +796,7 @@ namespace Lanrovel.AddIn.DeviceIPC
                 set;
             }
 
-            public ComboTreeBox.ComboTreeNode ParentNode
+            public Gui.ComboTreeBox.ComboTreeBox.ComboTreeNode ParentNode
             {
                 get;
                 set;

@@ -2,7 +2,6 @@ using System.Globalization;
 using System.Windows.Forms;
 
 using Lanrovel.Engineering.Configuration.Contracts.Services;
-using Lanrovel.Engineering.Device.Contracts.Logging;
 using Lanrovel.Engineering.Device.Contracts.Services;
 using Lanrovel.Engineering.DeviceIPC.Contracts;
 using Lanrovel.Engineering.HelpManager.Contracts.Services.Utilities;

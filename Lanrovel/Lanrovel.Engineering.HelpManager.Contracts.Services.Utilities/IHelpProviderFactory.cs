@@ -29,5 +29,15 @@ namespace Lanrovel.Engineering.HelpManager.Contracts.Services.Utilities
         /// Returns the help of the parameter.
         /// </summary>
         IHelpProvider GetParameterHelpProvider (IParameter parameter);
+
+        /// <summary>
+        /// Registers a provider of the help of an application's parameters on its device.
+        /// </summary>
+        void Register (IHelpApplicationParameterProvider provider);
+
+        /// <summary>
+        /// Unregisters a provider of the help of an application's parameters.
+        /// </summary>
+        void UnRegister (IHelpApplicationParameterProvider provider);
     }
 }

@@ -1,7 +1,9 @@
 namespace Lanrovel.Engineering.HelpManager
 {
     using System;
+    using System.Collections.Generic;
     using System.IO;
+    using System.Linq;
     using System.Windows.Forms;
     using Lanrovel.Engineering.HelpManager.Contracts.Services;
     using Lanrovel.Engineering.HelpManager.Contracts.Services.ParameterHints;
@@ -24,6 +26,8 @@ namespace Lanrovel.Engineering.HelpManager
         private const string ProgramHelpFileName = "EASYStarter.chm";
 
         private readonly ITracing tracing = SystemManager.GetTracing(typeof(HelpManagerComponent));
+
+        private readonly List<IHelpApplicationParameterProvider> applicationParameterProviders = new List<IHelpApplicationParameterProvider>();
 
         private ParameterHelpWindow parameterHelpWindow;
 
@@ -60,8 +64,31 @@ namespace Lanrovel.Engineering.HelpManager
         public IHelpProvider GetParameterHelpProvider (IParameter parameter)
         {
             var device = SystemManager.GetService<IParameterManager>().GetDevice(parameter);
+            // An application's parameter: the topic (and technology application's file) its provider gives.
+            var provider = this.applicationParameterProviders.FirstOrDefault(p => p.Device == device && p.GetTopicId(parameter) != 0);
+            if (provider != null)
+            {
+                var techApplicationId = provider.GetTechApplicationId(parameter);
+                return techApplicationId == null ? this.GetDeviceHelpProvider(device, provider.GetTopicId(parameter))
+                    : new HelpProvider(Path.Combine(HelpDirectory.FullName, techApplicationId + ".chm"), provider.GetTopicId(parameter));
+            }
             var topicId = parameter.Id is IndexId indexId ? indexId.Index : (parameter.Id as CodeId)?.Code ?? 0;
             return this.GetDeviceHelpProvider(device, topicId);
+        }
+
+        /// <inheritdoc/>
+        public void Register (IHelpApplicationParameterProvider provider)
+        {
+            if (!this.applicationParameterProviders.Contains(provider))
+            {
+                this.applicationParameterProviders.Add(provider);
+            }
+        }
+
+        /// <inheritdoc/>
+        public void UnRegister (IHelpApplicationParameterProvider provider)
+        {
+            this.applicationParameterProviders.Remove(provider);
         }
 
         /// <inheritdoc/>

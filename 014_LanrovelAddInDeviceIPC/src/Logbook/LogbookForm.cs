@@ -173,7 +173,7 @@ namespace Lanrovel.AddIn.DeviceIPC.Logbook
             if (this.workerRunning)
             {
                 // rerun reader worker
-                this.readLogbookWorker.RunWorkerAsync(1000);
+                this.logReader.RunWorkerAsync(1000);
             }
         }
         
