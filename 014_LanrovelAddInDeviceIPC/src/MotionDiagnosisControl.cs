@@ -71,7 +71,7 @@ namespace Lanrovel.AddIn.DeviceIPC
             // Kept in a field because Dispose unregisters its help parameter provider.
             this.parameterConfig = new MotionParameterConfiguration(device);
             this.parameterConfig.Initialize();
-            this.motionMenuDescription = this.parameterConfig.LoadMotionDiagnosisTree();
+            this.motionMenuDescription = this.Settings ? this.parameterConfig.LoadMotionAxisTree() : this.parameterConfig.LoadMotionDiagnosisTree();
 
             // With no tree, the combo box and history stay empty, so Home does nothing and no page
             // is ever built.
@@ -134,6 +134,12 @@ namespace Lanrovel.AddIn.DeviceIPC
                 this.AddSubMenu(subMenu.SubMenus, node);
             }
         }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the control shows the settings pages of the axis tree rather
+        /// than the diagnosis pages; set before <see cref="Initialize"/>.
+        /// </summary>
+        public bool Settings { get; set; }
 
         /// <summary>
         /// gets current selected tree item 
@@ -335,9 +341,9 @@ namespace Lanrovel.AddIn.DeviceIPC
             // calls StartCommunication; later visits go through DisplayControl.
             UserControl userControl = null;
 
-            if (motionMenuDescription.ControlInfoDiagnose == null)
+            if ((this.Settings ? motionMenuDescription.ControlInfoSettings : motionMenuDescription.ControlInfoDiagnose) == null)
             {
-                if (motionMenuDescription.SubMenus != null && motionMenuDescription.SubMenuCount > 0)
+                if ((motionMenuDescription.SubMenus != null && motionMenuDescription.SubMenuCount > 0) || motionMenuDescription.ControlList != null)
                 {
                     motionMenuDescription.ControlInfoDiagnose = new MotionGenericBaseControlInfo();
                     var control = motionMenuDescription.ControlInfoDiagnose.GetControl();
@@ -359,7 +365,7 @@ namespace Lanrovel.AddIn.DeviceIPC
                     }
                 }
 
-                userControl = this.DisplayControl(motionMenuDescription.ControlInfoDiagnose, indexList);
+                userControl = this.DisplayControl(this.Settings ? motionMenuDescription.ControlInfoSettings : motionMenuDescription.ControlInfoDiagnose, indexList);
             }
 
             return userControl;

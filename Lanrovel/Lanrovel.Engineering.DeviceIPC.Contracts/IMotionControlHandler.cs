@@ -1,5 +1,6 @@
 namespace Lanrovel.Engineering.DeviceIPC.Contracts
 {
+    using Lanrovel.Gui.ComboTreeBox.ComboTreeBox;
     using Lanrovel.Model.Device;
 
     /// <summary>
@@ -11,5 +12,11 @@ namespace Lanrovel.Engineering.DeviceIPC.Contracts
         /// Gets or sets the motion controller.
         /// </summary>
         IDevice Device { get; set; }
+
+        /// <summary>
+        /// Selects the node of the menu description in the host's tree (below the tree node, or from the top when it
+        /// is null), which shows its page; returns the node, or null when the tree does not hold it.
+        /// </summary>
+        ComboTreeNode SetSelectedNode (ComboTreeNode treeNode, IMotionMenuDescription menuNode);
     }
 }

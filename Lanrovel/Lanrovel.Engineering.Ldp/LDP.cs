@@ -139,13 +139,14 @@ namespace Lanrovel.Engineering.Ldp
         }
 
         /// <summary>
-        /// Writes the data files of the document to the directory; returns the paths of the files written.
+        /// Writes the data files of the document (all of them when <paramref name="dataFileNames"/> is null) to the
+        /// directory; returns the paths of the files written.
         /// </summary>
         public IList<string> ExportDataFiles (string lxdFileName, IList<string> dataFileNames, string targetDirectory)
         {
             Directory.CreateDirectory(targetDirectory);
             var exported = new List<string>();
-            foreach (var dataFileName in dataFileNames)
+            foreach (var dataFileName in dataFileNames ?? this.GetDataFileNames(lxdFileName))
             {
                 var entry = this.OpenZipFile()[DataFolder(lxdFileName) + dataFileName] ?? throw new FileNotFoundException("No data file in the package.", dataFileName);
                 var targetPath = Path.Combine(targetDirectory, dataFileName);

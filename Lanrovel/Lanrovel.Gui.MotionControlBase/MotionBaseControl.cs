@@ -89,12 +89,19 @@ namespace Lanrovel.Gui.MotionControlBase
         }
 
         /// <summary>
-        /// Opens the page of the node that a link (sender) carries in its Tag in place of this page.
+        /// Opens the page of the node that a link (sender) carries in its Tag: selects it in the host's tree, or, for a
+        /// node that the tree does not hold, puts its page in place of this page.
         /// </summary>
         /// <param name="sender">The link.</param>
         protected void OpenNewControl(object sender)
         {
             var description = (sender as Control)?.Tag as IMotionMenuDescription;
+            // A node of the host's tree is selected there: the host shows its page and keeps the history.
+            if (description != null && this.motionControlHandler?.SetSelectedNode(null, description) != null)
+            {
+                return;
+            }
+
             var controlInfo = description?.ControlInfoDiagnose ?? description?.ControlInfoSettings;
             var control = controlInfo?.GetControl();
             var parent = this.Parent;

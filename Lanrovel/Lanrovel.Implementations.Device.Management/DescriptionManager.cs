@@ -78,7 +78,11 @@ namespace Lanrovel.Implementations.Device.Management
             {
                 throw new ArgumentNullException(nameof(application));
             }
-            // The data files describe no applications.
+            // The data files describe no applications: a controller's application brings its description.
+            if (application is ControllerApplication controllerApplication)
+            {
+                return controllerApplication.Description;
+            }
             this.tracing.Warn("No description of application {0}.", application.Name);
             return null;
         }

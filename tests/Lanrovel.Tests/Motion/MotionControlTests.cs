@@ -24,6 +24,8 @@ namespace Lanrovel.Tests.Motion
     {
         public IDevice Device { get; set; }
 
+        public Lanrovel.Gui.ComboTreeBox.ComboTreeBox.ComboTreeNode SetSelectedNode(Lanrovel.Gui.ComboTreeBox.ComboTreeBox.ComboTreeNode treeNode, IMotionMenuDescription menuNode) => null;
+
         private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
 
         private IMotionControl Page(string nodeType, string pageType, int index)

@@ -1,0 +1,256 @@
+namespace Lanrovel.Tests.DeviceIPC
+{
+    using System;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Threading;
+    using System.Windows.Forms;
+    using Ionic.Zip;
+    using Lanrovel.AddIn.DeviceIPC;
+    using Lanrovel.AddIn.DeviceIPC.Logbook;
+    using Lanrovel.EASYStarter;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Action.Contracts.Services;
+    using Lanrovel.Engineering.Communication.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.HelpManager.Contracts.Services.Utilities;
+    using Lanrovel.Engineering.Navigator.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Gui.ComboTreeBox.ComboTreeBox;
+    using Lanrovel.Gui.MotionControlBase;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Implementations.Device.Management;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Part 014's tabs and logbook in the started program, on the simulated c520 (127.0.0.1:5005) as a soft-PLC
+    /// controller: the tests write its application package (DeviceIPC/Package, zipped) and its logbook
+    /// (DeviceIPC/Logbook.xml) to the controller.
+    /// </summary>
+    public class DeviceIpcAddInTests
+    {
+        private static readonly string DataDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceIPC");
+
+        private static IActionManager ActionManager => SystemManager.GetService<IActionManager>();
+
+        private static IDevice CreateDevice (string encodedType, string address)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
+            return device;
+        }
+
+        private static IDevice Controller ()
+        {
+            var device = CreateDevice("c520", "127.0.0.1:5005");
+            var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
+            var files = SystemManager.GetService<IDeviceFileServices>();
+            using (var zip = new ZipFile())
+            using (var package = new MemoryStream())
+            {
+                zip.AddDirectory(Path.Combine(DataDirectory, "Package"));
+                zip.Save(package);
+                Assert.False(files.WriteFile(connection, ApplicationManager.ApplicationPackagePath, package.ToArray()).HasError);
+            }
+            Assert.False(files.WriteFile(connection, LogReader.LogbookFilePath, File.ReadAllBytes(Path.Combine(DataDirectory, "Logbook.xml"))).HasError);
+            return device;
+        }
+
+        private static bool Until (Func<bool> condition)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                {
+                    return false;
+                }
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        private static T Field<T> (object owner, Type type, string name) => (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+        private static ComboTreeBox Tree (MotionDiagnosisControl control) => Field<ComboTreeBox>(control, typeof(MotionDiagnosisControl), "comboTreeBox");
+
+        private static ComboTreeNode Node (ComboTreeNodeCollection nodes, string text) =>
+            nodes.FirstOrDefault(n => n.Text == text) ?? nodes.Select(n => Node(n.Nodes, text)).FirstOrDefault(n => n != null);
+
+        private static Control Page (MotionDiagnosisControl control) => control.Panel.Controls.OfType<MotionBaseControl>().Single();
+
+        /// <summary>
+        /// Shows the main window with the devices, the first selected, and hands its tabs to a test.
+        /// </summary>
+        private static void ShowTabs (Action<TabControl> test, params IDevice[] devices)
+        {
+            var projectManager = SystemManager.GetService<IProjectManager>();
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            using (var mainForm = new MainForm())
+            {
+                try
+                {
+                    mainForm.ConnectServices();
+                    foreach (var device in devices)
+                    {
+                        projectManager.AddProjectElement(device, projectManager.OnlineFolder);
+                    }
+                    mainForm.Show();
+                    SystemManager.GetService<INavigator>().SelectElement(devices[0]);
+                    test(mainForm.DeviceTabs);
+                }
+                finally
+                {
+                    mainForm.Close();
+                    projectManager.RemoveProjectElements(devices);
+                    SynchronizationContext.SetSynchronizationContext(context);
+                }
+            }
+        }
+
+        private static void ShowDiagnosis (Action<MotionDiagnosisControl> test)
+        {
+            ShowTabs(tabs =>
+            {
+                tabs.SelectedTab = tabs.TabPages[DeviceIPCAddIn.DiagnosisId];
+                test((MotionDiagnosisControl)tabs.SelectedTab.Controls[0]);
+            }, Controller());
+        }
+
+        private static void WithLogbook (ActionManagerExecutionLevel level, Action<LogbookForm> test)
+        {
+            var oldLevel = ActionManager.ExecutionLevel;
+            ActionManager.ExecutionLevel = level;
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                using (var logbook = new LogbookForm())
+                {
+                    logbook.Show();
+                    logbook.Initialize(Controller());
+                    test(logbook);
+                    logbook.Close();
+                }
+            }
+            finally
+            {
+                ActionManager.ExecutionLevel = oldLevel;
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
+
+        [Fact]
+        public void TheControllerGetsTheMotionTabsADriveNone ()
+        {
+            var drive = CreateDevice("i550", "127.0.0.1:5006");
+            ShowTabs(tabs =>
+            {
+                Assert.NotNull(tabs.TabPages[DeviceIPCAddIn.DiagnosisId]);
+                Assert.NotNull(tabs.TabPages[DeviceIPCAddIn.SettingsId]);
+                SystemManager.GetService<INavigator>().SelectElement(drive);
+                Assert.Null(tabs.TabPages[DeviceIPCAddIn.DiagnosisId]);
+            }, Controller(), drive);
+        }
+
+        [Fact]
+        public void TheTreeListsTheConfiguredAxesAndOpensTheAxisPage ()
+        {
+            ShowDiagnosis(control =>
+            {
+                var tree = Tree(control);
+                var axis = Node(tree.Nodes, "Axis1");
+                Assert.Equal("Axes", axis.Parent.Text);
+                Assert.Equal("Axes groups", Node(tree.Nodes, "Gantry").Parent.Text);
+
+                tree.SelectedNode = axis;
+
+                Assert.Equal("Axis_Diagnosis_RealDrive", Page(control).GetType().Name);
+            });
+        }
+
+        [Fact]
+        public void LinksBackAndHomeNavigateTheTree ()
+        {
+            ShowDiagnosis(control =>
+            {
+                var tree = Tree(control);
+                var home = tree.SelectedNode;
+                var link = Page(control).Controls.OfType<LinkLabel>().Single(l => l.Text == "Axes");
+                typeof(MotionGenericBaseControl).GetMethod("ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Page(control), new object[] { link, EventArgs.Empty });
+                Assert.Equal("Axes", tree.SelectedNode.Text);
+
+                tree.SelectedNode = Node(tree.Nodes, "Gantry");
+                control.Controls.OfType<ToolStrip>().First().Items["toolStripButtonBack"].PerformClick();
+                Assert.Equal("Axes", tree.SelectedNode.Text);
+
+                control.Controls.OfType<ToolStrip>().First().Items["tsbHome"].PerformClick();
+                Assert.Same(home, tree.SelectedNode);
+            });
+        }
+
+        [Fact]
+        public void HidingAndShowingTheTabRestartsThePagesPolling ()
+        {
+            ShowDiagnosis(control =>
+            {
+                var tree = Tree(control);
+                tree.SelectedNode = Node(tree.Nodes, "Gantry");
+                var monitor = Field<ParameterMonitorComponent>(Page(control), typeof(MotionBaseControl), "parameterMonitorComponentBase");
+                Func<bool> polling = () => Field<bool>(monitor, typeof(ParameterMonitorComponent), "isMonitoringOn");
+
+                control.OnHideAddInControl();
+                var stopped = !polling();
+                control.OnShowAddInControl();
+
+                Assert.True(stopped);
+                Assert.True(polling());
+            });
+        }
+
+        [Fact]
+        public void AnAxisParametersHelpTopicIsItsSubIndexPlusTheHelpOffset ()
+        {
+            ShowDiagnosis(control =>
+            {
+                var parameterManager = SystemManager.GetService<IParameterManager>();
+                var parameter = parameterManager.GetParameter(control.Device, ParameterId.FromIdString("I5001:70"));
+
+                Assert.Equal(570, SystemManager.GetService<IHelpProviderFactory>().GetParameterHelpProvider(parameter).TopicId);
+            });
+        }
+
+        [Fact]
+        public void TheLogbookFiltersBySeverity ()
+        {
+            WithLogbook(ActionManagerExecutionLevel.Configure, logbook =>
+            {
+                var grid = (DataGridView)logbook.Controls.Find("grid", true).Single();
+                var severities = (CheckedListBox)logbook.Controls.Find("checkedListBoxSeverity", true).Single();
+                Assert.True(Until(() => grid.Rows.Count == 3 && severities.Items.Count == 4));
+
+                severities.SetItemChecked(severities.Items.IndexOf("Info"), false);
+                severities.SetItemChecked(severities.Items.IndexOf("Warning"), false);
+
+                Assert.Equal(new[] { "Axis1 lost" }, grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => (string)r.Cells["cEvent"].Value));
+            });
+        }
+
+        [Fact]
+        public void ClearingTheLogbookIsRefusedBelowConfigure ()
+        {
+            WithLogbook(ActionManagerExecutionLevel.Default, logbook => Assert.False(logbook.Controls.Find("buttonDelete", true).Single().Enabled));
+            WithLogbook(ActionManagerExecutionLevel.Configure, logbook => Assert.True(logbook.Controls.Find("buttonDelete", true).Single().Enabled));
+        }
+    }
+}
