@@ -180,6 +180,22 @@ namespace Lanrovel.Tests.DeviceIPC
         }
 
         [Fact]
+        public void TheSettingsTabListsTheAxisSettingsPagesAndOpensOne ()
+        {
+            ShowTabs(tabs =>
+            {
+                tabs.SelectedTab = tabs.TabPages[DeviceIPCAddIn.SettingsId];
+                var control = (MotionDiagnosisControl)tabs.SelectedTab.Controls[0];
+                Tree(control).SelectedNode = Node(Tree(control).Nodes, "Axis1");
+                var link = Page(control).Controls.OfType<LinkLabel>().Single(l => l.Text == Lanrovel.Gui.MotionControls.Resources.HomingName);
+
+                typeof(MotionGenericBaseControl).GetMethod("ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Page(control), new object[] { link, EventArgs.Empty });
+
+                Assert.Equal("Axis_Homing", Page(control).GetType().Name);
+            }, Controller());
+        }
+
+        [Fact]
         public void LinksBackAndHomeNavigateTheTree ()
         {
             ShowDiagnosis(control =>
@@ -244,6 +260,37 @@ namespace Lanrovel.Tests.DeviceIPC
 
                 Assert.Equal(new[] { "Axis1 lost" }, grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => (string)r.Cells["cEvent"].Value));
             });
+        }
+
+        [Fact]
+        public void TheLastFourMinutesReachBackFromTheControllersTimeC90 ()
+        {
+            WithLogbook(ActionManagerExecutionLevel.Default, logbook =>
+            {
+                var grid = (DataGridView)logbook.Controls.Find("grid", true).Single();
+                var time = ((StatusStrip)logbook.Controls.Find("statusStrip", true).Single()).Items["toolStripTimeValue"];
+                Assert.True(Until(() => grid.Rows.Count == 3 && time.Text == "2026-12-13 12:00:00"));
+
+                ((RadioButton)logbook.Controls.Find("radioButtonLast", true).Single()).Checked = true;
+
+                Assert.Equal(new[] { "Gantry slow", "Axis1 lost" }, grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => (string)r.Cells["cEvent"].Value));
+            });
+        }
+
+        [Fact]
+        public void TheLogbookIsExportedAsTextWithAHeader ()
+        {
+            var file = Path.GetTempFileName();
+            WithLogbook(ActionManagerExecutionLevel.Default, logbook =>
+            {
+                Assert.True(Until(() => ((DataGridView)logbook.Controls.Find("grid", true).Single()).Rows.Count == 3));
+                typeof(LogbookForm).GetMethod("ExportLogbookFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(logbook, new object[] { file });
+            });
+
+            var lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.Equal(4, lines.Length);
+            Assert.Equal(new[] { "3", "Gantry slow", "Motion", "14", "Fieldbus", "Warning" }, lines[1].Split(';').Where((field, i) => i != 1));
         }
 
         [Fact]
