@@ -336,7 +336,8 @@ namespace Lanrovel.AddIn.DeviceIPC
         /// <returns>a user control</returns>
         private UserControl DisplayItem(IMotionMenuDescription motionMenuDescription)
         {
-            // A node without control info but with sub menus gets a generic navigation control
+            // A node without control info but with sub menus (or, in the settings tree, a control
+            // list) gets a generic navigation control
             // info, cached on the description. This first visit uses index list {0} and never
             // calls StartCommunication; later visits go through DisplayControl.
             UserControl userControl = null;
