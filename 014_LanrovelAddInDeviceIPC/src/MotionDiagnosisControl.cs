@@ -4,6 +4,7 @@ namespace Lanrovel.AddIn.DeviceIPC
     using System;
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Diagnostics.CodeAnalysis;
     using System.Drawing;
     using System.Windows.Forms;
@@ -70,7 +71,7 @@ namespace Lanrovel.AddIn.DeviceIPC
             // Kept in a field because Dispose unregisters its help parameter provider.
             this.parameterConfig = new MotionParameterConfiguration(device);
             this.parameterConfig.Initialize();
-            this.motionMenuDescription = this.parameterConfig.LoadMotionDiagnosisTree();
+            this.motionMenuDescription = this.Settings ? this.parameterConfig.LoadMotionAxisTree() : this.parameterConfig.LoadMotionDiagnosisTree();
 
             // With no tree, the combo box and history stay empty, so Home does nothing and no page
             // is ever built.
@@ -133,6 +134,12 @@ namespace Lanrovel.AddIn.DeviceIPC
                 this.AddSubMenu(subMenu.SubMenus, node);
             }
         }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the control shows the settings pages of the axis tree rather
+        /// than the diagnosis pages; set before <see cref="Initialize"/>.
+        /// </summary>
+        public bool Settings { get; set; }
 
         /// <summary>
         /// gets current selected tree item 
@@ -329,14 +336,15 @@ namespace Lanrovel.AddIn.DeviceIPC
         /// <returns>a user control</returns>
         private UserControl DisplayItem(IMotionMenuDescription motionMenuDescription)
         {
-            // A node without control info but with sub menus gets a generic navigation control
+            // A node without control info but with sub menus (or, in the settings tree, a control
+            // list) gets a generic navigation control
             // info, cached on the description. This first visit uses index list {0} and never
             // calls StartCommunication; later visits go through DisplayControl.
             UserControl userControl = null;
 
-            if (motionMenuDescription.ControlInfoDiagnose == null)
+            if ((this.Settings ? motionMenuDescription.ControlInfoSettings : motionMenuDescription.ControlInfoDiagnose) == null)
             {
-                if (motionMenuDescription.SubMenus != null && motionMenuDescription.SubMenuCount > 0)
+                if ((motionMenuDescription.SubMenus != null && motionMenuDescription.SubMenuCount > 0) || motionMenuDescription.ControlList != null)
                 {
                     motionMenuDescription.ControlInfoDiagnose = new MotionGenericBaseControlInfo();
                     var control = motionMenuDescription.ControlInfoDiagnose.GetControl();
@@ -358,7 +366,7 @@ namespace Lanrovel.AddIn.DeviceIPC
                     }
                 }
 
-                userControl = this.DisplayControl(motionMenuDescription.ControlInfoDiagnose, indexList);
+                userControl = this.DisplayControl(this.Settings ? motionMenuDescription.ControlInfoSettings : motionMenuDescription.ControlInfoDiagnose, indexList);
             }
 
             return userControl;
@@ -418,8 +426,7 @@ namespace Lanrovel.AddIn.DeviceIPC
             // restart cyclic communication for current tree item               
             if (this.SelectedItem != null)
             {
-                var control = this.SelectedItem.ControlInfoDiagnose.GetControl();
-                if (control != null)
+                foreach (var control in this.motionPanel.Controls.OfType<IMotionControl>())
                 {
                     control.StartCommunication();
                 }
