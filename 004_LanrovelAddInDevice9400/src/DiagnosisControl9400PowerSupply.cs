@@ -287,7 +287,7 @@ namespace Lanrovel.AddIn.Device9400
 
             // The logbook button is disabled while the device is connected and enabled in every
             // other state.
-            if (ConnectionManager.GetConnectionState(this.Device) == Lanrovel.Engineering.ConnectionManager.Contracts.Model.ConnectionState.Connected)
+            if (ConnectionManager.GetConnectionState(this.Device) == Lanrovel.Engineering.ConnectionManager.Contracts.Model.ConnectionState.Online)
             {
                 this.LogbookEnabled = false;
             }
@@ -413,7 +413,7 @@ namespace Lanrovel.AddIn.Device9400
             // 
             // parameterControlC6
             // 
-            this.parameterControlC6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.ReadOnly;
+            this.parameterControlC6.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC6, "parameterControlC6");
             this.parameterControlC6.Name = "parameterControlC6";
             this.parameterControlC6.ParameterId = "C6";
@@ -495,7 +495,7 @@ namespace Lanrovel.AddIn.Device9400
             // 
             // parameterControlC158
             // 
-            this.parameterControlC158.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.ReadOnlyText;
+            this.parameterControlC158.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC158, "parameterControlC158");
             this.parameterControlC158.Name = "parameterControlC158";
             this.parameterControlC158.ParameterId = "C158";
@@ -503,7 +503,7 @@ namespace Lanrovel.AddIn.Device9400
             // 
             // parameterControlC166
             // 
-            this.parameterControlC166.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.ReadOnlyText;
+            this.parameterControlC166.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlC166, "parameterControlC166");
             this.parameterControlC166.Name = "parameterControlC166";
             this.parameterControlC166.ParameterId = "C166";
@@ -512,7 +512,7 @@ namespace Lanrovel.AddIn.Device9400
             // 
             // parameterControlC183
             // 
-            this.parameterControlC183.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.ReadOnly;
+            this.parameterControlC183.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlC183, "parameterControlC183");
             this.parameterControlC183.Name = "parameterControlC183";
             this.parameterControlC183.ParameterId = "C183";

@@ -176,7 +176,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
           var parameter = parameterManager.GetParameter(device, paramId);
           if (parameter != null && parameter.Option is IBitField)
           {
-            control.LanrovelLayout |= ParameterControlLayoutElements.Address;
+            control.LanrovelLayout |= 1;
           }
         }
       });

@@ -54,7 +54,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlNodeAddress
       // 
       this.parameterControlNodeAddress.AllowEdit = false;
-      this.parameterControlNodeAddress.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements)((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue | Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.Unit)));
+      this.parameterControlNodeAddress.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControlNodeAddress, "parameterControlNodeAddress");
       this.parameterControlNodeAddress.Name = "parameterControlNodeAddress";
       this.parameterControlNodeAddress.ParameterId = "C349:1";
@@ -65,7 +65,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlBaudRate
       // 
       this.parameterControlBaudRate.AllowEdit = false;
-      this.parameterControlBaudRate.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements)((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue | Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.Unit)));
+      this.parameterControlBaudRate.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControlBaudRate, "parameterControlBaudRate");
       this.parameterControlBaudRate.Name = "parameterControlBaudRate";
       this.parameterControlBaudRate.ParameterId = "C349:2";
@@ -76,7 +76,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlCanNodeAddress
       // 
       this.parameterControlCanNodeAddress.AllowEdit = false;
-      this.parameterControlCanNodeAddress.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements)((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue | Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.Unit)));
+      this.parameterControlCanNodeAddress.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControlCanNodeAddress, "parameterControlCanNodeAddress");
       this.parameterControlCanNodeAddress.Name = "parameterControlCanNodeAddress";
       this.parameterControlCanNodeAddress.ParameterId = "C350:0";
@@ -85,7 +85,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlCanBaudRate
       // 
       this.parameterControlCanBaudRate.AllowEdit = false;
-      this.parameterControlCanBaudRate.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue;
+      this.parameterControlCanBaudRate.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControlCanBaudRate, "parameterControlCanBaudRate");
       this.parameterControlCanBaudRate.Name = "parameterControlCanBaudRate";
       this.parameterControlCanBaudRate.ParameterId = "C351:0";
@@ -94,7 +94,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlCanStatus
       // 
       this.parameterControlCanStatus.AllowEdit = false;
-      this.parameterControlCanStatus.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue;
+      this.parameterControlCanStatus.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControlCanStatus, "parameterControlCanStatus");
       this.parameterControlCanStatus.Name = "parameterControlCanStatus";
       this.parameterControlCanStatus.ParameterId = "C359:0";
@@ -103,7 +103,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlCanError
       // 
       this.parameterControlCanError.AllowEdit = false;
-      this.parameterControlCanError.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue;
+      this.parameterControlCanError.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControlCanError, "parameterControlCanError");
       this.parameterControlCanError.Name = "parameterControlCanError";
       this.parameterControlCanError.ParameterId = "C345:0";

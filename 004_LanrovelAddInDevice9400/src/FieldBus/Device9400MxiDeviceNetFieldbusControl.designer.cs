@@ -46,7 +46,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlNetworkStatus
       // 
       this.parameterControlNetworkStatus.AllowEdit = false;
-      this.parameterControlNetworkStatus.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue;
+      this.parameterControlNetworkStatus.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControlNetworkStatus, "parameterControlNetworkStatus");
       this.parameterControlNetworkStatus.Name = "parameterControlNetworkStatus";
       this.parameterControlNetworkStatus.ParameterId = "C13862:0";
@@ -55,7 +55,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlModuleStatus
       // 
       this.parameterControlModuleStatus.AllowEdit = false;
-      this.parameterControlModuleStatus.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue;
+      this.parameterControlModuleStatus.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControlModuleStatus, "parameterControlModuleStatus");
       this.parameterControlModuleStatus.Name = "parameterControlModuleStatus";
       this.parameterControlModuleStatus.ParameterId = "C13861:0";
@@ -64,7 +64,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlBaudRate
       // 
       this.parameterControlBaudRate.AllowEdit = false;
-      this.parameterControlBaudRate.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue;
+      this.parameterControlBaudRate.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControlBaudRate, "parameterControlBaudRate");
       this.parameterControlBaudRate.Name = "parameterControlBaudRate";
       this.parameterControlBaudRate.ParameterId = "C13863:0";
@@ -73,7 +73,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlActiveMACID
       // 
       this.parameterControlActiveMACID.AllowEdit = false;
-      this.parameterControlActiveMACID.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements)((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue | Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.Unit)));
+      this.parameterControlActiveMACID.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControlActiveMACID, "parameterControlActiveMACID");
       this.parameterControlActiveMACID.Name = "parameterControlActiveMACID";
       this.parameterControlActiveMACID.ParameterId = "C13864:0";
@@ -82,7 +82,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlDIPSwitch
       // 
       this.parameterControlDIPSwitch.AllowEdit = false;
-      this.parameterControlDIPSwitch.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements)((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue | Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.Unit)));
+      this.parameterControlDIPSwitch.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControlDIPSwitch, "parameterControlDIPSwitch");
       this.parameterControlDIPSwitch.Name = "parameterControlDIPSwitch";
       this.parameterControlDIPSwitch.ParameterId = "C13920:0";

@@ -40,7 +40,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlBusError
       // 
       this.parameterControlBusError.AllowEdit = false;
-      this.parameterControlBusError.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue;
+      this.parameterControlBusError.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControlBusError, "parameterControlBusError");
       this.parameterControlBusError.Name = "parameterControlBusError";
       this.parameterControlBusError.ParameterId = "C13879:0";
@@ -49,7 +49,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlBusState
       // 
       this.parameterControlBusState.AllowEdit = false;
-      this.parameterControlBusState.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue;
+      this.parameterControlBusState.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControlBusState, "parameterControlBusState");
       this.parameterControlBusState.Name = "parameterControlBusState";
       this.parameterControlBusState.ParameterId = "C13861:0";
@@ -58,7 +58,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
       // parameterControlActiveStationAddress
       // 
       this.parameterControlActiveStationAddress.AllowEdit = false;
-      this.parameterControlActiveStationAddress.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements)((Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.ActualValue | Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutElements.Unit)));
+      this.parameterControlActiveStationAddress.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControlActiveStationAddress, "parameterControlActiveStationAddress");
       this.parameterControlActiveStationAddress.Name = "parameterControlActiveStationAddress";
       this.parameterControlActiveStationAddress.ParameterId = "C13864:0";

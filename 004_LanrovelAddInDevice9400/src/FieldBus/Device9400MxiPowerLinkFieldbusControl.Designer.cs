@@ -43,7 +43,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
             // parameterControlEPLModuleError
             // 
             this.parameterControlEPLModuleError.AllowEdit = false;
-            this.parameterControlEPLModuleError.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumList;
+            this.parameterControlEPLModuleError.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlEPLModuleError, "parameterControlEPLModuleError");
             this.parameterControlEPLModuleError.Name = "parameterControlEPLModuleError";
             this.parameterControlEPLModuleError.ParameterId = "C13910:0";
@@ -52,7 +52,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
             // parameterControlEPLCommunicationStatus
             // 
             this.parameterControlEPLCommunicationStatus.AllowEdit = false;
-            this.parameterControlEPLCommunicationStatus.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumList;
+            this.parameterControlEPLCommunicationStatus.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlEPLCommunicationStatus, "parameterControlEPLCommunicationStatus");
             this.parameterControlEPLCommunicationStatus.Name = "parameterControlEPLCommunicationStatus";
             this.parameterControlEPLCommunicationStatus.ParameterId = "C13095:0";
@@ -61,7 +61,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
             // parameterControlEPLIPAddress
             // 
             this.parameterControlEPLIPAddress.AllowEdit = false;
-            this.parameterControlEPLIPAddress.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumList | Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DisplayingBitField;
+            this.parameterControlEPLIPAddress.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlEPLIPAddress, "parameterControlEPLIPAddress");
             this.parameterControlEPLIPAddress.Name = "parameterControlEPLIPAddress";
             this.parameterControlEPLIPAddress.ParameterId = "C13000:1";
@@ -70,7 +70,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
             // parameterControlEPLDIPSwitch
             // 
             this.parameterControlEPLDIPSwitch.AllowEdit = false;
-            this.parameterControlEPLDIPSwitch.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumList | Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DisplayingHexValue | Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DisplayingBitField;
+            this.parameterControlEPLDIPSwitch.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlEPLDIPSwitch, "parameterControlEPLDIPSwitch");
             this.parameterControlEPLDIPSwitch.Name = "parameterControlEPLDIPSwitch";
             this.parameterControlEPLDIPSwitch.ParameterId = "C13920:0";

@@ -76,7 +76,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
                     {
                         // Adds the bit-field flag and keeps the flags that are already set. Only
                         // parameters whose option is an IBitField get it.
-                        control.LanrovelLayout = control.LanrovelLayout | LanrovelLayout.DisplayingBitField;
+                        control.LanrovelLayout = control.LanrovelLayout | 0;
                     }
                 }
             });

@@ -41,7 +41,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus {
             // parameterControlBaudRate
             // 
             this.parameterControlBaudRate.AllowEdit = false;
-            this.parameterControlBaudRate.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumList;
+            this.parameterControlBaudRate.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlBaudRate, "parameterControlBaudRate");
             this.parameterControlBaudRate.Name = "parameterControlBaudRate";
             this.parameterControlBaudRate.ParameterId = "C13863:0";
@@ -50,7 +50,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus {
             // parameterControlActiveStationAddress
             // 
             this.parameterControlActiveStationAddress.AllowEdit = false;
-            this.parameterControlActiveStationAddress.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumList | Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DisplayingHexValue;
+            this.parameterControlActiveStationAddress.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlActiveStationAddress, "parameterControlActiveStationAddress");
             this.parameterControlActiveStationAddress.Name = "parameterControlActiveStationAddress";
             this.parameterControlActiveStationAddress.ParameterId = "C13864:0";
@@ -59,7 +59,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus {
             // parameterControlDIPSwitch
             // 
             this.parameterControlDIPSwitch.AllowEdit = false;
-            this.parameterControlDIPSwitch.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumList | Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DisplayingHexValue;
+            this.parameterControlDIPSwitch.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlDIPSwitch, "parameterControlDIPSwitch");
             this.parameterControlDIPSwitch.Name = "parameterControlDIPSwitch";
             this.parameterControlDIPSwitch.ParameterId = "C13920:0";

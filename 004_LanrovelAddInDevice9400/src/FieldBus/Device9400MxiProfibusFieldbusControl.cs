@@ -231,7 +231,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
                     var param = parameterManager.GetParameter(device, parameterId);
                     if (param != null && param.Option is IBitField)
                     {
-                        control.LanrovelLayout = control.LanrovelLayout | LanrovelLayout.DisplayingBitField;
+                        control.LanrovelLayout = control.LanrovelLayout | 0;
                     }
                 }
             });

@@ -137,7 +137,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Limiter
             // 
             // parameterControl_2716_001
             // 
-            this.parameterControl_2716_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Invisible;
+            this.parameterControl_2716_001.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2716_001, "parameterControl_2716_001");
             this.parameterControl_2716_001.Name = "parameterControl_2716_001";
             this.parameterControl_2716_001.ParameterId = "C2716:1";
@@ -145,7 +145,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Limiter
             // 
             // parameterControl_2707_000
             // 
-            this.parameterControl_2707_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupSystem;
+            this.parameterControl_2707_000.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2707_000, "parameterControl_2707_000");
             this.parameterControl_2707_000.Name = "parameterControl_2707_000";
             this.parameterControl_2707_000.ParameterId = "C2707:0";
@@ -159,7 +159,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Limiter
             // 
             // parameterControl_2716_003
             // 
-            this.parameterControl_2716_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Invisible;
+            this.parameterControl_2716_003.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2716_003, "parameterControl_2716_003");
             this.parameterControl_2716_003.Name = "parameterControl_2716_003";
             this.parameterControl_2716_003.ParameterId = "C2716:3";
@@ -195,7 +195,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Limiter
             // 
             // parameterControl_2702_000
             // 
-            this.parameterControl_2702_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupSystem;
+            this.parameterControl_2702_000.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2702_000, "parameterControl_2702_000");
             this.parameterControl_2702_000.Name = "parameterControl_2702_000";
             this.parameterControl_2702_000.ParameterId = "C2702:0";
@@ -209,7 +209,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Limiter
             // 
             // parameterControl_2716_002
             // 
-            this.parameterControl_2716_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Invisible;
+            this.parameterControl_2716_002.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2716_002, "parameterControl_2716_002");
             this.parameterControl_2716_002.Name = "parameterControl_2716_002";
             this.parameterControl_2716_002.ParameterId = "C2716:2";
@@ -217,7 +217,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Limiter
             // 
             // parameterControl_2700_000
             // 
-            this.parameterControl_2700_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupSystem;
+            this.parameterControl_2700_000.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2700_000, "parameterControl_2700_000");
             this.parameterControl_2700_000.Name = "parameterControl_2700_000";
             this.parameterControl_2700_000.ParameterId = "C2700:0";
@@ -276,7 +276,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Limiter
             // 
             // parameterControl_2719_002
             // 
-            this.parameterControl_2719_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupSystem;
+            this.parameterControl_2719_002.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2719_002, "parameterControl_2719_002");
             this.parameterControl_2719_002.Name = "parameterControl_2719_002";
             this.parameterControl_2719_002.ParameterId = "C2719:2";
@@ -310,7 +310,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Limiter
             // 
             // parameterControl_2719_001
             // 
-            this.parameterControl_2719_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupSystem;
+            this.parameterControl_2719_001.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2719_001, "parameterControl_2719_001");
             this.parameterControl_2719_001.Name = "parameterControl_2719_001";
             this.parameterControl_2719_001.ParameterId = "C2719:1";

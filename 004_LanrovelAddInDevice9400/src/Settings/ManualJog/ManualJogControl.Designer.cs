@@ -89,7 +89,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_2639_001
    // 
-   this.parameterControl_2639_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.PostUpdate_WithDescription;
+   this.parameterControl_2639_001.LanrovelLayout = 1;
    resources.ApplyResources(this.parameterControl_2639_001, "parameterControl_2639_001");
    this.parameterControl_2639_001.Name = "parameterControl_2639_001";
    this.parameterControl_2639_001.ParameterId = "C2639:1";
@@ -194,7 +194,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_2639_002
    // 
-   this.parameterControl_2639_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.PostUpdate_WithDescription;
+   this.parameterControl_2639_002.LanrovelLayout = 1;
    resources.ApplyResources(this.parameterControl_2639_002, "parameterControl_2639_002");
    this.parameterControl_2639_002.Name = "parameterControl_2639_002";
    this.parameterControl_2639_002.ParameterId = "C2639:2";
@@ -214,7 +214,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_2639_003
    // 
-   this.parameterControl_2639_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.PostUpdate_WithDescription;
+   this.parameterControl_2639_003.LanrovelLayout = 1;
    resources.ApplyResources(this.parameterControl_2639_003, "parameterControl_2639_003");
    this.parameterControl_2639_003.Name = "parameterControl_2639_003";
    this.parameterControl_2639_003.ParameterId = "C2639:3";
@@ -234,7 +234,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_2639_004
    // 
-   this.parameterControl_2639_004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.PostUpdate_WithDescription;
+   this.parameterControl_2639_004.LanrovelLayout = 1;
    resources.ApplyResources(this.parameterControl_2639_004, "parameterControl_2639_004");
    this.parameterControl_2639_004.Name = "parameterControl_2639_004";
    this.parameterControl_2639_004.ParameterId = "C2639:4";
@@ -254,7 +254,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_2637_000
    // 
-   this.parameterControl_2637_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.PostUpdate_WithDescription;
+   this.parameterControl_2637_000.LanrovelLayout = 1;
    resources.ApplyResources(this.parameterControl_2637_000, "parameterControl_2637_000");
    this.parameterControl_2637_000.Name = "parameterControl_2637_000";
    this.parameterControl_2637_000.ParameterId = "C2637:0";
@@ -274,7 +274,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_2639_009
    // 
-   this.parameterControl_2639_009.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.PostUpdate_WithDescription;
+   this.parameterControl_2639_009.LanrovelLayout = 1;
    resources.ApplyResources(this.parameterControl_2639_009, "parameterControl_2639_009");
    this.parameterControl_2639_009.Name = "parameterControl_2639_009";
    this.parameterControl_2639_009.ParameterId = "C2639:9";
@@ -294,7 +294,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_2639_008
    // 
-   this.parameterControl_2639_008.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.PostUpdate_WithDescription;
+   this.parameterControl_2639_008.LanrovelLayout = 1;
    resources.ApplyResources(this.parameterControl_2639_008, "parameterControl_2639_008");
    this.parameterControl_2639_008.Name = "parameterControl_2639_008";
    this.parameterControl_2639_008.ParameterId = "C2639:8";
@@ -314,7 +314,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_2639_005
    // 
-   this.parameterControl_2639_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.PostUpdate_WithDescription;
+   this.parameterControl_2639_005.LanrovelLayout = 1;
    resources.ApplyResources(this.parameterControl_2639_005, "parameterControl_2639_005");
    this.parameterControl_2639_005.Name = "parameterControl_2639_005";
    this.parameterControl_2639_005.ParameterId = "C2639:5";
@@ -355,7 +355,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_2638_000
    // 
-   this.parameterControl_2638_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.FullDescriptionTopMinMax;
+   this.parameterControl_2638_000.LanrovelLayout = 9;
    resources.ApplyResources(this.parameterControl_2638_000, "parameterControl_2638_000");
    this.parameterControl_2638_000.Name = "parameterControl_2638_000";
    this.parameterControl_2638_000.ParameterId = "C2638:0";
@@ -363,7 +363,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.ManualJog
    // 
    // parameterControl_0051_000
    // 
-   this.parameterControl_0051_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DisplayMode.FullDescriptionTopMinMaxDefault;
+   this.parameterControl_0051_000.LanrovelLayout = 9;
    resources.ApplyResources(this.parameterControl_0051_000, "parameterControl_0051_000");
    this.parameterControl_0051_000.Name = "parameterControl_0051_000";
    this.parameterControl_0051_000.ParameterId = "C0051:0";

@@ -1,5 +1,3 @@
-using Lanrovel.AddIn.Device9400.Documentation.Diagrams;
-using Lanrovel.AddIn.Device9400.Settings.FunctionList;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Model.Device;

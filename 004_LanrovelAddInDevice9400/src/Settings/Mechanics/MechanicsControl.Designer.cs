@@ -96,7 +96,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Mechanics
             // 
             // parameterControl_2528_000
             // 
-            this.parameterControl_2528_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Default;
+            this.parameterControl_2528_000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2528_000, "parameterControl_2528_000");
             this.parameterControl_2528_000.Name = "parameterControl_2528_000";
             this.parameterControl_2528_000.ParameterId = "C2528:0";
@@ -139,7 +139,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Mechanics
             // 
             // parameterControl_2525_000
             // 
-            this.parameterControl_2525_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Default;
+            this.parameterControl_2525_000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2525_000, "parameterControl_2525_000");
             this.parameterControl_2525_000.Name = "parameterControl_2525_000";
             this.parameterControl_2525_000.ParameterId = "C2525:0";
@@ -196,7 +196,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Mechanics
             // 
             // parameterControl_2527_000
             // 
-            this.parameterControl_2527_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Default;
+            this.parameterControl_2527_000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2527_000, "parameterControl_2527_000");
             this.parameterControl_2527_000.Name = "parameterControl_2527_000";
             this.parameterControl_2527_000.ParameterId = "C2527:0";
@@ -204,7 +204,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Mechanics
             // 
             // parameterControl_2529_000
             // 
-            this.parameterControl_2529_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Default;
+            this.parameterControl_2529_000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2529_000, "parameterControl_2529_000");
             this.parameterControl_2529_000.Name = "parameterControl_2529_000";
             this.parameterControl_2529_000.ParameterId = "C2529:0";

@@ -1,23 +1,12 @@
 using System;
 
 using System.Windows.Forms;
-using Lanrovel.AddIn.Device9400.Diagnosis.Microbox;
-using Lanrovel.AddIn.Device9400.Settings.Overview.Processfield;
 using Lanrovel.AddIn.Device9400.Toolbox;
-using Lanrovel.Common.Contracts.CommandSystem;
-using Lanrovel.Common.Contracts.Diagnosis;
-using Lanrovel.Common.Contracts.Structure;
-using Lanrovel.Communication.Contracts.Models.Interaction;
-using Lanrovel.Communication.Contracts.Services;
 using Lanrovel.Engineering.Action.Contracts.Services;
 using Lanrovel.Engineering.Device.Contracts.Services;
-using Lanrovel.Engineering.Diagnosis.Services;
-using Lanrovel.Engineering.DXD.Contracts;
 using Lanrovel.Engineering.Motor.Contracts.Services;
-using Lanrovel.Gui.DiagnosisControl.Microbox;
 using Lanrovel.Gui.MotorAndEncoder;
 using Lanrovel.Model.Device;
-using Lanrovel.Model.Parameter.Contracts;
 
 namespace Lanrovel.AddIn.Device9400.Settings.Overview
 {
@@ -246,7 +235,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_0183
             // 
-            this.parameterControl_0183.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.TextBox;
+            this.parameterControl_0183.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_0183, "parameterControl_0183");
             this.parameterControl_0183.Name = "parameterControl_0183";
             this.parameterControl_0183.ParameterId = "C0183:0";
@@ -282,7 +271,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_2527_0
             // 
-            this.parameterControl_2527_0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.TextBox;
+            this.parameterControl_2527_0.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_2527_0, "parameterControl_2527_0");
             this.parameterControl_2527_0.Name = "parameterControl_2527_0";
             this.parameterControl_2527_0.ParameterId = "C2527:0";
@@ -290,7 +279,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_0018
             // 
-            this.parameterControl_0018.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.TextBox;
+            this.parameterControl_0018.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_0018, "parameterControl_0018");
             this.parameterControl_0018.Name = "parameterControl_0018";
             this.parameterControl_0018.ParameterId = "C0018:0";
@@ -298,7 +287,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_0006
             // 
-            this.parameterControl_0006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.TextBox;
+            this.parameterControl_0006.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_0006, "parameterControl_0006");
             this.parameterControl_0006.Name = "parameterControl_0006";
             this.parameterControl_0006.ParameterId = "C0006:0";
@@ -306,7 +295,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_0173
             // 
-            this.parameterControl_0173.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.TextBox;
+            this.parameterControl_0173.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_0173, "parameterControl_0173");
             this.parameterControl_0173.Name = "parameterControl_0173";
             this.parameterControl_0173.ParameterId = "C0173:0";
@@ -314,7 +303,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_0199_0
             // 
-            this.parameterControl_0199_0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.TextBox;
+            this.parameterControl_0199_0.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_0199_0, "parameterControl_0199_0");
             this.parameterControl_0199_0.Name = "parameterControl_0199_0";
             this.parameterControl_0199_0.ParameterId = "C0199:0";
@@ -322,7 +311,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_2108
             // 
-            this.parameterControl_2108.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.TextBox;
+            this.parameterControl_2108.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_2108, "parameterControl_2108");
             this.parameterControl_2108.Name = "parameterControl_2108";
             this.parameterControl_2108.ParameterId = "C2108:0";
@@ -365,7 +354,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_2520_000
             // 
-            this.parameterControl_2520_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.ComboBoxEditable;
+            this.parameterControl_2520_000.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_2520_000, "parameterControl_2520_000");
             this.parameterControl_2520_000.Name = "parameterControl_2520_000";
             this.parameterControl_2520_000.ParameterId = "C2520:0";
@@ -373,7 +362,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_2521_000
             // 
-            this.parameterControl_2521_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.ComboBoxEditable;
+            this.parameterControl_2521_000.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_2521_000, "parameterControl_2521_000");
             this.parameterControl_2521_000.Name = "parameterControl_2521_000";
             this.parameterControl_2521_000.ParameterId = "C2521:0";
@@ -388,7 +377,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl_2528_000
             // 
-            this.parameterControl_2528_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.TextBox;
+            this.parameterControl_2528_000.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl_2528_000, "parameterControl_2528_000");
             this.parameterControl_2528_000.Name = "parameterControl_2528_000";
             this.parameterControl_2528_000.ParameterId = "C2528:0";
@@ -462,7 +451,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             // 
             // parameterControl0x2113Sub0
             // 
-            this.parameterControl0x2113Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StandardControlLayout.TextBox;
+            this.parameterControl0x2113Sub0.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl0x2113Sub0, "parameterControl0x2113Sub0");
             this.parameterControl0x2113Sub0.Name = "parameterControl0x2113Sub0";
             this.parameterControl0x2113Sub0.ParameterId = "C2113:0";

@@ -835,7 +835,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_0695_000a
             // 
-            this.parameterControl_0695_000a.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ValueLeft;
+            this.parameterControl_0695_000a.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_0695_000a, "parameterControl_0695_000a");
             this.parameterControl_0695_000a.Name = "parameterControl_0695_000a";
             this.parameterControl_0695_000a.ParameterId = "C0695:0";
@@ -1120,7 +1120,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_0276_000
             // 
-            this.parameterControl_0276_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelLeft;
+            this.parameterControl_0276_000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_0276_000, "parameterControl_0276_000");
             this.parameterControl_0276_000.Name = "parameterControl_0276_000";
             this.parameterControl_0276_000.ParameterId = "C276:0";
@@ -1147,7 +1147,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_0050_001
             // 
-            this.parameterControl_0050_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelMiddle;
+            this.parameterControl_0050_001.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_0050_001, "parameterControl_0050_001");
             this.parameterControl_0050_001.Name = "parameterControl_0050_001";
             this.parameterControl_0050_001.ParameterId = "C50:1";
@@ -1209,7 +1209,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_0692_000
             // 
-            this.parameterControl_0692_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelMiddle;
+            this.parameterControl_0692_000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_0692_000, "parameterControl_0692_000");
             this.parameterControl_0692_000.Name = "parameterControl_0692_000";
             this.parameterControl_0692_000.ParameterId = "C692:0";
@@ -1684,7 +1684,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_2531_003
             // 
-            this.parameterControl_2531_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ValueMiddle;
+            this.parameterControl_2531_003.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2531_003, "parameterControl_2531_003");
             this.parameterControl_2531_003.Name = "parameterControl_2531_003";
             this.parameterControl_2531_003.ParameterId = "C2531:3";
@@ -1698,7 +1698,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_2527_000
             // 
-            this.parameterControl_2527_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelBottom;
+            this.parameterControl_2527_000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_2527_000, "parameterControl_2527_000");
             this.parameterControl_2527_000.Name = "parameterControl_2527_000";
             this.parameterControl_2527_000.ParameterId = "C2527:0";
@@ -1787,7 +1787,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_2557_000
             // 
-            this.parameterControl_2557_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ValueLeft;
+            this.parameterControl_2557_000.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2557_000, "parameterControl_2557_000");
             this.parameterControl_2557_000.Name = "parameterControl_2557_000";
             this.parameterControl_2557_000.ParameterId = "C2557:0";
@@ -1807,7 +1807,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_2558_000
             // 
-            this.parameterControl_2558_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ValueLeft;
+            this.parameterControl_2558_000.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2558_000, "parameterControl_2558_000");
             this.parameterControl_2558_000.Name = "parameterControl_2558_000";
             this.parameterControl_2558_000.ParameterId = "C2558:0";
@@ -2351,7 +2351,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_2673_000
             // 
-            this.parameterControl_2673_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelLeft;
+            this.parameterControl_2673_000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_2673_000, "parameterControl_2673_000");
             this.parameterControl_2673_000.Name = "parameterControl_2673_000";
             this.parameterControl_2673_000.ParameterId = "C2673:0";
@@ -2449,7 +2449,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterControl_2570_000
             // 
-            this.parameterControl_2570_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelLeft;
+            this.parameterControl_2570_000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_2570_000, "parameterControl_2570_000");
             this.parameterControl_2570_000.Name = "parameterControl_2570_000";
             this.parameterControl_2570_000.ParameterId = "C2570:0";
@@ -2637,7 +2637,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterUnitControl_2575_000
             // 
-            this.parameterUnitControl_2575_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ValueLeft;
+            this.parameterUnitControl_2575_000.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterUnitControl_2575_000, "parameterUnitControl_2575_000");
             this.parameterUnitControl_2575_000.Name = "parameterUnitControl_2575_000";
             this.parameterUnitControl_2575_000.ParameterId = "C2575:0";
@@ -2647,7 +2647,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Positioning
             // 
             // parameterUnitControl_2573_000
             // 
-            this.parameterUnitControl_2573_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ValueLeft;
+            this.parameterUnitControl_2573_000.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterUnitControl_2573_000, "parameterUnitControl_2573_000");
             this.parameterUnitControl_2573_000.Name = "parameterUnitControl_2573_000";
             this.parameterUnitControl_2573_000.ParameterId = "C2573:0";

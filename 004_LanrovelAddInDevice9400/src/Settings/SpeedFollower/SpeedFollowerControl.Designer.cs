@@ -501,7 +501,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_2527_000
             // 
-            parameterControl_2527_000.LanrovelLayout = Lz.Engineering.LXD.LzLayout.RectMetric;
+            parameterControl_2527_000.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2527_000, "parameterControl_2527_000");
             parameterControl_2527_000.Name = "parameterControl_2527_000";
             parameterControl_2527_000.ParameterId = "C2527:0";
@@ -647,7 +647,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0909_002
             // 
-            parameterControl_0909_002.LanrovelLayout = Lz.Engineering.LXD.LzLayout.Vertical;
+            parameterControl_0909_002.LanrovelLayout = 11;
             resources.ApplyResources(parameterControl_0909_002, "parameterControl_0909_002");
             parameterControl_0909_002.Name = "parameterControl_0909_002";
             parameterControl_0909_002.ParameterId = "C909:2";
@@ -655,7 +655,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0909_001
             // 
-            parameterControl_0909_001.LanrovelLayout = Lz.Engineering.LXD.LzLayout.Vertical;
+            parameterControl_0909_001.LanrovelLayout = 11;
             resources.ApplyResources(parameterControl_0909_001, "parameterControl_0909_001");
             parameterControl_0909_001.Name = "parameterControl_0909_001";
             parameterControl_0909_001.ParameterId = "C909:1";
@@ -927,7 +927,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0695_000a
             // 
-            parameterControl_0695_000a.LanrovelLayout = Lz.Engineering.LXD.LzLayout.Vertical;
+            parameterControl_0695_000a.LanrovelLayout = 11;
             resources.ApplyResources(parameterControl_0695_000a, "parameterControl_0695_000a");
             parameterControl_0695_000a.Name = "parameterControl_0695_000a";
             parameterControl_0695_000a.ParameterId = "C0695:0";
@@ -1237,7 +1237,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0276_000
             // 
-            parameterControl_0276_000.LanrovelLayout = Lz.Engineering.LXD.LzLayout.RectMetric;
+            parameterControl_0276_000.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_0276_000, "parameterControl_0276_000");
             parameterControl_0276_000.Name = "parameterControl_0276_000";
             parameterControl_0276_000.ParameterId = "C276:0";
@@ -1252,7 +1252,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0050_001
             // 
-            parameterControl_0050_001.LanrovelLayout = Lz.Engineering.LXD.LzLayout.RectMetricSwitch;
+            parameterControl_0050_001.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_0050_001, "parameterControl_0050_001");
             parameterControl_0050_001.Name = "parameterControl_0050_001";
             parameterControl_0050_001.ParameterId = "C50:1";
@@ -1302,7 +1302,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0692_000
             // 
-            parameterControl_0692_000.LanrovelLayout = Lz.Engineering.LXD.LzLayout.RectMetricSwitch;
+            parameterControl_0692_000.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_0692_000, "parameterControl_0692_000");
             parameterControl_0692_000.Name = "parameterControl_0692_000";
             parameterControl_0692_000.ParameterId = "C692:0";
@@ -1528,7 +1528,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_2531_003
             // 
-            parameterControl_2531_003.LanrovelLayout = Lz.Engineering.LXD.LzLayout.Horizontal;
+            parameterControl_2531_003.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2531_003, "parameterControl_2531_003");
             parameterControl_2531_003.Name = "parameterControl_2531_003";
             parameterControl_2531_003.ParameterId = "C2531:3";
@@ -1610,7 +1610,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_2527_000_a
             // 
-            parameterControl_2527_000_a.LanrovelLayout = Lz.Engineering.LXD.LzLayout.RectMetricNarrow;
+            parameterControl_2527_000_a.LanrovelLayout = 7;
             resources.ApplyResources(parameterControl_2527_000_a, "parameterControl_2527_000_a");
             parameterControl_2527_000_a.Name = "parameterControl_2527_000_a";
             parameterControl_2527_000_a.ParameterId = "C2527:0";
@@ -1833,7 +1833,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_966_000_b
             // 
-            parameterControl_966_000_b.LanrovelLayout = Lz.Engineering.LXD.LzLayout.Vertical;
+            parameterControl_966_000_b.LanrovelLayout = 11;
             resources.ApplyResources(parameterControl_966_000_b, "parameterControl_966_000_b");
             parameterControl_966_000_b.Name = "parameterControl_966_000_b";
             parameterControl_966_000_b.ParameterId = "C966:0";
@@ -1841,7 +1841,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_965_000_b
             // 
-            parameterControl_965_000_b.LanrovelLayout = Lz.Engineering.LXD.LzLayout.Vertical;
+            parameterControl_965_000_b.LanrovelLayout = 11;
             resources.ApplyResources(parameterControl_965_000_b, "parameterControl_965_000_b");
             parameterControl_965_000_b.Name = "parameterControl_965_000_b";
             parameterControl_965_000_b.ParameterId = "C965:0";
@@ -1956,7 +1956,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0784_000_b
             // 
-            parameterControl_0784_000_b.LanrovelLayout = Lz.Engineering.LXD.LzLayout.Vertical;
+            parameterControl_0784_000_b.LanrovelLayout = 11;
             resources.ApplyResources(parameterControl_0784_000_b, "parameterControl_0784_000_b");
             parameterControl_0784_000_b.Name = "parameterControl_0784_000_b";
             parameterControl_0784_000_b.ParameterId = "C0784:0";
@@ -2031,7 +2031,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0050_001_b
             // 
-            parameterControl_0050_001_b.LanrovelLayout = Lz.Engineering.LXD.LzLayout.RectMetricSwitch;
+            parameterControl_0050_001_b.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_0050_001_b, "parameterControl_0050_001_b");
             parameterControl_0050_001_b.Name = "parameterControl_0050_001_b";
             parameterControl_0050_001_b.ParameterId = "C50:1";
@@ -2058,7 +2058,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0998_000_b
             // 
-            parameterControl_0998_000_b.LanrovelLayout = Lz.Engineering.LXD.LzLayout.RectMetricSwitch;
+            parameterControl_0998_000_b.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_0998_000_b, "parameterControl_0998_000_b");
             parameterControl_0998_000_b.Name = "parameterControl_0998_000_b";
             parameterControl_0998_000_b.ParameterId = "C998:0";
@@ -2066,7 +2066,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_0692_000_b
             // 
-            parameterControl_0692_000_b.LanrovelLayout = Lz.Engineering.LXD.LzLayout.RectMetricSwitch;
+            parameterControl_0692_000_b.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_0692_000_b, "parameterControl_0692_000_b");
             parameterControl_0692_000_b.Name = "parameterControl_0692_000_b";
             parameterControl_0692_000_b.ParameterId = "C692:0";
@@ -2179,7 +2179,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_2531_003_b
             // 
-            parameterControl_2531_003_b.LanrovelLayout = Lz.Engineering.LXD.LzLayout.Horizontal;
+            parameterControl_2531_003_b.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2531_003_b, "parameterControl_2531_003_b");
             parameterControl_2531_003_b.Name = "parameterControl_2531_003_b";
             parameterControl_2531_003_b.ParameterId = "C2531:3";
@@ -2261,7 +2261,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.SpeedFollower
             // 
             // parameterControl_2527_000_b
             // 
-            parameterControl_2527_000_b.LanrovelLayout = Lz.Engineering.LXD.LzLayout.RectMetricNarrow;
+            parameterControl_2527_000_b.LanrovelLayout = 7;
             resources.ApplyResources(parameterControl_2527_000_b, "parameterControl_2527_000_b");
             parameterControl_2527_000_b.Name = "parameterControl_2527_000_b";
             parameterControl_2527_000_b.ParameterId = "C2527:0";

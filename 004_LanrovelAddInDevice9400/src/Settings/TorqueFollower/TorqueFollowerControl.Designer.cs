@@ -4,7 +4,6 @@ namespace Lanrovel.AddIn.Device9400.Settings.TorqueFollower
     using System.Drawing;
     using Lanrovel.Gui.ParameterToolbox;
 
-    [System.CLSCompliant(false)]
     public partial class TorqueFollowerControl
     {
         System.ComponentModel.IContainer components;
@@ -218,7 +217,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.TorqueFollower
             // 
             // parameterControl_0071_000
             // 
-            this.parameterControl_0071_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.NormalOrient;
+            this.parameterControl_0071_000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0071_000, "parameterControl_0071_000");
             this.parameterControl_0071_000.Name = "parameterControl_0071_000";
             this.parameterControl_0071_000.ParameterId = "C71:0";
@@ -226,7 +225,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.TorqueFollower
             // 
             // parameterControl_0070_000
             // 
-            this.parameterControl_0070_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.NormalOrient;
+            this.parameterControl_0070_000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0070_000, "parameterControl_0070_000");
             this.parameterControl_0070_000.Name = "parameterControl_0070_000";
             this.parameterControl_0070_000.ParameterId = "C70:0";
@@ -345,7 +344,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.TorqueFollower
             // 
             // parameterControl_0909_002
             // 
-            this.parameterControl_0909_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.NormalOrient;
+            this.parameterControl_0909_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0909_002, "parameterControl_0909_002");
             this.parameterControl_0909_002.Name = "parameterControl_0909_002";
             this.parameterControl_0909_002.ParameterId = "C909:2";
@@ -353,7 +352,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.TorqueFollower
             // 
             // parameterControl_0909_001
             // 
-            this.parameterControl_0909_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.NormalOrient;
+            this.parameterControl_0909_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0909_001, "parameterControl_0909_001");
             this.parameterControl_0909_001.Name = "parameterControl_0909_001";
             this.parameterControl_0909_001.ParameterId = "C909:1";
@@ -539,7 +538,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.TorqueFollower
             // 
             // parameterControl_0695_000a
             // 
-            this.parameterControl_0695_000a.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.NormalOrient;
+            this.parameterControl_0695_000a.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0695_000a, "parameterControl_0695_000a");
             this.parameterControl_0695_000a.Name = "parameterControl_0695_000a";
             this.parameterControl_0695_000a.ParameterId = "C0695:0";
@@ -874,7 +873,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.TorqueFollower
             // 
             // parameterControl_2527_000_a
             // 
-            this.parameterControl_2527_000_a.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Acceleration100mm;
+            this.parameterControl_2527_000_a.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2527_000_a, "parameterControl_2527_000_a");
             this.parameterControl_2527_000_a.Name = "parameterControl_2527_000_a";
             this.parameterControl_2527_000_a.ParameterId = "C2527:0";

@@ -1,0 +1,112 @@
+namespace Lanrovel.AddIn.Device9400
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Model;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Gui.Common;
+    using Lanrovel.Gui.ParameterDialogs;
+    using Lanrovel.Model.Device;
+
+    /// <summary>
+    /// The add-in of the 9400 family (encoded type "E94"): a Diagnosis tab (<see cref="DiagnosisControl"/>, or
+    /// <see cref="DiagnosisControl9400PowerSupply"/> for a supply module, "E94AP") and a Settings tab (the page tree
+    /// of <see cref="Defines.Overview"/>).
+    /// </summary>
+    public class Device9400AddIn : IAddIn
+    {
+        private IAddInControlDescription diagnosisControlDescription;
+
+        private IAddInControlDescription settingsControlDescription;
+
+        /// <summary>
+        /// Will be called at start-up; the add-in has nothing to prepare.
+        /// </summary>
+        public void StartUpAddIn()
+        {
+        }
+
+        /// <summary>
+        /// Will be called at shut-down; the add-in has nothing to release.
+        /// </summary>
+        public void ShutDownAddIn()
+        {
+        }
+
+        /// <summary>
+        /// Gets the tabs for a 9400, null for any other context.
+        /// </summary>
+        public ReadOnlyCollection<IAddInControlDescription> GetControlDescriptions(object context)
+        {
+            if (GetEncodedType(context).StartsWith("E94", StringComparison.OrdinalIgnoreCase) == false)
+            {
+                return null;
+            }
+
+            if (this.diagnosisControlDescription == null)
+            {
+                IAddInManager addInManager = SystemManager.GetService<IAddInManager>();
+                this.diagnosisControlDescription = addInManager.CreateAddInControlDescription(
+                    this, "Lanrovel.9400.Diagnosis", CommonResources.TabPageNameDiagnosis, 1000, null);
+                this.settingsControlDescription = addInManager.CreateAddInControlDescription(
+                    this, "Lanrovel.9400.Settings", CommonResources.TabPageNameSettings, 2000, null);
+            }
+
+            return new ReadOnlyCollection<IAddInControlDescription>(
+                new[] { this.diagnosisControlDescription, this.settingsControlDescription });
+        }
+
+        /// <summary>
+        /// Creates the control of one of the add-in's tabs for a device.
+        /// </summary>
+        public IAddInControl GetControl(IAddInControlDescription controlDescription, object context)
+        {
+            IDevice device = context as IDevice;
+            if (controlDescription == null || controlDescription.AddIn != this || device == null)
+            {
+                return null;
+            }
+
+            if (controlDescription == this.diagnosisControlDescription)
+            {
+                if (GetEncodedType(device).StartsWith("E94AP", StringComparison.OrdinalIgnoreCase))
+                {
+                    var supplyControl = new DiagnosisControl9400PowerSupply();
+                    supplyControl.Initialize(controlDescription, device);
+                    return supplyControl;
+                }
+
+                var control = new DiagnosisControl();
+                control.Initialize(controlDescription, device);
+                return control;
+            }
+
+            if (controlDescription == this.settingsControlDescription)
+            {
+                var container = new ParameterDialogContainer();
+                container.Initialize(device, controlDescription, new List<ParameterDialogDescription> { Defines.Overview(device) });
+                return container;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Disposes a control that the add-in created.
+        /// </summary>
+        public void ReleaseAddInControl(IAddInControl addInControl)
+        {
+            (addInControl as Control)?.Dispose();
+        }
+
+        private static string GetEncodedType(object context)
+        {
+            IDevice device = context as IDevice;
+            IDeviceDescription description = device == null ? null : SystemManager.GetService<IDescriptionManager>()?.GetDescription(device);
+            return description?.Identity?.EncodedType ?? string.Empty;
+        }
+    }
+}
