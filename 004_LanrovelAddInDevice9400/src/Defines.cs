@@ -47,12 +47,21 @@ namespace Lanrovel.AddIn.Device9400
 
         /// <summary>
         /// Returns the communication module in the first extension slot: the value name of its module id
-        /// (C13095, the module parameters of MXI1 start at 13000) matched against the fieldbus titles.
+        /// (C13095 for MXI1) matched against the fieldbus titles.
         /// </summary>
         public static CommunicationModuleForBrakeControlState GetCommunicationModuleInSlot1(IDevice device)
         {
+            return GetCommunicationModuleInSlot(device, Constants.Mxi1Offset);
+        }
+
+        /// <summary>
+        /// Returns the communication module in the extension slot whose module parameters start at the offset
+        /// (13000 for MXI1, 14000 for MXI2).
+        /// </summary>
+        internal static CommunicationModuleForBrakeControlState GetCommunicationModuleInSlot(IDevice device, int offset)
+        {
             var parameterManager = Engineering.SystemManager.GetService<ICodeParameterManager>();
-            IParameter parameter = parameterManager?.GetParameter(device, new CodeId(Constants.Mxi1Offset + Constants.Parameter95, 0));
+            IParameter parameter = parameterManager?.GetParameter(device, new CodeId(offset + Constants.Parameter95, 0));
             if (parameter == null)
             {
                 return CommunicationModuleForBrakeControlState.Undefined;

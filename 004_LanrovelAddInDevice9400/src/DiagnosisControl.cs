@@ -201,8 +201,10 @@ namespace Lanrovel.AddIn.Device9400
                 case DiagnosisOption.Logbook:
                     OnLogbookClick();
                     return;
-                // Only these three options open a dialog. The logbook is handled above, and any
+                // Only these options open a dialog. The logbook is handled above, and any
                 // other option is ignored.
+                case DiagnosisOption.FieldBus:
+                case DiagnosisOption.SafetyDiagnosis:
                 case DiagnosisOption.MonitoringsErrorWarning:
                 case DiagnosisOption.VisualDiagnostics:
                 case DiagnosisOption.OutputStageAndMotor:

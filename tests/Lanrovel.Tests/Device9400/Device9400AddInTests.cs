@@ -1,0 +1,134 @@
+namespace Lanrovel.Tests.Device9400
+{
+    using System;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Lanrovel.AddIn.Device9400;
+    using Lanrovel.AddIn.Device9400.Settings.Mechanics;
+    using Lanrovel.AddIn.Device9400.Settings.Overview;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.DiagnosisControl;
+    using Lanrovel.Gui.ParameterDialogs;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
+    using Xunit;
+
+    /// <summary>
+    /// Part 004's 9400 add-in in the started program, over the simulated 9400 HighLine (E94AMHE) at 127.0.0.1:5020:
+    /// C150 = 0x142, C168 = 0x44810123 (reaction 2, instance 1, module 0x81, error 0x123), C2522 and the CAN codes.
+    /// </summary>
+    public class Device9400AddInTests
+    {
+        private static AddInManager AddInManager => (AddInManager)SystemManager.GetService<IAddInManager>();
+
+        private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
+
+        private static IDevice CreateDevice (string encodedType, bool connect = false)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (connect)
+            {
+                var connectionManager = SystemManager.GetService<IConnectionManager>();
+                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5020")).HasError);
+            }
+
+            return device;
+        }
+
+        private static Control OpenTab (IDevice device, string id)
+        {
+            var description = AddInManager.GetControlDescriptions(device).Single(d => d.Id == id);
+            return (Control)description.AddIn.GetControl(description, device);
+        }
+
+        private static T Find<T> (Control control, string name) => control.Controls.Find(name, true).Cast<T>().Single();
+
+        private static string ValueText (Control parameterControl) => Find<Control>(parameterControl, "valueEditControl").Text;
+
+        [Fact]
+        public void TheStartedAddInOffersDiagnosisAndSettingsForAn9400AndNothingForAn8400 ()
+        {
+            var tabs = AddInManager.GetControlDescriptions(CreateDevice("E94AMHE")).Where(d => d.AddIn is Device9400AddIn).Select(d => d.Id);
+
+            Assert.Equal(new[] { "Lanrovel.9400.Diagnosis", "Lanrovel.9400.Settings" }, tabs);
+            Assert.DoesNotContain(AddInManager.GetControlDescriptions(CreateDevice("E84AFGHC")), d => d.AddIn is Device9400AddIn);
+        }
+
+        [Fact]
+        public void TheSwitchOnInhibitLedFollowsC150OfTheDrive ()
+        {
+            using (var tab = (DiagnosisControl)OpenTab(CreateDevice("E94AMHE", connect: true), "Lanrovel.9400.Diagnosis"))
+            {
+                tab.OnShowAddInControl();
+                try
+                {
+                    // C150 = 0x142: bit 8 without bits 9 to 11.
+                    Assert.True(Ui.Until(() => Find<LedControl>(tab, "ledControlC150B8_11").LedState));
+                }
+                finally
+                {
+                    tab.OnHideAddInControl();
+                }
+            }
+        }
+
+        [Fact]
+        public void TheErrorDetailsDecodeC168 ()
+        {
+            var device = CreateDevice("E94AMHE", connect: true);
+            using (var form = new ErrorDetailsForm())
+            {
+                form.Initialize(device);
+                form.Show();
+                var response = Ui.Field<Control>(form, "valueBoxResponse");
+
+                Assert.True(Ui.Until(() => response.Text.EndsWith(": Reaction 2", StringComparison.Ordinal)), response.Text);
+                Assert.Equal("1", Ui.Field<Control>(form, "valueBoxInstanceId").Text);
+                Assert.Equal("129", Ui.Field<Control>(form, "valueBoxModuleId").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheOverviewsMechanicsLinkOpensThePageWhoseTypedValueReachesTheDrive ()
+        {
+            var device = CreateDevice("E94AMHE", connect: true);
+            using (var container = (ParameterDialogContainer)OpenTab(device, "Lanrovel.9400.Settings"))
+            {
+                var overview = (OverviewControl)container.CurrentDialog;
+                var link = Ui.Field<LinkLabel>(overview, "linkLabelMechanics");
+                overview.GetType().GetMethod("link_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(overview, new object[] { link, null });
+                var page = Assert.IsType<MechanicsControl>(container.CurrentDialog);
+                var control = Find<ParameterControl>(page, "parameterControl_2522_000");
+
+                Find<Control>(control, "valueEditControl").Text = "7";
+                typeof(ParameterControl).GetMethod("valueEditControl_ValueConfirmed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null, EventArgs.Empty });
+
+                Assert.True(Ui.Until(() => Parameters.Read(Parameters.GetParameter(device, new CodeId(2522, 0))).ParameterValue.ValueText == "7"));
+            }
+        }
+
+        [Fact]
+        public void TheFieldbusButtonsDialogShowsTheCanStateOfTheDrive ()
+        {
+            using (var dialog = Diagnosis9400DialogMaker.GetDiagnosisDialog(CreateDevice("E94AMHE", connect: true), DiagnosisOption.FieldBus))
+            {
+                dialog.Show();
+                var status = Find<Control>(dialog, "parameterControlCanStatus");
+
+                Assert.True(Ui.Until(() => ValueText(status) == "2"), ValueText(status));
+                dialog.Close();
+            }
+        }
+    }
+}
