@@ -74,7 +74,7 @@ namespace Lanrovel.AddIn.Device9400
                 return CommunicationModuleForBrakeControlState.Undefined;
             }
 
-            string name = GetParameterValueName(device, parameter.Id, value).Replace(" ", string.Empty);
+            string name = GetParameterValueName(device, parameter.Id, value).Replace(" ", string.Empty).Replace("/", string.Empty);
             foreach (CommunicationModuleForBrakeControlState module in Enum.GetValues(typeof(CommunicationModuleForBrakeControlState)))
             {
                 if (module != CommunicationModuleForBrakeControlState.Undefined && name.IndexOf(module.ToString(), StringComparison.OrdinalIgnoreCase) >= 0)
