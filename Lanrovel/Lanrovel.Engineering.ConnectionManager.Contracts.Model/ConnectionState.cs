@@ -16,5 +16,8 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Model
 
         /// <summary>The state can't be told: no connection manager answers.</summary>
         Unknown,
+
+        /// <summary>The device is going online or offline.</summary>
+        OnlineStateChanging,
     }
 }

@@ -322,7 +322,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.CtrlSettings
       // 
       // parCtrl_2910_3_Load
       // 
-      this.parCtrl_2910_3_Load.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.eLanrovelLayout.Right;
+      this.parCtrl_2910_3_Load.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2910_3_Load, "parCtrl_2910_3_Load");
       this.parCtrl_2910_3_Load.Name = "parCtrl_2910_3_Load";
       this.parCtrl_2910_3_Load.ParameterId = "I2910:3";

@@ -120,7 +120,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.CtrlSettings
     private void btnInitializeCurrent_Click(object sender, EventArgs e)
     {
       // When not online, the drive checks are skipped and the recomputation dialog opens directly.
-      if (ConnectionState.Open == connectionState)
+      if (ConnectionState.Online == connectionState)
       {
         string abortString = null;
 

@@ -5,6 +5,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
 using Lanrovel.Model.Device;
+using Lanrovel.ParameterDialogs.Devicei900.Basic.Motor;
 
 using System;
 using System.ComponentModel;

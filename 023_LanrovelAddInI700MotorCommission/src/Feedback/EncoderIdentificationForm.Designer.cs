@@ -1,3 +1,4 @@
+using Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback;
 namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
 {
     partial class EncoderIdentificationForm

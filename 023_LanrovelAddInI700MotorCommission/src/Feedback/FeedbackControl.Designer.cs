@@ -141,7 +141,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2DDF_5_Common
             // 
-            this.parCtrl_2DDF_5_Common.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2DDF_5_Common.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2DDF_5_Common, "parCtrl_2DDF_5_Common");
             this.parCtrl_2DDF_5_Common.Name = "parCtrl_2DDF_5_Common";
             this.parCtrl_2DDF_5_Common.ParameterId = "I2DDF:5";
@@ -158,7 +158,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C43_0_Resolver
             // 
-            this.parCtrl_2C43_0_Resolver.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value;
+            this.parCtrl_2C43_0_Resolver.LanrovelLayout = 2;
             resources.ApplyResources(this.parCtrl_2C43_0_Resolver, "parCtrl_2C43_0_Resolver");
             this.parCtrl_2C43_0_Resolver.Name = "parCtrl_2C43_0_Resolver";
             this.parCtrl_2C43_0_Resolver.ParameterId = "I2C43:0";
@@ -166,7 +166,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C46_0_Resolver
             // 
-            this.parCtrl_2C46_0_Resolver.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value;
+            this.parCtrl_2C46_0_Resolver.LanrovelLayout = 2;
             resources.ApplyResources(this.parCtrl_2C46_0_Resolver, "parCtrl_2C46_0_Resolver");
             this.parCtrl_2C46_0_Resolver.Name = "parCtrl_2C46_0_Resolver";
             this.parCtrl_2C46_0_Resolver.ParameterId = "I2C46:0";
@@ -189,7 +189,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C40_0_Encoder
             // 
-            this.parCtrl_2C40_0_Encoder.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2C40_0_Encoder.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2C40_0_Encoder, "parCtrl_2C40_0_Encoder");
             this.parCtrl_2C40_0_Encoder.Name = "parCtrl_2C40_0_Encoder";
             this.parCtrl_2C40_0_Encoder.ParameterId = "I2C40:0";
@@ -222,7 +222,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C41_7_Encoder
             // 
-            this.parCtrl_2C41_7_Encoder.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2C41_7_Encoder.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2C41_7_Encoder, "parCtrl_2C41_7_Encoder");
             this.parCtrl_2C41_7_Encoder.Name = "parCtrl_2C41_7_Encoder";
             this.parCtrl_2C41_7_Encoder.ParameterId = "I2C41:7";
@@ -244,7 +244,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C41_5_Encoder
             // 
-            this.parCtrl_2C41_5_Encoder.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2C41_5_Encoder.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2C41_5_Encoder, "parCtrl_2C41_5_Encoder");
             this.parCtrl_2C41_5_Encoder.Name = "parCtrl_2C41_5_Encoder";
             this.parCtrl_2C41_5_Encoder.ParameterId = "I2C41:5";
@@ -252,7 +252,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C41_3_Encoder
             // 
-            this.parCtrl_2C41_3_Encoder.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value;
+            this.parCtrl_2C41_3_Encoder.LanrovelLayout = 2;
             resources.ApplyResources(this.parCtrl_2C41_3_Encoder, "parCtrl_2C41_3_Encoder");
             this.parCtrl_2C41_3_Encoder.Name = "parCtrl_2C41_3_Encoder";
             this.parCtrl_2C41_3_Encoder.ParameterId = "I2C41:3";
@@ -260,7 +260,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C41_2_Encoder
             // 
-            this.parCtrl_2C41_2_Encoder.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value;
+            this.parCtrl_2C41_2_Encoder.LanrovelLayout = 2;
             resources.ApplyResources(this.parCtrl_2C41_2_Encoder, "parCtrl_2C41_2_Encoder");
             this.parCtrl_2C41_2_Encoder.Name = "parCtrl_2C41_2_Encoder";
             this.parCtrl_2C41_2_Encoder.ParameterId = "I2C41:2";
@@ -268,7 +268,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C41_1_Encoder
             // 
-            this.parCtrl_2C41_1_Encoder.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value;
+            this.parCtrl_2C41_1_Encoder.LanrovelLayout = 2;
             resources.ApplyResources(this.parCtrl_2C41_1_Encoder, "parCtrl_2C41_1_Encoder");
             this.parCtrl_2C41_1_Encoder.Name = "parCtrl_2C41_1_Encoder";
             this.parCtrl_2C41_1_Encoder.ParameterId = "I2C41:1";
@@ -276,7 +276,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C42_2_Encoder
             // 
-            this.parCtrl_2C42_2_Encoder.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parCtrl_2C42_2_Encoder.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2C42_2_Encoder, "parCtrl_2C42_2_Encoder");
             this.parCtrl_2C42_2_Encoder.Name = "parCtrl_2C42_2_Encoder";
             this.parCtrl_2C42_2_Encoder.ParameterId = "I2C42:2";
@@ -300,7 +300,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C42_1_Encoder
             // 
-            this.parCtrl_2C42_1_Encoder.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2C42_1_Encoder.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2C42_1_Encoder, "parCtrl_2C42_1_Encoder");
             this.parCtrl_2C42_1_Encoder.Name = "parCtrl_2C42_1_Encoder";
             this.parCtrl_2C42_1_Encoder.ParameterId = "I2C42:1";
@@ -308,7 +308,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C46_0_Encoder
             // 
-            this.parCtrl_2C46_0_Encoder.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value;
+            this.parCtrl_2C46_0_Encoder.LanrovelLayout = 2;
             resources.ApplyResources(this.parCtrl_2C46_0_Encoder, "parCtrl_2C46_0_Encoder");
             this.parCtrl_2C46_0_Encoder.Name = "parCtrl_2C46_0_Encoder";
             this.parCtrl_2C46_0_Encoder.ParameterId = "I2C46:0";
@@ -362,7 +362,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C61_3_PPI
             // 
-            this.parCtrl_2C61_3_PPI.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2C61_3_PPI.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2C61_3_PPI, "parCtrl_2C61_3_PPI");
             this.parCtrl_2C61_3_PPI.Name = "parCtrl_2C61_3_PPI";
             this.parCtrl_2C61_3_PPI.ParameterId = "I2C61:3";
@@ -476,7 +476,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C03_4_PPI
             // 
-            this.parCtrl_2C03_4_PPI.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value;
+            this.parCtrl_2C03_4_PPI.LanrovelLayout = 2;
             resources.ApplyResources(this.parCtrl_2C03_4_PPI, "parCtrl_2C03_4_PPI");
             this.parCtrl_2C03_4_PPI.Name = "parCtrl_2C03_4_PPI";
             this.parCtrl_2C03_4_PPI.ParameterId = "I2C03:4";
@@ -484,7 +484,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C03_2_PPI
             // 
-            this.parCtrl_2C03_2_PPI.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value;
+            this.parCtrl_2C03_2_PPI.LanrovelLayout = 2;
             resources.ApplyResources(this.parCtrl_2C03_2_PPI, "parCtrl_2C03_2_PPI");
             this.parCtrl_2C03_2_PPI.Name = "parCtrl_2C03_2_PPI";
             this.parCtrl_2C03_2_PPI.ParameterId = "I2C03:2";
@@ -505,7 +505,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C45_0_MonitoringSettings
             // 
-            this.parCtrl_2C45_0_MonitoringSettings.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2C45_0_MonitoringSettings.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2C45_0_MonitoringSettings, "parCtrl_2C45_0_MonitoringSettings");
             this.parCtrl_2C45_0_MonitoringSettings.Name = "parCtrl_2C45_0_MonitoringSettings";
             this.parCtrl_2C45_0_MonitoringSettings.ParameterId = "I2C45:0";
@@ -532,7 +532,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C41_4_MonitoringSettings
             // 
-            this.parCtrl_2C41_4_MonitoringSettings.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2C41_4_MonitoringSettings.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2C41_4_MonitoringSettings, "parCtrl_2C41_4_MonitoringSettings");
             this.parCtrl_2C41_4_MonitoringSettings.Name = "parCtrl_2C41_4_MonitoringSettings";
             this.parCtrl_2C41_4_MonitoringSettings.ParameterId = "I2C41:4";
@@ -546,7 +546,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C60_0_MonitoringSettings
             // 
-            this.parCtrl_2C60_0_MonitoringSettings.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2C60_0_MonitoringSettings.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2C60_0_MonitoringSettings, "parCtrl_2C60_0_MonitoringSettings");
             this.parCtrl_2C60_0_MonitoringSettings.Name = "parCtrl_2C60_0_MonitoringSettings";
             this.parCtrl_2C60_0_MonitoringSettings.ParameterId = "I2C60:0";
@@ -567,7 +567,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parameterControl8
             // 
-            this.parameterControl8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Absolute;
+            this.parameterControl8.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl8, "parameterControl8");
             this.parameterControl8.Name = "parameterControl8";
             this.parameterControl8.ParameterId = "I6041:0";
@@ -575,7 +575,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parameterControl7
             // 
-            this.parameterControl7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Absolute;
+            this.parameterControl7.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl7, "parameterControl7");
             this.parameterControl7.Name = "parameterControl7";
             this.parameterControl7.ParameterId = "I6040:0";
@@ -583,7 +583,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parameterControl9
             // 
-            this.parameterControl9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Absolute;
+            this.parameterControl9.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl9, "parameterControl9");
             this.parameterControl9.Name = "parameterControl9";
             this.parameterControl9.ParameterId = "I2820:1";
@@ -591,7 +591,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parameterControl3
             // 
-            this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Absolute;
+            this.parameterControl3.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl3, "parameterControl3");
             this.parameterControl3.Name = "parameterControl3";
             this.parameterControl3.ParameterId = "I2820:4";
@@ -599,7 +599,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parameterControl4
             // 
-            this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Absolute;
+            this.parameterControl4.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl4, "parameterControl4");
             this.parameterControl4.Name = "parameterControl4";
             this.parameterControl4.ParameterId = "I2824:0";
@@ -607,7 +607,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parameterControl5
             // 
-            this.parameterControl5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Absolute;
+            this.parameterControl5.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl5, "parameterControl5");
             this.parameterControl5.Name = "parameterControl5";
             this.parameterControl5.ParameterId = "I2825:0";
@@ -615,7 +615,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parameterControl6
             // 
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Absolute;
+            this.parameterControl6.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I2832:0";
@@ -662,7 +662,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // 
             // parCtrl_2C64_1_CableCheck
             // 
-            this.parCtrl_2C64_1_CableCheck.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Vertical;
+            this.parCtrl_2C64_1_CableCheck.LanrovelLayout = 11;
             resources.ApplyResources(this.parCtrl_2C64_1_CableCheck, "parCtrl_2C64_1_CableCheck");
             this.parCtrl_2C64_1_CableCheck.Name = "parCtrl_2C64_1_CableCheck";
             this.parCtrl_2C64_1_CableCheck.ParameterId = "I2C64:1";

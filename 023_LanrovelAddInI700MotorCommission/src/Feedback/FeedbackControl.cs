@@ -21,7 +21,6 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
     using System.Drawing;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
-    using Lanrovel.Engineering.Encoder.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
@@ -334,7 +333,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             btnSelectEncoder.Enabled = false;
 
             // When not connected, none of the status checks run and the wizard opens directly.
-            if (connectionState == ConnectionState.Connected)
+            if (connectionState == ConnectionState.Online)
             {
                 tracing.Info("Connection state Ok.");
                 string abortReason = null;
@@ -777,7 +776,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
                 // Offline, the wizard may always be offered. Online, it is offered only when the
                 // feedback type parameter exists and reads 3. Either way the action manager must
                 // be at Device execution level and an encoder strategy must be present.
-                if (ConnectionState.Disconnected == connectionState || (ConnectionState.Connected == connectionState && supportedFeedbackTypeParameter != null && 3 == supportedFeedbackType))
+                if (ConnectionState.Offline == connectionState || (ConnectionState.Online == connectionState && supportedFeedbackTypeParameter != null && 3 == supportedFeedbackType))
                 {
                     if (ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel)
                     {
@@ -792,10 +791,10 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // enabled state.
             if (btnIdentifyEncoder.Visible)
             {
-                btnIdentifyEncoder.Enabled = (ConnectionState.Connected == connectionState && ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel);
+                btnIdentifyEncoder.Enabled = (ConnectionState.Online == connectionState && ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel);
             }
 
-            btnIdentifyPolePosition.Enabled = (ConnectionState.Connected == connectionState && ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel);
+            btnIdentifyPolePosition.Enabled = (ConnectionState.Online == connectionState && ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel);
             panelHiperfaceCommError.Visible = 2 == encoderType;
             // A value of 1 means the firmware reports type code support. The LED lights and the
             // two manual type code controls are hidden.
@@ -829,7 +828,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             }
 
             panelHiperface.Visible = 2 == encoderType;
-            btnExecuteCableCheck.Enabled = ConnectionState.Connected == connectionState && ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel;
+            btnExecuteCableCheck.Enabled = ConnectionState.Online == connectionState && ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel;
         }
 
         private void GetControlTextsFromDeviceDescription()

@@ -12,6 +12,8 @@ using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
+using Lanrovel.ParameterDialogs.Devicei900.Basic.Motor;
+using Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback;
 
 namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
 {

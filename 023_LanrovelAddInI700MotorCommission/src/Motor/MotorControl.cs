@@ -18,6 +18,7 @@ using Lanrovel.Engineering.Motor.Contracts.Strategies;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
 using Lanrovel.Motor.Gui;
+using ConnectionState = Lanrovel.Engineering.ConnectionManager.Contracts.Model.ConnectionState;
 
 namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
 {
@@ -1977,7 +1978,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2D49_1_MotSel
       // 
-      this.parCtrl_2D49_1_MotSel.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Short;
+      this.parCtrl_2D49_1_MotSel.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2D49_1_MotSel, "parCtrl_2D49_1_MotSel");
       this.parCtrl_2D49_1_MotSel.Name = "parCtrl_2D49_1_MotSel";
       this.parCtrl_2D49_1_MotSel.ParameterId = "I2D49:1";
@@ -2028,7 +2029,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_6408_0_MotSel
       // 
-      this.parCtrl_6408_0_MotSel.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Short;
+      this.parCtrl_6408_0_MotSel.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_6408_0_MotSel, "parCtrl_6408_0_MotSel");
       this.parCtrl_6408_0_MotSel.Name = "parCtrl_6408_0_MotSel";
       this.parCtrl_6408_0_MotSel.ParameterId = "I6408:0";
@@ -2042,7 +2043,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2C01_9_MotSel
       // 
-      this.parCtrl_2C01_9_MotSel.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Short;
+      this.parCtrl_2C01_9_MotSel.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2C01_9_MotSel, "parCtrl_2C01_9_MotSel");
       this.parCtrl_2C01_9_MotSel.Name = "parCtrl_2C01_9_MotSel";
       this.parCtrl_2C01_9_MotSel.ParameterId = "I2C01:9";
@@ -2064,7 +2065,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2C00_0_MotSel
       // 
-      this.parCtrl_2C00_0_MotSel.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Short;
+      this.parCtrl_2C00_0_MotSel.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2C00_0_MotSel, "parCtrl_2C00_0_MotSel");
       this.parCtrl_2C00_0_MotSel.Name = "parCtrl_2C00_0_MotSel";
       this.parCtrl_2C00_0_MotSel.ParameterId = "I2C00:0";
@@ -2275,7 +2276,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2C02_2_ASM
       // 
-      this.parCtrl_2C02_2_ASM.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Phase;
+      this.parCtrl_2C02_2_ASM.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2C02_2_ASM, "parCtrl_2C02_2_ASM");
       this.parCtrl_2C02_2_ASM.Name = "parCtrl_2C02_2_ASM";
       this.parCtrl_2C02_2_ASM.ParameterId = "I2C02:2";
@@ -2283,7 +2284,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2C02_3_ASM
       // 
-      this.parCtrl_2C02_3_ASM.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Phase;
+      this.parCtrl_2C02_3_ASM.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2C02_3_ASM, "parCtrl_2C02_3_ASM");
       this.parCtrl_2C02_3_ASM.Name = "parCtrl_2C02_3_ASM";
       this.parCtrl_2C02_3_ASM.ParameterId = "I2C02:3";
@@ -2291,7 +2292,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2C02_1_ASM
       // 
-      this.parCtrl_2C02_1_ASM.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Phase;
+      this.parCtrl_2C02_1_ASM.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2C02_1_ASM, "parCtrl_2C02_1_ASM");
       this.parCtrl_2C02_1_ASM.Name = "parCtrl_2C02_1_ASM";
       this.parCtrl_2C02_1_ASM.ParameterId = "I2C02:1";
@@ -2299,7 +2300,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2C01_3_ASM
       // 
-      this.parCtrl_2C01_3_ASM.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Phase;
+      this.parCtrl_2C01_3_ASM.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2C01_3_ASM, "parCtrl_2C01_3_ASM");
       this.parCtrl_2C01_3_ASM.Name = "parCtrl_2C01_3_ASM";
       this.parCtrl_2C01_3_ASM.ParameterId = "I2C01:3";
@@ -2307,7 +2308,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2C01_2_ASM
       // 
-      this.parCtrl_2C01_2_ASM.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Phase;
+      this.parCtrl_2C01_2_ASM.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2C01_2_ASM, "parCtrl_2C01_2_ASM");
       this.parCtrl_2C01_2_ASM.Name = "parCtrl_2C01_2_ASM";
       this.parCtrl_2C01_2_ASM.ParameterId = "I2C01:2";
@@ -2361,7 +2362,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2B07_1_Vf
       // 
-      this.parCtrl_2B07_1_Vf.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Boost;
+      this.parCtrl_2B07_1_Vf.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2B07_1_Vf, "parCtrl_2B07_1_Vf");
       this.parCtrl_2B07_1_Vf.Name = "parCtrl_2B07_1_Vf";
       this.parCtrl_2B07_1_Vf.ParameterId = "I2B07:1";
@@ -2369,7 +2370,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2B07_2_Vf
       // 
-      this.parCtrl_2B07_2_Vf.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Phase;
+      this.parCtrl_2B07_2_Vf.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2B07_2_Vf, "parCtrl_2B07_2_Vf");
       this.parCtrl_2B07_2_Vf.Name = "parCtrl_2B07_2_Vf";
       this.parCtrl_2B07_2_Vf.ParameterId = "I2B07:2";
@@ -2377,7 +2378,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2B01_2_Vf
       // 
-      this.parCtrl_2B01_2_Vf.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Phase;
+      this.parCtrl_2B01_2_Vf.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2B01_2_Vf, "parCtrl_2B01_2_Vf");
       this.parCtrl_2B01_2_Vf.Name = "parCtrl_2B01_2_Vf";
       this.parCtrl_2B01_2_Vf.ParameterId = "I2B01:2";
@@ -2385,7 +2386,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2B01_1_Vf
       // 
-      this.parCtrl_2B01_1_Vf.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Phase;
+      this.parCtrl_2B01_1_Vf.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2B01_1_Vf, "parCtrl_2B01_1_Vf");
       this.parCtrl_2B01_1_Vf.Name = "parCtrl_2B01_1_Vf";
       this.parCtrl_2B01_1_Vf.ParameterId = "I2B01:1";
@@ -2401,7 +2402,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2B00_0_Vf
       // 
-      this.parCtrl_2B00_0_Vf.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Boost;
+      this.parCtrl_2B00_0_Vf.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2B00_0_Vf, "parCtrl_2B00_0_Vf");
       this.parCtrl_2B00_0_Vf.Name = "parCtrl_2B00_0_Vf";
       this.parCtrl_2B00_0_Vf.ParameterId = "I2B00:0";
@@ -2415,7 +2416,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parCtrl_2B06_0_Vf
       // 
-      this.parCtrl_2B06_0_Vf.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Phase;
+      this.parCtrl_2B06_0_Vf.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2B06_0_Vf, "parCtrl_2B06_0_Vf");
       this.parCtrl_2B06_0_Vf.Name = "parCtrl_2B06_0_Vf";
       this.parCtrl_2B06_0_Vf.ParameterId = "I2B06:0";
@@ -2587,7 +2588,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // 
       // parameterControl0x2D50Sub1
       // 
-      this.parameterControl0x2D50Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ENamingSchemeLayout.Short;
+      this.parameterControl0x2D50Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2D50Sub1, "parameterControl0x2D50Sub1");
       this.parameterControl0x2D50Sub1.Name = "parameterControl0x2D50Sub1";
       this.parameterControl0x2D50Sub1.ParameterId = "I2D50:1";

@@ -181,6 +181,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
         /// first. The unit column appears only when a value is given and the unit is not empty. The
         /// parameter must not be null.
         /// </summary>
+        internal void ReportParameterAccess(string startText, IParameter parameter)
+        {
+            this.ReportParameterAccess(startText, parameter, null);
+        }
+
         internal void ReportParameterAccess(string startText, IParameter parameter, IParameterValue parameterValue)
         {
             if (startText == null)

@@ -1,0 +1,25 @@
+namespace Lanrovel.Engineering.Motor.Contracts.Services
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// A motor of the catalogue's index.
+    /// </summary>
+    public interface IMotorDescriptionIndexEntry
+    {
+        /// <summary>
+        /// Gets the motor's name per culture name (e.g. "en-US").
+        /// </summary>
+        IDictionary<string, string> MotorNameList { get; }
+
+        /// <summary>
+        /// Gets the motor's id, as code C86 gives it.
+        /// </summary>
+        int LanrovelMotorIdC86 { get; }
+
+        /// <summary>
+        /// Returns the value of the named motor data item, or null when the entry has none.
+        /// </summary>
+        string GetMotorItem (string name);
+    }
+}
