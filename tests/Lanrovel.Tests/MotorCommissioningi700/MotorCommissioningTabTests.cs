@@ -1,0 +1,243 @@
+namespace Lanrovel.Tests.MotorCommissioningi700
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Lanrovel.AddIn.I700MotorCommissioning;
+    using Lanrovel.AddIn.I700MotorCommissioning.Motor;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Lxd.Motor;
+    using Lanrovel.Engineering.Motor.Contracts.Model;
+    using Lanrovel.Engineering.Motor.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Motor.Gui;
+    using Lanrovel.Tests.CommonDialogs;
+    using Xunit;
+
+    /// <summary>
+    /// Part 023's motor commissioning tab as the started program's add-in manager gives it for the simulated i700
+    /// (127.0.0.1:5004); its buttons' dialogs are answered as a user would.
+    /// </summary>
+    public class MotorCommissioningTabTests
+    {
+        private static IDevice Device (string encodedType, bool online = true)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (online)
+            {
+                var connectionManager = SystemManager.GetService<IConnectionManager>();
+                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5004")).HasError);
+            }
+
+            return device;
+        }
+
+        private static MotorCommissioningAddIn AddIn =>
+            ((Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>()).AddIns.OfType<MotorCommissioningAddIn>().Single();
+
+        private static MotorCommissioningControl Tab (IDevice device) =>
+            (MotorCommissioningControl)AddIn.GetControl(AddIn.GetControlDescriptions(device).Single(), device);
+
+        private static MotorControl MotorPage (MotorCommissioningControl tab, string axis) => Ui.Field<MotorControl>(tab, "motorControlAxis" + axis);
+
+        private static void Write (IDevice device, int index, int subIndex, object value)
+        {
+            var manager = SystemManager.GetService<IParameterManager>();
+            Assert.False(manager.Write(manager.CreateParameterValue(manager.GetParameter(device, new IndexId(index, subIndex)), null, value)).HasError);
+        }
+
+        private static object Read (IDevice device, int index, int subIndex)
+        {
+            var manager = SystemManager.GetService<IParameterManager>();
+            return manager.Read(manager.GetParameter(device, new IndexId(index, subIndex))).ParameterValue.Value;
+        }
+
+        /// <summary>
+        /// Runs a handler that opens modal dialogs; each dialog, once open, is handed to <paramref name="answer"/>,
+        /// which closes it or returns false to wait for it.
+        /// </summary>
+        private static void Run (object control, string handler, Func<Form, bool> answer)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog != null && answer(dialog))
+                {
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            Ui.Click(control, handler);
+            timer.Dispose();
+        }
+
+        /// <summary>
+        /// Waits for a report form to end its job and keeps its report.
+        /// </summary>
+        private static Func<Form, bool> KeepReport (List<string> reports) => form =>
+        {
+            var report = (form as RtfReportWithProgressForm)?.ReportRtf;
+            if (report != null)
+            {
+                reports.Add(report);
+            }
+
+            return report != null;
+        };
+
+        [Fact]
+        public void AnI700GetsTheTabWithItsThreePagesAnd8400None ()
+        {
+            var tab = Tab(Device("69070001"));
+
+            Assert.Equal(3, Ui.Field<TabControl>(tab, "tabControlMain").TabPages.Count);
+            Assert.Equal(1300, AddIn.GetControlDescriptions(Device("69070001", false)).Single().Order);
+            Assert.Null(AddIn.GetControlDescriptions(Device("E84AFGHC", false)));
+        }
+
+        [Fact]
+        public void TheSecondAxisOfADoubleAxisI700ReadsItsParameters0x800Higher ()
+        {
+            var tab = Tab(Device("69070002"));
+
+            Assert.Equal(6, Ui.Field<TabControl>(tab, "tabControlMain").TabPages.Count);
+            Assert.Equal(0x6041, Ui.Field<IIndexParameter>(MotorPage(tab, "A"), "driveStatusWordParameter").Index);
+            Assert.Equal(0x6841, Ui.Field<IIndexParameter>(MotorPage(tab, "B"), "driveStatusWordParameter").Index);
+        }
+
+        [Fact]
+        public void TheMotorSelectionAbortsWithItsMessageWhileTheControllerIsEnabled ()
+        {
+            var device = Device("69070001");
+            var page = MotorPage(Tab(device), "A");
+            Write(device, 0x6041, 0, (ushort)0x0027);
+            string message = null;
+            try
+            {
+                Run(page, "btnSelectMotor_Click", form => (message = Ui.Field<RichTextBox>(form, "richTextBox1").Text) != null);
+            }
+            finally
+            {
+                Write(device, 0x6041, 0, (ushort)0);
+            }
+
+            Assert.StartsWith(Lanrovel.AddIn.I700MotorCommissioning.Properties.Resources.CurrentlyParameterizationCanNotBeDone, message);
+            Assert.EndsWith(Lanrovel.AddIn.I700MotorCommissioning.Properties.Resources.AbortReasonDriveStatus, message);
+        }
+
+        [Fact]
+        public void ACatalogueMotorAssignedWritesItsValuesToTheAxis ()
+        {
+            var device = Device("69070001");
+            var page = MotorPage(Tab(device), "A");
+            SystemManager.RegisterInstance<IMotorDescriptionManager>(new Catalogue());
+            var reports = new List<string>();
+
+            Run(page, "btnSelectMotor_Click", form =>
+            {
+                var list = form.Controls.OfType<ListBox>().FirstOrDefault();
+                if (list != null)
+                {
+                    list.SelectedIndex = 0;
+                    form.DialogResult = DialogResult.OK;
+                    return true;
+                }
+
+                return KeepReport(reports)(form);
+            });
+
+            Assert.Single(reports);
+            Assert.Equal(4000, Read(device, 0x2C01, 4));
+            Assert.Equal(155, Read(device, 0x2D49, 4));
+        }
+
+        [Fact]
+        public void TheEstimationReadsTheStrategysInputsFromTheAxis ()
+        {
+            var reports = new List<string>();
+
+            Run(MotorPage(Tab(Device("69070001")), "A"), "btnEstimateSM_Click", KeepReport(reports));
+
+            Assert.Contains(@"Read\tab 0x2C01:4\tab I2C01:4", Assert.Single(reports));
+        }
+
+        [Fact]
+        public void TheMonitoringInitializationWritesTheMonitoringSettings ()
+        {
+            var device = Device("69070001");
+            Write(device, 0x2D44, 1, 0);
+            var reports = new List<string>();
+
+            Run(MotorPage(Tab(device), "A"), "btnInitializeMonSet_Click", KeepReport(reports));
+
+            Assert.Single(reports);
+            Assert.Equal(6000, Read(device, 0x2D44, 1));
+        }
+
+        [Fact]
+        public void TheCurrentControllerInitializationAbortsWhileAnIdentificationRuns ()
+        {
+            var device = Device("69070001");
+            var page = Ui.Field<object>(Tab(device), "ctrlSettingsControlAxisA");
+            Write(device, 0x2832, 0, 2);
+            string message = null;
+            try
+            {
+                Run(page, "btnInitializeCurrent_Click", form => (message = Ui.Field<RichTextBox>(form, "richTextBox1").Text) != null);
+            }
+            finally
+            {
+                Write(device, 0x2832, 0, 0);
+            }
+
+            Assert.EndsWith(Lanrovel.AddIn.I700MotorCommissioning.Properties.Resources.AbortReasonIdentificationRunning, message);
+        }
+
+        private sealed class Catalogue : IMotorDescriptionManager, IMotorDescriptionIndex, IMotorDescriptionIndexEntry, IMotorDescription
+        {
+            public IMotorDescriptionIndex MotorDescriptionIndex => this;
+
+            public IList<IMotorDescriptionIndexEntry> Entries => new IMotorDescriptionIndexEntry[] { this };
+
+            public IDictionary<string, string> MotorNameList => new Dictionary<string, string> { { "en-US", "Test motor" } };
+
+            public int LanrovelMotorIdC86 => 1;
+
+            public string MotorName => "Test motor";
+
+            public LXDMotor LxdMotor => new LXDMotor
+            {
+                MotorIdentity = new Lanrovel.Engineering.Lxd.Common.LXDIdentity(),
+                MotorDataSet = new LXDMotorDataSet
+                {
+                    Partitions = new List<LXDMDSPartition>
+                    {
+                        Partition("Allgemeine Daten", ("nN", "4000"), ("IN", "8"), ("UN", "400")),
+                        Partition("Zusätzliche Motordaten", ("Motor Type", "ASM"), ("Iso.Cl.", "F")),
+                    },
+                },
+            };
+
+            public void LoadDescriptionIndex ()
+            {
+            }
+
+            public IMotorDescription GetMotorDescription (IMotorDescriptionIndexEntry motorDescriptionIndexEntry) => this;
+
+            public string GetMotorItem (string name) => null;
+
+            private static LXDMDSPartition Partition (string name, params (string Name, string Value)[] items) =>
+                new LXDMDSPartition { Name = name, Items = items.Select(i => new LXDMotorDataItem { Name = i.Name, Value = i.Value }).ToList() };
+        }
+    }
+}
