@@ -203,6 +203,22 @@ namespace Lanrovel.Tests.MotorCommissioningi700
             Assert.EndsWith(Lanrovel.AddIn.I700MotorCommissioning.Properties.Resources.AbortReasonIdentificationRunning, message);
         }
 
+        [Fact]
+        public void TheSelectedEncoderTypeIsWrittenToTheAxis ()
+        {
+            var device = Device("69070001");
+            var page = Ui.Field<object>(Tab(device), "feedbackControlAxisA");
+
+            Run(page, "btnSelectEncoder_Click", form =>
+            {
+                form.Controls.OfType<TextBox>().Single().Text = "3";
+                ((Button)form.AcceptButton).PerformClick();
+                return false;
+            });
+
+            Assert.Equal(3, Read(device, 0x2C40, 0));
+        }
+
         private sealed class Catalogue : IMotorDescriptionManager, IMotorDescriptionIndex, IMotorDescriptionIndexEntry, IMotorDescription
         {
             public IMotorDescriptionIndex MotorDescriptionIndex => this;
