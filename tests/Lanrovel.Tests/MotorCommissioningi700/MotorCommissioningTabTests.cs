@@ -18,6 +18,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
     using Lanrovel.Motor.Gui;
+    using Lanrovel.ParameterDialogs.Devicei900.Basic.Motor;
     using Lanrovel.Tests.CommonDialogs;
     using Xunit;
 
@@ -217,6 +218,38 @@ namespace Lanrovel.Tests.MotorCommissioningi700
             });
 
             Assert.Equal(3, Read(device, 0x2C40, 0));
+        }
+
+        [Theory]
+        [InlineData("motorControlAxisA", "btnIdentifySM_Click")]
+        [InlineData("feedbackControlAxisA", "btnIdentifyEncoder_Click")]
+        [InlineData("feedbackControlAxisA", "btnIdentifyPolePosition_Click")]
+        public void AnIdentificationWizardAbortsWhenTheDriveIsNotSwitchOnDisabled (string pageName, string button)
+        {
+            var device = Device("69070001");
+            var page = Ui.Field<object>(Tab(device), pageName);
+            Write(device, 0x6041, 0, (ushort)0x0027);
+            WizardReport report = null;
+            try
+            {
+                Run(page, button, form => (report = Ui.Field<WizardReport>(form, "wizardReport")).AbortedAfterErrors);
+            }
+            finally
+            {
+                Write(device, 0x6041, 0, (ushort)0);
+            }
+
+            Assert.Contains(Lanrovel.AddIn.I700MotorCommissioning.Properties.Resources.DriveIsNotInStatusSwitchOnDisabled, report.RtfStringBuilderText);
+        }
+
+        [Fact]
+        public void TheCableCheckAbortsWithoutDcBusVoltage ()
+        {
+            WizardReport report = null;
+
+            Run(Ui.Field<object>(Tab(Device("69070001")), "feedbackControlAxisA"), "btnExecuteCableCheck_Click", form => (report = Ui.Field<WizardReport>(form, "wizardReport")).AbortedAfterErrors);
+
+            Assert.Contains(Lanrovel.AddIn.I700MotorCommissioning.Properties.Resources.DcBusVoltageError, report.RtfStringBuilderText);
         }
 
         private sealed class Catalogue : IMotorDescriptionManager, IMotorDescriptionIndex, IMotorDescriptionIndexEntry, IMotorDescription
