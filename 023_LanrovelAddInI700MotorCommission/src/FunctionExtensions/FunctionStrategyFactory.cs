@@ -29,11 +29,8 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.FunctionExtensions
         public TStrategyType GetFunctionStrategy<TStrategyType>(object context)
             where TStrategyType : class, IFunctionStrategy
         {
-            if (!this.isSupportedContext(context))
-            {
-                return null;
-            }
-
+            // No file of the add-in gives an i700 function strategy, so the contexts that isSupportedContext accepts
+            // get none either.
             return null;
         }
     }
