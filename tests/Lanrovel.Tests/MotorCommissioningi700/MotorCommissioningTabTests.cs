@@ -143,22 +143,34 @@ namespace Lanrovel.Tests.MotorCommissioningi700
             var page = MotorPage(Tab(device), "A");
             SystemManager.RegisterInstance<IMotorDescriptionManager>(new Catalogue());
             var reports = new List<string>();
-
-            Run(page, "btnSelectMotor_Click", form =>
+            object ratedSpeed, ratedCurrent;
+            try
             {
-                var list = form.Controls.OfType<ListBox>().FirstOrDefault();
-                if (list != null)
+                Run(page, "btnSelectMotor_Click", form =>
                 {
-                    list.SelectedIndex = 0;
-                    form.DialogResult = DialogResult.OK;
-                    return true;
-                }
+                    var list = form.Controls.OfType<ListBox>().FirstOrDefault();
+                    if (list != null)
+                    {
+                        list.SelectedIndex = 0;
+                        form.DialogResult = DialogResult.OK;
+                        return true;
+                    }
 
-                return KeepReport(reports)(form);
-            });
+                    return KeepReport(reports)(form);
+                });
+                ratedSpeed = Read(device, 0x2C01, 4);
+                ratedCurrent = Read(device, 0x6075, 0);
+            }
+            finally
+            {
+                // The simulated drive keeps its values for the other tests of the process.
+                Write(device, 0x2C01, 4, 3000);
+                Write(device, 0x6075, 0, 10);
+            }
 
             Assert.Single(reports);
-            Assert.Equal(4000, Read(device, 0x2C01, 4));
+            Assert.Equal(4000, ratedSpeed);
+            Assert.Equal(8, ratedCurrent);
             Assert.Equal(155, Read(device, 0x2D49, 4));
         }
 
