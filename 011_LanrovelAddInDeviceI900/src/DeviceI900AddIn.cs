@@ -201,12 +201,14 @@ namespace Lanrovel.AddIn.DeviceI900
                     return new Lanrovel.Wpf.Integration.WpfHostAddInControl(this.logbookControlDescription, logbookControl, logbookControl.OnShow, logbookControl.OnHide);
                 }
 
-                if (controlDescription == this.settingsControlDescription)
-                {
-                    ParameterDialogContainer cont = new ParameterDialogContainer();
-                    cont.Initialize(device, controlDescription, new ParameterDialogs.Devicei900.Defines().SettingsOverview(device));
-                    return cont;
-                }
+                // The Settings tab holds part 022's page tree (ParameterDialogs.Devicei900.Defines), which is not in
+                // the build yet.
+                //if (controlDescription == this.settingsControlDescription)
+                //{
+                //    ParameterDialogContainer cont = new ParameterDialogContainer();
+                //    cont.Initialize(device, controlDescription, new ParameterDialogs.Devicei900.Defines().SettingsOverview(device));
+                //    return cont;
+                //}
 
                 // The safety control needs both an extended-safety context and the cached safety
                 // description.
@@ -215,9 +217,11 @@ namespace Lanrovel.AddIn.DeviceI900
                     if (controlDescription == this.safetyDiagnosisControlDescription)
                     {
 
-                        SafetyDiagnosis diag = new SafetyDiagnosis();
-                        diag.Initialize(device, controlDescription);
-                        return diag;
+                        // SafetyDiagnosis's other half (fields, constructor, Initialize, IAddInControl) is not written
+                        // yet: the tab stays empty.
+                        //SafetyDiagnosis diag = new SafetyDiagnosis();
+                        //diag.Initialize(device, controlDescription);
+                        //return diag;
                     }
                 }
             }

@@ -9,7 +9,6 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Model.Device;
 using Lanrovel.AddIn.DeviceI900.FunctionExtensions;
-using Lanrovel.AddIn.EASYStarter.DeviceI900;
 using System.Collections.Generic;
 using Lanrovel.Engineering.Communication.Contracts.Model;
 using System.Linq;
@@ -166,37 +165,37 @@ namespace Lanrovel.AddIn.DeviceI900.FunctionExtensions
         /// Gets/sets the parameter manager service.
         /// Indexed parameters are handled.
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public Lanrovel.Engineering.Parameter.Contracts.Services.IIndexParameterManager ParameterManager { get; set; }
 
         /// <summary>
         /// Gets/sets the device application builder service.
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public Lanrovel.Engineering.DeviceApplication.Contracts.Services.IDeviceApplicationBuilder DeviceApplicationBuilder { get; set; }
 
         /// <summary>
         /// Gets/sets the application controller service.
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public Lanrovel.Engineering.ApplicationController.Contracts.Services.IApplicationController ApplicationController { get; set; }
 
         /// <summary>
         /// Gets/sets the connection manager.
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public Lanrovel.Engineering.ConnectionManager.Contracts.Services.IConnectionManager ConnectionManager { get; set; }
 
         /// <summary>
         /// Gets/sets the LXD description manager.
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public Lanrovel.Engineering.Device.Contracts.Services.ILxdDescriptionManager LxdDescriptionManager { get; set; }
 
         /// <summary>
         /// Gets/sets the description manager.
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Dependency]
         public Lanrovel.Engineering.Device.Contracts.Services.IDescriptionManager DescriptionManager { get; set; }
 
         #endregion

@@ -6,7 +6,6 @@ using Lanrovel.Engineering;
 using Lanrovel.Engineering.Communication.Contracts.Services;
 using Lanrovel.Engineering.Communication.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
-using Lanrovel.AddIn.EASYStarter.DeviceI900;
 
 namespace Lanrovel.AddIn.DeviceI900.Logbook
 {
@@ -124,7 +123,7 @@ namespace Lanrovel.AddIn.DeviceI900.Logbook
 
             // The definition is reused for the polling reads below, so the write and the reads
             // address the same UsInt8 item.
-            var parameterDefinition = Communication.CreateItemDefinitionByIndex(connection, I2022Command.CommandParameterNumber, command, ItemDataType.UsInt8).ResultObject;
+            var parameterDefinition = Communication.CreateItemDefinitionByIndex(connection, I2022Command.CommandParameterNumber, command, ItemDataType.UnsignedInteger8, 0).ResultObject;
             var resultWrite = this.Communication.Write(connection.Channel, parameterDefinition, 1);
             if (resultWrite.HasError)
             {
@@ -188,7 +187,7 @@ namespace Lanrovel.AddIn.DeviceI900.Logbook
                 return false;
             }
 
-            var parameterDefinition = Communication.CreateItemDefinitionByIndex(connection, I2022Command.CommandParameterNumber, command, ItemDataType.UsInt8).ResultObject;
+            var parameterDefinition = Communication.CreateItemDefinitionByIndex(connection, I2022Command.CommandParameterNumber, command, ItemDataType.UnsignedInteger8, 0).ResultObject;
             var resultWrite = Communication.Write(connection.Channel, parameterDefinition, 1);
             if (resultWrite.HasError)
             {

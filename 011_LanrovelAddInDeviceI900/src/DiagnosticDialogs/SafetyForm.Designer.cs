@@ -53,7 +53,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0x287BSub3
             // 
             this.parameterControl0x287BSub3.AllowEdit = false;
-            this.parameterControl0x287BSub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0x287BSub3.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0x287BSub3, "parameterControl0x287BSub3" );
             this.parameterControl0x287BSub3.Name = "parameterControl0x287BSub3";
             this.parameterControl0x287BSub3.ParameterId = "I287B:3";
@@ -62,7 +62,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0x287CSub2
             // 
             this.parameterControl0x287CSub2.AllowEdit = false;
-            this.parameterControl0x287CSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0x287CSub2.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0x287CSub2, "parameterControl0x287CSub2" );
             this.parameterControl0x287CSub2.Name = "parameterControl0x287CSub2";
             this.parameterControl0x287CSub2.ParameterId = "I287C:2";
@@ -71,7 +71,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0x603FSub0
             // 
             this.parameterControl0x603FSub0.AllowEdit = false;
-            this.parameterControl0x603FSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0x603FSub0.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0x603FSub0, "parameterControl0x603FSub0" );
             this.parameterControl0x603FSub0.Name = "parameterControl0x603FSub0";
             this.parameterControl0x603FSub0.ParameterId = "I603F:0";
@@ -80,7 +80,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0x6041Sub0
             // 
             this.parameterControl0x6041Sub0.AllowEdit = false;
-            this.parameterControl0x6041Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0x6041Sub0.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0x6041Sub0, "parameterControl0x6041Sub0" );
             this.parameterControl0x6041Sub0.Name = "parameterControl0x6041Sub0";
             this.parameterControl0x6041Sub0.ParameterId = "I6041:0";
@@ -89,7 +89,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0x2132Sub0
             // 
             this.parameterControl0x2132Sub0.AllowEdit = false;
-            this.parameterControl0x2132Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0x2132Sub0.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0x2132Sub0, "parameterControl0x2132Sub0" );
             this.parameterControl0x2132Sub0.Name = "parameterControl0x2132Sub0";
             this.parameterControl0x2132Sub0.ParameterId = "I2132:0";
@@ -98,7 +98,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0x2115Sub1
             // 
             this.parameterControl0x2115Sub1.AllowEdit = false;
-            this.parameterControl0x2115Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0x2115Sub1.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0x2115Sub1, "parameterControl0x2115Sub1" );
             this.parameterControl0x2115Sub1.Name = "parameterControl0x2115Sub1";
             this.parameterControl0x2115Sub1.ParameterId = "I2115:1";
@@ -107,7 +107,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0x2114Sub1
             // 
             this.parameterControl0x2114Sub1.AllowEdit = false;
-            this.parameterControl0x2114Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0x2114Sub1.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0x2114Sub1, "parameterControl0x2114Sub1" );
             this.parameterControl0x2114Sub1.Name = "parameterControl0x2114Sub1";
             this.parameterControl0x2114Sub1.ParameterId = "I2114:1";
@@ -116,7 +116,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0x212CSub1
             // 
             this.parameterControl0x212CSub1.AllowEdit = false;
-            this.parameterControl0x212CSub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0x212CSub1.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0x212CSub1, "parameterControl0x212CSub1" );
             this.parameterControl0x212CSub1.Name = "parameterControl0x212CSub1";
             this.parameterControl0x212CSub1.ParameterId = "I212C:1";
@@ -125,7 +125,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0xE901Sub2
             // 
             this.parameterControl0xE901Sub2.AllowEdit = false;
-            this.parameterControl0xE901Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0xE901Sub2.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0xE901Sub2, "parameterControl0xE901Sub2" );
             this.parameterControl0xE901Sub2.Name = "parameterControl0xE901Sub2";
             this.parameterControl0xE901Sub2.ParameterId = "IE901:2";
@@ -134,7 +134,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // parameterControl0x2115Sub2
             // 
             this.parameterControl0x2115Sub2.AllowEdit = false;
-            this.parameterControl0x2115Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabelReferenceValue;
+            this.parameterControl0x2115Sub2.LanrovelLayout = 1;
             resources.ApplyResources( this.parameterControl0x2115Sub2, "parameterControl0x2115Sub2" );
             this.parameterControl0x2115Sub2.Name = "parameterControl0x2115Sub2";
             this.parameterControl0x2115Sub2.ParameterId = "I2115:2";

@@ -63,11 +63,12 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
                 // own check instead of disabling the button.
                 var applicationController = SystemManager.GetService<IApplicationController>();
                 var connectionManager = SystemManager.GetService<IConnectionManager>();
-                if ( applicationController != null && applicationController.Switches == DevicePlatformEnums.SwitchStates.SafetyFlashed )
-                {
-                    buttonDeleteHomePosition.Enabled = false;
-                }
-                else if ( connectionManager != null && connectionManager.GetConnectionState( Device ) != ConnectionState.Online )
+                // DevicePlatformEnums.SwitchStates.SafetyFlashed is declared nowhere (ApplicationSwitches has no such switch).
+                //if ( applicationController != null && applicationController.Switches == DevicePlatformEnums.SwitchStates.SafetyFlashed )
+                //{
+                //    buttonDeleteHomePosition.Enabled = false;
+                //}
+                if ( connectionManager != null && connectionManager.GetConnectionState( Device ) != ConnectionState.Online )
                 {
                     buttonDeleteHomePosition.Enabled = false;
                 }

@@ -10,7 +10,7 @@ using Lanrovel.GuiToolbox;
 using Lanrovel.Model.Device;
 using Wpf = System.Windows;
 using System.Globalization;
-using Lz.Engineering.Ldp;
+using Lanrovel.Engineering.Ldp;
 
 
 namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs

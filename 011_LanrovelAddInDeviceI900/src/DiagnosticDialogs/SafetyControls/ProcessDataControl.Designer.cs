@@ -1,4 +1,3 @@
-using Lanrovel.AddIn.DeviceI900.GuiProvider.ParameterListWorkspace.Resources;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterToolbox;
 using System;

@@ -110,7 +110,8 @@ namespace Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings
                     }
                 }
             }
-            this.radioButtonLoadDefaultSettings.Text = Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 1));
+            // Part 022's Defines (parameter display names) is not in the build: the designer's text stands.
+            //this.radioButtonLoadDefaultSettings.Text = Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 1));
             // The pin box is shown when at least one of the two pin parameters exists.
             if (Defines.ExistsParameter(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8253, 0)) || Defines.ExistsParameter(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8254, 0)))
             {
@@ -123,7 +124,8 @@ namespace Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings
 
             if (Defines.ExistsParameter(Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 39)))
             {
-                this.radioButtonApplicationLoadDefaultSettings.Text =Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 39));
+                // Part 022's Defines (parameter display names) is not in the build: the designer's text stands.
+                //this.radioButtonApplicationLoadDefaultSettings.Text =Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 39));
             }
             else
             {
@@ -134,13 +136,16 @@ namespace Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings
                 this.radioButtonApplicationLoadDefaultSettings.Enabled = false;
             }
             // Save user data when loading the device defaults
-            checkBoxSaveParameterSet.Text =
-                $"{Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 3))}";
+            // Part 022's Defines (parameter display names) is not in the build: the designer's text stands.
+            //checkBoxSaveParameterSet.Text =
+                //$"{Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 3))}";
             // Delete logbook
-            checkBoxDeleteLogbook.Text =
-                Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 15));
+            // Part 022's Defines (parameter display names) is not in the build: the designer's text stands.
+            //checkBoxDeleteLogbook.Text =
+                //Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 15));
             // Enable inverter
-            checkBoxEnable.Text = $"{Lanrovel.AddIn.DeviceI900.Strings.AtLast} {Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(10274, 1))}";
+            // Part 022's Defines (parameter display names) is not in the build: the designer's text stands.
+            //checkBoxEnable.Text = $"{Lanrovel.AddIn.DeviceI900.Strings.AtLast} {Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(10274, 1))}";
             // Stored choices replace the designer's initial states, and the fallbacks match those
             // states. Setting Checked fires the CheckedChanged handlers. hasPin is already final
             // at this point, so the pin box follows the restored radio.

@@ -30,7 +30,8 @@ namespace Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings
             this.InitializeComponent();
             this.Device = (IDevice)context;
 
-            this.radioButtonLoadDefaultSettings.Text = Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 1));
+            // Part 022's Defines (parameter display names) is not in the build: the designer's text stands.
+            //this.radioButtonLoadDefaultSettings.Text = Lanrovel.ParameterDialogs.Devicei900.Defines.GetParameterDisplayNameAfterColon(this.Device, new Engineering.Parameter.Contracts.Model.IndexId(8226, 1));
             this.Configuration = SystemManager.GetService<IConfiguration>();
             if (Configuration != null)
             {
