@@ -15,6 +15,8 @@ namespace SimulatedDrive
         private readonly Dictionary<Tuple<int, int>, SimulatedObject> objects = new Dictionary<Tuple<int, int>, SimulatedObject>();
         private readonly Dictionary<Tuple<int, int>, Queue<int>> programming = new Dictionary<Tuple<int, int>, Queue<int>>();
 
+        private readonly Dictionary<Tuple<int, int>, int[]> programmingSteps = new Dictionary<Tuple<int, int>, int[]>();
+
         /// <summary>
         /// Creates a drive.
         /// </summary>
@@ -47,11 +49,13 @@ namespace SimulatedDrive
 
         /// <summary>
         /// Makes an object the drive's internal programming of an uploaded firmware: a write of 1 starts it, and
-        /// the reads that follow give its progress 20, 40, 60, 80, 100, then 0 when it is done.
+        /// the reads that follow give its progress 20, 40, 60, 80, 100, then 0 when it is done. A device command
+        /// (0x2022:n) gives the steps it runs through instead (1 running, then 0 done).
         /// </summary>
-        public void AddProgramming(int index, int subIndex)
+        public void AddProgramming(int index, int subIndex, params int[] steps)
         {
             this.programming[Tuple.Create(index, subIndex)] = new Queue<int>();
+            this.programmingSteps[Tuple.Create(index, subIndex)] = steps.Length > 0 ? steps : new[] { 20, 40, 60, 80, 100, 0 };
         }
 
         /// <summary>
@@ -98,7 +102,7 @@ namespace SimulatedDrive
                     entry.Value = entry.DataType == typeof(object) ? value : Convert.ChangeType(value, entry.DataType, CultureInfo.InvariantCulture);
                     if (this.programming.TryGetValue(Tuple.Create(index, subIndex), out Queue<int> steps) && Convert.ToInt32(entry.Value, CultureInfo.InvariantCulture) == 1)
                     {
-                        new[] { 20, 40, 60, 80, 100, 0 }.ToList().ForEach(steps.Enqueue);
+                        this.programmingSteps[Tuple.Create(index, subIndex)].ToList().ForEach(steps.Enqueue);
                     }
                 }
                 catch (Exception exception) when (exception is InvalidCastException || exception is FormatException || exception is OverflowException)

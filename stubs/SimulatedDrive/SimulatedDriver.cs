@@ -198,6 +198,11 @@ namespace SimulatedDrive
                 {
                     device.AddProgramming(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")));
                 }
+
+                if ((bool?)entry.Attribute("command") == true)
+                {
+                    device.AddProgramming(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")), 1, 0);
+                }
             }
 
             return device;

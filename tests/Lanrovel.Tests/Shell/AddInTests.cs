@@ -18,7 +18,7 @@ namespace Lanrovel.Tests.Shell
 
     /// <summary>
     /// The add-in manager starts the add-ins that it finds and the main window shows their tabs for the selected
-    /// device: part 068's parameter list, and this test's add-in with two tabs for an i950.
+    /// device: part 068's parameter list, the i900 add-in's tabs and this test's add-in with two tabs for an i950.
     /// </summary>
     public class AddInTests
     {
@@ -57,7 +57,7 @@ namespace Lanrovel.Tests.Shell
 
             Assert.True(addIn.Started);
             Assert.Same(AddInManager, addIn.AddInManager);
-            Assert.Equal(new[] { "Diagnosis", "Settings", "Load Identification", "Device - all parameters" }, AddInManager.GetControlDescriptions(CreateDevice("i950")).Select(d => d.Title));
+            Assert.Equal(new[] { "Diagnosis", "Settings", "Tab Page Name Diagnosis", "Tab Page Name Safety Diagnosis", "Tab Page Name Settings", "Load Identification", "Device - all parameters" }, AddInManager.GetControlDescriptions(CreateDevice("i950")).Select(d => d.Title));
         }
 
         [Fact]
@@ -74,7 +74,7 @@ namespace Lanrovel.Tests.Shell
                 projectManager.AddProjectElement(other, projectManager.OnlineFolder);
 
                 SystemManager.GetService<INavigator>().SelectElement(drive);
-                Assert.Equal(new[] { "Diagnosis", "Settings", "Load Identification", "Device - all parameters" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.Equal(new[] { "Diagnosis", "Settings", "Tab Page Name Diagnosis", "Tab Page Name Safety Diagnosis", "Tab Page Name Settings", "Load Identification", "Device - all parameters" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
                 var shown = addIn.Controls.Single();
                 Assert.Same(shown.AddInControl, mainForm.DeviceTabs.TabPages[0].Controls[0]);
                 Assert.True(shown.IsShown);

@@ -1,0 +1,65 @@
+namespace Lanrovel.Tests.DeviceI900
+{
+    using System.Linq;
+    using Lanrovel.AddIn.DeviceI900;
+    using Lanrovel.AddIn.DeviceI900.Logbook;
+    using Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.FactorySettings.Contracts.FunctionExtensions;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Parts 008 and 011's i900 add-in in the started program, with the simulated i950 at 127.0.0.1:5001.
+    /// </summary>
+    public class DeviceI900AddInTests
+    {
+        private static IDevice Connect (string encodedType, string address)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
+            return device;
+        }
+
+        [Fact]
+        public void TheAddInListsItsTabsForAnI950AndNoneForAnI700 ()
+        {
+            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
+            var i950 = Connect("i950", "127.0.0.1:5001");
+            var i700 = Connect("69070001", "127.0.0.1:5004");
+
+            Assert.Equal(
+                new[] { "Lanrovel.i900.Diagnosis", "Lanrovel.i900.SafetyDiagnosis", "Lanrovel.i900.Settings" },
+                addInManager.GetControlDescriptions(i950).Where(d => d.AddIn is DeviceI900AddIn).Select(d => d.Id));
+            Assert.DoesNotContain(addInManager.GetControlDescriptions(i700), d => d.AddIn is DeviceI900AddIn);
+        }
+
+        [Fact]
+        public void TheDeviceCommandEndsWhenTheDriveReadsZero ()
+        {
+            var i950 = Connect("i950", "127.0.0.1:5001");
+            var command = new I2022Command();
+
+            Assert.True(command.Execute(i950, I2022Command.ClearLogEntriesCommand));
+            Assert.Null(command.ErrorObject);
+            Assert.False(command.Execute(i950, 99));
+        }
+
+        [Fact]
+        public void TheFactoryResetRunsTheChosenCommandsOnline ()
+        {
+            var i950 = Connect("i950", "127.0.0.1:5001");
+            var extension = (FactorySettingsFunctionExtensioni900)SystemManager.FunctionStrategyManager.GetFunctionStrategy<IFactorySettingsFunctionExtension>(i950);
+
+            Assert.True(extension.CanFactorySettings);
+            Assert.True(extension.Apply(new ResetOptionSelectioni900 { AppliedOnlineState = OnlineState.Online, LoadDefaultSetting = true, DeleteLogbook = true }));
+            Assert.False(extension.Apply(new ResetOptionSelectioni900 { AppliedOnlineState = OnlineState.Online, SaveUserData = true }));
+        }
+    }
+}
