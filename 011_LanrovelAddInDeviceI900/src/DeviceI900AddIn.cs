@@ -195,10 +195,7 @@ namespace Lanrovel.AddIn.DeviceI900
 
                 if (controlDescription == this.logbookControlDescription)
                 {
-                    var logbookControl = new LogbookControl(device);
-                    // The logbook is a WPF control wrapped in a host control. OnShow and OnHide
-                    // are passed along as the visibility callbacks.
-                    return new Lanrovel.Wpf.Integration.WpfHostAddInControl(this.logbookControlDescription, logbookControl, logbookControl.OnShow, logbookControl.OnHide);
+                    return this.CreateLogbookControl(device);
                 }
 
                 // The Settings tab holds part 022's page tree (ParameterDialogs.Devicei900.Defines), which is not in
@@ -227,6 +224,20 @@ namespace Lanrovel.AddIn.DeviceI900
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// Creates the logbook tab, a WPF control in a host control; a method of its own so that GetControl runs
+        /// where the WPF assemblies are absent (Mono).
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <returns>The logbook tab.</returns>
+        private IAddInControl CreateLogbookControl(IDevice device)
+        {
+            var logbookControl = new LogbookControl(device);
+            // The logbook is a WPF control wrapped in a host control. OnShow and OnHide
+            // are passed along as the visibility callbacks.
+            return new Lanrovel.Wpf.Integration.WpfHostAddInControl(this.logbookControlDescription, logbookControl, logbookControl.OnShow, logbookControl.OnHide);
         }
 
         /// <summary>
