@@ -2,6 +2,7 @@ namespace Lanrovel.Tests.DeviceI900
 {
     using System.Linq;
     using Lanrovel.AddIn.DeviceI900;
+    using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs;
     using Lanrovel.AddIn.DeviceI900.Logbook;
     using Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings;
     using Lanrovel.Engineering;
@@ -38,6 +39,26 @@ namespace Lanrovel.Tests.DeviceI900
                 new[] { "Lanrovel.i900.Diagnosis", "Lanrovel.i900.SafetyDiagnosis", "Lanrovel.i900.Settings" },
                 addInManager.GetControlDescriptions(i950).Where(d => d.AddIn is DeviceI900AddIn).Select(d => d.Id));
             Assert.DoesNotContain(addInManager.GetControlDescriptions(i700), d => d.AddIn is DeviceI900AddIn);
+        }
+
+        [Fact]
+        public void TheDiagnosisTabAndItsIdentificationTimersAndSafetyFormsOpenOnTheDrive ()
+        {
+            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
+            var i950 = Connect("i950", "127.0.0.1:5001");
+            var description = addInManager.GetControlDescriptions(i950).Single(d => d.Id == "Lanrovel.i900.Diagnosis");
+
+            var tab = Assert.IsType<DiagnosisControl>(description.AddIn.GetControl(description, i950));
+            using (var identification = new DeviceIdentificationForm())
+            using (var timers = new TimerAndCountersForm())
+            using (var safety = new SafetyForm())
+            {
+                identification.Initialize(i950);
+                timers.Initialize(i950);
+                safety.Initialize(i950);
+            }
+
+            description.AddIn.ReleaseAddInControl(tab);
         }
 
         [Fact]
