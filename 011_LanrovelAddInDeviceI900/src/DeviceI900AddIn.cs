@@ -195,18 +195,17 @@ namespace Lanrovel.AddIn.DeviceI900
 
                 if (controlDescription == this.logbookControlDescription)
                 {
-                    var logbookControl = new LogbookControl(device);
-                    // The logbook is a WPF control wrapped in a host control. OnShow and OnHide
-                    // are passed along as the visibility callbacks.
-                    return new Lanrovel.Wpf.Integration.WpfHostAddInControl(this.logbookControlDescription, logbookControl, logbookControl.OnShow, logbookControl.OnHide);
+                    return this.CreateLogbookControl(device);
                 }
 
-                if (controlDescription == this.settingsControlDescription)
-                {
-                    ParameterDialogContainer cont = new ParameterDialogContainer();
-                    cont.Initialize(device, controlDescription, new ParameterDialogs.Devicei900.Defines().SettingsOverview(device));
-                    return cont;
-                }
+                // The Settings tab holds part 022's page tree (ParameterDialogs.Devicei900.Defines), which is not in
+                // the build yet.
+                //if (controlDescription == this.settingsControlDescription)
+                //{
+                //    ParameterDialogContainer cont = new ParameterDialogContainer();
+                //    cont.Initialize(device, controlDescription, new ParameterDialogs.Devicei900.Defines().SettingsOverview(device));
+                //    return cont;
+                //}
 
                 // The safety control needs both an extended-safety context and the cached safety
                 // description.
@@ -215,14 +214,30 @@ namespace Lanrovel.AddIn.DeviceI900
                     if (controlDescription == this.safetyDiagnosisControlDescription)
                     {
 
-                        SafetyDiagnosis diag = new SafetyDiagnosis();
-                        diag.Initialize(device, controlDescription);
-                        return diag;
+                        // SafetyDiagnosis's other half (fields, constructor, Initialize, IAddInControl) is not written
+                        // yet: the tab stays empty.
+                        //SafetyDiagnosis diag = new SafetyDiagnosis();
+                        //diag.Initialize(device, controlDescription);
+                        //return diag;
                     }
                 }
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// Creates the logbook tab, a WPF control in a host control; a method of its own so that GetControl runs
+        /// where the WPF assemblies are absent (Mono).
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <returns>The logbook tab.</returns>
+        private IAddInControl CreateLogbookControl(IDevice device)
+        {
+            var logbookControl = new LogbookControl(device);
+            // The logbook is a WPF control wrapped in a host control. OnShow and OnHide
+            // are passed along as the visibility callbacks.
+            return new Lanrovel.Wpf.Integration.WpfHostAddInControl(this.logbookControlDescription, logbookControl, logbookControl.OnShow, logbookControl.OnHide);
         }
 
         /// <summary>
