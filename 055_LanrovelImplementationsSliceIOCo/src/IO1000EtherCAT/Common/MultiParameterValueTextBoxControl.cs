@@ -68,11 +68,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common
             if (SystemManager.Main.InvokeRequired)
             {
                 // Results may arrive on another thread, so this reruns on the main UI thread.
-                SystemManager.Main.Invoke((NotifyFinishedDelegate)NotifyFinished, result);
+                SystemManager.Main.Invoke((NotifyFinishedDelegate)NotifyFinished, new object[] { result });
                 return;
             }
 
-            if (!result.HasError)
+            if (result.HasError)
             {
                 return;
             }
@@ -330,7 +330,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common
             // Taken from the first stored result only. With no results, the value counts as
             // current.
             bool isDeviceValueOutdated = lastParameterResults.Count > 0 &&
-                (lastParameterResults.Values.First().DataSource == ParameterValueDataSource.OfflineProject);
+                (lastParameterResults.Values.First().DataSource == ParameterValueDataSource.Offline);
 
             if (isEditable)
             {

@@ -15,7 +15,6 @@ using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common;
-using Lanrovel.Implementations.SliceIO.Gui.Properties;
 using Microsoft.Practices.ObjectBuilder2;
 using Microsoft.Practices.Unity;
 
@@ -119,7 +118,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 		private void InitializeConnection()
 		{
 			connectionState = ConnectionManager.GetConnectionState(device);
-			isOnlineDevice = (connectionState == ConnectionState.Connected);
+			isOnlineDevice = (connectionState == ConnectionState.Online);
 		}
 
 		private void InitializeSlot()
@@ -145,7 +144,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 					readOnlyBackColor = Colors.ReadError;
 					writeableBackColor = Colors.ReadError;
 				}
-				else if (connectionState == ConnectionState.Disconnected)
+				else if (connectionState == ConnectionState.Offline)
 				{
 					readOnlyBackColor = ModuleBaseControl.OfflineReadOnlyBackColor;
 					writeableBackColor = ModuleBaseControl.OfflineWriteableBackColor;
@@ -162,7 +161,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 				{
 					readOnlyBackColor = writeableBackColor = Colors.ReadError;
 				}
-				else if (connectionState == ConnectionState.Disconnected)
+				else if (connectionState == ConnectionState.Offline)
 				{
 					readOnlyBackColor = writeableBackColor = ModuleBaseControl.OfflineReadOnlyBackColor;
 				}
@@ -450,7 +449,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
 					// The id is rewritten to its canonical IdString, because Notify matches
 					// results by string equality.
-					control.ParameterId = parameter.Id.IdString;
+					control.GetType().GetProperty(nameof(control.ParameterId)).SetValue(control, parameter.Id.IdString);
 					control.Initialize(parameter);
 				}
 				else

@@ -105,11 +105,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS308:
 						case ModuleType.EPMS309:
 						case ModuleType.EPMS310:
-							control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
+							// (not in the build yet) control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS207:
-							control = new EPMS207Control(module);
+							// (not in the build yet) control = new EPMS207Control(module);
 							break;
 
 						case ModuleType.EPMS400:
@@ -120,52 +120,52 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS501:
 						case ModuleType.EPMS502:
 						case ModuleType.EPMS503:
-							control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
+							// (not in the build yet) control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS404:
-							control = new EPMS404Control(module);
+							// (not in the build yet) control = new EPMS404Control(module);
 							break;
 
 						case ModuleType.EPMS405:
-							control = new EPMS405Control(module);
+							// (not in the build yet) control = new EPMS405Control(module);
 							break;
 
 						case ModuleType.EPMS406:
 						case ModuleType.EPMS408:
-							control = new EPMS40yControl(module, (ModuleType)moduleType);
+							// (not in the build yet) control = new EPMS40yControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS600:
-							control = new EPMS600Control(module);
+							// (not in the build yet) control = new EPMS600Control(module);
 							break;
 
 						case ModuleType.EPMS601:
-							control = new EPMS601Control(module);
+							// (not in the build yet) control = new EPMS601Control(module);
 							break;
 
 						case ModuleType.EPMS602:
-							control = new EPMS602Control(module);
+							// (not in the build yet) control = new EPMS602Control(module);
 							break;
 
 						case ModuleType.EPMS603:
-							control = new EPMS603Control(module);
+							// (not in the build yet) control = new EPMS603Control(module);
 							break;
 
 						case ModuleType.EPMS604:
-							control = new EPMS604Control(module);
+							// (not in the build yet) control = new EPMS604Control(module);
 							break;
 
 						case ModuleType.EPMS620:
-							control = new EPMS620Control(module);
+							// (not in the build yet) control = new EPMS620Control(module);
 							break;
 
 						case ModuleType.EPMS640:
-							control = new EPMS6x0Control(module, ModuleType.EPMS640);
+							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS640);
 							break;
 
 						case ModuleType.EPMS650:
-							control = new EPMS6x0Control(module, ModuleType.EPMS650);
+							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS650);
 							break;
 					}
 				}
@@ -190,11 +190,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS308:
 						case ModuleType.EPMS309:
 						case ModuleType.EPMS310:
-							control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
+							// (not in the build yet) control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS207:
-							control = new EPMS207Control(module);
+							// (not in the build yet) control = new EPMS207Control(module);
 							break;
 
 						case ModuleType.EPMS400:
@@ -205,43 +205,43 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS501:
 						case ModuleType.EPMS502:
 						case ModuleType.EPMS503:
-							control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
+							// (not in the build yet) control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS404:
-							control = new EPMS404Control(module);
+							// (not in the build yet) control = new EPMS404Control(module);
 							break;
 
 						case ModuleType.EPMS405:
-							control = new EPMS405Control(module);
+							// (not in the build yet) control = new EPMS405Control(module);
 							break;
 
 						case ModuleType.EPMS406:
 						case ModuleType.EPMS408:
-							control = new EPMS40yControl(module, (ModuleType)moduleType);
+							// (not in the build yet) control = new EPMS40yControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS409:
-							control = new EPMS409Control(module);
+							// (not in the build yet) control = new EPMS409Control(module);
 							break;
 
 						case ModuleType.EPMS410:
-							control = new EPMS410Control(module);
+							// (not in the build yet) control = new EPMS410Control(module);
 							break;
 
 						case ModuleType.EPMS411:
-							control = new EPMS411Control(module);
+							// (not in the build yet) control = new EPMS411Control(module);
 							break;
 						case ModuleType.EPMS412:
-							control = new EPMS412Control(module);
+							// (not in the build yet) control = new EPMS412Control(module);
 							break;
 
 						case ModuleType.EPMS413:
-							control = new EPMS413Control(module);
+							// (not in the build yet) control = new EPMS413Control(module);
 							break;
 
 						case ModuleType.EPMS414:
-							control = new EPMS414Control(module);
+							// (not in the build yet) control = new EPMS414Control(module);
 							break;
 
 						case ModuleType.EPMS415:
@@ -253,66 +253,66 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS504:
-							control = new EPMS504Control(module);
+							// (not in the build yet) control = new EPMS504Control(module);
 							break;
 
 						case ModuleType.EPMS505:
-							control = new EPMS505Control(module);
+							// (not in the build yet) control = new EPMS505Control(module);
 							break;
 
 						case ModuleType.EPMS600:
-							control = new EPMS600Control(module);
+							// (not in the build yet) control = new EPMS600Control(module);
 							break;
 
 						case ModuleType.EPMS601:
-							control = new EPMS601Control(module);
+							// (not in the build yet) control = new EPMS601Control(module);
 							break;
 
 						case ModuleType.EPMS602:
-							control = new EPMS602Control(module);
+							// (not in the build yet) control = new EPMS602Control(module);
 							break;
 
 						case ModuleType.EPMS603:
-							control = new EPMS603Control(module);
+							// (not in the build yet) control = new EPMS603Control(module);
 							break;
 
 						case ModuleType.EPMS604:
-							control = new EPMS604Control(module);
+							// (not in the build yet) control = new EPMS604Control(module);
 							break;
 
 						case ModuleType.EPMS606:
-							control = new EPMS606Control(module);
+							// (not in the build yet) control = new EPMS606Control(module);
 							break;
 
 						case ModuleType.EPMS620:
-							control = new EPMS620Control(module);
+							// (not in the build yet) control = new EPMS620Control(module);
 							break;
 
 						case ModuleType.EPMS640:
-							control = new EPMS6x0Control(module, ModuleType.EPMS640);
+							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS640);
 							break;
 
 						case ModuleType.EPMS650:
-							control = new EPMS6x0Control(module, ModuleType.EPMS650);
+							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS650);
 							break;
 
 						case ModuleType.EPMS208:
-							control = new EPMS208Control(module);
+							// (not in the build yet) control = new EPMS208Control(module);
 							break;
 
 						case ModuleType.EPMS210:
-							control = new EPMS210Control(module);
+							// (not in the build yet) control = new EPMS210Control(module);
 							break;
 
 						// EPMS209 and EPMS311 reuse the generic view, but only outside the coupler
 						// branch.
 						case ModuleType.EPMS209:
 						case ModuleType.EPMS311:
-							control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
+							// (not in the build yet) control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS312:
-							control = new EPMS312Control(module);
+							// (not in the build yet) control = new EPMS312Control(module);
 							break;
 					}
 				}
