@@ -1,0 +1,62 @@
+namespace Lanrovel.Tests.SliceIO
+{
+    using System.Linq;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Part 055's add-in, through the started program's add-in manager: an I/O system 1000 coupler (X130S, Data/X130S.lxd)
+    /// gets the tab of its modules, which lists them by slot.
+    /// </summary>
+    public class SliceIOAddInTests
+    {
+        private static AddInManager AddInManager => (AddInManager)SystemManager.GetService<IAddInManager>();
+
+        private static IDevice CreateDevice (string encodedType)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+        }
+
+        /// <summary>
+        /// Plugs the coupler's modules EPMS416 into slot 2 and EPMS415 into slot 1.
+        /// </summary>
+        private static IDevice CreateCoupler ()
+        {
+            var device = CreateDevice("X130S");
+            var descriptions = SystemManager.GetService<IDescriptionManager>();
+            var modules = SystemManager.GetService<IDeviceModuleManager>();
+            var moduleDescriptions = descriptions.GetDeviceModuleDescriptions(descriptions.GetDescription(device));
+            modules.InsertDeviceModule(moduleDescriptions.Single(m => m.Identity.EncodedType == "416"), modules.GetSlot(device, "Slot 2"));
+            modules.InsertDeviceModule(moduleDescriptions.Single(m => m.Identity.EncodedType == "415"), modules.GetSlot(device, "Slot 1"));
+            return device;
+        }
+
+        [Fact]
+        public void ACouplerGetsTheModulesTabADriveNone ()
+        {
+            var coupler = CreateCoupler();
+            var drive = CreateDevice("9300SV");
+            Assert.Contains(AddInManager.GetControlDescriptions(coupler), d => d.Id == "Lanrovel.SliceIO.Modules");
+            Assert.DoesNotContain(AddInManager.GetControlDescriptions(drive), d => d.Id.StartsWith("Lanrovel.SliceIO"));
+        }
+
+        [Fact]
+        public void TheModulesTabListsTheModulesBySlot ()
+        {
+            var device = CreateCoupler();
+            var description = AddInManager.GetControlDescriptions(device).Single(d => d.Id == "Lanrovel.SliceIO.Modules");
+            var tab = (ModulesConfiguration)description.AddIn.GetControl(description, device);
+            var list = tab.Controls.Find("ModuleList", true).Cast<ListBox>().Single();
+            Assert.Equal(new[] { "Slot 1:  EPMS415", "Slot 2:  EPMS416" }, list.Items.Cast<object>().Select(i => i.ToString()));
+            description.AddIn.ReleaseAddInControl(tab);
+        }
+    }
+}
