@@ -7,6 +7,7 @@ namespace Lanrovel.Tests.SliceIO
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT;
+    using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules;
     using Lanrovel.Model.Device;
     using Xunit;
 
@@ -56,6 +57,22 @@ namespace Lanrovel.Tests.SliceIO
             var tab = (ModulesConfiguration)description.AddIn.GetControl(description, device);
             var list = tab.Controls.Find("ModuleList", true).Cast<ListBox>().Single();
             Assert.Equal(new[] { "Slot 1:  EPMS415", "Slot 2:  EPMS416" }, list.Items.Cast<object>().Select(i => i.ToString()));
+            description.AddIn.ReleaseAddInControl(tab);
+        }
+
+        [Fact]
+        public void AModuleInSlot64GetsTheOutOfRangePanel ()
+        {
+            var device = CreateCoupler();
+            var descriptions = SystemManager.GetService<IDescriptionManager>();
+            var modules = SystemManager.GetService<IDeviceModuleManager>();
+            var module = modules.InsertDeviceModule(
+                descriptions.GetDeviceModuleDescriptions(descriptions.GetDescription(device)).Single(m => m.Identity.EncodedType == "415"),
+                modules.GetSlot(device, "Slot 64"));
+            var description = AddInManager.GetControlDescriptions(module).Single(d => d.Id == "Lanrovel.SliceIO.Module");
+            var tab = (ModuleConfiguration)description.AddIn.GetControl(description, module);
+            var panel = tab.Controls.Find("SlotOutofRangeControl", true).Cast<SlotOutofRangeControl>().Single();
+            Assert.Equal("64", panel.Controls.Find("textBoxSlotNo", true).Single().Text);
             description.AddIn.ReleaseAddInControl(tab);
         }
     }
