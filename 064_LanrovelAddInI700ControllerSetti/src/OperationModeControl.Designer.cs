@@ -40,7 +40,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings
             // 
             // pcMotorControl
             // 
-            this.pcMotorControl.LanrovelLayout = Lanrovel.Gui.SignalflowToolbox.LanrovelLayoutStyle.Label;
+            this.pcMotorControl.LanrovelLayout = 1;
             resources.ApplyResources(this.pcMotorControl, "pcMotorControl");
             this.pcMotorControl.Name = "pcMotorControl";
             this.pcMotorControl.ParameterId = "I2C00";
@@ -48,7 +48,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings
             // 
             // pcOperationMode
             // 
-            this.pcOperationMode.LanrovelLayout = Lanrovel.Gui.SignalflowToolbox.LanrovelLayoutStyle.Label;
+            this.pcOperationMode.LanrovelLayout = 1;
             resources.ApplyResources(this.pcOperationMode, "pcOperationMode");
             this.pcOperationMode.Name = "pcOperationMode";
             this.pcOperationMode.ParameterId = "I6060";

@@ -165,7 +165,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl28
             // 
-            this.parameterControl28.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W148;
+            this.parameterControl28.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl28, "parameterControl28");
             this.parameterControl28.Name = "parameterControl28";
             this.parameterControl28.ParameterId = "I60B2";
@@ -174,7 +174,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl27
             // 
-            this.parameterControl27.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W148;
+            this.parameterControl27.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl27, "parameterControl27");
             this.parameterControl27.Name = "parameterControl27";
             this.parameterControl27.ParameterId = "I60FF";
@@ -190,7 +190,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W75;
+            this.parameterControl1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I29E1";
@@ -219,7 +219,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl46
             // 
             this.parameterControl46.AllowEdit = false;
-            this.parameterControl46.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W148;
+            this.parameterControl46.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl46, "parameterControl46");
             this.parameterControl46.Name = "parameterControl46";
             this.parameterControl46.ParameterId = "I6077";
@@ -228,7 +228,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl45
             // 
             this.parameterControl45.AllowEdit = false;
-            this.parameterControl45.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W99;
+            this.parameterControl45.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl45, "parameterControl45");
             this.parameterControl45.Name = "parameterControl45";
             this.parameterControl45.ParameterId = "I2DD6:4";
@@ -244,7 +244,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl43
             // 
-            this.parameterControl43.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W75;
+            this.parameterControl43.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl43, "parameterControl43");
             this.parameterControl43.Name = "parameterControl43";
             this.parameterControl43.ParameterId = "I6073";
@@ -253,7 +253,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl44
             // 
             this.parameterControl44.AllowEdit = false;
-            this.parameterControl44.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W75;
+            this.parameterControl44.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl44, "parameterControl44");
             this.parameterControl44.Name = "parameterControl44";
             this.parameterControl44.ParameterId = "I6075";
@@ -262,7 +262,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl42
             // 
             this.parameterControl42.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl42.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W75;
+            this.parameterControl42.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl42, "parameterControl42");
             this.parameterControl42.Name = "parameterControl42";
             this.parameterControl42.ParameterId = "I6072";
@@ -271,7 +271,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl41
             // 
             this.parameterControl41.BackColor = System.Drawing.SystemColors.Control;
-            this.parameterControl41.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W75;
+            this.parameterControl41.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl41, "parameterControl41");
             this.parameterControl41.Name = "parameterControl41";
             this.parameterControl41.ParameterId = "I60E1";
@@ -289,7 +289,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl40
             // 
             this.parameterControl40.BackColor = System.Drawing.SystemColors.Control;
-            this.parameterControl40.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W75;
+            this.parameterControl40.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl40, "parameterControl40");
             this.parameterControl40.Name = "parameterControl40";
             this.parameterControl40.ParameterId = "I60E0";
@@ -299,7 +299,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             this.parameterControl39.AllowEdit = false;
             this.parameterControl39.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl39.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W75;
+            this.parameterControl39.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl39, "parameterControl39");
             this.parameterControl39.Name = "parameterControl39";
             this.parameterControl39.ParameterId = "I6076";
@@ -307,7 +307,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl38
             // 
-            this.parameterControl38.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W148;
+            this.parameterControl38.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl38, "parameterControl38");
             this.parameterControl38.Name = "parameterControl38";
             this.parameterControl38.ParameterId = "I2904";
@@ -316,7 +316,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl37
             // 
             this.parameterControl37.AllowEdit = false;
-            this.parameterControl37.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W148;
+            this.parameterControl37.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl37, "parameterControl37");
             this.parameterControl37.Name = "parameterControl37";
             this.parameterControl37.ParameterId = "I606C";
@@ -395,7 +395,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl36
             // 
-            this.parameterControl36.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W99;
+            this.parameterControl36.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl36, "parameterControl36");
             this.parameterControl36.Name = "parameterControl36";
             this.parameterControl36.ParameterId = "I2900:1";
@@ -403,7 +403,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl35
             // 
-            this.parameterControl35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W99;
+            this.parameterControl35.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl35, "parameterControl35");
             this.parameterControl35.Name = "parameterControl35";
             this.parameterControl35.ParameterId = "I2900:2";
@@ -411,7 +411,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl34
             // 
-            this.parameterControl34.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W99;
+            this.parameterControl34.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl34, "parameterControl34");
             this.parameterControl34.Name = "parameterControl34";
             this.parameterControl34.ParameterId = "I2900:3";
@@ -453,7 +453,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl33
             // 
             this.parameterControl33.AllowEdit = false;
-            this.parameterControl33.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W99;
+            this.parameterControl33.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl33, "parameterControl33");
             this.parameterControl33.Name = "parameterControl33";
             this.parameterControl33.ParameterId = "I2D8A";
@@ -506,7 +506,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl32
             // 
-            this.parameterControl32.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W148;
+            this.parameterControl32.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl32, "parameterControl32");
             this.parameterControl32.Name = "parameterControl32";
             this.parameterControl32.ParameterId = "I6080";
@@ -1000,7 +1000,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.W148;
+            this.parameterControl2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I60B1";

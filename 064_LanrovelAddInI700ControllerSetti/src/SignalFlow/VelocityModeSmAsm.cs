@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Lanrovel.AddIn.I700ControllerSettings.Properties;
 using Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls;
-using Lanrovel.Model.DataModel.Common;
 using Lanrovel.Model.Device;
 
 namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
@@ -825,7 +824,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// parameterControl2
 			// 
 			this.parameterControl2.AllowEdit = false;
-			this.parameterControl2.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Op;
+			this.parameterControl2.LanrovelLayout = 4;
 			resources.ApplyResources(this.parameterControl2, "parameterControl2");
 			this.parameterControl2.Name = "parameterControl2";
 			this.parameterControl2.ParameterId = "I6043";
@@ -833,7 +832,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			// parameterControl1
 			// 
-			this.parameterControl1.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Composite;
+			this.parameterControl1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl1, "parameterControl1");
 			this.parameterControl1.Name = "parameterControl1";
 			this.parameterControl1.ParameterId = "I29E1";
@@ -842,7 +841,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// parameterControl46
 			// 
 			this.parameterControl46.AllowEdit = false;
-			this.parameterControl46.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Op;
+			this.parameterControl46.LanrovelLayout = 4;
 			resources.ApplyResources(this.parameterControl46, "parameterControl46");
 			this.parameterControl46.Name = "parameterControl46";
 			this.parameterControl46.ParameterId = "I6077";
@@ -851,7 +850,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// parameterControl45
 			// 
 			this.parameterControl45.AllowEdit = false;
-			this.parameterControl45.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Binary;
+			this.parameterControl45.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl45, "parameterControl45");
 			this.parameterControl45.Name = "parameterControl45";
 			this.parameterControl45.ParameterId = "I2DD6:4";
@@ -859,7 +858,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			// parameterControl43
 			// 
-			this.parameterControl43.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Composite;
+			this.parameterControl43.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl43, "parameterControl43");
 			this.parameterControl43.Name = "parameterControl43";
 			this.parameterControl43.ParameterId = "I6073";
@@ -868,7 +867,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// parameterControl44
 			// 
 			this.parameterControl44.AllowEdit = false;
-			this.parameterControl44.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Composite;
+			this.parameterControl44.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl44, "parameterControl44");
 			this.parameterControl44.Name = "parameterControl44";
 			this.parameterControl44.ParameterId = "I6075";
@@ -877,7 +876,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// parameterControl42
 			// 
 			this.parameterControl42.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-			this.parameterControl42.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Composite;
+			this.parameterControl42.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl42, "parameterControl42");
 			this.parameterControl42.Name = "parameterControl42";
 			this.parameterControl42.ParameterId = "I6072";
@@ -886,7 +885,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// parameterControl41
 			// 
 			this.parameterControl41.BackColor = System.Drawing.SystemColors.Control;
-			this.parameterControl41.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Composite;
+			this.parameterControl41.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl41, "parameterControl41");
 			this.parameterControl41.Name = "parameterControl41";
 			this.parameterControl41.ParameterId = "I60E1";
@@ -895,7 +894,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// parameterControl40
 			// 
 			this.parameterControl40.BackColor = System.Drawing.SystemColors.Control;
-			this.parameterControl40.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Composite;
+			this.parameterControl40.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl40, "parameterControl40");
 			this.parameterControl40.Name = "parameterControl40";
 			this.parameterControl40.ParameterId = "I60E0";
@@ -905,7 +904,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			this.parameterControl39.AllowEdit = false;
 			this.parameterControl39.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-			this.parameterControl39.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Composite;
+			this.parameterControl39.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl39, "parameterControl39");
 			this.parameterControl39.Name = "parameterControl39";
 			this.parameterControl39.ParameterId = "I6076";
@@ -913,7 +912,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			// parameterControl38
 			// 
-			this.parameterControl38.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Op;
+			this.parameterControl38.LanrovelLayout = 4;
 			resources.ApplyResources(this.parameterControl38, "parameterControl38");
 			this.parameterControl38.Name = "parameterControl38";
 			this.parameterControl38.ParameterId = "I2904";
@@ -922,7 +921,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// parameterControl37
 			// 
 			this.parameterControl37.AllowEdit = false;
-			this.parameterControl37.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Op;
+			this.parameterControl37.LanrovelLayout = 4;
 			resources.ApplyResources(this.parameterControl37, "parameterControl37");
 			this.parameterControl37.Name = "parameterControl37";
 			this.parameterControl37.ParameterId = "I606C";
@@ -930,7 +929,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			// parameterControl32
 			// 
-			this.parameterControl32.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Op;
+			this.parameterControl32.LanrovelLayout = 4;
 			resources.ApplyResources(this.parameterControl32, "parameterControl32");
 			this.parameterControl32.Name = "parameterControl32";
 			this.parameterControl32.ParameterId = "I6080";
@@ -938,7 +937,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			// parameterControl28
 			// 
-			this.parameterControl28.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Op;
+			this.parameterControl28.LanrovelLayout = 4;
 			resources.ApplyResources(this.parameterControl28, "parameterControl28");
 			this.parameterControl28.Name = "parameterControl28";
 			this.parameterControl28.ParameterId = "I60B2";
@@ -946,7 +945,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			// parameterControl27
 			// 
-			this.parameterControl27.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Op;
+			this.parameterControl27.LanrovelLayout = 4;
 			resources.ApplyResources(this.parameterControl27, "parameterControl27");
 			this.parameterControl27.Name = "parameterControl27";
 			this.parameterControl27.ParameterId = "I6042";
@@ -1003,7 +1002,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			// parameterControl36
 			// 
-			this.parameterControl36.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Binary;
+			this.parameterControl36.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl36, "parameterControl36");
 			this.parameterControl36.Name = "parameterControl36";
 			this.parameterControl36.ParameterId = "I2900:1";
@@ -1011,7 +1010,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			// parameterControl35
 			// 
-			this.parameterControl35.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Binary;
+			this.parameterControl35.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl35, "parameterControl35");
 			this.parameterControl35.Name = "parameterControl35";
 			this.parameterControl35.ParameterId = "I2900:2";
@@ -1019,7 +1018,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// 
 			// parameterControl34
 			// 
-			this.parameterControl34.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Binary;
+			this.parameterControl34.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl34, "parameterControl34");
 			this.parameterControl34.Name = "parameterControl34";
 			this.parameterControl34.ParameterId = "I2900:3";
@@ -1061,7 +1060,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			// parameterControl33
 			// 
 			this.parameterControl33.AllowEdit = false;
-			this.parameterControl33.LanrovelLayout = Lanrovel.Model.DataModel.Common.DataModelLayoutTypes.DM_Binary;
+			this.parameterControl33.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl33, "parameterControl33");
 			this.parameterControl33.Name = "parameterControl33";
 			this.parameterControl33.ParameterId = "I2D8A";

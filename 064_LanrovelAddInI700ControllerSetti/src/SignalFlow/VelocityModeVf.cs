@@ -292,7 +292,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             this.parameterControl11.AllowEdit = false;
             this.parameterControl11.BackColor = System.Drawing.SystemColors.Control;
-            this.parameterControl11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl11.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl11, "parameterControl11");
             this.parameterControl11.Name = "parameterControl11";
             this.parameterControl11.ParameterId = "I2DDD";
@@ -302,7 +302,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             this.parameterControl12.AllowEdit = false;
             this.parameterControl12.BackColor = System.Drawing.SystemColors.Control;
-            this.parameterControl12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl12.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl12, "parameterControl12");
             this.parameterControl12.Name = "parameterControl12";
             this.parameterControl12.ParameterId = "I2D82";
@@ -312,7 +312,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             this.parameterControl13.AllowEdit = false;
             this.parameterControl13.BackColor = System.Drawing.SystemColors.Control;
-            this.parameterControl13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl13.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl13, "parameterControl13");
             this.parameterControl13.Name = "parameterControl13";
             this.parameterControl13.ParameterId = "I6078";
@@ -405,7 +405,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl8
             // 
             this.parameterControl8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl8.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl8, "parameterControl8");
             this.parameterControl8.Name = "parameterControl8";
             this.parameterControl8.ParameterId = "I2B07:2";
@@ -414,7 +414,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl10
             // 
             this.parameterControl10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditTop;
+            this.parameterControl10.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl10, "parameterControl10");
             this.parameterControl10.Name = "parameterControl10";
             this.parameterControl10.ParameterId = "I2B07:1";
@@ -468,7 +468,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl9
             // 
             this.parameterControl9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditTop;
+            this.parameterControl9.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl9, "parameterControl9");
             this.parameterControl9.Name = "parameterControl9";
             this.parameterControl9.ParameterId = "I2B00";
@@ -477,7 +477,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl6
             // 
             this.parameterControl6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl6.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I2B04";
@@ -486,7 +486,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl7
             // 
             this.parameterControl7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl7.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl7, "parameterControl7");
             this.parameterControl7.Name = "parameterControl7";
             this.parameterControl7.ParameterId = "I2B06";
@@ -495,7 +495,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl4
             // 
             this.parameterControl4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl4.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl4, "parameterControl4");
             this.parameterControl4.Name = "parameterControl4";
             this.parameterControl4.ParameterId = "I2B01:2";
@@ -504,7 +504,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl5
             // 
             this.parameterControl5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl5.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl5, "parameterControl5");
             this.parameterControl5.Name = "parameterControl5";
             this.parameterControl5.ParameterId = "I2B01:1";
@@ -512,7 +512,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditRight;
+            this.parameterControl1.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I2B82";
@@ -558,7 +558,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl46
             // 
             this.parameterControl46.AllowEdit = false;
-            this.parameterControl46.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.TextWithBorder;
+            this.parameterControl46.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl46, "parameterControl46");
             this.parameterControl46.Name = "parameterControl46";
             this.parameterControl46.ParameterId = "I606C";
@@ -566,7 +566,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl44
             // 
-            this.parameterControl44.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditRight;
+            this.parameterControl44.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl44, "parameterControl44");
             this.parameterControl44.Name = "parameterControl44";
             this.parameterControl44.ParameterId = "I2BA0";
@@ -575,7 +575,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl41
             // 
             this.parameterControl41.BackColor = System.Drawing.SystemColors.Control;
-            this.parameterControl41.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.TextWithBorder;
+            this.parameterControl41.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl41, "parameterControl41");
             this.parameterControl41.Name = "parameterControl41";
             this.parameterControl41.ParameterId = "I6073";
@@ -592,7 +592,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl40
             // 
             this.parameterControl40.BackColor = System.Drawing.SystemColors.Control;
-            this.parameterControl40.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.TextWithBorder;
+            this.parameterControl40.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl40, "parameterControl40");
             this.parameterControl40.Name = "parameterControl40";
             this.parameterControl40.ParameterId = "I6075";
@@ -703,7 +703,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl27
             // 
-            this.parameterControl27.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.TextWithBorder;
+            this.parameterControl27.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl27, "parameterControl27");
             this.parameterControl27.Name = "parameterControl27";
             this.parameterControl27.ParameterId = "I6042";
@@ -770,7 +770,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl3
             // 
             this.parameterControl3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl3.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl3, "parameterControl3");
             this.parameterControl3.Name = "parameterControl3";
             this.parameterControl3.ParameterId = "I2B09:1";
@@ -779,7 +779,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl2
             // 
             this.parameterControl2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(239)))), ((int)(((byte)(226)))));
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.EditBottom;
+            this.parameterControl2.LanrovelLayout = 27;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I2B09:2";
@@ -842,7 +842,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // parameterControl14
             // 
             this.parameterControl14.AllowEdit = false;
-            this.parameterControl14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.TextWithBorder;
+            this.parameterControl14.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl14, "parameterControl14");
             this.parameterControl14.Name = "parameterControl14";
             this.parameterControl14.ParameterId = "I6043";
@@ -850,7 +850,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
             // 
             // parameterControl32
             // 
-            this.parameterControl32.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.TextWithBorder;
+            this.parameterControl32.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl32, "parameterControl32");
             this.parameterControl32.Name = "parameterControl32";
             this.parameterControl32.ParameterId = "I6080";

@@ -409,7 +409,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl29
             // 
-            this.parameterControl29.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StructureType.Structure3;
+            this.parameterControl29.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl29, "parameterControl29");
             this.parameterControl29.Name = "parameterControl29";
             this.parameterControl29.ParameterId = "I2980";
@@ -578,7 +578,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StructureType.Structure1;
+            this.parameterControl1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I60C2:1";
@@ -586,7 +586,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StructureType.Structure1;
+            this.parameterControl2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I60C2:2";
@@ -676,7 +676,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl3
             // 
-            this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StructureType.Structure4;
+            this.parameterControl3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl3, "parameterControl3");
             this.parameterControl3.Name = "parameterControl3";
             this.parameterControl3.ParameterId = "I60B2";
@@ -720,7 +720,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl6
             // 
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.StructureType.Structure4;
+            this.parameterControl6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I6064";

@@ -450,7 +450,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl6
             // 
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.FlatOnRoundGreen;
+            this.parameterControl6.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I60B2";
@@ -481,7 +481,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.RawOnTransparent;
+            this.parameterControl2.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I60C2:2";
@@ -489,7 +489,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.RawOnTransparent;
+            this.parameterControl1.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I60C2:1";

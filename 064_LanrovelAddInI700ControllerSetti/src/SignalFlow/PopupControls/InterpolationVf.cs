@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Lanrovel.Engineering;
-using Lanrovel.Engineering.Common.Services;
 using Lanrovel.Engineering.Device.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;

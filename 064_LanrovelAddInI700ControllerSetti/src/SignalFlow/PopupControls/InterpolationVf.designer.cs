@@ -259,7 +259,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UlongLayout.Singleturn;
+            this.parameterControl2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I60C2:2";
@@ -267,7 +267,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.UlongLayout.Singleturn;
+            this.parameterControl1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I60C2:1";

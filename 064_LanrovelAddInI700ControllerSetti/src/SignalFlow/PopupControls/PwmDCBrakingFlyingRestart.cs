@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Lanrovel.AddIn.I700ControllerSettings.Controls;
-using Lanrovel.AddIn.I700ControllerSettings.Workspace;
 using Lanrovel.AddIn.I700ControllerSettings.Properties;
 using Lanrovel.Engineering;
 using Lanrovel.Gui.GraphicsToolbox;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
-using Lanrovel.Engineering.Parameter.Contracts.Logic;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
@@ -188,7 +187,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // parameterControl8
             // 
             this.parameterControl8.AllowEdit = false;
-            this.parameterControl8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayouts.NoName;
+            this.parameterControl8.LanrovelLayout = 6;
             resources.ApplyResources(this.parameterControl8, "parameterControl8");
             this.parameterControl8.Name = "parameterControl8";
             this.parameterControl8.ParameterId = "I6043";
@@ -203,7 +202,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl4
             // 
-            this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayouts.NoName;
+            this.parameterControl4.LanrovelLayout = 6;
             resources.ApplyResources(this.parameterControl4, "parameterControl4");
             this.parameterControl4.Name = "parameterControl4";
             this.parameterControl4.ParameterId = "I6042";
@@ -342,7 +341,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl6
             // 
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayouts.Cup;
+            this.parameterControl6.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I6049:2";
@@ -350,7 +349,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl7
             // 
-            this.parameterControl7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayouts.Cup;
+            this.parameterControl7.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl7, "parameterControl7");
             this.parameterControl7.Name = "parameterControl7";
             this.parameterControl7.ParameterId = "I6049:1";
@@ -392,7 +391,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayouts.Cup;
+            this.parameterControl2.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I6048:2";
@@ -400,7 +399,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayouts.Cup;
+            this.parameterControl1.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I6048:1";

@@ -6,7 +6,6 @@ using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Engineering.HelpManager.Contracts.Services;
 using Lanrovel.Model.Device;
 using Microsoft.Practices.Unity;
-using Lanrovel.Engineering.Parameter.Contracts.Logic;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;

@@ -147,7 +147,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl4
             // 
-            this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.ParameterLayoutTableAndUnit;
+            this.parameterControl4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl4, "parameterControl4");
             this.parameterControl4.Name = "parameterControl4";
             this.parameterControl4.ParameterId = "I2C01:1";
@@ -168,7 +168,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // parameterControl36
             // 
-            this.parameterControl36.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.ParameterLayoutTableAndUnit;
+            this.parameterControl36.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl36, "parameterControl36");
             this.parameterControl36.Name = "parameterControl36";
             this.parameterControl36.ParameterId = "I6080";

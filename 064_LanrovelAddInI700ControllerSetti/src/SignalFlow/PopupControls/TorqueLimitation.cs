@@ -3,7 +3,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Lanrovel.AddIn.I700ControllerSettings.DeviceParameters;
 using Lanrovel.AddIn.I700ControllerSettings.Properties;
 
 using Lanrovel.Gui.ParameterToolbox;

@@ -1,0 +1,69 @@
+namespace Lanrovel.Tests.ControllerSettingsi700
+{
+    using System.Linq;
+    using System.Windows.Forms;
+    using Lanrovel.AddIn.I700ControllerSettings;
+    using Lanrovel.AddIn.I700ControllerSettings.SignalFlow;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Model;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Part 064's controller-settings tab of the simulated i700 (127.0.0.1:5004: axis A in velocity mode with
+    /// servo control, axis B in cyclic sync velocity mode with V/f control).
+    /// </summary>
+    public class ControllerSettingsTabTests
+    {
+        private static IDevice Connect (string encodedType)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5004")).HasError);
+            return device;
+        }
+
+        private static IAddInControl Tab (IDevice device)
+        {
+            var addIn = ((Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>()).AddIns.OfType<I700ControllerSettingsAddIn>().Single();
+            var description = addIn.GetControlDescriptions(device).Single(d => d.Id == "Lanrovel.i700.ControllerSettings");
+            return addIn.GetControl(description, device);
+        }
+
+        private static II700Control Flow (object tab, string axis) =>
+            ((Control)tab.GetType().GetField(axis, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tab))
+                .Controls.OfType<II700Control>().SingleOrDefault();
+
+        [Fact]
+        public void ASingleAxisTabShowsTheSignalFlowOfItsOperationAndMotorControlMode ()
+        {
+            var tab = Tab(Connect("69070001"));
+
+            tab.OnShowAddInControl();
+            tab.OnHideAddInControl();
+
+            Assert.IsType<ControllerSettingsSingleAxis>(tab);
+            Assert.IsType<VelocityModeSmAsm>(Flow(tab, "baseControl1"));
+        }
+
+        [Fact]
+        public void TheSecondAxisReadsItsModesAtTheOffsetWhenItsTabIsSelected ()
+        {
+            var tab = (ControllerSettingsDoubleAxis)Tab(Connect("69070002"));
+            var tabs = tab.Controls.OfType<TabControl>().Single();
+            Assert.NotEqual(System.IntPtr.Zero, tab.Handle); // as in the main window: a tab control selects only with a handle
+
+            tab.OnShowAddInControl();
+            tabs.SelectedIndex = 1;
+            tab.OnHideAddInControl();
+
+            Assert.IsType<VelocityModeSmAsm>(Flow(tab, "baseControl1"));
+            Assert.IsType<CsVelocityModeVf>(Flow(tab, "baseControl2"));
+        }
+    }
+}
