@@ -61,11 +61,12 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 			int major = desc.Identity.Version.Major;
 			int minor = desc.Identity.Version.Minor;
 			// Builds "major.minor" and parses it with the invariant culture so the decimal point
-			// is "." in any locale; major 1, minor 6 gives 1.6. If parsing fails, version stays 0,
+			// is "." in any locale; the minor has three digits, so major 1, minor 6 gives 1.006 and
+			// minor 10 gives 1.010. If parsing fails, version stays 0,
 			// so older firmware behaviour applies.
-			if (Double.TryParse(String.Format("{0}.{1}", major, minor), NumberStyles.Float, CultureInfo.InvariantCulture, out version))
+			if (Double.TryParse(String.Format("{0}.{1:D3}", major, minor), NumberStyles.Float, CultureInfo.InvariantCulture, out version))
 			{
-				if (version >= 1.6)
+				if (version >= 1.006)
 				{
 					parameterControl44.Visible = false;
 				}
@@ -116,7 +117,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 		{
 			// Uses the same 1.6 threshold as Initialize; keep both checks in step so the hidden
 			// field and the chosen pop-up match.
-			if (version >= 1.6)
+			if (version >= 1.006)
 			{
 				var control = new PopupControls.PwmDCBrakingFlyingRestart2();
 				ControllerSettingsManager.SymbolControlClick(symbolControl1, control, device, parameterMonitorControl.Offset, motorMode);

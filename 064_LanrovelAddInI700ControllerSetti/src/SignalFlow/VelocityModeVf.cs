@@ -58,14 +58,14 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
 
             // Check version to disable parameters which are not compatible with FW 1.5
             IDeviceDescription deviceDescription = SystemManager.GetService<IDescriptionManager>().GetDescription(device);
-            // Major and minor are joined into one number so a single comparison against 1.6 is
-            // enough. For example, 1 and 6 give "1.6", which is 1.6 and hides the control. 1 and 5
-            // give 1.5, which keeps it.
+            // Major and minor (three digits) are joined into one number so a single comparison
+            // against 1.006 compares major, then minor: 1 and 6 give 1.006 and hide the control,
+            // 1 and 10 give 1.010 and hide it too, 1 and 5 give 1.005, which keeps it.
             int versionMajor = deviceDescription.Identity.Version.Major;
             int versionMinor = deviceDescription.Identity.Version.Minor;
             // InvariantCulture makes "." the decimal separator even when the UI culture uses ",".
             // Without it, parsing could fail and leave version at 0.
-            if ((double.TryParse(string.Format("{0}.{1}", versionMajor, versionMinor), NumberStyles.Float, CultureInfo.InvariantCulture, out version)) && (version >= 1.6))
+            if ((double.TryParse(string.Format("{0}.{1:D3}", versionMajor, versionMinor), NumberStyles.Float, CultureInfo.InvariantCulture, out version)) && (version >= 1.006))
             {
                 // Only hidden here. Nothing shows it again, so a second Initialize with older
                 // firmware leaves it hidden.
@@ -134,7 +134,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow
         private void symbolControl1_Click(object sender, EventArgs e)
         {
             // ReSharper disable once RedundantArgumentDefaultValue
-            if (version >= 1.6)
+            if (version >= 1.006)
             {
                 ControllerSettingsManager.SymbolControlClick(symbolControl1, new PopupControls.PwmDCBrakingFlyingRestart2(), device, parameterMonitorControl.Offset, motorMode);
             }

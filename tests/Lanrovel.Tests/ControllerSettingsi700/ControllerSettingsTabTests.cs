@@ -9,6 +9,8 @@ namespace Lanrovel.Tests.ControllerSettingsi700
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
     using Xunit;
 
@@ -64,6 +66,22 @@ namespace Lanrovel.Tests.ControllerSettingsi700
 
             Assert.IsType<VelocityModeSmAsm>(Flow(tab, "baseControl1"));
             Assert.IsType<CsVelocityModeVf>(Flow(tab, "baseControl2"));
+        }
+
+        [Fact]
+        public void ANewOperationModeShowsItsSignalFlowTheNextTimeTheTabIsShown ()
+        {
+            var device = Connect("69070001");
+            var manager = SystemManager.GetService<IParameterManager>();
+            var operationMode = manager.GetParameter(device, new IndexId(0x6060, 0));
+            var tab = Tab(device);
+
+            Assert.False(manager.Write(manager.CreateParameterValue(operationMode, null, 10)).HasError);
+            tab.OnShowAddInControl();
+            tab.OnHideAddInControl();
+            Assert.False(manager.Write(manager.CreateParameterValue(operationMode, null, 2)).HasError);
+
+            Assert.IsType<CsTorqueModeSmAsm>(Flow(tab, "baseControl1"));
         }
     }
 }
