@@ -65,7 +65,10 @@ namespace Lanrovel.Tests.ControllerSettingsi700
             tab.OnHideAddInControl();
 
             Assert.IsType<VelocityModeSmAsm>(Flow(tab, "baseControl1"));
-            Assert.IsType<CsVelocityModeVf>(Flow(tab, "baseControl2"));
+            var flowB = Flow(tab, "baseControl2");
+            Assert.IsType<CsVelocityModeVf>(flowB);
+            var line = (Lanrovel.Gui.SignalflowToolbox.LineControl)flowB.GetType().GetField("lineControl81", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(flowB);
+            Assert.StartsWith("I35DD", line.HintText); // I2DDD at the offset of axis B
         }
 
         [Fact]
