@@ -40,7 +40,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter
             // LdaFileDownload exists nowhere in the sources: SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.LdaFileDownload>();
             SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.LforceFilesDownloadDefault>();
             SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.LforceFilesDownloadPlc>();
-            // MotecLdaDownload is left out of the build (see Lanrovel.csproj): SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.MotecLdaDownload>();
+            SystemManager.RegisterStrategyComponent<ILforceFilesDownload, Downloads.MotecLdaDownload>();
             SystemManager.RegisterStrategyComponent<IProgramBinFileDownload, Downloads.ProgramBinFileDownloadDefault>();
         }
 

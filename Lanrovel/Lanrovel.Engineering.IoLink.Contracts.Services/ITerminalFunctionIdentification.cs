@@ -1,6 +1,7 @@
 namespace Lanrovel.Engineering.IoLink.Contracts.Services
 {
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.IoLink.Contracts.Model;
     using Lanrovel.Model.Device;
 
     /// <summary>
@@ -14,5 +15,13 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Services
         /// Assigns again the IO-Link device descriptions of the device's terminals.
         /// </summary>
         void RefreshIoddAssignments (IDevice device);
+
+        /// <summary>
+        /// Reads the vendor and device ids of the IO-Link device connected at a terminal.
+        /// </summary>
+        /// <param name="device">The device with the IO-Link master.</param>
+        /// <param name="terminalNumber">The terminal (1-based).</param>
+        /// <returns>The ids (null ones when no IO-Link device is connected), or null when they can't be read.</returns>
+        IoLinkIdentifierValues DetermineIdentifierValues (IDevice device, int terminalNumber);
     }
 }

@@ -33,6 +33,12 @@ namespace Lanrovel.Engineering.Lxd.Common
         public List<LXDProperty> Properties { get; set; } = new List<LXDProperty>();
 
         /// <summary>
+        /// Gets or sets the patterns of object values that a device with the software has.
+        /// </summary>
+        [XmlElement("ObjectValuePattern")]
+        public List<LXDObjectValuePattern> ObjectValuePatterns { get; set; } = new List<LXDObjectValuePattern>();
+
+        /// <summary>
         /// Returns the value of the property with the name, or null.
         /// </summary>
         public string GetPropertyValue (string name)

@@ -14,6 +14,7 @@ using Lanrovel.Model.Device;
 
 using Lanrovel.Engineering.Device.Contracts.Services;
 using Lanrovel.Engineering.Device.Contracts.Strategies;
+using Engineering.ComponentModel.DeviceStrategies;
 using Lanrovel.Engineering.Communication.Contracts.Services;
 using Lanrovel.Engineering.Communication.Contracts.Model;
 using Lanrovel.Engineering.DataTransferManager.Contracts.Model;
@@ -33,7 +34,7 @@ using Lanrovel.Engineering.Lxd.Object;
 using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
 using Lanrovel.Engineering.Security.Contracts.Services;
 using Iodd.Abstractions;
-using Iodd.Abstractions.VariableDescription;
+using static Iodd.Abstractions.VariableDescription;
 using Lanrovel.Engineering.GciManager.Contracts;
 using Lanrovel.Engineering.IoLink.Contracts.Model;
 using Lanrovel.Engineering.IoLink.Contracts.Services;
