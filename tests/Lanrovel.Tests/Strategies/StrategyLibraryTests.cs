@@ -159,6 +159,23 @@ namespace Lanrovel.Tests.Strategies
         }
 
         [Fact]
+        public void AMotecPackageWithoutUserDataIsRefusedAfterTheDeviceFilesAreDeleted ()
+        {
+            var device = CreateDevice("i500", "127.0.0.1:5003");
+            var files = SystemManager.GetService<IDeviceFileServices>();
+            var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
+            files.WriteFile(connection, "PLC_RETAIN_DATA", new byte[] { 1 });
+            var download = SystemManager.GetStrategy<ILforceFilesDownload>("MotecLdaDownload");
+            download.Device = device;
+            var notification = new Notification();
+
+            Assert.False(download.DownloadLforceProjectFiles(new ApplicationDataFile(CreateFile("lda49", "\\IO_LINK_DATA", 7, 8)), new DownloadParameter(), notification));
+            Assert.Equal(new object[] { Lanrovel.Engineering.StrategyLibrary.EASYStarter.Properties.Resources.LdaIncompleteMissingUserData }, notification.Errors);
+            Assert.True(files.ReadFile(connection, "PLC_RETAIN_DATA").HasError);
+            Assert.Equal(new byte[] { 7, 8 }, files.ReadFile(connection, "IO_LINK_DATA").ResultObject);
+        }
+
+        [Fact]
         public void The9400UserMenuIsReadFromTheDrivesProjectDirectory ()
         {
             var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
