@@ -27,6 +27,10 @@ namespace Lanrovel.Tests.ControllerSettingsi700
             var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
             var connectionManager = SystemManager.GetService<IConnectionManager>();
             Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5004")).HasError);
+            // Axis A as the drive's settings give it (other tests' motor commissioning may have changed its control mode).
+            var manager = SystemManager.GetService<IParameterManager>();
+            Assert.False(manager.Write(manager.CreateParameterValue(manager.GetParameter(device, new IndexId(0x2C00, 0)), null, 1)).HasError);
+            Assert.False(manager.Write(manager.CreateParameterValue(manager.GetParameter(device, new IndexId(0x6060, 0)), null, 2)).HasError);
             return device;
         }
 

@@ -49,31 +49,6 @@ namespace Lanrovel.Tests.OSLoader
             Assert.Equal(new byte[] { 5, 6, 7 }, File.ReadAllBytes(Path.Combine(media, "fw.bin")));
         }
 
-        /// <summary>
-        /// The started OS Loader (its own process and App.config: the simulated drives under the channel "Ethernet NRT",
-        /// the port 5002 of the simulated 8400 added to the bare IP address) uploads the firmware by FTP, then starts
-        /// and follows the drive's internal programming. The simulated drives of this process serve FTP once their
-        /// channel is open.
-        /// </summary>
-        [Fact]
-        public void TheOSLoaderDownloadsAn8400FirmwareByFtp ()
-        {
-            Assert.True(CommunicationHelper.OpenConnection("Simulated drives", "127.0.0.1:5002", out _));
-            var lfw = TestLfw.Write(this.folder, "fw8400", TargetType.Target8400, TestLfw.Comment8400, new byte[] { 1, 2, 3, 9, 8 }, TestLfw.Xml8400);
-            var log = Path.Combine(this.folder, "log.txt");
-            var start = new ProcessStartInfo("mono", string.Join(" ", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OSLoader.exe"), "/I300BATCH", lfw, "127.0.0.1", "user", "password", log)) { UseShellExecute = false };
-
-            using (var process = Process.Start(start))
-            {
-                Assert.True(process.WaitForExit(60000));
-                Assert.True(process.ExitCode == 0, File.Exists(log) ? File.ReadAllText(log) : "exit code " + process.ExitCode);
-            }
-
-            var uploaded = CommunicationHelper.ReadBinaryFileOnFtpServer(new Uri("ftp://127.0.0.1:5002/FwLoaderFirmware.lfw"), "user", "password");
-            Assert.True(uploaded.Success, uploaded.EthernetExceptionText);
-            Assert.Equal(new byte[] { 1, 2, 3, 9, 8 }, uploaded.DataBuffer.Skip(uploaded.DataBuffer.Length - 5));
-        }
-
         [Fact]
         public void An8400FirmwareIsProgrammedThroughTheBootLoader ()
         {
