@@ -185,10 +185,11 @@ namespace Lanrovel.Engineering.ProjectManager
                 // The archive's Description area holds an LXD document that names the device type.
                 var lxd = new XElement("LXD", new XElement("Device", new XElement("Name", device.DisplayName), new XElement("Identity",
                     new XElement("LanrovelSoftwareIdentification", new XElement("EncodedType", identity?.EncodedType ?? device.DeviceType)), new XElement("ProductName", identity?.ProductName))));
-                var name = string.Concat(device.DisplayName.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c));
+                var fileName = string.Concat(device.DisplayName.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c));
+                var name = fileName;
                 for (var number = 2; !names.Add(name); number++)
                 {
-                    name = string.Format(CultureInfo.InvariantCulture, "{0} ({1})", name.Split(new[] { " (" }, StringSplitOptions.None)[0], number);
+                    name = string.Format(CultureInfo.InvariantCulture, "{0} ({1})", fileName, number);
                 }
 
                 using (var lda = LDA.Create())
