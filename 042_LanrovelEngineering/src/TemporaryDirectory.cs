@@ -35,6 +35,7 @@ namespace Lanrovel.Engineering
             if (result.Exists == false)
             {
                 result.Create();
+                result.Refresh();
             }
 
             return result;

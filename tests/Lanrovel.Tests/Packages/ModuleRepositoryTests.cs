@@ -241,6 +241,7 @@ namespace Lanrovel.Tests.Packages
             document.Load(mdxf.FullName);
             Assert.Equal("U-17", document.DocumentElement.GetAttribute("UserPackageId"));
             Assert.Equal("3000", ((XmlElement)document.SelectSingleNode("//Partition[@Name='Rated']/Item[@Name='Speed']")).GetAttribute("Value"));
+            Assert.True(Directory.Exists(SystemManager.TemporaryDirectory.FullName), "the program's temporary directory stays");
         }
 
         [Fact]
