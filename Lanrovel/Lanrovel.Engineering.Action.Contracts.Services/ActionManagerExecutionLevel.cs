@@ -6,7 +6,7 @@ namespace Lanrovel.Engineering.Action.Contracts.Services
     public enum ActionManagerExecutionLevel
     {
         /// <summary>
-        /// The level Default.
+        /// The level Default: no action runs (part 023's pages named it UserAction, Device and ToolGui).
         /// </summary>
         Default,
 
@@ -44,11 +44,6 @@ namespace Lanrovel.Engineering.Action.Contracts.Services
         /// The level Configure.
         /// </summary>
         Configure,
-
-        /// <summary>
-        /// The level Device.
-        /// </summary>
-        Device,
 
         /// <summary>
         /// The level Edit.
@@ -136,18 +131,8 @@ namespace Lanrovel.Engineering.Action.Contracts.Services
         Thread,
 
         /// <summary>
-        /// The level ToolGui.
-        /// </summary>
-        ToolGui,
-
-        /// <summary>
         /// The level User.
         /// </summary>
-        User,
-
-        /// <summary>
-        /// The level UserAction.
-        /// </summary>
-        UserAction
+        User
     }
 }

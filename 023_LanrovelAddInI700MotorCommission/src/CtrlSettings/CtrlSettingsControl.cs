@@ -225,10 +225,10 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.CtrlSettings
       if (updateButtonsLocked)
         return;
 
-      // The buttons are enabled only with a strategy and the ToolGui execution level; the
+      // The buttons are enabled only with a strategy and the default execution level; the
       // connection state does not enter this.
       bool uiAccess = myMotorCommissioningStrategy != null &&
-                      ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.ToolGui);
+                      ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default);
 
       btnInitializeCurrent.Enabled = uiAccess;
       btnInitializeSpeed.Enabled = uiAccess;

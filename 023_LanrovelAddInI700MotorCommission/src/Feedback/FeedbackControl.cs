@@ -409,7 +409,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
 
         /// <summary>
         /// No state checks happen here. The button is only enabled by RefreshControls when
-        /// connected at Device execution level.
+        /// connected at the default execution level.
         /// </summary>
         private void btnIdentifyEncoder_Click(object sender, EventArgs e)
         {
@@ -775,10 +775,10 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             {
                 // Offline, the wizard may always be offered. Online, it is offered only when the
                 // feedback type parameter exists and reads 3. Either way the action manager must
-                // be at Device execution level and an encoder strategy must be present.
+                // be at the default execution level and an encoder strategy must be present.
                 if (ConnectionState.Offline == connectionState || (ConnectionState.Online == connectionState && supportedFeedbackTypeParameter != null && 3 == supportedFeedbackType))
                 {
-                    if (ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel)
+                    if (ActionManagerExecutionLevel.Default == ActionManager.ExecutionLevel)
                     {
                         selectEncoderButtonIsEnabled = true;
                     }
@@ -791,10 +791,10 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             // enabled state.
             if (btnIdentifyEncoder.Visible)
             {
-                btnIdentifyEncoder.Enabled = (ConnectionState.Online == connectionState && ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel);
+                btnIdentifyEncoder.Enabled = (ConnectionState.Online == connectionState && ActionManagerExecutionLevel.Default == ActionManager.ExecutionLevel);
             }
 
-            btnIdentifyPolePosition.Enabled = (ConnectionState.Online == connectionState && ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel);
+            btnIdentifyPolePosition.Enabled = (ConnectionState.Online == connectionState && ActionManagerExecutionLevel.Default == ActionManager.ExecutionLevel);
             panelHiperfaceCommError.Visible = 2 == encoderType;
             // A value of 1 means the firmware reports type code support. The LED lights and the
             // two manual type code controls are hidden.
@@ -828,7 +828,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             }
 
             panelHiperface.Visible = 2 == encoderType;
-            btnExecuteCableCheck.Enabled = ConnectionState.Online == connectionState && ActionManagerExecutionLevel.Device == ActionManager.ExecutionLevel;
+            btnExecuteCableCheck.Enabled = ConnectionState.Online == connectionState && ActionManagerExecutionLevel.Default == ActionManager.ExecutionLevel;
         }
 
         private void GetControlTextsFromDeviceDescription()

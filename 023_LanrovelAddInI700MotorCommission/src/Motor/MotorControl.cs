@@ -409,7 +409,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
         {
           if (ConnectionState.Online == this.connectionState || ConnectionState.OnlineStateChanging == this.connectionState)
           {
-            if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.UserAction))
+            if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
             {
               enabled = true;
             }
@@ -686,7 +686,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
         {
           if (ConnectionState.Online == this.connectionState || ConnectionState.OnlineStateChanging == this.connectionState)
           {
-            if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.UserAction))
+            if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
             {
               enabled = true;
             }
@@ -750,7 +750,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // Unlike the select and estimate buttons, identification needs the state to be exactly
       // Online. OnlineStateChanging keeps these buttons disabled.
       bool enabled = 4 == this.methodOfSetting && ConnectionState.Online == this.connectionState &&
-                     this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.UserAction);
+                     this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default);
       this.btnIdentifySM.Enabled = enabled;
       this.btnIdentifyASM.Enabled = enabled;
     }
@@ -827,7 +827,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       // This button has no method-of-setting or connection condition. It only needs a strategy and
       // no running action.
       this.btnInitializeMonSet.Enabled = 
-        null != this.myMotorCommissioningStrategy && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.UserAction);
+        null != this.myMotorCommissioningStrategy && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default);
     }
 
     /// <summary>
@@ -1450,9 +1450,9 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       {
         return;
       }
-      // Any execution level other than UserAction means a commissioning action is running. The
+      // Any execution level other than the default means a commissioning action is running. The
       // method-of-setting radio buttons are then locked so the method cannot change underneath it.
-      if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.UserAction))
+      if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
       {
         this.rbtn2C08Equals1.Enabled = false;
         this.rbtn2C08Equals2.Enabled = false;

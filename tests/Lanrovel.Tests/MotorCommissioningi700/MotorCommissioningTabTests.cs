@@ -107,6 +107,17 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         }
 
         [Fact]
+        public void AnOnlineI700sMotorPageOffersItsButtonsWhileNoActionRuns ()
+        {
+            var page = MotorPage(Tab(Device("69070001")), "A");
+
+            page.OnShow();
+
+            Assert.True(Ui.Until(() => Ui.Field<Button>(page, "btnSelectMotor").Enabled && Ui.Field<Button>(page, "btnInitializeMonSet").Enabled));
+            page.OnHide();
+        }
+
+        [Fact]
         public void TheSecondAxisOfADoubleAxisI700ReadsItsParameters0x800Higher ()
         {
             var tab = Tab(Device("69070002"));
