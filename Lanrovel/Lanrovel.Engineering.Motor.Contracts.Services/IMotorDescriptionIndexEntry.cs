@@ -1,6 +1,7 @@
 namespace Lanrovel.Engineering.Motor.Contracts.Services
 {
     using System.Collections.Generic;
+    using System.Globalization;
 
     /// <summary>
     /// A motor of the catalogue's index.
@@ -8,9 +9,9 @@ namespace Lanrovel.Engineering.Motor.Contracts.Services
     public interface IMotorDescriptionIndexEntry
     {
         /// <summary>
-        /// Gets the motor's name per culture name (e.g. "en-US").
+        /// Gets the motor's name per culture.
         /// </summary>
-        IDictionary<string, string> MotorNameList { get; }
+        IDictionary<CultureInfo, string> MotorNameList { get; }
 
         /// <summary>
         /// Gets the motor's id, as code C86 gives it.

@@ -5,6 +5,7 @@ namespace Lanrovel.Engineering.Motor.Contracts.Services
     /// <summary>
     /// Gives the motor catalogue: the index of the installed motor descriptions and each entry's full description.
     /// </summary>
+    [Service]
     public interface IMotorDescriptionManager
     {
         /// <summary>

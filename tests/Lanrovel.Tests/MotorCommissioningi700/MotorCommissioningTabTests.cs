@@ -152,6 +152,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         {
             var device = Device("69070001");
             var page = MotorPage(Tab(device), "A");
+            var catalogue = SystemManager.GetService<IMotorDescriptionManager>();
             SystemManager.RegisterInstance<IMotorDescriptionManager>(new Catalogue());
             var reports = new List<string>();
             object ratedSpeed, ratedCurrent;
@@ -174,7 +175,8 @@ namespace Lanrovel.Tests.MotorCommissioningi700
             }
             finally
             {
-                // The simulated drive keeps its values for the other tests of the process.
+                // The simulated drive keeps its values, and the program its catalogue, for the other tests of the process.
+                SystemManager.RegisterInstance(catalogue);
                 Write(device, 0x2C01, 4, 3000);
                 Write(device, 0x6075, 0, 10);
             }
@@ -281,7 +283,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
 
             public IList<IMotorDescriptionIndexEntry> Entries => new IMotorDescriptionIndexEntry[] { this };
 
-            public IDictionary<string, string> MotorNameList => new Dictionary<string, string> { { "en-US", "Test motor" } };
+            public IDictionary<System.Globalization.CultureInfo, string> MotorNameList => new Dictionary<System.Globalization.CultureInfo, string> { { Lanrovel.Engineering.Lxd.Common.LXD.CiEnUs, "Test motor" } };
 
             public int LanrovelMotorIdC86 => 1;
 

@@ -13,6 +13,7 @@ namespace Lanrovel.Tests.Packages
     using Lanrovel.Engineering.Lpk.Manifest;
     using Lanrovel.Engineering.Lxd.Common;
     using Lanrovel.Engineering.Lxd.Motor;
+    using Lanrovel.Engineering.Motor.Contracts.Services;
     using Lanrovel.Engineering.PackageManagement.Contracts.Model;
     using Lanrovel.Engineering.PackageManagement.Contracts.Services;
     using Lanrovel.Implementations.Packages;
@@ -242,6 +243,21 @@ namespace Lanrovel.Tests.Packages
             Assert.Equal("U-17", document.DocumentElement.GetAttribute("UserPackageId"));
             Assert.Equal("3000", ((XmlElement)document.SelectSingleNode("//Partition[@Name='Rated']/Item[@Name='Speed']")).GetAttribute("Value"));
             Assert.True(Directory.Exists(SystemManager.TemporaryDirectory.FullName), "the program's temporary directory stays");
+        }
+
+        [Fact]
+        public void AnInstalledMotorDescriptionIsInTheMotorCatalogue ()
+        {
+            var id = Guid.NewGuid();
+            Assert.Null(Repository.InstallPackage(MakePackage(id, "1.0", "motor.ldp", "Motor", MotorLdp("U-18")), "test"));
+            var catalogue = SystemManager.GetService<IMotorDescriptionManager>();
+
+            catalogue.LoadDescriptionIndex();
+
+            var entry = catalogue.MotorDescriptionIndex.Entries.First(e => ((Lanrovel.Implementations.Motor.MotorDescriptionIndexEntry)e).File.FullName == Repository.GetModuleFile(Installed(id), "motor.ldp").FullName);
+            Assert.Equal("M1", entry.MotorNameList[LXD.CiEnUs]);
+            Assert.Equal("3000", entry.GetMotorItem("Speed"));
+            Assert.Equal("3000", catalogue.GetMotorDescription(entry).LxdMotor.MotorDataSet.GetPartition("Rated").GetItem("Speed").Value);
         }
 
         [Fact]
