@@ -50,6 +50,20 @@ namespace Lanrovel.Tests.OSLoader
         }
 
         [Fact]
+        public void AnIX00FirmwareIsSentBySftpToTheDevicesServerWithTheLoginOfTheCommandLine ()
+        {
+            // .ci/run starts an SSH server on this machine's loopback with the login osloader.
+            var lfw = TestLfw.Write(this.folder, "fwsftp" + Guid.NewGuid().ToString("N"), TargetType.TargetiX00, string.Empty, new byte[] { 1 }, "<LfwConfig><Displaytext>i950</Displaytext></LfwConfig>");
+            var log = Path.Combine(this.folder, "log.txt");
+
+            Assert.Equal(0, Program.RunBatch(new[] { "OSLoader.exe", "/I900BATCH", lfw, "127.0.0.1", log, "osloader", "firmware" }));
+            var sent = new FileInfo(Path.Combine("/home/osloader", Path.GetFileName(lfw)));
+            Assert.Equal(new FileInfo(lfw).Length, sent.Length);
+            sent.Delete();
+            Assert.Equal(5, Program.RunBatch(new[] { "OSLoader.exe", "/I900BATCH", lfw, "127.0.0.1", log, "osloader", "wrong" }));
+        }
+
+        [Fact]
         public void An8400FirmwareIsProgrammedThroughTheBootLoader ()
         {
             var bootLoader = new BootLoader8400("TEST8400");
