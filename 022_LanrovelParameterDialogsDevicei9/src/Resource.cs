@@ -16,17 +16,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge.
         /// </summary>
-        public static string ValueOfParameterEquals0 {
-            get {
-                // When resourceCulture is null, ResourceManager uses the thread's current UI
-                // culture. Each read therefore follows the culture active at that moment.
-                return ResourceManager.GetString("ValueOfParameterEquals0", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge.
-        /// </summary>
         public static string ValueTooSmallCheckTheSettings {
             get {
                 return ResourceManager.GetString("ValueTooSmallCheckTheSettings", resourceCulture);
@@ -54,18 +43,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
                 // The key casing differs from velocity_offset_450x200 above. Each string must
                 // match its resource entry letter for letter, or the lookup finds nothing.
                 object obj = ResourceManager.GetObject("Velocity_offset_850x185", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap Virtual_master_1500x625 {
-            // The property name and the key string are independent. Renaming the property leaves
-            // the lookup intact, but renaming the resource entry requires editing this string.
-            get {
-                object obj = ResourceManager.GetObject("Virtual_master_1500x625", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -128,24 +105,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
             get {
                 object obj = ResourceManager.GetObject("Winder_status_1175x325", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge.
-        /// </summary>
-        public static string Write {
-            get {
-                return ResourceManager.GetString("Write", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge.
-        /// </summary>
-        public static string WritingParameterValues {
-            get {
-                return ResourceManager.GetString("WritingParameterValues", resourceCulture);
             }
         }
         

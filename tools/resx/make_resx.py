@@ -58,6 +58,7 @@ KEEP = {os.path.join(ROOT, p) for p in (
     '037_LanrovelGuiWpfDeviceInsertionDia/src/Properties/Resources.resx',
     '040_LanrovelGuiDeviceToolbox/src/Properties/Resources.resx',
     '068_LanrovelAddInParameterList/src/ParameterListAddInControl.resx',
+    '022_LanrovelParameterDialogsDevicei9/src/Resource.resx',
     '068_LanrovelAddInParameterList/src/ResourcesStrings.resx',
     '047_LanrovelAddInDevice9300/src/LogBook9300.resx',
     '032_LanrovelAddInDeviceECS/src/LogbookECS.resx')}

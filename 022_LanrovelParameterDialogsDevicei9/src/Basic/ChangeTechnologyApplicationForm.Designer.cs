@@ -52,7 +52,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
             // 
             // parameterControlI2013S1
             // 
-            this.parameterControlI2013S1.LanrovelLayout = Lanrovel.Gui.EditControls.Layout.Label;
+            this.parameterControlI2013S1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlI2013S1, "parameterControlI2013S1");
             this.parameterControlI2013S1.Name = "parameterControlI2013S1";
             this.parameterControlI2013S1.ParameterId = "I2013:1";

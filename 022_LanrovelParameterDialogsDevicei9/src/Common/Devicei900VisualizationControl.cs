@@ -4,7 +4,6 @@ using Lanrovel.Engineering;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Gui.GraphicsToolbox.PictureLibrary;
 using Lanrovel.Model.Device;
 using System;
 using System.Windows.Forms;

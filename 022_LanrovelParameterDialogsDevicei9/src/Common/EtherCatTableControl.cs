@@ -12,9 +12,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Services;
-using Lanrovel.Gui.ParameterDialogs.Psco.Common;
 using Lanrovel.Model.Device;
-using Lanrovel.Model.Device.Devicei900;
 using IDevice = Lanrovel.Model.Device.IDevice;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Common

@@ -295,7 +295,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2382Sub4
             // 
-            this.parameterControl0x2382Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2382Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2382Sub4, "parameterControl0x2382Sub4");
             this.parameterControl0x2382Sub4.Name = "parameterControl0x2382Sub4";
             this.parameterControl0x2382Sub4.ParameterId = "I2382:4";
@@ -303,7 +303,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2382Sub1
             // 
-            this.parameterControl0x2382Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2382Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2382Sub1, "parameterControl0x2382Sub1");
             this.parameterControl0x2382Sub1.Name = "parameterControl0x2382Sub1";
             this.parameterControl0x2382Sub1.ParameterId = "I2382:1";
@@ -311,7 +311,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2382Sub5
             // 
-            this.parameterControl0x2382Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2382Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2382Sub5, "parameterControl0x2382Sub5");
             this.parameterControl0x2382Sub5.Name = "parameterControl0x2382Sub5";
             this.parameterControl0x2382Sub5.ParameterId = "I2382:5";
@@ -319,7 +319,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2382Sub3
             // 
-            this.parameterControl0x2382Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2382Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2382Sub3, "parameterControl0x2382Sub3");
             this.parameterControl0x2382Sub3.Name = "parameterControl0x2382Sub3";
             this.parameterControl0x2382Sub3.ParameterId = "I2382:3";
@@ -327,7 +327,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2382Sub2
             // 
-            this.parameterControl0x2382Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2382Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2382Sub2, "parameterControl0x2382Sub2");
             this.parameterControl0x2382Sub2.Name = "parameterControl0x2382Sub2";
             this.parameterControl0x2382Sub2.ParameterId = "I2382:2";
@@ -335,7 +335,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x231FSub2
             // 
-            this.parameterControl0x231FSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x231FSub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x231FSub2, "parameterControl0x231FSub2");
             this.parameterControl0x231FSub2.Name = "parameterControl0x231FSub2";
             this.parameterControl0x231FSub2.ParameterId = "I231F:2";
@@ -363,7 +363,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2452Sub1
             // 
-            this.parameterControl0x2452Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2452Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2452Sub1, "parameterControl0x2452Sub1");
             this.parameterControl0x2452Sub1.Name = "parameterControl0x2452Sub1";
             this.parameterControl0x2452Sub1.ParameterId = "I2452:1";
@@ -371,7 +371,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2452Sub3
             // 
-            this.parameterControl0x2452Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2452Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2452Sub3, "parameterControl0x2452Sub3");
             this.parameterControl0x2452Sub3.Name = "parameterControl0x2452Sub3";
             this.parameterControl0x2452Sub3.ParameterId = "I2452:3";
@@ -379,7 +379,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2452Sub2
             // 
-            this.parameterControl0x2452Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2452Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2452Sub2, "parameterControl0x2452Sub2");
             this.parameterControl0x2452Sub2.Name = "parameterControl0x2452Sub2";
             this.parameterControl0x2452Sub2.ParameterId = "I2452:2";
@@ -387,7 +387,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2372Sub9
             // 
-            this.parameterControl0x2372Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2372Sub9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2372Sub9, "parameterControl0x2372Sub9");
             this.parameterControl0x2372Sub9.Name = "parameterControl0x2372Sub9";
             this.parameterControl0x2372Sub9.ParameterId = "I2372:9";
@@ -403,7 +403,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2020Sub2
             // 
-            this.parameterControl0x2020Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2020Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2020Sub2, "parameterControl0x2020Sub2");
             this.parameterControl0x2020Sub2.Name = "parameterControl0x2020Sub2";
             this.parameterControl0x2020Sub2.ParameterId = "I2020:2";
@@ -411,7 +411,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2020Sub4
             // 
-            this.parameterControl0x2020Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2020Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2020Sub4, "parameterControl0x2020Sub4");
             this.parameterControl0x2020Sub4.Name = "parameterControl0x2020Sub4";
             this.parameterControl0x2020Sub4.ParameterId = "I2020:4";
@@ -419,7 +419,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             // 
             // parameterControl0x2020Sub3
             // 
-            this.parameterControl0x2020Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneColumns;
+            this.parameterControl0x2020Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2020Sub3, "parameterControl0x2020Sub3");
             this.parameterControl0x2020Sub3.Name = "parameterControl0x2020Sub3";
             this.parameterControl0x2020Sub3.ParameterId = "I2020:3";

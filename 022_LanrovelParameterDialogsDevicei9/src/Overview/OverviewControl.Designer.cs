@@ -97,7 +97,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2540Sub1
             // 
             this.parameterControl0x2540Sub1.AllowEdit = false;
-            this.parameterControl0x2540Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RightFixed;
+            this.parameterControl0x2540Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2540Sub1, "parameterControl0x2540Sub1");
             this.parameterControl0x2540Sub1.Name = "parameterControl0x2540Sub1";
             this.parameterControl0x2540Sub1.ParameterId = "I2540:1";
@@ -106,7 +106,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2001Sub0
             // 
             this.parameterControl0x2001Sub0.AllowEdit = false;
-            this.parameterControl0x2001Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RightFixed;
+            this.parameterControl0x2001Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2001Sub0, "parameterControl0x2001Sub0");
             this.parameterControl0x2001Sub0.Name = "parameterControl0x2001Sub0";
             this.parameterControl0x2001Sub0.ParameterId = "I2001:0";
@@ -122,7 +122,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x231FSub2
             // 
             this.parameterControl0x231FSub2.AllowEdit = false;
-            this.parameterControl0x231FSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RightFixed;
+            this.parameterControl0x231FSub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x231FSub2, "parameterControl0x231FSub2");
             this.parameterControl0x231FSub2.Name = "parameterControl0x231FSub2";
             this.parameterControl0x231FSub2.ParameterId = "I23F1:2";
@@ -208,7 +208,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2DA4Sub1
             // 
             this.parameterControl0x2DA4Sub1.AllowEdit = false;
-            this.parameterControl0x2DA4Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Small;
+            this.parameterControl0x2DA4Sub1.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2DA4Sub1, "parameterControl0x2DA4Sub1");
             this.parameterControl0x2DA4Sub1.Name = "parameterControl0x2DA4Sub1";
             this.parameterControl0x2DA4Sub1.ParameterId = "I2DA4:1";
@@ -229,7 +229,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2DDFSub5
             // 
             this.parameterControl0x2DDFSub5.AllowEdit = false;
-            this.parameterControl0x2DDFSub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RightFixed;
+            this.parameterControl0x2DDFSub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDFSub5, "parameterControl0x2DDFSub5");
             this.parameterControl0x2DDFSub5.Name = "parameterControl0x2DDFSub5";
             this.parameterControl0x2DDFSub5.ParameterId = "I2DDF:5";
@@ -269,7 +269,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2C01Sub10
             // 
             this.parameterControl0x2C01Sub10.AllowEdit = false;
-            this.parameterControl0x2C01Sub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RightFixed;
+            this.parameterControl0x2C01Sub10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2C01Sub10, "parameterControl0x2C01Sub10");
             this.parameterControl0x2C01Sub10.Name = "parameterControl0x2C01Sub10";
             this.parameterControl0x2C01Sub10.ParameterId = "I2C01:10";
@@ -308,7 +308,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2939Sub0
             // 
             this.parameterControl0x2939Sub0.AllowEdit = false;
-            this.parameterControl0x2939Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RightFixed;
+            this.parameterControl0x2939Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2939Sub0, "parameterControl0x2939Sub0");
             this.parameterControl0x2939Sub0.Name = "parameterControl0x2939Sub0";
             this.parameterControl0x2939Sub0.ParameterId = "I2939:0";
@@ -345,7 +345,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2900Sub2
             // 
             this.parameterControl0x2900Sub2.AllowEdit = false;
-            this.parameterControl0x2900Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Big;
+            this.parameterControl0x2900Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2900Sub2, "parameterControl0x2900Sub2");
             this.parameterControl0x2900Sub2.Name = "parameterControl0x2900Sub2";
             this.parameterControl0x2900Sub2.ParameterId = "I2900:2";
@@ -354,7 +354,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2900Sub1
             // 
             this.parameterControl0x2900Sub1.AllowEdit = false;
-            this.parameterControl0x2900Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Big;
+            this.parameterControl0x2900Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2900Sub1, "parameterControl0x2900Sub1");
             this.parameterControl0x2900Sub1.Name = "parameterControl0x2900Sub1";
             this.parameterControl0x2900Sub1.ParameterId = "I2900:1";
@@ -363,7 +363,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2980Sub0
             // 
             this.parameterControl0x2980Sub0.AllowEdit = false;
-            this.parameterControl0x2980Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Big;
+            this.parameterControl0x2980Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2980Sub0, "parameterControl0x2980Sub0");
             this.parameterControl0x2980Sub0.Name = "parameterControl0x2980Sub0";
             this.parameterControl0x2980Sub0.ParameterId = "I2980:0";
@@ -382,7 +382,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // parameterControl0x2DDFSub6
             // 
             this.parameterControl0x2DDFSub6.AllowEdit = false;
-            this.parameterControl0x2DDFSub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RightFixed;
+            this.parameterControl0x2DDFSub6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDFSub6, "parameterControl0x2DDFSub6");
             this.parameterControl0x2DDFSub6.Name = "parameterControl0x2DDFSub6";
             this.parameterControl0x2DDFSub6.ParameterId = "I2DDF:6";

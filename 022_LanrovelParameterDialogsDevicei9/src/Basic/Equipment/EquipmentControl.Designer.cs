@@ -58,7 +58,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Equipment
             // 
             // parameterControl0x2001Sub0
             // 
-            this.parameterControl0x2001Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControl0x2001Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2001Sub0, "parameterControl0x2001Sub0");
             this.parameterControl0x2001Sub0.Name = "parameterControl0x2001Sub0";
             this.parameterControl0x2001Sub0.ParameterId = "I2001:0";
@@ -67,7 +67,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Equipment
             // parameterControl0x231FSub2
             // 
             this.parameterControl0x231FSub2.AllowEdit = false;
-            this.parameterControl0x231FSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControl0x231FSub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x231FSub2, "parameterControl0x231FSub2");
             this.parameterControl0x231FSub2.Name = "parameterControl0x231FSub2";
             this.parameterControl0x231FSub2.ParameterId = "I231F:2";
@@ -76,7 +76,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Equipment
             // parameterControl0x2000Sub1
             // 
             this.parameterControl0x2000Sub1.AllowEdit = false;
-            this.parameterControl0x2000Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControl0x2000Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2000Sub1, "parameterControl0x2000Sub1");
             this.parameterControl0x2000Sub1.Name = "parameterControl0x2000Sub1";
             this.parameterControl0x2000Sub1.ParameterId = "I2000:1";
@@ -85,7 +85,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Equipment
             // parameterControl0x1018Sub2
             // 
             this.parameterControl0x1018Sub2.AllowEdit = false;
-            this.parameterControl0x1018Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControl0x1018Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x1018Sub2, "parameterControl0x1018Sub2");
             this.parameterControl0x1018Sub2.Name = "parameterControl0x1018Sub2";
             this.parameterControl0x1018Sub2.ParameterId = "I1018:2";
@@ -94,7 +94,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Equipment
             // parameterControl0x2DDFSub5
             // 
             this.parameterControl0x2DDFSub5.AllowEdit = false;
-            this.parameterControl0x2DDFSub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControl0x2DDFSub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDFSub5, "parameterControl0x2DDFSub5");
             this.parameterControl0x2DDFSub5.Name = "parameterControl0x2DDFSub5";
             this.parameterControl0x2DDFSub5.ParameterId = "I2DDF:5";
@@ -103,7 +103,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Equipment
             // parameterControl0x2DDFSub6
             // 
             this.parameterControl0x2DDFSub6.AllowEdit = false;
-            this.parameterControl0x2DDFSub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControl0x2DDFSub6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDFSub6, "parameterControl0x2DDFSub6");
             this.parameterControl0x2DDFSub6.Name = "parameterControl0x2DDFSub6";
             this.parameterControl0x2DDFSub6.ParameterId = "I2DDF:6";
@@ -140,7 +140,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Equipment
             // parameterControl0x2013Sub1
             // 
             this.parameterControl0x2013Sub1.AllowEdit = false;
-            this.parameterControl0x2013Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Left;
+            this.parameterControl0x2013Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2013Sub1, "parameterControl0x2013Sub1");
             this.parameterControl0x2013Sub1.Name = "parameterControl0x2013Sub1";
             this.parameterControl0x2013Sub1.ParameterId = "I2013:1";

@@ -1878,7 +1878,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl0x500ASub20
             // 
-            this.parameterControl0x500ASub20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x500ASub20.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x500ASub20, "parameterControl0x500ASub20");
             this.parameterControl0x500ASub20.Name = "parameterControl0x500ASub20";
             this.parameterControl0x500ASub20.ParameterId = "I500A:20";
@@ -1930,7 +1930,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl0x608FSub1
             // 
-            this.parameterControl0x608FSub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x608FSub1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x608FSub1, "parameterControl0x608FSub1");
             this.parameterControl0x608FSub1.Name = "parameterControl0x608FSub1";
             this.parameterControl0x608FSub1.ParameterId = "I608F:1";
@@ -1978,7 +1978,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // parameterControl0x500ASub32a
             // 
             this.parameterControl0x500ASub32a.AllowEdit = false;
-            this.parameterControl0x500ASub32a.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLcxUp;
+            this.parameterControl0x500ASub32a.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x500ASub32a, "parameterControl0x500ASub32a");
             this.parameterControl0x500ASub32a.Name = "parameterControl0x500ASub32a";
             this.parameterControl0x500ASub32a.ParameterId = "I500A:32";
@@ -1987,7 +1987,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // parameterControl0x608FSub1ReadOnly
             // 
             this.parameterControl0x608FSub1ReadOnly.AllowEdit = false;
-            this.parameterControl0x608FSub1ReadOnly.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLcxUp;
+            this.parameterControl0x608FSub1ReadOnly.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x608FSub1ReadOnly, "parameterControl0x608FSub1ReadOnly");
             this.parameterControl0x608FSub1ReadOnly.Name = "parameterControl0x608FSub1ReadOnly";
             this.parameterControl0x608FSub1ReadOnly.ParameterId = "I608F:1";
@@ -2010,7 +2010,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl0x500ASub30
             // 
-            this.parameterControl0x500ASub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x500ASub30.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x500ASub30, "parameterControl0x500ASub30");
             this.parameterControl0x500ASub30.Name = "parameterControl0x500ASub30";
             this.parameterControl0x500ASub30.ParameterId = "I500A:30";
@@ -2079,7 +2079,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl0x500ASub35
             // 
-            this.parameterControl0x500ASub35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x500ASub35.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x500ASub35, "parameterControl0x500ASub35");
             this.parameterControl0x500ASub35.Name = "parameterControl0x500ASub35";
             this.parameterControl0x500ASub35.ParameterId = "I500A:35";
@@ -2098,7 +2098,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl0x500ASub29
             // 
-            this.parameterControl0x500ASub29.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x500ASub29.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x500ASub29, "parameterControl0x500ASub29");
             this.parameterControl0x500ASub29.Name = "parameterControl0x500ASub29";
             this.parameterControl0x500ASub29.ParameterId = "I500A:29";
@@ -2304,7 +2304,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl_0x500BSub31
             // 
-            this.parameterControl_0x500BSub31.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLcxUp;
+            this.parameterControl_0x500BSub31.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0x500BSub31, "parameterControl_0x500BSub31");
             this.parameterControl_0x500BSub31.Name = "parameterControl_0x500BSub31";
             this.parameterControl_0x500BSub31.ParameterId = "I500B:31";
@@ -2312,7 +2312,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl_0x500BSub32
             // 
-            this.parameterControl_0x500BSub32.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLcxUp;
+            this.parameterControl_0x500BSub32.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0x500BSub32, "parameterControl_0x500BSub32");
             this.parameterControl_0x500BSub32.Name = "parameterControl_0x500BSub32";
             this.parameterControl_0x500BSub32.ParameterId = "I500B:32";
@@ -2328,7 +2328,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl_0x500BSub34
             // 
-            this.parameterControl_0x500BSub34.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLcxUp;
+            this.parameterControl_0x500BSub34.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0x500BSub34, "parameterControl_0x500BSub34");
             this.parameterControl_0x500BSub34.Name = "parameterControl_0x500BSub34";
             this.parameterControl_0x500BSub34.ParameterId = "I500B:34";
@@ -2336,7 +2336,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl_0x500BSub33
             // 
-            this.parameterControl_0x500BSub33.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLcxUp;
+            this.parameterControl_0x500BSub33.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0x500BSub33, "parameterControl_0x500BSub33");
             this.parameterControl_0x500BSub33.Name = "parameterControl_0x500BSub33";
             this.parameterControl_0x500BSub33.ParameterId = "I500B:33";
@@ -2445,7 +2445,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // parameterControl_0x2C52Sub16
             // 
             this.parameterControl_0x2C52Sub16.AllowEdit = false;
-            this.parameterControl_0x2C52Sub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl_0x2C52Sub16.LanrovelLayout = 11;
             this.parameterControl_0x2C52Sub16.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl_0x2C52Sub16, "parameterControl_0x2C52Sub16");
             this.parameterControl_0x2C52Sub16.Name = "parameterControl_0x2C52Sub16";
@@ -2480,7 +2480,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl0x500BSub20
             // 
-            this.parameterControl0x500BSub20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x500BSub20.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x500BSub20, "parameterControl0x500BSub20");
             this.parameterControl0x500BSub20.Name = "parameterControl0x500BSub20";
             this.parameterControl0x500BSub20.ParameterId = "I500B:20";
@@ -2489,7 +2489,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // parameterControl0x2C52Sub16
             // 
             this.parameterControl0x2C52Sub16.AllowEdit = false;
-            this.parameterControl0x2C52Sub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x2C52Sub16.LanrovelLayout = 11;
             this.parameterControl0x2C52Sub16.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2C52Sub16, "parameterControl0x2C52Sub16");
             this.parameterControl0x2C52Sub16.Name = "parameterControl0x2C52Sub16";
@@ -2538,7 +2538,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl0x500BSub30
             // 
-            this.parameterControl0x500BSub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x500BSub30.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x500BSub30, "parameterControl0x500BSub30");
             this.parameterControl0x500BSub30.Name = "parameterControl0x500BSub30";
             this.parameterControl0x500BSub30.ParameterId = "I500B:30";
@@ -2573,7 +2573,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl0x500BSub35
             // 
-            this.parameterControl0x500BSub35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x500BSub35.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x500BSub35, "parameterControl0x500BSub35");
             this.parameterControl0x500BSub35.Name = "parameterControl0x500BSub35";
             this.parameterControl0x500BSub35.ParameterId = "I500B:35";
@@ -2660,7 +2660,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
             // 
             // parameterControl0x500CSub30
             // 
-            this.parameterControl0x500CSub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.VLxcUp;
+            this.parameterControl0x500CSub30.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x500CSub30, "parameterControl0x500CSub30");
             this.parameterControl0x500CSub30.Name = "parameterControl0x500CSub30";
             this.parameterControl0x500CSub30.ParameterId = "I500C:30";

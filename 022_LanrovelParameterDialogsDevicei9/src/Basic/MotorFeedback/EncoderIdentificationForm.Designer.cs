@@ -223,7 +223,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelControlLayout.LanrovelDialog;
+            this.parameterControl2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I2C41:8";
@@ -234,7 +234,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelControlLayout.LanrovelDialog;
+            this.parameterControl1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I2C41:1";

@@ -197,7 +197,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2362Sub1
             // 
             this.parameterControl0x2362Sub1.AllowEdit = false;
-            this.parameterControl0x2362Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2362Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2362Sub1, "parameterControl0x2362Sub1");
             this.parameterControl0x2362Sub1.Name = "parameterControl0x2362Sub1";
             this.parameterControl0x2362Sub1.ParameterId = "I2362:1";
@@ -206,7 +206,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2362Sub2
             // 
             this.parameterControl0x2362Sub2.AllowEdit = false;
-            this.parameterControl0x2362Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2362Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2362Sub2, "parameterControl0x2362Sub2");
             this.parameterControl0x2362Sub2.Name = "parameterControl0x2362Sub2";
             this.parameterControl0x2362Sub2.ParameterId = "I2362:2";
@@ -215,7 +215,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2362Sub3
             // 
             this.parameterControl0x2362Sub3.AllowEdit = false;
-            this.parameterControl0x2362Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2362Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2362Sub3, "parameterControl0x2362Sub3");
             this.parameterControl0x2362Sub3.Name = "parameterControl0x2362Sub3";
             this.parameterControl0x2362Sub3.ParameterId = "I2362:3";
@@ -224,7 +224,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2362Sub5
             // 
             this.parameterControl0x2362Sub5.AllowEdit = false;
-            this.parameterControl0x2362Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2362Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2362Sub5, "parameterControl0x2362Sub5");
             this.parameterControl0x2362Sub5.Name = "parameterControl0x2362Sub5";
             this.parameterControl0x2362Sub5.ParameterId = "I2362:5";
@@ -233,7 +233,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2368Sub0
             // 
             this.parameterControl0x2368Sub0.AllowEdit = false;
-            this.parameterControl0x2368Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2368Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2368Sub0, "parameterControl0x2368Sub0");
             this.parameterControl0x2368Sub0.Name = "parameterControl0x2368Sub0";
             this.parameterControl0x2368Sub0.ParameterId = "I2368:0";
@@ -242,7 +242,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2369Sub0
             // 
             this.parameterControl0x2369Sub0.AllowEdit = false;
-            this.parameterControl0x2369Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2369Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2369Sub0, "parameterControl0x2369Sub0");
             this.parameterControl0x2369Sub0.Name = "parameterControl0x2369Sub0";
             this.parameterControl0x2369Sub0.ParameterId = "I2369:0";
@@ -270,7 +270,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "IEA00:1";
@@ -297,7 +297,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl0x2859Sub1
             // 
-            this.parameterControl0x2859Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2859Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub1, "parameterControl0x2859Sub1");
             this.parameterControl0x2859Sub1.Name = "parameterControl0x2859Sub1";
             this.parameterControl0x2859Sub1.ParameterId = "I2859:1";
@@ -305,7 +305,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl0x2859Sub3
             // 
-            this.parameterControl0x2859Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2859Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub3, "parameterControl0x2859Sub3");
             this.parameterControl0x2859Sub3.Name = "parameterControl0x2859Sub3";
             this.parameterControl0x2859Sub3.ParameterId = "I2859:3";
@@ -313,7 +313,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl0x2859Sub4
             // 
-            this.parameterControl0x2859Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2859Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub4, "parameterControl0x2859Sub4");
             this.parameterControl0x2859Sub4.Name = "parameterControl0x2859Sub4";
             this.parameterControl0x2859Sub4.ParameterId = "I2859:4";
@@ -321,7 +321,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl0x2859Sub5
             // 
-            this.parameterControl0x2859Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2859Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub5, "parameterControl0x2859Sub5");
             this.parameterControl0x2859Sub5.Name = "parameterControl0x2859Sub5";
             this.parameterControl0x2859Sub5.ParameterId = "I2859:5";

@@ -86,7 +86,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x23A1Sub5
             // 
-            this.parameterControl0x23A1Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x23A1Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x23A1Sub5, "parameterControl0x23A1Sub5");
             this.parameterControl0x23A1Sub5.Name = "parameterControl0x23A1Sub5";
             this.parameterControl0x23A1Sub5.ParameterId = "I23A1:5";
@@ -94,7 +94,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x23A1Sub1
             // 
-            this.parameterControl0x23A1Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x23A1Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x23A1Sub1, "parameterControl0x23A1Sub1");
             this.parameterControl0x23A1Sub1.Name = "parameterControl0x23A1Sub1";
             this.parameterControl0x23A1Sub1.ParameterId = "I23A1:1";
@@ -102,7 +102,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x23A2Sub1
             // 
-            this.parameterControl0x23A2Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Vertical;
+            this.parameterControl0x23A2Sub1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x23A2Sub1, "parameterControl0x23A2Sub1");
             this.parameterControl0x23A2Sub1.Name = "parameterControl0x23A2Sub1";
             this.parameterControl0x23A2Sub1.ParameterId = "I23A2:1";
@@ -110,7 +110,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x23A1Sub2
             // 
-            this.parameterControl0x23A1Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x23A1Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x23A1Sub2, "parameterControl0x23A1Sub2");
             this.parameterControl0x23A1Sub2.Name = "parameterControl0x23A1Sub2";
             this.parameterControl0x23A1Sub2.ParameterId = "I23A1:2";
@@ -118,7 +118,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x23A2Sub2
             // 
-            this.parameterControl0x23A2Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Vertical;
+            this.parameterControl0x23A2Sub2.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x23A2Sub2, "parameterControl0x23A2Sub2");
             this.parameterControl0x23A2Sub2.Name = "parameterControl0x23A2Sub2";
             this.parameterControl0x23A2Sub2.ParameterId = "I23A2:2";
@@ -126,7 +126,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x23A1Sub3
             // 
-            this.parameterControl0x23A1Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x23A1Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x23A1Sub3, "parameterControl0x23A1Sub3");
             this.parameterControl0x23A1Sub3.Name = "parameterControl0x23A1Sub3";
             this.parameterControl0x23A1Sub3.ParameterId = "I23A1:3";
@@ -134,7 +134,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x23A2Sub3
             // 
-            this.parameterControl0x23A2Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Vertical;
+            this.parameterControl0x23A2Sub3.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x23A2Sub3, "parameterControl0x23A2Sub3");
             this.parameterControl0x23A2Sub3.Name = "parameterControl0x23A2Sub3";
             this.parameterControl0x23A2Sub3.ParameterId = "I23A2:3";
@@ -142,7 +142,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x23A2Sub5
             // 
-            this.parameterControl0x23A2Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x23A2Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x23A2Sub5, "parameterControl0x23A2Sub5");
             this.parameterControl0x23A2Sub5.Name = "parameterControl0x23A2Sub5";
             this.parameterControl0x23A2Sub5.ParameterId = "I23A2:5";
@@ -150,7 +150,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x23A9Sub0
             // 
-            this.parameterControl0x23A9Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x23A9Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x23A9Sub0, "parameterControl0x23A9Sub0");
             this.parameterControl0x23A9Sub0.Name = "parameterControl0x23A9Sub0";
             this.parameterControl0x23A9Sub0.ParameterId = "I23A9:0";
@@ -282,7 +282,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x2859Sub7
             // 
-            this.parameterControl0x2859Sub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x2859Sub7.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub7, "parameterControl0x2859Sub7");
             this.parameterControl0x2859Sub7.Name = "parameterControl0x2859Sub7";
             this.parameterControl0x2859Sub7.ParameterId = "I2859:7";
@@ -291,7 +291,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x2859Sub6
             // 
-            this.parameterControl0x2859Sub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x2859Sub6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub6, "parameterControl0x2859Sub6");
             this.parameterControl0x2859Sub6.Name = "parameterControl0x2859Sub6";
             this.parameterControl0x2859Sub6.ParameterId = "I2859:6";
@@ -300,7 +300,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x2859Sub5
             // 
-            this.parameterControl0x2859Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x2859Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub5, "parameterControl0x2859Sub5");
             this.parameterControl0x2859Sub5.Name = "parameterControl0x2859Sub5";
             this.parameterControl0x2859Sub5.ParameterId = "I2859:5";
@@ -309,7 +309,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x2859Sub4
             // 
-            this.parameterControl0x2859Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x2859Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub4, "parameterControl0x2859Sub4");
             this.parameterControl0x2859Sub4.Name = "parameterControl0x2859Sub4";
             this.parameterControl0x2859Sub4.ParameterId = "I2859:4";
@@ -318,7 +318,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x2859Sub3
             // 
-            this.parameterControl0x2859Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x2859Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub3, "parameterControl0x2859Sub3");
             this.parameterControl0x2859Sub3.Name = "parameterControl0x2859Sub3";
             this.parameterControl0x2859Sub3.ParameterId = "I2859:3";
@@ -327,7 +327,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             // 
             // parameterControl0x2859Sub1
             // 
-            this.parameterControl0x2859Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayoutStyle.Horizontal2;
+            this.parameterControl0x2859Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub1, "parameterControl0x2859Sub1");
             this.parameterControl0x2859Sub1.Name = "parameterControl0x2859Sub1";
             this.parameterControl0x2859Sub1.ParameterId = "I2859:1";

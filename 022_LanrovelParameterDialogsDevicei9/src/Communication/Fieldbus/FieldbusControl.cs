@@ -161,7 +161,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Fieldbus
             // 
             // parameterControl0x231FSub2
             // 
-            this.parameterControl0x231FSub2.LanrovelLayout = LanrovelLayout.Radiobutton;
+            this.parameterControl0x231FSub2.LanrovelLayout = 17;
             resources.ApplyResources(this.parameterControl0x231FSub2, "parameterControl0x231FSub2");
             this.parameterControl0x231FSub2.Name = "parameterControl0x231FSub2";
             this.parameterControl0x231FSub2.ParameterId = ((Lanrovel.Engineering.Parameter.Contracts.Model.ParameterId)("I231F:2"));

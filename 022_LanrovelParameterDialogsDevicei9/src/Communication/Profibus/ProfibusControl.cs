@@ -518,7 +518,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x2341Sub11
             // 
-            this.parameterControl0x2341Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2341Sub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2341Sub11, "parameterControl0x2341Sub11");
             this.parameterControl0x2341Sub11.Name = "parameterControl0x2341Sub11";
             this.parameterControl0x2341Sub11.ParameterId = "I2341:11";
@@ -636,7 +636,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x2341Sub1
             // 
-            this.parameterControl0x2341Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2341Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2341Sub1, "parameterControl0x2341Sub1");
             this.parameterControl0x2341Sub1.Name = "parameterControl0x2341Sub1";
             this.parameterControl0x2341Sub1.ParameterId = "I2341:1";
@@ -645,7 +645,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // parameterControl0x2342Sub1
             // 
             this.parameterControl0x2342Sub1.AllowEdit = false;
-            this.parameterControl0x2342Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2342Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2342Sub1, "parameterControl0x2342Sub1");
             this.parameterControl0x2342Sub1.Name = "parameterControl0x2342Sub1";
             this.parameterControl0x2342Sub1.ParameterId = "I2342:1";
@@ -654,7 +654,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // parameterControl0x2342Sub2
             // 
             this.parameterControl0x2342Sub2.AllowEdit = false;
-            this.parameterControl0x2342Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2342Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2342Sub2, "parameterControl0x2342Sub2");
             this.parameterControl0x2342Sub2.Name = "parameterControl0x2342Sub2";
             this.parameterControl0x2342Sub2.ParameterId = "I2342:2";
@@ -670,7 +670,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x24E5Sub1
             // 
-            this.parameterControl0x24E5Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x24E5Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x24E5Sub1, "parameterControl0x24E5Sub1");
             this.parameterControl0x24E5Sub1.Name = "parameterControl0x24E5Sub1";
             this.parameterControl0x24E5Sub1.ParameterId = "I24E5:1";
@@ -678,7 +678,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x2344Sub1
             // 
-            this.parameterControl0x2344Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2344Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2344Sub1, "parameterControl0x2344Sub1");
             this.parameterControl0x2344Sub1.Name = "parameterControl0x2344Sub1";
             this.parameterControl0x2344Sub1.ParameterId = "I2344:1";
@@ -696,7 +696,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x2859Sub1
             // 
-            this.parameterControl0x2859Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2859Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub1, "parameterControl0x2859Sub1");
             this.parameterControl0x2859Sub1.Name = "parameterControl0x2859Sub1";
             this.parameterControl0x2859Sub1.ParameterId = "I2859:1";
@@ -704,7 +704,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x2859Sub2
             // 
-            this.parameterControl0x2859Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2859Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub2, "parameterControl0x2859Sub2");
             this.parameterControl0x2859Sub2.Name = "parameterControl0x2859Sub2";
             this.parameterControl0x2859Sub2.ParameterId = "I2859:2";
@@ -712,7 +712,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x2859Sub3
             // 
-            this.parameterControl0x2859Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2859Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub3, "parameterControl0x2859Sub3");
             this.parameterControl0x2859Sub3.Name = "parameterControl0x2859Sub3";
             this.parameterControl0x2859Sub3.ParameterId = "I2859:3";
@@ -720,7 +720,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x2859Sub4
             // 
-            this.parameterControl0x2859Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2859Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub4, "parameterControl0x2859Sub4");
             this.parameterControl0x2859Sub4.Name = "parameterControl0x2859Sub4";
             this.parameterControl0x2859Sub4.ParameterId = "I2859:4";
@@ -728,7 +728,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x2859Sub5
             // 
-            this.parameterControl0x2859Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2859Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub5, "parameterControl0x2859Sub5");
             this.parameterControl0x2859Sub5.Name = "parameterControl0x2859Sub5";
             this.parameterControl0x2859Sub5.ParameterId = "I2859:5";
@@ -741,7 +741,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // 
             // parameterControl0x285ASub1
             // 
-            this.parameterControl0x285ASub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Icon2Text2x1NoTextWrap;
+            this.parameterControl0x285ASub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x285ASub1, "parameterControl0x285ASub1");
             this.parameterControl0x285ASub1.Name = "parameterControl0x285ASub1";
             this.parameterControl0x285ASub1.ParameterId = "I285A:1";
@@ -750,7 +750,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // parameterControl0x2348Sub1
             // 
             this.parameterControl0x2348Sub1.AllowEdit = false;
-            this.parameterControl0x2348Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2348Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2348Sub1, "parameterControl0x2348Sub1");
             this.parameterControl0x2348Sub1.Name = "parameterControl0x2348Sub1";
             this.parameterControl0x2348Sub1.ParameterId = "I2348:1";
@@ -759,7 +759,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // parameterControl0x2348Sub2
             // 
             this.parameterControl0x2348Sub2.AllowEdit = false;
-            this.parameterControl0x2348Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.GroupboxUnlimited;
+            this.parameterControl0x2348Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2348Sub2, "parameterControl0x2348Sub2");
             this.parameterControl0x2348Sub2.Name = "parameterControl0x2348Sub2";
             this.parameterControl0x2348Sub2.ParameterId = "I2348:2";
@@ -768,7 +768,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             // parameterControl0x2349Sub0
             // 
             this.parameterControl0x2349Sub0.AllowEdit = false;
-            this.parameterControl0x2349Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Icon2Text2x1NoTextWrap;
+            this.parameterControl0x2349Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2349Sub0, "parameterControl0x2349Sub0");
             this.parameterControl0x2349Sub0.Name = "parameterControl0x2349Sub0";
             this.parameterControl0x2349Sub0.ParameterId = "I2349:0";

@@ -48,7 +48,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.SysLog
             // 
             // parameterControl0x5914Sub1
             // 
-            this.parameterControl0x5914Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Bool;
+            this.parameterControl0x5914Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5914Sub1, "parameterControl0x5914Sub1");
             this.parameterControl0x5914Sub1.Name = "parameterControl0x5914Sub1";
             this.parameterControl0x5914Sub1.ParameterId = "I5914:1";
@@ -56,7 +56,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.SysLog
             // 
             // parameterControl0x5914Sub6
             // 
-            this.parameterControl0x5914Sub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.NonFunctionPath;
+            this.parameterControl0x5914Sub6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5914Sub6, "parameterControl0x5914Sub6");
             this.parameterControl0x5914Sub6.Name = "parameterControl0x5914Sub6";
             this.parameterControl0x5914Sub6.ParameterId = "I5914:6";
@@ -72,7 +72,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.SysLog
             // 
             // parameterControl0x5914Sub2
             // 
-            this.parameterControl0x5914Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Bool;
+            this.parameterControl0x5914Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5914Sub2, "parameterControl0x5914Sub2");
             this.parameterControl0x5914Sub2.Name = "parameterControl0x5914Sub2";
             this.parameterControl0x5914Sub2.ParameterId = "I5914:2";
@@ -80,7 +80,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.SysLog
             // 
             // parameterControl0x5914Sub4
             // 
-            this.parameterControl0x5914Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Bool;
+            this.parameterControl0x5914Sub4.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5914Sub4, "parameterControl0x5914Sub4");
             this.parameterControl0x5914Sub4.Name = "parameterControl0x5914Sub4";
             this.parameterControl0x5914Sub4.ParameterId = "I5914:4";
@@ -88,7 +88,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.SysLog
             // 
             // parameterControl0x5914Sub3
             // 
-            this.parameterControl0x5914Sub3.LanrovelLayout = (Lanrovel.Gui.ParameterToolbox.LayoutType)5;
+            this.parameterControl0x5914Sub3.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x5914Sub3, "parameterControl0x5914Sub3");
             this.parameterControl0x5914Sub3.Name = "parameterControl0x5914Sub3";
             this.parameterControl0x5914Sub3.ParameterId = "I5914:3";

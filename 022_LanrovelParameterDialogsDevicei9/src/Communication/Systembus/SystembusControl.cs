@@ -688,7 +688,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Systembus
             // 
             // parameterControl0x5021Sub10
             // 
-            this.parameterControl0x5021Sub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.Invisible;
+            this.parameterControl0x5021Sub10.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x5021Sub10, "parameterControl0x5021Sub10");
             this.parameterControl0x5021Sub10.Name = "parameterControl0x5021Sub10";
             this.parameterControl0x5021Sub10.ParameterId = "I5021:10";
@@ -707,7 +707,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Systembus
             // parameterControl0x2371Sub9
             // 
             this.parameterControl0x2371Sub9.AllowEdit = false;
-            this.parameterControl0x2371Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.Layout1;
+            this.parameterControl0x2371Sub9.LanrovelLayout = 1;
             this.parameterControl0x2371Sub9.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2371Sub9, "parameterControl0x2371Sub9");
             this.parameterControl0x2371Sub9.Name = "parameterControl0x2371Sub9";

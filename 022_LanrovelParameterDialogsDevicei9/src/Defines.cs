@@ -1,0 +1,312 @@
+namespace Lanrovel.ParameterDialogs.Devicei900
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.ParameterDialogs;
+    using Lanrovel.Model.Device;
+    using ControllerDefines = Lanrovel.Engineering.Device.ControllerPlatform.Gui.Defines;
+
+    /// <summary>
+    /// The page tree of an i900-family device's Settings tab (by page id, "PdId...") and the helpers of its pages.
+    /// </summary>
+    public class Defines
+    {
+        /// <summary>
+        /// The text of a name that neither the resources nor the descriptions give.
+        /// </summary>
+        private const string UnknownName = "???";
+
+        /// <summary>
+        /// The pages of the tree, one a line: id, id of the page above it (null for the root), display name (when
+        /// <see cref="Resource"/> has no entry of the id), type of the page, and the devices that have it (null:
+        /// all). Of several lines of one id, the first whose condition holds stands; a page whose parent the device
+        /// lacks is left out with it.
+        /// </summary>
+        private static readonly (string Id, string ParentId, string DisplayName, Type ControlType, Func<IDevice, bool> Condition)[] Pages =
+        {
+            ("PdIdOverview", null, "Overview", typeof(Overview.OverviewControl), null),
+        };
+
+        /// <summary>
+        /// Technology application ids (the values of 0x4000:0) and the ids of their pages.
+        /// </summary>
+        private static readonly Dictionary<int, string> TechnologyApplicationPages = new Dictionary<int, string>
+        {
+            { 1, "PdIdTechnologyApplicationCiAAdvanced" },
+            { 5, "PdIdTechnologyApplicationACDriveProfile" },
+            { 10, "PdIdTechnologyApplicationSpeedControl" },
+            { 20, "PdIdTechnologyApplicationTablePositioning" },
+            { 40, "PdIdTechnologyApplicationElectronicGearbox" },
+            { 41, "PdIdTechnologyApplicationSyncAndCorrection" },
+            { 50, "PdIdTechnologyApplicationWinderDancer" },
+            { 51, "PdIdTechnologyApplicationWinderTension" },
+        };
+
+        /// <summary>
+        /// Values of 0x4000:0 (the technology application).
+        /// </summary>
+        public enum Enum0x4000Sub0
+        {
+            /// <summary>AC drive profile: the frequency converter's internal operation modes.</summary>
+            MTFrequencyConvInternalOperationModes = 5,
+        }
+
+        /// <summary>
+        /// Values of 0x500A:20 (the kind of motion of the own axis).
+        /// </summary>
+        public enum Enum0x500ASub20
+        {
+            /// <summary>Translatory motion.</summary>
+            Translatory = 0,
+
+            /// <summary>Rotative motion.</summary>
+            Rotative = 1,
+
+            /// <summary>V/f (no feed constant).</summary>
+            VF = 2,
+        }
+
+        /// <summary>
+        /// Values of 0x500A:29 (where the motor is mounted).
+        /// </summary>
+        public enum Enum0x500ASub29
+        {
+            /// <summary>The feedback sits on the motor's side.</summary>
+            MotorOnMotorSite = 0,
+        }
+
+        /// <summary>
+        /// Values of 0x500A:30 (the range of the own axis).
+        /// </summary>
+        public enum Enum0x500ASub30
+        {
+            /// <summary>A limited range.</summary>
+            Limited = 0,
+
+            /// <summary>A modulo range.</summary>
+            Modulo = 1,
+        }
+
+        /// <summary>
+        /// Values of 0x500B:20 (the kind of motion of the load axis).
+        /// </summary>
+        public enum Enum0x500BSub20
+        {
+            /// <summary>Translatory motion.</summary>
+            Translatory = 0,
+
+            /// <summary>Rotative motion.</summary>
+            Rotative = 1,
+        }
+
+        /// <summary>
+        /// Values of 0x500B:30 (the range of the load axis).
+        /// </summary>
+        public enum Enum0x500BSub30
+        {
+            /// <summary>A limited range.</summary>
+            Limited = 0,
+
+            /// <summary>A modulo range.</summary>
+            Modulo = 1,
+        }
+
+        /// <summary>
+        /// Values of the feedback type (0x2C50:0, 0x2C52:4).
+        /// </summary>
+        public enum State0x2C52Sub4
+        {
+            /// <summary>No feedback.</summary>
+            NoFeedback = 0,
+
+            /// <summary>Incremental (TTL/HTL).</summary>
+            Incremental = 1,
+
+            /// <summary>Resolver.</summary>
+            Resolver = 2,
+
+            /// <summary>Sin/cos with more than 256 signal periods.</summary>
+            SinCosAbove256SpLpR = 3,
+
+            /// <summary>Sin/cos Hiperface.</summary>
+            SinCosHiperface = 4,
+
+            /// <summary>Incremental EnDat.</summary>
+            IncrementalEnDat = 5,
+
+            /// <summary>Absolute EnDat.</summary>
+            AbsoluteEnDat = 6,
+        }
+
+        /// <summary>
+        /// Returns the pages of the Settings tab of a device: the overview with the pages under it.
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <returns>The pages at the top of the tree.</returns>
+        public IEnumerable<IParameterDialogDescription> SettingsOverview(IDevice device)
+        {
+            return Children(device, null);
+        }
+
+        /// <summary>
+        /// Returns the ids of the main pages of a device (the overview and the pages right under it), the pages that
+        /// a page's navigation header offers.
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <returns>The page ids.</returns>
+        public IEnumerable<string> GetMainDialogs(IDevice device)
+        {
+            return Children(device, null).SelectMany(root => new[] { root.Id }.Concat(root.SubElements.Select(page => page.Id))).ToList();
+        }
+
+        /// <summary>
+        /// Returns the display name of a page: the resource of its id, else the name of its line in the tree, else
+        /// "???".
+        /// </summary>
+        /// <param name="pdId">The id of the page.</param>
+        /// <returns>The display name.</returns>
+        public static string GetDisplayName(string pdId)
+        {
+            if (pdId == null)
+            {
+                return UnknownName;
+            }
+
+            return Resource.ResourceManager.GetString(pdId, Resource.Culture)
+                ?? Pages.Where(page => page.Id == pdId).Select(page => page.DisplayName).FirstOrDefault()
+                ?? UnknownName;
+        }
+
+        /// <summary>
+        /// Returns the part of a page's display name after its colon, or the whole name when it has none.
+        /// </summary>
+        /// <param name="pdId">The id of the page.</param>
+        /// <returns>The name after the colon.</returns>
+        public static string GetDisplayNameAfterColon(string pdId)
+        {
+            string displayName = GetDisplayName(pdId);
+            int position = displayName.IndexOf(':');
+            return position < 0 ? displayName : displayName.Substring(position + 1).Trim();
+        }
+
+        /// <summary>
+        /// Returns the id of the page of the device's technology application (0x4000:0), or null when the device
+        /// runs none with pages of its own (CiA 402) or its value can't be read.
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <returns>The page id.</returns>
+        public static string GetFirstTechnologyApplication(IDevice device)
+        {
+            var parameterManager = SystemManager.GetService<IParameterManager>();
+            IParameter parameter = parameterManager?.GetParameter(device, new IndexId(0x4000, 0));
+            if (parameter == null)
+            {
+                return null;
+            }
+
+            IParameterResult result = parameterManager.Read(parameter);
+            if (result == null || result.HasError || result.ParameterValue?.Value == null)
+            {
+                return null;
+            }
+
+            TechnologyApplicationPages.TryGetValue(Convert.ToInt32(result.ParameterValue.Value), out string pdId);
+            return pdId;
+        }
+
+        /// <summary>
+        /// Returns whether a device has a parameter (see the controller platform's <c>Defines.ExistsParameter</c>).
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <param name="parameterId">The id of the parameter.</param>
+        /// <returns>true if the device has the parameter.</returns>
+        public static bool ExistsParameter(IDevice device, ParameterId parameterId)
+        {
+            return ControllerDefines.ExistsParameter(device, parameterId);
+        }
+
+        /// <summary>
+        /// Returns the text that a parameter's value list gives a value, or "???".
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <param name="parameterId">The id of the parameter.</param>
+        /// <param name="value">The device value.</param>
+        /// <returns>The text of the value.</returns>
+        public static string GetParameterValueName(IDevice device, ParameterId parameterId, int value)
+        {
+            return ControllerDefines.GetParameterValueName(device, parameterId, value);
+        }
+
+        /// <summary>
+        /// Returns the part of a parameter's display name before its colon, or "???".
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <param name="parameterId">The id of the parameter.</param>
+        /// <returns>The name before the colon.</returns>
+        public static string GetParameterDisplayNameInFrontOfColon(IDevice device, ParameterId parameterId)
+        {
+            return ControllerDefines.GetParameterDisplayNameInFrontOfColon(device, parameterId);
+        }
+
+        /// <summary>
+        /// Returns the part of a parameter's display name after its colon, trimmed, or "???" when the name has no
+        /// colon (or one in first place) or the device has no such parameter.
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <param name="parameterId">The id of the parameter.</param>
+        /// <returns>The name after the colon.</returns>
+        public static string GetParameterDisplayNameAfterColon(IDevice device, ParameterId parameterId)
+        {
+            string displayName = GetParameter(device, parameterId)?.DisplayName;
+            int position = displayName?.IndexOf(':') ?? -1;
+            return position > 0 ? displayName.Substring(position + 1).Trim() : UnknownName;
+        }
+
+        /// <summary>
+        /// Returns the text of a bit of a parameter's bit field, or "???".
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <param name="parameterId">The id of the parameter.</param>
+        /// <param name="bitIndex">The index of the bit.</param>
+        /// <returns>The text of the bit.</returns>
+        public static string GetParameterBitValueName(IDevice device, ParameterId parameterId, int bitIndex)
+        {
+            return GetParameter(device, parameterId)?.Option is IBitField bitField ? bitField.GetBitText(bitIndex) : UnknownName;
+        }
+
+        /// <summary>
+        /// Returns the unit of a parameter, or "???" when the device has no such parameter.
+        /// </summary>
+        /// <param name="device">The device.</param>
+        /// <param name="parameterId">The id of the parameter.</param>
+        /// <returns>The unit.</returns>
+        public static string GetParameterUnit(IDevice device, ParameterId parameterId)
+        {
+            return GetParameter(device, parameterId)?.Unit ?? UnknownName;
+        }
+
+        private static IParameter GetParameter(IDevice device, ParameterId parameterId)
+        {
+            return parameterId == null ? null : SystemManager.GetService<IParameterManager>()?.GetParameter(device, parameterId);
+        }
+
+        private static List<IParameterDialogDescription> Children(IDevice device, string parentId)
+        {
+            var children = new List<IParameterDialogDescription>();
+            var ids = new HashSet<string>();
+            foreach (var page in Pages.Where(page => page.ParentId == parentId && (page.Condition == null || page.Condition(device))))
+            {
+                if (ids.Add(page.Id))
+                {
+                    children.Add(new ParameterDialogDescription(page.Id, GetDisplayName(page.Id), page.ControlType, Children(device, page.Id), true));
+                }
+            }
+
+            return children;
+        }
+    }
+}
