@@ -198,14 +198,12 @@ namespace Lanrovel.AddIn.DeviceI900
                     return this.CreateLogbookControl(device);
                 }
 
-                // The Settings tab holds part 022's page tree (ParameterDialogs.Devicei900.Defines), which is not in
-                // the build yet.
-                //if (controlDescription == this.settingsControlDescription)
-                //{
-                //    ParameterDialogContainer cont = new ParameterDialogContainer();
-                //    cont.Initialize(device, controlDescription, new ParameterDialogs.Devicei900.Defines().SettingsOverview(device));
-                //    return cont;
-                //}
+                if (controlDescription == this.settingsControlDescription)
+                {
+                    ParameterDialogContainer cont = new ParameterDialogContainer();
+                    cont.Initialize(device, controlDescription, new ParameterDialogs.Devicei900.Defines().SettingsOverview(device));
+                    return cont;
+                }
 
                 // The safety control needs both an extended-safety context and the cached safety
                 // description.
