@@ -29,6 +29,23 @@ namespace Lanrovel.ParameterDialogs.Devicei900
         private static readonly (string Id, string ParentId, string DisplayName, Type ControlType, Func<IDevice, bool> Condition)[] Pages =
         {
             ("PdIdOverview", null, "Overview", typeof(Overview.OverviewControl), null),
+            ("PdIdBasicSetup", "PdIdOverview", "Basic setting", typeof(Basic.BasicControl), null),
+            ("PdIdEquipment", "PdIdBasicSetup", "Equipment", typeof(Basic.Equipment.EquipmentControl), null),
+            ("PdIdPowerSupply", "PdIdBasicSetup", "Power supply", typeof(Basic.PowerSupply.PowerSupplyControl), null),
+            ("PdIdKinematics", "PdIdBasicSetup", "Kinematics", typeof(Basic.KinematicsCiA402.KinematicsControl), device => TechnologyApplication(device) == 0),
+            ("PdIdKinematics", "PdIdBasicSetup", "Kinematics", typeof(Basic.KinematicsCiAAdvanced.KinematicsControl), device => TechnologyApplication(device) == 1),
+            ("PdIdKinematics", "PdIdBasicSetup", "Kinematics", typeof(Basic.Kinematics.KinematicsControl), null),
+            ("PdIdControlSettingsControl", "PdIdBasicSetup", "Control settings", typeof(Basic.ControlSettings.ControlSettingsControl), null),
+            ("PdIdManualOpenLoop", "PdIdBasicSetup", "Manual test mode", typeof(Basic.ManualOpenLoop.ManualOpenLoopControl), null),
+            ("PdIdCommunication", "PdIdOverview", "Communication", typeof(Communication.CommunicationControl), null),
+            ("PdIdFieldbus", "PdIdCommunication", "Fieldbus", typeof(Communication.Fieldbus.FieldbusControl), null),
+            ("PdIdProfinet", "PdIdCommunication", "PROFINET", typeof(Communication.Profinet.ProfinetControl), null),
+            ("PdIdEtherCat", "PdIdCommunication", "EtherCAT", typeof(Communication.EtherCat.EtherCatControl), null),
+            ("PdIdEtherNetIP", "PdIdCommunication", "EtherNet/IP", typeof(Communication.EtherNetIP.EtherNetIpControl), null),
+            ("PdIdProfibus", "PdIdCommunication", "PROFIBUS", typeof(Communication.Profibus.ProfibusControl), null),
+            ("PdIdOnboardEtherCAT", "PdIdCommunication", "Onboard EtherCAT", typeof(Communication.OnboardEtherCAT.MasterValuesControl), null),
+            ("PdIdOpcUaServer", "PdIdCommunication", "OPC UA server", typeof(Communication.OpcUa.OpcUaServerControl), null),
+            ("PdIdSystemLoggingProtocol", "PdIdCommunication", "System logging protocol", typeof(Communication.SysLog.SystemLoggingProtocol), null),
         };
 
         /// <summary>
@@ -201,20 +218,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900
         /// <returns>The page id.</returns>
         public static string GetFirstTechnologyApplication(IDevice device)
         {
-            var parameterManager = SystemManager.GetService<IParameterManager>();
-            IParameter parameter = parameterManager?.GetParameter(device, new IndexId(0x4000, 0));
-            if (parameter == null)
+            int? technologyApplication = TechnologyApplication(device);
+            if (technologyApplication == null)
             {
                 return null;
             }
 
-            IParameterResult result = parameterManager.Read(parameter);
-            if (result == null || result.HasError || result.ParameterValue?.Value == null)
-            {
-                return null;
-            }
-
-            TechnologyApplicationPages.TryGetValue(Convert.ToInt32(result.ParameterValue.Value), out string pdId);
+            TechnologyApplicationPages.TryGetValue(technologyApplication.Value, out string pdId);
             return pdId;
         }
 
@@ -287,6 +297,22 @@ namespace Lanrovel.ParameterDialogs.Devicei900
         public static string GetParameterUnit(IDevice device, ParameterId parameterId)
         {
             return GetParameter(device, parameterId)?.Unit ?? UnknownName;
+        }
+
+        /// <summary>
+        /// Returns the device's technology application (the value of 0x4000:0), or null when it can't be read.
+        /// </summary>
+        private static int? TechnologyApplication(IDevice device)
+        {
+            var parameterManager = SystemManager.GetService<IParameterManager>();
+            IParameter parameter = parameterManager?.GetParameter(device, new IndexId(0x4000, 0));
+            IParameterResult result = parameter == null ? null : parameterManager.Read(parameter);
+            if (result == null || result.HasError || result.ParameterValue?.Value == null)
+            {
+                return null;
+            }
+
+            return Convert.ToInt32(result.ParameterValue.Value);
         }
 
         private static IParameter GetParameter(IDevice device, ParameterId parameterId)

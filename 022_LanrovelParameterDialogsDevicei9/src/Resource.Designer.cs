@@ -5330,12 +5330,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic cross cutter.
         /// </summary>
-        public static System.Drawing.Bitmap ic_cross_cutter {
+        public static string ic_cross_cutter {
             get {
-                object obj = ResourceManager.GetObject("ic_cross_cutter", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_cross_cutter", resourceCulture);
             }
         }
 
@@ -5470,12 +5469,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta ac drive profile.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_ac_drive_profile {
+        public static string ic_ta_ac_drive_profile {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_ac_drive_profile", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_ac_drive_profile", resourceCulture);
             }
         }
 
@@ -5500,12 +5498,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta cia 402.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_cia402 {
+        public static string ic_ta_cia402 {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_cia402", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_cia402", resourceCulture);
             }
         }
 
@@ -5520,12 +5517,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta cia 402 advanced.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_cia402_advanced {
+        public static string ic_ta_cia402_advanced {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_cia402_advanced", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_cia402_advanced", resourceCulture);
             }
         }
 
@@ -5540,12 +5536,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta electronic gear.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_electronic_gear {
+        public static string ic_ta_electronic_gear {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_electronic_gear", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_electronic_gear", resourceCulture);
             }
         }
 
@@ -5570,12 +5565,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta speed control.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_speed_control {
+        public static string ic_ta_speed_control {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_speed_control", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_speed_control", resourceCulture);
             }
         }
 
@@ -5590,12 +5584,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta syncronisation.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_syncronisation {
+        public static string ic_ta_syncronisation {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_syncronisation", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_syncronisation", resourceCulture);
             }
         }
 
@@ -5610,12 +5603,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta table positioning.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_table_positioning {
+        public static string ic_ta_table_positioning {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_table_positioning", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_table_positioning", resourceCulture);
             }
         }
 
@@ -5630,22 +5622,20 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta unknown.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_unknown {
+        public static string ic_ta_unknown {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_unknown", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_unknown", resourceCulture);
             }
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta user.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_user {
+        public static string ic_ta_user {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_user", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_user", resourceCulture);
             }
         }
 
@@ -5670,22 +5660,20 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta winder speed controlled.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_winder_speed_controlled {
+        public static string ic_ta_winder_speed_controlled {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_winder_speed_controlled", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_winder_speed_controlled", resourceCulture);
             }
         }
 
         /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        ///   Looks up a localized string similar to Ic ta winder torque controlled.
         /// </summary>
-        public static System.Drawing.Bitmap ic_ta_winder_torque_controlled {
+        public static string ic_ta_winder_torque_controlled {
             get {
-                object obj = ResourceManager.GetObject("ic_ta_winder_torque_controlled", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("ic_ta_winder_torque_controlled", resourceCulture);
             }
         }
 

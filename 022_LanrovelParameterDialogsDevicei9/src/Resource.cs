@@ -137,5 +137,104 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+    
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Kinematic_1_100x350 {
+            get {
+                object obj = ResourceManager.GetObject("Kinematic_1_100x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_x5_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_x5_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_x105_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_x105_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_x100_x101_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_x100_x101_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_x5_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_x5_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Power Supply T 26.
+        /// </summary>
+        public static string PowerSupplyT26 {
+            get {
+                return ResourceManager.GetString("PowerSupplyT26", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Power Supply T 27.
+        /// </summary>
+        public static string PowerSupplyT27 {
+            get {
+                return ResourceManager.GetString("PowerSupplyT27", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Front View.
+        /// </summary>
+        public static string FrontView {
+            get {
+                return ResourceManager.GetString("FrontView", resourceCulture);
+            }
+        }
+    
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ethercat_logo_150x752 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ethercat_logo_150x752", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_safety_over_ethercat_logo_150x75 {
+            get {
+                object obj = ResourceManager.GetObject("ic_safety_over_ethercat_logo_150x75", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

@@ -23,5 +23,11 @@ namespace Lanrovel.Engineering.ApplicationLogic.Contracts.Services
         /// Returns whether the two devices are of the same device type, so that one's data suits the other.
         /// </summary>
         bool AreDevicesCompatible (Lanrovel.Model.Device.IDevice device1, Lanrovel.Model.Device.IDevice device2);
+
+        /// <summary>
+        /// Adds the device at a connection to the online folder: identifies it by the name it reports, creates and
+        /// connects it; returns null when it is not identified or its connection fails.
+        /// </summary>
+        Lanrovel.Model.Device.IDevice AddDevice (Lanrovel.Engineering.Communication.Contracts.Model.IConnection connection);
     }
 }

@@ -4,7 +4,10 @@ namespace Lanrovel.Engineering.ApplicationLogic
     using System.Linq;
     using Lanrovel.Engineering.ApplicationController.Contracts.Services;
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
+    using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Gui.DeviceInsertionControls.Online;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Model.Device;
     using Lanrovel.Model.ProjectManager;
@@ -33,5 +36,23 @@ namespace Lanrovel.Engineering.ApplicationLogic
 
         /// <inheritdoc/>
         public bool AreDevicesCompatible (IDevice device1, IDevice device2) => device1.DeviceType == device2.DeviceType;
+
+        /// <inheritdoc/>
+        public IDevice AddDevice (IConnection connection)
+        {
+            var description = SearchOnlineDevicesControl.FindDescription(SearchOnlineDevicesControl.ReadDeviceName(connection));
+            if (description == null)
+            {
+                return null;
+            }
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (SystemManager.GetService<IConnectionManager>().Connect(device, connection).HasError)
+            {
+                return null;
+            }
+            var projectManager = SystemManager.GetService<IProjectManager>();
+            projectManager.AddProjectElement(device, projectManager.OnlineFolder);
+            return device;
+        }
     }
 }

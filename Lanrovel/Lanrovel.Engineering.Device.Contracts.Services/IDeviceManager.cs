@@ -18,5 +18,10 @@ namespace Lanrovel.Engineering.Device.Contracts.Services
         /// Returns the name of the device.
         /// </summary>
         string GetDeviceName (IDevice device);
+
+        /// <summary>
+        /// Deletes a device: removes it from the project.
+        /// </summary>
+        void DeleteDevice (IDevice device);
     }
 }

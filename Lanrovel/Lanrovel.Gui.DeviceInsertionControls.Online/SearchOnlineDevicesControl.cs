@@ -128,7 +128,7 @@ namespace Lanrovel.Gui.DeviceInsertionControls.Online
             this.InsertionFinished?.Invoke(this, new InsertionFinishedEventArgs(hasError));
         }
 
-        private static string ReadDeviceName (IConnection connection)
+        internal static string ReadDeviceName (IConnection connection)
         {
             var communication = SystemManager.GetService<ICommunication>();
             var wasOpen = connection.IsOpen;
@@ -163,7 +163,7 @@ namespace Lanrovel.Gui.DeviceInsertionControls.Online
         /// <summary>
         /// Returns the description whose product name is the reported name or begins with it, or null.
         /// </summary>
-        private static IDeviceDescription FindDescription (string reportedName)
+        internal static IDeviceDescription FindDescription (string reportedName)
         {
             if (string.IsNullOrEmpty(reportedName))
             {

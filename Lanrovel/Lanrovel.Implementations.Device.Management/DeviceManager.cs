@@ -3,6 +3,7 @@ namespace Lanrovel.Implementations.Device.Management
     using System;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Model.Device;
 
     /// <summary>
@@ -29,6 +30,16 @@ namespace Lanrovel.Implementations.Device.Management
                 throw new ArgumentNullException(nameof(device));
             }
             return device.Name;
+        }
+
+        /// <inheritdoc />
+        public void DeleteDevice (IDevice device)
+        {
+            if (device == null)
+            {
+                throw new ArgumentNullException(nameof(device));
+            }
+            SystemManager.GetService<IProjectManager>().RemoveProjectElements(new[] { device });
         }
     }
 }

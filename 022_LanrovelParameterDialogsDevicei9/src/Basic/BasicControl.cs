@@ -1,6 +1,7 @@
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.ApplicationController.Contracts.Services;
 using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
+using Lanrovel.Engineering.Communication.Contracts.Model;
 using Lanrovel.Engineering.Communication.Contracts.Services;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -92,7 +93,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
             connectionState = ConnectionManager.GetConnectionState(device);
             // This is only the initial state; RefreshControls recomputes Enabled on connection and
             // write-protection changes.
-            if (connectionState != Engineering.ConnectionManager.Contracts.Model.ConnectionState.Connected)
+            if (connectionState != Engineering.ConnectionManager.Contracts.Model.ConnectionState.Online)
                 buttonApplicationChange.Enabled = false;
 
 
@@ -272,7 +273,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
 
             // The button is enabled only when all three hold: every parameter is changeable,
             // ForceDeviceAppProgram is not set, and the device is connected.
-            bool enableControls = (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked) && !isSwitchForceDeviceAppProgramSet && (connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Connected);
+            bool enableControls = (ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked) && !isSwitchForceDeviceAppProgramSet && (connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Online);
 
             buttonApplicationChange.Enabled = enableControls;
         }
@@ -633,7 +634,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
         private void BasicControl_MouseMove(object sender, MouseEventArgs e)
         {
             System.Windows.Forms.Control control = GetChildAtPoint(e.Location);
-            if (control != null && control == buttonApplicationChange && connectionState != Engineering.ConnectionManager.Contracts.Model.ConnectionState.Connected)
+            if (control != null && control == buttonApplicationChange && connectionState != Engineering.ConnectionManager.Contracts.Model.ConnectionState.Online)
             {
                 // tooltipShown stops the hint from being re-shown on every mouse move over the
                 // button.

@@ -5,11 +5,9 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Lanrovel.Gui.ParameterDialogs;
-using Lanrovel.Gui.ParameterToolbox.Components;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Configuration.Contracts.Services;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Engineering.ComponentModel;
 using Lanrovel.Gui.Common;
 using Lanrovel.Engineering.Gui.Common;
 using Lanrovel.Gui.GraphicsToolbox;
@@ -17,8 +15,6 @@ using Lanrovel.Common.Resources;
 using Lanrovel.ParameterDialogs.Devicei900.Common;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui.Navigation;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui;
-using Lanrovel.ParameterDialogs.Devicei900.Common.Helper;
-using Lanrovel.Gui.ParameterToolbox.Grid;
 
 #endregion
 

@@ -643,8 +643,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             this.linkLabelOverview.Tag = "PdIdOverview";
             this.linkLabelOverview.Enabled = false;
 
-            this.linkLabelDevice.Text = Defines.GetDisplayName("PdIdBasic");
-            this.linkLabelDevice.Tag = "PdIdBasic";
+            this.linkLabelDevice.Text = Defines.GetDisplayName("PdIdBasicSetup");
+            this.linkLabelDevice.Tag = "PdIdBasicSetup";
 
             this.linkLabelCommunication.Text = Defines.GetDisplayName("PdIdCommunication");
             this.linkLabelCommunication.Tag = "PdIdCommunication";

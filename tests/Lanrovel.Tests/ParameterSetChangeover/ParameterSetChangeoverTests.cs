@@ -311,6 +311,8 @@ namespace Lanrovel.Tests.ParameterSetChangeover
             public void RemoveProjectElements (IEnumerable<IProjectElement> projectElements) => throw new NotSupportedException();
 
             public bool AreDevicesCompatible (IDevice device1, IDevice device2) => throw new NotSupportedException();
+
+            public IDevice AddDevice (Lanrovel.Engineering.Communication.Contracts.Model.IConnection connection) => throw new NotSupportedException();
         }
     }
 }

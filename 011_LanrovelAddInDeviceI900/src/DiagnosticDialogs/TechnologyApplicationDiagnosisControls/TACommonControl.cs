@@ -104,15 +104,15 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
 
             SetCommunicationImage();
 
-            ConnectionResult connectionResult0x2DA4 = connectionHelper.GetConnection(DigitalIn.DigitalIn1);
+            ConnectionResult connectionResult0x2DA4 = connectionHelper.GetConnection(DigitalIn.DI1);
             parameterDialogLabelDI1.Text = connectionResult0x2DA4.Text;
-            ConnectionResult connectionResult0x2DA5 = connectionHelper.GetConnection(DigitalIn.DigitalIn2);
+            ConnectionResult connectionResult0x2DA5 = connectionHelper.GetConnection(DigitalIn.DI2);
             parameterDialogLabelDI2.Text = connectionResult0x2DA5.Text;
-            ConnectionResult connectionResult0x2DA6 = connectionHelper.GetConnection(DigitalIn.DigitalIn3);
+            ConnectionResult connectionResult0x2DA6 = connectionHelper.GetConnection(DigitalIn.DI3);
             parameterDialogLabelDI3.Text = connectionResult0x2DA6.Text;
-            ConnectionResult connectionResult0x2DA7 = connectionHelper.GetConnection(DigitalIn.DigitalIn4);
+            ConnectionResult connectionResult0x2DA7 = connectionHelper.GetConnection(DigitalIn.DI4);
             parameterDialogLabelDI4.Text = connectionResult0x2DA7.Text;
-            ConnectionResult connectionResult0x2DAC = connectionHelper.GetConnection(AnalogIn.AnalogIn1);
+            ConnectionResult connectionResult0x2DAC = connectionHelper.GetConnection(AnalogIn.AIN1);
             parameterDialogLabelAI1.Text = connectionResult0x2DAC.Text;
 
         }

@@ -82,9 +82,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings
             this.parameterControlXSub92.ParameterId = $"I{this.parameterIndex:X}:92";
             this.parameterControl2XSub92.ParameterId = $"I{this.parameterIndex:X}:92";
             this.parameterControlXSub93.ParameterId = $"I{this.parameterIndex:X}:93";
-
-
-            this.Device = device;
             // tracing must be assigned before the reads below, because their catch blocks and
             // CalculateJMotor report through it.
             this.tracing = Engineering.SystemManager.GetTracing(this);

@@ -166,7 +166,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Equipment
             // 
             // pictureBoxWarningCredit
             // 
-            this.pictureBoxWarningCredit.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.Equipment.Resource.message_warning_40x40;
+            this.pictureBoxWarningCredit.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.message_warning_40x40;
             resources.ApplyResources(this.pictureBoxWarningCredit, "pictureBoxWarningCredit");
             this.pictureBoxWarningCredit.Name = "pictureBoxWarningCredit";
             this.pictureBoxWarningCredit.TabStop = false;

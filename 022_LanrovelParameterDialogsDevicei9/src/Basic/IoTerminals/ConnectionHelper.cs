@@ -1,6 +1,6 @@
+using Lanrovel.Engineering;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
-using Lanrovel.Engineering.SystemManagement;
 using Lanrovel.Model.Device;
 using System;
 using System.Collections.Generic;
@@ -239,55 +239,55 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.IoTerminals
             var validDigitalInputTouchProbe = new List<DigitalInTouchProbe>();
             switch (digitalIn)
             {
-                case DigitalIn.DigIn1:
+                case DigitalIn.DI1:
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn1PosEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn1NegEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn1AnyEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn1ZeroPulse);
                     break;
-                case DigitalIn.DigIn2:
+                case DigitalIn.DI2:
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn2PosEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn2NegEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn2AnyEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn2ZeroPulse);
                     break;
-                case DigitalIn.DigIn3:
+                case DigitalIn.DI3:
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn3PosEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn3NegEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn3AnyEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn3ZeroPulse);
                     break;
-                case DigitalIn.DigIn4:
+                case DigitalIn.DI4:
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn4PosEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn4NegEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn4AnyEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn4ZeroPulse);
                     break;
-                case DigitalIn.DigIn5:
+                case DigitalIn.DI5:
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn5PosEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn5NegEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn5AnyEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn5ZeroPulse);
                     break;
-                case DigitalIn.DigIn6:
+                case DigitalIn.DI6:
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn6PosEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn6NegEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn6AnyEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn6ZeroPulse);
                     break;
-                case DigitalIn.DigIn7:
+                case DigitalIn.DI7:
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn7PosEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn7NegEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn7AnyEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn7ZeroPulse);
                     break;
-                case DigitalIn.DigIn8:
+                case DigitalIn.DI8:
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn8PosEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn8NegEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn8AnyEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn8ZeroPulse);
                     break;
-                case DigitalIn.DigIn9:
+                case DigitalIn.DI9:
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn9PosEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn9NegEdge);
                     validDigitalInputTouchProbe.Add(DigitalInTouchProbe.DigIn9AnyEdge);

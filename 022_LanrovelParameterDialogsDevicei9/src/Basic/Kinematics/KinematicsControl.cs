@@ -226,7 +226,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
         {
             switch (this.connectionState)
             {
-                case ConnectionState.ReadError:
+                case ConnectionState.Error:
                     textBox.BackColor = Colors.ReadError;
                     break;
 

@@ -83,7 +83,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiA402
             // Online, every kinematics control starts locked, and only the checkbox unlocks them.
             // This list must match the one in checkBox1_CheckStateChanged. Offline, the checkbox
             // is hidden and AllowEdit stays as the designer set it.
-            if (connectionState == ConnectionState.Device)
+            if (connectionState == ConnectionState.Online)
             {
                 checkBox1.Visible = true;
                 parameterControl0x2924Sub1.AllowEdit = false;
@@ -149,13 +149,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiA402
         {
             switch (connectionState)
             {
-                case ConnectionState.ReadError:
+                case ConnectionState.Error:
                     textBox.BackColor = Colors.ReadError;
                     break;
                 case ConnectionState.Offline:
                     textBox.BackColor = Colors.OfflineReadOnlyValue;
                     break;
-                case ConnectionState.Device:
+                case ConnectionState.Online:
                     textBox.BackColor = Colors.DeviceReadOnlyValue;
                     break;
             }

@@ -270,8 +270,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
 
             // && binds tighter than ||. The offline 2C52:12 field is hidden when connected, or
             // when disconnected with a verified 2C52:12 value.
-            if (connectionState == ConnectionState.Connected ||
-                connectionState == ConnectionState.Disconnected && readParameterValue2C52Sub12 != null &&
+            if (connectionState == ConnectionState.Online ||
+                connectionState == ConnectionState.Offline && readParameterValue2C52Sub12 != null &&
                 readParameterValue2C52Sub12.IsVerified)
             {
                 panelOffline2C52Sub12Value.Visible = false;
@@ -279,7 +279,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
 
             // While connected, the 2924 controls stay locked until checkBox1 is checked. Offline,
             // the checkbox is hidden and the controls keep their designer settings.
-            if (connectionState == ConnectionState.Connected)
+            if (connectionState == ConnectionState.Online)
             {
                 checkBox1.Visible = true;
 
@@ -386,7 +386,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
 
             // Values from the parameter manager get the device colour. Any other source clears the
             // field before Calculation refills it.
-            if (e.ParameterResult.DataSource == ParameterValueDataSource.ParameterManager)
+            if (e.ParameterResult.DataSource == ParameterValueDataSource.Device)
             {
                 textBoxTransmission.BackColor = Colors.DeviceReadOnlyValue;
             }
@@ -419,7 +419,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
                 return;
             }
 
-            if (e.ParameterResult.DataSource == ParameterValueDataSource.ParameterManager)
+            if (e.ParameterResult.DataSource == ParameterValueDataSource.Device)
             {
                 textBoxTransmission.BackColor = Colors.DeviceReadOnlyValue;
             }
@@ -1270,13 +1270,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
         {
             switch (connectionState)
             {
-                case ConnectionState.ConnectionError:
+                case ConnectionState.Error:
                     textBox.BackColor = Colors.ReadError;
                     break;
-                case ConnectionState.Disconnected:
+                case ConnectionState.Offline:
                     textBox.BackColor = Colors.OfflineReadOnlyValue;
                     break;
-                case ConnectionState.Connected:
+                case ConnectionState.Online:
                     textBox.BackColor = Colors.DeviceReadOnlyValue;
                     break;
                 default:

@@ -391,7 +391,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.Kinematic_2_50x70;
+            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Kinematic_2_50x70;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
@@ -428,7 +428,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // buttonValueTransfer
             // 
-            this.buttonValueTransfer.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.right_32x32;
+            this.buttonValueTransfer.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.right_32x32;
             resources.ApplyResources(this.buttonValueTransfer, "buttonValueTransfer");
             this.buttonValueTransfer.Name = "buttonValueTransfer";
             this.buttonValueTransfer.UseVisualStyleBackColor = true;
@@ -490,7 +490,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.message_warning_40x40;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.message_warning_40x40;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -513,7 +513,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBox12
             // 
-            this.pictureBox12.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.Kinematic_2_50x70;
+            this.pictureBox12.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Kinematic_2_50x70;
             resources.ApplyResources(this.pictureBox12, "pictureBox12");
             this.pictureBox12.Name = "pictureBox12";
             this.pictureBox12.TabStop = false;
@@ -542,7 +542,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBox3
             // 
-            this.pictureBox3.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.Kinematic_2_50x70;
+            this.pictureBox3.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Kinematic_2_50x70;
             resources.ApplyResources(this.pictureBox3, "pictureBox3");
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.TabStop = false;
@@ -655,7 +655,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBox4
             // 
-            this.pictureBox4.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.Kinematic_1_100x350;
+            this.pictureBox4.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Kinematic_1_100x350;
             resources.ApplyResources(this.pictureBox4, "pictureBox4");
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.TabStop = false;
@@ -816,7 +816,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBox5
             // 
-            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.message_warning_40x40;
+            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.message_warning_40x40;
             resources.ApplyResources(this.pictureBox5, "pictureBox5");
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.TabStop = false;
@@ -836,7 +836,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBoxInfo2
             // 
-            this.pictureBoxInfo2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.ic_info_16x16;
+            this.pictureBoxInfo2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.ic_info_16x16;
             resources.ApplyResources(this.pictureBoxInfo2, "pictureBoxInfo2");
             this.pictureBoxInfo2.Name = "pictureBoxInfo2";
             this.pictureBoxInfo2.TabStop = false;
@@ -855,7 +855,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBoxInfo1
             // 
-            this.pictureBoxInfo1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.ic_info_16x16;
+            this.pictureBoxInfo1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.ic_info_16x16;
             resources.ApplyResources(this.pictureBoxInfo1, "pictureBoxInfo1");
             this.pictureBoxInfo1.Name = "pictureBoxInfo1";
             this.pictureBoxInfo1.TabStop = false;
@@ -875,14 +875,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBoxReference_2
             // 
-            this.pictureBoxReference_2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.reference_2_16x16;
+            this.pictureBoxReference_2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_2_16x16;
             resources.ApplyResources(this.pictureBoxReference_2, "pictureBoxReference_2");
             this.pictureBoxReference_2.Name = "pictureBoxReference_2";
             this.pictureBoxReference_2.TabStop = false;
             // 
             // pictureBoxReferece_1
             // 
-            this.pictureBoxReferece_1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.reference_1_16x16;
+            this.pictureBoxReferece_1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBoxReferece_1, "pictureBoxReferece_1");
             this.pictureBoxReferece_1.Name = "pictureBoxReferece_1";
             this.pictureBoxReferece_1.TabStop = false;
@@ -936,7 +936,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBox10
             // 
-            this.pictureBox10.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.Kinematic_formula_2_75x100;
+            this.pictureBox10.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Kinematic_formula_2_75x100;
             resources.ApplyResources(this.pictureBox10, "pictureBox10");
             this.pictureBox10.Name = "pictureBox10";
             this.pictureBox10.TabStop = false;
@@ -1116,7 +1116,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             // 
             // pictureBox6
             // 
-            this.pictureBox6.Image = global::Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.Resource.Background_feedback_A_1000x375;
+            this.pictureBox6.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Background_feedback_A_1000x375;
             resources.ApplyResources(this.pictureBox6, "pictureBox6");
             this.pictureBox6.Name = "pictureBox6";
             this.pictureBox6.TabStop = false;

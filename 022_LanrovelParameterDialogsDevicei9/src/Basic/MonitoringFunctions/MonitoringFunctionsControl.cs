@@ -3,13 +3,10 @@
 using System.Diagnostics.CodeAnalysis;
 
 using Lanrovel.Engineering;
-using Lanrovel.Engineering.Localization.Translations;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
-using Lanrovel.Engineering.Base;
 using Lanrovel.Gui.ParameterToolbox;
 using System;
-using Component = Lanrovel.Engineering.ComponentModel.Component;
 #endregion
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MonitoringFunctions

@@ -4,21 +4,14 @@ using System.Windows.Forms;
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.ApplicationController.Contracts.Services;
 using Lanrovel.Engineering.Device.Contracts.Services;
-using Lanrovel.Engineering.Device.DataModelSetNodeNames;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.ProjectManager.Contracts.Services;
-using Lanrovel.Engineering.SystemLog;
-using Lanrovel.Gui.EditControls.SliderControl;
 using Lanrovel.Gui.ParameterDialogs;
-using Lanrovel.Gui.ParameterDialogs.ParameterValueComponents;
-using Lanrovel.Model.Device.ParameterPath;
 using Microsoft.Practices.Unity;
-using Common.Resources;
-using Lanrovel.Engineering.DeviceI750.Strategies.Service;
+using Lanrovel.Common.Resources;
 using Lanrovel.Engineering.Configuration.Contracts.Services;
 
-using LP = Lanrovel.Engineering.DCD.i900.Paths;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorBrake
 {

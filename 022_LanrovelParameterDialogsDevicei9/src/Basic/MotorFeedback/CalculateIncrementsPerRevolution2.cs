@@ -29,7 +29,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
 
         private IConnectionManager connectionManager = null;
 
-        private ConnectionState connectionState = ConnectionState.Disconnected;
+        private ConnectionState connectionState = ConnectionState.Offline;
 
         private IParameter parameter2C42Sub15 = null;
 
@@ -350,7 +350,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
             SetBackColor(this.textBoxParCtrl0x2C42Sub1SuggestedValue);
 
             // Adopt back color of parameter controls
-            if (this.connectionState == ConnectionState.Disconnected)
+            if (this.connectionState == ConnectionState.Offline)
             {
                 // While disconnected the pole pitch cannot be edited and is shown with the read
                 // error colour.
@@ -408,7 +408,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
         {
             switch (this.connectionState)
             {
-                case ConnectionState.Disconnected:
+                case ConnectionState.Offline:
                     textBox.BackColor = Colors.ReadError;
                     break;
                 case ConnectionState.Offline:

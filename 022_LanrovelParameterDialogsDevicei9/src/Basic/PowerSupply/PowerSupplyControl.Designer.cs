@@ -211,7 +211,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = Properties.Resource.i900FieldbusModulBlindplate_70x75;
+            this.pictureBox2.Image = Resource.i900FieldbusModulBlindplate_70x75;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
@@ -223,7 +223,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
             // 
             // pbi900_x5_200x200
             // 
-            this.pbi900_x5_200x200.Image = Properties.Resource.i900_x5_200x200;
+            this.pbi900_x5_200x200.Image = Resource.i900_x5_200x200;
             resources.ApplyResources(this.pbi900_x5_200x200, "pbi900_x5_200x200");
             this.pbi900_x5_200x200.Name = "pbi900_x5_200x200";
             this.pbi900_x5_200x200.TabStop = false;
@@ -269,7 +269,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
             // 
             // pbi900_x105_200x200
             // 
-            this.pbi900_x105_200x200.Image = Properties.Resource.i900_x105_200x200;
+            this.pbi900_x105_200x200.Image = Resource.i900_x105_200x200;
             resources.ApplyResources(this.pbi900_x105_200x200, "pbi900_x105_200x200");
             this.pbi900_x105_200x200.Name = "pbi900_x105_200x200";
             this.pbi900_x105_200x200.TabStop = false;
@@ -408,7 +408,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
             // 
             // pbi900_x100_x101_200x200
             // 
-            this.pbi900_x100_x101_200x200.Image = Properties.Resource.i900_x100_x101_200x200;
+            this.pbi900_x100_x101_200x200.Image = Resource.i900_x100_x101_200x200;
             resources.ApplyResources(this.pbi900_x100_x101_200x200, "pbi900_x100_x101_200x200");
             this.pbi900_x100_x101_200x200.Name = "pbi900_x100_x101_200x200";
             this.pbi900_x100_x101_200x200.TabStop = false;
@@ -630,7 +630,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = Properties.Resource.DC_bus_braking_energy_management_350x275;
+            this.pictureBox1.Image = Resource.DC_bus_braking_energy_management_350x275;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;

@@ -83,13 +83,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
             // this variant.
             if (this.deviceVarient == Variant.i950DC)
             {
-                this.label5.Text = Properties.Resource.PowerSupplyT27;
+                this.label5.Text = Resource.PowerSupplyT27;
                 this.pbi900_x100_x101_200x200.Visible = false;
                 this.lblDCLink.Visible = false;
                 this.lblTopView.Visible = false;
-                this.lblTopView24VSetup.Text = Properties.Resource.FrontView;
-                this.pbi900_x5_200x200.Image = Properties.Resource.i900_DC_x5_200x200;
-                this.label2.Text = Properties.Resource.PowerSupplyT26;
+                this.lblTopView24VSetup.Text = Resource.FrontView;
+                this.pbi900_x5_200x200.Image = Resource.i900_DC_x5_200x200;
+                this.label2.Text = Resource.PowerSupplyT26;
 
                 // This moves the 24 V control into the space freed by the hidden picture.
                 this.parameterControl0x2539Sub1.Location = new System.Drawing.Point(25, 90);
@@ -98,7 +98,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
             else
             {
                 this.pbi900_x100_x101_200x200.Visible = true;
-                this.pbi900_x5_200x200.Image = Properties.Resource.i900_x5_200x200;
+                this.pbi900_x5_200x200.Image = Resource.i900_x5_200x200;
                 this.lblDCLink.Visible = true;
                 this.lblTopView.Visible = true;
                 this.pictureBox2.Visible = false;
@@ -493,7 +493,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
             // States other than the three listed leave the colour unchanged.
             switch (this.connectionState)
             {
-                case ConnectionState.NoConnection:
+                case ConnectionState.Error:
                     textBox.BackColor = Gui.Common.Colors.ReadError;
                     break;
                 case ConnectionState.Offline:
@@ -526,11 +526,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
             {
                 if (this.deviceVarient == Variant.i950DC)
                 {
-                    this.pictureBox2.Image = Properties.Resource.i900_DC_FieldbusModulBlindplate_70x75;
+                    this.pictureBox2.Image = Resource.i900_DC_FieldbusModulBlindplate_70x75;
                 }
                 else
                 {
-                    this.pictureBox2.Image = Properties.Resource.i900FieldbusModulBlindplate_70x75;
+                    this.pictureBox2.Image = Resource.i900FieldbusModulBlindplate_70x75;
                 }
 
                 return;
@@ -544,26 +544,26 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
                 switch (intValue)
                 {
                     case 48:
-                        this.pictureBox2.Image = Properties.Resource.i900_DC_FieldbusModulBlindplate_70x75;
+                        this.pictureBox2.Image = Resource.i900_DC_FieldbusModulBlindplate_70x75;
                         break;
                     case 67:
-                        this.pictureBox2.Image = Properties.Resource.i900_DC_FieldbusModulCANopen_70x75;
+                        this.pictureBox2.Image = Resource.i900_DC_FieldbusModulCANopen_70x75;
                         break;
                     case 71:
-                        this.pictureBox2.Image = Properties.Resource.i900_DC_FieldbusModulEtherNet_IP_70x75;
+                        this.pictureBox2.Image = Resource.i900_DC_FieldbusModulEtherNet_IP_70x75;
                         break;
                     case 80:
-                        this.pictureBox2.Image = Properties.Resource.i900_DC_FieldbusModulProfibus_70x75;
+                        this.pictureBox2.Image = Resource.i900_DC_FieldbusModulProfibus_70x75;
                         break;
                     case 82:
-                        this.pictureBox2.Image = Properties.Resource.i900_DC_FieldbusModulProfinet_70x75;
+                        this.pictureBox2.Image = Resource.i900_DC_FieldbusModulProfinet_70x75;
                         break;
                     case 84:
-                        this.pictureBox2.Image = Properties.Resource.i900_DC_FieldbusModulEtherCAT_70x75;
+                        this.pictureBox2.Image = Resource.i900_DC_FieldbusModulEtherCAT_70x75;
                         break;
 
                     default:
-                        this.pictureBox2.Image = Properties.Resource.i900_DC_FieldbusModulUnknown_70x75;
+                        this.pictureBox2.Image = Resource.i900_DC_FieldbusModulUnknown_70x75;
                         break;
                 }
             }
@@ -572,26 +572,26 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
                 switch (intValue)
                 {
                     case 48:
-                        this.pictureBox2.Image = Properties.Resource.i900FieldbusModulBlindplate_70x75;
+                        this.pictureBox2.Image = Resource.i900FieldbusModulBlindplate_70x75;
                         break;
                     case 67:
-                        this.pictureBox2.Image = Properties.Resource.i900FieldbusModulCANopen_70x75;
+                        this.pictureBox2.Image = Resource.i900FieldbusModulCANopen_70x75;
                         break;
                     case 71:
-                        this.pictureBox2.Image = Properties.Resource.i900FieldbusModulEtherNet_IP_70x75;
+                        this.pictureBox2.Image = Resource.i900FieldbusModulEtherNet_IP_70x75;
                         break;
                     case 80:
-                        this.pictureBox2.Image = Properties.Resource.i900FieldbusModulProfibus_70x75;
+                        this.pictureBox2.Image = Resource.i900FieldbusModulProfibus_70x75;
                         break;
                     case 82:
-                        this.pictureBox2.Image = Properties.Resource.i900FieldbusModulProfinet_70x75;
+                        this.pictureBox2.Image = Resource.i900FieldbusModulProfinet_70x75;
                         break;
                     case 84:
-                        this.pictureBox2.Image = Properties.Resource.i900FieldbusModulEtherCAT_70x75;
+                        this.pictureBox2.Image = Resource.i900FieldbusModulEtherCAT_70x75;
                         break;
 
                     default:
-                        this.pictureBox2.Image = Properties.Resource.i900FieldbusModulUnknown_70x75;
+                        this.pictureBox2.Image = Resource.i900FieldbusModulUnknown_70x75;
                         break;
                 }
             }

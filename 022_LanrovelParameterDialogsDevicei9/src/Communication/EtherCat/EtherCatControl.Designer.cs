@@ -132,14 +132,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // pictureBoxRJ45
             // 
-            this.pictureBoxRJ45.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resources.Resource.RJ45_125x125;
+            this.pictureBoxRJ45.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.RJ45_125x125;
             resources.ApplyResources(this.pictureBoxRJ45, "pictureBoxRJ45");
             this.pictureBoxRJ45.Name = "pictureBoxRJ45";
             this.pictureBoxRJ45.TabStop = false;
             // 
             // pictureBoxProfinet
             // 
-            this.pictureBoxProfinet.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resources.Resource.ic_ethercat_logo_150x752;
+            this.pictureBoxProfinet.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.ic_ethercat_logo_150x752;
             resources.ApplyResources(this.pictureBoxProfinet, "pictureBoxProfinet");
             this.pictureBoxProfinet.Name = "pictureBoxProfinet";
             this.pictureBoxProfinet.TabStop = false;
@@ -258,7 +258,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resources.Resource.ic_safety_over_ethercat_logo_150x75;
+            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.ic_safety_over_ethercat_logo_150x75;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;

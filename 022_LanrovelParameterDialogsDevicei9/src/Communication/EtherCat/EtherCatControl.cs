@@ -12,7 +12,6 @@ using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Services;
 using Lanrovel.Model.Device;
 using Lanrovel.ParameterDialogs.Devicei900.Common;
-using Lanrovel.ParameterDialogs.Devicei900.Resources;
 using System;
 using System.ComponentModel;
 using System.Globalization;

@@ -164,7 +164,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Fieldbus
             this.parameterControl0x231FSub2.LanrovelLayout = 17;
             resources.ApplyResources(this.parameterControl0x231FSub2, "parameterControl0x231FSub2");
             this.parameterControl0x231FSub2.Name = "parameterControl0x231FSub2";
-            this.parameterControl0x231FSub2.ParameterId = ((Lanrovel.Engineering.Parameter.Contracts.Model.ParameterId)("I231F:2"));
+            this.parameterControl0x231FSub2.ParameterId = "I231F:2";
             this.parameterControl0x231FSub2.ParameterMonitor = this.parameterMonitorComponent;
             // 
             // panelProfinet

@@ -217,7 +217,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
 
             // Only Limited changes LedState. Offline and the other states just reset BackColor, so
             // the lit state set by the 0x2348:1 handler is left as it was.
-            if (connectionState == ConnectionState.Limited)
+            if (connectionState == ConnectionState.Error)
             {
                 this.ledControlBusStatus.LedState = false;
             }

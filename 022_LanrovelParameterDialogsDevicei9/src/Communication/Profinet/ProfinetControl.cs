@@ -8,7 +8,6 @@ using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.Parameter.Contracts.Model.Data;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 using Lanrovel.Model.Device;
@@ -213,7 +212,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profinet
       // action manager is at Edit level, and write protection is disabled. This method runs again
       // on connection changes, execution level changes and write protection updates, so any new
       // condition added here needs its own change notification.
-      if (this.connectionState == ConnectionState.Connected && this.ActionManager.ExecutionLevel.Equals(Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Edit) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
+      if (this.connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Edit) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
       {
         this.buttonRestartCurrentValues.Enabled = true;
         this.buttonRestartDefaultValues.Enabled = true;
@@ -356,7 +355,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profinet
       // The hint appears only when offline. Buttons disabled by the edit level or write protection
       // get no tooltip.
       if (tastButton != null && (tastButton == this.buttonRestartCurrentValues || tastButton == this.buttonRestartDefaultValues || tastButton == this.buttonStopCommunication)
-        && this.connectionState != ConnectionState.Connected)
+        && this.connectionState != ConnectionState.Online)
       {
         // Without this flag, every MouseMove would call Show again. That would move the tip and
         // restart its 5000 ms timeout while the cursor stays on the button.

@@ -1,0 +1,97 @@
+namespace Lanrovel.Tests.Pages022
+{
+    using System;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Model.Device;
+    using Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings;
+    using Lanrovel.ParameterDialogs.Devicei900.Overview;
+    using Lanrovel.Tests.CommonDialogs;
+    using Xunit;
+
+    /// <summary>
+    /// Part 022's basic setting pages in the Settings tab of the simulated i950 (127.0.0.1:5001).
+    /// </summary>
+    public class BasicPagesTests
+    {
+        private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
+
+        private static object Read (IDevice device, string id) => Manager.Read(Manager.GetParameter(device, ParameterId.FromIdString(id))).ParameterValue.DeviceValue;
+
+        private static void Write (IDevice device, string id, object value) =>
+            Assert.False(Manager.Write(Manager.CreateParameterValue(Manager.GetParameter(device, ParameterId.FromIdString(id)), null, value)).HasError);
+
+        private static void Type (ParameterControl control, string text)
+        {
+            var editor = (Control)typeof(ParameterControl).GetField("valueEditControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+            editor.Text = text;
+            typeof(ParameterControl).GetMethod("valueEditControl_ValueConfirmed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { editor, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void TheControlSettingsPageOpensByItsIdAndAValueTypedReachesTheDrive ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            var before = Read(i950, "I2900:2");
+            try
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    container.OnShowAddInControl();
+                    container.NavigateTo("PdIdControlSettingsControl");
+                    var page = Assert.IsType<ControlSettingsControl>(container.CurrentDialog);
+
+                    Type(Ui.Field<ParameterControl>(page, "parameterControl0x2900Sub2"), "37");
+
+                    Assert.True(Ui.Until(() => Equals(Read(i950, "I2900:2"), 37)));
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I2900:2", before);
+            }
+        }
+
+        [Theory]
+        [InlineData(0, typeof(Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiA402.KinematicsControl))]
+        [InlineData(1, typeof(Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.KinematicsControl))]
+        [InlineData(10, typeof(Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics.KinematicsControl))]
+        public void TheKinematicsPageIsTheOneOfTheDrivesTechnologyApplication (int technologyApplication, Type page)
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            var before = Read(i950, "I4000:0");
+            try
+            {
+                Write(i950, "I4000:0", technologyApplication);
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    Assert.Equal(page, container.GetDescription("PdIdKinematics").ControlType);
+                }
+            }
+            finally
+            {
+                Write(i950, "I4000:0", before);
+            }
+        }
+
+        [Fact]
+        public void TheOverviewsDeviceLinkOpensTheBasicSettingPage ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            using (var container = CoreSettingsTabTests.SettingsTab(i950))
+            {
+                var overview = Assert.IsType<OverviewControl>(container.CurrentDialog);
+
+                typeof(OverviewControl).GetMethod("linkLabel_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(overview, new object[] { Ui.Field<LinkLabel>(overview, "linkLabelDevice"), null });
+
+                Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.Basic.BasicControl>(container.CurrentDialog);
+            }
+        }
+    }
+}
