@@ -48,6 +48,32 @@ namespace Lanrovel.Tests.Pages022
             }
         }
 
+        [Theory]
+        [InlineData("PdIdEquipment")]
+        [InlineData("PdIdPowerSupply")]
+        [InlineData("PdIdKinematics")]
+        [InlineData("PdIdManualOpenLoop")]
+        [InlineData("PdIdCommunication")]
+        [InlineData("PdIdFieldbus")]
+        [InlineData("PdIdProfinet")]
+        [InlineData("PdIdEtherCat")]
+        [InlineData("PdIdEtherNetIP")]
+        [InlineData("PdIdProfibus")]
+        [InlineData("PdIdOnboardEtherCAT")]
+        [InlineData("PdIdOpcUaServer")]
+        [InlineData("PdIdSystemLoggingProtocol")]
+        public void EachPageOfTheTreeOpensByItsIdOnTheDrive (string pdId)
+        {
+            var i950 = I950();
+            using (var container = SettingsTab(i950))
+            {
+                container.OnShowAddInControl();
+                container.NavigateTo(pdId);
+                Assert.Equal(container.GetDescription(pdId).ControlType, container.CurrentDialog.GetType());
+                container.OnHideAddInControl();
+            }
+        }
+
         [Fact]
         public void TheTechnologyApplicationOfTheDriveNamesItsPage ()
         {
