@@ -8,6 +8,8 @@ namespace Lanrovel.Tests.Pages022
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
+    using Lanrovel.ParameterDialogs.Devicei900;
+    using Lanrovel.ParameterDialogs.Devicei900.Basic;
     using Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings;
     using Lanrovel.ParameterDialogs.Devicei900.Overview;
     using Lanrovel.Tests.CommonDialogs;
@@ -54,6 +56,40 @@ namespace Lanrovel.Tests.Pages022
             finally
             {
                 Write(i950, "I2900:2", before);
+            }
+        }
+
+        [Fact]
+        public void TheApplicationChangeOffersTheApplicationsAndWritesTheChosenOneBeforeTheDriveRefusesToSave ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            var before = Read(i950, "I4000:0");
+            try
+            {
+                Write(i950, "I4000:0", 0);
+                using (var form = new ChangeTechnologyApplicationForm())
+                {
+                    form.Initialize(i950, "0");
+                    var selection = Ui.Field<ComboBox>(form, "comboBoxApplicationSelection");
+                    Assert.Equal(11, selection.Items.Count);
+                    Assert.Equal(0, selection.SelectedIndex);
+
+                    selection.SelectedIndex = 3;
+                    Ui.Click(form, "comboBoxApplicationSelection_SelectedIndexChanged");
+                    Assert.Equal(Resource.ic_ta_speed_control, Ui.Field<Label>(form, "labelTaDescription").Text);
+
+                    Ui.Click(form, "buttonOk_Click");
+
+                    // The application is written first; the simulated i950 has no save command (0x2022:3), so the
+                    // dialog stays open with the drive's answer.
+                    Assert.Equal(10, Read(i950, "I4000:0"));
+                    Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                    Assert.False(string.IsNullOrEmpty(Ui.Field<ToolStripStatusLabel>(form, "statusLabel").Text));
+                }
+            }
+            finally
+            {
+                Write(i950, "I4000:0", before);
             }
         }
 
