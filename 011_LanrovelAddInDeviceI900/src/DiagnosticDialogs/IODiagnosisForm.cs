@@ -11,7 +11,7 @@ using Lanrovel.Model.Device;
 using Lanrovel.ParameterDialogs.Devicei900;
 using Lanrovel.ParameterDialogs.Devicei900.Basic.IoTerminals;
 using Microsoft.Practices.Unity;
-using Images=Lanrovel.AddIn.DeviceI900.Resources.Images;
+using Images=Lanrovel.AddIn.DeviceI900.Images;
 using Resource = Lanrovel.ParameterDialogs.Devicei900.Resource;
 
 namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
@@ -82,9 +82,9 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             parameterMonitorComponent.Start();
             devicei900VisualizationControl1.Initialize(device);
 
-            // The DC_ variant gets its own terminal image. All other variants use the standard
+            // The i950DC variant gets its own terminal image. All other variants use the standard
             // one, which replaces the image set by the designer.
-            if (i950VariantProvider.GetVariant(device) == Variant.DC_)
+            if (i950VariantProvider.GetVariant(device) == Variant.i950DC)
             {
                 pictureBox4.Image = Resource.i900_DC_x106_x107_200x200;
             }
@@ -669,7 +669,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             }
             else
             {
-                if (Defines.ExistsParameter(this.Device, new IndexId(0x5020, 30)))
+                if (ParameterDialogs.Devicei900.Defines.ExistsParameter(this.Device, new IndexId(0x5020, 30)))
                 {
                     this.parameterControl0x5020Sub30.Visible = true;
                 }
