@@ -539,7 +539,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // 
             // parCtrl_2C01_10
             // 
-            this.parCtrl_2C01_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.VFC;
+            this.parCtrl_2C01_10.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2C01_10, "parCtrl_2C01_10");
             this.parCtrl_2C01_10.Name = "parCtrl_2C01_10";
             this.parCtrl_2C01_10.ParameterId = "I2C01:10";
@@ -561,7 +561,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // 
             // parCtrl_2C00_0_MotSel
             // 
-            this.parCtrl_2C00_0_MotSel.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.VFC;
+            this.parCtrl_2C00_0_MotSel.LanrovelLayout = 3;
             this.parCtrl_2C00_0_MotSel.LinkEnabled = true;
             resources.ApplyResources(this.parCtrl_2C00_0_MotSel, "parCtrl_2C00_0_MotSel");
             this.parCtrl_2C00_0_MotSel.Name = "parCtrl_2C00_0_MotSel";
@@ -669,7 +669,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // 
             // parameterControlI0x2C03Sub1
             // 
-            this.parameterControlI0x2C03Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.SCASM;
+            this.parameterControlI0x2C03Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2C03Sub1, "parameterControlI0x2C03Sub1");
             this.parameterControlI0x2C03Sub1.Name = "parameterControlI0x2C03Sub1";
             this.parameterControlI0x2C03Sub1.ParameterId = "I2C03:1";
@@ -773,7 +773,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // 
             // parameterControl2C00Sub0
             // 
-            this.parameterControl2C00Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.VFC;
+            this.parameterControl2C00Sub0.LanrovelLayout = 3;
             this.parameterControl2C00Sub0.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl2C00Sub0, "parameterControl2C00Sub0");
             this.parameterControl2C00Sub0.Name = "parameterControl2C00Sub0";
@@ -879,7 +879,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // 
             // SLSMPSM_Para_2910Sub3
             // 
-            this.SLSMPSM_Para_2910Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.VFC;
+            this.SLSMPSM_Para_2910Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.SLSMPSM_Para_2910Sub3, "SLSMPSM_Para_2910Sub3");
             this.SLSMPSM_Para_2910Sub3.Name = "SLSMPSM_Para_2910Sub3";
             this.SLSMPSM_Para_2910Sub3.ParameterId = "I2910:3";
@@ -975,7 +975,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // 
             // parCtrl_2910_3_SLVC
             // 
-            this.parCtrl_2910_3_SLVC.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.VFC;
+            this.parCtrl_2910_3_SLVC.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2910_3_SLVC, "parCtrl_2910_3_SLVC");
             this.parCtrl_2910_3_SLVC.Name = "parCtrl_2910_3_SLVC";
             this.parCtrl_2910_3_SLVC.ParameterId = "I2910:3";
@@ -1157,7 +1157,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // 
             // parCtrl_2910_3_SLPSM
             // 
-            this.parCtrl_2910_3_SLPSM.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.VFC;
+            this.parCtrl_2910_3_SLPSM.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2910_3_SLPSM, "parCtrl_2910_3_SLPSM");
             this.parCtrl_2910_3_SLPSM.Name = "parCtrl_2910_3_SLPSM";
             this.parCtrl_2910_3_SLPSM.ParameterId = "I2910:3";
@@ -1250,7 +1250,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // 
             // parCtrl_2910_3_SCASM
             // 
-            this.parCtrl_2910_3_SCASM.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.VFC;
+            this.parCtrl_2910_3_SCASM.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2910_3_SCASM, "parCtrl_2910_3_SCASM");
             this.parCtrl_2910_3_SCASM.Name = "parCtrl_2910_3_SCASM";
             this.parCtrl_2910_3_SCASM.ParameterId = "I2910:3";

@@ -84,7 +84,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BacNet
             {
                 connectionState = connMgr.GetConnectionState(device);
                 // Reset buttons stay disabled unless the device is online.
-                if (connectionState != ConnectionState.online)
+                if (connectionState != ConnectionState.Online)
                 {
                     buttonResetCurrentValues.Enabled = false;
                     buttonResetDefaultValues.Enabled = false;
@@ -275,7 +275,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BacNet
         /// </summary>
         private void panel2_MouseMove(object sender, MouseEventArgs e)
         {
-            if (connectionState == ConnectionState.online)
+            if (connectionState == ConnectionState.Online)
             {
                 return;
             }

@@ -160,7 +160,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Boosts
       // 
       // parCtrl_2B00_0
       // 
-      this.parCtrl_2B00_0.LanrovelLayout = Lanrovel.GuiToolbox.LanrovelLayouts.MasterDifference;
+      this.parCtrl_2B00_0.LanrovelLayout = 3;
       this.parCtrl_2B00_0.LinkEnabled = true;
       resources.ApplyResources(this.parCtrl_2B00_0, "parCtrl_2B00_0");
       this.parCtrl_2B00_0.Name = "parCtrl_2B00_0";
@@ -188,7 +188,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Boosts
       // 
       // parCtrl_2540_1
       // 
-      this.parCtrl_2540_1.LanrovelLayout = Lanrovel.GuiToolbox.LanrovelLayouts.MasterDifference;
+      this.parCtrl_2540_1.LanrovelLayout = 3;
       this.parCtrl_2540_1.LinkEnabled = true;
       resources.ApplyResources(this.parCtrl_2540_1, "parCtrl_2540_1");
       this.parCtrl_2540_1.Name = "parCtrl_2540_1";
@@ -217,7 +217,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Boosts
       // 
       // pictureBox_Boost
       // 
-      this.pictureBox_Boost.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Boosts.Resource.Adaptive_boost_300x225;
+      this.pictureBox_Boost.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Adaptive_boost_300x225;
       resources.ApplyResources(this.pictureBox_Boost, "pictureBox_Boost");
       this.pictureBox_Boost.Name = "pictureBox_Boost";
       this.pictureBox_Boost.TabStop = false;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
+using Lanrovel.Gui.MotionControls.Common;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman
 {
@@ -345,7 +346,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman
                 IParameterMonitorClient client = c as IParameterMonitorClient;
                 if (client != null)
                 {
-                    client.ParameterMonitor = _internalParameterMonitor;
+                    client.GetType().GetProperty("ParameterMonitor").SetValue(client, _internalParameterMonitor, null);
                 }
                 Panel childPanel = c as Panel;
                 if (childPanel != null)

@@ -97,7 +97,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CurrentMonitoringForOverload
             // 
             // pictureBoxCurrentMonitoringForOverload
             // 
-            this.pictureBoxCurrentMonitoringForOverload.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.CurrentMonitoringForOverload.Resource.Current_monitoring_for_overload_475x275;
+            this.pictureBoxCurrentMonitoringForOverload.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Current_monitoring_for_overload_475x275;
             resources.ApplyResources(this.pictureBoxCurrentMonitoringForOverload, "pictureBoxCurrentMonitoringForOverload");
             this.pictureBoxCurrentMonitoringForOverload.Name = "pictureBoxCurrentMonitoringForOverload";
             this.pictureBoxCurrentMonitoringForOverload.TabStop = false;

@@ -92,7 +92,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DcBrakeManualActivation
             // 
             // pictureBoxDiagramm
             // 
-            this.pictureBoxDiagramm.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.DcBrakeManualActivation.Resource.DC_Brake_Manual_Activation_700x400;
+            this.pictureBoxDiagramm.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.DC_Brake_Manual_Activation_700x400;
             resources.ApplyResources(this.pictureBoxDiagramm, "pictureBoxDiagramm");
             this.pictureBoxDiagramm.Name = "pictureBoxDiagramm";
             this.pictureBoxDiagramm.TabStop = false;

@@ -102,7 +102,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DcBraking
             IIndexParameterManager indexParameterManager = SystemManager.GetService<IIndexParameterManager>();
             // 11022 is 0x2B0E, the index that parCtrl_2B0E shows; reference mark 1 is hidden when
             // the device lacks it.
-            IndexParameter parameter = indexParameterManager.GetIndexParameter(parameterMonitorComponent.Device, 11022, 0);
+            IIndexParameter parameter = indexParameterManager.GetIndexParameter(parameterMonitorComponent.Device, 11022, 0);
 
             if (parameter == null)
             {
@@ -480,7 +480,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DcBraking
             // 
             // pictureBox_0_0
             // 
-            this.pictureBox_0_0.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.DcBraking.Resource._0o2_1o2_0_500x400;
+            this.pictureBox_0_0.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource._0o2_1o2_0_500x400;
             resources.ApplyResources(this.pictureBox_0_0, "pictureBox_0_0");
             this.pictureBox_0_0.Name = "pictureBox_0_0";
             this.pictureBox_0_0.TabStop = false;

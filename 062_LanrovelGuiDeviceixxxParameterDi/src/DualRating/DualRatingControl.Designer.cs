@@ -122,7 +122,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DualRating
             // parameterControl_0x2D43_1
             // 
             this.parameterControl_0x2D43_1.AllowEdit = false;
-            this.parameterControl_0x2D43_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.StyleType.OneLabelForReadOnly;
+            this.parameterControl_0x2D43_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0x2D43_1, "parameterControl_0x2D43_1");
             this.parameterControl_0x2D43_1.Name = "parameterControl_0x2D43_1";
             this.parameterControl_0x2D43_1.ParameterId = "I2D43:1";

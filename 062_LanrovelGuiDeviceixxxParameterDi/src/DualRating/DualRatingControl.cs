@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
@@ -143,7 +142,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DualRating
                             }
                         }
                     }
-                    else if (ConnectionState.NoConnection == this.connectionState)
+                    else if (ConnectionState.Offline == this.connectionState)
                     {
                         enabled = true;
                     }

@@ -178,28 +178,28 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake
             // 
             // picBoxMode_4
             // 
-            this.picBoxMode_4.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake.Resource.Use_of_brake_resistor___Compound_brake__4__350x500;
+            this.picBoxMode_4.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Use_of_brake_resistor___Compound_brake__4__350x500;
             resources.ApplyResources(this.picBoxMode_4, "picBoxMode_4");
             this.picBoxMode_4.Name = "picBoxMode_4";
             this.picBoxMode_4.TabStop = false;
             // 
             // picBoxMode_3
             // 
-            this.picBoxMode_3.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake.Resource.Compound_brake__3__350x500;
+            this.picBoxMode_3.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Compound_brake__3__350x500;
             resources.ApplyResources(this.picBoxMode_3, "picBoxMode_3");
             this.picBoxMode_3.Name = "picBoxMode_3";
             this.picBoxMode_3.TabStop = false;
             // 
             // picBoxMode_2
             // 
-            this.picBoxMode_2.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake.Resource.Use_of_brake_resistor___Stopping_of_ramp_generator__2__350x500;
+            this.picBoxMode_2.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Use_of_brake_resistor___Stopping_of_ramp_generator__2__350x500;
             resources.ApplyResources(this.picBoxMode_2, "picBoxMode_2");
             this.picBoxMode_2.Name = "picBoxMode_2";
             this.picBoxMode_2.TabStop = false;
             // 
             // picBoxMode_1
             // 
-            this.picBoxMode_1.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake.Resource.Stopping_of_ramp_generator__1__350x500;
+            this.picBoxMode_1.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Stopping_of_ramp_generator__1__350x500;
             resources.ApplyResources(this.picBoxMode_1, "picBoxMode_1");
             this.picBoxMode_1.Name = "picBoxMode_1";
             this.picBoxMode_1.TabStop = false;
@@ -280,14 +280,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake
             // 
             // picBoxMode_0
             // 
-            this.picBoxMode_0.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake.Resource.Use_of_brake_resistor__0__350x500;
+            this.picBoxMode_0.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Use_of_brake_resistor__0__350x500;
             resources.ApplyResources(this.picBoxMode_0, "picBoxMode_0");
             this.picBoxMode_0.Name = "picBoxMode_0";
             this.picBoxMode_0.TabStop = false;
             // 
             // parCtrl_2541_1
             // 
-            this.parCtrl_2541_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Component;
+            this.parCtrl_2541_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2541_1, "parCtrl_2541_1");
             this.parCtrl_2541_1.Name = "parCtrl_2541_1";
             this.parCtrl_2541_1.ParameterId = "I2541:001";
@@ -300,7 +300,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake
             // 
             // parCtrl_2540_1
             // 
-            this.parCtrl_2540_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Component;
+            this.parCtrl_2540_1.LanrovelLayout = 3;
             this.parCtrl_2540_1.LinkEnabled = true;
             resources.ApplyResources(this.parCtrl_2540_1, "parCtrl_2540_1");
             this.parCtrl_2540_1.Name = "parCtrl_2540_1";
@@ -333,7 +333,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake
             // 
             // parCtrl_2550_11
             // 
-            this.parCtrl_2550_11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Component;
+            this.parCtrl_2550_11.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2550_11, "parCtrl_2550_11");
             this.parCtrl_2550_11.Name = "parCtrl_2550_11";
             this.parCtrl_2550_11.ParameterId = "I2550:11";
@@ -348,7 +348,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake
             // 
             // parCtrl_2550_10
             // 
-            this.parCtrl_2550_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Component;
+            this.parCtrl_2550_10.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2550_10, "parCtrl_2550_10");
             this.parCtrl_2550_10.Name = "parCtrl_2550_10";
             this.parCtrl_2550_10.ParameterId = "I2550:10";

@@ -127,7 +127,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake
         }
 
         /// <summary>
-        /// Without the connection manager service this returns Undefined, which the handlers colour
+        /// Without the connection manager service this returns Unknown, which the handlers colour
         /// as a device value, not as offline.
         /// </summary>
         private ConnectionState GetConnectionState()
@@ -135,7 +135,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DynamicBrake
             IConnectionManager connectionManager = SystemManager.GetService<IConnectionManager>();
             if (connectionManager == null)
             {
-                return ConnectionState.Undefined;
+                return ConnectionState.Unknown;
             }
 
             return connectionManager.GetConnectionState(this.Device);

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Lanrovel.Engineering;
-using Lanrovel.Engineering.ComponentModel;
 using Lanrovel.Engineering.Device.Contracts.Services;
 using Lanrovel.Engineering.Gui.Common;
 using Lanrovel.Engineering.HelpManager.Contracts;
@@ -12,9 +11,7 @@ using Lanrovel.Gui.GraphicsToolbox;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
-using Lanrovel.Model.ProjectManager.Identification;
 using Lanrovel.GuiToolbox;
-using LanrovelXmlDocument;
 using System.Linq;
 
 

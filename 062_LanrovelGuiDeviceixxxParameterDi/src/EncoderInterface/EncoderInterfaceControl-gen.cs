@@ -81,7 +81,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // parameterControl_2630_011
             // 
             this.parameterControl_2630_011.AllowEdit = false;
-            this.parameterControl_2630_011.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithCheckbox;
+            this.parameterControl_2630_011.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2630_011, "parameterControl_2630_011");
             this.parameterControl_2630_011.Name = "parameterControl_2630_011";
             this.parameterControl_2630_011.ParameterId = "I2630:11";
@@ -89,7 +89,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl_2641_005
             // 
-            this.parameterControl_2641_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox;
+            this.parameterControl_2641_005.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2641_005, "parameterControl_2641_005");
             this.parameterControl_2641_005.Name = "parameterControl_2641_005";
             this.parameterControl_2641_005.ParameterId = "I2641:5";
@@ -97,7 +97,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl_2641_001
             // 
-            this.parameterControl_2641_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_4;
+            this.parameterControl_2641_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2641_001, "parameterControl_2641_001");
             this.parameterControl_2641_001.Name = "parameterControl_2641_001";
             this.parameterControl_2641_001.ParameterId = "I2641:1";
@@ -105,7 +105,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl_2641_002
             // 
-            this.parameterControl_2641_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_2;
+            this.parameterControl_2641_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2641_002, "parameterControl_2641_002");
             this.parameterControl_2641_002.Name = "parameterControl_2641_002";
             this.parameterControl_2641_002.ParameterId = "I2641:2";
@@ -113,7 +113,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl_2641_003
             // 
-            this.parameterControl_2641_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_4;
+            this.parameterControl_2641_003.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2641_003, "parameterControl_2641_003");
             this.parameterControl_2641_003.Name = "parameterControl_2641_003";
             this.parameterControl_2641_003.ParameterId = "I2641:3";
@@ -121,7 +121,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl_2641_004
             // 
-            this.parameterControl_2641_004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_2;
+            this.parameterControl_2641_004.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2641_004, "parameterControl_2641_004");
             this.parameterControl_2641_004.Name = "parameterControl_2641_004";
             this.parameterControl_2641_004.ParameterId = "I2641:4";
@@ -129,7 +129,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl_2640_009
             // 
-            this.parameterControl_2640_009.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_4;
+            this.parameterControl_2640_009.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2640_009, "parameterControl_2640_009");
             this.parameterControl_2640_009.Name = "parameterControl_2640_009";
             this.parameterControl_2640_009.ParameterId = "I2640:9";
@@ -137,21 +137,21 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // pictureBox_IOImage1
             // 
-            this.pictureBox_IOImage1.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface.Resource.frequency_input_DI3_175x501;
+            this.pictureBox_IOImage1.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.frequency_input_DI3_175x501;
             resources.ApplyResources(this.pictureBox_IOImage1, "pictureBox_IOImage1");
             this.pictureBox_IOImage1.Name = "pictureBox_IOImage1";
             this.pictureBox_IOImage1.TabStop = false;
             // 
             // pictureBox_IOImage2
             // 
-            this.pictureBox_IOImage2.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface.Resource.frequency_input_DI4_775x100;
+            this.pictureBox_IOImage2.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.frequency_input_DI4_775x100;
             resources.ApplyResources(this.pictureBox_IOImage2, "pictureBox_IOImage2");
             this.pictureBox_IOImage2.Name = "pictureBox_IOImage2";
             this.pictureBox_IOImage2.TabStop = false;
             // 
             // parameterControl_2642_001
             // 
-            this.parameterControl_2642_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_1;
+            this.parameterControl_2642_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2642_001, "parameterControl_2642_001");
             this.parameterControl_2642_001.Name = "parameterControl_2642_001";
             this.parameterControl_2642_001.ParameterId = "I2642:1";
@@ -166,7 +166,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl_2641_006
             // 
-            this.parameterControl_2641_006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox;
+            this.parameterControl_2641_006.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2641_006, "parameterControl_2641_006");
             this.parameterControl_2641_006.Name = "parameterControl_2641_006";
             this.parameterControl_2641_006.ParameterId = "I2641:6";
@@ -181,7 +181,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // parameterControl0x2630Sub12
             // 
             this.parameterControl0x2630Sub12.AllowEdit = false;
-            this.parameterControl0x2630Sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithCheckbox;
+            this.parameterControl0x2630Sub12.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2630Sub12, "parameterControl0x2630Sub12");
             this.parameterControl0x2630Sub12.Name = "parameterControl0x2630Sub12";
             this.parameterControl0x2630Sub12.ParameterId = "I2630:12";
@@ -189,21 +189,21 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // pictureBox_IOImage3
             // 
-            this.pictureBox_IOImage3.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface.Resource.frequency_input_DI6_775x100;
+            this.pictureBox_IOImage3.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.frequency_input_DI6_775x100;
             resources.ApplyResources(this.pictureBox_IOImage3, "pictureBox_IOImage3");
             this.pictureBox_IOImage3.Name = "pictureBox_IOImage3";
             this.pictureBox_IOImage3.TabStop = false;
             // 
             // pictureBox_IOImage4
             // 
-            this.pictureBox_IOImage4.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface.Resource.frequency_input_DI5_175x50;
+            this.pictureBox_IOImage4.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.frequency_input_DI5_175x50;
             resources.ApplyResources(this.pictureBox_IOImage4, "pictureBox_IOImage4");
             this.pictureBox_IOImage4.Name = "pictureBox_IOImage4";
             this.pictureBox_IOImage4.TabStop = false;
             // 
             // parameterControl0x2640Sub19
             // 
-            this.parameterControl0x2640Sub19.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_4;
+            this.parameterControl0x2640Sub19.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2640Sub19, "parameterControl0x2640Sub19");
             this.parameterControl0x2640Sub19.Name = "parameterControl0x2640Sub19";
             this.parameterControl0x2640Sub19.ParameterId = "I2640:19";
@@ -211,7 +211,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl0x2641Sub15
             // 
-            this.parameterControl0x2641Sub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox;
+            this.parameterControl0x2641Sub15.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2641Sub15, "parameterControl0x2641Sub15");
             this.parameterControl0x2641Sub15.Name = "parameterControl0x2641Sub15";
             this.parameterControl0x2641Sub15.ParameterId = "I2641:15";
@@ -219,7 +219,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl0x2641Sub11
             // 
-            this.parameterControl0x2641Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_4;
+            this.parameterControl0x2641Sub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2641Sub11, "parameterControl0x2641Sub11");
             this.parameterControl0x2641Sub11.Name = "parameterControl0x2641Sub11";
             this.parameterControl0x2641Sub11.ParameterId = "I2641:11";
@@ -227,7 +227,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl0x2641Sub13
             // 
-            this.parameterControl0x2641Sub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_4;
+            this.parameterControl0x2641Sub13.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2641Sub13, "parameterControl0x2641Sub13");
             this.parameterControl0x2641Sub13.Name = "parameterControl0x2641Sub13";
             this.parameterControl0x2641Sub13.ParameterId = "I2641:13";
@@ -235,7 +235,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl0x2641Sub12
             // 
-            this.parameterControl0x2641Sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_2;
+            this.parameterControl0x2641Sub12.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2641Sub12, "parameterControl0x2641Sub12");
             this.parameterControl0x2641Sub12.Name = "parameterControl0x2641Sub12";
             this.parameterControl0x2641Sub12.ParameterId = "I2641:12";
@@ -243,7 +243,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl0x2641Sub14
             // 
-            this.parameterControl0x2641Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_2;
+            this.parameterControl0x2641Sub14.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2641Sub14, "parameterControl0x2641Sub14");
             this.parameterControl0x2641Sub14.Name = "parameterControl0x2641Sub14";
             this.parameterControl0x2641Sub14.ParameterId = "I2641:14";
@@ -258,7 +258,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl0x2642Sub11
             // 
-            this.parameterControl0x2642Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox_1;
+            this.parameterControl0x2642Sub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2642Sub11, "parameterControl0x2642Sub11");
             this.parameterControl0x2642Sub11.Name = "parameterControl0x2642Sub11";
             this.parameterControl0x2642Sub11.ParameterId = "I2642:11";
@@ -266,7 +266,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderInterface
             // 
             // parameterControl0x2641Sub16
             // 
-            this.parameterControl0x2641Sub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithUnitAndCheckbox;
+            this.parameterControl0x2641Sub16.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2641Sub16, "parameterControl0x2641Sub16");
             this.parameterControl0x2641Sub16.Name = "parameterControl0x2641Sub16";
             this.parameterControl0x2641Sub16.ParameterId = "I2641:16";

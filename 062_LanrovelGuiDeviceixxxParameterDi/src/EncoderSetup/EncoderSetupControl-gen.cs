@@ -48,7 +48,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderSetup
             // 
             // parameterControl_2C42_001
             // 
-            this.parameterControl_2C42_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithCheckbox;
+            this.parameterControl_2C42_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2C42_001, "parameterControl_2C42_001");
             this.parameterControl_2C42_001.Name = "parameterControl_2C42_001";
             this.parameterControl_2C42_001.ParameterId = "I2C42:1";
@@ -56,7 +56,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.EncoderSetup
             // 
             // parameterControl_2630_002
             // 
-            this.parameterControl_2630_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.FullWithCheckbox;
+            this.parameterControl_2630_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2630_002, "parameterControl_2630_002");
             this.parameterControl_2630_002.Name = "parameterControl_2630_002";
             this.parameterControl_2630_002.ParameterId = "I2630:2";

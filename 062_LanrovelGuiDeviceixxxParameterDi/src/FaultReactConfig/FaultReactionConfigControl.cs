@@ -163,7 +163,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FaultReactConfig
             // 
             // parameterControl_0x2D40Sub5
             // 
-            this.parameterControl_0x2D40Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutContent.FixedSized;
+            this.parameterControl_0x2D40Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0x2D40Sub5, "parameterControl_0x2D40Sub5");
             this.parameterControl_0x2D40Sub5.Name = "parameterControl_0x2D40Sub5";
             this.parameterControl_0x2D40Sub5.ParameterId = "I2D40:005";

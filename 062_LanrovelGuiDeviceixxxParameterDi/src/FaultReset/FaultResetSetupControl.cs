@@ -193,7 +193,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FaultReset
             // 
             // parameterControl_2631_004
             // 
-            this.parameterControl_2631_004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutContent.FixedSized;
+            this.parameterControl_2631_004.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_004, "parameterControl_2631_004");
             this.parameterControl_2631_004.Name = "parameterControl_2631_004";
             this.parameterControl_2631_004.ParameterId = "I2631:4";
@@ -212,7 +212,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FaultReset
             // 
             // parameterControl_2631_002
             // 
-            this.parameterControl_2631_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutContent.FixedSized;
+            this.parameterControl_2631_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_002, "parameterControl_2631_002");
             this.parameterControl_2631_002.Name = "parameterControl_2631_002";
             this.parameterControl_2631_002.ParameterId = "I2631:2";

@@ -73,7 +73,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Fieldbus
             // 
             // ParameterControl_231F_002
             // 
-            this.parameterControl_231F_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Normal;
+            this.parameterControl_231F_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_231F_002, "parameterControl_231F_002");
             this.parameterControl_231F_002.Name = "parameterControl_231F_002";
             this.parameterControl_231F_002.ParameterId = "I231F:2";
@@ -81,7 +81,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Fieldbus
             // 
             // ParameterControl_231F_001
             // 
-            this.parameterControl_231F_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Normal;
+            this.parameterControl_231F_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_231F_001, "parameterControl_231F_001");
             this.parameterControl_231F_001.Name = "parameterControl_231F_001";
             this.parameterControl_231F_001.ParameterId = "I231F:1";
@@ -103,7 +103,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Fieldbus
             // 
             // pictureBoxWarning
             // 
-            this.pictureBoxWarning.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Fieldbus.Resource.message_warning_40x40;
+            this.pictureBoxWarning.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.message_warning_40x40;
             resources.ApplyResources(this.pictureBoxWarning, "pictureBoxWarning");
             this.pictureBoxWarning.Name = "pictureBoxWarning";
             this.pictureBoxWarning.TabStop = false;

@@ -6,7 +6,7 @@ using Lanrovel.Model.Device;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Resource = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resources.Resource;
+using Resource = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
 {

@@ -372,7 +372,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_4008_2
       // 
-      this.parameterControl_4008_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig6Line3dL1E3;
+      this.parameterControl_4008_2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_4008_2, "parameterControl_4008_2");
       this.parameterControl_4008_2.Name = "parameterControl_4008_2";
       this.parameterControl_4008_2.ParameterId = "I4008:2";
@@ -455,7 +455,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400A_2
       // 
-      this.parameterControl_400A_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL2E4;
+      this.parameterControl_400A_2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400A_2, "parameterControl_400A_2");
       this.parameterControl_400A_2.Name = "parameterControl_400A_2";
       this.parameterControl_400A_2.ParameterId = "I400A:2";
@@ -1025,7 +1025,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_25
       // 
-      this.parameterControl_2634_25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_25.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_25, "parameterControl_2634_25");
       this.parameterControl_2634_25.Name = "parameterControl_2634_25";
       this.parameterControl_2634_25.ParameterId = "I2634:25";
@@ -1033,7 +1033,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_16
       // 
-      this.parameterControl_400E_16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_16.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_16, "parameterControl_400E_16");
       this.parameterControl_400E_16.Name = "parameterControl_400E_16";
       this.parameterControl_400E_16.ParameterId = "I400E:16";
@@ -1041,7 +1041,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_24
       // 
-      this.parameterControl_2634_24.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_24.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_24, "parameterControl_2634_24");
       this.parameterControl_2634_24.Name = "parameterControl_2634_24";
       this.parameterControl_2634_24.ParameterId = "I2634:24";
@@ -1049,7 +1049,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_15
       // 
-      this.parameterControl_400E_15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_15.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_15, "parameterControl_400E_15");
       this.parameterControl_400E_15.Name = "parameterControl_400E_15";
       this.parameterControl_400E_15.ParameterId = "I400E:15";
@@ -1057,7 +1057,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_23
       // 
-      this.parameterControl_2634_23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_23.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_23, "parameterControl_2634_23");
       this.parameterControl_2634_23.Name = "parameterControl_2634_23";
       this.parameterControl_2634_23.ParameterId = "I2634:23";
@@ -1065,7 +1065,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_14
       // 
-      this.parameterControl_400E_14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_14.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_14, "parameterControl_400E_14");
       this.parameterControl_400E_14.Name = "parameterControl_400E_14";
       this.parameterControl_400E_14.ParameterId = "I400E:14";
@@ -1073,7 +1073,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_22
       // 
-      this.parameterControl_2634_22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_22.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_22, "parameterControl_2634_22");
       this.parameterControl_2634_22.Name = "parameterControl_2634_22";
       this.parameterControl_2634_22.ParameterId = "I2634:22";
@@ -1081,7 +1081,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_13
       // 
-      this.parameterControl_400E_13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_13.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_13, "parameterControl_400E_13");
       this.parameterControl_400E_13.Name = "parameterControl_400E_13";
       this.parameterControl_400E_13.ParameterId = "I400E:13";
@@ -1089,7 +1089,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_21
       // 
-      this.parameterControl_2634_21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_21.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_21, "parameterControl_2634_21");
       this.parameterControl_2634_21.Name = "parameterControl_2634_21";
       this.parameterControl_2634_21.ParameterId = "I2634:21";
@@ -1097,7 +1097,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_12
       // 
-      this.parameterControl_400E_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_12.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_12, "parameterControl_400E_12");
       this.parameterControl_400E_12.Name = "parameterControl_400E_12";
       this.parameterControl_400E_12.ParameterId = "I400E:12";
@@ -1105,7 +1105,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_20
       // 
-      this.parameterControl_2634_20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_20.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_20, "parameterControl_2634_20");
       this.parameterControl_2634_20.Name = "parameterControl_2634_20";
       this.parameterControl_2634_20.ParameterId = "I2634:20";
@@ -1113,7 +1113,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_11
       // 
-      this.parameterControl_400E_11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_11.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_11, "parameterControl_400E_11");
       this.parameterControl_400E_11.Name = "parameterControl_400E_11";
       this.parameterControl_400E_11.ParameterId = "I400E:11";
@@ -1121,7 +1121,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_19
       // 
-      this.parameterControl_2634_19.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_19.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_19, "parameterControl_2634_19");
       this.parameterControl_2634_19.Name = "parameterControl_2634_19";
       this.parameterControl_2634_19.ParameterId = "I2634:19";
@@ -1129,7 +1129,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_10
       // 
-      this.parameterControl_400E_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_10.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_10, "parameterControl_400E_10");
       this.parameterControl_400E_10.Name = "parameterControl_400E_10";
       this.parameterControl_400E_10.ParameterId = "I400E:10";
@@ -1137,7 +1137,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_18
       // 
-      this.parameterControl_2634_18.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_18.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_18, "parameterControl_2634_18");
       this.parameterControl_2634_18.Name = "parameterControl_2634_18";
       this.parameterControl_2634_18.ParameterId = "I2634:18";
@@ -1145,7 +1145,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_9
       // 
-      this.parameterControl_400E_9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_9.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_9, "parameterControl_400E_9");
       this.parameterControl_400E_9.Name = "parameterControl_400E_9";
       this.parameterControl_400E_9.ParameterId = "I400E:9";
@@ -1153,7 +1153,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_17
       // 
-      this.parameterControl_2634_17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_17.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_17, "parameterControl_2634_17");
       this.parameterControl_2634_17.Name = "parameterControl_2634_17";
       this.parameterControl_2634_17.ParameterId = "I2634:17";
@@ -1161,7 +1161,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_8
       // 
-      this.parameterControl_400E_8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_8.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_8, "parameterControl_400E_8");
       this.parameterControl_400E_8.Name = "parameterControl_400E_8";
       this.parameterControl_400E_8.ParameterId = "I400E:8";
@@ -1169,7 +1169,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_16
       // 
-      this.parameterControl_2634_16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_16.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_16, "parameterControl_2634_16");
       this.parameterControl_2634_16.Name = "parameterControl_2634_16";
       this.parameterControl_2634_16.ParameterId = "I2634:16";
@@ -1177,7 +1177,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_7
       // 
-      this.parameterControl_400E_7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_7, "parameterControl_400E_7");
       this.parameterControl_400E_7.Name = "parameterControl_400E_7";
       this.parameterControl_400E_7.ParameterId = "I400E:7";
@@ -1185,7 +1185,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_15
       // 
-      this.parameterControl_2634_15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_15.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_15, "parameterControl_2634_15");
       this.parameterControl_2634_15.Name = "parameterControl_2634_15";
       this.parameterControl_2634_15.ParameterId = "I2634:15";
@@ -1193,7 +1193,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_6
       // 
-      this.parameterControl_400E_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_6.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_6, "parameterControl_400E_6");
       this.parameterControl_400E_6.Name = "parameterControl_400E_6";
       this.parameterControl_400E_6.ParameterId = "I400E:6";
@@ -1201,7 +1201,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_14
       // 
-      this.parameterControl_2634_14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_14.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_14, "parameterControl_2634_14");
       this.parameterControl_2634_14.Name = "parameterControl_2634_14";
       this.parameterControl_2634_14.ParameterId = "I2634:14";
@@ -1209,7 +1209,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_5
       // 
-      this.parameterControl_400E_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_5, "parameterControl_400E_5");
       this.parameterControl_400E_5.Name = "parameterControl_400E_5";
       this.parameterControl_400E_5.ParameterId = "I400E:5";
@@ -1217,7 +1217,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_13
       // 
-      this.parameterControl_2634_13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_13.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_13, "parameterControl_2634_13");
       this.parameterControl_2634_13.Name = "parameterControl_2634_13";
       this.parameterControl_2634_13.ParameterId = "I2634:13";
@@ -1225,7 +1225,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_4
       // 
-      this.parameterControl_400E_4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_4, "parameterControl_400E_4");
       this.parameterControl_400E_4.Name = "parameterControl_400E_4";
       this.parameterControl_400E_4.ParameterId = "I400E:4";
@@ -1233,7 +1233,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_12
       // 
-      this.parameterControl_2634_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_12.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_12, "parameterControl_2634_12");
       this.parameterControl_2634_12.Name = "parameterControl_2634_12";
       this.parameterControl_2634_12.ParameterId = "I2634:12";
@@ -1241,7 +1241,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_3
       // 
-      this.parameterControl_400E_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_3.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_3, "parameterControl_400E_3");
       this.parameterControl_400E_3.Name = "parameterControl_400E_3";
       this.parameterControl_400E_3.ParameterId = "I400E:3";
@@ -1249,7 +1249,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_11
       // 
-      this.parameterControl_2634_11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_11.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_11, "parameterControl_2634_11");
       this.parameterControl_2634_11.Name = "parameterControl_2634_11";
       this.parameterControl_2634_11.ParameterId = "I2634:11";
@@ -1257,7 +1257,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_2
       // 
-      this.parameterControl_400E_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_2, "parameterControl_400E_2");
       this.parameterControl_400E_2.Name = "parameterControl_400E_2";
       this.parameterControl_400E_2.ParameterId = "I400E:2";
@@ -1265,7 +1265,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_2634_10
       // 
-      this.parameterControl_2634_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig1Line1dL1;
+      this.parameterControl_2634_10.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_10, "parameterControl_2634_10");
       this.parameterControl_2634_10.Name = "parameterControl_2634_10";
       this.parameterControl_2634_10.ParameterId = "I2634:10";
@@ -1273,7 +1273,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400E_1
       // 
-      this.parameterControl_400E_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL4;
+      this.parameterControl_400E_1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400E_1, "parameterControl_400E_1");
       this.parameterControl_400E_1.Name = "parameterControl_400E_1";
       this.parameterControl_400E_1.ParameterId = "I400E:1";
@@ -1281,7 +1281,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_400A_1
       // 
-      this.parameterControl_400A_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig4Line4dL2E4;
+      this.parameterControl_400A_1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_400A_1, "parameterControl_400A_1");
       this.parameterControl_400A_1.Name = "parameterControl_400A_1";
       this.parameterControl_400A_1.ParameterId = "I400A:1";
@@ -1289,7 +1289,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
       // 
       // parameterControl_4008_1
       // 
-      this.parameterControl_4008_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.LayoutSig6Line3dL1E3;
+      this.parameterControl_4008_1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_4008_1, "parameterControl_4008_1");
       this.parameterControl_4008_1.Name = "parameterControl_4008_1";
       this.parameterControl_4008_1.ParameterId = "I4008:1";

@@ -501,7 +501,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_4008_2
             // 
-            parameterControl_4008_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.InvertBitCol_1;
+            parameterControl_4008_2.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_4008_2, "parameterControl_4008_2");
             parameterControl_4008_2.Name = "parameterControl_4008_2";
             parameterControl_4008_2.ParameterId = "I4008:2";
@@ -611,7 +611,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400A_2
             // 
-            parameterControl_400A_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Sequencer_1;
+            parameterControl_400A_2.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400A_2, "parameterControl_400A_2");
             parameterControl_400A_2.Name = "parameterControl_400A_2";
             parameterControl_400A_2.ParameterId = "I400A:2";
@@ -1181,7 +1181,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_25
             // 
-            parameterControl_2634_25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_25.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_25, "parameterControl_2634_25");
             parameterControl_2634_25.Name = "parameterControl_2634_25";
             parameterControl_2634_25.ParameterId = "I2634:25";
@@ -1189,7 +1189,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_16
             // 
-            parameterControl_400E_16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_16.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_16, "parameterControl_400E_16");
             parameterControl_400E_16.Name = "parameterControl_400E_16";
             parameterControl_400E_16.ParameterId = "I400E:16";
@@ -1197,7 +1197,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_24
             // 
-            parameterControl_2634_24.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_24.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_24, "parameterControl_2634_24");
             parameterControl_2634_24.Name = "parameterControl_2634_24";
             parameterControl_2634_24.ParameterId = "I2634:24";
@@ -1205,7 +1205,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_15
             // 
-            parameterControl_400E_15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_15.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_15, "parameterControl_400E_15");
             parameterControl_400E_15.Name = "parameterControl_400E_15";
             parameterControl_400E_15.ParameterId = "I400E:15";
@@ -1213,7 +1213,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_23
             // 
-            parameterControl_2634_23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_23.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_23, "parameterControl_2634_23");
             parameterControl_2634_23.Name = "parameterControl_2634_23";
             parameterControl_2634_23.ParameterId = "I2634:23";
@@ -1221,7 +1221,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_14
             // 
-            parameterControl_400E_14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_14.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_14, "parameterControl_400E_14");
             parameterControl_400E_14.Name = "parameterControl_400E_14";
             parameterControl_400E_14.ParameterId = "I400E:14";
@@ -1229,7 +1229,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_22
             // 
-            parameterControl_2634_22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_22.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_22, "parameterControl_2634_22");
             parameterControl_2634_22.Name = "parameterControl_2634_22";
             parameterControl_2634_22.ParameterId = "I2634:22";
@@ -1237,7 +1237,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_13
             // 
-            parameterControl_400E_13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_13.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_13, "parameterControl_400E_13");
             parameterControl_400E_13.Name = "parameterControl_400E_13";
             parameterControl_400E_13.ParameterId = "I400E:13";
@@ -1245,7 +1245,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_21
             // 
-            parameterControl_2634_21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_21.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_21, "parameterControl_2634_21");
             parameterControl_2634_21.Name = "parameterControl_2634_21";
             parameterControl_2634_21.ParameterId = "I2634:21";
@@ -1253,7 +1253,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_12
             // 
-            parameterControl_400E_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_12.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_12, "parameterControl_400E_12");
             parameterControl_400E_12.Name = "parameterControl_400E_12";
             parameterControl_400E_12.ParameterId = "I400E:12";
@@ -1261,7 +1261,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_20
             // 
-            parameterControl_2634_20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_20.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_20, "parameterControl_2634_20");
             parameterControl_2634_20.Name = "parameterControl_2634_20";
             parameterControl_2634_20.ParameterId = "I2634:20";
@@ -1269,7 +1269,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_11
             // 
-            parameterControl_400E_11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_11.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_11, "parameterControl_400E_11");
             parameterControl_400E_11.Name = "parameterControl_400E_11";
             parameterControl_400E_11.ParameterId = "I400E:11";
@@ -1277,7 +1277,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_19
             // 
-            parameterControl_2634_19.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_19.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_19, "parameterControl_2634_19");
             parameterControl_2634_19.Name = "parameterControl_2634_19";
             parameterControl_2634_19.ParameterId = "I2634:19";
@@ -1285,7 +1285,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_10
             // 
-            parameterControl_400E_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_10.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_10, "parameterControl_400E_10");
             parameterControl_400E_10.Name = "parameterControl_400E_10";
             parameterControl_400E_10.ParameterId = "I400E:10";
@@ -1293,7 +1293,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_18
             // 
-            parameterControl_2634_18.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_18.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_18, "parameterControl_2634_18");
             parameterControl_2634_18.Name = "parameterControl_2634_18";
             parameterControl_2634_18.ParameterId = "I2634:18";
@@ -1301,7 +1301,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_9
             // 
-            parameterControl_400E_9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_9.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_9, "parameterControl_400E_9");
             parameterControl_400E_9.Name = "parameterControl_400E_9";
             parameterControl_400E_9.ParameterId = "I400E:9";
@@ -1309,7 +1309,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_17
             // 
-            parameterControl_2634_17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_17.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_17, "parameterControl_2634_17");
             parameterControl_2634_17.Name = "parameterControl_2634_17";
             parameterControl_2634_17.ParameterId = "I2634:17";
@@ -1317,7 +1317,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_8
             // 
-            parameterControl_400E_8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_8.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_8, "parameterControl_400E_8");
             parameterControl_400E_8.Name = "parameterControl_400E_8";
             parameterControl_400E_8.ParameterId = "I400E:8";
@@ -1325,7 +1325,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_16
             // 
-            parameterControl_2634_16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_16.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_16, "parameterControl_2634_16");
             parameterControl_2634_16.Name = "parameterControl_2634_16";
             parameterControl_2634_16.ParameterId = "I2634:16";
@@ -1333,7 +1333,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_7
             // 
-            parameterControl_400E_7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_7.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_7, "parameterControl_400E_7");
             parameterControl_400E_7.Name = "parameterControl_400E_7";
             parameterControl_400E_7.ParameterId = "I400E:7";
@@ -1341,7 +1341,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_15
             // 
-            parameterControl_2634_15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_15.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_15, "parameterControl_2634_15");
             parameterControl_2634_15.Name = "parameterControl_2634_15";
             parameterControl_2634_15.ParameterId = "I2634:15";
@@ -1349,7 +1349,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_6
             // 
-            parameterControl_400E_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_6.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_6, "parameterControl_400E_6");
             parameterControl_400E_6.Name = "parameterControl_400E_6";
             parameterControl_400E_6.ParameterId = "I400E:6";
@@ -1357,7 +1357,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_14
             // 
-            parameterControl_2634_14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_14.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_14, "parameterControl_2634_14");
             parameterControl_2634_14.Name = "parameterControl_2634_14";
             parameterControl_2634_14.ParameterId = "I2634:14";
@@ -1365,7 +1365,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_5
             // 
-            parameterControl_400E_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_5.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_5, "parameterControl_400E_5");
             parameterControl_400E_5.Name = "parameterControl_400E_5";
             parameterControl_400E_5.ParameterId = "I400E:5";
@@ -1373,7 +1373,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_13
             // 
-            parameterControl_2634_13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_13.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_13, "parameterControl_2634_13");
             parameterControl_2634_13.Name = "parameterControl_2634_13";
             parameterControl_2634_13.ParameterId = "I2634:13";
@@ -1381,7 +1381,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_4
             // 
-            parameterControl_400E_4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_4.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_4, "parameterControl_400E_4");
             parameterControl_400E_4.Name = "parameterControl_400E_4";
             parameterControl_400E_4.ParameterId = "I400E:4";
@@ -1389,7 +1389,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_12
             // 
-            parameterControl_2634_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_12.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_12, "parameterControl_2634_12");
             parameterControl_2634_12.Name = "parameterControl_2634_12";
             parameterControl_2634_12.ParameterId = "I2634:12";
@@ -1397,7 +1397,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_3
             // 
-            parameterControl_400E_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_3.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_3, "parameterControl_400E_3");
             parameterControl_400E_3.Name = "parameterControl_400E_3";
             parameterControl_400E_3.ParameterId = "I400E:3";
@@ -1405,7 +1405,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_11
             // 
-            parameterControl_2634_11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_11.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_11, "parameterControl_2634_11");
             parameterControl_2634_11.Name = "parameterControl_2634_11";
             parameterControl_2634_11.ParameterId = "I2634:11";
@@ -1413,7 +1413,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_2
             // 
-            parameterControl_400E_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_2.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_2, "parameterControl_400E_2");
             parameterControl_400E_2.Name = "parameterControl_400E_2";
             parameterControl_400E_2.ParameterId = "I400E:2";
@@ -1421,7 +1421,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_2634_10
             // 
-            parameterControl_2634_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EnumEmpty;
+            parameterControl_2634_10.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_2634_10, "parameterControl_2634_10");
             parameterControl_2634_10.Name = "parameterControl_2634_10";
             parameterControl_2634_10.ParameterId = "I2634:10";
@@ -1429,7 +1429,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400E_1
             // 
-            parameterControl_400E_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DataSource_1;
+            parameterControl_400E_1.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400E_1, "parameterControl_400E_1");
             parameterControl_400E_1.Name = "parameterControl_400E_1";
             parameterControl_400E_1.ParameterId = "I400E:1";
@@ -1437,7 +1437,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_400A_1
             // 
-            parameterControl_400A_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Sequencer_1;
+            parameterControl_400A_1.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_400A_1, "parameterControl_400A_1");
             parameterControl_400A_1.Name = "parameterControl_400A_1";
             parameterControl_400A_1.ParameterId = "I400A:1";
@@ -1445,7 +1445,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // 
             // parameterControl_4008_1
             // 
-            parameterControl_4008_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.InvertBitCol_1;
+            parameterControl_4008_1.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl_4008_1, "parameterControl_4008_1");
             parameterControl_4008_1.Name = "parameterControl_4008_1";
             parameterControl_4008_1.ParameterId = "I4008:1";

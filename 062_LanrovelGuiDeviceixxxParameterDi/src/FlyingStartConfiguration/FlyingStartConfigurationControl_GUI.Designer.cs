@@ -55,7 +55,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FlyingStartConfiguration
             // 
             // parameterControl_2838_001
             // 
-            this.parameterControl_2838_001.LanrovelLayout = Lanrovel.Engineering.GuiFramework.Contracts.LayoutType.LabelNameValue;
+            this.parameterControl_2838_001.LanrovelLayout = 3;
             this.parameterControl_2838_001.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl_2838_001, "parameterControl_2838_001");
             this.parameterControl_2838_001.Name = "parameterControl_2838_001";

@@ -90,7 +90,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FrequencyThreshold
             // 
             // parameterControl2631001
             // 
-            this.parameterControl2631001.LanrovelLayout = Lanrovel.Engineering.GuiFramework.Contracts.LayoutType.LabelNameValue;
+            this.parameterControl2631001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2631001, "parameterControl2631001");
             this.parameterControl2631001.Name = "parameterControl2631001";
             this.parameterControl2631001.ParameterId = "I2631:001";
@@ -99,7 +99,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FrequencyThreshold
             // 
             // parameterControl2631008
             // 
-            this.parameterControl2631008.LanrovelLayout = Lanrovel.Engineering.GuiFramework.Contracts.LayoutType.LabelNameValue;
+            this.parameterControl2631008.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2631008, "parameterControl2631008");
             this.parameterControl2631008.Name = "parameterControl2631008";
             this.parameterControl2631008.ParameterId = "I2631:008";
@@ -138,7 +138,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FrequencyThreshold
             // 
             // parameterControl2631002
             // 
-            this.parameterControl2631002.LanrovelLayout = Lanrovel.Engineering.GuiFramework.Contracts.LayoutType.LabelNameValue;
+            this.parameterControl2631002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2631002, "parameterControl2631002");
             this.parameterControl2631002.Name = "parameterControl2631002";
             this.parameterControl2631002.ParameterId = "I2631:002";

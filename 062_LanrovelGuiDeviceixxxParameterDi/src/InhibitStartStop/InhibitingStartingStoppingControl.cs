@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop.Resources;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Model.Device;
 #region Resource Usings
@@ -411,7 +410,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2824_000
             // 
-            this.parameterControl_2824_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2824_000.LanrovelLayout = 3;
             this.parameterControl_2824_000.LinkEnabled  = true;
             resources.ApplyResources(this.parameterControl_2824_000, "parameterControl_2824_000");
             this.parameterControl_2824_000.Name         = "parameterControl_2824_000";
@@ -421,7 +420,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_001
             // 
-            this.parameterControl_2631_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_001, "parameterControl_2631_001");
             this.parameterControl_2631_001.Name = "parameterControl_2631_001";
             this.parameterControl_2631_001.ParameterId = "I2631:1";
@@ -430,7 +429,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_002
             // 
-            this.parameterControl_2631_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_002, "parameterControl_2631_002");
             this.parameterControl_2631_002.Name = "parameterControl_2631_002";
             this.parameterControl_2631_002.ParameterId = "I2631:2";
@@ -439,7 +438,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_003
             // 
-            this.parameterControl_2631_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_003.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_003, "parameterControl_2631_003");
             this.parameterControl_2631_003.Name = "parameterControl_2631_003";
             this.parameterControl_2631_003.ParameterId = "I2631:3";
@@ -455,7 +454,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_037
             // 
-            this.parameterControl_2631_037.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_037.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_037, "parameterControl_2631_037");
             this.parameterControl_2631_037.Name = "parameterControl_2631_037";
             this.parameterControl_2631_037.ParameterId = "I2631:37";
@@ -469,7 +468,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_008
             // 
-            this.parameterControl_2631_008.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_008.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_008, "parameterControl_2631_008");
             this.parameterControl_2631_008.Name = "parameterControl_2631_008";
             this.parameterControl_2631_008.ParameterId = "I2631:8";
@@ -478,7 +477,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_007
             // 
-            this.parameterControl_2631_007.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_007.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_007, "parameterControl_2631_007");
             this.parameterControl_2631_007.Name = "parameterControl_2631_007";
             this.parameterControl_2631_007.ParameterId = "I2631:7";
@@ -487,7 +486,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_006
             // 
-            this.parameterControl_2631_006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_006.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_006, "parameterControl_2631_006");
             this.parameterControl_2631_006.Name = "parameterControl_2631_006";
             this.parameterControl_2631_006.ParameterId = "I2631:6";
@@ -496,7 +495,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_011
             // 
-            this.parameterControl_2631_011.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_011.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_011, "parameterControl_2631_011");
             this.parameterControl_2631_011.Name = "parameterControl_2631_011";
             this.parameterControl_2631_011.ParameterId = "I2631:11";
@@ -505,7 +504,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_010
             // 
-            this.parameterControl_2631_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_010.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_010, "parameterControl_2631_010");
             this.parameterControl_2631_010.Name = "parameterControl_2631_010";
             this.parameterControl_2631_010.ParameterId = "I2631:10";
@@ -514,7 +513,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_009
             // 
-            this.parameterControl_2631_009.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_009.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_009, "parameterControl_2631_009");
             this.parameterControl_2631_009.Name = "parameterControl_2631_009";
             this.parameterControl_2631_009.ParameterId = "I2631:9";
@@ -523,7 +522,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2631_013
             // 
-            this.parameterControl_2631_013.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2631_013.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_013, "parameterControl_2631_013");
             this.parameterControl_2631_013.Name = "parameterControl_2631_013";
             this.parameterControl_2631_013.ParameterId = "I2631:13";
@@ -583,7 +582,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // pictureBoxDiagramm
             // 
-            this.pictureBoxDiagramm.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop.Resources.Resource.Example_1_Enable_Enable_running_600_575;
+            this.pictureBoxDiagramm.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Example_1_Enable_Enable_running_600_575;
             resources.ApplyResources(this.pictureBoxDiagramm, "pictureBoxDiagramm");
             this.pictureBoxDiagramm.Name = "pictureBoxDiagramm";
             this.pictureBoxDiagramm.TabStop = false;
@@ -630,7 +629,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // 
             // parameterControl_2838_003
             // 
-            this.parameterControl_2838_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2838_003.LanrovelLayout = 3;
             this.parameterControl_2838_003.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl_2838_003, "parameterControl_2838_003");
             this.parameterControl_2838_003.Name = "parameterControl_2838_003";
@@ -759,7 +758,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
             // parameterControl_2602_003
             // 
             this.parameterControl_2602_003.AllowEdit = false;
-            this.parameterControl_2602_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.LeftLabel;
+            this.parameterControl_2602_003.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2602_003, "parameterControl_2602_003");
             this.parameterControl_2602_003.Name = "parameterControl_2602_003";
             this.parameterControl_2602_003.ParameterId = "I2602:3";

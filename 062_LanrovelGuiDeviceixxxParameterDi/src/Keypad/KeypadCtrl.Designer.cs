@@ -369,7 +369,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad
 			// 
 			// parCtrl_2863
 			// 
-			this.parCtrl_2863.LanrovelLayout = ParameterToolbox.ParameterControl.LanrovelAxisLayoutType.LanrovelAxisPosLayout;
+			this.parCtrl_2863.LanrovelLayout = 3;
 			resources.ApplyResources(this.parCtrl_2863, "parCtrl_2863");
 			this.parCtrl_2863.Name = "parCtrl_2863";
 			this.parCtrl_2863.ParameterId = "I2863";
@@ -393,7 +393,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad
 			// 
 			// parameterControl_2602_002
 			// 
-			this.parameterControl_2602_002.LanrovelLayout = ParameterToolbox.ParameterControl.LanrovelAxisLayoutType.LanrovelAxisPosLayout;
+			this.parameterControl_2602_002.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_2602_002, "parameterControl_2602_002");
 			this.parameterControl_2602_002.Name = "parameterControl_2602_002";
 			this.parameterControl_2602_002.ParameterId = "I2602:2";
@@ -402,7 +402,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad
 			// parameterControl_2602_003
 			// 
 			this.parameterControl_2602_003.AllowEdit = false;
-			this.parameterControl_2602_003.LanrovelLayout = ParameterToolbox.ParameterControl.LanrovelAxisLayoutType.LanrovelAxisPosLayout;
+			this.parameterControl_2602_003.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_2602_003, "parameterControl_2602_003");
 			this.parameterControl_2602_003.Name = "parameterControl_2602_003";
 			this.parameterControl_2602_003.ParameterId = "I2602:3";
@@ -410,7 +410,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad
 			// 
 			// parameterControl_2602_001
 			// 
-			this.parameterControl_2602_001.LanrovelLayout = ParameterToolbox.ParameterControl.LanrovelAxisLayoutType.LanrovelAxisPosLayout;
+			this.parameterControl_2602_001.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_2602_001, "parameterControl_2602_001");
 			this.parameterControl_2602_001.Name = "parameterControl_2602_001";
 			this.parameterControl_2602_001.ParameterId = "I2602:1";

@@ -19,7 +19,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 	/// Instance for showing and changing the parameters
 	/// 0x2862,0x2863,0x2684,0x2864,0x2DDD,0x400D,0x4002 of the selected device.
 	/// </summary>
-	public class KeypadCtrl : ParameterDialogBase {
+	public partial class KeypadCtrl : ParameterDialogBase {
 
 		private int minSpeed;
 		private int maxSpeed;

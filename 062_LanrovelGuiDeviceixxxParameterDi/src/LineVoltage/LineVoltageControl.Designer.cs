@@ -71,7 +71,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Wide;
+            this.parameterControl2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I2540:1";
@@ -167,7 +167,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
             // 
             // parameterControl4
             // 
-            this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Wide;
+            this.parameterControl4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl4, "parameterControl4");
             this.parameterControl4.Name = "parameterControl4";
             this.parameterControl4.ParameterMonitor = this.parameterMonitorComponent;

@@ -5,13 +5,11 @@ using Lanrovel.Engineering.Security.Contracts.Services;
 using Lanrovel.Engineering.ApplicationController.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.GuiToolbox;
-using Lanrovel.GuiToolbox.Extensions;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.Common;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using System.Globalization;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
-using Lanrovel.Engineering.Device.Contracts.Models;
 using Lanrovel.Engineering.Device.Contracts.Services;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
@@ -84,7 +82,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
             // error. A read error only shows up, and only stops processing, when the state is
             // Connected or Unknown.
             ConnectionState connectionState = GetConnectionState();
-            if (connectionState == ConnectionState.Disconnected)
+            if (connectionState == ConnectionState.Offline)
             {
                 textBoxRegion.BackColor = Colors.OfflineReadOnlyValue;
             }
@@ -129,11 +127,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
             {
                 if (byteval == '0')
                 {
-                    textBoxRegion.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.Region_0;
+                    textBoxRegion.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Region_0;
                 }
                 else if (byteval == '1')
                 {
-                    textBoxRegion.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.Region_1;
+                    textBoxRegion.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Region_1;
                 }
                 else
                 {
@@ -236,46 +234,46 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
             switch (byteval)
             {
                 case '1':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_1;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_1;
                     break;
                 case '2':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_2;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_2;
                     break;
                 case '5':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_5;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_5;
                     break;
                 case '6':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_6;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_6;
                     break;
                 case '7':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_7;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_7;
                     break;
                 case '8':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_8;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_8;
                     break;
                 case '9':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_9;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_9;
                     break;
                 case 'A':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_A;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_A;
                     break;
                 case 'B':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_B;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_B;
                     break;
                 case 'C':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_C;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_C;
                     break;
                 case 'D':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_D;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_D;
                     break;
                 case 'E':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_E;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_E;
                     break;
                 case 'F':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_F;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_F;
                     break;
                 case 'G':
-                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_G;
+                    label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_G;
                     break;
                 default:
                     label = "-";
@@ -287,13 +285,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
             // codes get a voltage range but a mains voltage of "-". For example, 'C' gives
             // VoltageRange_C and MainVoltage_BCD.
             if (byteval == 'A')
-                textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.MainVoltage_A;
+                textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.MainVoltage_A;
             else if (byteval == 'B' || byteval == 'C' || byteval == 'D')
-                textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.MainVoltage_BCD;
+                textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.MainVoltage_BCD;
             else if (byteval == 'E' || byteval == 'F')
-                textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.MainVoltage_EF;
+                textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.MainVoltage_EF;
             else if (byteval == 'G')
-                textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.MainVoltage_G;
+                textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.MainVoltage_G;
             else
                 textBoxMainVoltage.Text = "-";
 
@@ -353,46 +351,46 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
                 switch (byteval)
                 {
                     case '1':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_1;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_1;
                         break;
                     case '2':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_2;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_2;
                         break;
                     case '5':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_5;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_5;
                         break;
                     case '6':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_6;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_6;
                         break;
                     case '7':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_7;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_7;
                         break;
                     case '8':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_8;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_8;
                         break;
                     case '9':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_9;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_9;
                         break;
                     case 'A':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_A;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_A;
                         break;
                     case 'B':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_B;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_B;
                         break;
                     case 'C':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_C;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_C;
                         break;
                     case 'D':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_D;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_D;
                         break;
                     case 'E':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_E;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_E;
                         break;
                     case 'F':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_F;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_F;
                         break;
                     case 'G':
-                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.VoltageRange_G;
+                        label = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.VoltageRange_G;
                         break;
                     default:
                         label = "-";
@@ -401,13 +399,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
                 textBoxVoltageRange.Text = label;
 
                 if (byteval == 'A')
-                    textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.MainVoltage_A;
+                    textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.MainVoltage_A;
                 else if (byteval == 'B' || byteval == 'C' || byteval == 'D')
-                    textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.MainVoltage_BCD;
+                    textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.MainVoltage_BCD;
                 else if (byteval == 'E' || byteval == 'F')
-                    textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.MainVoltage_EF;
+                    textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.MainVoltage_EF;
                 else if (byteval == 'G')
-                    textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage.Resource.MainVoltage_G;
+                    textBoxMainVoltage.Text = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.MainVoltage_G;
                 else
                     textBoxMainVoltage.Text = "-";
             }
@@ -422,7 +420,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
         private void SetRatedPower(Lanrovel.Engineering.Parameter.Contracts.Model.ParameterResultEventArgs e)
         {
             ConnectionState connectionState = GetConnectionState();
-            if (connectionState == ConnectionState.Disconnected)
+            if (connectionState == ConnectionState.Offline)
             {
                 RatedPowerTextBox.BackColor = Colors.OfflineReadOnlyValue;
             }

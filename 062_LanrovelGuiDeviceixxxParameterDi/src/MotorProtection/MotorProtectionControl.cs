@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.Communication.Contracts.Services;
-using Lanrovel.Engineering.Communication.Contracts.Utils;
 using Lanrovel.Engineering.Parameter.Contracts;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
@@ -662,7 +661,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl_2D4B_3
 			// 
-			this.parameterControl_2D4B_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.File;
+			this.parameterControl_2D4B_3.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_2D4B_3, "parameterControl_2D4B_3");
 			this.parameterControl_2D4B_3.Name = "parameterControl_2D4B_3";
 			this.parameterControl_2D4B_3.ParameterId = "I2D4B:003";
@@ -677,7 +676,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl4
 			// 
-			this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl4.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl4, "parameterControl4");
 			this.parameterControl4.Name = "parameterControl4";
 			this.parameterControl4.ParameterId = "I2D88";
@@ -702,7 +701,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl3
 			// 
-			this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.File;
+			this.parameterControl3.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl3, "parameterControl3");
 			this.parameterControl3.Name = "parameterControl3";
 			this.parameterControl3.ParameterId = "I2D4B:002";
@@ -761,7 +760,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl_2D49_002
 			// 
-			this.parameterControl_2D49_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.File;
+			this.parameterControl_2D49_002.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_2D49_002, "parameterControl_2D49_002");
 			this.parameterControl_2D49_002.Name = "parameterControl_2D49_002";
 			this.parameterControl_2D49_002.ParameterId = "I2D49:002";
@@ -885,7 +884,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl2
 			// 
-			this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.File;
+			this.parameterControl2.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl2, "parameterControl2");
 			this.parameterControl2.Name = "parameterControl2";
 			this.parameterControl2.ParameterId = "I2D46:002";
@@ -951,7 +950,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl15
 			// 
-			this.parameterControl15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.File;
+			this.parameterControl15.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl15, "parameterControl15");
 			this.parameterControl15.Name = "parameterControl15";
 			this.parameterControl15.ParameterId = "I2D45:001";
@@ -1036,7 +1035,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x6080Sub0
 			// 
-			this.parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl0x6080Sub0.LanrovelLayout = 3;
 			this.parameterControl0x6080Sub0.LinkEnabled = true;
 			resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
 			this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
@@ -1051,7 +1050,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x2D44Sub1
 			// 
-			this.parameterControl0x2D44Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl0x2D44Sub1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2D44Sub1, "parameterControl0x2D44Sub1");
 			this.parameterControl0x2D44Sub1.Name = "parameterControl0x2D44Sub1";
 			this.parameterControl0x2D44Sub1.ParameterId = "I2D44:001";
@@ -1059,7 +1058,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x400CSub4
 			// 
-			this.parameterControl0x400CSub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl0x400CSub4.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x400CSub4, "parameterControl0x400CSub4");
 			this.parameterControl0x400CSub4.Name = "parameterControl0x400CSub4";
 			this.parameterControl0x400CSub4.ParameterId = "I400C:004";
@@ -1074,7 +1073,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl20
 			// 
-			this.parameterControl20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Decimal;
+			this.parameterControl20.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl20, "parameterControl20");
 			this.parameterControl20.Name = "parameterControl20";
 			this.parameterControl20.ParameterId = "I2D44:002";
@@ -1082,7 +1081,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl_2C01_005
 			// 
-			this.parameterControl_2C01_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl_2C01_005.LanrovelLayout = 3;
 			this.parameterControl_2C01_005.LinkEnabled = true;
 			resources.ApplyResources(this.parameterControl_2C01_005, "parameterControl_2C01_005");
 			this.parameterControl_2C01_005.Name = "parameterControl_2C01_005";
@@ -1092,7 +1091,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl_2C01_004
 			// 
-			this.parameterControl_2C01_004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl_2C01_004.LanrovelLayout = 3;
 			this.parameterControl_2C01_004.LinkEnabled = true;
 			resources.ApplyResources(this.parameterControl_2C01_004, "parameterControl_2C01_004");
 			this.parameterControl_2C01_004.Name = "parameterControl_2C01_004";
@@ -1273,7 +1272,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// parameterControl0x2949Sub4
 			// 
 			this.parameterControl0x2949Sub4.AllowEdit = false;
-			this.parameterControl0x2949Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl0x2949Sub4.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2949Sub4, "parameterControl0x2949Sub4");
 			this.parameterControl0x2949Sub4.Name = "parameterControl0x2949Sub4";
 			this.parameterControl0x2949Sub4.ParameterId = "I2949:4";
@@ -1282,7 +1281,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// parameterControl0x2949Sub3
 			// 
 			this.parameterControl0x2949Sub3.AllowEdit = false;
-			this.parameterControl0x2949Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl0x2949Sub3.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2949Sub3, "parameterControl0x2949Sub3");
 			this.parameterControl0x2949Sub3.Name = "parameterControl0x2949Sub3";
 			this.parameterControl0x2949Sub3.ParameterId = "I2949:3";
@@ -1295,7 +1294,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x6072Sub0_2
 			// 
-			this.parameterControl0x6072Sub0_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl0x6072Sub0_2.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x6072Sub0_2, "parameterControl0x6072Sub0_2");
 			this.parameterControl0x6072Sub0_2.Name = "parameterControl0x6072Sub0_2";
 			this.parameterControl0x6072Sub0_2.ParameterId = "I6072:0";
@@ -1312,7 +1311,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x2D67Sub1
 			// 
-			this.parameterControl0x2D67Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Decimal;
+			this.parameterControl0x2D67Sub1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2D67Sub1, "parameterControl0x2D67Sub1");
 			this.parameterControl0x2D67Sub1.Name = "parameterControl0x2D67Sub1";
 			this.parameterControl0x2D67Sub1.ParameterId = "I2D67:1";
@@ -1320,7 +1319,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x2D67Sub2
 			// 
-			this.parameterControl0x2D67Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl0x2D67Sub2.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2D67Sub2, "parameterControl0x2D67Sub2");
 			this.parameterControl0x2D67Sub2.Name = "parameterControl0x2D67Sub2";
 			this.parameterControl0x2D67Sub2.ParameterId = "I2D67:2";
@@ -1344,7 +1343,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x2949Sub2
 			// 
-			this.parameterControl0x2949Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.File;
+			this.parameterControl0x2949Sub2.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2949Sub2, "parameterControl0x2949Sub2");
 			this.parameterControl0x2949Sub2.Name = "parameterControl0x2949Sub2";
 			this.parameterControl0x2949Sub2.ParameterId = "I2949:2";
@@ -1357,7 +1356,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x2949Sub1
 			// 
-			this.parameterControl0x2949Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.File;
+			this.parameterControl0x2949Sub1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2949Sub1, "parameterControl0x2949Sub1");
 			this.parameterControl0x2949Sub1.Name = "parameterControl0x2949Sub1";
 			this.parameterControl0x2949Sub1.ParameterId = "I2949:1";
@@ -1365,7 +1364,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x6072Sub0
 			// 
-			this.parameterControl0x6072Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl0x6072Sub0.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
 			this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
 			this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -1373,7 +1372,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection
 			// 
 			// parameterControl0x2B10Sub1
 			// 
-			this.parameterControl0x2B10Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.DecimalInteger;
+			this.parameterControl0x2B10Sub1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2B10Sub1, "parameterControl0x2B10Sub1");
 			this.parameterControl0x2B10Sub1.Name = "parameterControl0x2B10Sub1";
 			this.parameterControl0x2B10Sub1.ParameterId = "I2B10:1";

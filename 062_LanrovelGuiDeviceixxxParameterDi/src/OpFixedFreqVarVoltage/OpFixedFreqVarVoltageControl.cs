@@ -5,7 +5,6 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.GraphicsToolbox;
 using Lanrovel.Gui.ParameterDialogs;
-using Lanrovel.Gui.ParameterList.IndexControls;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
 using Microsoft.Practices.Unity;

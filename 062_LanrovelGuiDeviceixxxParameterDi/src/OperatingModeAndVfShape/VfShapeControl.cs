@@ -390,7 +390,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B00_0
             // 
-            this.parCtrl_2B00_0.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Center;
+            this.parCtrl_2B00_0.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B00_0, "parCtrl_2B00_0");
             this.parCtrl_2B00_0.Name = "parCtrl_2B00_0";
             this.parCtrl_2B00_0.ParameterId = "I2B00:0";
@@ -463,7 +463,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_11
             // 
-            this.parCtrl_2B03_11.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_11.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_11, "parCtrl_2B03_11");
             this.parCtrl_2B03_11.Name = "parCtrl_2B03_11";
             this.parCtrl_2B03_11.ParameterId = "I2B03:11";
@@ -471,7 +471,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_11
             // 
-            this.parCtrl_2B02_11.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_11.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_11, "parCtrl_2B02_11");
             this.parCtrl_2B02_11.Name = "parCtrl_2B02_11";
             this.parCtrl_2B02_11.ParameterId = "I2B02:11";
@@ -479,7 +479,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_6
             // 
-            this.parCtrl_2B03_6.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_6.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_6, "parCtrl_2B03_6");
             this.parCtrl_2B03_6.Name = "parCtrl_2B03_6";
             this.parCtrl_2B03_6.ParameterId = "I2B03:6";
@@ -487,7 +487,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_9
             // 
-            this.parCtrl_2B03_9.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_9.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_9, "parCtrl_2B03_9");
             this.parCtrl_2B03_9.Name = "parCtrl_2B03_9";
             this.parCtrl_2B03_9.ParameterId = "I2B03:9";
@@ -495,7 +495,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_8
             // 
-            this.parCtrl_2B03_8.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_8.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_8, "parCtrl_2B03_8");
             this.parCtrl_2B03_8.Name = "parCtrl_2B03_8";
             this.parCtrl_2B03_8.ParameterId = "I2B03:8";
@@ -503,7 +503,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_7
             // 
-            this.parCtrl_2B03_7.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_7.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_7, "parCtrl_2B03_7");
             this.parCtrl_2B03_7.Name = "parCtrl_2B03_7";
             this.parCtrl_2B03_7.ParameterId = "I2B03:7";
@@ -511,7 +511,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_5
             // 
-            this.parCtrl_2B03_5.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_5.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_5, "parCtrl_2B03_5");
             this.parCtrl_2B03_5.Name = "parCtrl_2B03_5";
             this.parCtrl_2B03_5.ParameterId = "I2B03:5";
@@ -519,7 +519,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_4
             // 
-            this.parCtrl_2B03_4.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_4.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_4, "parCtrl_2B03_4");
             this.parCtrl_2B03_4.Name = "parCtrl_2B03_4";
             this.parCtrl_2B03_4.ParameterId = "I2B03:4";
@@ -527,7 +527,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_3
             // 
-            this.parCtrl_2B03_3.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_3, "parCtrl_2B03_3");
             this.parCtrl_2B03_3.Name = "parCtrl_2B03_3";
             this.parCtrl_2B03_3.ParameterId = "I2B03:3";
@@ -535,7 +535,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_2
             // 
-            this.parCtrl_2B03_2.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_2, "parCtrl_2B03_2");
             this.parCtrl_2B03_2.Name = "parCtrl_2B03_2";
             this.parCtrl_2B03_2.ParameterId = "I2B03:2";
@@ -543,7 +543,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_1
             // 
-            this.parCtrl_2B03_1.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_1, "parCtrl_2B03_1");
             this.parCtrl_2B03_1.Name = "parCtrl_2B03_1";
             this.parCtrl_2B03_1.ParameterId = "I2B03:1";
@@ -551,7 +551,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_6
             // 
-            this.parCtrl_2B02_6.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_6.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_6, "parCtrl_2B02_6");
             this.parCtrl_2B02_6.Name = "parCtrl_2B02_6";
             this.parCtrl_2B02_6.ParameterId = "I2B02:6";
@@ -559,7 +559,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_9
             // 
-            this.parCtrl_2B02_9.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_9.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_9, "parCtrl_2B02_9");
             this.parCtrl_2B02_9.Name = "parCtrl_2B02_9";
             this.parCtrl_2B02_9.ParameterId = "I2B02:9";
@@ -567,7 +567,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_8
             // 
-            this.parCtrl_2B02_8.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_8.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_8, "parCtrl_2B02_8");
             this.parCtrl_2B02_8.Name = "parCtrl_2B02_8";
             this.parCtrl_2B02_8.ParameterId = "I2B02:8";
@@ -575,7 +575,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_7
             // 
-            this.parCtrl_2B02_7.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_7.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_7, "parCtrl_2B02_7");
             this.parCtrl_2B02_7.Name = "parCtrl_2B02_7";
             this.parCtrl_2B02_7.ParameterId = "I2B02:7";
@@ -583,7 +583,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_10
             // 
-            this.parCtrl_2B02_10.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_10.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_10, "parCtrl_2B02_10");
             this.parCtrl_2B02_10.Name = "parCtrl_2B02_10";
             this.parCtrl_2B02_10.ParameterId = "I2B02:10";
@@ -591,7 +591,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_5
             // 
-            this.parCtrl_2B02_5.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_5.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_5, "parCtrl_2B02_5");
             this.parCtrl_2B02_5.Name = "parCtrl_2B02_5";
             this.parCtrl_2B02_5.ParameterId = "I2B02:5";
@@ -599,7 +599,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_4
             // 
-            this.parCtrl_2B02_4.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_4.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_4, "parCtrl_2B02_4");
             this.parCtrl_2B02_4.Name = "parCtrl_2B02_4";
             this.parCtrl_2B02_4.ParameterId = "I2B02:4";
@@ -607,7 +607,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_3
             // 
-            this.parCtrl_2B02_3.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_3, "parCtrl_2B02_3");
             this.parCtrl_2B02_3.Name = "parCtrl_2B02_3";
             this.parCtrl_2B02_3.ParameterId = "I2B02:3";
@@ -615,7 +615,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B03_10
             // 
-            this.parCtrl_2B03_10.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B03_10.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B03_10, "parCtrl_2B03_10");
             this.parCtrl_2B03_10.Name = "parCtrl_2B03_10";
             this.parCtrl_2B03_10.ParameterId = "I2B03:10";
@@ -623,7 +623,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_2
             // 
-            this.parCtrl_2B02_2.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_2, "parCtrl_2B02_2");
             this.parCtrl_2B02_2.Name = "parCtrl_2B02_2";
             this.parCtrl_2B02_2.ParameterId = "I2B02:2";
@@ -631,7 +631,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2B02_1
             // 
-            this.parCtrl_2B02_1.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Bottom;
+            this.parCtrl_2B02_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parCtrl_2B02_1, "parCtrl_2B02_1");
             this.parCtrl_2B02_1.Name = "parCtrl_2B02_1";
             this.parCtrl_2B02_1.ParameterId = "I2B02:1";
@@ -639,42 +639,42 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Resource.Point_list_P01_P11_25x300;
+            this.pictureBox2.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Point_list_P01_P11_25x300;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
             // 
             // pbxFixedQuadratic
             // 
-            this.pbxFixedQuadratic.Image = global::Resource.Quadratic_V_f_300x225;
+            this.pbxFixedQuadratic.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Quadratic_V_f_300x225;
             resources.ApplyResources(this.pbxFixedQuadratic, "pbxFixedQuadratic");
             this.pbxFixedQuadratic.Name = "pbxFixedQuadratic";
             this.pbxFixedQuadratic.TabStop = false;
             // 
             // PbxAdaptedCurve
             // 
-            this.PbxAdaptedCurve.Image = global::Resource.Adaptive_V_f_300x225;
+            this.PbxAdaptedCurve.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Adaptive_V_f_300x225;
             resources.ApplyResources(this.PbxAdaptedCurve, "PbxAdaptedCurve");
             this.PbxAdaptedCurve.Name = "PbxAdaptedCurve";
             this.PbxAdaptedCurve.TabStop = false;
             // 
             // pbxLinear
             // 
-            this.pbxLinear.Image = global::Resource.Linear_V_f__300x225;
+            this.pbxLinear.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Linear_V_f__300x225;
             resources.ApplyResources(this.pbxLinear, "pbxLinear");
             this.pbxLinear.Name = "pbxLinear";
             this.pbxLinear.TabStop = false;
             // 
             // pbxFixedMultipoint
             // 
-            this.pbxFixedMultipoint.Image = global::Resource.Multipoint_V_f_300x225;
+            this.pbxFixedMultipoint.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Multipoint_V_f_300x225;
             resources.ApplyResources(this.pbxFixedMultipoint, "pbxFixedMultipoint");
             this.pbxFixedMultipoint.Name = "pbxFixedMultipoint";
             this.pbxFixedMultipoint.TabStop = false;
             // 
             // pbxEcoMode
             // 
-            this.pbxEcoMode.Image = global::Resource.Eco_V_f_300x225;
+            this.pbxEcoMode.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Eco_V_f_300x225;
             resources.ApplyResources(this.pbxEcoMode, "pbxEcoMode");
             this.pbxEcoMode.Name = "pbxEcoMode";
             this.pbxEcoMode.TabStop = false;
@@ -737,7 +737,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parCtrl_2540_1
             // 
-            this.parCtrl_2540_1.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Center;
+            this.parCtrl_2540_1.LanrovelLayout = 3;
             this.parCtrl_2540_1.LinkEnabled = true;
             resources.ApplyResources(this.parCtrl_2540_1, "parCtrl_2540_1");
             this.parCtrl_2540_1.Name = "parCtrl_2540_1";
@@ -797,7 +797,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // parCtrl_2C00
             // 
             this.parCtrl_2C00.AllowEdit = false;
-            this.parCtrl_2C00.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Center;
+            this.parCtrl_2C00.LanrovelLayout = 3;
             this.parCtrl_2C00.LinkEnabled = true;
             resources.ApplyResources(this.parCtrl_2C00, "parCtrl_2C00");
             this.parCtrl_2C00.Name = "parCtrl_2C00";
@@ -826,7 +826,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.Layout.ControlLabelAlignment.Center;
+            this.parameterControl1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I0x2B00";

@@ -176,7 +176,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // parameterControlI0x5810Sub1
             // 
             this.parameterControlI0x5810Sub1.AllowEdit = false;
-            this.parameterControlI0x5810Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x5810Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x5810Sub1, "parameterControlI0x5810Sub1");
             this.parameterControlI0x5810Sub1.Name = "parameterControlI0x5810Sub1";
             this.parameterControlI0x5810Sub1.ParameterId = "I0x5810:1";
@@ -185,7 +185,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // parameterControlI0x2660Sub3
             // 
             this.parameterControlI0x2660Sub3.AllowEdit = false;
-            this.parameterControlI0x2660Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2660Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2660Sub3, "parameterControlI0x2660Sub3");
             this.parameterControlI0x2660Sub3.Name = "parameterControlI0x2660Sub3";
             this.parameterControlI0x2660Sub3.ParameterId = "I0x2013:4";
@@ -193,7 +193,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x5811Sub2
             // 
-            this.parameterControlI0x5811Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x5811Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x5811Sub2, "parameterControlI0x5811Sub2");
             this.parameterControlI0x5811Sub2.Name = "parameterControlI0x5811Sub2";
             this.parameterControlI0x5811Sub2.ParameterId = "I0x5811:2";
@@ -201,7 +201,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x5811Sub1
             // 
-            this.parameterControlI0x5811Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x5811Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x5811Sub1, "parameterControlI0x5811Sub1");
             this.parameterControlI0x5811Sub1.Name = "parameterControlI0x5811Sub1";
             this.parameterControlI0x5811Sub1.ParameterId = "I0x5811:1";
@@ -440,7 +440,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // parameterControl27
             // 
             this.parameterControl27.AllowEdit = false;
-            this.parameterControl27.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format17Dec;
+            this.parameterControl27.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl27, "parameterControl27");
             this.parameterControl27.Name = "parameterControl27";
             this.parameterControl27.ParameterId = "I0x2662:1";
@@ -620,7 +620,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2661Sub5
             // 
-            this.parameterControlI0x2661Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2661Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2661Sub5, "parameterControlI0x2661Sub5");
             this.parameterControlI0x2661Sub5.Name = "parameterControlI0x2661Sub5";
             this.parameterControlI0x2661Sub5.ParameterId = "I0x2661:5";
@@ -636,7 +636,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2661Sub4
             // 
-            this.parameterControlI0x2661Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2661Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2661Sub4, "parameterControlI0x2661Sub4");
             this.parameterControlI0x2661Sub4.Name = "parameterControlI0x2661Sub4";
             this.parameterControlI0x2661Sub4.ParameterId = "I0x2661:4";
@@ -644,7 +644,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub45
             // 
-            this.parameterControlI0x2634Sub45.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub45.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub45, "parameterControlI0x2634Sub45");
             this.parameterControlI0x2634Sub45.Name = "parameterControlI0x2634Sub45";
             this.parameterControlI0x2634Sub45.ParameterId = "I0x2634:45";
@@ -652,7 +652,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub44
             // 
-            this.parameterControlI0x2634Sub44.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub44.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub44, "parameterControlI0x2634Sub44");
             this.parameterControlI0x2634Sub44.Name = "parameterControlI0x2634Sub44";
             this.parameterControlI0x2634Sub44.ParameterId = "I0x2634:44";
@@ -660,7 +660,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub43
             // 
-            this.parameterControlI0x2634Sub43.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub43.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub43, "parameterControlI0x2634Sub43");
             this.parameterControlI0x2634Sub43.Name = "parameterControlI0x2634Sub43";
             this.parameterControlI0x2634Sub43.ParameterId = "I0x2634:43";
@@ -668,7 +668,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub42
             // 
-            this.parameterControlI0x2634Sub42.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub42.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub42, "parameterControlI0x2634Sub42");
             this.parameterControlI0x2634Sub42.Name = "parameterControlI0x2634Sub42";
             this.parameterControlI0x2634Sub42.ParameterId = "I0x2634:42";
@@ -676,7 +676,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub41
             // 
-            this.parameterControlI0x2634Sub41.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub41.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub41, "parameterControlI0x2634Sub41");
             this.parameterControlI0x2634Sub41.Name = "parameterControlI0x2634Sub41";
             this.parameterControlI0x2634Sub41.ParameterId = "I0x2634:41";
@@ -684,7 +684,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub40
             // 
-            this.parameterControlI0x2634Sub40.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub40.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub40, "parameterControlI0x2634Sub40");
             this.parameterControlI0x2634Sub40.Name = "parameterControlI0x2634Sub40";
             this.parameterControlI0x2634Sub40.ParameterId = "I0x2634:40";
@@ -692,7 +692,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub39
             // 
-            this.parameterControlI0x2634Sub39.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub39.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub39, "parameterControlI0x2634Sub39");
             this.parameterControlI0x2634Sub39.Name = "parameterControlI0x2634Sub39";
             this.parameterControlI0x2634Sub39.ParameterId = "I0x2634:39";
@@ -700,7 +700,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub38
             // 
-            this.parameterControlI0x2634Sub38.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub38.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub38, "parameterControlI0x2634Sub38");
             this.parameterControlI0x2634Sub38.Name = "parameterControlI0x2634Sub38";
             this.parameterControlI0x2634Sub38.ParameterId = "I0x2634:38";
@@ -708,7 +708,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub37
             // 
-            this.parameterControlI0x2634Sub37.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub37.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub37, "parameterControlI0x2634Sub37");
             this.parameterControlI0x2634Sub37.Name = "parameterControlI0x2634Sub37";
             this.parameterControlI0x2634Sub37.ParameterId = "I0x2634:37";
@@ -716,7 +716,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub36
             // 
-            this.parameterControlI0x2634Sub36.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub36.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub36, "parameterControlI0x2634Sub36");
             this.parameterControlI0x2634Sub36.Name = "parameterControlI0x2634Sub36";
             this.parameterControlI0x2634Sub36.ParameterId = "I0x2634:36";
@@ -724,7 +724,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub35
             // 
-            this.parameterControlI0x2634Sub35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub35.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub35, "parameterControlI0x2634Sub35");
             this.parameterControlI0x2634Sub35.Name = "parameterControlI0x2634Sub35";
             this.parameterControlI0x2634Sub35.ParameterId = "I0x2634:35";
@@ -732,7 +732,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub34
             // 
-            this.parameterControlI0x2634Sub34.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub34.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub34, "parameterControlI0x2634Sub34");
             this.parameterControlI0x2634Sub34.Name = "parameterControlI0x2634Sub34";
             this.parameterControlI0x2634Sub34.ParameterId = "I0x2634:34";
@@ -740,7 +740,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub33
             // 
-            this.parameterControlI0x2634Sub33.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub33.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub33, "parameterControlI0x2634Sub33");
             this.parameterControlI0x2634Sub33.Name = "parameterControlI0x2634Sub33";
             this.parameterControlI0x2634Sub33.ParameterId = "I0x2634:33";
@@ -748,7 +748,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub32
             // 
-            this.parameterControlI0x2634Sub32.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub32.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub32, "parameterControlI0x2634Sub32");
             this.parameterControlI0x2634Sub32.Name = "parameterControlI0x2634Sub32";
             this.parameterControlI0x2634Sub32.ParameterId = "I0x2634:32";
@@ -756,7 +756,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub31
             // 
-            this.parameterControlI0x2634Sub31.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub31.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub31, "parameterControlI0x2634Sub31");
             this.parameterControlI0x2634Sub31.Name = "parameterControlI0x2634Sub31";
             this.parameterControlI0x2634Sub31.ParameterId = "I0x2634:31";
@@ -764,7 +764,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2634Sub30
             // 
-            this.parameterControlI0x2634Sub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format1Lz;
+            this.parameterControlI0x2634Sub30.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2634Sub30, "parameterControlI0x2634Sub30");
             this.parameterControlI0x2634Sub30.Name = "parameterControlI0x2634Sub30";
             this.parameterControlI0x2634Sub30.ParameterId = "I0x2634:30";
@@ -772,7 +772,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PLCConfiguration
             // 
             // parameterControlI0x2661Sub1
             // 
-            this.parameterControlI0x2661Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Format17Dec;
+            this.parameterControlI0x2661Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlI0x2661Sub1, "parameterControlI0x2661Sub1");
             this.parameterControlI0x2661Sub1.Name = "parameterControlI0x2661Sub1";
             this.parameterControlI0x2661Sub1.ParameterId = "I0x2661:1";

@@ -208,7 +208,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PositionCounter
 			// Colouring runs before the result check, so the boxes show the offline or read-error
 			// state even when no value arrives. Disconnected takes precedence over a read error.
 			ConnectionState state = this.GetConnectionState();
-			if (state == ConnectionState.Disconnected)
+			if (state == ConnectionState.Offline)
 			{
 				this.textBox_2C49_003_HighWord.BackColor = Colors.OfflineReadOnlyValue;
 				this.textBox_2C49_003_LowWord.BackColor = Colors.OfflineReadOnlyValue;
@@ -286,7 +286,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.PositionCounter
 			// Same colour precedence as for 2C49:3: offline first, then read error, then device
 			// value.
 			ConnectionState state = this.GetConnectionState();
-			if (state == ConnectionState.Disconnected)
+			if (state == ConnectionState.Offline)
 			{
 				this.textBox_2C49_004_HighWord.BackColor = Colors.OfflineReadOnlyValue;
 				this.textBox_2C49_004_LowWord.BackColor = Colors.OfflineReadOnlyValue;

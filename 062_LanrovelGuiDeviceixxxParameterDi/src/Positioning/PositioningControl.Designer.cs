@@ -141,7 +141,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x2631Sub60
             // 
-            this.parameterControl0x2631Sub60.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl0x2631Sub60.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2631Sub60, "parameterControl0x2631Sub60");
             this.parameterControl0x2631Sub60.Name = "parameterControl0x2631Sub60";
             this.parameterControl0x2631Sub60.ParameterId = "I2631:60";
@@ -149,7 +149,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x5030Sub8
             // 
-            this.parameterControl0x5030Sub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl0x5030Sub8.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5030Sub8, "parameterControl0x5030Sub8");
             this.parameterControl0x5030Sub8.Name = "parameterControl0x5030Sub8";
             this.parameterControl0x5030Sub8.ParameterId = "I5030:8";
@@ -157,7 +157,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x2631Sub3
             // 
-            this.parameterControl0x2631Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl0x2631Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2631Sub3, "parameterControl0x2631Sub3");
             this.parameterControl0x2631Sub3.Name = "parameterControl0x2631Sub3";
             this.parameterControl0x2631Sub3.ParameterId = "I2631:3";
@@ -165,7 +165,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl2631Sub59
             // 
-            this.parameterControl2631Sub59.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl2631Sub59.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2631Sub59, "parameterControl2631Sub59");
             this.parameterControl2631Sub59.Name = "parameterControl2631Sub59";
             this.parameterControl2631Sub59.ParameterId = "I2631:59";
@@ -173,7 +173,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x2631Sub61
             // 
-            this.parameterControl0x2631Sub61.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl0x2631Sub61.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2631Sub61, "parameterControl0x2631Sub61");
             this.parameterControl0x2631Sub61.Name = "parameterControl0x2631Sub61";
             this.parameterControl0x2631Sub61.ParameterId = "I2631:61";
@@ -181,7 +181,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x2631Sub4
             // 
-            this.parameterControl0x2631Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl0x2631Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2631Sub4, "parameterControl0x2631Sub4");
             this.parameterControl0x2631Sub4.Name = "parameterControl0x2631Sub4";
             this.parameterControl0x2631Sub4.ParameterId = "I2631:4";
@@ -189,7 +189,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x5030Sub9
             // 
-            this.parameterControl0x5030Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl0x5030Sub9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5030Sub9, "parameterControl0x5030Sub9");
             this.parameterControl0x5030Sub9.Name = "parameterControl0x5030Sub9";
             this.parameterControl0x5030Sub9.ParameterId = "I5030:9";
@@ -197,7 +197,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x2631Sub62
             // 
-            this.parameterControl0x2631Sub62.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl0x2631Sub62.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2631Sub62, "parameterControl0x2631Sub62");
             this.parameterControl0x2631Sub62.Name = "parameterControl0x2631Sub62";
             this.parameterControl0x2631Sub62.ParameterId = "I2631:62";
@@ -205,7 +205,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x5020Sub11
             // 
-            this.parameterControl0x5020Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl0x5020Sub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020Sub11, "parameterControl0x5020Sub11");
             this.parameterControl0x5020Sub11.Name = "parameterControl0x5020Sub11";
             this.parameterControl0x5020Sub11.ParameterId = "I5020:11";
@@ -213,7 +213,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x500ASub80
             // 
-            this.parameterControl0x500ASub80.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Double;
+            this.parameterControl0x500ASub80.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub80, "parameterControl0x500ASub80");
             this.parameterControl0x500ASub80.Name = "parameterControl0x500ASub80";
             this.parameterControl0x500ASub80.ParameterId = "I500A:80";
@@ -239,7 +239,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // parameterControl0x500ASub11
             // 
             this.parameterControl0x500ASub11.AllowEdit = false;
-            this.parameterControl0x500ASub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.DoubleWithoutButton;
+            this.parameterControl0x500ASub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub11, "parameterControl0x500ASub11");
             this.parameterControl0x500ASub11.Name = "parameterControl0x500ASub11";
             this.parameterControl0x500ASub11.ParameterId = "I500A:11";
@@ -248,7 +248,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // parameterControl0x500ASub10
             // 
             this.parameterControl0x500ASub10.AllowEdit = false;
-            this.parameterControl0x500ASub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.DoubleWithoutButton;
+            this.parameterControl0x500ASub10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub10, "parameterControl0x500ASub10");
             this.parameterControl0x500ASub10.Name = "parameterControl0x500ASub10";
             this.parameterControl0x500ASub10.ParameterId = "I500A:10";
@@ -327,7 +327,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl0x5032Sub25
             // 
-            this.parameterControl0x5032Sub25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.Master;
+            this.parameterControl0x5032Sub25.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5032Sub25, "parameterControl0x5032Sub25");
             this.parameterControl0x5032Sub25.Name = "parameterControl0x5032Sub25";
             this.parameterControl0x5032Sub25.ParameterId = "I5032:25";
@@ -548,7 +548,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl2980sub0
             // 
-            this.parameterControl2980sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.DoubleWithoutButton;
+            this.parameterControl2980sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2980sub0, "parameterControl2980sub0");
             this.parameterControl2980sub0.Name = "parameterControl2980sub0";
             this.parameterControl2980sub0.ParameterId = "I2980:00";
@@ -556,7 +556,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning
             // 
             // parameterControl2982sub0
             // 
-            this.parameterControl2982sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlLayoutStyle.DoubleWithoutButton;
+            this.parameterControl2982sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2982sub0, "parameterControl2982sub0");
             this.parameterControl2982sub0.Name = "parameterControl2982sub0";
             this.parameterControl2982sub0.ParameterId = "I2982:00";

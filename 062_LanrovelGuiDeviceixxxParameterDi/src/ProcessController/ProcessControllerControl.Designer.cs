@@ -145,7 +145,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_4020_001
             // 
-            this.parameterControl_4020_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithBorderCompact;
+            this.parameterControl_4020_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_4020_001, "parameterControl_4020_001");
             this.parameterControl_4020_001.Name = "parameterControl_4020_001";
             this.parameterControl_4020_001.ParameterId = "I4020:1";
@@ -153,7 +153,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_2631_045
             // 
-            this.parameterControl_2631_045.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithBorderCompact;
+            this.parameterControl_2631_045.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_045, "parameterControl_2631_045");
             this.parameterControl_2631_045.Name = "parameterControl_2631_045";
             this.parameterControl_2631_045.ParameterId = "I2631:45";
@@ -176,7 +176,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_404B_000
             // 
-            this.parameterControl_404B_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_404B_000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_404B_000, "parameterControl_404B_000");
             this.parameterControl_404B_000.Name = "parameterControl_404B_000";
             this.parameterControl_404B_000.ParameterId = "I404B:0";
@@ -184,7 +184,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_401F_001
             // 
-            this.parameterControl_401F_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_401F_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_401F_001, "parameterControl_401F_001");
             this.parameterControl_401F_001.Name = "parameterControl_401F_001";
             this.parameterControl_401F_001.ParameterId = "I401F:1";
@@ -192,7 +192,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_4020_002
             // 
-            this.parameterControl_4020_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithBorder;
+            this.parameterControl_4020_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_4020_002, "parameterControl_4020_002");
             this.parameterControl_4020_002.Name = "parameterControl_4020_002";
             this.parameterControl_4020_002.ParameterId = "I4020:2";
@@ -200,7 +200,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_4020_004
             // 
-            this.parameterControl_4020_004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithBorder;
+            this.parameterControl_4020_004.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_4020_004, "parameterControl_4020_004");
             this.parameterControl_4020_004.Name = "parameterControl_4020_004";
             this.parameterControl_4020_004.ParameterId = "I4020:4";
@@ -208,7 +208,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_401F_002
             // 
-            this.parameterControl_401F_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_401F_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_401F_002, "parameterControl_401F_002");
             this.parameterControl_401F_002.Name = "parameterControl_401F_002";
             this.parameterControl_401F_002.ParameterId = "I401F:2";
@@ -223,7 +223,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_404E_002
             // 
-            this.parameterControl_404E_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_404E_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_404E_002, "parameterControl_404E_002");
             this.parameterControl_404E_002.Name = "parameterControl_404E_002";
             this.parameterControl_404E_002.ParameterId = "I404E:2";
@@ -231,7 +231,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_404E_001
             // 
-            this.parameterControl_404E_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_404E_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_404E_001, "parameterControl_404E_001");
             this.parameterControl_404E_001.Name = "parameterControl_404E_001";
             this.parameterControl_404E_001.ParameterId = "I404E:1";
@@ -239,7 +239,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_404D_002
             // 
-            this.parameterControl_404D_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_404D_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_404D_002, "parameterControl_404D_002");
             this.parameterControl_404D_002.Name = "parameterControl_404D_002";
             this.parameterControl_404D_002.ParameterId = "I404D:2";
@@ -247,7 +247,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_404D_001
             // 
-            this.parameterControl_404D_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_404D_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_404D_001, "parameterControl_404D_001");
             this.parameterControl_404D_001.Name = "parameterControl_404D_001";
             this.parameterControl_404D_001.ParameterId = "I404D:1";
@@ -255,7 +255,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_404A_000
             // 
-            this.parameterControl_404A_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutLabel;
+            this.parameterControl_404A_000.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl_404A_000, "parameterControl_404A_000");
             this.parameterControl_404A_000.Name = "parameterControl_404A_000";
             this.parameterControl_404A_000.ParameterId = "I404A:0";
@@ -263,7 +263,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_4049_000
             // 
-            this.parameterControl_4049_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutLabel;
+            this.parameterControl_4049_000.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl_4049_000, "parameterControl_4049_000");
             this.parameterControl_4049_000.Name = "parameterControl_4049_000";
             this.parameterControl_4049_000.ParameterId = "I4049:0";
@@ -271,7 +271,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_4048_000
             // 
-            this.parameterControl_4048_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutLabel;
+            this.parameterControl_4048_000.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl_4048_000, "parameterControl_4048_000");
             this.parameterControl_4048_000.Name = "parameterControl_4048_000";
             this.parameterControl_4048_000.ParameterId = "I4048:0";
@@ -279,7 +279,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_2631_047
             // 
-            this.parameterControl_2631_047.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithBorder;
+            this.parameterControl_2631_047.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_047, "parameterControl_2631_047");
             this.parameterControl_2631_047.Name = "parameterControl_2631_047";
             this.parameterControl_2631_047.ParameterId = "I2631:47";
@@ -288,7 +288,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_2631_046
             // 
-            this.parameterControl_2631_046.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithBorder;
+            this.parameterControl_2631_046.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_046, "parameterControl_2631_046");
             this.parameterControl_2631_046.Name = "parameterControl_2631_046";
             this.parameterControl_2631_046.ParameterId = "I2631:46";
@@ -341,7 +341,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_4020_003
             // 
-            this.parameterControl_4020_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_4020_003.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_4020_003, "parameterControl_4020_003");
             this.parameterControl_4020_003.Name = "parameterControl_4020_003";
             this.parameterControl_4020_003.ParameterId = "I4020:3";
@@ -350,7 +350,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // parameterControl_2916_000
             // 
             this.parameterControl_2916_000.AllowEdit = false;
-            this.parameterControl_2916_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_2916_000.LanrovelLayout = 3;
             this.parameterControl_2916_000.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl_2916_000, "parameterControl_2916_000");
             this.parameterControl_2916_000.Name = "parameterControl_2916_000";
@@ -370,7 +370,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_401F_004
             // 
-            this.parameterControl_401F_004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_401F_004.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_401F_004, "parameterControl_401F_004");
             this.parameterControl_401F_004.Name = "parameterControl_401F_004";
             this.parameterControl_401F_004.ParameterId = "I401F:4";
@@ -379,7 +379,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_4020_005
             // 
-            this.parameterControl_4020_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_4020_005.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_4020_005, "parameterControl_4020_005");
             this.parameterControl_4020_005.Name = "parameterControl_4020_005";
             this.parameterControl_4020_005.ParameterId = "I4020:5";
@@ -387,7 +387,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_4020_006
             // 
-            this.parameterControl_4020_006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_4020_006.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_4020_006, "parameterControl_4020_006");
             this.parameterControl_4020_006.Name = "parameterControl_4020_006";
             this.parameterControl_4020_006.ParameterId = "I4020:6";
@@ -396,7 +396,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_401F_006
             // 
-            this.parameterControl_401F_006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_401F_006.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_401F_006, "parameterControl_401F_006");
             this.parameterControl_401F_006.Name = "parameterControl_401F_006";
             this.parameterControl_401F_006.ParameterId = "I401F:6";
@@ -405,7 +405,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_404C_001
             // 
-            this.parameterControl_404C_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorderAndLabel;
+            this.parameterControl_404C_001.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl_404C_001, "parameterControl_404C_001");
             this.parameterControl_404C_001.Name = "parameterControl_404C_001";
             this.parameterControl_404C_001.ParameterId = "I404C:1";
@@ -413,7 +413,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_404C_002
             // 
-            this.parameterControl_404C_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorderAndLabel;
+            this.parameterControl_404C_002.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl_404C_002, "parameterControl_404C_002");
             this.parameterControl_404C_002.Name = "parameterControl_404C_002";
             this.parameterControl_404C_002.ParameterId = "I404C:2";
@@ -421,7 +421,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_401F_005
             // 
-            this.parameterControl_401F_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorderAndUnit;
+            this.parameterControl_401F_005.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_401F_005, "parameterControl_401F_005");
             this.parameterControl_401F_005.Name = "parameterControl_401F_005";
             this.parameterControl_401F_005.ParameterId = "I401F:5";
@@ -429,7 +429,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_2631_048
             // 
-            this.parameterControl_2631_048.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithBorder;
+            this.parameterControl_2631_048.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_048, "parameterControl_2631_048");
             this.parameterControl_2631_048.Name = "parameterControl_2631_048";
             this.parameterControl_2631_048.ParameterId = "I2631:48";
@@ -471,7 +471,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // parameterControl_2918_000
             // 
             this.parameterControl_2918_000.AllowEdit = false;
-            this.parameterControl_2918_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorderAndLabel;
+            this.parameterControl_2918_000.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl_2918_000, "parameterControl_2918_000");
             this.parameterControl_2918_000.Name = "parameterControl_2918_000";
             this.parameterControl_2918_000.ParameterId = "I2918:0";
@@ -480,7 +480,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // parameterControl_2917_000
             // 
             this.parameterControl_2917_000.AllowEdit = false;
-            this.parameterControl_2917_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorderAndLabel;
+            this.parameterControl_2917_000.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl_2917_000, "parameterControl_2917_000");
             this.parameterControl_2917_000.Name = "parameterControl_2917_000";
             this.parameterControl_2917_000.ParameterId = "I2917:0";
@@ -499,7 +499,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // parameterControl_4021_002
             // 
             this.parameterControl_4021_002.AllowEdit = false;
-            this.parameterControl_4021_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorderAndLabel;
+            this.parameterControl_4021_002.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl_4021_002, "parameterControl_4021_002");
             this.parameterControl_4021_002.Name = "parameterControl_4021_002";
             this.parameterControl_4021_002.ParameterId = "I4021:2";
@@ -508,7 +508,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // parameterControl_4021_001
             // 
             this.parameterControl_4021_001.AllowEdit = false;
-            this.parameterControl_4021_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorderAndLabel;
+            this.parameterControl_4021_001.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl_4021_001, "parameterControl_4021_001");
             this.parameterControl_4021_001.Name = "parameterControl_4021_001";
             this.parameterControl_4021_001.ParameterId = "I4021:1";
@@ -523,7 +523,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ProcessController
             // 
             // parameterControl_404C_003
             // 
-            this.parameterControl_404C_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLanrovelLayout.WithoutBorder;
+            this.parameterControl_404C_003.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_404C_003, "parameterControl_404C_003");
             this.parameterControl_404C_003.Name = "parameterControl_404C_003";
             this.parameterControl_404C_003.ParameterId = "I404C:3";

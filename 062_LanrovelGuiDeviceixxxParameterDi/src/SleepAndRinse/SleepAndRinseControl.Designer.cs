@@ -107,7 +107,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SleepAndRinse
             // 
             // parameterControl_2838_003
             // 
-            this.parameterControl_2838_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterValueControl.LanrovelLayoutOptions.Enhanced;
+            this.parameterControl_2838_003.LanrovelLayout = 3;
             this.parameterControl_2838_003.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl_2838_003, "parameterControl_2838_003");
             this.parameterControl_2838_003.Name = "parameterControl_2838_003";
@@ -395,7 +395,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SleepAndRinse
             // 
             // parameterControl_4024_001
             // 
-            this.parameterControl_4024_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterValueControl.LanrovelLayoutOptions.Enhanced;
+            this.parameterControl_4024_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_4024_001, "parameterControl_4024_001");
             this.parameterControl_4024_001.Name = "parameterControl_4024_001";
             this.parameterControl_4024_001.ParameterId = "I4024:1";

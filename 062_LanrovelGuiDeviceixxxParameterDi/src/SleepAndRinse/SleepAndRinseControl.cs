@@ -465,7 +465,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SleepAndRinse
 
             // Any state other than Unlocked counts as protected, so a new protection state also
             // disables the radio buttons.
-            bool writeProtected = ParameterDialogContainer.WriteProtectionState != Engineering.WriteAccessProtection.Contracts.WriteAccessProtectionState.Unlocked;
+            bool writeProtected = ParameterDialogContainer.WriteProtectionState != Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
 
             // View-only mode still applies inside EnableRadioButtons, so unlocking never enables
             // the buttons in view-only mode.

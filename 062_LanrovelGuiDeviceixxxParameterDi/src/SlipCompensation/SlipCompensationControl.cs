@@ -61,7 +61,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SlipCompensation
 
             // This sets the colour only once, for the state at initialization. Later changes
             // arrive through the handler, and only while the dialog is shown.
-            if (this.m_connectionManager.GetConnectionState(this.Device) == ConnectionState.ConnectedOnline)
+            if (this.m_connectionManager.GetConnectionState(this.Device) == ConnectionState.Online)
             {
                 this.lblRatedSlipValue.BackColor = Colors.DeviceReadOnlyValue;
                 this.lblIncreaseInFrequencyValue.BackColor = Colors.DeviceReadOnlyValue;
@@ -100,7 +100,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SlipCompensation
             // The state is queried again for this dialog's device rather than taken from the event
             // arguments. An event about any device therefore just reapplies the current colours.
             // This branch must stay in step with the one in Initialize.
-            if (this.m_connectionManager.GetConnectionState(this.Device) == ConnectionState.ConnectedOnline)
+            if (this.m_connectionManager.GetConnectionState(this.Device) == ConnectionState.Online)
             {
                 this.lblRatedSlipValue.BackColor = Colors.DeviceReadOnlyValue;
                 this.lblIncreaseInFrequencyValue.BackColor = Colors.DeviceReadOnlyValue;

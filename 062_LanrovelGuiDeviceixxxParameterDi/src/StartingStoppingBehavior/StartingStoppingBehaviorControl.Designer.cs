@@ -79,7 +79,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2838_001
             // 
-            this.parameterControl_2838_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl_2838_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2838_001, "parameterControl_2838_001");
             this.parameterControl_2838_001.Name = "parameterControl_2838_001";
             this.parameterControl_2838_001.ParameterId = "I2838:1";
@@ -133,7 +133,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2DDD_000
             // 
-            this.parameterControl_2DDD_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Compressed;
+            this.parameterControl_2DDD_000.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl_2DDD_000, "parameterControl_2DDD_000");
             this.parameterControl_2DDD_000.Name = "parameterControl_2DDD_000";
             this.parameterControl_2DDD_000.ParameterId = "I2DDD:0";
@@ -151,7 +151,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2631_002
             // 
-            this.parameterControl_2631_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl_2631_002.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_002, "parameterControl_2631_002");
             this.parameterControl_2631_002.Name = "parameterControl_2631_002";
             this.parameterControl_2631_002.ParameterId = "I2631:2";
@@ -165,7 +165,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2631_001
             // 
-            this.parameterControl_2631_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl_2631_001.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_001, "parameterControl_2631_001");
             this.parameterControl_2631_001.Name = "parameterControl_2631_001";
             this.parameterControl_2631_001.ParameterId = "I2631:1";
@@ -174,7 +174,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I2838:2";
@@ -215,7 +215,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2DDD_000_1
             // 
-            this.parameterControl_2DDD_000_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Compressed;
+            this.parameterControl_2DDD_000_1.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl_2DDD_000_1, "parameterControl_2DDD_000_1");
             this.parameterControl_2DDD_000_1.Name = "parameterControl_2DDD_000_1";
             this.parameterControl_2DDD_000_1.ParameterId = "I2DDD:0";
@@ -233,7 +233,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2631_002_1
             // 
-            this.parameterControl_2631_002_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl_2631_002_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_002_1, "parameterControl_2631_002_1");
             this.parameterControl_2631_002_1.Name = "parameterControl_2631_002_1";
             this.parameterControl_2631_002_1.ParameterId = "I2631:2";
@@ -247,7 +247,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2631_001_1
             // 
-            this.parameterControl_2631_001_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl_2631_001_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_001_1, "parameterControl_2631_001_1");
             this.parameterControl_2631_001_1.Name = "parameterControl_2631_001_1";
             this.parameterControl_2631_001_1.ParameterId = "I2631:1";
@@ -263,7 +263,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl3
             // 
-            this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl3, "parameterControl3");
             this.parameterControl3.Name = "parameterControl3";
             this.parameterControl3.ParameterId = "I2838:3";
@@ -316,7 +316,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2631_003
             // 
-            this.parameterControl_2631_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl_2631_003.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_003, "parameterControl_2631_003");
             this.parameterControl_2631_003.Name = "parameterControl_2631_003";
             this.parameterControl_2631_003.ParameterId = "I2631:3";
@@ -325,7 +325,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2DDD_000_2
             // 
-            this.parameterControl_2DDD_000_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Compressed;
+            this.parameterControl_2DDD_000_2.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl_2DDD_000_2, "parameterControl_2DDD_000_2");
             this.parameterControl_2DDD_000_2.Name = "parameterControl_2DDD_000_2";
             this.parameterControl_2DDD_000_2.ParameterId = "I2DDD:0";
@@ -343,7 +343,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2631_002_2
             // 
-            this.parameterControl_2631_002_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl_2631_002_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_002_2, "parameterControl_2631_002_2");
             this.parameterControl_2631_002_2.Name = "parameterControl_2631_002_2";
             this.parameterControl_2631_002_2.ParameterId = "I2631:2";
@@ -357,7 +357,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.StartingStoppingBehavior {
             // 
             // parameterControl_2631_001_2
             // 
-            this.parameterControl_2631_001_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Right;
+            this.parameterControl_2631_001_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2631_001_2, "parameterControl_2631_001_2");
             this.parameterControl_2631_001_2.Name = "parameterControl_2631_001_2";
             this.parameterControl_2631_001_2.ParameterId = "I2631:1";

@@ -6,8 +6,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency
 
   using Lanrovel.Engineering.Parameter.Contracts.Model;
   using Lanrovel.Engineering.Parameter.Contracts.Services;
-  using Lanrovel.Engineering.SystemManager;
-  using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Properties;
+  using Lanrovel.Engineering;
   using Lanrovel.Gui.ParameterDialogs;
   using Lanrovel.Model.Device;
 
@@ -758,7 +757,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency
       // 
       // parameterControl_0x2939_0
       // 
-      this.parameterControl_0x2939_0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.LookAndFeelUsingBackColor;
+      this.parameterControl_0x2939_0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_0x2939_0, "parameterControl_0x2939_0");
       this.parameterControl_0x2939_0.Name = "parameterControl_0x2939_0";
       this.parameterControl_0x2939_0.ParameterId = "I2939:0";
@@ -766,7 +765,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency
       // 
       // parameterControl_0x293A_000
       // 
-      this.parameterControl_0x293A_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LanrovelLayoutType.LookAndFeelUsingBackColor;
+      this.parameterControl_0x293A_000.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_0x293A_000, "parameterControl_0x293A_000");
       this.parameterControl_0x293A_000.Name = "parameterControl_0x293A_000";
       this.parameterControl_0x293A_000.ParameterId = "I293A:0";

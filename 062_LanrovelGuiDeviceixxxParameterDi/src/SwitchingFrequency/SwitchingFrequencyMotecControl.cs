@@ -315,7 +315,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency
       // 
       // parameterControl0x2939Sub0
       // 
-      this.parameterControl0x2939Sub0.LanrovelLayout = Gui.ParameterToolbox.ParameterControl.LanrovelLayoutMode.Label;
+      this.parameterControl0x2939Sub0.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x2939Sub0, "parameterControl0x2939Sub0");
       this.parameterControl0x2939Sub0.Name = "parameterControl0x2939Sub0";
       this.parameterControl0x2939Sub0.ParameterId = "I2939:0";
@@ -324,7 +324,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency
       // parameterControl0x293ASub0
       // 
       this.parameterControl0x293ASub0.AllowEdit = false;
-      this.parameterControl0x293ASub0.LanrovelLayout = Gui.ParameterToolbox.ParameterControl.LanrovelLayoutMode.Label;
+      this.parameterControl0x293ASub0.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x293ASub0, "parameterControl0x293ASub0");
       this.parameterControl0x293ASub0.Name = "parameterControl0x293ASub0";
       this.parameterControl0x293ASub0.ParameterId = "I293A:0";

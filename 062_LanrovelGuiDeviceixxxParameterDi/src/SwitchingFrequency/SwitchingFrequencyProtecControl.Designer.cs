@@ -148,7 +148,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency {
             // 
             // parameterControl_0x2939_0
             // 
-            this.parameterControl_0x2939_0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EnumLanrovelLayout.ParameterName;
+            this.parameterControl_0x2939_0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_0x2939_0, "parameterControl_0x2939_0");
             this.parameterControl_0x2939_0.Name = "parameterControl_0x2939_0";
             this.parameterControl_0x2939_0.ParameterId = "I2939:0";
@@ -156,7 +156,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency {
             // 
             // parameterControl_0x293A_000
             // 
-            this.parameterControl_0x293A_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EnumLanrovelLayout.ParameterName;
+            this.parameterControl_0x293A_000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_0x293A_000, "parameterControl_0x293A_000");
             this.parameterControl_0x293A_000.Name = "parameterControl_0x293A_000";
             this.parameterControl_0x293A_000.ParameterId = "I293A:0";

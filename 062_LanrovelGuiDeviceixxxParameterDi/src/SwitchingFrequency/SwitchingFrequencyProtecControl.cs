@@ -2,13 +2,11 @@ using System;
 using System.Windows.Forms;
 
 using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
-using Lanrovel.Engineering.Gui.Common.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Model.Device;
-using Lanrovel.Model.Device.SL;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SwitchingFrequency {
     /// <summary>

@@ -6,7 +6,6 @@ using Lanrovel.Engineering;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
-using Lanrovel.Engineering.Security.Contracts.Exceptions;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
@@ -808,7 +807,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl_6060_000
             // 
-            this.parameterControl_6060_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant1;
+            this.parameterControl_6060_000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_6060_000, "parameterControl_6060_000");
             this.parameterControl_6060_000.Name = "parameterControl_6060_000";
             this.parameterControl_6060_000.ParameterId = "I6060:0";
@@ -816,7 +815,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl_2C00_000
             // 
-            this.parameterControl_2C00_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant1;
+            this.parameterControl_2C00_000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_2C00_000, "parameterControl_2C00_000");
             this.parameterControl_2C00_000.Name = "parameterControl_2C00_000";
             this.parameterControl_2C00_000.ParameterId = "I2C00:0";
@@ -857,7 +856,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x6072Sub0_Bottom1
             // 
-            this.parameterControl0x6072Sub0_Bottom1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x6072Sub0_Bottom1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6072Sub0_Bottom1, "parameterControl0x6072Sub0_Bottom1");
             this.parameterControl0x6072Sub0_Bottom1.Name = "parameterControl0x6072Sub0_Bottom1";
             this.parameterControl0x6072Sub0_Bottom1.ParameterId = "I6072:0";
@@ -865,7 +864,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x6072Sub0_Up1
             // 
-            this.parameterControl0x6072Sub0_Up1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x6072Sub0_Up1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6072Sub0_Up1, "parameterControl0x6072Sub0_Up1");
             this.parameterControl0x6072Sub0_Up1.Name = "parameterControl0x6072Sub0_Up1";
             this.parameterControl0x6072Sub0_Up1.ParameterId = "I6072:0";
@@ -884,7 +883,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x60E0Sub0Up1
             // 
-            this.parameterControl0x60E0Sub0Up1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x60E0Sub0Up1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60E0Sub0Up1, "parameterControl0x60E0Sub0Up1");
             this.parameterControl0x60E0Sub0Up1.Name = "parameterControl0x60E0Sub0Up1";
             this.parameterControl0x60E0Sub0Up1.ParameterId = "I60E0:0";
@@ -892,7 +891,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2DA5Sub4Up1
             // 
-            this.parameterControl0x2DA5Sub4Up1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2DA5Sub4Up1.LanrovelLayout = 3;
             this.parameterControl0x2DA5Sub4Up1.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA5Sub4Up1, "parameterControl0x2DA5Sub4Up1");
             this.parameterControl0x2DA5Sub4Up1.Name = "parameterControl0x2DA5Sub4Up1";
@@ -902,7 +901,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2DA4Sub4Up1
             // 
-            this.parameterControl0x2DA4Sub4Up1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2DA4Sub4Up1.LanrovelLayout = 3;
             this.parameterControl0x2DA4Sub4Up1.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA4Sub4Up1, "parameterControl0x2DA4Sub4Up1");
             this.parameterControl0x2DA4Sub4Up1.Name = "parameterControl0x2DA4Sub4Up1";
@@ -924,7 +923,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // parameterControl0x2949Sub4
             // 
             this.parameterControl0x2949Sub4.AllowEdit = false;
-            this.parameterControl0x2949Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2949Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2949Sub4, "parameterControl0x2949Sub4");
             this.parameterControl0x2949Sub4.Name = "parameterControl0x2949Sub4";
             this.parameterControl0x2949Sub4.ParameterId = "I2949:4";
@@ -933,7 +932,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // parameterControl0x2949Sub3
             // 
             this.parameterControl0x2949Sub3.AllowEdit = false;
-            this.parameterControl0x2949Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2949Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2949Sub3, "parameterControl0x2949Sub3");
             this.parameterControl0x2949Sub3.Name = "parameterControl0x2949Sub3";
             this.parameterControl0x2949Sub3.ParameterId = "I2949:3";
@@ -946,7 +945,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x6072Sub0_2
             // 
-            this.parameterControl0x6072Sub0_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x6072Sub0_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6072Sub0_2, "parameterControl0x6072Sub0_2");
             this.parameterControl0x6072Sub0_2.Name = "parameterControl0x6072Sub0_2";
             this.parameterControl0x6072Sub0_2.ParameterId = "I6072:0";
@@ -963,7 +962,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2D67Sub1
             // 
-            this.parameterControl0x2D67Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant9;
+            this.parameterControl0x2D67Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2D67Sub1, "parameterControl0x2D67Sub1");
             this.parameterControl0x2D67Sub1.Name = "parameterControl0x2D67Sub1";
             this.parameterControl0x2D67Sub1.ParameterId = "I2D67:1";
@@ -971,7 +970,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2D67Sub2
             // 
-            this.parameterControl0x2D67Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2D67Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2D67Sub2, "parameterControl0x2D67Sub2");
             this.parameterControl0x2D67Sub2.Name = "parameterControl0x2D67Sub2";
             this.parameterControl0x2D67Sub2.ParameterId = "I2D67:2";
@@ -995,7 +994,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2949Sub2
             // 
-            this.parameterControl0x2949Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant9;
+            this.parameterControl0x2949Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2949Sub2, "parameterControl0x2949Sub2");
             this.parameterControl0x2949Sub2.Name = "parameterControl0x2949Sub2";
             this.parameterControl0x2949Sub2.ParameterId = "I2949:2";
@@ -1015,7 +1014,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2949Sub1
             // 
-            this.parameterControl0x2949Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant9;
+            this.parameterControl0x2949Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2949Sub1, "parameterControl0x2949Sub1");
             this.parameterControl0x2949Sub1.Name = "parameterControl0x2949Sub1";
             this.parameterControl0x2949Sub1.ParameterId = "I2949:1";
@@ -1023,7 +1022,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x6072Sub0
             // 
-            this.parameterControl0x6072Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x6072Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
             this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
             this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -1038,7 +1037,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2948Sub2
             // 
-            this.parameterControl0x2948Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2948Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2948Sub2, "parameterControl0x2948Sub2");
             this.parameterControl0x2948Sub2.Name = "parameterControl0x2948Sub2";
             this.parameterControl0x2948Sub2.ParameterId = "I2948:2";
@@ -1046,7 +1045,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2948Sub1
             // 
-            this.parameterControl0x2948Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2948Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2948Sub1, "parameterControl0x2948Sub1");
             this.parameterControl0x2948Sub1.Name = "parameterControl0x2948Sub1";
             this.parameterControl0x2948Sub1.ParameterId = "I2948:1";
@@ -1054,7 +1053,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2916Sub0_Top
             // 
-            this.parameterControl0x2916Sub0_Top.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2916Sub0_Top.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2916Sub0_Top, "parameterControl0x2916Sub0_Top");
             this.parameterControl0x2916Sub0_Top.Name = "parameterControl0x2916Sub0_Top";
             this.parameterControl0x2916Sub0_Top.ParameterId = "I2916:0";
@@ -1063,7 +1062,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // parameterControl0x6074Sub0
             // 
             this.parameterControl0x6074Sub0.AllowEdit = false;
-            this.parameterControl0x6074Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x6074Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
             this.parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
             this.parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -1076,7 +1075,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2946Sub3
             // 
-            this.parameterControl0x2946Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant9;
+            this.parameterControl0x2946Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub3, "parameterControl0x2946Sub3");
             this.parameterControl0x2946Sub3.Name = "parameterControl0x2946Sub3";
             this.parameterControl0x2946Sub3.ParameterId = "I2946:3";
@@ -1084,7 +1083,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2916Sub0_Top2
             // 
-            this.parameterControl0x2916Sub0_Top2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2916Sub0_Top2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2916Sub0_Top2, "parameterControl0x2916Sub0_Top2");
             this.parameterControl0x2916Sub0_Top2.Name = "parameterControl0x2916Sub0_Top2";
             this.parameterControl0x2916Sub0_Top2.ParameterId = "I2916:0";
@@ -1092,7 +1091,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2916Sub0_Bottom
             // 
-            this.parameterControl0x2916Sub0_Bottom.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2916Sub0_Bottom.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2916Sub0_Bottom, "parameterControl0x2916Sub0_Bottom");
             this.parameterControl0x2916Sub0_Bottom.Name = "parameterControl0x2916Sub0_Bottom";
             this.parameterControl0x2916Sub0_Bottom.ParameterId = "I2916:0";
@@ -1100,7 +1099,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2946Sub4
             // 
-            this.parameterControl0x2946Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant9;
+            this.parameterControl0x2946Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub4, "parameterControl0x2946Sub4");
             this.parameterControl0x2946Sub4.Name = "parameterControl0x2946Sub4";
             this.parameterControl0x2946Sub4.ParameterId = "I2946:4";
@@ -1108,7 +1107,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2916Sub0_Bottom2
             // 
-            this.parameterControl0x2916Sub0_Bottom2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2916Sub0_Bottom2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2916Sub0_Bottom2, "parameterControl0x2916Sub0_Bottom2");
             this.parameterControl0x2916Sub0_Bottom2.Name = "parameterControl0x2916Sub0_Bottom2";
             this.parameterControl0x2916Sub0_Bottom2.ParameterId = "I2916:0";
@@ -1116,7 +1115,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2946Sub7
             // 
-            this.parameterControl0x2946Sub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2946Sub7.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub7, "parameterControl0x2946Sub7");
             this.parameterControl0x2946Sub7.Name = "parameterControl0x2946Sub7";
             this.parameterControl0x2946Sub7.ParameterId = "I2946:7";
@@ -1124,7 +1123,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2946Sub8
             // 
-            this.parameterControl0x2946Sub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2946Sub8.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub8, "parameterControl0x2946Sub8");
             this.parameterControl0x2946Sub8.Name = "parameterControl0x2946Sub8";
             this.parameterControl0x2946Sub8.ParameterId = "I2946:8";
@@ -1143,7 +1142,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x60E1Sub0Bottom1
             // 
-            this.parameterControl0x60E1Sub0Bottom1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x60E1Sub0Bottom1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60E1Sub0Bottom1, "parameterControl0x60E1Sub0Bottom1");
             this.parameterControl0x60E1Sub0Bottom1.Name = "parameterControl0x60E1Sub0Bottom1";
             this.parameterControl0x60E1Sub0Bottom1.ParameterId = "I60E1:0";
@@ -1151,7 +1150,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2DA5Sub4Bottom1
             // 
-            this.parameterControl0x2DA5Sub4Bottom1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2DA5Sub4Bottom1.LanrovelLayout = 3;
             this.parameterControl0x2DA5Sub4Bottom1.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA5Sub4Bottom1, "parameterControl0x2DA5Sub4Bottom1");
             this.parameterControl0x2DA5Sub4Bottom1.Name = "parameterControl0x2DA5Sub4Bottom1";
@@ -1161,7 +1160,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2DA4Sub4Bottom1
             // 
-            this.parameterControl0x2DA4Sub4Bottom1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2DA4Sub4Bottom1.LanrovelLayout = 3;
             this.parameterControl0x2DA4Sub4Bottom1.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA4Sub4Bottom1, "parameterControl0x2DA4Sub4Bottom1");
             this.parameterControl0x2DA4Sub4Bottom1.Name = "parameterControl0x2DA4Sub4Bottom1";
@@ -1193,7 +1192,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2946Sub5Up2
             // 
-            this.parameterControl0x2946Sub5Up2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2946Sub5Up2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub5Up2, "parameterControl0x2946Sub5Up2");
             this.parameterControl0x2946Sub5Up2.Name = "parameterControl0x2946Sub5Up2";
             this.parameterControl0x2946Sub5Up2.ParameterId = "I2946:5";
@@ -1201,7 +1200,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2DA5Sub2Up2
             // 
-            this.parameterControl0x2DA5Sub2Up2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2DA5Sub2Up2.LanrovelLayout = 3;
             this.parameterControl0x2DA5Sub2Up2.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA5Sub2Up2, "parameterControl0x2DA5Sub2Up2");
             this.parameterControl0x2DA5Sub2Up2.Name = "parameterControl0x2DA5Sub2Up2";
@@ -1211,7 +1210,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2DA4Sub2Up2
             // 
-            this.parameterControl0x2DA4Sub2Up2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2DA4Sub2Up2.LanrovelLayout = 3;
             this.parameterControl0x2DA4Sub2Up2.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA4Sub2Up2, "parameterControl0x2DA4Sub2Up2");
             this.parameterControl0x2DA4Sub2Up2.Name = "parameterControl0x2DA4Sub2Up2";
@@ -1232,7 +1231,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2946Sub1Up2
             // 
-            this.parameterControl0x2946Sub1Up2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2946Sub1Up2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub1Up2, "parameterControl0x2946Sub1Up2");
             this.parameterControl0x2946Sub1Up2.Name = "parameterControl0x2946Sub1Up2";
             this.parameterControl0x2946Sub1Up2.ParameterId = "I2946:1";
@@ -1240,7 +1239,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2946Sub2Bottom2
             // 
-            this.parameterControl0x2946Sub2Bottom2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2946Sub2Bottom2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub2Bottom2, "parameterControl0x2946Sub2Bottom2");
             this.parameterControl0x2946Sub2Bottom2.Name = "parameterControl0x2946Sub2Bottom2";
             this.parameterControl0x2946Sub2Bottom2.ParameterId = "I2946:2";
@@ -1259,7 +1258,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2946Sub6Bottom2
             // 
-            this.parameterControl0x2946Sub6Bottom2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2946Sub6Bottom2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub6Bottom2, "parameterControl0x2946Sub6Bottom2");
             this.parameterControl0x2946Sub6Bottom2.Name = "parameterControl0x2946Sub6Bottom2";
             this.parameterControl0x2946Sub6Bottom2.ParameterId = "I2946:6";
@@ -1267,7 +1266,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2DA5Sub2Bottom2
             // 
-            this.parameterControl0x2DA5Sub2Bottom2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2DA5Sub2Bottom2.LanrovelLayout = 3;
             this.parameterControl0x2DA5Sub2Bottom2.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA5Sub2Bottom2, "parameterControl0x2DA5Sub2Bottom2");
             this.parameterControl0x2DA5Sub2Bottom2.Name = "parameterControl0x2DA5Sub2Bottom2";
@@ -1277,7 +1276,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.TorqueCtrlFreqLim
             // 
             // parameterControl0x2DA4Sub2Bottom2
             // 
-            this.parameterControl0x2DA4Sub2Bottom2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Variant11;
+            this.parameterControl0x2DA4Sub2Bottom2.LanrovelLayout = 3;
             this.parameterControl0x2DA4Sub2Bottom2.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA4Sub2Bottom2, "parameterControl0x2DA4Sub2Bottom2");
             this.parameterControl0x2DA4Sub2Bottom2.Name = "parameterControl0x2DA4Sub2Bottom2";

@@ -121,7 +121,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.WlanSetup {
                 expandablePanelDiagnosis.IsExpanded = false;
 
                 // Buttons für WLAN Einstellungen nur aktivieren wenn online
-                if (connectionManager.GetConnectionState(device) != ConnectionState.Opened)
+                if (connectionManager.GetConnectionState(device) != ConnectionState.Online)
                 {
                   // This is the initial state only. OnShow runs RefreshGui, which sets this button
                   // again from the connection state.
@@ -325,7 +325,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.WlanSetup {
         this.radioButtonAccessPointMode.Enabled = true;
 
         // Only Closed counts as offline here. Every other state enables the buttons.
-        if (connectionState == ConnectionState.Closed) {
+        if (connectionState == ConnectionState.Offline) {
           this.buttonActualWlanSet.Enabled = false;
           this.buttonWlanFactorySet.Enabled = false;
           this.buttonWlanPassword.Enabled = false;

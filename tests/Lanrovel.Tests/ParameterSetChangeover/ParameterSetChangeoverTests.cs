@@ -278,6 +278,7 @@ namespace Lanrovel.Tests.ParameterSetChangeover
                 var connectionManager = SystemManager.GetService<IConnectionManager>();
                 Assert.True(!connect || !connectionManager.Connect(this.Device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
                 this.Container = (ParameterDialogContainer)AddIn.GetControl(AddIn.GetControlDescriptions(this.Device).Single(d => d.Id == "Lanrovel.i500.Settings"), this.Device);
+                this.Container.NavigateTo("PdIdMultipleParameterSetSetup");
                 this.Control = (ParameterSetChangeoverControl)this.Container.CurrentDialog;
                 this.Grid = (ParameterSetGridControl)typeof(ParameterSetChangeoverControl).GetProperty("GridControl", Private).GetValue(this.Control);
                 this.Container.OnShowAddInControl();

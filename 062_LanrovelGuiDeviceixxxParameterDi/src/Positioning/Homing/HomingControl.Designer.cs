@@ -47,7 +47,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing
             // 
             // parameterControl0x500A_070
             // 
-            this.parameterControl0x500A_070.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Compact;
+            this.parameterControl0x500A_070.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_070, "parameterControl0x500A_070");
             this.parameterControl0x500A_070.Name = "parameterControl0x500A_070";
             this.parameterControl0x500A_070.ParameterId = "I0x500A:070";
@@ -82,7 +82,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing
             // 
             // parameterControl0x500A_080
             // 
-            this.parameterControl0x500A_080.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Compact;
+            this.parameterControl0x500A_080.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_080, "parameterControl0x500A_080");
             this.parameterControl0x500A_080.Name = "parameterControl0x500A_080";
             this.parameterControl0x500A_080.ParameterId = "I0x500A:080";

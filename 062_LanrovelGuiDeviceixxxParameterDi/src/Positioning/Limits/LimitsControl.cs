@@ -427,7 +427,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       // parameterControl0x6076Sub0
       // 
       this.parameterControl0x6076Sub0.AllowEdit = false;
-      this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.PercentUnitStandard;
+      this.parameterControl0x6076Sub0.LanrovelLayout = 3;
       resources.ApplyResources((object) this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
       this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
       this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -508,7 +508,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       // 
       // parameterControl0x500ASub106
       // 
-      this.parameterControl0x500ASub106.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.HzInteger;
+      this.parameterControl0x500ASub106.LanrovelLayout = 3;
       resources.ApplyResources((object) this.parameterControl0x500ASub106, "parameterControl0x500ASub106");
       this.parameterControl0x500ASub106.Name = "parameterControl0x500ASub106";
       this.parameterControl0x500ASub106.ParameterId = "I500A:106";
@@ -614,7 +614,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       // 
       // parameterControl0x500ASub105
       // 
-      this.parameterControl0x500ASub105.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.HzInteger;
+      this.parameterControl0x500ASub105.LanrovelLayout = 3;
       resources.ApplyResources((object) this.parameterControl0x500ASub105, "parameterControl0x500ASub105");
       this.parameterControl0x500ASub105.Name = "parameterControl0x500ASub105";
       this.parameterControl0x500ASub105.ParameterId = "I500A:105";
@@ -702,7 +702,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       // 
       // parameterControl0x500ASub50
       // 
-      this.parameterControl0x500ASub50.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.HzInteger;
+      this.parameterControl0x500ASub50.LanrovelLayout = 3;
       resources.ApplyResources((object) this.parameterControl0x500ASub50, "parameterControl0x500ASub50");
       this.parameterControl0x500ASub50.Name = "parameterControl0x500ASub50";
       this.parameterControl0x500ASub50.ParameterId = "I500A:50";
@@ -711,7 +711,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       // parameterControl0x500ASub30
       // 
       this.parameterControl0x500ASub30.AllowEdit = false;
-      this.parameterControl0x500ASub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.HzInteger;
+      this.parameterControl0x500ASub30.LanrovelLayout = 3;
       this.parameterControl0x500ASub30.LinkEnabled = true;
       resources.ApplyResources((object) this.parameterControl0x500ASub30, "parameterControl0x500ASub30");
       this.parameterControl0x500ASub30.Name = "parameterControl0x500ASub30";
@@ -758,7 +758,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       // 
       // parameterControl0x2631Sub59
       // 
-      this.parameterControl0x2631Sub59.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.HzInteger;
+      this.parameterControl0x2631Sub59.LanrovelLayout = 3;
       resources.ApplyResources((object) this.parameterControl0x2631Sub59, "parameterControl0x2631Sub59");
       this.parameterControl0x2631Sub59.Name = "parameterControl0x2631Sub59";
       this.parameterControl0x2631Sub59.ParameterId = "I2631:59";
@@ -766,7 +766,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       // 
       // parameterControl0x5020Sub4
       // 
-      this.parameterControl0x5020Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.HzInteger;
+      this.parameterControl0x5020Sub4.LanrovelLayout = 3;
       resources.ApplyResources((object) this.parameterControl0x5020Sub4, "parameterControl0x5020Sub4");
       this.parameterControl0x5020Sub4.Name = "parameterControl0x5020Sub4";
       this.parameterControl0x5020Sub4.ParameterId = "I2631:60";
@@ -774,7 +774,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       // 
       // parameterControl0x500ASub104
       // 
-      this.parameterControl0x500ASub104.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.HzInteger;
+      this.parameterControl0x500ASub104.LanrovelLayout = 3;
       resources.ApplyResources((object) this.parameterControl0x500ASub104, "parameterControl0x500ASub104");
       this.parameterControl0x500ASub104.Name = "parameterControl0x500ASub104";
       this.parameterControl0x500ASub104.ParameterId = "I500A:104";

@@ -164,7 +164,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Profiles
             // parameterControl0x5030Sub10
             // 
             this.parameterControl0x5030Sub10.AllowEdit = false;
-            this.parameterControl0x5030Sub10.LanrovelLayout = Lanrovel.Gui.GraphicsToolbox.LanrovelLayout.MultiLink;
+            this.parameterControl0x5030Sub10.LanrovelLayout = 3;
             this.parameterControl0x5030Sub10.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub10, "parameterControl0x5030Sub10");
             this.parameterControl0x5030Sub10.Name = "parameterControl0x5030Sub10";

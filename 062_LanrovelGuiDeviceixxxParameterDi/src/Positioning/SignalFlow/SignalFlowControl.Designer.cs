@@ -69,7 +69,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // 
             // pictureBoxSignalFlowBase
             // 
-            this.pictureBoxSignalFlowBase.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Properties.Resources.Signal_flow_1325x500;
+            this.pictureBoxSignalFlowBase.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Signal_flow_1325x500;
             resources.ApplyResources(this.pictureBoxSignalFlowBase, "pictureBoxSignalFlowBase");
             this.pictureBoxSignalFlowBase.Name = "pictureBoxSignalFlowBase";
             this.pictureBoxSignalFlowBase.TabStop = false;
@@ -95,7 +95,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5030Sub23
             // 
             this.parameterControl0x5030Sub23.AllowEdit = false;
-            this.parameterControl0x5030Sub23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5030Sub23.LanrovelLayout = 3;
             this.parameterControl0x5030Sub23.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub23, "parameterControl0x5030Sub23");
             this.parameterControl0x5030Sub23.Name = "parameterControl0x5030Sub23";
@@ -106,7 +106,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5030Sub12
             // 
             this.parameterControl0x5030Sub12.AllowEdit = false;
-            this.parameterControl0x5030Sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5030Sub12.LanrovelLayout = 3;
             this.parameterControl0x5030Sub12.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub12, "parameterControl0x5030Sub12");
             this.parameterControl0x5030Sub12.Name = "parameterControl0x5030Sub12";
@@ -117,7 +117,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5030Sub14
             // 
             this.parameterControl0x5030Sub14.AllowEdit = false;
-            this.parameterControl0x5030Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5030Sub14.LanrovelLayout = 3;
             this.parameterControl0x5030Sub14.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub14, "parameterControl0x5030Sub14");
             this.parameterControl0x5030Sub14.Name = "parameterControl0x5030Sub14";
@@ -128,7 +128,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5030Sub15
             // 
             this.parameterControl0x5030Sub15.AllowEdit = false;
-            this.parameterControl0x5030Sub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5030Sub15.LanrovelLayout = 3;
             this.parameterControl0x5030Sub15.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub15, "parameterControl0x5030Sub15");
             this.parameterControl0x5030Sub15.Name = "parameterControl0x5030Sub15";
@@ -139,7 +139,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5030Sub16
             // 
             this.parameterControl0x5030Sub16.AllowEdit = false;
-            this.parameterControl0x5030Sub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5030Sub16.LanrovelLayout = 3;
             this.parameterControl0x5030Sub16.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub16, "parameterControl0x5030Sub16");
             this.parameterControl0x5030Sub16.Name = "parameterControl0x5030Sub16";
@@ -150,7 +150,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5032Sub25
             // 
             this.parameterControl0x5032Sub25.AllowEdit = false;
-            this.parameterControl0x5032Sub25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Vertical;
+            this.parameterControl0x5032Sub25.LanrovelLayout = 3;
             this.parameterControl0x5032Sub25.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5032Sub25, "parameterControl0x5032Sub25");
             this.parameterControl0x5032Sub25.Name = "parameterControl0x5032Sub25";
@@ -161,7 +161,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5032Sub11
             // 
             this.parameterControl0x5032Sub11.AllowEdit = false;
-            this.parameterControl0x5032Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Vertical;
+            this.parameterControl0x5032Sub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5032Sub11, "parameterControl0x5032Sub11");
             this.parameterControl0x5032Sub11.Name = "parameterControl0x5032Sub11";
             this.parameterControl0x5032Sub11.ParameterId = "I5032:11";
@@ -170,7 +170,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5032Sub20
             // 
             this.parameterControl0x5032Sub20.AllowEdit = false;
-            this.parameterControl0x5032Sub20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5032Sub20.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5032Sub20, "parameterControl0x5032Sub20");
             this.parameterControl0x5032Sub20.Name = "parameterControl0x5032Sub20";
             this.parameterControl0x5032Sub20.ParameterId = "I5032:20";
@@ -179,7 +179,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5032Sub15
             // 
             this.parameterControl0x5032Sub15.AllowEdit = false;
-            this.parameterControl0x5032Sub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5032Sub15.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5032Sub15, "parameterControl0x5032Sub15");
             this.parameterControl0x5032Sub15.Name = "parameterControl0x5032Sub15";
             this.parameterControl0x5032Sub15.ParameterId = "I5032:15";
@@ -188,7 +188,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5032Sub12
             // 
             this.parameterControl0x5032Sub12.AllowEdit = false;
-            this.parameterControl0x5032Sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5032Sub12.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5032Sub12, "parameterControl0x5032Sub12");
             this.parameterControl0x5032Sub12.Name = "parameterControl0x5032Sub12";
             this.parameterControl0x5032Sub12.ParameterId = "I5032:12";
@@ -197,7 +197,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5032Sub13
             // 
             this.parameterControl0x5032Sub13.AllowEdit = false;
-            this.parameterControl0x5032Sub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5032Sub13.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5032Sub13, "parameterControl0x5032Sub13");
             this.parameterControl0x5032Sub13.Name = "parameterControl0x5032Sub13";
             this.parameterControl0x5032Sub13.ParameterId = "I5032:13";
@@ -206,7 +206,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5032Sub14
             // 
             this.parameterControl0x5032Sub14.AllowEdit = false;
-            this.parameterControl0x5032Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5032Sub14.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5032Sub14, "parameterControl0x5032Sub14");
             this.parameterControl0x5032Sub14.Name = "parameterControl0x5032Sub14";
             this.parameterControl0x5032Sub14.ParameterId = "I5032:14";
@@ -231,7 +231,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5030Sub11
             // 
             this.parameterControl0x5030Sub11.AllowEdit = false;
-            this.parameterControl0x5030Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5030Sub11.LanrovelLayout = 3;
             this.parameterControl0x5030Sub11.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub11, "parameterControl0x5030Sub11");
             this.parameterControl0x5030Sub11.Name = "parameterControl0x5030Sub11";
@@ -242,7 +242,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x5032Sub27
             // 
             this.parameterControl0x5032Sub27.AllowEdit = false;
-            this.parameterControl0x5032Sub27.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x5032Sub27.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5032Sub27, "parameterControl0x5032Sub27");
             this.parameterControl0x5032Sub27.Name = "parameterControl0x5032Sub27";
             this.parameterControl0x5032Sub27.ParameterId = "I5032:27";
@@ -251,7 +251,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.SignalFlow
             // parameterControl0x500ASub15
             // 
             this.parameterControl0x500ASub15.AllowEdit = false;
-            this.parameterControl0x500ASub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Horizontal;
+            this.parameterControl0x500ASub15.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub15, "parameterControl0x500ASub15");
             this.parameterControl0x500ASub15.Name = "parameterControl0x500ASub15";
             this.parameterControl0x500ASub15.ParameterId = "I500A:15";

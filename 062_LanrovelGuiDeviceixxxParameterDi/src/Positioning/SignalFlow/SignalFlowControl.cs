@@ -2,7 +2,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
-using Resource = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Properties.Resources;
+using Resource = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource;
 using System;
 using System.Collections;
 using System.Windows.Forms;

@@ -94,7 +94,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.Physical;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -102,7 +102,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6075Sub0
             // 
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.Physical;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -121,7 +121,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x29E2Sub0
             // 
-            this.parameterControl0x29E2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.BitTextual;
+            this.parameterControl0x29E2Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E2Sub0, "parameterControl0x29E2Sub0");
             this.parameterControl0x29E2Sub0.Name = "parameterControl0x29E2Sub0";
             this.parameterControl0x29E2Sub0.ParameterId = "I29E2:0";
@@ -149,7 +149,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2942Sub7
             // 
-            this.parameterControl0x2942Sub7.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.Percent;
+            this.parameterControl0x2942Sub7.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2942Sub7, "parameterControl0x2942Sub7");
             this.parameterControl0x2942Sub7.Name = "parameterControl0x2942Sub7";
             this.parameterControl0x2942Sub7.ParameterId = "I2942:7";
@@ -157,7 +157,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2942Sub6
             // 
-            this.parameterControl0x2942Sub6.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.Percent;
+            this.parameterControl0x2942Sub6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2942Sub6, "parameterControl0x2942Sub6");
             this.parameterControl0x2942Sub6.Name = "parameterControl0x2942Sub6";
             this.parameterControl0x2942Sub6.ParameterId = "I2942:6";
@@ -180,7 +180,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6077Sub0
             // 
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.Physical;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -188,7 +188,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2DDDSub0
             // 
-            this.parameterControl0x2DDDSub0.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.Physical;
+            this.parameterControl0x2DDDSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDDSub0, "parameterControl0x2DDDSub0");
             this.parameterControl0x2DDDSub0.Name = "parameterControl0x2DDDSub0";
             this.parameterControl0x2DDDSub0.ParameterId = "I2DDD:0";
@@ -196,7 +196,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6044Sub0
             // 
-            this.parameterControl0x6044Sub0.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.BitTextual;
+            this.parameterControl0x6044Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6044Sub0, "parameterControl0x6044Sub0");
             this.parameterControl0x6044Sub0.Name = "parameterControl0x6044Sub0";
             this.parameterControl0x6044Sub0.ParameterId = "I6044:0";
@@ -214,7 +214,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2939Sub0
             // 
-            this.parameterControl0x2939Sub0.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.Text;
+            this.parameterControl0x2939Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2939Sub0, "parameterControl0x2939Sub0");
             this.parameterControl0x2939Sub0.Name = "parameterControl0x2939Sub0";
             this.parameterControl0x2939Sub0.ParameterId = "I2939:0";
@@ -227,7 +227,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x29E0Sub3
             // 
-            this.parameterControl0x29E0Sub3.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.BitTextual;
+            this.parameterControl0x29E0Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E0Sub3, "parameterControl0x29E0Sub3");
             this.parameterControl0x29E0Sub3.Name = "parameterControl0x29E0Sub3";
             this.parameterControl0x29E0Sub3.ParameterId = "I29E0:3";
@@ -235,7 +235,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x29E4Sub0
             // 
-            this.parameterControl0x29E4Sub0.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.BitTextual;
+            this.parameterControl0x29E4Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E4Sub0, "parameterControl0x29E4Sub0");
             this.parameterControl0x29E4Sub0.Name = "parameterControl0x29E4Sub0";
             this.parameterControl0x29E4Sub0.ParameterId = "I29E4:0";
@@ -255,7 +255,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2942Sub5
             // 
-            this.parameterControl0x2942Sub5.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.Percent;
+            this.parameterControl0x2942Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2942Sub5, "parameterControl0x2942Sub5");
             this.parameterControl0x2942Sub5.Name = "parameterControl0x2942Sub5";
             this.parameterControl0x2942Sub5.ParameterId = "I2942:5";
@@ -263,7 +263,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2942Sub4
             // 
-            this.parameterControl0x2942Sub4.LanrovelLayout = Lanrovel.Gui.ParameterList.EditReadOnlyDisplay.Percent;
+            this.parameterControl0x2942Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2942Sub4, "parameterControl0x2942Sub4");
             this.parameterControl0x2942Sub4.Name = "parameterControl0x2942Sub4";
             this.parameterControl0x2942Sub4.ParameterId = "I2942:4";

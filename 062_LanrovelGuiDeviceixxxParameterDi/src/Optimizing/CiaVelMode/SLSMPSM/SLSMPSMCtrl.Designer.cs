@@ -103,7 +103,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6043Sub0
             // 
-            this.parameterControl0x6043Sub0.LanrovelLayout = ((uint)(15u));
+            this.parameterControl0x6043Sub0.LanrovelLayout = 15;
             resources.ApplyResources(this.parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
             this.parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
             this.parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -122,7 +122,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6080Sub0
             // 
-            this.parameterControl0x6080Sub0.LanrovelLayout = ((uint)(15u));
+            this.parameterControl0x6080Sub0.LanrovelLayout = 15;
             resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -158,7 +158,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6042Sub0
             // 
-            this.parameterControl0x6042Sub0.LanrovelLayout = ((uint)(15u));
+            this.parameterControl0x6042Sub0.LanrovelLayout = 15;
             resources.ApplyResources(this.parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
             this.parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
             this.parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -177,7 +177,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6074Sub0
             // 
-            this.parameterControl0x6074Sub0.LanrovelLayout = ((uint)(15u));
+            this.parameterControl0x6074Sub0.LanrovelLayout = 15;
             resources.ApplyResources(this.parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
             this.parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
             this.parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -190,7 +190,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x60E0Sub0
             // 
-            this.parameterControl0x60E0Sub0.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x60E0Sub0.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
             this.parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
             this.parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -198,7 +198,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x60E1Sub0
             // 
-            this.parameterControl0x60E1Sub0.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x60E1Sub0.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
             this.parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
             this.parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -206,7 +206,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6072Sub0
             // 
-            this.parameterControl0x6072Sub0.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x6072Sub0.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
             this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
             this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -214,7 +214,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6076Sub0
             // 
-            this.parameterControl0x6076Sub0.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x6076Sub0.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -227,7 +227,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2904Sub0b
             // 
-            this.parameterControl0x2904Sub0b.LanrovelLayout = ((uint)(15u));
+            this.parameterControl0x2904Sub0b.LanrovelLayout = 15;
             resources.ApplyResources(this.parameterControl0x2904Sub0b, "parameterControl0x2904Sub0b");
             this.parameterControl0x2904Sub0b.Name = "parameterControl0x2904Sub0b";
             this.parameterControl0x2904Sub0b.ParameterId = "I2904:0";
@@ -235,7 +235,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6044Sub0
             // 
-            this.parameterControl0x6044Sub0.LanrovelLayout = ((uint)(15u));
+            this.parameterControl0x6044Sub0.LanrovelLayout = 15;
             resources.ApplyResources(this.parameterControl0x6044Sub0, "parameterControl0x6044Sub0");
             this.parameterControl0x6044Sub0.Name = "parameterControl0x6044Sub0";
             this.parameterControl0x6044Sub0.ParameterId = "I6044:0";
@@ -248,7 +248,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2900Sub2
             // 
-            this.parameterControl0x2900Sub2.LanrovelLayout = ((uint)(6u));
+            this.parameterControl0x2900Sub2.LanrovelLayout = 6;
             resources.ApplyResources(this.parameterControl0x2900Sub2, "parameterControl0x2900Sub2");
             this.parameterControl0x2900Sub2.Name = "parameterControl0x2900Sub2";
             this.parameterControl0x2900Sub2.ParameterId = "I2900:2";
@@ -256,7 +256,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2900Sub1
             // 
-            this.parameterControl0x2900Sub1.LanrovelLayout = ((uint)(6u));
+            this.parameterControl0x2900Sub1.LanrovelLayout = 6;
             resources.ApplyResources(this.parameterControl0x2900Sub1, "parameterControl0x2900Sub1");
             this.parameterControl0x2900Sub1.Name = "parameterControl0x2900Sub1";
             this.parameterControl0x2900Sub1.ParameterId = "I2900:1";
@@ -264,7 +264,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x2904Sub0.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";
@@ -272,7 +272,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2910Sub2
             // 
-            this.parameterControl0x2910Sub2.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x2910Sub2.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2910Sub2, "parameterControl0x2910Sub2");
             this.parameterControl0x2910Sub2.Name = "parameterControl0x2910Sub2";
             this.parameterControl0x2910Sub2.ParameterId = "I2910:2";
@@ -280,7 +280,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2910Sub1
             // 
-            this.parameterControl0x2910Sub1.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x2910Sub1.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2910Sub1, "parameterControl0x2910Sub1");
             this.parameterControl0x2910Sub1.Name = "parameterControl0x2910Sub1";
             this.parameterControl0x2910Sub1.ParameterId = "I2910:1";
@@ -300,7 +300,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x6073Sub0.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -308,7 +308,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6075Sub0
             // 
-            this.parameterControl0x6075Sub0.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x6075Sub0.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -323,7 +323,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x6077Sub0
             // 
-            this.parameterControl0x6077Sub0.LanrovelLayout = ((uint)(15u));
+            this.parameterControl0x6077Sub0.LanrovelLayout = 15;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -331,7 +331,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2C11Sub6
             // 
-            this.parameterControl0x2C11Sub6.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x2C11Sub6.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2C11Sub6, "parameterControl0x2C11Sub6");
             this.parameterControl0x2C11Sub6.Name = "parameterControl0x2C11Sub6";
             this.parameterControl0x2C11Sub6.ParameterId = "I2C11:6";
@@ -339,7 +339,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2C10Sub8
             // 
-            this.parameterControl0x2C10Sub8.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x2C10Sub8.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2C10Sub8, "parameterControl0x2C10Sub8");
             this.parameterControl0x2C10Sub8.Name = "parameterControl0x2C10Sub8";
             this.parameterControl0x2C10Sub8.ParameterId = "I2C10:8";
@@ -347,7 +347,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2C10Sub1
             // 
-            this.parameterControl0x2C10Sub1.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x2C10Sub1.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2C10Sub1, "parameterControl0x2C10Sub1");
             this.parameterControl0x2C10Sub1.Name = "parameterControl0x2C10Sub1";
             this.parameterControl0x2C10Sub1.ParameterId = "I2C10:1";
@@ -355,7 +355,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2C13Sub0
             // 
-            this.parameterControl0x2C13Sub0.LanrovelLayout = ((uint)(1u));
+            this.parameterControl0x2C13Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2C13Sub0, "parameterControl0x2C13Sub0");
             this.parameterControl0x2C13Sub0.Name = "parameterControl0x2C13Sub0";
             this.parameterControl0x2C13Sub0.ParameterId = "I2C13:0";
@@ -368,7 +368,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2C12Sub1
             // 
-            this.parameterControl0x2C12Sub1.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x2C12Sub1.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2C12Sub1, "parameterControl0x2C12Sub1");
             this.parameterControl0x2C12Sub1.Name = "parameterControl0x2C12Sub1";
             this.parameterControl0x2C12Sub1.ParameterId = "I2C12:1";
@@ -376,7 +376,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2C11Sub1
             // 
-            this.parameterControl0x2C11Sub1.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x2C11Sub1.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2C11Sub1, "parameterControl0x2C11Sub1");
             this.parameterControl0x2C11Sub1.Name = "parameterControl0x2C11Sub1";
             this.parameterControl0x2C11Sub1.ParameterId = "I2C11:1";
@@ -384,7 +384,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SLSMPSM
             // 
             // parameterControl0x2C12Sub2
             // 
-            this.parameterControl0x2C12Sub2.LanrovelLayout = ((uint)(7u));
+            this.parameterControl0x2C12Sub2.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2C12Sub2, "parameterControl0x2C12Sub2");
             this.parameterControl0x2C12Sub2.Name = "parameterControl0x2C12Sub2";
             this.parameterControl0x2C12Sub2.ParameterId = "I2C12:2";

@@ -70,7 +70,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.UQ32;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -78,7 +78,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6075Sub0
             // 
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.UQ32;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -102,7 +102,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x29E2Sub0
             // 
-            this.parameterControl0x29E2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Q15;
+            this.parameterControl0x29E2Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E2Sub0, "parameterControl0x29E2Sub0");
             this.parameterControl0x29E2Sub0.Name = "parameterControl0x29E2Sub0";
             this.parameterControl0x29E2Sub0.ParameterId = "I29E2:0";
@@ -130,7 +130,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x29E3Sub0
             // 
-            this.parameterControl0x29E3Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Q15;
+            this.parameterControl0x29E3Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E3Sub0, "parameterControl0x29E3Sub0");
             this.parameterControl0x29E3Sub0.Name = "parameterControl0x29E3Sub0";
             this.parameterControl0x29E3Sub0.ParameterId = "I29E3:0";
@@ -159,7 +159,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x29E0Sub1
             // 
-            this.parameterControl0x29E0Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            this.parameterControl0x29E0Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E0Sub1, "parameterControl0x29E0Sub1");
             this.parameterControl0x29E0Sub1.Name = "parameterControl0x29E0Sub1";
             this.parameterControl0x29E0Sub1.ParameterId = "I29E0:1";
@@ -167,7 +167,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x29E0Sub2
             // 
-            this.parameterControl0x29E0Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            this.parameterControl0x29E0Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E0Sub2, "parameterControl0x29E0Sub2");
             this.parameterControl0x29E0Sub2.Name = "parameterControl0x29E0Sub2";
             this.parameterControl0x29E0Sub2.ParameterId = "I29E0:2";
@@ -175,7 +175,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x29C0Sub2
             // 
-            this.parameterControl0x29C0Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            this.parameterControl0x29C0Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29C0Sub2, "parameterControl0x29C0Sub2");
             this.parameterControl0x29C0Sub2.Name = "parameterControl0x29C0Sub2";
             this.parameterControl0x29C0Sub2.ParameterId = "I29C0:2";
@@ -183,7 +183,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x29C0Sub1
             // 
-            this.parameterControl0x29C0Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            this.parameterControl0x29C0Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29C0Sub1, "parameterControl0x29C0Sub1");
             this.parameterControl0x29C0Sub1.Name = "parameterControl0x29C0Sub1";
             this.parameterControl0x29C0Sub1.ParameterId = "I29C0:1";
@@ -191,7 +191,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x29E1Sub0
             // 
-            this.parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Q15;
+            this.parameterControl0x29E1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
             this.parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
             this.parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
@@ -221,7 +221,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2942Sub2
             // 
-            this.parameterControl0x2942Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            this.parameterControl0x2942Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2942Sub2, "parameterControl0x2942Sub2");
             this.parameterControl0x2942Sub2.Name = "parameterControl0x2942Sub2";
             this.parameterControl0x2942Sub2.ParameterId = "I2942:2";
@@ -229,7 +229,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2942Sub1
             // 
-            this.parameterControl0x2942Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.H;
+            this.parameterControl0x2942Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2942Sub1, "parameterControl0x2942Sub1");
             this.parameterControl0x2942Sub1.Name = "parameterControl0x2942Sub1";
             this.parameterControl0x2942Sub1.ParameterId = "I2942:1";
@@ -247,7 +247,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6077Sub0
             // 
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.UQ32;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -255,7 +255,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2DDDSub0
             // 
-            this.parameterControl0x2DDDSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.UQ32;
+            this.parameterControl0x2DDDSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDDSub0, "parameterControl0x2DDDSub0");
             this.parameterControl0x2DDDSub0.Name = "parameterControl0x2DDDSub0";
             this.parameterControl0x2DDDSub0.ParameterId = "I2DDD:0";
@@ -263,7 +263,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2939Sub0
             // 
-            this.parameterControl0x2939Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Q30;
+            this.parameterControl0x2939Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2939Sub0, "parameterControl0x2939Sub0");
             this.parameterControl0x2939Sub0.Name = "parameterControl0x2939Sub0";
             this.parameterControl0x2939Sub0.ParameterId = "I2939:0";

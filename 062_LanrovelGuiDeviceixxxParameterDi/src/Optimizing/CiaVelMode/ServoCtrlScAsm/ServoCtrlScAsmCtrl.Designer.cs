@@ -107,14 +107,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // pictureBox1
             // 
-            pictureBox1.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCtrlScAsm.Resource.Servo_control__SC_ASM__2100x675;
+            pictureBox1.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Servo_control__SC_ASM__2100x675;
             resources.ApplyResources(pictureBox1, "pictureBox1");
             pictureBox1.Name = "pictureBox1";
             pictureBox1.TabStop = false;
             // 
             // parameterControl0x6043Sub0
             // 
-            parameterControl0x6043Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.Customization;
+            parameterControl0x6043Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
             parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
             parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -133,7 +133,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6080Sub0
             // 
-            parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.Customization;
+            parameterControl0x6080Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -169,7 +169,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6042Sub0
             // 
-            parameterControl0x6042Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.Customization;
+            parameterControl0x6042Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
             parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
             parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -194,7 +194,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2910Sub2
             // 
-            parameterControl0x2910Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x2910Sub2.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x2910Sub2, "parameterControl0x2910Sub2");
             parameterControl0x2910Sub2.Name = "parameterControl0x2910Sub2";
             parameterControl0x2910Sub2.ParameterId = "I2910:2";
@@ -202,7 +202,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2910Sub1
             // 
-            parameterControl0x2910Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x2910Sub1.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x2910Sub1, "parameterControl0x2910Sub1");
             parameterControl0x2910Sub1.Name = "parameterControl0x2910Sub1";
             parameterControl0x2910Sub1.ParameterId = "I2910:1";
@@ -210,7 +210,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2904Sub0
             // 
-            parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x2904Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             parameterControl0x2904Sub0.ParameterId = "I2904:0";
@@ -218,7 +218,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2900Sub1
             // 
-            parameterControl0x2900Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotSpecified;
+            parameterControl0x2900Sub1.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x2900Sub1, "parameterControl0x2900Sub1");
             parameterControl0x2900Sub1.Name = "parameterControl0x2900Sub1";
             parameterControl0x2900Sub1.ParameterId = "I2900:1";
@@ -226,7 +226,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2900Sub2
             // 
-            parameterControl0x2900Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotSpecified;
+            parameterControl0x2900Sub2.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x2900Sub2, "parameterControl0x2900Sub2");
             parameterControl0x2900Sub2.Name = "parameterControl0x2900Sub2";
             parameterControl0x2900Sub2.ParameterId = "I2900:2";
@@ -239,7 +239,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6044Sub0
             // 
-            parameterControl0x6044Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.Customization;
+            parameterControl0x6044Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6044Sub0, "parameterControl0x6044Sub0");
             parameterControl0x6044Sub0.Name = "parameterControl0x6044Sub0";
             parameterControl0x6044Sub0.ParameterId = "I6044:0";
@@ -247,7 +247,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x2904Sub0b
             // 
-            parameterControl0x2904Sub0b.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.Customization;
+            parameterControl0x2904Sub0b.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x2904Sub0b, "parameterControl0x2904Sub0b");
             parameterControl0x2904Sub0b.Name = "parameterControl0x2904Sub0b";
             parameterControl0x2904Sub0b.ParameterId = "I2904:0";
@@ -265,7 +265,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6076Sub0
             // 
-            parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x6076Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -273,7 +273,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6072Sub0
             // 
-            parameterControl0x6072Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x6072Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
             parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
             parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -281,7 +281,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x60E1Sub0
             // 
-            parameterControl0x60E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x60E1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
             parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
             parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -289,7 +289,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x60E0Sub0
             // 
-            parameterControl0x60E0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x60E0Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
             parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
             parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -302,7 +302,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6074Sub0
             // 
-            parameterControl0x6074Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.Customization;
+            parameterControl0x6074Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
             parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
             parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -310,7 +310,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6077Sub0
             // 
-            parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.Customization;
+            parameterControl0x6077Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -325,7 +325,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x29E1Sub0
             // 
-            parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x29E1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
             parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
             parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
@@ -333,7 +333,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6073Sub0
             // 
-            parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x6073Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -341,7 +341,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // parameterControl0x6075Sub0
             // 
-            parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EditControlStyle.NotAligned;
+            parameterControl0x6075Sub0.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -365,7 +365,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCt
             // 
             // pictureBoxKeypad
             // 
-            pictureBoxKeypad.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.ServoCtrlScAsm.Resource.Keypad_250x40;
+            pictureBoxKeypad.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Keypad_250x40;
             resources.ApplyResources(pictureBoxKeypad, "pictureBoxKeypad");
             pictureBoxKeypad.Name = "pictureBoxKeypad";
             pictureBoxKeypad.TabStop = false;

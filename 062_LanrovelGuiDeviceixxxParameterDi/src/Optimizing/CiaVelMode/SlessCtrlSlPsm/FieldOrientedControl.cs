@@ -65,7 +65,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
             // 
             // pictureBoxSignalFlow
             // 
-            this.pictureBoxSignalFlow.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.Resource.Field_oriented_control_2000x500;
+            this.pictureBoxSignalFlow.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Field_oriented_control_2000x500;
             resources.ApplyResources(this.pictureBoxSignalFlow, "pictureBoxSignalFlow");
             this.pictureBoxSignalFlow.Name = "pictureBoxSignalFlow";
             this.pictureBoxSignalFlow.TabStop = false;

@@ -244,7 +244,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6043Sub0
                 // 
-                this.parameterControl0x6043Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft | (Lanrovel.Gui.ParameterToolbox.BasicLayout.ValueWest | Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast))));
+                this.parameterControl0x6043Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
                 this.parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
                 this.parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -263,7 +263,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6080Sub0
                 // 
-                this.parameterControl0x6080Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft | (Lanrovel.Gui.ParameterToolbox.BasicLayout.ValueWest | Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast))));
+                this.parameterControl0x6080Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
                 this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
                 this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -299,7 +299,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6042Sub0
                 // 
-                this.parameterControl0x6042Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft | (Lanrovel.Gui.ParameterToolbox.BasicLayout.ValueWest | Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast))));
+                this.parameterControl0x6042Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
                 this.parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
                 this.parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -318,7 +318,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6074Sub0
                 // 
-                this.parameterControl0x6074Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft | (Lanrovel.Gui.ParameterToolbox.BasicLayout.ValueWest | Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast))));
+                this.parameterControl0x6074Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
                 this.parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
                 this.parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -331,7 +331,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x60E0Sub0
                 // 
-                this.parameterControl0x60E0Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x60E0Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
                 this.parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
                 this.parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -339,7 +339,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x60E1Sub0
                 // 
-                this.parameterControl0x60E1Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x60E1Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
                 this.parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
                 this.parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -347,7 +347,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6072Sub0
                 // 
-                this.parameterControl0x6072Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x6072Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
                 this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
                 this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -355,7 +355,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6076Sub0
                 // 
-                this.parameterControl0x6076Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x6076Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
                 this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
                 this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -365,7 +365,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2904Sub0b
                 // 
-                this.parameterControl0x2904Sub0b.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft | (Lanrovel.Gui.ParameterToolbox.BasicLayout.ValueWest | Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast))));
+                this.parameterControl0x2904Sub0b.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2904Sub0b, "parameterControl0x2904Sub0b");
                 this.parameterControl0x2904Sub0b.Name = "parameterControl0x2904Sub0b";
                 this.parameterControl0x2904Sub0b.ParameterId = "I2904:0";
@@ -373,7 +373,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6044Sub0
                 // 
-                this.parameterControl0x6044Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft | (Lanrovel.Gui.ParameterToolbox.BasicLayout.ValueWest | Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast))));
+                this.parameterControl0x6044Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6044Sub0, "parameterControl0x6044Sub0");
                 this.parameterControl0x6044Sub0.Name = "parameterControl0x6044Sub0";
                 this.parameterControl0x6044Sub0.ParameterId = "I6044:0";
@@ -386,7 +386,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2900Sub2
                 // 
-                this.parameterControl0x2900Sub2.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelWest | Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast)));
+                this.parameterControl0x2900Sub2.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2900Sub2, "parameterControl0x2900Sub2");
                 this.parameterControl0x2900Sub2.Name = "parameterControl0x2900Sub2";
                 this.parameterControl0x2900Sub2.ParameterId = "I2900:2";
@@ -394,7 +394,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2900Sub1
                 // 
-                this.parameterControl0x2900Sub1.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelWest | Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast)));
+                this.parameterControl0x2900Sub1.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2900Sub1, "parameterControl0x2900Sub1");
                 this.parameterControl0x2900Sub1.Name = "parameterControl0x2900Sub1";
                 this.parameterControl0x2900Sub1.ParameterId = "I2900:1";
@@ -402,7 +402,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2904Sub0
                 // 
-                this.parameterControl0x2904Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x2904Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
                 this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
                 this.parameterControl0x2904Sub0.ParameterId = "I2904:0";
@@ -410,7 +410,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2910Sub2
                 // 
-                this.parameterControl0x2910Sub2.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x2910Sub2.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2910Sub2, "parameterControl0x2910Sub2");
                 this.parameterControl0x2910Sub2.Name = "parameterControl0x2910Sub2";
                 this.parameterControl0x2910Sub2.ParameterId = "I2910:2";
@@ -418,7 +418,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2910Sub1
                 // 
-                this.parameterControl0x2910Sub1.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x2910Sub1.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2910Sub1, "parameterControl0x2910Sub1");
                 this.parameterControl0x2910Sub1.Name = "parameterControl0x2910Sub1";
                 this.parameterControl0x2910Sub1.ParameterId = "I2910:1";
@@ -435,7 +435,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2C10Sub1
                 // 
-                this.parameterControl0x2C10Sub1.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x2C10Sub1.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2C10Sub1, "parameterControl0x2C10Sub1");
                 this.parameterControl0x2C10Sub1.Name = "parameterControl0x2C10Sub1";
                 this.parameterControl0x2C10Sub1.ParameterId = "I2C10:1";
@@ -443,7 +443,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6073Sub0
                 // 
-                this.parameterControl0x6073Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x6073Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
                 this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
                 this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -451,7 +451,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6075Sub0
                 // 
-                this.parameterControl0x6075Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x6075Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
                 this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
                 this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -466,7 +466,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x6077Sub0
                 // 
-                this.parameterControl0x6077Sub0.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft | (Lanrovel.Gui.ParameterToolbox.BasicLayout.ValueWest | Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast))));
+                this.parameterControl0x6077Sub0.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
                 this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
                 this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -474,7 +474,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2C11Sub6
                 // 
-                this.parameterControl0x2C11Sub6.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x2C11Sub6.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2C11Sub6, "parameterControl0x2C11Sub6");
                 this.parameterControl0x2C11Sub6.Name = "parameterControl0x2C11Sub6";
                 this.parameterControl0x2C11Sub6.ParameterId = "I2C11:6";
@@ -482,7 +482,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2C11Sub1
                 // 
-                this.parameterControl0x2C11Sub1.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x2C11Sub1.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2C11Sub1, "parameterControl0x2C11Sub1");
                 this.parameterControl0x2C11Sub1.Name = "parameterControl0x2C11Sub1";
                 this.parameterControl0x2C11Sub1.ParameterId = "I2C11:1";
@@ -490,7 +490,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2C12Sub2
                 // 
-                this.parameterControl0x2C12Sub2.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x2C12Sub2.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2C12Sub2, "parameterControl0x2C12Sub2");
                 this.parameterControl0x2C12Sub2.Name = "parameterControl0x2C12Sub2";
                 this.parameterControl0x2C12Sub2.ParameterId = "I2C12:2";
@@ -498,7 +498,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessCt
                 // 
                 // parameterControl0x2C12Sub1
                 // 
-                this.parameterControl0x2C12Sub1.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.BasicLayout)((Lanrovel.Gui.ParameterToolbox.BasicLayout.UnitEast | Lanrovel.Gui.ParameterToolbox.BasicLayout.LabelLeft)));
+                this.parameterControl0x2C12Sub1.LanrovelLayout = 3;
                 resources.ApplyResources(this.parameterControl0x2C12Sub1, "parameterControl0x2C12Sub1");
                 this.parameterControl0x2C12Sub1.Name = "parameterControl0x2C12Sub1";
                 this.parameterControl0x2C12Sub1.ParameterId = "I2C12:1";

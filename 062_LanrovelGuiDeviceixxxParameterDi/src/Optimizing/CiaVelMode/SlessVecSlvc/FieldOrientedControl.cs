@@ -87,7 +87,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // pictureBoxSignalFlow
             // 
-            this.pictureBoxSignalFlow.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVecSlvc.Resource.Field_oriented_control_2150x500;
+            this.pictureBoxSignalFlow.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Field_oriented_control_2150x500;
             resources.ApplyResources(this.pictureBoxSignalFlow, "pictureBoxSignalFlow");
             this.pictureBoxSignalFlow.Name = "pictureBoxSignalFlow";
             this.pictureBoxSignalFlow.TabStop = false;

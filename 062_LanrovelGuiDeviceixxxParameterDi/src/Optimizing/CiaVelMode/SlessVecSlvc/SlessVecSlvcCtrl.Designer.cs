@@ -70,7 +70,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // pictureBoxSignalFlow
             // 
-            this.pictureBoxSignalFlow.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVecSlvc.Resource.Sensorless_vector__SLVC__2000x675;
+            this.pictureBoxSignalFlow.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Sensorless_vector__SLVC__2000x675;
             resources.ApplyResources(this.pictureBoxSignalFlow, "pictureBoxSignalFlow");
             this.pictureBoxSignalFlow.Name = "pictureBoxSignalFlow";
             this.pictureBoxSignalFlow.TabStop = false;
@@ -82,7 +82,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6043Sub0
             // 
-            this.parameterControl0x6043Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text100Plus5;
+            this.parameterControl0x6043Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
             this.parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
             this.parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -101,7 +101,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6080Sub0
             // 
-            this.parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text100Plus5;
+            this.parameterControl0x6080Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -137,7 +137,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6042Sub0
             // 
-            this.parameterControl0x6042Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text100Plus5;
+            this.parameterControl0x6042Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
             this.parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
             this.parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -161,7 +161,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6074Sub0
             // 
-            this.parameterControl0x6074Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text100Plus5;
+            this.parameterControl0x6074Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
             this.parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
             this.parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -174,7 +174,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x60E0Sub0
             // 
-            this.parameterControl0x60E0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x60E0Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
             this.parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
             this.parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -182,7 +182,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x60E1Sub0
             // 
-            this.parameterControl0x60E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x60E1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
             this.parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
             this.parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -190,7 +190,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6072Sub0
             // 
-            this.parameterControl0x6072Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x6072Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
             this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
             this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -198,7 +198,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6076Sub0
             // 
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -206,7 +206,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6044Sub0
             // 
-            this.parameterControl0x6044Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text100Plus5;
+            this.parameterControl0x6044Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6044Sub0, "parameterControl0x6044Sub0");
             this.parameterControl0x6044Sub0.Name = "parameterControl0x6044Sub0";
             this.parameterControl0x6044Sub0.ParameterId = "I6044:0";
@@ -219,7 +219,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x2900Sub2
             // 
-            this.parameterControl0x2900Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text65Plus5;
+            this.parameterControl0x2900Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2900Sub2, "parameterControl0x2900Sub2");
             this.parameterControl0x2900Sub2.Name = "parameterControl0x2900Sub2";
             this.parameterControl0x2900Sub2.ParameterId = "I2900:2";
@@ -227,7 +227,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x2900Sub1
             // 
-            this.parameterControl0x2900Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text65Plus5;
+            this.parameterControl0x2900Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2900Sub1, "parameterControl0x2900Sub1");
             this.parameterControl0x2900Sub1.Name = "parameterControl0x2900Sub1";
             this.parameterControl0x2900Sub1.ParameterId = "I2900:1";
@@ -235,7 +235,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";
@@ -243,7 +243,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x2910Sub2
             // 
-            this.parameterControl0x2910Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x2910Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2910Sub2, "parameterControl0x2910Sub2");
             this.parameterControl0x2910Sub2.Name = "parameterControl0x2910Sub2";
             this.parameterControl0x2910Sub2.ParameterId = "I2910:2";
@@ -251,7 +251,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x2910Sub1
             // 
-            this.parameterControl0x2910Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x2910Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2910Sub1, "parameterControl0x2910Sub1");
             this.parameterControl0x2910Sub1.Name = "parameterControl0x2910Sub1";
             this.parameterControl0x2910Sub1.ParameterId = "I2910:1";
@@ -266,7 +266,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x29E1Sub0
             // 
-            this.parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x29E1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
             this.parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
             this.parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
@@ -274,7 +274,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -282,7 +282,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6075Sub0
             // 
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text75Plus5;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -297,7 +297,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // parameterControl0x6077Sub0
             // 
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.Text100Plus5;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -315,7 +315,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVe
             // 
             // pictureBoxKeypad
             // 
-            this.pictureBoxKeypad.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.SlessVecSlvc.Resource.Keypad_250x40;
+            this.pictureBoxKeypad.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Keypad_250x40;
             resources.ApplyResources(this.pictureBoxKeypad, "pictureBoxKeypad");
             this.pictureBoxKeypad.Name = "pictureBoxKeypad";
             this.pictureBoxKeypad.TabStop = false;

@@ -73,7 +73,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x6043Sub0
             // 
-            this.parameterControl0x6043Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Dezimal;
+            this.parameterControl0x6043Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
             this.parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
             this.parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -99,7 +99,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x6080Sub0
             // 
-            this.parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Dezimal;
+            this.parameterControl0x6080Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -135,7 +135,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x6042Sub0
             // 
-            this.parameterControl0x6042Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Dezimal;
+            this.parameterControl0x6042Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
             this.parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
             this.parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -143,7 +143,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B0BSub0
             // 
-            this.parameterControl0x2B0BSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Dezimal;
+            this.parameterControl0x2B0BSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B0BSub0, "parameterControl0x2B0BSub0");
             this.parameterControl0x2B0BSub0.Name = "parameterControl0x2B0BSub0";
             this.parameterControl0x2B0BSub0.ParameterId = "I2B0B:0";
@@ -179,7 +179,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x6078Sub0
             // 
-            this.parameterControl0x6078Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x6078Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6078Sub0, "parameterControl0x6078Sub0");
             this.parameterControl0x6078Sub0.Name = "parameterControl0x6078Sub0";
             this.parameterControl0x6078Sub0.ParameterId = "I6078:0";
@@ -217,7 +217,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B00Sub0
             // 
-            this.parameterControl0x2B00Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Binary;
+            this.parameterControl0x2B00Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B00Sub0, "parameterControl0x2B00Sub0");
             this.parameterControl0x2B00Sub0.Name = "parameterControl0x2B00Sub0";
             this.parameterControl0x2B00Sub0.ParameterId = "I2B00:0";
@@ -225,7 +225,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B12Sub2
             // 
-            this.parameterControl0x2B12Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x2B12Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B12Sub2, "parameterControl0x2B12Sub2");
             this.parameterControl0x2B12Sub2.Name = "parameterControl0x2B12Sub2";
             this.parameterControl0x2B12Sub2.ParameterId = "I2B12:2";
@@ -233,7 +233,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B12Sub1
             // 
-            this.parameterControl0x2B12Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x2B12Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B12Sub1, "parameterControl0x2B12Sub1");
             this.parameterControl0x2B12Sub1.Name = "parameterControl0x2B12Sub1";
             this.parameterControl0x2B12Sub1.ParameterId = "I2B12:1";
@@ -241,7 +241,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B01Sub2
             // 
-            this.parameterControl0x2B01Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x2B01Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B01Sub2, "parameterControl0x2B01Sub2");
             this.parameterControl0x2B01Sub2.Name = "parameterControl0x2B01Sub2";
             this.parameterControl0x2B01Sub2.ParameterId = "I2B01:2";
@@ -249,7 +249,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B01Sub1
             // 
-            this.parameterControl0x2B01Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x2B01Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B01Sub1, "parameterControl0x2B01Sub1");
             this.parameterControl0x2B01Sub1.Name = "parameterControl0x2B01Sub1";
             this.parameterControl0x2B01Sub1.ParameterId = "I2B01:1";
@@ -262,7 +262,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B0ASub2
             // 
-            this.parameterControl0x2B0ASub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x2B0ASub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B0ASub2, "parameterControl0x2B0ASub2");
             this.parameterControl0x2B0ASub2.Name = "parameterControl0x2B0ASub2";
             this.parameterControl0x2B0ASub2.ParameterId = "I2B0A:2";
@@ -270,7 +270,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B0ASub1
             // 
-            this.parameterControl0x2B0ASub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x2B0ASub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B0ASub1, "parameterControl0x2B0ASub1");
             this.parameterControl0x2B0ASub1.Name = "parameterControl0x2B0ASub1";
             this.parameterControl0x2B0ASub1.ParameterId = "I2B0A:1";
@@ -283,7 +283,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2DDDSub0
             // 
-            this.parameterControl0x2DDDSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Dezimal;
+            this.parameterControl0x2DDDSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDDSub0, "parameterControl0x2DDDSub0");
             this.parameterControl0x2DDDSub0.Name = "parameterControl0x2DDDSub0";
             this.parameterControl0x2DDDSub0.ParameterId = "I2DDD:0";
@@ -298,7 +298,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -306,7 +306,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x6075Sub0
             // 
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -314,7 +314,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B14Sub2
             // 
-            this.parameterControl0x2B14Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x2B14Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B14Sub2, "parameterControl0x2B14Sub2");
             this.parameterControl0x2B14Sub2.Name = "parameterControl0x2B14Sub2";
             this.parameterControl0x2B14Sub2.ParameterId = "I2B14:2";
@@ -322,7 +322,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B14Sub1
             // 
-            this.parameterControl0x2B14Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x2B14Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B14Sub1, "parameterControl0x2B14Sub1");
             this.parameterControl0x2B14Sub1.Name = "parameterControl0x2B14Sub1";
             this.parameterControl0x2B14Sub1.ParameterId = "I2B14:1";
@@ -343,7 +343,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x6044Sub0b
             // 
-            this.parameterControl0x6044Sub0b.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Dezimal;
+            this.parameterControl0x6044Sub0b.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6044Sub0b, "parameterControl0x6044Sub0b");
             this.parameterControl0x6044Sub0b.Name = "parameterControl0x6044Sub0b";
             this.parameterControl0x6044Sub0b.ParameterId = "I6044:0";
@@ -356,7 +356,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Dezimal;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";
@@ -376,7 +376,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B07Sub1
             // 
-            this.parameterControl0x2B07Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Binary;
+            this.parameterControl0x2B07Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B07Sub1, "parameterControl0x2B07Sub1");
             this.parameterControl0x2B07Sub1.Name = "parameterControl0x2B07Sub1";
             this.parameterControl0x2B07Sub1.ParameterId = "I2B07:1";
@@ -384,7 +384,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl0x2B07Sub2
             // 
-            this.parameterControl0x2B07Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Decrement;
+            this.parameterControl0x2B07Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B07Sub2, "parameterControl0x2B07Sub2");
             this.parameterControl0x2B07Sub2.Name = "parameterControl0x2B07Sub2";
             this.parameterControl0x2B07Sub2.ParameterId = "I2B07:2";
@@ -406,7 +406,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlC
             // 
             // parameterControl2b14sub03
             // 
-            this.parameterControl2b14sub03.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Dezimal;
+            this.parameterControl2b14sub03.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl2b14sub03, "parameterControl2b14sub03");
             this.parameterControl2b14sub03.Name = "parameterControl2b14sub03";
             this.parameterControl2b14sub03.ParameterId = "I2B14:3";

@@ -303,7 +303,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x6048Sub2
 			// 
-			this.parameterControl0x6048Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.WithoutText;
+			this.parameterControl0x6048Sub2.LanrovelLayout = 2;
 			resources.ApplyResources(this.parameterControl0x6048Sub2, "parameterControl0x6048Sub2");
 			this.parameterControl0x6048Sub2.Name = "parameterControl0x6048Sub2";
 			this.parameterControl0x6048Sub2.ParameterId = "I6048:2";
@@ -311,7 +311,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x6048Sub1
 			// 
-			this.parameterControl0x6048Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.WithoutText;
+			this.parameterControl0x6048Sub1.LanrovelLayout = 2;
 			resources.ApplyResources(this.parameterControl0x6048Sub1, "parameterControl0x6048Sub1");
 			this.parameterControl0x6048Sub1.Name = "parameterControl0x6048Sub1";
 			this.parameterControl0x6048Sub1.ParameterId = "I6048:1";
@@ -324,7 +324,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x6049Sub2
 			// 
-			this.parameterControl0x6049Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.WithoutText;
+			this.parameterControl0x6049Sub2.LanrovelLayout = 2;
 			resources.ApplyResources(this.parameterControl0x6049Sub2, "parameterControl0x6049Sub2");
 			this.parameterControl0x6049Sub2.Name = "parameterControl0x6049Sub2";
 			this.parameterControl0x6049Sub2.ParameterId = "I6049:2";
@@ -332,7 +332,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x6049Sub1
 			// 
-			this.parameterControl0x6049Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.WithoutText;
+			this.parameterControl0x6049Sub1.LanrovelLayout = 2;
 			resources.ApplyResources(this.parameterControl0x6049Sub1, "parameterControl0x6049Sub1");
 			this.parameterControl0x6049Sub1.Name = "parameterControl0x6049Sub1";
 			this.parameterControl0x6049Sub1.ParameterId = "I6049:1";
@@ -350,7 +350,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x6042Sub0
 			// 
-			this.parameterControl0x6042Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.UnitAndName;
+			this.parameterControl0x6042Sub0.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
 			this.parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
 			this.parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -358,7 +358,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x6043Sub0
 			// 
-			this.parameterControl0x6043Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.UnitAndName;
+			this.parameterControl0x6043Sub0.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
 			this.parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
 			this.parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -373,7 +373,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x605ASub0
 			// 
-			this.parameterControl0x605ASub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.ValueOnly;
+			this.parameterControl0x605ASub0.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl0x605ASub0, "parameterControl0x605ASub0");
 			this.parameterControl0x605ASub0.Name = "parameterControl0x605ASub0";
 			this.parameterControl0x605ASub0.ParameterId = "I605A:0";

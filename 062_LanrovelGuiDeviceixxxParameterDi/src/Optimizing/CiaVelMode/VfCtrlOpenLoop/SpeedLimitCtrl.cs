@@ -65,7 +65,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x6080Sub0
 			// 
-			this.parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.UnitAndName;
+			this.parameterControl0x6080Sub0.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
 			this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
 			this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -73,7 +73,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x2DD3Sub1
 			// 
-			this.parameterControl0x2DD3Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.UnitAndName;
+			this.parameterControl0x2DD3Sub1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
 			this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
 			this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -81,7 +81,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x2DD3Sub3
 			// 
-			this.parameterControl0x2DD3Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.UnitAndName;
+			this.parameterControl0x2DD3Sub3.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2DD3Sub3, "parameterControl0x2DD3Sub3");
 			this.parameterControl0x2DD3Sub3.Name = "parameterControl0x2DD3Sub3";
 			this.parameterControl0x2DD3Sub3.ParameterId = "I2DD3:3";
@@ -89,7 +89,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x2C01Sub5
 			// 
-			this.parameterControl0x2C01Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.UnitAndName;
+			this.parameterControl0x2C01Sub5.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2C01Sub5, "parameterControl0x2C01Sub5");
 			this.parameterControl0x2C01Sub5.Name = "parameterControl0x2C01Sub5";
 			this.parameterControl0x2C01Sub5.ParameterId = "I2C01:5";
@@ -97,7 +97,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x2C01Sub4
 			// 
-			this.parameterControl0x2C01Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.UnitAndName;
+			this.parameterControl0x2C01Sub4.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2C01Sub4, "parameterControl0x2C01Sub4");
 			this.parameterControl0x2C01Sub4.Name = "parameterControl0x2C01Sub4";
 			this.parameterControl0x2C01Sub4.ParameterId = "I2C01:4";
@@ -105,7 +105,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 			// 
 			// parameterControl0x2C01Sub1
 			// 
-			this.parameterControl0x2C01Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.UnitAndName;
+			this.parameterControl0x2C01Sub1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2C01Sub1, "parameterControl0x2C01Sub1");
 			this.parameterControl0x2C01Sub1.Name = "parameterControl0x2C01Sub1";
 			this.parameterControl0x2C01Sub1.ParameterId = "I2C01:1";

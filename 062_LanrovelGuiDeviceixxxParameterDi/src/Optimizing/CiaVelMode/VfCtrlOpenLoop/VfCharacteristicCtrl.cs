@@ -254,7 +254,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
             // 
             // parameterControl0x2B00Sub0
             // 
-            this.parameterControl0x2B00Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.CLanrovelLayout.CUSTOM2;
+            this.parameterControl0x2B00Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B00Sub0, "parameterControl0x2B00Sub0");
             this.parameterControl0x2B00Sub0.Name = "parameterControl0x2B00Sub0";
             this.parameterControl0x2B00Sub0.ParameterId = "I2B00:0";
@@ -310,7 +310,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
             // 
             // parameterControl02B12Sub2
             // 
-            this.parameterControl02B12Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.CLanrovelLayout.SYSTEMVARIABLE;
+            this.parameterControl02B12Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl02B12Sub2, "parameterControl02B12Sub2");
             this.parameterControl02B12Sub2.Name = "parameterControl02B12Sub2";
             this.parameterControl02B12Sub2.ParameterId = "I2B12:2";
@@ -318,7 +318,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
             // 
             // parameterControl02B12Sub1
             // 
-            this.parameterControl02B12Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.CLanrovelLayout.SYSTEMVARIABLE;
+            this.parameterControl02B12Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl02B12Sub1, "parameterControl02B12Sub1");
             this.parameterControl02B12Sub1.Name = "parameterControl02B12Sub1";
             this.parameterControl02B12Sub1.ParameterId = "I2B12:1";

@@ -117,7 +117,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
 			// parameterControl0x5020_005
 			// 
 			this.parameterControl0x5020_005.AllowEdit = false;
-			this.parameterControl0x5020_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Standard;
+			this.parameterControl0x5020_005.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x5020_005, "parameterControl0x5020_005");
 			this.parameterControl0x5020_005.Name = "parameterControl0x5020_005";
 			this.parameterControl0x5020_005.ParameterId = "I0x2631:059";
@@ -183,21 +183,21 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
 			// 
 			// parameterControl0x500A_010
 			// 
-			this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.CheckboxWithButton;
+			this.parameterControl0x500A_010.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
 			this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
 			this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
 			// 
 			// parameterControl0x500A_014
 			// 
-			this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.CheckboxWithButton;
+			this.parameterControl0x500A_014.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
 			this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
 			this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
 			// 
 			// parameterControl0x500A_071
 			// 
-			this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Compact;
+			this.parameterControl0x500A_071.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
 			this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
 			this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
@@ -228,7 +228,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
             // parameterControl0x500ASub80
             // 
             this.parameterControl0x500ASub80.AllowEdit = false;
-            this.parameterControl0x500ASub80.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutType.Standard;
+            this.parameterControl0x500ASub80.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub80, "parameterControl0x500ASub80");
             this.parameterControl0x500ASub80.Name = "parameterControl0x500ASub80";
             this.parameterControl0x500ASub80.ParameterId = "I0x500A:080";

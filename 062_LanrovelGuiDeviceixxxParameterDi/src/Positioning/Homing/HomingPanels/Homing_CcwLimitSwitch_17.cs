@@ -199,7 +199,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
             // 
             // pictureBox4
             // 
-            this.pictureBox4.Image = global::Resource.ic_reference_2_16x16;
+            this.pictureBox4.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.ic_reference_2_16x16;
             resources.ApplyResources(this.pictureBox4, "pictureBox4");
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.TabStop = false;
@@ -211,14 +211,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
             // 
             // pictureBox3
             // 
-            this.pictureBox3.Image = global::Resource.ic_reference_3_16x16;
+            this.pictureBox3.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.ic_reference_3_16x16;
             resources.ApplyResources(this.pictureBox3, "pictureBox3");
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.TabStop = false;
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Resource.homing_mode_17_500x175;
+            this.pictureBox1.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.homing_mode_17_500x175;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -304,7 +304,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Resource.ic_reference_1_16x16;
+            this.pictureBox2.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.ic_reference_1_16x16;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;

@@ -78,7 +78,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
       // 
       // parameterControl0x500A_071
       // 
-      this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Ptb0202;
+      this.parameterControl0x500A_071.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
       this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
       this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
@@ -137,14 +137,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
       // 
       // parameterControl0x500A_010
       // 
-      this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Ptb2202;
+      this.parameterControl0x500A_010.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
       this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
       this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
       // 
       // parameterControl0x500A_014
       // 
-      this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Ptb2202;
+      this.parameterControl0x500A_014.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
       this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
       this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
@@ -175,7 +175,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
       // parameterControl0x500ASub80
       // 
       this.parameterControl0x500ASub80.AllowEdit = false;
-      this.parameterControl0x500ASub80.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.None;
+      this.parameterControl0x500ASub80.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x500ASub80, "parameterControl0x500ASub80");
       this.parameterControl0x500ASub80.Name = "parameterControl0x500ASub80";
       this.parameterControl0x500ASub80.ParameterId = "I0x500A:080";

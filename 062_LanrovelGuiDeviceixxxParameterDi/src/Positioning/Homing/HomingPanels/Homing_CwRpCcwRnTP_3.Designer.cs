@@ -114,7 +114,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
       // 
       // pictureBox5
       // 
-      this.pictureBox5.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Resource.homing_mode_3b_500x175;
+      this.pictureBox5.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.homing_mode_3b_500x175;
       resources.ApplyResources(this.pictureBox5, "pictureBox5");
       this.pictureBox5.Name = "pictureBox5";
       this.pictureBox5.TabStop = false;
@@ -192,7 +192,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPane
       // 
       // pictureBox1
       // 
-      this.pictureBox1.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Resource.homing_mode_3a_500x175;
+      this.pictureBox1.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.homing_mode_3a_500x175;
       resources.ApplyResources(this.pictureBox1, "pictureBox1");
       this.pictureBox1.Name = "pictureBox1";
       this.pictureBox1.TabStop = false;

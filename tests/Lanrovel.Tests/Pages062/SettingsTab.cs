@@ -1,0 +1,78 @@
+namespace Lanrovel.Tests.Pages062
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Lanrovel.AddIn.Devicei500;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.ParameterDialogs;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// The Settings tab that part 067's add-in gives the simulated i550 at 127.0.0.1:5003 (part 062's page tree), shown
+    /// until disposed.
+    /// </summary>
+    internal sealed class SettingsTab : IDisposable
+    {
+        public SettingsTab (bool connect = true)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i500");
+            this.Device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.True(!connect || !connectionManager.Connect(this.Device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
+            this.Container = (ParameterDialogContainer)AddIn.GetControl(AddIn.GetControlDescriptions(this.Device).Single(d => d.Id == "Lanrovel.i500.Settings"), this.Device);
+            this.Container.OnShowAddInControl();
+        }
+
+        public IDevice Device { get; }
+
+        public ParameterDialogContainer Container { get; }
+
+        public ParameterDialogBase Page => this.Container.CurrentDialog;
+
+        private static Devicei500AddIn AddIn => ((AddInManager)SystemManager.GetService<IAddInManager>()).AddIns.OfType<Devicei500AddIn>().Single();
+
+        /// <summary>
+        /// Shows the page of an id and returns it.
+        /// </summary>
+        public T Open<T> (string pdId) where T : ParameterDialogBase
+        {
+            this.Container.NavigateTo(pdId);
+            return Assert.IsType<T>(this.Container.CurrentDialog);
+        }
+
+        /// <summary>
+        /// Reads a value of the drive.
+        /// </summary>
+        public long Read (int index, int subIndex)
+        {
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            return Convert.ToInt64(manager.Read(manager.GetIndexParameter(this.Device, index, subIndex)).ParameterValue.DeviceValue);
+        }
+
+        /// <summary>
+        /// Writes a value to the drive.
+        /// </summary>
+        public void Write (int index, int subIndex, long value)
+        {
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            var parameter = manager.GetIndexParameter(this.Device, index, subIndex);
+            Assert.False(manager.Write(manager.CreateParameterValue(parameter, null, Convert.ChangeType(value, parameter.ValueDataType))).HasError);
+        }
+
+        /// <summary>
+        /// The ids of the tree's pages, depth first.
+        /// </summary>
+        public static IEnumerable<string> Ids (IParameterDialogDescription description) =>
+            (description.Id == null ? Enumerable.Empty<string>() : new[] { description.Id }).Concat(description.SubElements.SelectMany(Ids));
+
+        public void Dispose () => AddIn.ReleaseAddInControl(this.Container);
+    }
+}
