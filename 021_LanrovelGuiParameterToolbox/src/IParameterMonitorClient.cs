@@ -13,9 +13,9 @@ namespace Lanrovel.Gui.ParameterToolbox
         string ParameterId { get; }
 
         /// <summary>
-        /// Gets the monitor that the client is registered with.
+        /// Gets or sets the monitor that the client is registered with.
         /// </summary>
-        IParameterMonitor ParameterMonitor { get; }
+        IParameterMonitor ParameterMonitor { get; set; }
 
         /// <summary>
         /// Binds the client to its parameter on the monitored device.

@@ -3084,6 +3084,16 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        public static System.Drawing.Bitmap Servo_control___Cyclic_sync_torque_mode_SL_1650x575 {
+            get {
+                object obj = ResourceManager.GetObject("Servo_control___Cyclic_sync_torque_mode_SL_1650x575", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         public static System.Drawing.Bitmap Servo_control___Cyclic_sync_velocity_mode_2000x525 {
             get {
                 object obj = ResourceManager.GetObject("Servo_control___Cyclic_sync_velocity_mode_2000x525", resourceCulture);

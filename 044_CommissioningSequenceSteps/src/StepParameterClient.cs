@@ -24,7 +24,7 @@ namespace CommissioningSequence
         public string ParameterId { get; }
 
         /// <inheritdoc />
-        public IParameterMonitor ParameterMonitor { get; }
+        public IParameterMonitor ParameterMonitor { get; set; }
 
         /// <inheritdoc />
         public void Initialize(IParameter parameter)

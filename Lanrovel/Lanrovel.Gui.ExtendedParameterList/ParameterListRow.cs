@@ -34,7 +34,7 @@ namespace Lanrovel.Gui.ExtendedParameterList
         public string ParameterId => this.Parameter.Id.IdString;
 
         /// <inheritdoc/>
-        public IParameterMonitor ParameterMonitor { get; }
+        public IParameterMonitor ParameterMonitor { get; set; }
 
         /// <inheritdoc/>
         public void Initialize (IParameter parameter)

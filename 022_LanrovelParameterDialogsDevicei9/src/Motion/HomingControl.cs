@@ -5,7 +5,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 using Lanrovel.Gui.ApplicationDialogs;
 using Lanrovel.Gui.ParameterDialogs;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -102,7 +102,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion
             // 
             // parameterControl0x500CSub106
             // 
-            this.parameterControl0x500CSub106.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Simple;
+            this.parameterControl0x500CSub106.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500CSub106, "parameterControl0x500CSub106");
             this.parameterControl0x500CSub106.Name = "parameterControl0x500CSub106";
             this.parameterControl0x500CSub106.ParameterId = "I500C:106";
@@ -175,7 +175,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion
             // 
             // parameterControl0x500CSub53
             // 
-            this.parameterControl0x500CSub53.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Simple;
+            this.parameterControl0x500CSub53.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500CSub53, "parameterControl0x500CSub53");
             this.parameterControl0x500CSub53.Name = "parameterControl0x500CSub53";
             this.parameterControl0x500CSub53.ParameterId = "I500C:53";
@@ -197,7 +197,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion
             // 
             // parameterControl0x500CSub105
             // 
-            this.parameterControl0x500CSub105.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Simple;
+            this.parameterControl0x500CSub105.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500CSub105, "parameterControl0x500CSub105");
             this.parameterControl0x500CSub105.Name = "parameterControl0x500CSub105";
             this.parameterControl0x500CSub105.ParameterId = "I500C:105";
@@ -284,7 +284,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion
             // 
             // parameterControl0x500CSub50
             // 
-            this.parameterControl0x500CSub50.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Simple;
+            this.parameterControl0x500CSub50.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500CSub50, "parameterControl0x500CSub50");
             this.parameterControl0x500CSub50.Name = "parameterControl0x500CSub50";
             this.parameterControl0x500CSub50.ParameterId = "I500C:50";
@@ -293,7 +293,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion
             // parameterControl0x500CSub30
             // 
             this.parameterControl0x500CSub30.AllowEdit = false;
-            this.parameterControl0x500CSub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Simple;
+            this.parameterControl0x500CSub30.LanrovelLayout = 3;
             this.parameterControl0x500CSub30.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x500CSub30, "parameterControl0x500CSub30");
             this.parameterControl0x500CSub30.Name = "parameterControl0x500CSub30";

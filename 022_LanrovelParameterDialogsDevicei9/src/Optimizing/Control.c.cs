@@ -116,7 +116,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing {
             else {
                 // Online flags change only on a usable result, so after an error they keep their
                 // last value.
-                this.Index60c2_1IsOnline = (e.ParameterResult.DataSource == Lanrovel.Engineering.Parameter.Contracts.Model.ParameterValueDataSource.DeviceOnline);
+                this.Index60c2_1IsOnline = (e.ParameterResult.DataSource == Lanrovel.Engineering.Parameter.Contracts.Model.ParameterValueDataSource.Device);
                 this.Index60c2_1 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, System.Globalization.CultureInfo.InvariantCulture);
                 this.ChangeTextboxContent();
             }
@@ -134,7 +134,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing {
                 textBox1.Text = string.Empty;
             }
             else {
-                this.Index60c2_2IsOnline = (e.ParameterResult.DataSource == Lanrovel.Engineering.Parameter.Contracts.Model.ParameterValueDataSource.DeviceOnline);
+                this.Index60c2_2IsOnline = (e.ParameterResult.DataSource == Lanrovel.Engineering.Parameter.Contracts.Model.ParameterValueDataSource.Device);
                 this.Index60c2_2 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, System.Globalization.CultureInfo.InvariantCulture);
                 this.ChangeTextboxContent();
             }

@@ -112,7 +112,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6078Sub0
             // 
-            this.parameterControl0x6078Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyles.Control15;
+            this.parameterControl0x6078Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6078Sub0, "parameterControl0x6078Sub0");
             this.parameterControl0x6078Sub0.Name = "parameterControl0x6078Sub0";
             this.parameterControl0x6078Sub0.ParameterId = "I6078:0";
@@ -120,7 +120,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B08Sub1
             // 
-            this.parameterControl0x2B08Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyles.Control14;
+            this.parameterControl0x2B08Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B08Sub1, "parameterControl0x2B08Sub1");
             this.parameterControl0x2B08Sub1.Name = "parameterControl0x2B08Sub1";
             this.parameterControl0x2B08Sub1.ParameterId = "I2B08:1";
@@ -149,7 +149,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B0BSub0
             // 
-            this.parameterControl0x2B0BSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyles.Control15;
+            this.parameterControl0x2B0BSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B0BSub0, "parameterControl0x2B0BSub0");
             this.parameterControl0x2B0BSub0.Name = "parameterControl0x2B0BSub0";
             this.parameterControl0x2B0BSub0.ParameterId = "I2B0B:0";
@@ -157,7 +157,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD3Sub3
             // 
-            this.parameterControl0x2DD3Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyles.Control14;
+            this.parameterControl0x2DD3Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DD3Sub3, "parameterControl0x2DD3Sub3");
             this.parameterControl0x2DD3Sub3.Name = "parameterControl0x2DD3Sub3";
             this.parameterControl0x2DD3Sub3.ParameterId = "I2B08:2";
@@ -165,7 +165,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyles.Control15;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";

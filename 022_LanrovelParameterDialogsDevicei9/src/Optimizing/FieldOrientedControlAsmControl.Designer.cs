@@ -157,7 +157,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6075Sub0
             // 
             this.parameterControl0x6075Sub0.AllowEdit = false;
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -185,7 +185,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E2Sub0
             // 
-            this.parameterControl0x29E2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelValueUnitKeypad;
+            this.parameterControl0x29E2Sub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x29E2Sub0, "parameterControl0x29E2Sub0");
             this.parameterControl0x29E2Sub0.Name = "parameterControl0x29E2Sub0";
             this.parameterControl0x29E2Sub0.ParameterId = "I29E2:0";
@@ -193,7 +193,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E3Sub0
             // 
-            this.parameterControl0x29E3Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelValueUnitKeypad;
+            this.parameterControl0x29E3Sub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x29E3Sub0, "parameterControl0x29E3Sub0");
             this.parameterControl0x29E3Sub0.Name = "parameterControl0x29E3Sub0";
             this.parameterControl0x29E3Sub0.ParameterId = "I29E3:0";
@@ -201,7 +201,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -231,7 +231,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E0Sub1
             // 
-            this.parameterControl0x29E0Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlCheckedTextBox;
+            this.parameterControl0x29E0Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x29E0Sub1, "parameterControl0x29E0Sub1");
             this.parameterControl0x29E0Sub1.Name = "parameterControl0x29E0Sub1";
             this.parameterControl0x29E0Sub1.ParameterId = "I29E0:1";
@@ -239,7 +239,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E0Sub2
             // 
-            this.parameterControl0x29E0Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlCheckedTextBox;
+            this.parameterControl0x29E0Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x29E0Sub2, "parameterControl0x29E0Sub2");
             this.parameterControl0x29E0Sub2.Name = "parameterControl0x29E0Sub2";
             this.parameterControl0x29E0Sub2.ParameterId = "I29E0:2";
@@ -252,7 +252,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29C0Sub2
             // 
-            this.parameterControl0x29C0Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlCheckedTextBox;
+            this.parameterControl0x29C0Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x29C0Sub2, "parameterControl0x29C0Sub2");
             this.parameterControl0x29C0Sub2.Name = "parameterControl0x29C0Sub2";
             this.parameterControl0x29C0Sub2.ParameterId = "I29C0:2";
@@ -260,7 +260,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29C0Sub1
             // 
-            this.parameterControl0x29C0Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlCheckedTextBox;
+            this.parameterControl0x29C0Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x29C0Sub1, "parameterControl0x29C0Sub1");
             this.parameterControl0x29C0Sub1.Name = "parameterControl0x29C0Sub1";
             this.parameterControl0x29C0Sub1.ParameterId = "I29C0:1";
@@ -278,7 +278,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E1Sub0
             // 
-            this.parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelValueUnitKeypad;
+            this.parameterControl0x29E1Sub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
             this.parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
             this.parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
@@ -286,7 +286,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2943Sub0
             // 
-            this.parameterControl0x2943Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl0x2943Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2943Sub0, "parameterControl0x2943Sub0");
             this.parameterControl0x2943Sub0.Name = "parameterControl0x2943Sub0";
             this.parameterControl0x2943Sub0.ParameterId = "I2943:0";
@@ -316,7 +316,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2941Sub0
             // 
-            this.parameterControl0x2941Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelValueCheckedTextBox;
+            this.parameterControl0x2941Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2941Sub0, "parameterControl0x2941Sub0");
             this.parameterControl0x2941Sub0.Name = "parameterControl0x2941Sub0";
             this.parameterControl0x2941Sub0.ParameterId = "I2941:0";
@@ -324,7 +324,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2942Sub2
             // 
-            this.parameterControl0x2942Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlCheckedTextBox;
+            this.parameterControl0x2942Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2942Sub2, "parameterControl0x2942Sub2");
             this.parameterControl0x2942Sub2.Name = "parameterControl0x2942Sub2";
             this.parameterControl0x2942Sub2.ParameterId = "I2942:2";
@@ -332,7 +332,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2942Sub1
             // 
-            this.parameterControl0x2942Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlCheckedTextBox;
+            this.parameterControl0x2942Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2942Sub1, "parameterControl0x2942Sub1");
             this.parameterControl0x2942Sub1.Name = "parameterControl0x2942Sub1";
             this.parameterControl0x2942Sub1.ParameterId = "I2942:1";
@@ -365,7 +365,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DDCSub0
             // 
-            this.parameterControl0x2DDCSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl0x2DDCSub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DDCSub0, "parameterControl0x2DDCSub0");
             this.parameterControl0x2DDCSub0.Name = "parameterControl0x2DDCSub0";
             this.parameterControl0x2DDCSub0.ParameterId = "I2DDC:0";
@@ -373,7 +373,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DDDSub0
             // 
-            this.parameterControl0x2DDDSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl0x2DDDSub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DDDSub0, "parameterControl0x2DDDSub0");
             this.parameterControl0x2DDDSub0.Name = "parameterControl0x2DDDSub0";
             this.parameterControl0x2DDDSub0.ParameterId = "I2DDD:0";
@@ -381,7 +381,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6077Sub0
             // 
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -389,7 +389,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD1Sub1
             // 
-            this.parameterControl0x2DD1Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl0x2DD1Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD1Sub1, "parameterControl0x2DD1Sub1");
             this.parameterControl0x2DD1Sub1.Name = "parameterControl0x2DD1Sub1";
             this.parameterControl0x2DD1Sub1.ParameterId = "I2DD1:1";
@@ -397,7 +397,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD1Sub2
             // 
-            this.parameterControl0x2DD1Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl0x2DD1Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD1Sub2, "parameterControl0x2DD1Sub2");
             this.parameterControl0x2DD1Sub2.Name = "parameterControl0x2DD1Sub2";
             this.parameterControl0x2DD1Sub2.ParameterId = "I2DD1:2";
@@ -412,7 +412,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2939Sub0
             // 
-            this.parameterControl0x2939Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelValueCheckedTextBox;
+            this.parameterControl0x2939Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2939Sub0, "parameterControl0x2939Sub0");
             this.parameterControl0x2939Sub0.Name = "parameterControl0x2939Sub0";
             this.parameterControl0x2939Sub0.ParameterId = "I2939:0";
@@ -462,7 +462,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I2DDD:0";
@@ -470,7 +470,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl3
             // 
-            this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlLabelValue;
+            this.parameterControl3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl3, "parameterControl3");
             this.parameterControl3.Name = "parameterControl3";
             this.parameterControl3.ParameterId = "I6077:0";
@@ -485,7 +485,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl6
             // 
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelValueCheckedTextBox;
+            this.parameterControl6.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I2939:0";
@@ -498,7 +498,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B40Sub2
             // 
-            this.parameterControl0x2B40Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlCheckedTextBox;
+            this.parameterControl0x2B40Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B40Sub2, "parameterControl0x2B40Sub2");
             this.parameterControl0x2B40Sub2.Name = "parameterControl0x2B40Sub2";
             this.parameterControl0x2B40Sub2.ParameterId = "I2B40:2";
@@ -506,7 +506,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B40Sub1
             // 
-            this.parameterControl0x2B40Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ParameterControlCheckedTextBox;
+            this.parameterControl0x2B40Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B40Sub1, "parameterControl0x2B40Sub1");
             this.parameterControl0x2B40Sub1.Name = "parameterControl0x2B40Sub1";
             this.parameterControl0x2B40Sub1.ParameterId = "I2B40:1";

@@ -101,7 +101,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6075Sub0
             // 
             this.parameterControl0x6075Sub0.AllowEdit = false;
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -129,7 +129,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E2Sub0
             // 
-            this.parameterControl0x29E2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.NotSpecified;
+            this.parameterControl0x29E2Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x29E2Sub0, "parameterControl0x29E2Sub0");
             this.parameterControl0x29E2Sub0.Name = "parameterControl0x29E2Sub0";
             this.parameterControl0x29E2Sub0.ParameterId = "I29E2:0";
@@ -137,7 +137,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E3Sub0
             // 
-            this.parameterControl0x29E3Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.NotSpecified;
+            this.parameterControl0x29E3Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x29E3Sub0, "parameterControl0x29E3Sub0");
             this.parameterControl0x29E3Sub0.Name = "parameterControl0x29E3Sub0";
             this.parameterControl0x29E3Sub0.ParameterId = "I29E3:0";
@@ -145,7 +145,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -180,7 +180,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2943Sub0
             // 
-            this.parameterControl0x2943Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x2943Sub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2943Sub0, "parameterControl0x2943Sub0");
             this.parameterControl0x2943Sub0.Name = "parameterControl0x2943Sub0";
             this.parameterControl0x2943Sub0.ParameterId = "I2943:0";
@@ -205,7 +205,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2942Sub2
             // 
-            this.parameterControl0x2942Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithIncreaseAndDecrease;
+            this.parameterControl0x2942Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2942Sub2, "parameterControl0x2942Sub2");
             this.parameterControl0x2942Sub2.Name = "parameterControl0x2942Sub2";
             this.parameterControl0x2942Sub2.ParameterId = "I2942:2";
@@ -213,7 +213,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2942Sub1
             // 
-            this.parameterControl0x2942Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithIncreaseAndDecrease;
+            this.parameterControl0x2942Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2942Sub1, "parameterControl0x2942Sub1");
             this.parameterControl0x2942Sub1.Name = "parameterControl0x2942Sub1";
             this.parameterControl0x2942Sub1.ParameterId = "I2942:1";
@@ -253,7 +253,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6077Sub0
             // 
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -261,7 +261,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DDDSub0
             // 
-            this.parameterControl0x2DDDSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x2DDDSub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2DDDSub0, "parameterControl0x2DDDSub0");
             this.parameterControl0x2DDDSub0.Name = "parameterControl0x2DDDSub0";
             this.parameterControl0x2DDDSub0.ParameterId = "I2DDD:0";
@@ -269,7 +269,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DDCSub0
             // 
-            this.parameterControl0x2DDCSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x2DDCSub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2DDCSub0, "parameterControl0x2DDCSub0");
             this.parameterControl0x2DDCSub0.Name = "parameterControl0x2DDCSub0";
             this.parameterControl0x2DDCSub0.ParameterId = "I2DDC:0";
@@ -277,7 +277,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2939Sub0
             // 
-            this.parameterControl0x2939Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithIncreaseDecreaseAndThreePoint;
+            this.parameterControl0x2939Sub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2939Sub0, "parameterControl0x2939Sub0");
             this.parameterControl0x2939Sub0.Name = "parameterControl0x2939Sub0";
             this.parameterControl0x2939Sub0.ParameterId = "I2939:0";
@@ -285,7 +285,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD1Sub1
             // 
-            this.parameterControl0x2DD1Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x2DD1Sub1.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2DD1Sub1, "parameterControl0x2DD1Sub1");
             this.parameterControl0x2DD1Sub1.Name = "parameterControl0x2DD1Sub1";
             this.parameterControl0x2DD1Sub1.ParameterId = "I2DD1:1";
@@ -293,7 +293,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD1Sub2
             // 
-            this.parameterControl0x2DD1Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x2DD1Sub2.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2DD1Sub2, "parameterControl0x2DD1Sub2");
             this.parameterControl0x2DD1Sub2.Name = "parameterControl0x2DD1Sub2";
             this.parameterControl0x2DD1Sub2.ParameterId = "I2DD1:2";
@@ -306,7 +306,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2941Sub0
             // 
-            this.parameterControl0x2941Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithIncreaseDecreaseAndThreePoint;
+            this.parameterControl0x2941Sub0.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2941Sub0, "parameterControl0x2941Sub0");
             this.parameterControl0x2941Sub0.Name = "parameterControl0x2941Sub0";
             this.parameterControl0x2941Sub0.ParameterId = "I2941:0";
@@ -345,7 +345,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2C11Sub4
             // 
-            this.parameterControl0x2C11Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x2C11Sub4.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2C11Sub4, "parameterControl0x2C11Sub4");
             this.parameterControl0x2C11Sub4.Name = "parameterControl0x2C11Sub4";
             this.parameterControl0x2C11Sub4.ParameterId = "I2C11:4";
@@ -353,7 +353,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2C11Sub3
             // 
-            this.parameterControl0x2C11Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x2C11Sub3.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2C11Sub3, "parameterControl0x2C11Sub3");
             this.parameterControl0x2C11Sub3.Name = "parameterControl0x2C11Sub3";
             this.parameterControl0x2C11Sub3.ParameterId = "I2C11:3";
@@ -361,7 +361,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2C11Sub2
             // 
-            this.parameterControl0x2C11Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl0x2C11Sub2.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x2C11Sub2, "parameterControl0x2C11Sub2");
             this.parameterControl0x2C11Sub2.Name = "parameterControl0x2C11Sub2";
             this.parameterControl0x2C11Sub2.ParameterId = "I2C11:2";
@@ -386,7 +386,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl1.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I6077:0";
@@ -394,7 +394,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl2.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I2DDD:0";
@@ -402,7 +402,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl4
             // 
-            this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithIncreaseDecreaseAndThreePoint;
+            this.parameterControl4.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl4, "parameterControl4");
             this.parameterControl4.Name = "parameterControl4";
             this.parameterControl4.ParameterId = "I2939:0";
@@ -410,7 +410,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl5
             // 
-            this.parameterControl5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl5.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl5, "parameterControl5");
             this.parameterControl5.Name = "parameterControl5";
             this.parameterControl5.ParameterId = "I2DD1:1";
@@ -418,7 +418,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl6
             // 
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithThreePoint;
+            this.parameterControl6.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I2DD1:2";
@@ -431,7 +431,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl7
             // 
-            this.parameterControl7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithIncreaseDecreaseAndThreePoint;
+            this.parameterControl7.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl7, "parameterControl7");
             this.parameterControl7.Name = "parameterControl7";
             this.parameterControl7.ParameterId = "I2941:0";
@@ -439,7 +439,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl8
             // 
-            this.parameterControl8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithIncreaseAndDecrease;
+            this.parameterControl8.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl8, "parameterControl8");
             this.parameterControl8.Name = "parameterControl8";
             this.parameterControl8.ParameterId = "I2942:2";
@@ -447,7 +447,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl9
             // 
-            this.parameterControl9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.WithIncreaseAndDecrease;
+            this.parameterControl9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl9, "parameterControl9");
             this.parameterControl9.Name = "parameterControl9";
             this.parameterControl9.ParameterId = "I2942:1";

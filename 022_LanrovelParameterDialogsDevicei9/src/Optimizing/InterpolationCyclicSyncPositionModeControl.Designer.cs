@@ -166,7 +166,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60C2Sub2
       // 
-      this.parameterControl0x60C2Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Digits_4_Headline_Top;
+      this.parameterControl0x60C2Sub2.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControl0x60C2Sub2, "parameterControl0x60C2Sub2");
       this.parameterControl0x60C2Sub2.Name = "parameterControl0x60C2Sub2";
       this.parameterControl0x60C2Sub2.ParameterId = "I60C2:2";
@@ -174,7 +174,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60C2Sub1
       // 
-      this.parameterControl0x60C2Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Digits_4_Headline_Top;
+      this.parameterControl0x60C2Sub1.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControl0x60C2Sub1, "parameterControl0x60C2Sub1");
       this.parameterControl0x60C2Sub1.Name = "parameterControl0x60C2Sub1";
       this.parameterControl0x60C2Sub1.ParameterId = "I60C2:1";
@@ -189,7 +189,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x605ASub0
       // 
-      this.parameterControl0x605ASub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Combobox;
+      this.parameterControl0x605ASub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x605ASub0, "parameterControl0x605ASub0");
       this.parameterControl0x605ASub0.Name = "parameterControl0x605ASub0";
       this.parameterControl0x605ASub0.ParameterId = "I605A:0";
@@ -197,7 +197,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60B1Sub0
       // 
-      this.parameterControl0x60B1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Width_70_Headline_Left;
+      this.parameterControl0x60B1Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60B1Sub0, "parameterControl0x60B1Sub0");
       this.parameterControl0x60B1Sub0.Name = "parameterControl0x60B1Sub0";
       this.parameterControl0x60B1Sub0.ParameterId = "I60B1:0";
@@ -206,7 +206,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // parameterControl0x6076Sub0
       // 
       this.parameterControl0x6076Sub0.AllowEdit = false;
-      this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Width_70_Headline_Left;
+      this.parameterControl0x6076Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
       this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
       this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -221,7 +221,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2DD2Sub0
       // 
-      this.parameterControl0x2DD2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Combobox_160;
+      this.parameterControl0x2DD2Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DD2Sub0, "parameterControl0x2DD2Sub0");
       this.parameterControl0x2DD2Sub0.Name = "parameterControl0x2DD2Sub0";
       this.parameterControl0x2DD2Sub0.ParameterId = "I2DD2:0";
@@ -260,7 +260,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60B2Sub0
       // 
-      this.parameterControl0x60B2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Width_70_Headline_Left;
+      this.parameterControl0x60B2Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60B2Sub0, "parameterControl0x60B2Sub0");
       this.parameterControl0x60B2Sub0.Name = "parameterControl0x60B2Sub0";
       this.parameterControl0x60B2Sub0.ParameterId = "I60B2:0";
@@ -268,7 +268,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60C0Sub0
       // 
-      this.parameterControl0x60C0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Combobox;
+      this.parameterControl0x60C0Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60C0Sub0, "parameterControl0x60C0Sub0");
       this.parameterControl0x60C0Sub0.Name = "parameterControl0x60C0Sub0";
       this.parameterControl0x60C0Sub0.ParameterId = "I60C0:0";
@@ -286,7 +286,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2DD5Sub0
       // 
-      this.parameterControl0x2DD5Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.IPOS_8711;
+      this.parameterControl0x2DD5Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DD5Sub0, "parameterControl0x2DD5Sub0");
       this.parameterControl0x2DD5Sub0.Name = "parameterControl0x2DD5Sub0";
       this.parameterControl0x2DD5Sub0.ParameterId = "I2DD5:0";
@@ -306,7 +306,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x607ASub0
       // 
-      this.parameterControl0x607ASub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.Digits_7_Headline_Top;
+      this.parameterControl0x607ASub0.LanrovelLayout = 11;
       resources.ApplyResources(this.parameterControl0x607ASub0, "parameterControl0x607ASub0");
       this.parameterControl0x607ASub0.Name = "parameterControl0x607ASub0";
       this.parameterControl0x607ASub0.ParameterId = "I607A:0";

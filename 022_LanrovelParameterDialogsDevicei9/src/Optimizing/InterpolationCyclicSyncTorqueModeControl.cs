@@ -187,7 +187,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60C2Sub2
             // 
-            this.parameterControl0x60C2Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.ParameterValueComboBox;
+            this.parameterControl0x60C2Sub2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60C2Sub2, "parameterControl0x60C2Sub2");
             this.parameterControl0x60C2Sub2.Name = "parameterControl0x60C2Sub2";
             this.parameterControl0x60C2Sub2.ParameterId = "I60C2:2";
@@ -195,7 +195,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60C2Sub1
             // 
-            this.parameterControl0x60C2Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.ParameterValueComboBox;
+            this.parameterControl0x60C2Sub1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60C2Sub1, "parameterControl0x60C2Sub1");
             this.parameterControl0x60C2Sub1.Name = "parameterControl0x60C2Sub1";
             this.parameterControl0x60C2Sub1.ParameterId = "I60C2:1";
@@ -203,7 +203,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub2
             // 
-            this.parameterControl0x2946Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabeledEdit;
+            this.parameterControl0x2946Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2946Sub2, "parameterControl0x2946Sub2");
             this.parameterControl0x2946Sub2.Name = "parameterControl0x2946Sub2";
             this.parameterControl0x2946Sub2.ParameterId = "I2946:2";
@@ -212,7 +212,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6076Sub0
             // 
             this.parameterControl0x6076Sub0.AllowEdit = false;
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabeledEdit;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -238,7 +238,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60C0Sub0
             // 
-            this.parameterControl0x60C0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.ReadOnlyInformationText;
+            this.parameterControl0x60C0Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60C0Sub0, "parameterControl0x60C0Sub0");
             this.parameterControl0x60C0Sub0.Name = "parameterControl0x60C0Sub0";
             this.parameterControl0x60C0Sub0.ParameterId = "I60C0:0";
@@ -256,7 +256,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD5Sub0
             // 
-            this.parameterControl0x2DD5Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabeledEditWithIcon;
+            this.parameterControl0x2DD5Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD5Sub0, "parameterControl0x2DD5Sub0");
             this.parameterControl0x2DD5Sub0.Name = "parameterControl0x2DD5Sub0";
             this.parameterControl0x2DD5Sub0.ParameterId = "I2DD5:0";
@@ -276,7 +276,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub1
             // 
-            this.parameterControl0x2946Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.LabeledEdit;
+            this.parameterControl0x2946Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2946Sub1, "parameterControl0x2946Sub1");
             this.parameterControl0x2946Sub1.Name = "parameterControl0x2946Sub1";
             this.parameterControl0x2946Sub1.ParameterId = "I2946:1";

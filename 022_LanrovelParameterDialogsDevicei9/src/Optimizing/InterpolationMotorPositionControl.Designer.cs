@@ -68,7 +68,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60C2Sub2
       // 
-      this.parameterControl0x60C2Sub2.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.DC2;
+      this.parameterControl0x60C2Sub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60C2Sub2, "parameterControl0x60C2Sub2");
       this.parameterControl0x60C2Sub2.Name = "parameterControl0x60C2Sub2";
       this.parameterControl0x60C2Sub2.ParameterId = "I60C2:2";
@@ -76,7 +76,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60C2Sub1
       // 
-      this.parameterControl0x60C2Sub1.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.DC2;
+      this.parameterControl0x60C2Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60C2Sub1, "parameterControl0x60C2Sub1");
       this.parameterControl0x60C2Sub1.Name = "parameterControl0x60C2Sub1";
       this.parameterControl0x60C2Sub1.ParameterId = "I60C2:1";
@@ -91,7 +91,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x605ASub0
       // 
-      this.parameterControl0x605ASub0.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.IN;
+      this.parameterControl0x605ASub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x605ASub0, "parameterControl0x605ASub0");
       this.parameterControl0x605ASub0.Name = "parameterControl0x605ASub0";
       this.parameterControl0x605ASub0.ParameterId = "I605A:0";
@@ -99,7 +99,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60B1Sub0
       // 
-      this.parameterControl0x60B1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.DOverC0AUnit;
+      this.parameterControl0x60B1Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60B1Sub0, "parameterControl0x60B1Sub0");
       this.parameterControl0x60B1Sub0.Name = "parameterControl0x60B1Sub0";
       this.parameterControl0x60B1Sub0.ParameterId = "I60B1:0";
@@ -108,7 +108,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // parameterControl0x6076Sub0
       // 
       this.parameterControl0x6076Sub0.AllowEdit = false;
-      this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.DOverC0AUnit;
+      this.parameterControl0x6076Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
       this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
       this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -123,7 +123,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2DD2Sub0
       // 
-      this.parameterControl0x2DD2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.In33L;
+      this.parameterControl0x2DD2Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DD2Sub0, "parameterControl0x2DD2Sub0");
       this.parameterControl0x2DD2Sub0.Name = "parameterControl0x2DD2Sub0";
       this.parameterControl0x2DD2Sub0.ParameterId = "I2DD2:0";
@@ -162,7 +162,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60B2Sub0
       // 
-      this.parameterControl0x60B2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.DOverC0AUnit;
+      this.parameterControl0x60B2Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60B2Sub0, "parameterControl0x60B2Sub0");
       this.parameterControl0x60B2Sub0.Name = "parameterControl0x60B2Sub0";
       this.parameterControl0x60B2Sub0.ParameterId = "I60B2:0";
@@ -170,7 +170,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60C0Sub0
       // 
-      this.parameterControl0x60C0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.IN;
+      this.parameterControl0x60C0Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60C0Sub0, "parameterControl0x60C0Sub0");
       this.parameterControl0x60C0Sub0.Name = "parameterControl0x60C0Sub0";
       this.parameterControl0x60C0Sub0.ParameterId = "I60C0:0";
@@ -188,7 +188,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2DD5Sub0
       // 
-      this.parameterControl0x2DD5Sub0.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.In33L;
+      this.parameterControl0x2DD5Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DD5Sub0, "parameterControl0x2DD5Sub0");
       this.parameterControl0x2DD5Sub0.Name = "parameterControl0x2DD5Sub0";
       this.parameterControl0x2DD5Sub0.ParameterId = "I2DD5:0";
@@ -208,7 +208,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x607ASub0
       // 
-      this.parameterControl0x607ASub0.LanrovelLayout = Lanrovel.Gui.ParameterControlLayoutType.DOverC0AUnit;
+      this.parameterControl0x607ASub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x607ASub0, "parameterControl0x607ASub0");
       this.parameterControl0x607ASub0.Name = "parameterControl0x607ASub0";
       this.parameterControl0x607ASub0.ParameterId = "I607A:0";

@@ -76,7 +76,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       else
       {
 
-        this.Index60c2_1IsOnline = e.ParameterResult.DataSource == Engineering.Parameter.Contracts.Model.ParameterValueDataSource.Online;
+        this.Index60c2_1IsOnline = e.ParameterResult.DataSource == Engineering.Parameter.Contracts.Model.ParameterValueDataSource.Device;
 
         this.Index60c2_1 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
 
@@ -98,7 +98,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       }
       else
       {
-        this.Index60c2_2IsOnline = e.ParameterResult.DataSource == Engineering.Parameter.Contracts.Model.ParameterValueDataSource.Online;
+        this.Index60c2_2IsOnline = e.ParameterResult.DataSource == Engineering.Parameter.Contracts.Model.ParameterValueDataSource.Device;
 
         this.Index60c2_2 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
 

@@ -193,7 +193,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60C2Sub2
             // 
-            this.parameterControl0x60C2Sub2.LanrovelLayout = Lanrovel.Common.Resources.LanrovelLayout.XLarge;
+            this.parameterControl0x60C2Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60C2Sub2, "parameterControl0x60C2Sub2");
             this.parameterControl0x60C2Sub2.Name = "parameterControl0x60C2Sub2";
             this.parameterControl0x60C2Sub2.ParameterId = "I60C2:2";
@@ -201,7 +201,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60C2Sub1
             // 
-            this.parameterControl0x60C2Sub1.LanrovelLayout = Lanrovel.Common.Resources.LanrovelLayout.XLarge;
+            this.parameterControl0x60C2Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60C2Sub1, "parameterControl0x60C2Sub1");
             this.parameterControl0x60C2Sub1.Name = "parameterControl0x60C2Sub1";
             this.parameterControl0x60C2Sub1.ParameterId = "I60C2:1";
@@ -209,7 +209,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub2
             // 
-            this.parameterControl0x2946Sub2.LanrovelLayout = Lanrovel.Common.Resources.LanrovelLayout.XXXLarge;
+            this.parameterControl0x2946Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub2, "parameterControl0x2946Sub2");
             this.parameterControl0x2946Sub2.Name = "parameterControl0x2946Sub2";
             this.parameterControl0x2946Sub2.ParameterId = "I2946:2";
@@ -218,7 +218,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6076Sub0
             // 
             this.parameterControl0x6076Sub0.AllowEdit = false;
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Common.Resources.LanrovelLayout.XXXLarge;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -244,7 +244,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60C0Sub0
             // 
-            this.parameterControl0x60C0Sub0.LanrovelLayout = Lanrovel.Common.Resources.LanrovelLayout.Normal;
+            this.parameterControl0x60C0Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60C0Sub0, "parameterControl0x60C0Sub0");
             this.parameterControl0x60C0Sub0.Name = "parameterControl0x60C0Sub0";
             this.parameterControl0x60C0Sub0.ParameterId = "I60C0:0";
@@ -262,7 +262,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD5Sub0
             // 
-            this.parameterControl0x2DD5Sub0.LanrovelLayout = Lanrovel.Common.Resources.LanrovelLayout.XXLarge;
+            this.parameterControl0x2DD5Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DD5Sub0, "parameterControl0x2DD5Sub0");
             this.parameterControl0x2DD5Sub0.Name = "parameterControl0x2DD5Sub0";
             this.parameterControl0x2DD5Sub0.ParameterId = "I2DD5:0";
@@ -282,7 +282,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub1
             // 
-            this.parameterControl0x2946Sub1.LanrovelLayout = Lanrovel.Common.Resources.LanrovelLayout.XXXLarge;
+            this.parameterControl0x2946Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub1, "parameterControl0x2946Sub1");
             this.parameterControl0x2946Sub1.Name = "parameterControl0x2946Sub1";
             this.parameterControl0x2946Sub1.ParameterId = "I2946:1";

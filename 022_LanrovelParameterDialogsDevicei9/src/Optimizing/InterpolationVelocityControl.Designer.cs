@@ -49,7 +49,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60C2Sub2
             // 
-            this.parameterControl0x60C2Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Layout0;
+            this.parameterControl0x60C2Sub2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60C2Sub2, "parameterControl0x60C2Sub2");
             this.parameterControl0x60C2Sub2.Name = "parameterControl0x60C2Sub2";
             this.parameterControl0x60C2Sub2.ParameterId = "I60C2:2";
@@ -57,7 +57,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60C2Sub1
             // 
-            this.parameterControl0x60C2Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Layout0;
+            this.parameterControl0x60C2Sub1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60C2Sub1, "parameterControl0x60C2Sub1");
             this.parameterControl0x60C2Sub1.Name = "parameterControl0x60C2Sub1";
             this.parameterControl0x60C2Sub1.ParameterId = "I60C2:1";
@@ -72,7 +72,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x605ASub0
             // 
-            this.parameterControl0x605ASub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Layout2;
+            this.parameterControl0x605ASub0.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x605ASub0, "parameterControl0x605ASub0");
             this.parameterControl0x605ASub0.Name = "parameterControl0x605ASub0";
             this.parameterControl0x605ASub0.ParameterId = "I605A:0";
@@ -81,7 +81,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6076Sub0
             // 
             this.parameterControl0x6076Sub0.AllowEdit = false;
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Layout4;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -96,7 +96,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD3Sub1
             // 
-            this.parameterControl0x2DD3Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Layout3;
+            this.parameterControl0x2DD3Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
             this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
             this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -135,7 +135,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60C0Sub0
             // 
-            this.parameterControl0x60C0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Layout2;
+            this.parameterControl0x60C0Sub0.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x60C0Sub0, "parameterControl0x60C0Sub0");
             this.parameterControl0x60C0Sub0.Name = "parameterControl0x60C0Sub0";
             this.parameterControl0x60C0Sub0.ParameterId = "I60C0:0";
@@ -148,7 +148,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD5Sub0
             // 
-            this.parameterControl0x2DD5Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.Layout3;
+            this.parameterControl0x2DD5Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DD5Sub0, "parameterControl0x2DD5Sub0");
             this.parameterControl0x2DD5Sub0.Name = "parameterControl0x2DD5Sub0";
             this.parameterControl0x2DD5Sub0.ParameterId = "I2DD5:0";

@@ -48,7 +48,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
                 return;
             }
 
-            ParameterValue parameterValue = e.ParameterResult.ParameterValue;
+            IParameterValue parameterValue = e.ParameterResult.ParameterValue;
 
             // Unverified values leave the switch image as it was.
             if (!parameterValue.IsVerified)
@@ -84,7 +84,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             {
                 // The online flag is updated only on a usable result, so the colour reflects the
                 // last valid read of each subindex.
-                Index60c2_1IsOnline = e.ParameterResult.DataSource == ParameterValueDataSource.Online ? true : false;
+                Index60c2_1IsOnline = e.ParameterResult.DataSource == ParameterValueDataSource.Device ? true : false;
                 // InvariantCulture keeps string values parsing the same under any UI culture.
                 Index60c2_1 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, System.Globalization.CultureInfo.InvariantCulture);
 
@@ -104,7 +104,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             }
             else
             {
-                Index60c2_2IsOnline = e.ParameterResult.DataSource == ParameterValueDataSource.Online ? true : false;
+                Index60c2_2IsOnline = e.ParameterResult.DataSource == ParameterValueDataSource.Device ? true : false;
                 Index60c2_2 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, System.Globalization.CultureInfo.InvariantCulture);
 
                 ChangeTextboxContent();

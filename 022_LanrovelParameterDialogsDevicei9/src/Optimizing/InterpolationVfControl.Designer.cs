@@ -81,7 +81,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60C2Sub2
       // 
-      this.parameterControl0x60C2Sub2.LanrovelLayout = Gui.ParameterToolbox.Layout.ParameterControlWith0_0_hasChangedSymbol;
+      this.parameterControl0x60C2Sub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60C2Sub2, "parameterControl0x60C2Sub2");
       this.parameterControl0x60C2Sub2.Name = "parameterControl0x60C2Sub2";
       this.parameterControl0x60C2Sub2.ParameterId = "I60C2:2";
@@ -89,7 +89,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60C2Sub1
       // 
-      this.parameterControl0x60C2Sub1.LanrovelLayout = Gui.ParameterToolbox.Layout.ParameterControlWith0_0_hasChangedSymbol;
+      this.parameterControl0x60C2Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60C2Sub1, "parameterControl0x60C2Sub1");
       this.parameterControl0x60C2Sub1.Name = "parameterControl0x60C2Sub1";
       this.parameterControl0x60C2Sub1.ParameterId = "I60C2:1";
@@ -104,7 +104,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x605ASub0
       // 
-      this.parameterControl0x605ASub0.LanrovelLayout = Gui.ParameterToolbox.Layout.ParameterControlWith0_0;
+      this.parameterControl0x605ASub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x605ASub0, "parameterControl0x605ASub0");
       this.parameterControl0x605ASub0.Name = "parameterControl0x605ASub0";
       this.parameterControl0x605ASub0.ParameterId = "I605A:0";
@@ -113,7 +113,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // parameterControl0x6076Sub0
       // 
       this.parameterControl0x6076Sub0.AllowEdit = false;
-      this.parameterControl0x6076Sub0.LanrovelLayout = Gui.ParameterToolbox.Layout.ParameterControlWith0_0_hasChangedSymbolAndUnit;
+      this.parameterControl0x6076Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
       this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
       this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -128,7 +128,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2DD3Sub1
       // 
-      this.parameterControl0x2DD3Sub1.LanrovelLayout = Gui.ParameterToolbox.Layout.ParameterControlWith0_0_hasChangedSymbolAndInverted;
+      this.parameterControl0x2DD3Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
       this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
       this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -167,7 +167,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x60C0Sub0
       // 
-      this.parameterControl0x60C0Sub0.LanrovelLayout = Gui.ParameterToolbox.Layout.ParameterControlWith0_0;
+      this.parameterControl0x60C0Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x60C0Sub0, "parameterControl0x60C0Sub0");
       this.parameterControl0x60C0Sub0.Name = "parameterControl0x60C0Sub0";
       this.parameterControl0x60C0Sub0.ParameterId = "I60C0:0";
@@ -180,7 +180,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2DD5Sub0
       // 
-      this.parameterControl0x2DD5Sub0.LanrovelLayout = Gui.ParameterToolbox.Layout.ParameterControlWith0_0_hasChangedSymbolAndInverted;
+      this.parameterControl0x2DD5Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DD5Sub0, "parameterControl0x2DD5Sub0");
       this.parameterControl0x2DD5Sub0.Name = "parameterControl0x2DD5Sub0";
       this.parameterControl0x2DD5Sub0.ParameterId = "I2DD5:0";

@@ -4,8 +4,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.Common;
-using Lanrovel.Gui.ParameterDialogs.Common;
-using Lanrovel.Gui.ParameterDialogs.Controls;
 using SystemManager = Lanrovel.Engineering.SystemManager;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing

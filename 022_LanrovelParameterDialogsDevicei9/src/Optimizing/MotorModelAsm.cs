@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Lanrovel.Gui.ParameterDialogs;
-using Lanrovel.Gui.ParameterDialogs.Common;
-using Lanrovel.Gui.ParameterDialogs.Controls;
 using Lanrovel.Model.Device;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing

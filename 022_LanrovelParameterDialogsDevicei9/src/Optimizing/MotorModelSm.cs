@@ -11,7 +11,6 @@ using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Model.Device;
-using ParameterDialogs.Devicei900.Properties;
 #endregion
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Lanrovel.Engineering.Device.ControllerPlatform.Gui.ParameterMonitor;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
@@ -12,7 +11,6 @@ using Lanrovel.Gui.EditControls;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
-using ParameterDialogs.Devicei900.Properties;
 #endregion
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing

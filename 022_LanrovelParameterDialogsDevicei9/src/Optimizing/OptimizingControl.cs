@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui.Navigation;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Model.Device;
-using ParameterDialogs.Devicei900.Properties;
 #endregion
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing

@@ -64,7 +64,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B0ASub2
             // 
-            this.parameterControl0x2B0ASub2.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxNormal)));
+            this.parameterControl0x2B0ASub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B0ASub2, "parameterControl0x2B0ASub2");
             this.parameterControl0x2B0ASub2.Name = "parameterControl0x2B0ASub2";
             this.parameterControl0x2B0ASub2.ParameterId = "I2B0A:2";
@@ -72,7 +72,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B0ASub1
             // 
-            this.parameterControl0x2B0ASub1.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxShort)));
+            this.parameterControl0x2B0ASub1.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2B0ASub1, "parameterControl0x2B0ASub1");
             this.parameterControl0x2B0ASub1.Name = "parameterControl0x2B0ASub1";
             this.parameterControl0x2B0ASub1.ParameterId = "I2B0A:1";
@@ -90,7 +90,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD1Sub2
             // 
-            this.parameterControl0x2DD1Sub2.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxNormal)));
+            this.parameterControl0x2DD1Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD1Sub2, "parameterControl0x2DD1Sub2");
             this.parameterControl0x2DD1Sub2.Name = "parameterControl0x2DD1Sub2";
             this.parameterControl0x2DD1Sub2.ParameterId = "I2DD1:2";
@@ -98,7 +98,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B0ASub4
             // 
-            this.parameterControl0x2B0ASub4.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxShort)));
+            this.parameterControl0x2B0ASub4.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2B0ASub4, "parameterControl0x2B0ASub4");
             this.parameterControl0x2B0ASub4.Name = "parameterControl0x2B0ASub4";
             this.parameterControl0x2B0ASub4.ParameterId = "I2B0A:4";
@@ -106,7 +106,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD3Sub1
             // 
-            this.parameterControl0x2DD3Sub1.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxNormal)));
+            this.parameterControl0x2DD3Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
             this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
             this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -124,7 +124,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B0ASub3
             // 
-            this.parameterControl0x2B0ASub3.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxNormal)));
+            this.parameterControl0x2B0ASub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B0ASub3, "parameterControl0x2B0ASub3");
             this.parameterControl0x2B0ASub3.Name = "parameterControl0x2B0ASub3";
             this.parameterControl0x2B0ASub3.ParameterId = "I2B0A:3";

@@ -69,7 +69,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2981Sub0
             // 
-            this.parameterControl0x2981Sub0.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxNormal)));
+            this.parameterControl0x2981Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2981Sub0, "parameterControl0x2981Sub0");
             this.parameterControl0x2981Sub0.Name = "parameterControl0x2981Sub0";
             this.parameterControl0x2981Sub0.ParameterId = "I2981:0";
@@ -77,7 +77,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60F4Sub0
             // 
-            this.parameterControl0x60F4Sub0.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxShort)));
+            this.parameterControl0x60F4Sub0.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x60F4Sub0, "parameterControl0x60F4Sub0");
             this.parameterControl0x60F4Sub0.Name = "parameterControl0x60F4Sub0";
             this.parameterControl0x60F4Sub0.ParameterId = "I60F4:0";
@@ -105,7 +105,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2982Sub0
             // 
-            this.parameterControl0x2982Sub0.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelLongtext | Gui.ParameterToolbox.ParameterControlLayout.TextboxInlineShort)));
+            this.parameterControl0x2982Sub0.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2982Sub0, "parameterControl0x2982Sub0");
             this.parameterControl0x2982Sub0.Name = "parameterControl0x2982Sub0";
             this.parameterControl0x2982Sub0.ParameterId = "I2982:0";
@@ -113,7 +113,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60FASub0
             // 
-            this.parameterControl0x60FASub0.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxShort)));
+            this.parameterControl0x60FASub0.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x60FASub0, "parameterControl0x60FASub0");
             this.parameterControl0x60FASub0.Name = "parameterControl0x60FASub0";
             this.parameterControl0x60FASub0.ParameterId = "I60FA:0";
@@ -121,7 +121,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2980Sub0
             // 
-            this.parameterControl0x2980Sub0.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxShort)));
+            this.parameterControl0x2980Sub0.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2980Sub0, "parameterControl0x2980Sub0");
             this.parameterControl0x2980Sub0.Name = "parameterControl0x2980Sub0";
             this.parameterControl0x2980Sub0.ParameterId = "I2980:0";
@@ -135,7 +135,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x500DSub93
             // 
-            this.parameterControl0x500DSub93.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelNormal | Gui.ParameterToolbox.ParameterControlLayout.TextboxShort)));
+            this.parameterControl0x500DSub93.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x500DSub93, "parameterControl0x500DSub93");
             this.parameterControl0x500DSub93.Name = "parameterControl0x500DSub93";
             this.parameterControl0x500DSub93.ParameterId = "I500D:93";
@@ -143,7 +143,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x500DSub94
             // 
-            this.parameterControl0x500DSub94.LanrovelLayout = ((Gui.ParameterToolbox.ParameterControlLayout)((Gui.ParameterToolbox.ParameterControlLayout.LabelLongtext | Gui.ParameterToolbox.ParameterControlLayout.TextboxInlineShort)));
+            this.parameterControl0x500DSub94.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x500DSub94, "parameterControl0x500DSub94");
             this.parameterControl0x500DSub94.Name = "parameterControl0x500DSub94";
             this.parameterControl0x500DSub94.ParameterId = "I500D:94";

@@ -221,7 +221,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6078Sub0
             // 
             this.parameterControl0x6078Sub0.AllowEdit = false;
-            this.parameterControl0x6078Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EditControlWithLedReadOnly;
+            this.parameterControl0x6078Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6078Sub0, "parameterControl0x6078Sub0");
             this.parameterControl0x6078Sub0.Name = "parameterControl0x6078Sub0";
             this.parameterControl0x6078Sub0.ParameterId = "I6078:0";
@@ -239,7 +239,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2942Sub2
             // 
-            this.parameterControl0x2942Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EditControlReadonly;
+            this.parameterControl0x2942Sub2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2942Sub2, "parameterControl0x2942Sub2");
             this.parameterControl0x2942Sub2.Name = "parameterControl0x2942Sub2";
             this.parameterControl0x2942Sub2.ParameterId = "I2942:2";
@@ -277,7 +277,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2942Sub1
             // 
-            this.parameterControl0x2942Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EditControlReadonly;
+            this.parameterControl0x2942Sub1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2942Sub1, "parameterControl0x2942Sub1");
             this.parameterControl0x2942Sub1.Name = "parameterControl0x2942Sub1";
             this.parameterControl0x2942Sub1.ParameterId = "I2942:1";
@@ -285,7 +285,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2BA0Sub0
             // 
-            this.parameterControl0x2BA0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EditControl;
+            this.parameterControl0x2BA0Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2BA0Sub0, "parameterControl0x2BA0Sub0");
             this.parameterControl0x2BA0Sub0.Name = "parameterControl0x2BA0Sub0";
             this.parameterControl0x2BA0Sub0.ParameterId = "I2BA0:0";
@@ -323,7 +323,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6075Sub0
             // 
             this.parameterControl0x6075Sub0.AllowEdit = false;
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.EditControlWithLedReadOnly;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";

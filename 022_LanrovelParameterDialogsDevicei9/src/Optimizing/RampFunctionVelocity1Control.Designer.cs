@@ -97,7 +97,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6048Sub2
             // 
-            this.parameterControl0x6048Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RW;
+            this.parameterControl0x6048Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6048Sub2, "parameterControl0x6048Sub2");
             this.parameterControl0x6048Sub2.Name = "parameterControl0x6048Sub2";
             this.parameterControl0x6048Sub2.ParameterId = "I6048:2";
@@ -111,7 +111,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6048Sub1
             // 
-            this.parameterControl0x6048Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RW;
+            this.parameterControl0x6048Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6048Sub1, "parameterControl0x6048Sub1");
             this.parameterControl0x6048Sub1.Name = "parameterControl0x6048Sub1";
             this.parameterControl0x6048Sub1.ParameterId = "I6048:1";
@@ -119,7 +119,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6049Sub2
             // 
-            this.parameterControl0x6049Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RW;
+            this.parameterControl0x6049Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6049Sub2, "parameterControl0x6049Sub2");
             this.parameterControl0x6049Sub2.Name = "parameterControl0x6049Sub2";
             this.parameterControl0x6049Sub2.ParameterId = "I6049:2";
@@ -133,7 +133,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6049Sub1
             // 
-            this.parameterControl0x6049Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.RW;
+            this.parameterControl0x6049Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6049Sub1, "parameterControl0x6049Sub1");
             this.parameterControl0x6049Sub1.Name = "parameterControl0x6049Sub1";
             this.parameterControl0x6049Sub1.ParameterId = "I6049:1";
@@ -148,7 +148,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x605ASub0
             // 
-            this.parameterControl0x605ASub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.nav;
+            this.parameterControl0x605ASub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x605ASub0, "parameterControl0x605ASub0");
             this.parameterControl0x605ASub0.Name = "parameterControl0x605ASub0";
             this.parameterControl0x605ASub0.ParameterId = "I605A:0";
@@ -156,7 +156,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6042Sub0
             // 
-            this.parameterControl0x6042Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.R;
+            this.parameterControl0x6042Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
             this.parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
             this.parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -164,7 +164,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6043Sub0
             // 
-            this.parameterControl0x6043Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.R;
+            this.parameterControl0x6043Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
             this.parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
             this.parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -179,7 +179,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD3Sub1
             // 
-            this.parameterControl0x2DD3Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.R;
+            this.parameterControl0x2DD3Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
             this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
             this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";

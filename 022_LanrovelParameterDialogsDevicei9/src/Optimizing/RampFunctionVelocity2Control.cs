@@ -406,7 +406,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6048Sub2
             // 
-            this.parameterControl0x6048Sub2.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.FontMedium;
+            this.parameterControl0x6048Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6048Sub2, "parameterControl0x6048Sub2");
             this.parameterControl0x6048Sub2.Name = "parameterControl0x6048Sub2";
             this.parameterControl0x6048Sub2.ParameterId = "I6048:2";
@@ -420,7 +420,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6048Sub1
             // 
-            this.parameterControl0x6048Sub1.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.FontMedium;
+            this.parameterControl0x6048Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6048Sub1, "parameterControl0x6048Sub1");
             this.parameterControl0x6048Sub1.Name = "parameterControl0x6048Sub1";
             this.parameterControl0x6048Sub1.ParameterId = "I6048:1";
@@ -428,7 +428,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6049Sub2
             // 
-            this.parameterControl0x6049Sub2.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.FontMedium;
+            this.parameterControl0x6049Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6049Sub2, "parameterControl0x6049Sub2");
             this.parameterControl0x6049Sub2.Name = "parameterControl0x6049Sub2";
             this.parameterControl0x6049Sub2.ParameterId = "I6049:2";
@@ -442,7 +442,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6049Sub1
             // 
-            this.parameterControl0x6049Sub1.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.FontMedium;
+            this.parameterControl0x6049Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6049Sub1, "parameterControl0x6049Sub1");
             this.parameterControl0x6049Sub1.Name = "parameterControl0x6049Sub1";
             this.parameterControl0x6049Sub1.ParameterId = "I6049:1";
@@ -457,7 +457,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x605ASub0
             // 
-            this.parameterControl0x605ASub0.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.FontList;
+            this.parameterControl0x605ASub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x605ASub0, "parameterControl0x605ASub0");
             this.parameterControl0x605ASub0.Name = "parameterControl0x605ASub0";
             this.parameterControl0x605ASub0.ParameterId = "I605A:0";
@@ -465,7 +465,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6042Sub0
             // 
-            this.parameterControl0x6042Sub0.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.FontLarge;
+            this.parameterControl0x6042Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
             this.parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
             this.parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -473,7 +473,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6043Sub0
             // 
-            this.parameterControl0x6043Sub0.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.FontLarge;
+            this.parameterControl0x6043Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
             this.parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
             this.parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -488,7 +488,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DD3Sub1
             // 
-            this.parameterControl0x2DD3Sub1.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.FontLarge;
+            this.parameterControl0x2DD3Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
             this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
             this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -575,7 +575,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6064Sub0
             // 
-            this.parameterControl0x6064Sub0.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.MonospacedLarge;
+            this.parameterControl0x6064Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6064Sub0, "parameterControl0x6064Sub0");
             this.parameterControl0x6064Sub0.Name = "parameterControl0x6064Sub0";
             this.parameterControl0x6064Sub0.ParameterId = "I6064:0";
@@ -583,7 +583,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2980Sub0
             // 
-            this.parameterControl0x2980Sub0.LanrovelLayout = Lanrovel.Gui.Common.LanrovelLayout.MonospacedSmall;
+            this.parameterControl0x2980Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2980Sub0, "parameterControl0x2980Sub0");
             this.parameterControl0x2980Sub0.Name = "parameterControl0x2980Sub0";
             this.parameterControl0x2980Sub0.ParameterId = "I2980:0";

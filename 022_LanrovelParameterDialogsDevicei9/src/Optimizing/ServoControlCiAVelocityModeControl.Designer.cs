@@ -132,7 +132,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6042Sub0
             // 
-            this.parameterControl0x6042Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.RoundedBackGround;
+            this.parameterControl0x6042Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
             this.parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
             this.parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -140,7 +140,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60B2Sub0
             // 
-            this.parameterControl0x60B2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.RoundedBackGround;
+            this.parameterControl0x60B2Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60B2Sub0, "parameterControl0x60B2Sub0");
             this.parameterControl0x60B2Sub0.Name = "parameterControl0x60B2Sub0";
             this.parameterControl0x60B2Sub0.ParameterId = "I60B2:0";
@@ -149,7 +149,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD3Sub1
             // 
             this.parameterControl0x2DD3Sub1.AllowEdit = false;
-            this.parameterControl0x2DD3Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LeftLabelGroupBox;
+            this.parameterControl0x2DD3Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
             this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
             this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -157,7 +157,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6043Sub0
             // 
-            this.parameterControl0x6043Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.RoundedBackGround;
+            this.parameterControl0x6043Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
             this.parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
             this.parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -165,7 +165,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6080Sub0
             // 
-            this.parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.RoundedBackGround;
+            this.parameterControl0x6080Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -174,7 +174,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD3Sub3
             // 
             this.parameterControl0x2DD3Sub3.AllowEdit = false;
-            this.parameterControl0x2DD3Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LeftLabelGroupBox;
+            this.parameterControl0x2DD3Sub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD3Sub3, "parameterControl0x2DD3Sub3");
             this.parameterControl0x2DD3Sub3.Name = "parameterControl0x2DD3Sub3";
             this.parameterControl0x2DD3Sub3.ParameterId = "I2DD3:3";
@@ -183,7 +183,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2D8ASub0
             // 
             this.parameterControl0x2D8ASub0.AllowEdit = false;
-            this.parameterControl0x2D8ASub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LeftLabelGroupBox;
+            this.parameterControl0x2D8ASub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2D8ASub0, "parameterControl0x2D8ASub0");
             this.parameterControl0x2D8ASub0.Name = "parameterControl0x2D8ASub0";
             this.parameterControl0x2D8ASub0.ParameterId = "I2D8A:0";
@@ -192,7 +192,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD4Sub1
             // 
             this.parameterControl0x2DD4Sub1.AllowEdit = false;
-            this.parameterControl0x2DD4Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LeftLabelGroupBox;
+            this.parameterControl0x2DD4Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD4Sub1, "parameterControl0x2DD4Sub1");
             this.parameterControl0x2DD4Sub1.Name = "parameterControl0x2DD4Sub1";
             this.parameterControl0x2DD4Sub1.ParameterId = "I2DD4:1";
@@ -200,7 +200,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2900Sub1
             // 
-            this.parameterControl0x2900Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LeftLabelGroupBox;
+            this.parameterControl0x2900Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2900Sub1, "parameterControl0x2900Sub1");
             this.parameterControl0x2900Sub1.Name = "parameterControl0x2900Sub1";
             this.parameterControl0x2900Sub1.ParameterId = "I2900:1";
@@ -208,7 +208,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2900Sub2
             // 
-            this.parameterControl0x2900Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LeftLabelGroupBox;
+            this.parameterControl0x2900Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2900Sub2, "parameterControl0x2900Sub2");
             this.parameterControl0x2900Sub2.Name = "parameterControl0x2900Sub2";
             this.parameterControl0x2900Sub2.ParameterId = "I2900:2";
@@ -216,7 +216,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2900Sub3
             // 
-            this.parameterControl0x2900Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LeftLabelGroupBox;
+            this.parameterControl0x2900Sub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2900Sub3, "parameterControl0x2900Sub3");
             this.parameterControl0x2900Sub3.Name = "parameterControl0x2900Sub3";
             this.parameterControl0x2900Sub3.ParameterId = "I2900:3";
@@ -224,7 +224,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2901Sub0
             // 
-            this.parameterControl0x2901Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.RoundedBackGround;
+            this.parameterControl0x2901Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2901Sub0, "parameterControl0x2901Sub0");
             this.parameterControl0x2901Sub0.Name = "parameterControl0x2901Sub0";
             this.parameterControl0x2901Sub0.ParameterId = "I2901:0";
@@ -233,7 +233,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x606CSub0
             // 
             this.parameterControl0x606CSub0.AllowEdit = false;
-            this.parameterControl0x606CSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.RoundedBackGround;
+            this.parameterControl0x606CSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x606CSub0, "parameterControl0x606CSub0");
             this.parameterControl0x606CSub0.Name = "parameterControl0x606CSub0";
             this.parameterControl0x606CSub0.ParameterId = "I606C:0";
@@ -241,7 +241,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E0Sub0
             // 
-            this.parameterControl0x60E0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.BottomLabelTextBoxButton;
+            this.parameterControl0x60E0Sub0.LanrovelLayout = 17;
             resources.ApplyResources(this.parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
             this.parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
             this.parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -249,7 +249,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E1Sub0
             // 
-            this.parameterControl0x60E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.BottomLabelTextBoxButton;
+            this.parameterControl0x60E1Sub0.LanrovelLayout = 17;
             resources.ApplyResources(this.parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
             this.parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
             this.parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -263,7 +263,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6072Sub0
             // 
-            this.parameterControl0x6072Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.BottomLabelTextBoxButton;
+            this.parameterControl0x6072Sub0.LanrovelLayout = 17;
             resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
             this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
             this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -272,7 +272,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6076Sub0
             // 
             this.parameterControl0x6076Sub0.AllowEdit = false;
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.BottomLabelTextBoxButton;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 17;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -280,7 +280,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.BottomLabelTextBoxButton;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 17;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -289,7 +289,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6075Sub0
             // 
             this.parameterControl0x6075Sub0.AllowEdit = false;
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.BottomLabelTextBoxButton;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 17;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -297,7 +297,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E1Sub0
             // 
-            this.parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.BottomLabelTextBoxButton;
+            this.parameterControl0x29E1Sub0.LanrovelLayout = 17;
             resources.ApplyResources(this.parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
             this.parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
             this.parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
@@ -306,7 +306,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6074Sub0
             // 
             this.parameterControl0x6074Sub0.AllowEdit = false;
-            this.parameterControl0x6074Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LeftLabelGroupBox;
+            this.parameterControl0x6074Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
             this.parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
             this.parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -315,7 +315,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6077Sub0
             // 
             this.parameterControl0x6077Sub0.AllowEdit = false;
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.RoundedBackGround;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -323,7 +323,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.RoundedBackGround;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";

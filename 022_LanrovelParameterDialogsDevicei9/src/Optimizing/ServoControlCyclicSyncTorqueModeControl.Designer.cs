@@ -105,7 +105,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub2_2
             // 
-            this.parameterControl0x2946Sub2_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout050;
+            this.parameterControl0x2946Sub2_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub2_2, "parameterControl0x2946Sub2_2");
             this.parameterControl0x2946Sub2_2.Name = "parameterControl0x2946Sub2_2";
             this.parameterControl0x2946Sub2_2.ParameterId = "I2946:2";
@@ -113,7 +113,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60B2Sub0
             // 
-            this.parameterControl0x60B2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout050;
+            this.parameterControl0x60B2Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60B2Sub0, "parameterControl0x60B2Sub0");
             this.parameterControl0x60B2Sub0.Name = "parameterControl0x60B2Sub0";
             this.parameterControl0x60B2Sub0.ParameterId = "I60B2:0";
@@ -121,7 +121,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub2
             // 
-            this.parameterControl0x2946Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout075;
+            this.parameterControl0x2946Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub2, "parameterControl0x2946Sub2");
             this.parameterControl0x2946Sub2.Name = "parameterControl0x2946Sub2";
             this.parameterControl0x2946Sub2.ParameterId = "I2946:2";
@@ -129,7 +129,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub1
             // 
-            this.parameterControl0x2946Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout075;
+            this.parameterControl0x2946Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub1, "parameterControl0x2946Sub1");
             this.parameterControl0x2946Sub1.Name = "parameterControl0x2946Sub1";
             this.parameterControl0x2946Sub1.ParameterId = "I2946:1";
@@ -137,7 +137,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x606CSub0
             // 
-            this.parameterControl0x606CSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout050;
+            this.parameterControl0x606CSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x606CSub0, "parameterControl0x606CSub0");
             this.parameterControl0x606CSub0.Name = "parameterControl0x606CSub0";
             this.parameterControl0x606CSub0.ParameterId = "I606C:0";
@@ -145,7 +145,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E0Sub0
             // 
-            this.parameterControl0x60E0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout075;
+            this.parameterControl0x60E0Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
             this.parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
             this.parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -153,7 +153,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E1Sub0
             // 
-            this.parameterControl0x60E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout075;
+            this.parameterControl0x60E1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
             this.parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
             this.parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -167,7 +167,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6072Sub0
             // 
-            this.parameterControl0x6072Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout075;
+            this.parameterControl0x6072Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
             this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
             this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -176,7 +176,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6076Sub0
             // 
             this.parameterControl0x6076Sub0.AllowEdit = false;
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout075;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -184,7 +184,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout075;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -193,7 +193,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6075Sub0
             // 
             this.parameterControl0x6075Sub0.AllowEdit = false;
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout075;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -201,7 +201,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E1Sub0
             // 
-            this.parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout075;
+            this.parameterControl0x29E1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
             this.parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
             this.parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
@@ -210,7 +210,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6074Sub0
             // 
             this.parameterControl0x6074Sub0.AllowEdit = false;
-            this.parameterControl0x6074Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout060;
+            this.parameterControl0x6074Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
             this.parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
             this.parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -219,7 +219,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6077Sub0
             // 
             this.parameterControl0x6077Sub0.AllowEdit = false;
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout050;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -227,7 +227,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6064Sub0
             // 
-            this.parameterControl0x6064Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout066;
+            this.parameterControl0x6064Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6064Sub0, "parameterControl0x6064Sub0");
             this.parameterControl0x6064Sub0.Name = "parameterControl0x6064Sub0";
             this.parameterControl0x6064Sub0.ParameterId = "I6064:0";
@@ -326,7 +326,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6071Sub0
             // 
-            this.parameterControl0x6071Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout050;
+            this.parameterControl0x6071Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6071Sub0, "parameterControl0x6071Sub0");
             this.parameterControl0x6071Sub0.Name = "parameterControl0x6071Sub0";
             this.parameterControl0x6071Sub0.ParameterId = "I6071:0";
@@ -334,7 +334,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub1_2
             // 
-            this.parameterControl0x2946Sub1_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout050;
+            this.parameterControl0x2946Sub1_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub1_2, "parameterControl0x2946Sub1_2");
             this.parameterControl0x2946Sub1_2.Name = "parameterControl0x2946Sub1_2";
             this.parameterControl0x2946Sub1_2.ParameterId = "I2946:1";
@@ -349,7 +349,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Layout050;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";

@@ -87,7 +87,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60B1Sub0
             // 
-            this.parameterControl0x60B1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEdit;
+            this.parameterControl0x60B1Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60B1Sub0, "parameterControl0x60B1Sub0");
             this.parameterControl0x60B1Sub0.Name = "parameterControl0x60B1Sub0";
             this.parameterControl0x60B1Sub0.ParameterId = "I60B1:0";
@@ -95,7 +95,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60B2Sub0
             // 
-            this.parameterControl0x60B2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEdit;
+            this.parameterControl0x60B2Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60B2Sub0, "parameterControl0x60B2Sub0");
             this.parameterControl0x60B2Sub0.Name = "parameterControl0x60B2Sub0";
             this.parameterControl0x60B2Sub0.ParameterId = "I60B2:0";
@@ -104,7 +104,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD3Sub1
             // 
             this.parameterControl0x2DD3Sub1.AllowEdit = false;
-            this.parameterControl0x2DD3Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyLabelVerticalCenter;
+            this.parameterControl0x2DD3Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
             this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
             this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -112,7 +112,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6064Sub0
             // 
-            this.parameterControl0x6064Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyShowValueTop;
+            this.parameterControl0x6064Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6064Sub0, "parameterControl0x6064Sub0");
             this.parameterControl0x6064Sub0.Name = "parameterControl0x6064Sub0";
             this.parameterControl0x6064Sub0.ParameterId = "I6064:0";
@@ -120,7 +120,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6080Sub0
             // 
-            this.parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEdit;
+            this.parameterControl0x6080Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -129,7 +129,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD3Sub3
             // 
             this.parameterControl0x2DD3Sub3.AllowEdit = false;
-            this.parameterControl0x2DD3Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyLabelVerticalCenter;
+            this.parameterControl0x2DD3Sub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD3Sub3, "parameterControl0x2DD3Sub3");
             this.parameterControl0x2DD3Sub3.Name = "parameterControl0x2DD3Sub3";
             this.parameterControl0x2DD3Sub3.ParameterId = "I2DD3:3";
@@ -138,7 +138,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2D8ASub0
             // 
             this.parameterControl0x2D8ASub0.AllowEdit = false;
-            this.parameterControl0x2D8ASub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyLabelVerticalCenter;
+            this.parameterControl0x2D8ASub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2D8ASub0, "parameterControl0x2D8ASub0");
             this.parameterControl0x2D8ASub0.Name = "parameterControl0x2D8ASub0";
             this.parameterControl0x2D8ASub0.ParameterId = "I2D8A:0";
@@ -147,7 +147,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD4Sub1
             // 
             this.parameterControl0x2DD4Sub1.AllowEdit = false;
-            this.parameterControl0x2DD4Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyLabelVerticalCenter;
+            this.parameterControl0x2DD4Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD4Sub1, "parameterControl0x2DD4Sub1");
             this.parameterControl0x2DD4Sub1.Name = "parameterControl0x2DD4Sub1";
             this.parameterControl0x2DD4Sub1.ParameterId = "I2DD4:1";
@@ -155,7 +155,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2900Sub1
             // 
-            this.parameterControl0x2900Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyLabelVerticalCenter;
+            this.parameterControl0x2900Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2900Sub1, "parameterControl0x2900Sub1");
             this.parameterControl0x2900Sub1.Name = "parameterControl0x2900Sub1";
             this.parameterControl0x2900Sub1.ParameterId = "I2900:1";
@@ -163,7 +163,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2900Sub2
             // 
-            this.parameterControl0x2900Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyLabelVerticalCenter;
+            this.parameterControl0x2900Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2900Sub2, "parameterControl0x2900Sub2");
             this.parameterControl0x2900Sub2.Name = "parameterControl0x2900Sub2";
             this.parameterControl0x2900Sub2.ParameterId = "I2900:2";
@@ -171,7 +171,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2900Sub3
             // 
-            this.parameterControl0x2900Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyLabelVerticalCenter;
+            this.parameterControl0x2900Sub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2900Sub3, "parameterControl0x2900Sub3");
             this.parameterControl0x2900Sub3.Name = "parameterControl0x2900Sub3";
             this.parameterControl0x2900Sub3.ParameterId = "I2900:3";
@@ -179,7 +179,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2901Sub0
             // 
-            this.parameterControl0x2901Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEdit;
+            this.parameterControl0x2901Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2901Sub0, "parameterControl0x2901Sub0");
             this.parameterControl0x2901Sub0.Name = "parameterControl0x2901Sub0";
             this.parameterControl0x2901Sub0.ParameterId = "I2901:0";
@@ -188,7 +188,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x606CSub0
             // 
             this.parameterControl0x606CSub0.AllowEdit = false;
-            this.parameterControl0x606CSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEdit;
+            this.parameterControl0x606CSub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x606CSub0, "parameterControl0x606CSub0");
             this.parameterControl0x606CSub0.Name = "parameterControl0x606CSub0";
             this.parameterControl0x606CSub0.ParameterId = "I606C:0";
@@ -196,7 +196,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E0Sub0
             // 
-            this.parameterControl0x60E0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEditHorizontalCenter;
+            this.parameterControl0x60E0Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
             this.parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
             this.parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -204,7 +204,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E1Sub0
             // 
-            this.parameterControl0x60E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEditHorizontalCenter;
+            this.parameterControl0x60E1Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
             this.parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
             this.parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -218,7 +218,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6072Sub0
             // 
-            this.parameterControl0x6072Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEditHorizontalCenter;
+            this.parameterControl0x6072Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
             this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
             this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -227,7 +227,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6076Sub0
             // 
             this.parameterControl0x6076Sub0.AllowEdit = false;
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEditHorizontalCenter;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -235,7 +235,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEditHorizontalCenter;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -244,7 +244,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6075Sub0
             // 
             this.parameterControl0x6075Sub0.AllowEdit = false;
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEditHorizontalCenter;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -252,7 +252,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E1Sub0
             // 
-            this.parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEditHorizontalCenter;
+            this.parameterControl0x29E1Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
             this.parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
             this.parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
@@ -261,7 +261,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6074Sub0
             // 
             this.parameterControl0x6074Sub0.AllowEdit = false;
-            this.parameterControl0x6074Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyLabelVerticalCenter;
+            this.parameterControl0x6074Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
             this.parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
             this.parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -270,7 +270,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6077Sub0
             // 
             this.parameterControl0x6077Sub0.AllowEdit = false;
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEdit;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -278,7 +278,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEdit;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";
@@ -395,7 +395,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60FFSub0
             // 
-            this.parameterControl0x60FFSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.ControlLayout.OnlyEdit;
+            this.parameterControl0x60FFSub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60FFSub0, "parameterControl0x60FFSub0");
             this.parameterControl0x60FFSub0.Name = "parameterControl0x60FFSub0";
             this.parameterControl0x60FFSub0.ParameterId = "I60FF:0";

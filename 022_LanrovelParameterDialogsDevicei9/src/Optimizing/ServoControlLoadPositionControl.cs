@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Lanrovel.Gui.ParameterToolbox;
-using Common.Resources;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing

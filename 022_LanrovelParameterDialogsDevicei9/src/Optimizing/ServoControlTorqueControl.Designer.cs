@@ -81,7 +81,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub1
             // 
-            this.parameterControl0x2946Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Right;
+            this.parameterControl0x2946Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub1, "parameterControl0x2946Sub1");
             this.parameterControl0x2946Sub1.Name = "parameterControl0x2946Sub1";
             this.parameterControl0x2946Sub1.ParameterId = "I2946:1";
@@ -89,7 +89,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60B2Sub0
             // 
-            this.parameterControl0x60B2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Right;
+            this.parameterControl0x60B2Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60B2Sub0, "parameterControl0x60B2Sub0");
             this.parameterControl0x60B2Sub0.Name = "parameterControl0x60B2Sub0";
             this.parameterControl0x60B2Sub0.ParameterId = "I60B2:0";
@@ -97,7 +97,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6071Sub0
             // 
-            this.parameterControl0x6071Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Right;
+            this.parameterControl0x6071Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6071Sub0, "parameterControl0x6071Sub0");
             this.parameterControl0x6071Sub0.Name = "parameterControl0x6071Sub0";
             this.parameterControl0x6071Sub0.ParameterId = "I6071:0";
@@ -105,7 +105,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub2
             // 
-            this.parameterControl0x2946Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Right;
+            this.parameterControl0x2946Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2946Sub2, "parameterControl0x2946Sub2");
             this.parameterControl0x2946Sub2.Name = "parameterControl0x2946Sub2";
             this.parameterControl0x2946Sub2.ParameterId = "I2946:2";
@@ -125,7 +125,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub1Control1
             // 
-            this.parameterControl0x2946Sub1Control1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Blind;
+            this.parameterControl0x2946Sub1Control1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2946Sub1Control1, "parameterControl0x2946Sub1Control1");
             this.parameterControl0x2946Sub1Control1.Name = "parameterControl0x2946Sub1Control1";
             this.parameterControl0x2946Sub1Control1.ParameterId = "I2946:1";
@@ -133,7 +133,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2946Sub2Control1
             // 
-            this.parameterControl0x2946Sub2Control1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Blind;
+            this.parameterControl0x2946Sub2Control1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2946Sub2Control1, "parameterControl0x2946Sub2Control1");
             this.parameterControl0x2946Sub2Control1.Name = "parameterControl0x2946Sub2Control1";
             this.parameterControl0x2946Sub2Control1.ParameterId = "I2946:2";
@@ -149,7 +149,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x606CSub0
             // 
             this.parameterControl0x606CSub0.AllowEdit = false;
-            this.parameterControl0x606CSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Right;
+            this.parameterControl0x606CSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x606CSub0, "parameterControl0x606CSub0");
             this.parameterControl0x606CSub0.Name = "parameterControl0x606CSub0";
             this.parameterControl0x606CSub0.ParameterId = "I606C:0";
@@ -158,7 +158,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6064Sub0
             // 
             this.parameterControl0x6064Sub0.AllowEdit = false;
-            this.parameterControl0x6064Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BottomMiddle;
+            this.parameterControl0x6064Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6064Sub0, "parameterControl0x6064Sub0");
             this.parameterControl0x6064Sub0.Name = "parameterControl0x6064Sub0";
             this.parameterControl0x6064Sub0.ParameterId = "I6064:0";
@@ -166,7 +166,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E1Sub0
             // 
-            this.parameterControl0x60E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Blind;
+            this.parameterControl0x60E1Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
             this.parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
             this.parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -174,7 +174,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E0Sub0
             // 
-            this.parameterControl0x60E0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Blind;
+            this.parameterControl0x60E0Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
             this.parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
             this.parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -207,7 +207,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6072Sub0
             // 
-            this.parameterControl0x6072Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Blind;
+            this.parameterControl0x6072Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
             this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
             this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -216,7 +216,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6076Sub0
             // 
             this.parameterControl0x6076Sub0.AllowEdit = false;
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Blind;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -230,7 +230,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub11
             // 
             this.parameterControl0x500ASub11.AllowEdit = false;
-            this.parameterControl0x500ASub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BottomMiddle;
+            this.parameterControl0x500ASub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub11, "parameterControl0x500ASub11");
             this.parameterControl0x500ASub11.Name = "parameterControl0x500ASub11";
             this.parameterControl0x500ASub11.ParameterId = "I500A:11";
@@ -239,7 +239,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub10
             // 
             this.parameterControl0x500ASub10.AllowEdit = false;
-            this.parameterControl0x500ASub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BottomMiddle;
+            this.parameterControl0x500ASub10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub10, "parameterControl0x500ASub10");
             this.parameterControl0x500ASub10.Name = "parameterControl0x500ASub10";
             this.parameterControl0x500ASub10.ParameterId = "I500A:10";
@@ -261,7 +261,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E1Sub0
             // 
-            this.parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Blind;
+            this.parameterControl0x29E1Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
             this.parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
             this.parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
@@ -269,7 +269,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Blind;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -278,7 +278,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6075Sub0
             // 
             this.parameterControl0x6075Sub0.AllowEdit = false;
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Blind;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -287,7 +287,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6074Sub0
             // 
             this.parameterControl0x6074Sub0.AllowEdit = false;
-            this.parameterControl0x6074Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BottomLeft;
+            this.parameterControl0x6074Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
             this.parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
             this.parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -300,7 +300,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Right;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";
@@ -309,7 +309,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6077Sub0
             // 
             this.parameterControl0x6077Sub0.AllowEdit = false;
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.Right;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -318,7 +318,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub13
             // 
             this.parameterControl0x500ASub13.AllowEdit = false;
-            this.parameterControl0x500ASub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BottomMiddle;
+            this.parameterControl0x500ASub13.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub13, "parameterControl0x500ASub13");
             this.parameterControl0x500ASub13.Name = "parameterControl0x500ASub13";
             this.parameterControl0x500ASub13.ParameterId = "I500A:13";

@@ -265,7 +265,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub16
             // 
             this.parameterControl0x500ASub16.AllowEdit = false;
-            this.parameterControl0x500ASub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneLine;
+            this.parameterControl0x500ASub16.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub16, "parameterControl0x500ASub16");
             this.parameterControl0x500ASub16.Name = "parameterControl0x500ASub16";
             this.parameterControl0x500ASub16.ParameterId = "I500A:16";
@@ -274,7 +274,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub17
             // 
             this.parameterControl0x500ASub17.AllowEdit = false;
-            this.parameterControl0x500ASub17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneLine;
+            this.parameterControl0x500ASub17.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub17, "parameterControl0x500ASub17");
             this.parameterControl0x500ASub17.Name = "parameterControl0x500ASub17";
             this.parameterControl0x500ASub17.ParameterId = "I500A:17";
@@ -283,7 +283,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub15
             // 
             this.parameterControl0x500ASub15.AllowEdit = false;
-            this.parameterControl0x500ASub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneLine;
+            this.parameterControl0x500ASub15.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub15, "parameterControl0x500ASub15");
             this.parameterControl0x500ASub15.Name = "parameterControl0x500ASub15";
             this.parameterControl0x500ASub15.ParameterId = "I500A:15";
@@ -291,7 +291,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60B2Sub0
             // 
-            this.parameterControl0x60B2Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Digit3;
+            this.parameterControl0x60B2Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60B2Sub0, "parameterControl0x60B2Sub0");
             this.parameterControl0x60B2Sub0.Name = "parameterControl0x60B2Sub0";
             this.parameterControl0x60B2Sub0.ParameterId = "I60B2:0";
@@ -299,7 +299,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60B1Sub0
             // 
-            this.parameterControl0x60B1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Digit3;
+            this.parameterControl0x60B1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60B1Sub0, "parameterControl0x60B1Sub0");
             this.parameterControl0x60B1Sub0.Name = "parameterControl0x60B1Sub0";
             this.parameterControl0x60B1Sub0.ParameterId = "I60B1:0";
@@ -315,7 +315,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD3Sub1
             // 
             this.parameterControl0x2DD3Sub1.AllowEdit = false;
-            this.parameterControl0x2DD3Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Textbox;
+            this.parameterControl0x2DD3Sub1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
             this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
             this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -324,7 +324,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6064Sub0
             // 
             this.parameterControl0x6064Sub0.AllowEdit = false;
-            this.parameterControl0x6064Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneLine;
+            this.parameterControl0x6064Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6064Sub0, "parameterControl0x6064Sub0");
             this.parameterControl0x6064Sub0.Name = "parameterControl0x6064Sub0";
             this.parameterControl0x6064Sub0.ParameterId = "I6064:0";
@@ -350,7 +350,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6080Sub0
             // 
-            this.parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Digit3;
+            this.parameterControl0x6080Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -359,7 +359,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub10
             // 
             this.parameterControl0x500ASub10.AllowEdit = false;
-            this.parameterControl0x500ASub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneLine;
+            this.parameterControl0x500ASub10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub10, "parameterControl0x500ASub10");
             this.parameterControl0x500ASub10.Name = "parameterControl0x500ASub10";
             this.parameterControl0x500ASub10.ParameterId = "I500A:10";
@@ -368,7 +368,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x606CSub0
             // 
             this.parameterControl0x606CSub0.AllowEdit = false;
-            this.parameterControl0x606CSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Digit3;
+            this.parameterControl0x606CSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x606CSub0, "parameterControl0x606CSub0");
             this.parameterControl0x606CSub0.Name = "parameterControl0x606CSub0";
             this.parameterControl0x606CSub0.ParameterId = "I606C:0";
@@ -384,7 +384,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD4Sub1
             // 
             this.parameterControl0x2DD4Sub1.AllowEdit = false;
-            this.parameterControl0x2DD4Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Textbox;
+            this.parameterControl0x2DD4Sub1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2DD4Sub1, "parameterControl0x2DD4Sub1");
             this.parameterControl0x2DD4Sub1.Name = "parameterControl0x2DD4Sub1";
             this.parameterControl0x2DD4Sub1.ParameterId = "I2DD4:1";
@@ -393,7 +393,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2D8ASub0
             // 
             this.parameterControl0x2D8ASub0.AllowEdit = false;
-            this.parameterControl0x2D8ASub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Textbox;
+            this.parameterControl0x2D8ASub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2D8ASub0, "parameterControl0x2D8ASub0");
             this.parameterControl0x2D8ASub0.Name = "parameterControl0x2D8ASub0";
             this.parameterControl0x2D8ASub0.ParameterId = "I2D8A:0";
@@ -402,7 +402,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD3Sub3
             // 
             this.parameterControl0x2DD3Sub3.AllowEdit = false;
-            this.parameterControl0x2DD3Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Textbox;
+            this.parameterControl0x2DD3Sub3.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2DD3Sub3, "parameterControl0x2DD3Sub3");
             this.parameterControl0x2DD3Sub3.Name = "parameterControl0x2DD3Sub3";
             this.parameterControl0x2DD3Sub3.ParameterId = "I2DD3:3";
@@ -410,7 +410,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2900Sub3
             // 
-            this.parameterControl0x2900Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Digit2;
+            this.parameterControl0x2900Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2900Sub3, "parameterControl0x2900Sub3");
             this.parameterControl0x2900Sub3.Name = "parameterControl0x2900Sub3";
             this.parameterControl0x2900Sub3.ParameterId = "I2900:3";
@@ -418,7 +418,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2900Sub2
             // 
-            this.parameterControl0x2900Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Digit2;
+            this.parameterControl0x2900Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2900Sub2, "parameterControl0x2900Sub2");
             this.parameterControl0x2900Sub2.Name = "parameterControl0x2900Sub2";
             this.parameterControl0x2900Sub2.ParameterId = "I2900:2";
@@ -426,7 +426,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2900Sub1
             // 
-            this.parameterControl0x2900Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Digit2;
+            this.parameterControl0x2900Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2900Sub1, "parameterControl0x2900Sub1");
             this.parameterControl0x2900Sub1.Name = "parameterControl0x2900Sub1";
             this.parameterControl0x2900Sub1.ParameterId = "I2900:1";
@@ -434,7 +434,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2901Sub0
             // 
-            this.parameterControl0x2901Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneLine;
+            this.parameterControl0x2901Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2901Sub0, "parameterControl0x2901Sub0");
             this.parameterControl0x2901Sub0.Name = "parameterControl0x2901Sub0";
             this.parameterControl0x2901Sub0.ParameterId = "I2901:0";
@@ -448,7 +448,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub11
             // 
             this.parameterControl0x500ASub11.AllowEdit = false;
-            this.parameterControl0x500ASub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OneLine;
+            this.parameterControl0x500ASub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub11, "parameterControl0x500ASub11");
             this.parameterControl0x500ASub11.Name = "parameterControl0x500ASub11";
             this.parameterControl0x500ASub11.ParameterId = "I500A:11";
@@ -456,7 +456,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E1Sub0
             // 
-            this.parameterControl0x60E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextboxLabel;
+            this.parameterControl0x60E1Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
             this.parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
             this.parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -464,7 +464,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60E0Sub0
             // 
-            this.parameterControl0x60E0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextboxLabel;
+            this.parameterControl0x60E0Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
             this.parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
             this.parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -497,7 +497,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6072Sub0
             // 
-            this.parameterControl0x6072Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextboxLabel;
+            this.parameterControl0x6072Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6072Sub0, "parameterControl0x6072Sub0");
             this.parameterControl0x6072Sub0.Name = "parameterControl0x6072Sub0";
             this.parameterControl0x6072Sub0.ParameterId = "I6072:0";
@@ -506,7 +506,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6076Sub0
             // 
             this.parameterControl0x6076Sub0.AllowEdit = false;
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextboxLabel;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
             this.parameterControl0x6076Sub0.ParameterId = "I6076:0";
@@ -524,7 +524,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Digit3;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";
@@ -554,7 +554,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6077Sub0
             // 
             this.parameterControl0x6077Sub0.AllowEdit = false;
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Digit3;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -563,7 +563,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6074Sub0
             // 
             this.parameterControl0x6074Sub0.AllowEdit = false;
-            this.parameterControl0x6074Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Textbox;
+            this.parameterControl0x6074Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6074Sub0, "parameterControl0x6074Sub0");
             this.parameterControl0x6074Sub0.Name = "parameterControl0x6074Sub0";
             this.parameterControl0x6074Sub0.ParameterId = "I6074:0";
@@ -571,7 +571,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x29E1Sub0
             // 
-            this.parameterControl0x29E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextboxLabel;
+            this.parameterControl0x29E1Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x29E1Sub0, "parameterControl0x29E1Sub0");
             this.parameterControl0x29E1Sub0.Name = "parameterControl0x29E1Sub0";
             this.parameterControl0x29E1Sub0.ParameterId = "I29E1:0";
@@ -579,7 +579,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextboxLabel;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -588,7 +588,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6075Sub0
             // 
             this.parameterControl0x6075Sub0.AllowEdit = false;
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextboxLabel;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";

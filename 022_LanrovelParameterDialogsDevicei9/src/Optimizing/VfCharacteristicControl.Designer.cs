@@ -118,7 +118,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B05Sub1
       // 
-      this.parameterControl0x2B05Sub1.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B05Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B05Sub1, "parameterControl0x2B05Sub1");
       this.parameterControl0x2B05Sub1.Name = "parameterControl0x2B05Sub1";
       this.parameterControl0x2B05Sub1.ParameterId = "I2B05:1";
@@ -136,7 +136,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B05Sub2
       // 
-      this.parameterControl0x2B05Sub2.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B05Sub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B05Sub2, "parameterControl0x2B05Sub2");
       this.parameterControl0x2B05Sub2.Name = "parameterControl0x2B05Sub2";
       this.parameterControl0x2B05Sub2.ParameterId = "I2B05:2";
@@ -144,7 +144,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B01Sub1
       // 
-      this.parameterControl0x2B01Sub1.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Monitoring;
+      this.parameterControl0x2B01Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B01Sub1, "parameterControl0x2B01Sub1");
       this.parameterControl0x2B01Sub1.Name = "parameterControl0x2B01Sub1";
       this.parameterControl0x2B01Sub1.ParameterId = "I2B01:1";
@@ -157,7 +157,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B01Sub2
       // 
-      this.parameterControl0x2B01Sub2.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Monitoring;
+      this.parameterControl0x2B01Sub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B01Sub2, "parameterControl0x2B01Sub2");
       this.parameterControl0x2B01Sub2.Name = "parameterControl0x2B01Sub2";
       this.parameterControl0x2B01Sub2.ParameterId = "I2B01:2";
@@ -165,7 +165,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B06Sub0
       // 
-      this.parameterControl0x2B06Sub0.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Monitoring;
+      this.parameterControl0x2B06Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B06Sub0, "parameterControl0x2B06Sub0");
       this.parameterControl0x2B06Sub0.Name = "parameterControl0x2B06Sub0";
       this.parameterControl0x2B06Sub0.ParameterId = "I2B06:0";
@@ -173,7 +173,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub1
       // 
-      this.parameterControl0x2B02Sub1.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub1, "parameterControl0x2B02Sub1");
       this.parameterControl0x2B02Sub1.Name = "parameterControl0x2B02Sub1";
       this.parameterControl0x2B02Sub1.ParameterId = "I2B02:1";
@@ -186,7 +186,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B04Sub0
       // 
-      this.parameterControl0x2B04Sub0.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Monitoring;
+      this.parameterControl0x2B04Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B04Sub0, "parameterControl0x2B04Sub0");
       this.parameterControl0x2B04Sub0.Name = "parameterControl0x2B04Sub0";
       this.parameterControl0x2B04Sub0.ParameterId = "I2B04:0";
@@ -194,7 +194,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x6078Sub0
       // 
-      this.parameterControl0x6078Sub0.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Monitoring;
+      this.parameterControl0x6078Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x6078Sub0, "parameterControl0x6078Sub0");
       this.parameterControl0x6078Sub0.Name = "parameterControl0x6078Sub0";
       this.parameterControl0x6078Sub0.ParameterId = "I6078:0";
@@ -203,7 +203,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // parameterControl0x6075Sub0
       // 
       this.parameterControl0x6075Sub0.AllowEdit = false;
-      this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Monitoring;
+      this.parameterControl0x6075Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
       this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
       this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -211,7 +211,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B00Sub0
       // 
-      this.parameterControl0x2B00Sub0.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Monitoring2;
+      this.parameterControl0x2B00Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B00Sub0, "parameterControl0x2B00Sub0");
       this.parameterControl0x2B00Sub0.Name = "parameterControl0x2B00Sub0";
       this.parameterControl0x2B00Sub0.ParameterId = "I2B00:0";
@@ -219,7 +219,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub1
       // 
-      this.parameterControl0x2B03Sub1.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub1, "parameterControl0x2B03Sub1");
       this.parameterControl0x2B03Sub1.Name = "parameterControl0x2B03Sub1";
       this.parameterControl0x2B03Sub1.ParameterId = "I2B03:1";
@@ -227,7 +227,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub2
       // 
-      this.parameterControl0x2B03Sub2.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub2, "parameterControl0x2B03Sub2");
       this.parameterControl0x2B03Sub2.Name = "parameterControl0x2B03Sub2";
       this.parameterControl0x2B03Sub2.ParameterId = "I2B03:2";
@@ -235,7 +235,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub2
       // 
-      this.parameterControl0x2B02Sub2.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub2, "parameterControl0x2B02Sub2");
       this.parameterControl0x2B02Sub2.Name = "parameterControl0x2B02Sub2";
       this.parameterControl0x2B02Sub2.ParameterId = "I2B02:2";
@@ -243,7 +243,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub3
       // 
-      this.parameterControl0x2B03Sub3.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub3.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub3, "parameterControl0x2B03Sub3");
       this.parameterControl0x2B03Sub3.Name = "parameterControl0x2B03Sub3";
       this.parameterControl0x2B03Sub3.ParameterId = "I2B03:3";
@@ -251,7 +251,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub3
       // 
-      this.parameterControl0x2B02Sub3.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub3.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub3, "parameterControl0x2B02Sub3");
       this.parameterControl0x2B02Sub3.Name = "parameterControl0x2B02Sub3";
       this.parameterControl0x2B02Sub3.ParameterId = "I2B02:3";
@@ -259,7 +259,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub4
       // 
-      this.parameterControl0x2B03Sub4.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub4, "parameterControl0x2B03Sub4");
       this.parameterControl0x2B03Sub4.Name = "parameterControl0x2B03Sub4";
       this.parameterControl0x2B03Sub4.ParameterId = "I2B03:4";
@@ -267,7 +267,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub4
       // 
-      this.parameterControl0x2B02Sub4.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub4, "parameterControl0x2B02Sub4");
       this.parameterControl0x2B02Sub4.Name = "parameterControl0x2B02Sub4";
       this.parameterControl0x2B02Sub4.ParameterId = "I2B02:4";
@@ -275,7 +275,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub8
       // 
-      this.parameterControl0x2B03Sub8.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub8.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub8, "parameterControl0x2B03Sub8");
       this.parameterControl0x2B03Sub8.Name = "parameterControl0x2B03Sub8";
       this.parameterControl0x2B03Sub8.ParameterId = "I2B03:8";
@@ -283,7 +283,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub8
       // 
-      this.parameterControl0x2B02Sub8.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub8.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub8, "parameterControl0x2B02Sub8");
       this.parameterControl0x2B02Sub8.Name = "parameterControl0x2B02Sub8";
       this.parameterControl0x2B02Sub8.ParameterId = "I2B02:8";
@@ -291,7 +291,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub7
       // 
-      this.parameterControl0x2B03Sub7.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub7, "parameterControl0x2B03Sub7");
       this.parameterControl0x2B03Sub7.Name = "parameterControl0x2B03Sub7";
       this.parameterControl0x2B03Sub7.ParameterId = "I2B03:7";
@@ -299,7 +299,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub7
       // 
-      this.parameterControl0x2B02Sub7.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub7, "parameterControl0x2B02Sub7");
       this.parameterControl0x2B02Sub7.Name = "parameterControl0x2B02Sub7";
       this.parameterControl0x2B02Sub7.ParameterId = "I2B02:7";
@@ -307,7 +307,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub6
       // 
-      this.parameterControl0x2B03Sub6.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub6.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub6, "parameterControl0x2B03Sub6");
       this.parameterControl0x2B03Sub6.Name = "parameterControl0x2B03Sub6";
       this.parameterControl0x2B03Sub6.ParameterId = "I2B03:6";
@@ -315,7 +315,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub6
       // 
-      this.parameterControl0x2B02Sub6.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub6.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub6, "parameterControl0x2B02Sub6");
       this.parameterControl0x2B02Sub6.Name = "parameterControl0x2B02Sub6";
       this.parameterControl0x2B02Sub6.ParameterId = "I2B02:6";
@@ -323,7 +323,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub5
       // 
-      this.parameterControl0x2B03Sub5.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub5, "parameterControl0x2B03Sub5");
       this.parameterControl0x2B03Sub5.Name = "parameterControl0x2B03Sub5";
       this.parameterControl0x2B03Sub5.ParameterId = "I2B03:5";
@@ -331,7 +331,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub5
       // 
-      this.parameterControl0x2B02Sub5.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub5, "parameterControl0x2B02Sub5");
       this.parameterControl0x2B02Sub5.Name = "parameterControl0x2B02Sub5";
       this.parameterControl0x2B02Sub5.ParameterId = "I2B02:5";
@@ -339,7 +339,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub10
       // 
-      this.parameterControl0x2B03Sub10.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub10.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub10, "parameterControl0x2B03Sub10");
       this.parameterControl0x2B03Sub10.Name = "parameterControl0x2B03Sub10";
       this.parameterControl0x2B03Sub10.ParameterId = "I2B03:10";
@@ -347,7 +347,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub10
       // 
-      this.parameterControl0x2B02Sub10.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub10.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub10, "parameterControl0x2B02Sub10");
       this.parameterControl0x2B02Sub10.Name = "parameterControl0x2B02Sub10";
       this.parameterControl0x2B02Sub10.ParameterId = "I2B02:10";
@@ -355,7 +355,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B03Sub9
       // 
-      this.parameterControl0x2B03Sub9.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B03Sub9.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B03Sub9, "parameterControl0x2B03Sub9");
       this.parameterControl0x2B03Sub9.Name = "parameterControl0x2B03Sub9";
       this.parameterControl0x2B03Sub9.ParameterId = "I2B03:9";
@@ -363,7 +363,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
       // 
       // parameterControl0x2B02Sub9
       // 
-      this.parameterControl0x2B02Sub9.LanrovelLayout = Lanrovel.Controls.UITypeEditors.LanrovelLayout.Parameter;
+      this.parameterControl0x2B02Sub9.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2B02Sub9, "parameterControl0x2B02Sub9");
       this.parameterControl0x2B02Sub9.Name = "parameterControl0x2B02Sub9";
       this.parameterControl0x2B02Sub9.ParameterId = "I2B02:9";

@@ -257,7 +257,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6042Sub0
             // 
-            this.parameterControl0x6042Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionLeft;
+            this.parameterControl0x6042Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6042Sub0, "parameterControl0x6042Sub0");
             this.parameterControl0x6042Sub0.Name = "parameterControl0x6042Sub0";
             this.parameterControl0x6042Sub0.ParameterId = "I6042:0";
@@ -265,7 +265,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6043Sub0
             // 
-            this.parameterControl0x6043Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionLeft;
+            this.parameterControl0x6043Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6043Sub0, "parameterControl0x6043Sub0");
             this.parameterControl0x6043Sub0.Name = "parameterControl0x6043Sub0";
             this.parameterControl0x6043Sub0.ParameterId = "I6043:0";
@@ -273,7 +273,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6080Sub0
             // 
-            this.parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionLeft;
+            this.parameterControl0x6080Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -281,7 +281,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B0BSub0
             // 
-            this.parameterControl0x2B0BSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionLeft;
+            this.parameterControl0x2B0BSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B0BSub0, "parameterControl0x2B0BSub0");
             this.parameterControl0x2B0BSub0.Name = "parameterControl0x2B0BSub0";
             this.parameterControl0x2B0BSub0.ParameterId = "I2B0B:0";
@@ -289,7 +289,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2DDCSub0
             // 
-            this.parameterControl0x2DDCSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionLeft;
+            this.parameterControl0x2DDCSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDCSub0, "parameterControl0x2DDCSub0");
             this.parameterControl0x2DDCSub0.Name = "parameterControl0x2DDCSub0";
             this.parameterControl0x2DDCSub0.ParameterId = "I2DDC:0";
@@ -297,7 +297,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B07Sub1
             // 
-            this.parameterControl0x2B07Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveRight;
+            this.parameterControl0x2B07Sub1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B07Sub1, "parameterControl0x2B07Sub1");
             this.parameterControl0x2B07Sub1.Name = "parameterControl0x2B07Sub1";
             this.parameterControl0x2B07Sub1.ParameterId = "I2B07:1";
@@ -305,7 +305,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B07Sub2
             // 
-            this.parameterControl0x2B07Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B07Sub2.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B07Sub2, "parameterControl0x2B07Sub2");
             this.parameterControl0x2B07Sub2.Name = "parameterControl0x2B07Sub2";
             this.parameterControl0x2B07Sub2.ParameterId = "I2B07:2";
@@ -319,7 +319,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B09Sub2
             // 
-            this.parameterControl0x2B09Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B09Sub2.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B09Sub2, "parameterControl0x2B09Sub2");
             this.parameterControl0x2B09Sub2.Name = "parameterControl0x2B09Sub2";
             this.parameterControl0x2B09Sub2.ParameterId = "I2B09:2";
@@ -327,7 +327,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B09Sub1
             // 
-            this.parameterControl0x2B09Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B09Sub1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B09Sub1, "parameterControl0x2B09Sub1");
             this.parameterControl0x2B09Sub1.Name = "parameterControl0x2B09Sub1";
             this.parameterControl0x2B09Sub1.ParameterId = "I2B09:1";
@@ -335,7 +335,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -343,7 +343,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6075Sub0
             // 
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -351,7 +351,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B01Sub1
             // 
-            this.parameterControl0x2B01Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B01Sub1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B01Sub1, "parameterControl0x2B01Sub1");
             this.parameterControl0x2B01Sub1.Name = "parameterControl0x2B01Sub1";
             this.parameterControl0x2B01Sub1.ParameterId = "I2B01:1";
@@ -360,7 +360,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DDDSub0
             // 
             this.parameterControl0x2DDDSub0.AllowEdit = false;
-            this.parameterControl0x2DDDSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionLeft;
+            this.parameterControl0x2DDDSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDDSub0, "parameterControl0x2DDDSub0");
             this.parameterControl0x2DDDSub0.Name = "parameterControl0x2DDDSub0";
             this.parameterControl0x2DDDSub0.ParameterId = "I2DDD:0";
@@ -369,7 +369,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6044Sub0
             // 
             this.parameterControl0x6044Sub0.AllowEdit = false;
-            this.parameterControl0x6044Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionLeft;
+            this.parameterControl0x6044Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6044Sub0, "parameterControl0x6044Sub0");
             this.parameterControl0x6044Sub0.Name = "parameterControl0x6044Sub0";
             this.parameterControl0x6044Sub0.ParameterId = "I6044:0";
@@ -377,7 +377,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6078Sub0
             // 
-            this.parameterControl0x6078Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x6078Sub0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x6078Sub0, "parameterControl0x6078Sub0");
             this.parameterControl0x6078Sub0.Name = "parameterControl0x6078Sub0";
             this.parameterControl0x6078Sub0.ParameterId = "I6078:0";
@@ -493,7 +493,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B01Sub2
             // 
-            this.parameterControl0x2B01Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B01Sub2.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B01Sub2, "parameterControl0x2B01Sub2");
             this.parameterControl0x2B01Sub2.Name = "parameterControl0x2B01Sub2";
             this.parameterControl0x2B01Sub2.ParameterId = "I2B01:2";
@@ -501,7 +501,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B06Sub0
             // 
-            this.parameterControl0x2B06Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B06Sub0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B06Sub0, "parameterControl0x2B06Sub0");
             this.parameterControl0x2B06Sub0.Name = "parameterControl0x2B06Sub0";
             this.parameterControl0x2B06Sub0.ParameterId = "I2B06:0";
@@ -509,7 +509,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B04Sub0
             // 
-            this.parameterControl0x2B04Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B04Sub0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B04Sub0, "parameterControl0x2B04Sub0");
             this.parameterControl0x2B04Sub0.Name = "parameterControl0x2B04Sub0";
             this.parameterControl0x2B04Sub0.ParameterId = "I2B04:0";
@@ -517,7 +517,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B00Sub0
             // 
-            this.parameterControl0x2B00Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveRight;
+            this.parameterControl0x2B00Sub0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B00Sub0, "parameterControl0x2B00Sub0");
             this.parameterControl0x2B00Sub0.Name = "parameterControl0x2B00Sub0";
             this.parameterControl0x2B00Sub0.ParameterId = "I2B00:0";
@@ -525,7 +525,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2D82Sub0
             // 
-            this.parameterControl0x2D82Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2D82Sub0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2D82Sub0, "parameterControl0x2D82Sub0");
             this.parameterControl0x2D82Sub0.Name = "parameterControl0x2D82Sub0";
             this.parameterControl0x2D82Sub0.ParameterId = "I2D82:0";
@@ -559,7 +559,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B14Sub3
             // 
-            this.parameterControl0x2B14Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B14Sub3.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B14Sub3, "parameterControl0x2B14Sub3");
             this.parameterControl0x2B14Sub3.Name = "parameterControl0x2B14Sub3";
             this.parameterControl0x2B14Sub3.ParameterId = "I2B14:3";
@@ -567,7 +567,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B14Sub2
             // 
-            this.parameterControl0x2B14Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B14Sub2.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B14Sub2, "parameterControl0x2B14Sub2");
             this.parameterControl0x2B14Sub2.Name = "parameterControl0x2B14Sub2";
             this.parameterControl0x2B14Sub2.ParameterId = "I2B14:2";
@@ -575,7 +575,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B14Sub1
             // 
-            this.parameterControl0x2B14Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionAboveLeft;
+            this.parameterControl0x2B14Sub1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B14Sub1, "parameterControl0x2B14Sub1");
             this.parameterControl0x2B14Sub1.Name = "parameterControl0x2B14Sub1";
             this.parameterControl0x2B14Sub1.ParameterId = "I2B14:1";
@@ -583,7 +583,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.ShowDescriptionLeft;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";

@@ -101,7 +101,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub15
             // 
             this.parameterControl0x500ASub15.AllowEdit = false;
-            this.parameterControl0x500ASub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitBottomLeft;
+            this.parameterControl0x500ASub15.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x500ASub15, "parameterControl0x500ASub15");
             this.parameterControl0x500ASub15.Name = "parameterControl0x500ASub15";
             this.parameterControl0x500ASub15.ParameterId = "I500A:15";
@@ -109,7 +109,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x500ASub94
             // 
-            this.parameterControl0x500ASub94.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitBottomLeft;
+            this.parameterControl0x500ASub94.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x500ASub94, "parameterControl0x500ASub94");
             this.parameterControl0x500ASub94.Name = "parameterControl0x500ASub94";
             this.parameterControl0x500ASub94.ParameterId = "I500A:94";
@@ -122,7 +122,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x500ASub93
             // 
-            this.parameterControl0x500ASub93.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitBottomLeft;
+            this.parameterControl0x500ASub93.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x500ASub93, "parameterControl0x500ASub93");
             this.parameterControl0x500ASub93.Name = "parameterControl0x500ASub93";
             this.parameterControl0x500ASub93.ParameterId = "I500A:93";
@@ -136,7 +136,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub14
             // 
             this.parameterControl0x500ASub14.AllowEdit = false;
-            this.parameterControl0x500ASub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitBottomLeft;
+            this.parameterControl0x500ASub14.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x500ASub14, "parameterControl0x500ASub14");
             this.parameterControl0x500ASub14.Name = "parameterControl0x500ASub14";
             this.parameterControl0x500ASub14.ParameterId = "I500A:14";
@@ -145,7 +145,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub95
             // 
             this.parameterControl0x500ASub95.AllowEdit = false;
-            this.parameterControl0x500ASub95.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BottomLeft;
+            this.parameterControl0x500ASub95.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub95, "parameterControl0x500ASub95");
             this.parameterControl0x500ASub95.Name = "parameterControl0x500ASub95";
             this.parameterControl0x500ASub95.ParameterId = "I500A:95";
@@ -154,7 +154,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub57
             // 
             this.parameterControl0x500ASub57.AllowEdit = false;
-            this.parameterControl0x500ASub57.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BottomLeft;
+            this.parameterControl0x500ASub57.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500ASub57, "parameterControl0x500ASub57");
             this.parameterControl0x500ASub57.Name = "parameterControl0x500ASub57";
             this.parameterControl0x500ASub57.ParameterId = "I500A:57";
@@ -170,7 +170,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub11
             // 
             this.parameterControl0x500ASub11.AllowEdit = false;
-            this.parameterControl0x500ASub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitBottomLeft;
+            this.parameterControl0x500ASub11.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x500ASub11, "parameterControl0x500ASub11");
             this.parameterControl0x500ASub11.Name = "parameterControl0x500ASub11";
             this.parameterControl0x500ASub11.ParameterId = "I500A:11";
@@ -184,7 +184,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub10
             // 
             this.parameterControl0x500ASub10.AllowEdit = false;
-            this.parameterControl0x500ASub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitBottomLeft;
+            this.parameterControl0x500ASub10.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x500ASub10, "parameterControl0x500ASub10");
             this.parameterControl0x500ASub10.Name = "parameterControl0x500ASub10";
             this.parameterControl0x500ASub10.ParameterId = "I500A:10";
@@ -192,7 +192,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60B1Sub0
             // 
-            this.parameterControl0x60B1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitMiddleLeft;
+            this.parameterControl0x60B1Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x60B1Sub0, "parameterControl0x60B1Sub0");
             this.parameterControl0x60B1Sub0.Name = "parameterControl0x60B1Sub0";
             this.parameterControl0x60B1Sub0.ParameterId = "I60B1:0";
@@ -201,7 +201,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD3Sub1
             // 
             this.parameterControl0x2DD3Sub1.AllowEdit = false;
-            this.parameterControl0x2DD3Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitMiddleLeft;
+            this.parameterControl0x2DD3Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
             this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
             this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -234,7 +234,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6080Sub0
             // 
-            this.parameterControl0x6080Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitMiddleLeft;
+            this.parameterControl0x6080Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -243,7 +243,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2B0BSub0
             // 
             this.parameterControl0x2B0BSub0.AllowEdit = false;
-            this.parameterControl0x2B0BSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitMiddleLeft;
+            this.parameterControl0x2B0BSub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B0BSub0, "parameterControl0x2B0BSub0");
             this.parameterControl0x2B0BSub0.Name = "parameterControl0x2B0BSub0";
             this.parameterControl0x2B0BSub0.ParameterId = "I2B0B:0";
@@ -265,7 +265,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -273,7 +273,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6075Sub0
             // 
-            this.parameterControl0x6075Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -286,7 +286,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B09Sub2
             // 
-            this.parameterControl0x2B09Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B09Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B09Sub2, "parameterControl0x2B09Sub2");
             this.parameterControl0x2B09Sub2.Name = "parameterControl0x2B09Sub2";
             this.parameterControl0x2B09Sub2.ParameterId = "I2B09:2";
@@ -294,7 +294,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B09Sub1
             // 
-            this.parameterControl0x2B09Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B09Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B09Sub1, "parameterControl0x2B09Sub1");
             this.parameterControl0x2B09Sub1.Name = "parameterControl0x2B09Sub1";
             this.parameterControl0x2B09Sub1.ParameterId = "I2B09:1";
@@ -308,7 +308,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DDCSub0
             // 
             this.parameterControl0x2DDCSub0.AllowEdit = false;
-            this.parameterControl0x2DDCSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitMiddleLeft;
+            this.parameterControl0x2DDCSub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DDCSub0, "parameterControl0x2DDCSub0");
             this.parameterControl0x2DDCSub0.Name = "parameterControl0x2DDCSub0";
             this.parameterControl0x2DDCSub0.ParameterId = "I2DDC:0";
@@ -337,7 +337,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B07Sub2
             // 
-            this.parameterControl0x2B07Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B07Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B07Sub2, "parameterControl0x2B07Sub2");
             this.parameterControl0x2B07Sub2.Name = "parameterControl0x2B07Sub2";
             this.parameterControl0x2B07Sub2.ParameterId = "I2B07:2";
@@ -345,7 +345,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B07Sub1
             // 
-            this.parameterControl0x2B07Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.TopLeft;
+            this.parameterControl0x2B07Sub1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B07Sub1, "parameterControl0x2B07Sub1");
             this.parameterControl0x2B07Sub1.Name = "parameterControl0x2B07Sub1";
             this.parameterControl0x2B07Sub1.ParameterId = "I2B07:1";
@@ -359,7 +359,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DDDSub0
             // 
             this.parameterControl0x2DDDSub0.AllowEdit = false;
-            this.parameterControl0x2DDDSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitMiddleLeft;
+            this.parameterControl0x2DDDSub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DDDSub0, "parameterControl0x2DDDSub0");
             this.parameterControl0x2DDDSub0.Name = "parameterControl0x2DDDSub0";
             this.parameterControl0x2DDDSub0.ParameterId = "I2DDD:0";
@@ -386,7 +386,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2D82Sub0
             // 
             this.parameterControl0x2D82Sub0.AllowEdit = false;
-            this.parameterControl0x2D82Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2D82Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2D82Sub0, "parameterControl0x2D82Sub0");
             this.parameterControl0x2D82Sub0.Name = "parameterControl0x2D82Sub0";
             this.parameterControl0x2D82Sub0.ParameterId = "I2D82:0";
@@ -395,7 +395,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6078Sub0
             // 
             this.parameterControl0x6078Sub0.AllowEdit = false;
-            this.parameterControl0x6078Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x6078Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6078Sub0, "parameterControl0x6078Sub0");
             this.parameterControl0x6078Sub0.Name = "parameterControl0x6078Sub0";
             this.parameterControl0x6078Sub0.ParameterId = "I6078:0";
@@ -404,7 +404,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6044Sub0
             // 
             this.parameterControl0x6044Sub0.AllowEdit = false;
-            this.parameterControl0x6044Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitMiddleLeft;
+            this.parameterControl0x6044Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6044Sub0, "parameterControl0x6044Sub0");
             this.parameterControl0x6044Sub0.Name = "parameterControl0x6044Sub0";
             this.parameterControl0x6044Sub0.ParameterId = "I6044:0";
@@ -426,7 +426,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B04Sub0
             // 
-            this.parameterControl0x2B04Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B04Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B04Sub0, "parameterControl0x2B04Sub0");
             this.parameterControl0x2B04Sub0.Name = "parameterControl0x2B04Sub0";
             this.parameterControl0x2B04Sub0.ParameterId = "I2B04:0";
@@ -434,7 +434,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B06Sub0
             // 
-            this.parameterControl0x2B06Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B06Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B06Sub0, "parameterControl0x2B06Sub0");
             this.parameterControl0x2B06Sub0.Name = "parameterControl0x2B06Sub0";
             this.parameterControl0x2B06Sub0.ParameterId = "I2B06:0";
@@ -442,7 +442,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B01Sub2
             // 
-            this.parameterControl0x2B01Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B01Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B01Sub2, "parameterControl0x2B01Sub2");
             this.parameterControl0x2B01Sub2.Name = "parameterControl0x2B01Sub2";
             this.parameterControl0x2B01Sub2.ParameterId = "I2B01:2";
@@ -450,7 +450,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B01Sub1
             // 
-            this.parameterControl0x2B01Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B01Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B01Sub1, "parameterControl0x2B01Sub1");
             this.parameterControl0x2B01Sub1.Name = "parameterControl0x2B01Sub1";
             this.parameterControl0x2B01Sub1.ParameterId = "I2B01:1";
@@ -458,7 +458,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B00Sub0
             // 
-            this.parameterControl0x2B00Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.TopLeft;
+            this.parameterControl0x2B00Sub0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2B00Sub0, "parameterControl0x2B00Sub0");
             this.parameterControl0x2B00Sub0.Name = "parameterControl0x2B00Sub0";
             this.parameterControl0x2B00Sub0.ParameterId = "I2B00:0";
@@ -477,7 +477,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B14Sub1
             // 
-            this.parameterControl0x2B14Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B14Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B14Sub1, "parameterControl0x2B14Sub1");
             this.parameterControl0x2B14Sub1.Name = "parameterControl0x2B14Sub1";
             this.parameterControl0x2B14Sub1.ParameterId = "I2B14:1";
@@ -485,7 +485,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B14Sub2
             // 
-            this.parameterControl0x2B14Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B14Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B14Sub2, "parameterControl0x2B14Sub2");
             this.parameterControl0x2B14Sub2.Name = "parameterControl0x2B14Sub2";
             this.parameterControl0x2B14Sub2.ParameterId = "I2B14:2";
@@ -493,7 +493,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B14Sub3
             // 
-            this.parameterControl0x2B14Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitTopLeft;
+            this.parameterControl0x2B14Sub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2B14Sub3, "parameterControl0x2B14Sub3");
             this.parameterControl0x2B14Sub3.Name = "parameterControl0x2B14Sub3";
             this.parameterControl0x2B14Sub3.ParameterId = "I2B14:3";
@@ -501,7 +501,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Alignment.BitMiddleLeft;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";

@@ -89,7 +89,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x500ASub15
             // 
             this.parameterControl0x500ASub15.AllowEdit = false;
-            this.parameterControl0x500ASub15.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.DefaultWithoutUnit;
+            this.parameterControl0x500ASub15.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x500ASub15, "parameterControl0x500ASub15");
             this.parameterControl0x500ASub15.Name = "parameterControl0x500ASub15";
             this.parameterControl0x500ASub15.ParameterId = "I500A:15";
@@ -97,7 +97,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x60B1Sub0
             // 
-            this.parameterControl0x60B1Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.Default;
+            this.parameterControl0x60B1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60B1Sub0, "parameterControl0x60B1Sub0");
             this.parameterControl0x60B1Sub0.Name = "parameterControl0x60B1Sub0";
             this.parameterControl0x60B1Sub0.ParameterId = "I60B1:0";
@@ -113,7 +113,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DD3Sub1
             // 
             this.parameterControl0x2DD3Sub1.AllowEdit = false;
-            this.parameterControl0x2DD3Sub1.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.Default;
+            this.parameterControl0x2DD3Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DD3Sub1, "parameterControl0x2DD3Sub1");
             this.parameterControl0x2DD3Sub1.Name = "parameterControl0x2DD3Sub1";
             this.parameterControl0x2DD3Sub1.ParameterId = "I2DD3:1";
@@ -132,7 +132,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6080Sub0
             // 
-            this.parameterControl0x6080Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.Default;
+            this.parameterControl0x6080Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6080Sub0, "parameterControl0x6080Sub0");
             this.parameterControl0x6080Sub0.Name = "parameterControl0x6080Sub0";
             this.parameterControl0x6080Sub0.ParameterId = "I6080:0";
@@ -152,7 +152,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B09Sub2
             // 
-            this.parameterControl0x2B09Sub2.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B09Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B09Sub2, "parameterControl0x2B09Sub2");
             this.parameterControl0x2B09Sub2.Name = "parameterControl0x2B09Sub2";
             this.parameterControl0x2B09Sub2.ParameterId = "I2B09:2";
@@ -160,7 +160,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B09Sub1
             // 
-            this.parameterControl0x2B09Sub1.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B09Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B09Sub1, "parameterControl0x2B09Sub1");
             this.parameterControl0x2B09Sub1.Name = "parameterControl0x2B09Sub1";
             this.parameterControl0x2B09Sub1.ParameterId = "I2B09:1";
@@ -173,7 +173,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6075Sub0
             // 
-            this.parameterControl0x6075Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x6075Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6075Sub0, "parameterControl0x6075Sub0");
             this.parameterControl0x6075Sub0.Name = "parameterControl0x6075Sub0";
             this.parameterControl0x6075Sub0.ParameterId = "I6075:0";
@@ -181,7 +181,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x6073Sub0
             // 
-            this.parameterControl0x6073Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x6073Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6073Sub0, "parameterControl0x6073Sub0");
             this.parameterControl0x6073Sub0.Name = "parameterControl0x6073Sub0";
             this.parameterControl0x6073Sub0.ParameterId = "I6073:0";
@@ -204,7 +204,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2B0BSub0
             // 
             this.parameterControl0x2B0BSub0.AllowEdit = false;
-            this.parameterControl0x2B0BSub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.Default;
+            this.parameterControl0x2B0BSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B0BSub0, "parameterControl0x2B0BSub0");
             this.parameterControl0x2B0BSub0.Name = "parameterControl0x2B0BSub0";
             this.parameterControl0x2B0BSub0.ParameterId = "I2B0B:0";
@@ -213,7 +213,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DDCSub0
             // 
             this.parameterControl0x2DDCSub0.AllowEdit = false;
-            this.parameterControl0x2DDCSub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.Default;
+            this.parameterControl0x2DDCSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDCSub0, "parameterControl0x2DDCSub0");
             this.parameterControl0x2DDCSub0.Name = "parameterControl0x2DDCSub0";
             this.parameterControl0x2DDCSub0.ParameterId = "I2DDC:0";
@@ -226,7 +226,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B07Sub1
             // 
-            this.parameterControl0x2B07Sub1.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueOnlyRight;
+            this.parameterControl0x2B07Sub1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2B07Sub1, "parameterControl0x2B07Sub1");
             this.parameterControl0x2B07Sub1.Name = "parameterControl0x2B07Sub1";
             this.parameterControl0x2B07Sub1.ParameterId = "I2B07:1";
@@ -234,7 +234,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B07Sub2
             // 
-            this.parameterControl0x2B07Sub2.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B07Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B07Sub2, "parameterControl0x2B07Sub2");
             this.parameterControl0x2B07Sub2.Name = "parameterControl0x2B07Sub2";
             this.parameterControl0x2B07Sub2.ParameterId = "I2B07:2";
@@ -264,7 +264,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2DDDSub0
             // 
             this.parameterControl0x2DDDSub0.AllowEdit = false;
-            this.parameterControl0x2DDDSub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.Default;
+            this.parameterControl0x2DDDSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2DDDSub0, "parameterControl0x2DDDSub0");
             this.parameterControl0x2DDDSub0.Name = "parameterControl0x2DDDSub0";
             this.parameterControl0x2DDDSub0.ParameterId = "I2DDD:0";
@@ -277,7 +277,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B00Sub0
             // 
-            this.parameterControl0x2B00Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueOnlyRight;
+            this.parameterControl0x2B00Sub0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2B00Sub0, "parameterControl0x2B00Sub0");
             this.parameterControl0x2B00Sub0.Name = "parameterControl0x2B00Sub0";
             this.parameterControl0x2B00Sub0.ParameterId = "I2B00:0";
@@ -285,7 +285,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B01Sub1
             // 
-            this.parameterControl0x2B01Sub1.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B01Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B01Sub1, "parameterControl0x2B01Sub1");
             this.parameterControl0x2B01Sub1.Name = "parameterControl0x2B01Sub1";
             this.parameterControl0x2B01Sub1.ParameterId = "I2B01:1";
@@ -293,7 +293,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B01Sub2
             // 
-            this.parameterControl0x2B01Sub2.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B01Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B01Sub2, "parameterControl0x2B01Sub2");
             this.parameterControl0x2B01Sub2.Name = "parameterControl0x2B01Sub2";
             this.parameterControl0x2B01Sub2.ParameterId = "I2B01:2";
@@ -301,7 +301,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B06Sub0
             // 
-            this.parameterControl0x2B06Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B06Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B06Sub0, "parameterControl0x2B06Sub0");
             this.parameterControl0x2B06Sub0.Name = "parameterControl0x2B06Sub0";
             this.parameterControl0x2B06Sub0.ParameterId = "I2B06:0";
@@ -309,7 +309,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B04Sub0
             // 
-            this.parameterControl0x2B04Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B04Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B04Sub0, "parameterControl0x2B04Sub0");
             this.parameterControl0x2B04Sub0.Name = "parameterControl0x2B04Sub0";
             this.parameterControl0x2B04Sub0.ParameterId = "I2B04:0";
@@ -332,7 +332,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6044Sub0
             // 
             this.parameterControl0x6044Sub0.AllowEdit = false;
-            this.parameterControl0x6044Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.Default;
+            this.parameterControl0x6044Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6044Sub0, "parameterControl0x6044Sub0");
             this.parameterControl0x6044Sub0.Name = "parameterControl0x6044Sub0";
             this.parameterControl0x6044Sub0.ParameterId = "I6044:0";
@@ -341,7 +341,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x6078Sub0
             // 
             this.parameterControl0x6078Sub0.AllowEdit = false;
-            this.parameterControl0x6078Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x6078Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6078Sub0, "parameterControl0x6078Sub0");
             this.parameterControl0x6078Sub0.Name = "parameterControl0x6078Sub0";
             this.parameterControl0x6078Sub0.ParameterId = "I6078:0";
@@ -350,7 +350,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // parameterControl0x2D82Sub0
             // 
             this.parameterControl0x2D82Sub0.AllowEdit = false;
-            this.parameterControl0x2D82Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2D82Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2D82Sub0, "parameterControl0x2D82Sub0");
             this.parameterControl0x2D82Sub0.Name = "parameterControl0x2D82Sub0";
             this.parameterControl0x2D82Sub0.ParameterId = "I2D82:0";
@@ -376,7 +376,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B14Sub3
             // 
-            this.parameterControl0x2B14Sub3.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B14Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B14Sub3, "parameterControl0x2B14Sub3");
             this.parameterControl0x2B14Sub3.Name = "parameterControl0x2B14Sub3";
             this.parameterControl0x2B14Sub3.ParameterId = "I2B14:3";
@@ -384,7 +384,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B14Sub1
             // 
-            this.parameterControl0x2B14Sub1.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B14Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B14Sub1, "parameterControl0x2B14Sub1");
             this.parameterControl0x2B14Sub1.Name = "parameterControl0x2B14Sub1";
             this.parameterControl0x2B14Sub1.ParameterId = "I2B14:1";
@@ -392,7 +392,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2B14Sub2
             // 
-            this.parameterControl0x2B14Sub2.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.ValueRightWithDisplayName;
+            this.parameterControl0x2B14Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2B14Sub2, "parameterControl0x2B14Sub2");
             this.parameterControl0x2B14Sub2.Name = "parameterControl0x2B14Sub2";
             this.parameterControl0x2B14Sub2.ParameterId = "I2B14:2";
@@ -400,7 +400,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // 
             // parameterControl0x2904Sub0
             // 
-            this.parameterControl0x2904Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterDisplayLayout.Default;
+            this.parameterControl0x2904Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2904Sub0, "parameterControl0x2904Sub0");
             this.parameterControl0x2904Sub0.Name = "parameterControl0x2904Sub0";
             this.parameterControl0x2904Sub0.ParameterId = "I2904:0";

@@ -47,7 +47,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         private ParameterToolboxNA.ParameterControl parameterControl0x500a_075;
         private ParameterToolboxNA.ParameterControl parameterControl0x500a_073;
         private System.Windows.Forms.Label label1;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private ParameterToolboxNA.LedControl ledControl0x500a_005_10;
         private System.Windows.Forms.Label label5;
         private ParameterToolboxNA.ParameterControl parameterControl0x500A_076;
@@ -63,15 +63,15 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // Must follow InitializeComponent, which creates bitmapSwitchTargetPosition; before it
             // the field is null and this call throws NullReferenceException.
             this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel",
-                Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel,
+                Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel,
                 null,
-                Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
+                Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
             // A second fixed-value association on the same switch, which is bound to I0x500A:071;
             // it passes (short)0 where the first passes null.
             this.bitmapSwitchTargetPosition.SetAssociation("",
-                Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel,
+                Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel,
                 (short)0,
-                Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
+                Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
         }
 
         #region public methods
@@ -106,7 +106,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             this.label2 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.ledControl0x500a_005_10 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.parameterControl0x5020_005 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_076 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();

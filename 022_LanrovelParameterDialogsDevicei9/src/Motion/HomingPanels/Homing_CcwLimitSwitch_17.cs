@@ -10,8 +10,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // Must run first, since it creates bitmapSwitchTargetPosition for the SetAssociation
             // calls below.
             this.InitializeComponent();
-            this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, null, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
-            this.bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, (short)0, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
+            this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, null, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
+            this.bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, (short)0, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
             // The link handler ignores a control without a Tag. This string is what it passes to
             // NavigateTo.
             this.parameterControl0x5020_005.Tag = "PdIdLimits";  // ReqId 1424: Navigation between values in diagram and navigation adresses table
@@ -34,9 +34,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
                         // verify if the third parent of this control is a HomingControl
                         if (tbox.Parent != null && tbox.Parent.Parent != null && tbox.Parent.Parent.Parent != null)
                         {
-                            if (tbox.Parent.Parent.Parent is Homing.HomingControl== true )
+                            if (tbox.Parent.Parent.Parent is HomingControl== true )
                             {
-                                Homing.HomingControl homing = tbox.Parent.Parent.Parent as Homing.HomingControl;
+                                HomingControl homing = tbox.Parent.Parent.Parent as HomingControl;
                                 if (homing != null)
                                 {
                                     homing.GetContainer().NavigateTo(tbox.Tag.ToString());

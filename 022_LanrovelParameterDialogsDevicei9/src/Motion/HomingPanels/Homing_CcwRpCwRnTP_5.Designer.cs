@@ -24,7 +24,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             this.label5 = new System.Windows.Forms.Label();
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
             this.ledControl0x500a_005_19 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.parameterControl0x5020_006 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_076 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -99,7 +99,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // pictureBox5
             // 
-            this.pictureBox5.Image = global::ParameterDialogs.Devicei900.Resource.homing_mode_5b_500x175;
+            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.homing_mode_5b_500x175;
             resources.ApplyResources(this.pictureBox5, "pictureBox5");
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.TabStop = false;
@@ -124,7 +124,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x5020_006
             // 
-            this.parameterControl0x5020_006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.FreeHexadecimal;
+            this.parameterControl0x5020_006.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020_006, "parameterControl0x5020_006");
             this.parameterControl0x5020_006.Name = "parameterControl0x5020_006";
             this.parameterControl0x5020_006.ParameterId = "I0x5020:006";
@@ -143,7 +143,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // pictureBox4
             // 
-            this.pictureBox4.Image = global::ParameterDialogs.Devicei900.Resource.reference_2_16x16;
+            this.pictureBox4.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_2_16x16;
             resources.ApplyResources(this.pictureBox4, "pictureBox4");
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.TabStop = false;
@@ -156,28 +156,28 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // parameterControl0x500a_080
             // 
             this.parameterControl0x500a_080.AllowEdit = false;
-            this.parameterControl0x500a_080.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.FreeHexadecimal;
+            this.parameterControl0x500a_080.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500a_080, "parameterControl0x500a_080");
             this.parameterControl0x500a_080.Name = "parameterControl0x500a_080";
             this.parameterControl0x500a_080.ParameterId = "I0x500A:080";
             // 
             // pictureBox3
             // 
-            this.pictureBox3.Image = global::ParameterDialogs.Devicei900.Resource.reference_3_16x16;
+            this.pictureBox3.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_3_16x16;
             resources.ApplyResources(this.pictureBox3, "pictureBox3");
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.TabStop = false;
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::ParameterDialogs.Devicei900.Resource.reference_1_16x16;
+            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::ParameterDialogs.Devicei900.Resource.homing_mode_5a_500x175;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.homing_mode_5a_500x175;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -202,21 +202,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x500A_010
             // 
-            this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.FrontTime;
+            this.parameterControl0x500A_010.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
             this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
             this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
             // 
             // parameterControl0x500A_014
             // 
-            this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.FrontTime;
+            this.parameterControl0x500A_014.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
             this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
             this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
             // 
             // parameterControl0x500A_071
             // 
-            this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Selection;
+            this.parameterControl0x500A_071.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
             this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
             this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
@@ -273,7 +273,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.PictureBox pictureBox5;
         private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500a_005_19;
-        private Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x5020_006;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_076;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_074;

@@ -10,8 +10,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // calls below.
             this.InitializeComponent();
             // These are the same two associations, in the same order, as on the mode 17 panel.
-            this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, null, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
-            this.bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, (short)0, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
+            this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, null, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
+            this.bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, (short)0, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
         }
     }  // Class
 }  // NameSpace

@@ -21,7 +21,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.label8 = new System.Windows.Forms.Label();
             this.ledControl0x500a_005_19 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.parameterControl0x5020_006 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_076 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -119,7 +119,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x5020_006
             // 
-            this.parameterControl0x5020_006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.eComboBox;
+            this.parameterControl0x5020_006.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020_006, "parameterControl0x5020_006");
             this.parameterControl0x5020_006.Name = "parameterControl0x5020_006";
             this.parameterControl0x5020_006.ParameterId = "I0x5020:006";
@@ -189,21 +189,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x500A_010
             // 
-            this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.eFloat;
+            this.parameterControl0x500A_010.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
             this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
             this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
             // 
             // parameterControl0x500A_014
             // 
-            this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.eFloat;
+            this.parameterControl0x500A_014.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
             this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
             this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
             // 
             // parameterControl0x500A_071
             // 
-            this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.eNumEdit;
+            this.parameterControl0x500A_071.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
             this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
             this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
@@ -257,7 +257,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Label label8;
         private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500a_005_19;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x5020_006;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_076;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_074;

@@ -5,7 +5,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.Panel CcwTP_33;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private System.Windows.Forms.PictureBox pictureBox3;
         private System.Windows.Forms.PictureBox pictureBox2;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500a_80;
@@ -25,10 +25,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         {
             InitializeComponent();
 
-            bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Common.AssociationType.EPanel,
-                                                      null, Common.AssociationKind.EFixedValue);
+            bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel,
+                                                      null, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
 
-            bitmapSwitchTargetPosition.SetAssociation("", Common.AssociationType.EPanel, (short)0, Common.AssociationKind.EFixedValue);
+            bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, (short)0, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
         }
 
         #region Dispose
@@ -47,7 +47,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Homing_CcwTP_33));
             this.CcwTP_33 = new System.Windows.Forms.Panel();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.parameterControl0x500a_80 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -114,7 +114,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // parameterControl0x500a_80
             // 
             this.parameterControl0x500a_80.AllowEdit = false;
-            this.parameterControl0x500a_80.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Hexadecimal;
+            this.parameterControl0x500a_80.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500a_80, "parameterControl0x500a_80");
             this.parameterControl0x500a_80.Name = "parameterControl0x500a_80";
             this.parameterControl0x500a_80.ParameterId = "I0x500A:080";
@@ -146,21 +146,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x500A_010
             // 
-            this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.SignedDecimal;
+            this.parameterControl0x500A_010.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
             this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
             this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
             // 
             // parameterControl0x500A_014
             // 
-            this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.SignedDecimal;
+            this.parameterControl0x500A_014.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
             this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
             this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
             // 
             // parameterControl0x500A_071
             // 
-            this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Binary;
+            this.parameterControl0x500A_071.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
             this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
             this.parameterControl0x500A_071.ParameterId = "I0x500A:071";

@@ -16,7 +16,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Homing_CcwTorqueLimit_Minus_1));
             this.CcwTorqueLimit_Minus_1 = new System.Windows.Forms.Panel();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
@@ -111,21 +111,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x500A_010
             // 
-            this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.eFloat;
+            this.parameterControl0x500A_010.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
             this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
             this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
             // 
             // parameterControl0x500A_014
             // 
-            this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.eFloat;
+            this.parameterControl0x500A_014.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
             this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
             this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
             // 
             // parameterControl0x500A_071
             // 
-            this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.eNumEdit;
+            this.parameterControl0x500A_071.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
             this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
             this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
@@ -205,6 +205,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.PictureBox pictureBox3;
         private System.Windows.Forms.PictureBox pictureBox2;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
     }
 }

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
 {
@@ -19,10 +19,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
 
             // Must follow InitializeComponent, which creates this switch and binds it to
             // I0x500A:071, the parameter also edited in the numeric field.
-            bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, null, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
+            bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, null, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
 			// Value 0 is paired with an empty panel name, next to the fixed target position panel
 			// entry.
-			bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, (short)0, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
+			bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, (short)0, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
 			
 		}
     }

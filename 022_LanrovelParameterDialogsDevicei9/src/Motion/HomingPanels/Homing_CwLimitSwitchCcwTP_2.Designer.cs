@@ -22,7 +22,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500a_075;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500a_073;
         private System.Windows.Forms.Label label1;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500a_005_9;
         private System.Windows.Forms.Label label5;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_076;
@@ -31,9 +31,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         {
             InitializeComponent();
             bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", 
-                                                      Common.AssociationType.EPanel, null, Common.AssociationKind.EFixedValue);
+                                                      Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, null, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
 
-            bitmapSwitchTargetPosition.SetAssociation("", Common.AssociationType.EPanel, (short)0, Common.AssociationKind.EFixedValue);
+            bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, (short)0, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
         }
 
         #region Dispose
@@ -54,7 +54,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             this.CwLimitSwitchCcwTP_2 = new System.Windows.Forms.Panel();
             this.label5 = new System.Windows.Forms.Label();
             this.ledControl0x500a_005_9 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.parameterControl0x5020_004 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
@@ -134,7 +134,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // parameterControl0x5020_004
             // 
             this.parameterControl0x5020_004.AllowEdit = false;
-            this.parameterControl0x5020_004.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Hexadecimal;
+            this.parameterControl0x5020_004.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020_004, "parameterControl0x5020_004");
             this.parameterControl0x5020_004.Name = "parameterControl0x5020_004";
             this.parameterControl0x5020_004.ParameterId = "I0x5020:004";
@@ -160,7 +160,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // parameterControl0x500a_080
             // 
             this.parameterControl0x500a_080.AllowEdit = false;
-            this.parameterControl0x500a_080.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Hexadecimal;
+            this.parameterControl0x500a_080.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500a_080, "parameterControl0x500a_080");
             this.parameterControl0x500a_080.Name = "parameterControl0x500a_080";
             this.parameterControl0x500a_080.ParameterId = "I0x500A:080";
@@ -206,21 +206,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x500A_010
             // 
-            this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.SignedDecimal;
+            this.parameterControl0x500A_010.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
             this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
             this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
             // 
             // parameterControl0x500A_014
             // 
-            this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.SignedDecimal;
+            this.parameterControl0x500A_014.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
             this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
             this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
             // 
             // parameterControl0x500A_071
             // 
-            this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutStyle.Binary;
+            this.parameterControl0x500A_071.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
             this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
             this.parameterControl0x500A_071.ParameterId = "I0x500A:071";

@@ -1,7 +1,7 @@
 using System;
 using System.Resources;
 using Lanrovel.Gui.Common;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 using Lanrovel.ParameterDialogs.Devicei900;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
@@ -38,7 +38,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             this.CwLimitSwitch_18 = new System.Windows.Forms.Panel();
             this.label8 = new System.Windows.Forms.Label();
             this.ledControl0x500a_005_9 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.parameterControl0x5020_004 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_076 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -256,7 +256,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         private System.Windows.Forms.Panel CwLimitSwitch_18;
         private System.Windows.Forms.Label label8;
         private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500a_005_9;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x5020_004;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_076;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_074;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Gui.Common;
 using System.ComponentModel;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 using System.Resources;
 using Lanrovel.ParameterDialogs.Devicei900;
 
@@ -43,7 +43,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             this.label5 = new System.Windows.Forms.Label();
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
             this.ledControl0x500a_005_19 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.parameterControl0x5020_006 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_076 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -289,7 +289,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
 
         private System.Windows.Forms.Panel CwRpCcwRnTP_3;
         private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500a_005_19;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x5020_006;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_076;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500A_074;

@@ -1,5 +1,5 @@
 using System;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 using Lanrovel.Gui.ParameterToolbox;
 using System.Windows.Forms;
 

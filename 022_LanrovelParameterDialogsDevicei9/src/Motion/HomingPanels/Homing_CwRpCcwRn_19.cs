@@ -3,7 +3,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Lanrovel.ParameterDialogs.Devicei900.Common;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
     using Lanrovel.Gui.ParameterToolbox;
 
     /// <summary>
@@ -41,7 +41,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             pictureBox1 = new System.Windows.Forms.PictureBox();
             label8 = new System.Windows.Forms.Label();
             ledControl0x500a_005_19 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             parameterControl0x5020_006 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             parameterControl0x500A_076 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             parameterControl0x500A_074 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -139,7 +139,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x5020_006
             // 
-            parameterControl0x5020_006.LanrovelLayout = default(Lanrovel.Gui.ParameterToolbox.LanrovelLayout);
+            parameterControl0x5020_006.LanrovelLayout = 0;
             resources.ApplyResources(parameterControl0x5020_006, "parameterControl0x5020_006");
             parameterControl0x5020_006.Name = "parameterControl0x5020_006";
             parameterControl0x5020_006.ParameterId = "I0x5020:006";
@@ -209,21 +209,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x500A_010
             // 
-            parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ParameterLabelAndUnit;
+            parameterControl0x500A_010.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x500A_010, "parameterControl0x500A_010");
             parameterControl0x500A_010.Name = "parameterControl0x500A_010";
             parameterControl0x500A_010.ParameterId = "I0x500A:010";
             // 
             // parameterControl0x500A_014
             // 
-            parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ParameterLabelAndUnit;
+            parameterControl0x500A_014.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x500A_014, "parameterControl0x500A_014");
             parameterControl0x500A_014.Name = "parameterControl0x500A_014";
             parameterControl0x500A_014.ParameterId = "I0x500A:014";
             // 
             // parameterControl0x500A_071
             // 
-            parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ParameterLabelOnlyName;
+            parameterControl0x500A_071.LanrovelLayout = 1;
             resources.ApplyResources(parameterControl0x500A_071, "parameterControl0x500A_071");
             parameterControl0x500A_071.Name = "parameterControl0x500A_071";
             parameterControl0x500A_071.ParameterId = "I0x500A:071";

@@ -32,7 +32,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Homing_CwTP_34));
 			this.CwTP_34 = new System.Windows.Forms.Panel();
-			this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+			this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
 			this.pictureBox3 = new System.Windows.Forms.PictureBox();
 			this.pictureBox2 = new System.Windows.Forms.PictureBox();
 			this.parameterControl0x500a_80 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -99,7 +99,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
 			// parameterControl0x500a_80
 			// 
 			this.parameterControl0x500a_80.AllowEdit = false;
-			this.parameterControl0x500a_80.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.EWithoutFrame;
+			this.parameterControl0x500a_80.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x500a_80, "parameterControl0x500a_80");
 			this.parameterControl0x500a_80.Name = "parameterControl0x500a_80";
 			this.parameterControl0x500a_80.ParameterId = "I0x500A:080";
@@ -131,21 +131,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
 			// 
 			// parameterControl0x500A_010
 			// 
-			this.parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.EWithUnitMinMax;
+			this.parameterControl0x500A_010.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x500A_010, "parameterControl0x500A_010");
 			this.parameterControl0x500A_010.Name = "parameterControl0x500A_010";
 			this.parameterControl0x500A_010.ParameterId = "I0x500A:010";
 			// 
 			// parameterControl0x500A_014
 			// 
-			this.parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.EWithUnitMinMax;
+			this.parameterControl0x500A_014.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x500A_014, "parameterControl0x500A_014");
 			this.parameterControl0x500A_014.Name = "parameterControl0x500A_014";
 			this.parameterControl0x500A_014.ParameterId = "I0x500A:014";
 			// 
 			// parameterControl0x500A_071
 			// 
-			this.parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.EWithComboBox;
+			this.parameterControl0x500A_071.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x500A_071, "parameterControl0x500A_071");
 			this.parameterControl0x500A_071.Name = "parameterControl0x500A_071";
 			this.parameterControl0x500A_071.ParameterId = "I0x500A:071";
@@ -195,7 +195,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
 
 		#endregion
 		private System.Windows.Forms.Panel CwTP_34;
-		private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+		private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
 		private System.Windows.Forms.PictureBox pictureBox3;
 		private System.Windows.Forms.PictureBox pictureBox2;
 		private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500a_80;

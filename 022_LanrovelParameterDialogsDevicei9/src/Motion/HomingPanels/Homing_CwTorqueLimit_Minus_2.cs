@@ -3,7 +3,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Lanrovel.ParameterDialogs.Devicei900.Common;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
     using Lanrovel.Gui.ParameterToolbox;
 
     /// <summary>
@@ -35,7 +35,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Homing_CwTorqueLimit_Minus_2));
             CwTorqueLimit_Minus_2 = new System.Windows.Forms.Panel();
-            bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             pictureBox3 = new System.Windows.Forms.PictureBox();
             pictureBox2 = new System.Windows.Forms.PictureBox();
             pictureBox1 = new System.Windows.Forms.PictureBox();
@@ -130,21 +130,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.HomingPanels
             // 
             // parameterControl0x500A_010
             // 
-            parameterControl0x500A_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ParameterLabelAndUnit;
+            parameterControl0x500A_010.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x500A_010, "parameterControl0x500A_010");
             parameterControl0x500A_010.Name = "parameterControl0x500A_010";
             parameterControl0x500A_010.ParameterId = "I0x500A:010";
             // 
             // parameterControl0x500A_014
             // 
-            parameterControl0x500A_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ParameterLabelAndUnit;
+            parameterControl0x500A_014.LanrovelLayout = 3;
             resources.ApplyResources(parameterControl0x500A_014, "parameterControl0x500A_014");
             parameterControl0x500A_014.Name = "parameterControl0x500A_014";
             parameterControl0x500A_014.ParameterId = "I0x500A:014";
             // 
             // parameterControl0x500A_071
             // 
-            parameterControl0x500A_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ParameterLabelOnlyName;
+            parameterControl0x500A_071.LanrovelLayout = 1;
             resources.ApplyResources(parameterControl0x500A_071, "parameterControl0x500A_071");
             parameterControl0x500A_071.Name = "parameterControl0x500A_071";
             parameterControl0x500A_071.ParameterId = "I0x500A:071";

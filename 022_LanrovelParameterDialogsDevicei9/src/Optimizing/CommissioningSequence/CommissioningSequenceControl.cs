@@ -10,6 +10,7 @@ using Lanrovel.Model.Device;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 using Lanrovel.GuiToolbox;
+using Lanrovel.Gui.Common;
 using CommissioningSequence;
 using Lanrovel.Engineering.Action.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
@@ -586,7 +587,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence
             {
                 tbxPositionControl.BackColor = Colors.OfflineReadOnlyValue;
             }
-            else if (connectionState == ConnectionState.NotAvailable)
+            else if (connectionState == ConnectionState.Error)
             {
                 tbxPositionControl.BackColor = Colors.ReadError;
             }

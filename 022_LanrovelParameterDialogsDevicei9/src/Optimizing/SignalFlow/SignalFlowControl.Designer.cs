@@ -107,12 +107,12 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.SignalFlow
             this.pictureBoxWarning.Name = "pictureBoxWarning";
             this.pictureBoxWarning.TabStop = false;
             this.parameterControlActiveOperationMode.AllowEdit = false;
-            this.parameterControlActiveOperationMode.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLanrovelLayout.LabelTop;
+            this.parameterControlActiveOperationMode.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControlActiveOperationMode, "parameterControlActiveOperationMode");
             this.parameterControlActiveOperationMode.Name = "parameterControlActiveOperationMode";
             this.parameterControlActiveOperationMode.ParameterId = null;
             this.parameterControlActiveOperationMode.ParameterMonitor = this.parameterMonitorComponent;
-            this.parameterControl0x2C00Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLanrovelLayout.LabelTop;
+            this.parameterControl0x2C00Sub0.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2C00Sub0, "parameterControl0x2C00Sub0");
             this.parameterControl0x2C00Sub0.Name = "parameterControl0x2C00Sub0";
             this.parameterControl0x2C00Sub0.ParameterId = "I2C00:0";
