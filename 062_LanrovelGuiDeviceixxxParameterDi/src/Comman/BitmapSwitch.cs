@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Gui.MotionControls.Common;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman
 {
@@ -346,7 +345,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman
                 IParameterMonitorClient client = c as IParameterMonitorClient;
                 if (client != null)
                 {
-                    client.GetType().GetProperty("ParameterMonitor").SetValue(client, _internalParameterMonitor, null);
+                    client.ParameterMonitor = _internalParameterMonitor;
                 }
                 Panel childPanel = c as Panel;
                 if (childPanel != null)
