@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using Lanrovel.Engineering.Parameter.Contracts;
-using Lanrovel.Engineering.ParameterGuiManager.Contracts.Extensions;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 

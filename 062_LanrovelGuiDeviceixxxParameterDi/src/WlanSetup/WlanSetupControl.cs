@@ -324,7 +324,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.WlanSetup {
         this.radioButtonClientMode.Enabled = true;
         this.radioButtonAccessPointMode.Enabled = true;
 
-        // Only Closed counts as offline here. Every other state enables the buttons.
+        // Only Offline counts as offline here. Every other state enables the buttons.
         if (connectionState == ConnectionState.Offline) {
           this.buttonActualWlanSet.Enabled = false;
           this.buttonWlanFactorySet.Enabled = false;

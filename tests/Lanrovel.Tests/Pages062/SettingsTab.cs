@@ -3,6 +3,7 @@ namespace Lanrovel.Tests.Pages062
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Reflection;
     using Lanrovel.AddIn.Devicei500;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement;
@@ -56,6 +57,21 @@ namespace Lanrovel.Tests.Pages062
             var manager = SystemManager.GetService<IIndexParameterManager>();
             return Convert.ToInt64(manager.Read(manager.GetIndexParameter(this.Device, index, subIndex)).ParameterValue.DeviceValue);
         }
+
+        /// <summary>
+        /// Reads a text of the drive.
+        /// </summary>
+        public string ReadText (int index, int subIndex)
+        {
+            var manager = SystemManager.GetService<IIndexParameterManager>();
+            return Convert.ToString(manager.Read(manager.GetIndexParameter(this.Device, index, subIndex)).ParameterValue.DeviceValue);
+        }
+
+        /// <summary>
+        /// Calls a private handler of the shown page with a sender.
+        /// </summary>
+        public void Raise (string handler, object sender) =>
+            this.Page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this.Page, new[] { sender, EventArgs.Empty });
 
         /// <summary>
         /// Writes a value to the drive.

@@ -4,7 +4,6 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using GuiToolbox.Utilities;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -327,7 +326,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             connectionState = connectionManager.GetConnectionState(Device);
 
             // When online, the global switches are editable.
-            if (connectionState == ConnectionState.Connected) {
+            if (connectionState == ConnectionState.Online) {
                 SetGlobalSwitchesEnabled(true);
             }
             else {
@@ -397,7 +396,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
                 this.pictureBoxSwitch11.Image = Resource.Interface_switch_R_open_70x50;
                 // This reads the connectionState field rather than asking the connection manager,
                 // so it reflects the last OnShow or ConnectionStateChanged update.
-                if (connectionState == ConnectionState.Connected) {
+                if (connectionState == ConnectionState.Online) {
                     SetOutEnabled(true);                                                        // Output hold interface online ， then allow operation
                 }
                 else {
@@ -431,7 +430,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             // and the device is connected.
             if (myBA.Get(0) == true) {
                 this.pictureBoxSwitch10.Image = Resource.Interface_switch_R_open_70x50;
-                if (connectionState == ConnectionState.Connected) {
+                if (connectionState == ConnectionState.Online) {
                     SetInEnabled(true);                                                         // CYCLIC (continuous data exchange) mode online, then enable all input hold interface
                 }
                 else {

@@ -107,7 +107,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Kinematics
                 case ConnectionState.Offline:
                     textBox.BackColor = Colors.OfflineReadOnlyValue;
                     break;
-                case ConnectionState.Device:
+                case ConnectionState.Online:
                     textBox.BackColor = Colors.DeviceReadOnlyValue;
                     break;
                 case ConnectionState.Error:

@@ -145,7 +145,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       }
       else
       {
-        if (e.ParameterResult.DataSource == ParameterValueDataSource.TargetDevice)
+        if (e.ParameterResult.DataSource == ParameterValueDataSource.Device)
         {
           this.textBoxMotorSide.BackColor = Colors.DeviceReadOnlyValue;
           this.textBoxRatedTorqueLoadSite.BackColor = Colors.DeviceReadOnlyValue;
@@ -246,7 +246,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       }
       else
       {
-        if (e.ParameterResult.DataSource == ParameterValueDataSource.TargetDevice)
+        if (e.ParameterResult.DataSource == ParameterValueDataSource.Device)
         {
           this.tbxMaxVelRpm.BackColor = Colors.DeviceReadOnlyValue;
         }

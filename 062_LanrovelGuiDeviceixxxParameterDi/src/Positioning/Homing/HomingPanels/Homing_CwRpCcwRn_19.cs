@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Resources;
 
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
-using Lanrovel.Gui.Deviceixxx.ParameterDialogs.ParameterListHelper;
 using Lanrovel.Gui.ParameterToolbox;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing.HomingPanels

@@ -1,0 +1,61 @@
+namespace Lanrovel.Tests.Pages062
+{
+    using System.Windows.Forms;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.WlanSetup;
+    using Lanrovel.Tests.CommonDialogs;
+    using Xunit;
+
+    /// <summary>
+    /// The WLAN and homing pages of the simulated i550's Settings tab.
+    /// </summary>
+    public class NetworkAndPositioningPageTests
+    {
+        [Fact]
+        public void TheWlanPasswordIsWrittenTo0x2441Sub8 ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<WlanSetupControl>("PdIdWLanSetup");
+                try
+                {
+                    Ui.Answer(() => Ui.Click(page, "buttonWlanPassword_Click"), form =>
+                    {
+                        Ui.Field<TextBox>(form, "textBoxPassword").Text = "secret-42";
+                        Ui.Field<TextBox>(form, "textBoxRepeat").Text = "secret-42";
+                    });
+
+                    Assert.Equal("secret-42", tab.ReadText(0x2441, 8));
+                }
+                finally
+                {
+                    var manager = Lanrovel.Engineering.SystemManager.GetService<Lanrovel.Engineering.Parameter.Contracts.Services.IIndexParameterManager>();
+                    manager.Write(manager.CreateParameterValue(manager.GetIndexParameter(tab.Device, 0x2441, 8), null, string.Empty));
+                }
+            }
+        }
+
+        [Fact]
+        public void TheHomingPageShowsThePanelOfTheHomingMethod ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<HomingControl>("PdIdPositioningHoming");
+                var bitmapSwitch = Ui.Field<BitmapSwitch>(page, "bitmapSwitch_SubPage");
+                try
+                {
+                    Assert.True(Ui.Until(() => bitmapSwitch.CurrentPanel?.Name == "CcwLimitSwitch_17"));
+
+                    tab.Write(0x500A, 70, 18);
+
+                    Assert.True(Ui.Until(() => bitmapSwitch.CurrentPanel?.Name == "CwLimitSwitch_18"));
+                }
+                finally
+                {
+                    tab.Write(0x500A, 70, 17);
+                }
+            }
+        }
+    }
+}
