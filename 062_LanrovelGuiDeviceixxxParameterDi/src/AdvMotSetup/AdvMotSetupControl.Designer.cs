@@ -9,7 +9,6 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.GuiToolbox;
-    using Lanrovel.Resource;
 
     public partial class AdvMotSetupControl : ParameterDialogBase
     {

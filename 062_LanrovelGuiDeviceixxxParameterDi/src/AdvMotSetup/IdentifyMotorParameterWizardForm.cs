@@ -12,6 +12,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
 using Lanrovel.Model.Device;
+using Lanrovel.ParameterDialogs.Devicei900.Basic.Motor;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
 {

@@ -28,11 +28,10 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
                 {
                     return new ParameterListExtension { Context = context } as TStrategyType;
                 }
-                // ParameterMapperExtension harvests part 062's pages, which are not in the build yet.
-                //if (typeof(TStrategyType) == typeof(IParameterMapperExtension))
-                //{
-                //    return new ParameterMapperExtension { Context = context } as TStrategyType;
-                //}
+                if (typeof(TStrategyType) == typeof(IParameterMapperExtension))
+                {
+                    return new ParameterMapperExtension { Context = context } as TStrategyType;
+                }
                 // The i500's DeviceApplicationUpload writes an .lda through the device application builder's writing
                 // side, which no part implements yet (nor part 061's upload, its caller, in the build).
                 //if (typeof(TStrategyType) == typeof(IDeviceApplicationUpload))

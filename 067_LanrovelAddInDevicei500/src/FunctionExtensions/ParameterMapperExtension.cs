@@ -16,8 +16,15 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
     {
         protected override List<Type> GetDeviceTypes(IDevice device)
         {
-            // Returns every type in that assembly whatever the device argument.
-            return new List<Type>(typeof(Lanrovel.Gui.Deviceixxx.ParameterDialogs.Defines).Assembly.GetTypes());
+            // Returns every type in that assembly that loads, whatever the device argument.
+            try
+            {
+                return new List<Type>(typeof(Lanrovel.Gui.Deviceixxx.ParameterDialogs.Defines).Assembly.GetTypes());
+            }
+            catch (ReflectionTypeLoadException exception)
+            {
+                return exception.Types.Where(t => t != null).ToList();
+            }
         }
 
         /// <summary>
