@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Common;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.GuiToolbox;
@@ -7,6 +8,7 @@ using Lanrovel.Model.Device;
 
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.ApplicationController.Contracts.Services;
+using Lanrovel.Engineering.Communication.Contracts.Constants;
 using Lanrovel.Engineering.Communication.Contracts.Services;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -19,7 +21,9 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.ParameterGuiManager.Contracts.Services;
 using Lanrovel.Motor.Gui;
+using Lanrovel.DriveCommissioningData.Gui;
 using System.Collections.Generic;
+using Lanrovel.Gui.Wizard.Common;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Services;
 using System.Linq;
 using Lanrovel.Gui.Common;

@@ -4,6 +4,7 @@ namespace Lanrovel.Tests.Pages062
     using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
+    using System.Windows.Forms;
     using Lanrovel.AddIn.Devicei500;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement;
@@ -17,10 +18,12 @@ namespace Lanrovel.Tests.Pages062
 
     /// <summary>
     /// The Settings tab that part 067's add-in gives the simulated i550 at 127.0.0.1:5003 (part 062's page tree), shown
-    /// until disposed.
+    /// shown in a form until disposed.
     /// </summary>
     internal sealed class SettingsTab : IDisposable
     {
+        private readonly Form form;
+
         public SettingsTab (bool connect = true)
         {
             StartedProgram.Start();
@@ -29,6 +32,10 @@ namespace Lanrovel.Tests.Pages062
             var connectionManager = SystemManager.GetService<IConnectionManager>();
             Assert.True(!connect || !connectionManager.Connect(this.Device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
             this.Container = (ParameterDialogContainer)AddIn.GetControl(AddIn.GetControlDescriptions(this.Device).Single(d => d.Id == "Lanrovel.i500.Settings"), this.Device);
+            this.form = new Form { Width = 1200, Height = 900 };
+            this.form.Controls.Add(this.Container);
+            this.Container.Dock = DockStyle.Fill;
+            this.form.Show();
             this.Container.OnShowAddInControl();
         }
 
@@ -89,6 +96,11 @@ namespace Lanrovel.Tests.Pages062
         public static IEnumerable<string> Ids (IParameterDialogDescription description) =>
             (description.Id == null ? Enumerable.Empty<string>() : new[] { description.Id }).Concat(description.SubElements.SelectMany(Ids));
 
-        public void Dispose () => AddIn.ReleaseAddInControl(this.Container);
+        public void Dispose ()
+        {
+            this.form.Controls.Remove(this.Container);
+            AddIn.ReleaseAddInControl(this.Container);
+            this.form.Dispose();
+        }
     }
 }

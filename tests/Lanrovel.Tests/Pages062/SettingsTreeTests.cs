@@ -1,10 +1,12 @@
 namespace Lanrovel.Tests.Pages062
 {
+    using System;
     using System.Linq;
     using System.Windows.Forms;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Fieldbus;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.MotorProtection;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.OperatingModeAndVfShape;
     using Lanrovel.Tests.CommonDialogs;
     using Xunit;
@@ -64,6 +66,28 @@ namespace Lanrovel.Tests.Pages062
                 Assert.True(Ui.Field<LinkLabel>(page, "linkLabelCanOpen").Enabled);
                 Assert.False(Ui.Field<LinkLabel>(page, "linkLabelEtherCat").Enabled);
                 Assert.False(Ui.Field<LinkLabel>(page, "linkLabelProfiNet").Enabled);
+            }
+        }
+
+        [Fact]
+        public void TheMotorProtectionPageShowsTheTorqueLimitOfItsSource ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<MotorProtectionControl>("PdIdMotorProtection");
+                try
+                {
+                    Func<string, bool> shown = name => Ui.Field<Control>(page, name).Visible;
+                    Assert.True(Ui.Until(() => shown("parameterControl0x6072Sub0_Up") && !shown("parameterControl0x2DA4Sub4Up")));
+
+                    tab.Write(0x2949, 1, 2);
+
+                    Assert.True(Ui.Until(() => shown("parameterControl0x2DA4Sub4Up") && !shown("parameterControl0x6072Sub0_Up")));
+                }
+                finally
+                {
+                    tab.Write(0x2949, 1, 0);
+                }
             }
         }
     }
