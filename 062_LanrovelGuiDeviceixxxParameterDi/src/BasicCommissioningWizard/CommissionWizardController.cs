@@ -4,7 +4,6 @@ using Lanrovel.Model.Device;
 using Lanrovel.Engineering.Action.Contracts.Model;
 using Lanrovel.Engineering.Action.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.DeviceApplication.Connector;
 using Lanrovel.Gui.Common;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard

@@ -1,4 +1,3 @@
-using Lanrovel.Engineering.Parameter.Contracts.Methods;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Model.Device;
 using System;

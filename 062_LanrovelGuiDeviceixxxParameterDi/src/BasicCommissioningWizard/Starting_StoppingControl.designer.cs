@@ -1,4 +1,3 @@
-using Common.Resources;
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
 {
     partial class Starting_StoppingControl

@@ -108,7 +108,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
             // The button text separates Next from finishing. UpdateNavigationButton sets it to
             // Close on EndofCommissioningControl, and any text other than Next runs the finish
             // branch.
-            if (this.currentWizard.NextButtonText.Equals(Common.Resources.Resource.Next))
+            if (this.currentWizard.NextButtonText.Equals(Resource.Next))
             {
                 if (this.currentWizard.NavigationIndex >= (entries.Count - 1))
                     return;
@@ -138,7 +138,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
                     }                    
                     else // Display error when read fail
                     {
-                        CloseDialog closeDialog = new CloseDialog(Common.Resources.Resource.MsgFailedToReadParameter);
+                        CloseDialog closeDialog = new CloseDialog(Resource.MsgFailedToReadParameter);
                         closeDialog.HideCancel();
                         closeDialog.ShowDialog();
                         // The index already points at the page whose read failed, so Back returns
@@ -149,7 +149,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
                 }
                 else // Display error when write fail
                 {
-                    CloseDialog closeDialog = new CloseDialog(Common.Resources.Resource.MsgFailedToWriteParameter);
+                    CloseDialog closeDialog = new CloseDialog(Resource.MsgFailedToWriteParameter);
                     closeDialog.HideCancel();
                     closeDialog.ShowDialog();
                 }
@@ -183,14 +183,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
                 // Cancel is turned off.
                 if (current.WizardControl is EndofCommissioningControl)
                 {
-                    this.currentWizard.NextButtonText = Common.Resources.Resource.Close;
+                    this.currentWizard.NextButtonText = Resource.Close;
                     this.currentWizard.NextEnabled = current.CloseEnable;
                     this.currentWizard.CancelEnabled = false;
                 }
                 else
                 {
                     this.currentWizard.NextEnabled = current.NextEnabled;
-                    this.currentWizard.NextButtonText = Common.Resources.Resource.Next;
+                    this.currentWizard.NextButtonText = Resource.Next;
                     this.currentWizard.CancelEnabled = true;
                 }
             }
