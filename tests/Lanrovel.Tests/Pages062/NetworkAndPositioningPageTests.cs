@@ -1,6 +1,8 @@
 namespace Lanrovel.Tests.Pages062
 {
+    using System.Linq;
     using System.Windows.Forms;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.BacNet;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.WlanSetup;
@@ -8,7 +10,7 @@ namespace Lanrovel.Tests.Pages062
     using Xunit;
 
     /// <summary>
-    /// The WLAN and homing pages of the simulated i550's Settings tab.
+    /// The WLAN, BACnet and homing pages of the simulated i550's Settings tab.
     /// </summary>
     public class NetworkAndPositioningPageTests
     {
@@ -54,6 +56,29 @@ namespace Lanrovel.Tests.Pages062
                 finally
                 {
                     tab.Write(0x500A, 70, 17);
+                }
+            }
+        }
+
+        [Fact]
+        public void TheBacnetUserObjectMapsTheChosenParameter ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<BacNetControl>("PdIdBacNet");
+                try
+                {
+                    Ui.Answer(() => Ui.Click(page, "buttonSelect_Click"), form =>
+                    {
+                        var list = form.Controls.OfType<ListView>().Single();
+                        list.Items.Cast<ListViewItem>().Single(item => item.Text == "I2915:0").Selected = true;
+                    });
+
+                    Assert.Equal(0x29150000, tab.Read(0x233B, 1));
+                }
+                finally
+                {
+                    tab.Write(0x233B, 1, 0);
                 }
             }
         }
