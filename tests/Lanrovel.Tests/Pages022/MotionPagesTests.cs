@@ -34,6 +34,28 @@ namespace Lanrovel.Tests.Pages022
         }
 
         [Fact]
+        public void TheCiA402AdvancedApplicationHasItsOwnMotionAndLimitsPages ()
+        {
+            using (var overview = new Motion022Page("PdIdOverview"))
+            {
+                try
+                {
+                    overview.Write(0x4000, 0, 1);
+                    using (var page = new Motion022Page("PdIdMotion"))
+                    {
+                        Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.MotionCiAAdvanced.MotionControl>(page.Page);
+                        page.ClickLink("linkLabelLimits");
+                        Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.MotionCiAAdvanced.LimitsControl>(page.Page);
+                    }
+                }
+                finally
+                {
+                    overview.Write(0x4000, 0, 0);
+                }
+            }
+        }
+
+        [Fact]
         public void AValueTypedIntoTheLimitsPageReachesTheDrive ()
         {
             using (var page = new Motion022Page("PdIdLimits"))

@@ -27,6 +27,21 @@ namespace Lanrovel.Tests.Pages022
         }
 
         [Fact]
+        public void EveryPageOfTheSignalFlowOpensByItsId ()
+        {
+            using (var page = new Motion022Page("PdIdSignalFlow"))
+            {
+                var pages = page.Container.GetDescription("PdIdSignalFlow").SubElements.ToList();
+                Assert.Equal(35, pages.Count);
+                foreach (var description in pages)
+                {
+                    page.Container.NavigateTo(description.Id);
+                    Assert.IsType(description.ControlType, page.Page);
+                }
+            }
+        }
+
+        [Fact]
         public void AnOptimizationGoalTypedIntoTheAutoTuningPageReachesTheDrive ()
         {
             using (var page = new Motion022Page("PdIdAutoTuning"))
