@@ -3,6 +3,8 @@ namespace Lanrovel.Tests.Pages022
     using System.Linq;
     using System.Windows.Forms;
     using global::CommissioningSequence;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Action.Contracts.Services;
     using Lanrovel.ParameterDialogs.Devicei900.Optimizing;
     using Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning;
     using Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence;
@@ -83,6 +85,44 @@ namespace Lanrovel.Tests.Pages022
                 var sequenceForm = Assert.IsType<SequenceForm>(opened);
                 Assert.Same(page.Device, sequenceForm.Sequence.Device);
                 Assert.True(sequenceForm.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void TheSequenceStartsOnlyAtTheEngineeringLevelWithoutSafeTorqueOffOnAnUnlockedDevice ()
+        {
+            var actionManager = SystemManager.GetService<IActionManager>();
+            var level = actionManager.ExecutionLevel;
+            using (var page = new Motion022Page("PdIdCommissioningSequence"))
+            {
+                var start = Ui.Field<Button>(page.Page, "btnStartSequence");
+                try
+                {
+                    page.Write(0x6041, 0, 0x8250);
+                    Assert.True(Ui.Until(() => !Ui.Field<Label>(page.Page, "lblFaultUndervoltageSto").Visible));
+                    Assert.False(start.Enabled);
+
+                    actionManager.ExecutionLevel = ActionManagerExecutionLevel.Engineering;
+                    page.Container.NavigateTo("PdIdOptimizing");
+                    page.Container.NavigateTo("PdIdCommissioningSequence");
+                    Assert.True(Ui.Until(() => start.Enabled));
+
+                    page.Write(0x6041, 0, 592);
+                    Assert.True(Ui.Until(() => Ui.Field<Label>(page.Page, "lblFaultUndervoltageSto").Visible));
+                    Assert.False(start.Enabled);
+
+                    page.Write(0x6041, 0, 0x8250);
+                    Assert.True(Ui.Until(() => start.Enabled));
+
+                    page.Container.WriteProtectionState = Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Locked;
+                    Assert.False(start.Enabled);
+                }
+                finally
+                {
+                    actionManager.ExecutionLevel = level;
+                    page.Container.WriteProtectionState = Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
+                    page.Write(0x6041, 0, 592);
+                }
             }
         }
 
