@@ -93,6 +93,7 @@ namespace Lanrovel.Tests.Pages022
         {
             var actionManager = SystemManager.GetService<IActionManager>();
             var level = actionManager.ExecutionLevel;
+            actionManager.ExecutionLevel = ActionManagerExecutionLevel.Default;
             using (var page = new Motion022Page("PdIdCommissioningSequence"))
             {
                 var start = Ui.Field<Button>(page.Page, "btnStartSequence");
