@@ -87,7 +87,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication
             // parameterControl0x2540Sub0
             // 
             this.parameterControl0x2540Sub0.AllowEdit = false;
-            this.parameterControl0x2540Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Layout1;
+            this.parameterControl0x2540Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2540Sub0, "parameterControl0x2540Sub0");
             this.parameterControl0x2540Sub0.Name = "parameterControl0x2540Sub0";
             this.parameterControl0x2540Sub0.ParameterId = "I0x2540:000";

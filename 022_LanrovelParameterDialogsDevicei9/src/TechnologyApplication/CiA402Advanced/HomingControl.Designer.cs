@@ -1,4 +1,4 @@
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced
 {
@@ -19,7 +19,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x607C_000;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x503F_080;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x500D_082;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitch_SubPage;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitch_SubPage;
         private System.Windows.Forms.Label labelHomingProcedure;
         private Lanrovel.Gui.ParameterToolbox.ParameterValueComponent parameterValueComponent0x6098Sub0;
         private System.Windows.Forms.Label labelBehaviorNote;
@@ -68,7 +68,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             this.parameterControl0x500E_082 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.label2DDF_5Name = new System.Windows.Forms.Label();
             this.label2DDF_6Name = new System.Windows.Forms.Label();
-            this.bitmapSwitch_SubPage = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitch_SubPage = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.bitCheckboxControl0x500DSub9Bit1 = new Lanrovel.Gui.ParameterToolbox.BitCheckboxControl();
             this.bitCheckboxControl0x500ESub9Bit1 = new Lanrovel.Gui.ParameterToolbox.BitCheckboxControl();
             this.checkboxParameterControl0x500DSub81 = new Lanrovel.Gui.ParameterToolbox.CheckboxParameterControl();
@@ -87,7 +87,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x6098_0
             // 
-            this.parameterControl0x6098_0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControls.ELanrovelLayout.Value;
+            this.parameterControl0x6098_0.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x6098_0, "parameterControl0x6098_0");
             this.parameterControl0x6098_0.Name = "parameterControl0x6098_0";
             this.parameterControl0x6098_0.ParameterId = "I0x6098:000";
@@ -102,7 +102,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x503F_080
             // 
-            this.parameterControl0x503F_080.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControls.ELanrovelLayout.Value;
+            this.parameterControl0x503F_080.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x503F_080, "parameterControl0x503F_080");
             this.parameterControl0x503F_080.Name = "parameterControl0x503F_080";
             this.parameterControl0x503F_080.ParameterId = "I0x503F:080";

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced
 {

@@ -1,11 +1,8 @@
 #region using directives
 using System;
 using System.Windows.Forms;
-using Lanrovel.Engineering.ParameterList;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Model.Device;
-using Lanrovel.Model.Device.Extension;
-using Lanrovel.Model.Device.ObjectDictionary.Extension;
 using Microsoft.Practices.Unity;
 using Lanrovel.Gui.EditControls;
 #endregion
@@ -41,7 +38,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             parameterControl0503FSub12.Visible = false;
             // This LED has no ParameterId in the designer, so its state comes only from the
             // status-word handler.
-            ledControl0x6041Sub0.SetToolTipText(Resource.ToolTipLedControl0x6041Sub0);
+            // Resource.resx holds this tool tip as an image and LedControl's tool tip is a text: not set.
+            // ledControl0x6041Sub0.SetToolTipText(Resource.ToolTipLedControl0x6041Sub0);
 
             // This overrides the closed image set in the designer. The page starts open until the
             // first verified status word.
@@ -346,7 +344,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x503ESub3
             // 
-            this.parameterControl0x503ESub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ExtraWideLeft;
+            this.parameterControl0x503ESub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x503ESub3, "parameterControl0x503ESub3");
             this.parameterControl0x503ESub3.Name = "parameterControl0x503ESub3";
             this.parameterControl0x503ESub3.ParameterId = "I503E:3";
@@ -354,7 +352,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x6064Sub0
             // 
-            this.parameterControl0x6064Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ExtraWideLeft;
+            this.parameterControl0x6064Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6064Sub0, "parameterControl0x6064Sub0");
             this.parameterControl0x6064Sub0.Name = "parameterControl0x6064Sub0";
             this.parameterControl0x6064Sub0.ParameterId = "I6064:0";
@@ -362,7 +360,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x503ESub2
             // 
-            this.parameterControl0x503ESub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ExtraWideLeft;
+            this.parameterControl0x503ESub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x503ESub2, "parameterControl0x503ESub2");
             this.parameterControl0x503ESub2.Name = "parameterControl0x503ESub2";
             this.parameterControl0x503ESub2.ParameterId = "I503E:2";
@@ -370,7 +368,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x606CSub0
             // 
-            this.parameterControl0x606CSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ExtraWideLeft;
+            this.parameterControl0x606CSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x606CSub0, "parameterControl0x606CSub0");
             this.parameterControl0x606CSub0.Name = "parameterControl0x606CSub0";
             this.parameterControl0x606CSub0.ParameterId = "I606C:0";
@@ -378,7 +376,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x503FSub11
             // 
-            this.parameterControl0x503FSub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.WideLeft;
+            this.parameterControl0x503FSub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x503FSub11, "parameterControl0x503FSub11");
             this.parameterControl0x503FSub11.Name = "parameterControl0x503FSub11";
             this.parameterControl0x503FSub11.ParameterId = "I503F:11";
@@ -396,7 +394,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x603FSub0
             // 
-            this.parameterControl0x603FSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.WideLeft;
+            this.parameterControl0x603FSub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x603FSub0, "parameterControl0x603FSub0");
             this.parameterControl0x603FSub0.Name = "parameterControl0x603FSub0";
             this.parameterControl0x603FSub0.ParameterId = "I603F:0";
@@ -569,7 +567,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x6041Sub0
             // 
-            this.parameterControl0x6041Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.WideRight;
+            this.parameterControl0x6041Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6041Sub0, "parameterControl0x6041Sub0");
             this.parameterControl0x6041Sub0.Name = "parameterControl0x6041Sub0";
             this.parameterControl0x6041Sub0.ParameterId = "I6041:0";
@@ -594,7 +592,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x6040Sub0
             // 
-            this.parameterControl0x6040Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.WideRight;
+            this.parameterControl0x6040Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6040Sub0, "parameterControl0x6040Sub0");
             this.parameterControl0x6040Sub0.Name = "parameterControl0x6040Sub0";
             this.parameterControl0x6040Sub0.ParameterId = "I6040:0";
@@ -603,7 +601,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // parameterControl0x4000Sub0
             // 
             this.parameterControl0x4000Sub0.AllowEdit = false;
-            this.parameterControl0x4000Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Compact;
+            this.parameterControl0x4000Sub0.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl0x4000Sub0, "parameterControl0x4000Sub0");
             this.parameterControl0x4000Sub0.Name = "parameterControl0x4000Sub0";
             this.parameterControl0x4000Sub0.ParameterId = "I4000:0";
@@ -611,7 +609,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x5020Sub8
             // 
-            this.parameterControl0x5020Sub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.WideLeft;
+            this.parameterControl0x5020Sub8.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020Sub8, "parameterControl0x5020Sub8");
             this.parameterControl0x5020Sub8.Name = "parameterControl0x5020Sub8";
             this.parameterControl0x5020Sub8.ParameterId = "I5020:8";
@@ -619,7 +617,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x5020Sub30
             // 
-            this.parameterControl0x5020Sub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.WideLeft;
+            this.parameterControl0x5020Sub30.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020Sub30, "parameterControl0x5020Sub30");
             this.parameterControl0x5020Sub30.Name = "parameterControl0x5020Sub30";
             this.parameterControl0x5020Sub30.ParameterId = "I5020:30";
@@ -628,7 +626,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // parameterControl0x6060Sub0
             // 
             this.parameterControl0x6060Sub0.AllowEdit = false;
-            this.parameterControl0x6060Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.WideLeft;
+            this.parameterControl0x6060Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6060Sub0, "parameterControl0x6060Sub0");
             this.parameterControl0x6060Sub0.Name = "parameterControl0x6060Sub0";
             this.parameterControl0x6060Sub0.ParameterId = "I6060:0";
@@ -636,7 +634,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x5020Sub7
             // 
-            this.parameterControl0x5020Sub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.WideLeft;
+            this.parameterControl0x5020Sub7.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020Sub7, "parameterControl0x5020Sub7");
             this.parameterControl0x5020Sub7.Name = "parameterControl0x5020Sub7";
             this.parameterControl0x5020Sub7.ParameterId = "I5020:7";
@@ -644,7 +642,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x503FSub10
             // 
-            this.parameterControl0x503FSub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.WideLeft;
+            this.parameterControl0x503FSub10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x503FSub10, "parameterControl0x503FSub10");
             this.parameterControl0x503FSub10.Name = "parameterControl0x503FSub10";
             this.parameterControl0x503FSub10.ParameterId = "I503F:10";
@@ -652,7 +650,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0503FSub12
             // 
-            this.parameterControl0503FSub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ExtraWideLeft;
+            this.parameterControl0503FSub12.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0503FSub12, "parameterControl0503FSub12");
             this.parameterControl0503FSub12.Name = "parameterControl0503FSub12";
             this.parameterControl0503FSub12.ParameterId = "I503F:12";

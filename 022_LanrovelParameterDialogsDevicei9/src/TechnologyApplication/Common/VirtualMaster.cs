@@ -3,7 +3,7 @@
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.SystemManager;
+using SystemManager = Lanrovel.Engineering.SystemManager;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 using Lanrovel.Gui.EditControls;
 using Lanrovel.Gui.ParameterDialogs;

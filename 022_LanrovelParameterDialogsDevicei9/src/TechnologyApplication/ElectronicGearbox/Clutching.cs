@@ -123,7 +123,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
                 // A read-only value only recolours the boxes and keeps their text. In the other
                 // branch both boxes are emptied, and only the active mode's calculation below
                 // refills its box, so the hidden panel's box stays empty.
-                if (e.ParameterResult.DataSource == ParameterValueDataSource.DeviceReadOnlyValue)
+                if (e.ParameterResult.DataSource == ParameterValueDataSource.OnlineReadOnly)
                 {
                     // read only parameter
                     this.textBoxStretchFactorUnitCoupling.BackColor = Lanrovel.Gui.Common.Colors.DeviceReadOnlyValue;

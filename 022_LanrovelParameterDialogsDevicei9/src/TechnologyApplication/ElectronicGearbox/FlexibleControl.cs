@@ -1,5 +1,4 @@
 using Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common;
-using Lanrovel.ParameterDialogs.Devicei900.Properties;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Model.Device;
 using Lanrovel.Engineering.Parameter.Contracts.Services;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common;
 using Lanrovel.Gui.ParameterDialogs;
-using Lanrovel.ParameterDialogs.Devicei900.Properties;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicGearbox
 {

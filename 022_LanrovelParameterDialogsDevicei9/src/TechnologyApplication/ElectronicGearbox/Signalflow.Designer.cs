@@ -108,7 +108,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5042Sub35
             // 
-            this.parameterControl0x5042Sub35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelandEditRigth;
+            this.parameterControl0x5042Sub35.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5042Sub35, "parameterControl0x5042Sub35");
             this.parameterControl0x5042Sub35.Name = "parameterControl0x5042Sub35";
             this.parameterControl0x5042Sub35.ParameterId = "I5042:035";
@@ -159,7 +159,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5042Sub40
             // 
-            this.parameterControl0x5042Sub40.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelRightOrBottomEditLeftOrTop;
+            this.parameterControl0x5042Sub40.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5042Sub40, "parameterControl0x5042Sub40");
             this.parameterControl0x5042Sub40.Name = "parameterControl0x5042Sub40";
             this.parameterControl0x5042Sub40.ParameterId = "I5042:040";
@@ -167,7 +167,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5042Sub28
             // 
-            this.parameterControl0x5042Sub28.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelandEditRigth;
+            this.parameterControl0x5042Sub28.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5042Sub28, "parameterControl0x5042Sub28");
             this.parameterControl0x5042Sub28.Name = "parameterControl0x5042Sub28";
             this.parameterControl0x5042Sub28.ParameterId = "I5042:028";
@@ -175,7 +175,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5042Sub26
             // 
-            this.parameterControl0x5042Sub26.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelandEditRigth;
+            this.parameterControl0x5042Sub26.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5042Sub26, "parameterControl0x5042Sub26");
             this.parameterControl0x5042Sub26.Name = "parameterControl0x5042Sub26";
             this.parameterControl0x5042Sub26.ParameterId = "I5042:026";
@@ -183,7 +183,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5042Sub30
             // 
-            this.parameterControl0x5042Sub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelandEditRigth;
+            this.parameterControl0x5042Sub30.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5042Sub30, "parameterControl0x5042Sub30");
             this.parameterControl0x5042Sub30.Name = "parameterControl0x5042Sub30";
             this.parameterControl0x5042Sub30.ParameterId = "I5042:030";
@@ -191,7 +191,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5042Sub23
             // 
-            this.parameterControl0x5042Sub23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelandEditTop;
+            this.parameterControl0x5042Sub23.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl0x5042Sub23, "parameterControl0x5042Sub23");
             this.parameterControl0x5042Sub23.Name = "parameterControl0x5042Sub23";
             this.parameterControl0x5042Sub23.ParameterId = "I5042:023";
@@ -211,7 +211,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5042Sub21
             // 
-            this.parameterControl0x5042Sub21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelandEditRigth;
+            this.parameterControl0x5042Sub21.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5042Sub21, "parameterControl0x5042Sub21");
             this.parameterControl0x5042Sub21.Name = "parameterControl0x5042Sub21";
             this.parameterControl0x5042Sub21.ParameterId = "I5042:021";
@@ -219,7 +219,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5042Sub17
             // 
-            this.parameterControl0x5042Sub17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelandEditRigth;
+            this.parameterControl0x5042Sub17.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5042Sub17, "parameterControl0x5042Sub17");
             this.parameterControl0x5042Sub17.Name = "parameterControl0x5042Sub17";
             this.parameterControl0x5042Sub17.ParameterId = "I5042:017";
@@ -290,7 +290,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5020Sub14
             // 
-            this.parameterControl0x5020Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelTopAndEditBottom;
+            this.parameterControl0x5020Sub14.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl0x5020Sub14, "parameterControl0x5020Sub14");
             this.parameterControl0x5020Sub14.Name = "parameterControl0x5020Sub14";
             this.parameterControl0x5020Sub14.ParameterId = "I5020:14";
@@ -308,7 +308,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // parameterControl0x500BSub11
             // 
             this.parameterControl0x500BSub11.AllowEdit = false;
-            this.parameterControl0x500BSub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelRightOrBottomEditLeftOrTop;
+            this.parameterControl0x500BSub11.LanrovelLayout = 1;
             this.parameterControl0x500BSub11.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x500BSub11, "parameterControl0x500BSub11");
             this.parameterControl0x500BSub11.Name = "parameterControl0x500BSub11";
@@ -361,7 +361,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // parameterControl0x5045Sub112
             // 
             this.parameterControl0x5045Sub112.AllowEdit = false;
-            this.parameterControl0x5045Sub112.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelandEditRigth;
+            this.parameterControl0x5045Sub112.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5045Sub112, "parameterControl0x5045Sub112");
             this.parameterControl0x5045Sub112.Name = "parameterControl0x5045Sub112";
             this.parameterControl0x5045Sub112.ParameterId = "I5045:112";
@@ -370,7 +370,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // parameterControl0x5021Sub152
             // 
             this.parameterControl0x5021Sub152.AllowEdit = false;
-            this.parameterControl0x5021Sub152.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelRightOrBottomEditLeftOrTop;
+            this.parameterControl0x5021Sub152.LanrovelLayout = 1;
             this.parameterControl0x5021Sub152.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5021Sub152, "parameterControl0x5021Sub152");
             this.parameterControl0x5021Sub152.Name = "parameterControl0x5021Sub152";
@@ -381,7 +381,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // parameterControl0x2DA4Sub5
             // 
             this.parameterControl0x2DA4Sub5.AllowEdit = false;
-            this.parameterControl0x2DA4Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelRightOrBottomEditLeftOrTop;
+            this.parameterControl0x2DA4Sub5.LanrovelLayout = 1;
             this.parameterControl0x2DA4Sub5.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA4Sub5, "parameterControl0x2DA4Sub5");
             this.parameterControl0x2DA4Sub5.Name = "parameterControl0x2DA4Sub5";
@@ -391,7 +391,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5020Sub9
             // 
-            this.parameterControl0x5020Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelRightOrBottomEditLeftOrTop;
+            this.parameterControl0x5020Sub9.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5020Sub9, "parameterControl0x5020Sub9");
             this.parameterControl0x5020Sub9.Name = "parameterControl0x5020Sub9";
             this.parameterControl0x5020Sub9.ParameterId = "I5020:009";
@@ -406,7 +406,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // parameterControl0x5045Sub11
             // 
             this.parameterControl0x5045Sub11.AllowEdit = false;
-            this.parameterControl0x5045Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.LabelRightOrBottomEditLeftOrTop;
+            this.parameterControl0x5045Sub11.LanrovelLayout = 1;
             this.parameterControl0x5045Sub11.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5045Sub11, "parameterControl0x5045Sub11");
             this.parameterControl0x5045Sub11.Name = "parameterControl0x5045Sub11";

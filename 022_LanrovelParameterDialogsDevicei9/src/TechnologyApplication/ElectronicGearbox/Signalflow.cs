@@ -56,7 +56,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // This LED has no ParameterId in the designer, so only SetSwitchState sets its state.
             // Its label and the virtualMaster flag both come from bit 31 of 0x5045 sub 110.
             this.ledControlExtMaster.LabelText = Defines.GetParameterBitValueName(device, new IndexId(0x5045, 110), 31);
-            this.ledControlExtMaster.SetToolTipText(Resource.TaElectronicGearboxLed0x5045Sub10Bit31);
+            // Resource.resx holds this tool tip as an image and LedControl's tool tip is a text: not set.
+            // this.ledControlExtMaster.SetToolTipText(Resource.TaElectronicGearboxLed0x5045Sub10Bit31);
         }
 
 

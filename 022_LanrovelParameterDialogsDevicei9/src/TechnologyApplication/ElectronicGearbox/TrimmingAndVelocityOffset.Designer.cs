@@ -60,7 +60,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Properties.Resource.trimming_and_velocity_offset_900x475;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.trimming_and_velocity_offset_900x475;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -86,7 +86,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // parameterControl0x5042Sub28
             // 
             this.parameterControl0x5042Sub28.AllowEdit = false;
-            this.parameterControl0x5042Sub28.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LabelValueUnit;
+            this.parameterControl0x5042Sub28.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub28, "parameterControl0x5042Sub28");
             this.parameterControl0x5042Sub28.Name = "parameterControl0x5042Sub28";
             this.parameterControl0x5042Sub28.ParameterId = "I5042:028";
@@ -95,7 +95,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // parameterControl0x5042Sub23
             // 
             this.parameterControl0x5042Sub23.AllowEdit = false;
-            this.parameterControl0x5042Sub23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LabelValueUnit;
+            this.parameterControl0x5042Sub23.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub23, "parameterControl0x5042Sub23");
             this.parameterControl0x5042Sub23.Name = "parameterControl0x5042Sub23";
             this.parameterControl0x5042Sub23.ParameterId = "I5042:023";
@@ -104,7 +104,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // parameterControl0x5042Sub30
             // 
             this.parameterControl0x5042Sub30.AllowEdit = false;
-            this.parameterControl0x5042Sub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LabelValueUnit;
+            this.parameterControl0x5042Sub30.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub30, "parameterControl0x5042Sub30");
             this.parameterControl0x5042Sub30.Name = "parameterControl0x5042Sub30";
             this.parameterControl0x5042Sub30.ParameterId = "I5042:030";
@@ -112,7 +112,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // pictureBoxSwitch3
             // 
-            this.pictureBoxSwitch3.Image = global::Lanrovel.ParameterDialogs.Devicei900.Properties.Resource.Signal_flow_switch_L2a_70x55;
+            this.pictureBoxSwitch3.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_L2a_70x55;
             resources.ApplyResources(this.pictureBoxSwitch3, "pictureBoxSwitch3");
             this.pictureBoxSwitch3.Name = "pictureBoxSwitch3";
             this.pictureBoxSwitch3.TabStop = false;
@@ -179,7 +179,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // 
             // parameterControl0x5041Sub023
             // 
-            this.parameterControl0x5041Sub023.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ValueUnit;
+            this.parameterControl0x5041Sub023.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5041Sub023, "parameterControl0x5041Sub023");
             this.parameterControl0x5041Sub023.Name = "parameterControl0x5041Sub023";
             this.parameterControl0x5041Sub023.ParameterId = "I5041:023";
@@ -195,7 +195,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // parameterControl0x5042Sub26
             // 
             this.parameterControl0x5042Sub26.AllowEdit = false;
-            this.parameterControl0x5042Sub26.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LabelValueUnit;
+            this.parameterControl0x5042Sub26.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub26, "parameterControl0x5042Sub26");
             this.parameterControl0x5042Sub26.Name = "parameterControl0x5042Sub26";
             this.parameterControl0x5042Sub26.ParameterId = "I5042:026";

@@ -8,7 +8,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ParameterToolbox;
-    using Lanrovel.ParameterDialogs.Devicei900.Properties;
     using Model.Device;
 
     /// <summary>

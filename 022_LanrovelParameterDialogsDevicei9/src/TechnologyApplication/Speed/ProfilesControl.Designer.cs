@@ -59,7 +59,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x5030Sub10
       // 
       this.parameterControl0x5030Sub10.AllowEdit = false;
-      this.parameterControl0x5030Sub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutEnum.LayoutC1LabelLeftHexadecimal;
+      this.parameterControl0x5030Sub10.LanrovelLayout = 1;
       this.parameterControl0x5030Sub10.LinkEnabled = true;
       resources.ApplyResources(this.parameterControl0x5030Sub10, "parameterControl0x5030Sub10");
       this.parameterControl0x5030Sub10.Name = "parameterControl0x5030Sub10";

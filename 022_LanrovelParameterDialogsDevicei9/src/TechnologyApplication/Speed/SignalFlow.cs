@@ -7,7 +7,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
 {
@@ -254,10 +254,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       this.pictureBox1 = new System.Windows.Forms.PictureBox();
       this.labelRampGenerator = new System.Windows.Forms.Label();
       this.parameterValueComponent_0x5031Sub200 = new Lanrovel.Gui.ParameterToolbox.ParameterValueComponent(this.components);
-      this.bitmapSwitch0x5020_002 = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
-      this.bitmapSwitch0x5030_010_21 = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
-      this.bitmapSwitch0x5030Sub110Bit12 = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
-      this.bitmapSwitch0x5030_010_30 = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+      this.bitmapSwitch0x5020_002 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
+      this.bitmapSwitch0x5030_010_21 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
+      this.bitmapSwitch0x5030Sub110Bit12 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
+      this.bitmapSwitch0x5030_010_30 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
       this.parameterControl0x5231sub205 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
       this.parameterControlx5031_207 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
       this.parameterControl1 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -272,9 +272,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       this.parameterControl0x5020_40 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
       this.parameterControl0x5020_41 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
       this.parameterControl0x5020_42 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
-      this.bitmapSwitch0x5030_010_13 = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
-      this.bitmapSwitch0x5030_010_28 = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
-      this.bitmapSwitch0x5030_010_29 = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+      this.bitmapSwitch0x5030_010_13 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
+      this.bitmapSwitch0x5030_010_28 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
+      this.bitmapSwitch0x5030_010_29 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
       this.parameterControl0x5032_039 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
       ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
       this.SuspendLayout();
@@ -282,7 +282,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x500B_011
       // 
       this.parameterControl0x500B_011.AllowEdit = false;
-      this.parameterControl0x500B_011.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x500B_011.LanrovelLayout = 1;
       this.parameterControl0x500B_011.LinkEnabled = true;
       resources.ApplyResources(this.parameterControl0x500B_011, "parameterControl0x500B_011");
       this.parameterControl0x500B_011.Name = "parameterControl0x500B_011";
@@ -293,7 +293,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameter0x5020_002
       // 
       this.parameter0x5020_002.AllowEdit = false;
-      this.parameter0x5020_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Drop;
+      this.parameter0x5020_002.LanrovelLayout = 1;
       this.parameter0x5020_002.LinkEnabled = true;
       resources.ApplyResources(this.parameter0x5020_002, "parameter0x5020_002");
       this.parameter0x5020_002.Name = "parameter0x5020_002";
@@ -304,7 +304,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameter0x5030_12
       // 
       this.parameter0x5030_12.AllowEdit = false;
-      this.parameter0x5030_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameter0x5030_12.LanrovelLayout = 1;
       this.parameter0x5030_12.LinkEnabled = true;
       resources.ApplyResources(this.parameter0x5030_12, "parameter0x5030_12");
       this.parameter0x5030_12.Name = "parameter0x5030_12";
@@ -315,7 +315,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x2DA4_005
       // 
       this.parameterControl0x2DA4_005.AllowEdit = false;
-      this.parameterControl0x2DA4_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x2DA4_005.LanrovelLayout = 1;
       this.parameterControl0x2DA4_005.LinkEnabled = true;
       resources.ApplyResources(this.parameterControl0x2DA4_005, "parameterControl0x2DA4_005");
       this.parameterControl0x2DA4_005.Name = "parameterControl0x2DA4_005";
@@ -325,7 +325,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5020_009
       // 
-      this.parameterControl0x5020_009.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5020_009.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5020_009, "parameterControl0x5020_009");
       this.parameterControl0x5020_009.Name = "parameterControl0x5020_009";
       this.parameterControl0x5020_009.ParameterId = "I0x5020:009";
@@ -333,7 +333,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032_025
       // 
-      this.parameterControl0x5032_025.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Bitmap;
+      this.parameterControl0x5032_025.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5032_025, "parameterControl0x5032_025");
       this.parameterControl0x5032_025.Name = "parameterControl0x5032_025";
       this.parameterControl0x5032_025.ParameterId = "I0x5032:025";
@@ -341,7 +341,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032_016
       // 
-      this.parameterControl0x5032_016.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_016.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_016, "parameterControl0x5032_016");
       this.parameterControl0x5032_016.Name = "parameterControl0x5032_016";
       this.parameterControl0x5032_016.ParameterId = "I0x5032:016";
@@ -349,7 +349,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032_015
       // 
-      this.parameterControl0x5032_015.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_015.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_015, "parameterControl0x5032_015");
       this.parameterControl0x5032_015.Name = "parameterControl0x5032_015";
       this.parameterControl0x5032_015.ParameterId = "I0x5032:015";
@@ -357,7 +357,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032_026
       // 
-      this.parameterControl0x5032_026.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_026.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_026, "parameterControl0x5032_026");
       this.parameterControl0x5032_026.Name = "parameterControl0x5032_026";
       this.parameterControl0x5032_026.ParameterId = "I0x5032:026";
@@ -365,7 +365,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032_027
       // 
-      this.parameterControl0x5032_027.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_027.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_027, "parameterControl0x5032_027");
       this.parameterControl0x5032_027.Name = "parameterControl0x5032_027";
       this.parameterControl0x5032_027.ParameterId = "I0x5032:027";
@@ -373,7 +373,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032_021
       // 
-      this.parameterControl0x5032_021.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_021.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_021, "parameterControl0x5032_021");
       this.parameterControl0x5032_021.Name = "parameterControl0x5032_021";
       this.parameterControl0x5032_021.ParameterId = "I0x5032:021";
@@ -382,7 +382,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x5032_022
       // 
       this.parameterControl0x5032_022.AllowEdit = false;
-      this.parameterControl0x5032_022.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_022.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_022, "parameterControl0x5032_022");
       this.parameterControl0x5032_022.Name = "parameterControl0x5032_022";
       this.parameterControl0x5032_022.ParameterId = "I0x5032:022";
@@ -391,7 +391,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x5032_023
       // 
       this.parameterControl0x5032_023.AllowEdit = false;
-      this.parameterControl0x5032_023.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_023.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_023, "parameterControl0x5032_023");
       this.parameterControl0x5032_023.Name = "parameterControl0x5032_023";
       this.parameterControl0x5032_023.ParameterId = "I0x5032:023";
@@ -400,7 +400,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x5032_024
       // 
       this.parameterControl0x5032_024.AllowEdit = false;
-      this.parameterControl0x5032_024.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_024.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_024, "parameterControl0x5032_024");
       this.parameterControl0x5032_024.Name = "parameterControl0x5032_024";
       this.parameterControl0x5032_024.ParameterId = "I0x5032:024";
@@ -532,7 +532,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032Sub17
       // 
-      this.parameterControl0x5032Sub17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032Sub17.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032Sub17, "parameterControl0x5032Sub17");
       this.parameterControl0x5032Sub17.Name = "parameterControl0x5032Sub17";
       this.parameterControl0x5032Sub17.ParameterId = "I0x5032:017";
@@ -540,7 +540,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032Sub18
       // 
-      this.parameterControl0x5032Sub18.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032Sub18.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032Sub18, "parameterControl0x5032Sub18");
       this.parameterControl0x5032Sub18.Name = "parameterControl0x5032Sub18";
       this.parameterControl0x5032Sub18.ParameterId = "I0x5032:018";
@@ -548,7 +548,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032Sub019
       // 
-      this.parameterControl0x5032Sub019.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032Sub019.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032Sub019, "parameterControl0x5032Sub019");
       this.parameterControl0x5032Sub019.Name = "parameterControl0x5032Sub019";
       this.parameterControl0x5032Sub019.ParameterId = "I0x5032:019";
@@ -570,7 +570,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032Sub11
       // 
-      this.parameterControl0x5032Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Bitmap;
+      this.parameterControl0x5032Sub11.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5032Sub11, "parameterControl0x5032Sub11");
       this.parameterControl0x5032Sub11.Name = "parameterControl0x5032Sub11";
       this.parameterControl0x5032Sub11.ParameterId = "I0x5032:011";
@@ -578,7 +578,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_215
       // 
-      this.parameterControl0x5031_215.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Bitmap;
+      this.parameterControl0x5031_215.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5031_215, "parameterControl0x5031_215");
       this.parameterControl0x5031_215.Name = "parameterControl0x5031_215";
       this.parameterControl0x5031_215.ParameterId = "I0x5031:215";
@@ -587,7 +587,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x5032_031
       // 
       this.parameterControl0x5032_031.AllowEdit = false;
-      this.parameterControl0x5032_031.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControl0x5032_031.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControl0x5032_031, "parameterControl0x5032_031");
       this.parameterControl0x5032_031.Name = "parameterControl0x5032_031";
       this.parameterControl0x5032_031.ParameterId = "I0x5032:031";
@@ -595,7 +595,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_216
       // 
-      this.parameterControl0x5031_216.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Bitmap;
+      this.parameterControl0x5031_216.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5031_216, "parameterControl0x5031_216");
       this.parameterControl0x5031_216.Name = "parameterControl0x5031_216";
       this.parameterControl0x5031_216.ParameterId = "I0x5031:216";
@@ -604,7 +604,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x5032_033
       // 
       this.parameterControl0x5032_033.AllowEdit = false;
-      this.parameterControl0x5032_033.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControl0x5032_033.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControl0x5032_033, "parameterControl0x5032_033");
       this.parameterControl0x5032_033.Name = "parameterControl0x5032_033";
       this.parameterControl0x5032_033.ParameterId = "I0x5032:033";
@@ -612,7 +612,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032_032
       // 
-      this.parameterControl0x5032_032.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControl0x5032_032.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControl0x5032_032, "parameterControl0x5032_032");
       this.parameterControl0x5032_032.Name = "parameterControl0x5032_032";
       this.parameterControl0x5032_032.ParameterId = "I0x5032:032";
@@ -620,7 +620,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032_034
       // 
-      this.parameterControl0x5032_034.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControl0x5032_034.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControl0x5032_034, "parameterControl0x5032_034");
       this.parameterControl0x5032_034.Name = "parameterControl0x5032_034";
       this.parameterControl0x5032_034.ParameterId = "I0x5032:034";
@@ -628,7 +628,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_208
       // 
-      this.parameterControl0x5031_208.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControl0x5031_208.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControl0x5031_208, "parameterControl0x5031_208");
       this.parameterControl0x5031_208.Name = "parameterControl0x5031_208";
       this.parameterControl0x5031_208.ParameterId = "I0x5031:208";
@@ -636,7 +636,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_209
       // 
-      this.parameterControl0x5031_209.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControl0x5031_209.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControl0x5031_209, "parameterControl0x5031_209");
       this.parameterControl0x5031_209.Name = "parameterControl0x5031_209";
       this.parameterControl0x5031_209.ParameterId = "I0x5031:209";
@@ -644,7 +644,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_206
       // 
-      this.parameterControl0x5031_206.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControl0x5031_206.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControl0x5031_206, "parameterControl0x5031_206");
       this.parameterControl0x5031_206.Name = "parameterControl0x5031_206";
       this.parameterControl0x5031_206.ParameterId = "I0x5031:206";
@@ -658,7 +658,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x5032_36
       // 
       this.parameterControl0x5032_36.AllowEdit = false;
-      this.parameterControl0x5032_36.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_36.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_36, "parameterControl0x5032_36");
       this.parameterControl0x5032_36.Name = "parameterControl0x5032_36";
       this.parameterControl0x5032_36.ParameterId = "I0x5032:036";
@@ -667,7 +667,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x5032_35
       // 
       this.parameterControl0x5032_35.AllowEdit = false;
-      this.parameterControl0x5032_35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5032_35.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5032_35, "parameterControl0x5032_35");
       this.parameterControl0x5032_35.Name = "parameterControl0x5032_35";
       this.parameterControl0x5032_35.ParameterId = "I0x5032:035";
@@ -686,7 +686,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // parameterControl0x500A_015
       // 
       this.parameterControl0x500A_015.AllowEdit = false;
-      this.parameterControl0x500A_015.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x500A_015.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x500A_015, "parameterControl0x500A_015");
       this.parameterControl0x500A_015.Name = "parameterControl0x500A_015";
       this.parameterControl0x500A_015.ParameterId = "I0x500A:015";
@@ -751,7 +751,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5231sub205
       // 
-      this.parameterControl0x5231sub205.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5231sub205.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5231sub205, "parameterControl0x5231sub205");
       this.parameterControl0x5231sub205.Name = "parameterControl0x5231sub205";
       this.parameterControl0x5231sub205.ParameterId = "I0x5031:205";
@@ -759,7 +759,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControlx5031_207
       // 
-      this.parameterControlx5031_207.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControlx5031_207.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControlx5031_207, "parameterControlx5031_207");
       this.parameterControlx5031_207.Name = "parameterControlx5031_207";
       this.parameterControlx5031_207.ParameterId = "I0x5031:207";
@@ -767,7 +767,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl1
       // 
-      this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Drop;
+      this.parameterControl1.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl1, "parameterControl1");
       this.parameterControl1.Name = "parameterControl1";
       this.parameterControl1.ParameterId = "I0x5031:210";
@@ -775,7 +775,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl2
       // 
-      this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControl2.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControl2, "parameterControl2");
       this.parameterControl2.Name = "parameterControl2";
       this.parameterControl2.ParameterId = "I0x5031:211";
@@ -783,7 +783,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_214
       // 
-      this.parameterControl0x5031_214.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Bitmap;
+      this.parameterControl0x5031_214.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5031_214, "parameterControl0x5031_214");
       this.parameterControl0x5031_214.Name = "parameterControl0x5031_214";
       this.parameterControl0x5031_214.ParameterId = "I0x5031:214";
@@ -791,7 +791,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_217
       // 
-      this.parameterControl0x5031_217.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Bitmap;
+      this.parameterControl0x5031_217.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5031_217, "parameterControl0x5031_217");
       this.parameterControl0x5031_217.Name = "parameterControl0x5031_217";
       this.parameterControl0x5031_217.ParameterId = "I0x5031:217";
@@ -799,7 +799,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_218
       // 
-      this.parameterControl0x5031_218.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Bitmap;
+      this.parameterControl0x5031_218.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5031_218, "parameterControl0x5031_218");
       this.parameterControl0x5031_218.Name = "parameterControl0x5031_218";
       this.parameterControl0x5031_218.ParameterId = "I0x5031:218";
@@ -807,7 +807,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_201
       // 
-      this.parameterControl0x5031_201.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5031_201.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5031_201, "parameterControl0x5031_201");
       this.parameterControl0x5031_201.Name = "parameterControl0x5031_201";
       this.parameterControl0x5031_201.ParameterId = "I0x5031:201";
@@ -815,7 +815,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_202
       // 
-      this.parameterControl0x5031_202.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5031_202.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5031_202, "parameterControl0x5031_202");
       this.parameterControl0x5031_202.Name = "parameterControl0x5031_202";
       this.parameterControl0x5031_202.ParameterId = "I0x5031:202";
@@ -823,7 +823,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_203
       // 
-      this.parameterControl0x5031_203.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5031_203.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5031_203, "parameterControl0x5031_203");
       this.parameterControl0x5031_203.Name = "parameterControl0x5031_203";
       this.parameterControl0x5031_203.ParameterId = "I0x5031:203";
@@ -831,7 +831,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5031_204
       // 
-      this.parameterControl0x5031_204.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5031_204.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5031_204, "parameterControl0x5031_204");
       this.parameterControl0x5031_204.Name = "parameterControl0x5031_204";
       this.parameterControl0x5031_204.ParameterId = "I0x5031:204";
@@ -839,7 +839,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5020_40
       // 
-      this.parameterControl0x5020_40.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Drop;
+      this.parameterControl0x5020_40.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5020_40, "parameterControl0x5020_40");
       this.parameterControl0x5020_40.Name = "parameterControl0x5020_40";
       this.parameterControl0x5020_40.ParameterId = "I0x5020:40";
@@ -847,7 +847,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5020_41
       // 
-      this.parameterControl0x5020_41.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Drop;
+      this.parameterControl0x5020_41.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5020_41, "parameterControl0x5020_41");
       this.parameterControl0x5020_41.Name = "parameterControl0x5020_41";
       this.parameterControl0x5020_41.ParameterId = "I0x5020:41";
@@ -855,7 +855,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5020_42
       // 
-      this.parameterControl0x5020_42.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Text;
+      this.parameterControl0x5020_42.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5020_42, "parameterControl0x5020_42");
       this.parameterControl0x5020_42.Name = "parameterControl0x5020_42";
       this.parameterControl0x5020_42.ParameterId = "I0x5020:42";
@@ -893,7 +893,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // 
       // parameterControl0x5032_039
       // 
-      this.parameterControl0x5032_039.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layouts.Unit;
+      this.parameterControl0x5032_039.LanrovelLayout = 2;
       resources.ApplyResources(this.parameterControl0x5032_039, "parameterControl0x5032_039");
       this.parameterControl0x5032_039.Name = "parameterControl0x5032_039";
       this.parameterControl0x5032_039.ParameterId = "I0x5032:039";

@@ -602,7 +602,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5020Sub4
             // 
-            this.parameterControl0x5020Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5020Sub4.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5020Sub4, "parameterControl0x5020Sub4");
             this.parameterControl0x5020Sub4.Name = "parameterControl0x5020Sub4";
             this.parameterControl0x5020Sub4.ParameterId = "I5020:4";
@@ -610,7 +610,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5020Sub5
             // 
-            this.parameterControl0x5020Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5020Sub5.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5020Sub5, "parameterControl0x5020Sub5");
             this.parameterControl0x5020Sub5.Name = "parameterControl0x5020Sub5";
             this.parameterControl0x5020Sub5.ParameterId = "I5020:5";
@@ -618,7 +618,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5031Sub200
             // 
-            this.parameterControl0x5031Sub200.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5031Sub200.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5031Sub200, "parameterControl0x5031Sub200");
             this.parameterControl0x5031Sub200.Name = "parameterControl0x5031Sub200";
             this.parameterControl0x5031Sub200.ParameterId = "I5031:200";
@@ -626,7 +626,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5030Sub7
             // 
-            this.parameterControl0x5030Sub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5030Sub7.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5030Sub7, "parameterControl0x5030Sub7");
             this.parameterControl0x5030Sub7.Name = "parameterControl0x5030Sub7";
             this.parameterControl0x5030Sub7.ParameterId = "I5030:7";
@@ -654,7 +654,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x5030Sub114
             // 
             this.parameterControl0x5030Sub114.AllowEdit = false;
-            this.parameterControl0x5030Sub114.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value30_RText20;
+            this.parameterControl0x5030Sub114.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5030Sub114, "parameterControl0x5030Sub114");
             this.parameterControl0x5030Sub114.Name = "parameterControl0x5030Sub114";
             this.parameterControl0x5030Sub114.ParameterId = "I5030:114";
@@ -663,7 +663,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x5030Sub112
             // 
             this.parameterControl0x5030Sub112.AllowEdit = false;
-            this.parameterControl0x5030Sub112.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value30_RText20;
+            this.parameterControl0x5030Sub112.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5030Sub112, "parameterControl0x5030Sub112");
             this.parameterControl0x5030Sub112.Name = "parameterControl0x5030Sub112";
             this.parameterControl0x5030Sub112.ParameterId = "I5030:112";
@@ -678,7 +678,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5030Sub6
             // 
-            this.parameterControl0x5030Sub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5030Sub6.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5030Sub6, "parameterControl0x5030Sub6");
             this.parameterControl0x5030Sub6.Name = "parameterControl0x5030Sub6";
             this.parameterControl0x5030Sub6.ParameterId = "I5030:6";
@@ -686,7 +686,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5020Sub30
             // 
-            this.parameterControl0x5020Sub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5020Sub30.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5020Sub30, "parameterControl0x5020Sub30");
             this.parameterControl0x5020Sub30.Name = "parameterControl0x5020Sub30";
             this.parameterControl0x5020Sub30.ParameterId = "I5020:30";
@@ -805,7 +805,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5020Sub2
             // 
-            this.parameterControl0x5020Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5020Sub2.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5020Sub2, "parameterControl0x5020Sub2");
             this.parameterControl0x5020Sub2.Name = "parameterControl0x5020Sub2";
             this.parameterControl0x5020Sub2.ParameterId = "I5020:2";
@@ -813,7 +813,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5020Sub8
             // 
-            this.parameterControl0x5020Sub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5020Sub8.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5020Sub8, "parameterControl0x5020Sub8");
             this.parameterControl0x5020Sub8.Name = "parameterControl0x5020Sub8";
             this.parameterControl0x5020Sub8.ParameterId = "I5020:8";
@@ -821,7 +821,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5020Sub7
             // 
-            this.parameterControl0x5020Sub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5020Sub7.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5020Sub7, "parameterControl0x5020Sub7");
             this.parameterControl0x5020Sub7.Name = "parameterControl0x5020Sub7";
             this.parameterControl0x5020Sub7.ParameterId = "I5020:7";
@@ -987,7 +987,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5020Sub1
             // 
-            this.parameterControl0x5020Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5020Sub1.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5020Sub1, "parameterControl0x5020Sub1");
             this.parameterControl0x5020Sub1.Name = "parameterControl0x5020Sub1";
             this.parameterControl0x5020Sub1.ParameterId = "I5020:1";
@@ -995,7 +995,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x4001Sub0
             // 
-            this.parameterControl0x4001Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x4001Sub0.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x4001Sub0, "parameterControl0x4001Sub0");
             this.parameterControl0x4001Sub0.Name = "parameterControl0x4001Sub0";
             this.parameterControl0x4001Sub0.ParameterId = "I4001:0";
@@ -1011,7 +1011,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x4000Sub0
             // 
             this.parameterControl0x4000Sub0.AllowEdit = false;
-            this.parameterControl0x4000Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value40_Button50;
+            this.parameterControl0x4000Sub0.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl0x4000Sub0, "parameterControl0x4000Sub0");
             this.parameterControl0x4000Sub0.Name = "parameterControl0x4000Sub0";
             this.parameterControl0x4000Sub0.ParameterId = "I4000:0";
@@ -1046,7 +1046,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x6077Sub0
             // 
             this.parameterControl0x6077Sub0.AllowEdit = false;
-            this.parameterControl0x6077Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Text20_Value90;
+            this.parameterControl0x6077Sub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6077Sub0, "parameterControl0x6077Sub0");
             this.parameterControl0x6077Sub0.Name = "parameterControl0x6077Sub0";
             this.parameterControl0x6077Sub0.ParameterId = "I6077:0";
@@ -1055,7 +1055,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x5030Sub115
             // 
             this.parameterControl0x5030Sub115.AllowEdit = false;
-            this.parameterControl0x5030Sub115.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value30_RText20;
+            this.parameterControl0x5030Sub115.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5030Sub115, "parameterControl0x5030Sub115");
             this.parameterControl0x5030Sub115.Name = "parameterControl0x5030Sub115";
             this.parameterControl0x5030Sub115.ParameterId = "I5030:115";
@@ -1064,7 +1064,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x6076Sub0
             // 
             this.parameterControl0x6076Sub0.AllowEdit = false;
-            this.parameterControl0x6076Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value30_RText20;
+            this.parameterControl0x6076Sub0.LanrovelLayout = 3;
             this.parameterControl0x6076Sub0.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x6076Sub0, "parameterControl0x6076Sub0");
             this.parameterControl0x6076Sub0.Name = "parameterControl0x6076Sub0";
@@ -1092,7 +1092,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x60E1Sub0
             // 
             this.parameterControl0x60E1Sub0.AllowEdit = false;
-            this.parameterControl0x60E1Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value30_RText20;
+            this.parameterControl0x60E1Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60E1Sub0, "parameterControl0x60E1Sub0");
             this.parameterControl0x60E1Sub0.Name = "parameterControl0x60E1Sub0";
             this.parameterControl0x60E1Sub0.ParameterId = "I60E1:0";
@@ -1101,7 +1101,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x60E0Sub0
             // 
             this.parameterControl0x60E0Sub0.AllowEdit = false;
-            this.parameterControl0x60E0Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value30_RText20;
+            this.parameterControl0x60E0Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60E0Sub0, "parameterControl0x60E0Sub0");
             this.parameterControl0x60E0Sub0.Name = "parameterControl0x60E0Sub0";
             this.parameterControl0x60E0Sub0.ParameterId = "I60E0:0";
@@ -1110,7 +1110,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x5030Sub17
             // 
             this.parameterControl0x5030Sub17.AllowEdit = false;
-            this.parameterControl0x5030Sub17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value30_RText20;
+            this.parameterControl0x5030Sub17.LanrovelLayout = 3;
             this.parameterControl0x5030Sub17.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub17, "parameterControl0x5030Sub17");
             this.parameterControl0x5030Sub17.Name = "parameterControl0x5030Sub17";
@@ -1121,7 +1121,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x500ASub129
             // 
             this.parameterControl0x500ASub129.AllowEdit = false;
-            this.parameterControl0x500ASub129.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value30_RText20;
+            this.parameterControl0x500ASub129.LanrovelLayout = 3;
             this.parameterControl0x500ASub129.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x500ASub129, "parameterControl0x500ASub129");
             this.parameterControl0x500ASub129.Name = "parameterControl0x500ASub129";
@@ -1132,7 +1132,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // parameterControl0x500ASub128
             // 
             this.parameterControl0x500ASub128.AllowEdit = false;
-            this.parameterControl0x500ASub128.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value30_RText20;
+            this.parameterControl0x500ASub128.LanrovelLayout = 3;
             this.parameterControl0x500ASub128.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x500ASub128, "parameterControl0x500ASub128");
             this.parameterControl0x500ASub128.Name = "parameterControl0x500ASub128";
@@ -1142,7 +1142,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
             // 
             // parameterControl0x5030Sub3
             // 
-            this.parameterControl0x5030Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Value50_Unit50;
+            this.parameterControl0x5030Sub3.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5030Sub3, "parameterControl0x5030Sub3");
             this.parameterControl0x5030Sub3.Name = "parameterControl0x5030Sub3";
             this.parameterControl0x5030Sub3.ParameterId = "I5030:3";

@@ -465,7 +465,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5041Sub32
             // 
-            this.parameterControl0x5041Sub32.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LabelLayoutMode.MultiLine;
+            this.parameterControl0x5041Sub32.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl0x5041Sub32, "parameterControl0x5041Sub32");
             this.parameterControl0x5041Sub32.Name = "parameterControl0x5041Sub32";
             this.parameterControl0x5041Sub32.ParameterId = "I5041:32";
@@ -473,7 +473,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5041Sub31
             // 
-            this.parameterControl0x5041Sub31.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LabelLayoutMode.MultiLine;
+            this.parameterControl0x5041Sub31.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl0x5041Sub31, "parameterControl0x5041Sub31");
             this.parameterControl0x5041Sub31.Name = "parameterControl0x5041Sub31";
             this.parameterControl0x5041Sub31.ParameterId = "I5041:31";
@@ -531,7 +531,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5041Sub29
             // 
-            this.parameterControl0x5041Sub29.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LabelLayoutMode.MultiLine;
+            this.parameterControl0x5041Sub29.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl0x5041Sub29, "parameterControl0x5041Sub29");
             this.parameterControl0x5041Sub29.Name = "parameterControl0x5041Sub29";
             this.parameterControl0x5041Sub29.ParameterId = "I5041:29";

@@ -3,11 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 
 using Lanrovel.Common.Resources;
-using Lanrovel.ComponentModel;
 using Lanrovel.Engineering.ApplicationController.Contracts.Services;
-using Lanrovel.Engineering.Communication.Contracts.ParameterWrapper;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.UIAdapter.Service;
 using Lanrovel.Gui.Common.Dialogs.Wizard_TP_Configuration;
 using Lanrovel.Gui.GraphicsToolbox;
 using Lanrovel.Gui.ParameterDialogs;
@@ -82,7 +79,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // The LED has no parameter bound in the designer, so only SetSwitchState changes its
             // state.
             ledControlExtMaster.LabelText = Resource.TASyncCorrectionLedControlExtMasterLabelText;
-            ledControlExtMaster.SetToolTipText(Resource.TaElectronicGearboxLed0x5045Sub10Bit31);
+            // Resource.resx holds this tool tip as an image and LedControl's tool tip is a text: not set.
+            // ledControlExtMaster.SetToolTipText(Resource.TaElectronicGearboxLed0x5045Sub10Bit31);
         }
 
         /// <summary>

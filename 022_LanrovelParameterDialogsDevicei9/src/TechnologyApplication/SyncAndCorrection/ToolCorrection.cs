@@ -304,7 +304,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5041Sub130
             // 
-            this.parameterControl0x5041Sub130.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.ComboBox;
+            this.parameterControl0x5041Sub130.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5041Sub130, "parameterControl0x5041Sub130");
             this.parameterControl0x5041Sub130.Name = "parameterControl0x5041Sub130";
             this.parameterControl0x5041Sub130.ParameterId = "I5041:130";
@@ -313,7 +313,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // parameterControl0x5041Sub120
             // 
             this.parameterControl0x5041Sub120.AllowEdit = false;
-            this.parameterControl0x5041Sub120.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.ComboBox;
+            this.parameterControl0x5041Sub120.LanrovelLayout = 1;
             this.parameterControl0x5041Sub120.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5041Sub120, "parameterControl0x5041Sub120");
             this.parameterControl0x5041Sub120.Name = "parameterControl0x5041Sub120";
@@ -323,7 +323,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5042Sub140
             // 
-            this.parameterControl0x5042Sub140.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.TextBox;
+            this.parameterControl0x5042Sub140.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub140, "parameterControl0x5042Sub140");
             this.parameterControl0x5042Sub140.Name = "parameterControl0x5042Sub140";
             this.parameterControl0x5042Sub140.ParameterId = "I5042:140";
@@ -332,7 +332,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // parameterControl0x5042Sub141
             // 
             this.parameterControl0x5042Sub141.AllowEdit = false;
-            this.parameterControl0x5042Sub141.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.TextBox;
+            this.parameterControl0x5042Sub141.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub141, "parameterControl0x5042Sub141");
             this.parameterControl0x5042Sub141.Name = "parameterControl0x5042Sub141";
             this.parameterControl0x5042Sub141.ParameterId = "I5042:141";
@@ -341,7 +341,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // parameterControl0x5042Sub142
             // 
             this.parameterControl0x5042Sub142.AllowEdit = false;
-            this.parameterControl0x5042Sub142.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.TextBox;
+            this.parameterControl0x5042Sub142.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub142, "parameterControl0x5042Sub142");
             this.parameterControl0x5042Sub142.Name = "parameterControl0x5042Sub142";
             this.parameterControl0x5042Sub142.ParameterId = "I5042:142";
@@ -350,7 +350,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // parameterControl0x5042Sub143
             // 
             this.parameterControl0x5042Sub143.AllowEdit = false;
-            this.parameterControl0x5042Sub143.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.TextBox;
+            this.parameterControl0x5042Sub143.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub143, "parameterControl0x5042Sub143");
             this.parameterControl0x5042Sub143.Name = "parameterControl0x5042Sub143";
             this.parameterControl0x5042Sub143.ParameterId = "I5042:143";
@@ -372,7 +372,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5041Sub123
             // 
-            this.parameterControl0x5041Sub123.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.TextBox;
+            this.parameterControl0x5041Sub123.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5041Sub123, "parameterControl0x5041Sub123");
             this.parameterControl0x5041Sub123.Name = "parameterControl0x5041Sub123";
             this.parameterControl0x5041Sub123.ParameterId = "I5041:123";
@@ -380,7 +380,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5041Sub122
             // 
-            this.parameterControl0x5041Sub122.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.TextBox;
+            this.parameterControl0x5041Sub122.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5041Sub122, "parameterControl0x5041Sub122");
             this.parameterControl0x5041Sub122.Name = "parameterControl0x5041Sub122";
             this.parameterControl0x5041Sub122.ParameterId = "I5041:122";
@@ -485,7 +485,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5042Sub40
             // 
-            this.parameterControl0x5042Sub40.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.TextBox;
+            this.parameterControl0x5042Sub40.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub40, "parameterControl0x5042Sub40");
             this.parameterControl0x5042Sub40.Name = "parameterControl0x5042Sub40";
             this.parameterControl0x5042Sub40.ParameterId = "I5042:40";
@@ -493,7 +493,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5042Sub39
             // 
-            this.parameterControl0x5042Sub39.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.TextBox;
+            this.parameterControl0x5042Sub39.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub39, "parameterControl0x5042Sub39");
             this.parameterControl0x5042Sub39.Name = "parameterControl0x5042Sub39";
             this.parameterControl0x5042Sub39.ParameterId = "I5042:39";
@@ -506,7 +506,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5041Sub129
             // 
-            this.parameterControl0x5041Sub129.LanrovelLayout = Lanrovel.Gui.Layout.LanrovelLayouts.ComboBox;
+            this.parameterControl0x5041Sub129.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5041Sub129, "parameterControl0x5041Sub129");
             this.parameterControl0x5041Sub129.Name = "parameterControl0x5041Sub129";
             this.parameterControl0x5041Sub129.ParameterId = "I5041:129";

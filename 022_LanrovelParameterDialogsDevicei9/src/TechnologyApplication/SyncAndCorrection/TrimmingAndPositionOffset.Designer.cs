@@ -80,7 +80,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // parameterControl0x5042Sub27
             // 
             this.parameterControl0x5042Sub27.AllowEdit = false;
-            this.parameterControl0x5042Sub27.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutType.MirrorMachine;
+            this.parameterControl0x5042Sub27.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub27, "parameterControl0x5042Sub27");
             this.parameterControl0x5042Sub27.Name = "parameterControl0x5042Sub27";
             this.parameterControl0x5042Sub27.ParameterId = "I5042:027";
@@ -89,7 +89,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // parameterControl0x5042Sub25
             // 
             this.parameterControl0x5042Sub25.AllowEdit = false;
-            this.parameterControl0x5042Sub25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutType.MirrorMachine;
+            this.parameterControl0x5042Sub25.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub25, "parameterControl0x5042Sub25");
             this.parameterControl0x5042Sub25.Name = "parameterControl0x5042Sub25";
             this.parameterControl0x5042Sub25.ParameterId = "I5042:025";
@@ -98,7 +98,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // parameterControl0x5042Sub29
             // 
             this.parameterControl0x5042Sub29.AllowEdit = false;
-            this.parameterControl0x5042Sub29.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutType.MirrorMachine;
+            this.parameterControl0x5042Sub29.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub29, "parameterControl0x5042Sub29");
             this.parameterControl0x5042Sub29.Name = "parameterControl0x5042Sub29";
             this.parameterControl0x5042Sub29.ParameterId = "I5042:029";
@@ -107,7 +107,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // parameterControl0x5042Sub30
             // 
             this.parameterControl0x5042Sub30.AllowEdit = false;
-            this.parameterControl0x5042Sub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutType.MirrorMachine;
+            this.parameterControl0x5042Sub30.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5042Sub30, "parameterControl0x5042Sub30");
             this.parameterControl0x5042Sub30.Name = "parameterControl0x5042Sub30";
             this.parameterControl0x5042Sub30.ParameterId = "I5042:030";
@@ -182,7 +182,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             // 
             // parameterControl0x5041Sub023
             // 
-            this.parameterControl0x5041Sub023.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutType.LcDecimal;
+            this.parameterControl0x5041Sub023.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5041Sub023, "parameterControl0x5041Sub023");
             this.parameterControl0x5041Sub023.Name = "parameterControl0x5041Sub023";
             this.parameterControl0x5041Sub023.ParameterId = "I5041:023";

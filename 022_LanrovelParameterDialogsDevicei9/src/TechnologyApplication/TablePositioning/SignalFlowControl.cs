@@ -579,7 +579,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
             this.ledControl0x5030Sub10Bit20.ParameterMonitor = this.parameterMonitorComponent;
 
             // parameterControl0x5030Sub150
-            this.parameterControl0x5030Sub150.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout9;
+            this.parameterControl0x5030Sub150.LanrovelLayout = 9;
             this.parameterControl0x5030Sub150.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub150, "parameterControl0x5030Sub150");
             this.parameterControl0x5030Sub150.Name = "parameterControl0x5030Sub150";
@@ -589,7 +589,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5032Sub14
             this.parameterControl0x5032Sub14.AllowEdit = false;
-            this.parameterControl0x5032Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5032Sub14.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x5032Sub14, "parameterControl0x5032Sub14");
             this.parameterControl0x5032Sub14.Name = "parameterControl0x5032Sub14";
             this.parameterControl0x5032Sub14.ParameterId = "I5032:14";
@@ -597,7 +597,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5032Sub13
             this.parameterControl0x5032Sub13.AllowEdit = false;
-            this.parameterControl0x5032Sub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5032Sub13.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x5032Sub13, "parameterControl0x5032Sub13");
             this.parameterControl0x5032Sub13.Name = "parameterControl0x5032Sub13";
             this.parameterControl0x5032Sub13.ParameterId = "I5032:13";
@@ -605,7 +605,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5032Sub12
             this.parameterControl0x5032Sub12.AllowEdit = false;
-            this.parameterControl0x5032Sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5032Sub12.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x5032Sub12, "parameterControl0x5032Sub12");
             this.parameterControl0x5032Sub12.Name = "parameterControl0x5032Sub12";
             this.parameterControl0x5032Sub12.ParameterId = "I5032:12";
@@ -613,7 +613,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5032Sub15
             this.parameterControl0x5032Sub15.AllowEdit = false;
-            this.parameterControl0x5032Sub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5032Sub15.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x5032Sub15, "parameterControl0x5032Sub15");
             this.parameterControl0x5032Sub15.Name = "parameterControl0x5032Sub15";
             this.parameterControl0x5032Sub15.ParameterId = "I5032:15";
@@ -621,7 +621,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5032Sub20
             this.parameterControl0x5032Sub20.AllowEdit = false;
-            this.parameterControl0x5032Sub20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5032Sub20.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x5032Sub20, "parameterControl0x5032Sub20");
             this.parameterControl0x5032Sub20.Name = "parameterControl0x5032Sub20";
             this.parameterControl0x5032Sub20.ParameterId = "I5032:20";
@@ -629,7 +629,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5032Sub25
             this.parameterControl0x5032Sub25.AllowEdit = false;
-            this.parameterControl0x5032Sub25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout13;
+            this.parameterControl0x5032Sub25.LanrovelLayout = 13;
             this.parameterControl0x5032Sub25.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5032Sub25, "parameterControl0x5032Sub25");
             this.parameterControl0x5032Sub25.Name = "parameterControl0x5032Sub25";
@@ -647,7 +647,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5032Sub27
             this.parameterControl0x5032Sub27.AllowEdit = false;
-            this.parameterControl0x5032Sub27.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5032Sub27.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x5032Sub27, "parameterControl0x5032Sub27");
             this.parameterControl0x5032Sub27.Name = "parameterControl0x5032Sub27";
             this.parameterControl0x5032Sub27.ParameterId = "I5032:27";
@@ -655,7 +655,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5030Sub23
             this.parameterControl0x5030Sub23.AllowEdit = false;
-            this.parameterControl0x5030Sub23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5030Sub23.LanrovelLayout = 11;
             this.parameterControl0x5030Sub23.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub23, "parameterControl0x5030Sub23");
             this.parameterControl0x5030Sub23.Name = "parameterControl0x5030Sub23";
@@ -665,7 +665,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5030Sub12
             this.parameterControl0x5030Sub12.AllowEdit = false;
-            this.parameterControl0x5030Sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5030Sub12.LanrovelLayout = 11;
             this.parameterControl0x5030Sub12.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub12, "parameterControl0x5030Sub12");
             this.parameterControl0x5030Sub12.Name = "parameterControl0x5030Sub12";
@@ -683,7 +683,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5032Sub21
             this.parameterControl0x5032Sub21.AllowEdit = false;
-            this.parameterControl0x5032Sub21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5032Sub21.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x5032Sub21, "parameterControl0x5032Sub21");
             this.parameterControl0x5032Sub21.Name = "parameterControl0x5032Sub21";
             this.parameterControl0x5032Sub21.ParameterId = "I5032:21";
@@ -749,7 +749,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5030Sub11
             this.parameterControl0x5030Sub11.AllowEdit = false;
-            this.parameterControl0x5030Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5030Sub11.LanrovelLayout = 11;
             this.parameterControl0x5030Sub11.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub11, "parameterControl0x5030Sub11");
             this.parameterControl0x5030Sub11.Name = "parameterControl0x5030Sub11";
@@ -771,7 +771,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5030Sub14
             this.parameterControl0x5030Sub14.AllowEdit = false;
-            this.parameterControl0x5030Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5030Sub14.LanrovelLayout = 11;
             this.parameterControl0x5030Sub14.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub14, "parameterControl0x5030Sub14");
             this.parameterControl0x5030Sub14.Name = "parameterControl0x5030Sub14";
@@ -781,7 +781,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5030Sub15
             this.parameterControl0x5030Sub15.AllowEdit = false;
-            this.parameterControl0x5030Sub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5030Sub15.LanrovelLayout = 11;
             this.parameterControl0x5030Sub15.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub15, "parameterControl0x5030Sub15");
             this.parameterControl0x5030Sub15.Name = "parameterControl0x5030Sub15";
@@ -791,7 +791,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5030Sub16
             this.parameterControl0x5030Sub16.AllowEdit = false;
-            this.parameterControl0x5030Sub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout11;
+            this.parameterControl0x5030Sub16.LanrovelLayout = 11;
             this.parameterControl0x5030Sub16.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5030Sub16, "parameterControl0x5030Sub16");
             this.parameterControl0x5030Sub16.Name = "parameterControl0x5030Sub16";
@@ -836,7 +836,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
 
             // parameterControl0x5032Sub11
             this.parameterControl0x5032Sub11.AllowEdit = false;
-            this.parameterControl0x5032Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.LanrovelLayout13;
+            this.parameterControl0x5032Sub11.LanrovelLayout = 13;
             resources.ApplyResources(this.parameterControl0x5032Sub11, "parameterControl0x5032Sub11");
             this.parameterControl0x5032Sub11.Name = "parameterControl0x5032Sub11";
             this.parameterControl0x5032Sub11.ParameterId = "I5032:11";

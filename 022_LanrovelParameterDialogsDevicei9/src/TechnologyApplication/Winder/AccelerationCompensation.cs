@@ -8,7 +8,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
-    using Resource = Lanrovel.ParameterDialogs.Devicei900.SR_BaseConfig_Winder;
+    using Resource = Lanrovel.ParameterDialogs.Devicei900.Resource;
 
     /// <summary>
     ///     Parameter dialog for special settings. 
@@ -107,13 +107,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
 
             if(bit26==false)
             {
-                pictureBox10.Image = Lanrovel.ParameterDialogs.Devicei900.SR_BaseConfig_Winder.Signal_flow_switch_La_70x55;
+                pictureBox10.Image = Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_La_70x55;
                 return;
             }
 
             if (bit26 == true)
             {
-                pictureBox10.Image = Lanrovel.ParameterDialogs.Devicei900.SR_BaseConfig_Winder.Signal_flow_switch_Lb_70x55;
+                pictureBox10.Image = Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_Lb_70x55;
                 return;
             }    
         }

@@ -51,7 +51,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // parameterControl0x5051Sub114
             // 
-            this.parameterControl0x5051Sub114.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonComboBoxLayoutLabelLeft;
+            this.parameterControl0x5051Sub114.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub114, "parameterControl0x5051Sub114");
             this.parameterControl0x5051Sub114.Name = "parameterControl0x5051Sub114";
             this.parameterControl0x5051Sub114.ParameterId = "I5051:114";
@@ -59,7 +59,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // parameterControl0x5051Sub112
             // 
-            this.parameterControl0x5051Sub112.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonComboBoxLayoutLabelLeft;
+            this.parameterControl0x5051Sub112.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub112, "parameterControl0x5051Sub112");
             this.parameterControl0x5051Sub112.Name = "parameterControl0x5051Sub112";
             this.parameterControl0x5051Sub112.ParameterId = "I5051:112";
@@ -67,7 +67,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // parameterControl0x5051Sub111
             // 
-            this.parameterControl0x5051Sub111.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonComboBoxLayoutLabelLeft;
+            this.parameterControl0x5051Sub111.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub111, "parameterControl0x5051Sub111");
             this.parameterControl0x5051Sub111.Name = "parameterControl0x5051Sub111";
             this.parameterControl0x5051Sub111.ParameterId = "I5051:111";
@@ -75,7 +75,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // parameterControl0x5051Sub113
             // 
-            this.parameterControl0x5051Sub113.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonComboBoxLayoutLabelLeft;
+            this.parameterControl0x5051Sub113.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub113, "parameterControl0x5051Sub113");
             this.parameterControl0x5051Sub113.Name = "parameterControl0x5051Sub113";
             this.parameterControl0x5051Sub113.ParameterId = "I5051:113";
@@ -83,7 +83,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // parameterControl0x5051Sub115
             // 
-            this.parameterControl0x5051Sub115.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonComboBoxLayoutLabelLeft;
+            this.parameterControl0x5051Sub115.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub115, "parameterControl0x5051Sub115");
             this.parameterControl0x5051Sub115.Name = "parameterControl0x5051Sub115";
             this.parameterControl0x5051Sub115.ParameterId = "I5051:115";
@@ -91,7 +91,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // parameterControl0x5051Sub116
             // 
-            this.parameterControl0x5051Sub116.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonComboBoxLayoutLabelLeft;
+            this.parameterControl0x5051Sub116.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub116, "parameterControl0x5051Sub116");
             this.parameterControl0x5051Sub116.Name = "parameterControl0x5051Sub116";
             this.parameterControl0x5051Sub116.ParameterId = "I5051:116";
@@ -100,7 +100,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // parameterControl0x5051Sub118
             // 
             this.parameterControl0x5051Sub118.AllowEdit = false;
-            this.parameterControl0x5051Sub118.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonComboBoxLayoutLabelLeft;
+            this.parameterControl0x5051Sub118.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub118, "parameterControl0x5051Sub118");
             this.parameterControl0x5051Sub118.Name = "parameterControl0x5051Sub118";
             this.parameterControl0x5051Sub118.ParameterId = "I5051:118";
@@ -108,7 +108,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder.Resource.Determination_of_moment_of_inertia_1175x600;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Determination_of_moment_of_inertia_1175x600;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -123,7 +123,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // parameterControl0x5051Sub1
             // 
             this.parameterControl0x5051Sub1.AllowEdit = false;
-            this.parameterControl0x5051Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonTextBoxLayoutLabelLeft;
+            this.parameterControl0x5051Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub1, "parameterControl0x5051Sub1");
             this.parameterControl0x5051Sub1.Name = "parameterControl0x5051Sub1";
             this.parameterControl0x5051Sub1.ParameterId = "I5051:1";
@@ -138,7 +138,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // parameterControl0x5051Sub117
             // 
-            this.parameterControl0x5051Sub117.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonTextBoxLayoutLabelLeft;
+            this.parameterControl0x5051Sub117.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub117, "parameterControl0x5051Sub117");
             this.parameterControl0x5051Sub117.Name = "parameterControl0x5051Sub117";
             this.parameterControl0x5051Sub117.ParameterId = "I5051:117";
@@ -156,7 +156,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // parameterControl0x6077Sub000
             // 
-            this.parameterControl0x6077Sub000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonComboBoxLayoutLabelLeft;
+            this.parameterControl0x6077Sub000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x6077Sub000, "parameterControl0x6077Sub000");
             this.parameterControl0x6077Sub000.Name = "parameterControl0x6077Sub000";
             this.parameterControl0x6077Sub000.ParameterId = "I6077:00";
@@ -164,7 +164,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // parameterControl0x606CSub0
             // 
-            this.parameterControl0x606CSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.KryptonComboBoxLayoutLabelLeft;
+            this.parameterControl0x606CSub0.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x606CSub0, "parameterControl0x606CSub0");
             this.parameterControl0x606CSub0.Name = "parameterControl0x606CSub0";
             this.parameterControl0x606CSub0.ParameterId = "I606C:00";
@@ -172,7 +172,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // buttonCommit
             // 
-            this.buttonCommit.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder.Resource.right_32x32;
+            this.buttonCommit.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.right_32x32;
             resources.ApplyResources(this.buttonCommit, "buttonCommit");
             this.buttonCommit.Name = "buttonCommit";
             this.buttonCommit.UseVisualStyleBackColor = true;
@@ -193,7 +193,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             // 
             // button1
             // 
-            this.button1.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder.Resource.right_32x32;
+            this.button1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.right_32x32;
             resources.ApplyResources(this.button1, "button1");
             this.button1.Name = "button1";
             this.button1.UseVisualStyleBackColor = true;

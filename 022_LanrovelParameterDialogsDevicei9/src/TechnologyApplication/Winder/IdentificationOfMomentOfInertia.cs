@@ -8,7 +8,6 @@ using Lanrovel.Engineering.Configuration.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
-using Lanrovel.Engineering.Parameter.Contracts.Services.GuiParameter;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterList;

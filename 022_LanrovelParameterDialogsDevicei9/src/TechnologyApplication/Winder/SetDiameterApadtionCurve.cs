@@ -87,7 +87,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub93
             // 
-            this.parameterControl0x5051Sub93.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub93.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub93, "parameterControl0x5051Sub93");
             this.parameterControl0x5051Sub93.Name = "parameterControl0x5051Sub93";
             this.parameterControl0x5051Sub93.ParameterId = "I5051:93";
@@ -95,7 +95,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub92
             // 
-            this.parameterControl0x5051Sub92.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub92.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub92, "parameterControl0x5051Sub92");
             this.parameterControl0x5051Sub92.Name = "parameterControl0x5051Sub92";
             this.parameterControl0x5051Sub92.ParameterId = "I5051:92";
@@ -103,7 +103,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub91
             // 
-            this.parameterControl0x5051Sub91.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub91.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub91, "parameterControl0x5051Sub91");
             this.parameterControl0x5051Sub91.Name = "parameterControl0x5051Sub91";
             this.parameterControl0x5051Sub91.ParameterId = "I5051:91";
@@ -111,7 +111,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub90
             // 
-            this.parameterControl0x5051Sub90.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub90.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub90, "parameterControl0x5051Sub90");
             this.parameterControl0x5051Sub90.Name = "parameterControl0x5051Sub90";
             this.parameterControl0x5051Sub90.ParameterId = "I5051:90";
@@ -119,7 +119,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub89
             // 
-            this.parameterControl0x5051Sub89.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub89.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub89, "parameterControl0x5051Sub89");
             this.parameterControl0x5051Sub89.Name = "parameterControl0x5051Sub89";
             this.parameterControl0x5051Sub89.ParameterId = "I5051:89";
@@ -127,7 +127,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub88
             // 
-            this.parameterControl0x5051Sub88.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub88.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub88, "parameterControl0x5051Sub88");
             this.parameterControl0x5051Sub88.Name = "parameterControl0x5051Sub88";
             this.parameterControl0x5051Sub88.ParameterId = "I5051:88";
@@ -135,7 +135,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub87
             // 
-            this.parameterControl0x5051Sub87.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub87.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub87, "parameterControl0x5051Sub87");
             this.parameterControl0x5051Sub87.Name = "parameterControl0x5051Sub87";
             this.parameterControl0x5051Sub87.ParameterId = "I5051:87";
@@ -143,7 +143,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub86
             // 
-            this.parameterControl0x5051Sub86.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub86.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub86, "parameterControl0x5051Sub86");
             this.parameterControl0x5051Sub86.Name = "parameterControl0x5051Sub86";
             this.parameterControl0x5051Sub86.ParameterId = "I5051:86";
@@ -151,7 +151,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub85
             // 
-            this.parameterControl0x5051Sub85.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub85.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub85, "parameterControl0x5051Sub85");
             this.parameterControl0x5051Sub85.Name = "parameterControl0x5051Sub85";
             this.parameterControl0x5051Sub85.ParameterId = "I5051:85";
@@ -159,7 +159,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub84
             // 
-            this.parameterControl0x5051Sub84.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub84.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub84, "parameterControl0x5051Sub84");
             this.parameterControl0x5051Sub84.Name = "parameterControl0x5051Sub84";
             this.parameterControl0x5051Sub84.ParameterId = "I5051:84";
@@ -167,7 +167,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub83
             // 
-            this.parameterControl0x5051Sub83.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub83.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub83, "parameterControl0x5051Sub83");
             this.parameterControl0x5051Sub83.Name = "parameterControl0x5051Sub83";
             this.parameterControl0x5051Sub83.ParameterId = "I5051:83";
@@ -175,7 +175,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub82
             // 
-            this.parameterControl0x5051Sub82.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub82.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub82, "parameterControl0x5051Sub82");
             this.parameterControl0x5051Sub82.Name = "parameterControl0x5051Sub82";
             this.parameterControl0x5051Sub82.ParameterId = "I5051:82";
@@ -183,7 +183,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub81
             // 
-            this.parameterControl0x5051Sub81.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub81.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub81, "parameterControl0x5051Sub81");
             this.parameterControl0x5051Sub81.Name = "parameterControl0x5051Sub81";
             this.parameterControl0x5051Sub81.ParameterId = "I5051:81";
@@ -191,7 +191,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub80
             // 
-            this.parameterControl0x5051Sub80.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub80.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub80, "parameterControl0x5051Sub80");
             this.parameterControl0x5051Sub80.Name = "parameterControl0x5051Sub80";
             this.parameterControl0x5051Sub80.ParameterId = "I5051:80";
@@ -199,7 +199,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub79
             // 
-            this.parameterControl0x5051Sub79.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub79.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub79, "parameterControl0x5051Sub79");
             this.parameterControl0x5051Sub79.Name = "parameterControl0x5051Sub79";
             this.parameterControl0x5051Sub79.ParameterId = "I5051:79";
@@ -207,7 +207,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub78
             // 
-            this.parameterControl0x5051Sub78.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub78.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub78, "parameterControl0x5051Sub78");
             this.parameterControl0x5051Sub78.Name = "parameterControl0x5051Sub78";
             this.parameterControl0x5051Sub78.ParameterId = "I5051:78";
@@ -215,7 +215,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub77
             // 
-            this.parameterControl0x5051Sub77.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub77.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub77, "parameterControl0x5051Sub77");
             this.parameterControl0x5051Sub77.Name = "parameterControl0x5051Sub77";
             this.parameterControl0x5051Sub77.ParameterId = "I5051:77";
@@ -223,7 +223,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub76
             // 
-            this.parameterControl0x5051Sub76.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutEnum.Edit;
+            this.parameterControl0x5051Sub76.LanrovelLayout = 19;
             resources.ApplyResources(this.parameterControl0x5051Sub76, "parameterControl0x5051Sub76");
             this.parameterControl0x5051Sub76.Name = "parameterControl0x5051Sub76";
             this.parameterControl0x5051Sub76.ParameterId = "I5051:76";

@@ -60,7 +60,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // parameterControl0x5051Sub112
             // 
             this.parameterControl0x5051Sub112.AllowEdit = false;
-            this.parameterControl0x5051Sub112.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.SubCodeNameControl;
+            this.parameterControl0x5051Sub112.LanrovelLayout = 1;
             this.parameterControl0x5051Sub112.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5051Sub112, "parameterControl0x5051Sub112");
             this.parameterControl0x5051Sub112.Name = "parameterControl0x5051Sub112";
@@ -71,7 +71,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // parameterControl0x5051Sub110
             // 
             this.parameterControl0x5051Sub110.AllowEdit = false;
-            this.parameterControl0x5051Sub110.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.SubCodeNameControl;
+            this.parameterControl0x5051Sub110.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub110, "parameterControl0x5051Sub110");
             this.parameterControl0x5051Sub110.Name = "parameterControl0x5051Sub110";
             this.parameterControl0x5051Sub110.ParameterId = "I5051:110";
@@ -79,7 +79,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub31
             // 
-            this.parameterControl0x5051Sub31.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.SubCodeNameControl;
+            this.parameterControl0x5051Sub31.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub31, "parameterControl0x5051Sub31");
             this.parameterControl0x5051Sub31.Name = "parameterControl0x5051Sub31";
             this.parameterControl0x5051Sub31.ParameterId = "I5051:31";
@@ -87,7 +87,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub30
             // 
-            this.parameterControl0x5051Sub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ComboBox;
+            this.parameterControl0x5051Sub30.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub30, "parameterControl0x5051Sub30");
             this.parameterControl0x5051Sub30.Name = "parameterControl0x5051Sub30";
             this.parameterControl0x5051Sub30.ParameterId = "I5051:30";
@@ -96,7 +96,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // parameterControl0x5051Sub32
             // 
             this.parameterControl0x5051Sub32.AllowEdit = false;
-            this.parameterControl0x5051Sub32.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.SubCodeNameControl;
+            this.parameterControl0x5051Sub32.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub32, "parameterControl0x5051Sub32");
             this.parameterControl0x5051Sub32.Name = "parameterControl0x5051Sub32";
             this.parameterControl0x5051Sub32.ParameterId = "I5051:32";
@@ -105,7 +105,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // parameterControl0x5051Sub111
             // 
             this.parameterControl0x5051Sub111.AllowEdit = false;
-            this.parameterControl0x5051Sub111.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.SubCodeNameControl;
+            this.parameterControl0x5051Sub111.LanrovelLayout = 1;
             this.parameterControl0x5051Sub111.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5051Sub111, "parameterControl0x5051Sub111");
             this.parameterControl0x5051Sub111.Name = "parameterControl0x5051Sub111";
@@ -115,7 +115,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // parameterControl0x5051Sub29
             // 
-            this.parameterControl0x5051Sub29.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.SubCodeNameControl;
+            this.parameterControl0x5051Sub29.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub29, "parameterControl0x5051Sub29");
             this.parameterControl0x5051Sub29.Name = "parameterControl0x5051Sub29";
             this.parameterControl0x5051Sub29.ParameterId = "I5051:29";
@@ -123,14 +123,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.Resource.Speed_control_gain_adaption_1175x325;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Speed_control_gain_adaption_1175x325;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
             // 
             // pictureBox5
             // 
-            this.pictureBox5.Image = global::Lanrovel.Resource.Signal_flow_switch_La_70x55;
+            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_La_70x55;
             resources.ApplyResources(this.pictureBox5, "pictureBox5");
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.TabStop = false;
@@ -148,7 +148,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
             // parameterControl0x5051Sub96
             // 
             this.parameterControl0x5051Sub96.AllowEdit = false;
-            this.parameterControl0x5051Sub96.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.SubCodeNameControl;
+            this.parameterControl0x5051Sub96.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub96, "parameterControl0x5051Sub96");
             this.parameterControl0x5051Sub96.Name = "parameterControl0x5051Sub96";
             this.parameterControl0x5051Sub96.ParameterId = "I5051:96";

@@ -4,7 +4,7 @@ using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Model.Device;
-using Resource=Lanrovel.Resource;
+using Resource=Lanrovel.ParameterDialogs.Devicei900.Resource;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder
 {

@@ -84,7 +84,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl0x5052Sub172
             // 
-            this.parameterControl0x5052Sub172.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x5052Sub172.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x5052Sub172, "parameterControl0x5052Sub172");
             this.parameterControl0x5052Sub172.Name = "parameterControl0x5052Sub172";
             this.parameterControl0x5052Sub172.ParameterId = "I5052:172";
@@ -93,7 +93,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl0x5052Sub173
             // 
-            this.parameterControl0x5052Sub173.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Width90;
+            this.parameterControl0x5052Sub173.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub173, "parameterControl0x5052Sub173");
             this.parameterControl0x5052Sub173.Name = "parameterControl0x5052Sub173";
             this.parameterControl0x5052Sub173.ParameterId = "I5052:173";
@@ -102,7 +102,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5052Sub189
             // 
             this.parameterControl0x5052Sub189.AllowEdit = false;
-            this.parameterControl0x5052Sub189.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x5052Sub189.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x5052Sub189, "parameterControl0x5052Sub189");
             this.parameterControl0x5052Sub189.Name = "parameterControl0x5052Sub189";
             this.parameterControl0x5052Sub189.ParameterId = "I5052:189";
@@ -110,7 +110,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl0x5052Sub171
             // 
-            this.parameterControl0x5052Sub171.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x5052Sub171.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x5052Sub171, "parameterControl0x5052Sub171");
             this.parameterControl0x5052Sub171.Name = "parameterControl0x5052Sub171";
             this.parameterControl0x5052Sub171.ParameterId = "I5052:171";
@@ -120,7 +120,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5052Sub190
             // 
             this.parameterControl0x5052Sub190.AllowEdit = false;
-            this.parameterControl0x5052Sub190.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x5052Sub190.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x5052Sub190, "parameterControl0x5052Sub190");
             this.parameterControl0x5052Sub190.Name = "parameterControl0x5052Sub190";
             this.parameterControl0x5052Sub190.ParameterId = "I5052:190";
@@ -128,7 +128,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl0x5052Sub188
             // 
-            this.parameterControl0x5052Sub188.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x5052Sub188.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x5052Sub188, "parameterControl0x5052Sub188");
             this.parameterControl0x5052Sub188.Name = "parameterControl0x5052Sub188";
             this.parameterControl0x5052Sub188.ParameterId = "I5052:188";
@@ -136,7 +136,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl0x5020Sub23
             // 
-            this.parameterControl0x5020Sub23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Width90;
+            this.parameterControl0x5020Sub23.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020Sub23, "parameterControl0x5020Sub23");
             this.parameterControl0x5020Sub23.Name = "parameterControl0x5020Sub23";
             this.parameterControl0x5020Sub23.ParameterId = "I5020:23";
@@ -152,7 +152,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5050Sub25
             // 
             this.parameterControl0x5050Sub25.AllowEdit = false;
-            this.parameterControl0x5050Sub25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x5050Sub25.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x5050Sub25, "parameterControl0x5050Sub25");
             this.parameterControl0x5050Sub25.Name = "parameterControl0x5050Sub25";
             this.parameterControl0x5050Sub25.ParameterId = "I5050:025";
@@ -168,7 +168,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5052Sub170
             // 
             this.parameterControl0x5052Sub170.AllowEdit = false;
-            this.parameterControl0x5052Sub170.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x5052Sub170.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x5052Sub170, "parameterControl0x5052Sub170");
             this.parameterControl0x5052Sub170.Name = "parameterControl0x5052Sub170";
             this.parameterControl0x5052Sub170.ParameterId = "I5052:170";
@@ -178,7 +178,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5052Sub169
             // 
             this.parameterControl0x5052Sub169.AllowEdit = false;
-            this.parameterControl0x5052Sub169.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x5052Sub169.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x5052Sub169, "parameterControl0x5052Sub169");
             this.parameterControl0x5052Sub169.Name = "parameterControl0x5052Sub169";
             this.parameterControl0x5052Sub169.ParameterId = "I5052:169";
@@ -207,7 +207,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl0x5052Sub200
             // 
-            this.parameterControl0x5052Sub200.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x5052Sub200.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x5052Sub200, "parameterControl0x5052Sub200");
             this.parameterControl0x5052Sub200.Name = "parameterControl0x5052Sub200";
             this.parameterControl0x5052Sub200.ParameterId = "I5052:200";
@@ -216,7 +216,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x2DA4Sub5
             // 
             this.parameterControl0x2DA4Sub5.AllowEdit = false;
-            this.parameterControl0x2DA4Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Short;
+            this.parameterControl0x2DA4Sub5.LanrovelLayout = 7;
             resources.ApplyResources(this.parameterControl0x2DA4Sub5, "parameterControl0x2DA4Sub5");
             this.parameterControl0x2DA4Sub5.Name = "parameterControl0x2DA4Sub5";
             this.parameterControl0x2DA4Sub5.ParameterId = "I2DA4:005";
@@ -253,7 +253,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl0x5050Sub04
             // 
-            this.parameterControl0x5050Sub04.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.Width90;
+            this.parameterControl0x5050Sub04.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5050Sub04, "parameterControl0x5050Sub04");
             this.parameterControl0x5050Sub04.Name = "parameterControl0x5050Sub04";
             this.parameterControl0x5050Sub04.ParameterId = "I5050:4";

@@ -182,7 +182,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::ParameterDialogs.Devicei900.Resource.Length_counter_875x150;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Length_counter_875x150;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -221,14 +221,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox12
             // 
-            this.pictureBox12.Image = global::ParameterDialogs.Devicei900.Resource.reference_1_16x16;
+            this.pictureBox12.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox12, "pictureBox12");
             this.pictureBox12.Name = "pictureBox12";
             this.pictureBox12.TabStop = false;
             // 
             // pictureBox13
             // 
-            this.pictureBox13.Image = global::ParameterDialogs.Devicei900.Resource.Unwinder_3_375x350;
+            this.pictureBox13.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Unwinder_3_375x350;
             resources.ApplyResources(this.pictureBox13, "pictureBox13");
             this.pictureBox13.Name = "pictureBox13";
             this.pictureBox13.TabStop = false;
@@ -285,14 +285,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox10
             // 
-            this.pictureBox10.Image = global::ParameterDialogs.Devicei900.Resource.reference_1_16x16;
+            this.pictureBox10.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox10, "pictureBox10");
             this.pictureBox10.Name = "pictureBox10";
             this.pictureBox10.TabStop = false;
             // 
             // pictureBox11
             // 
-            this.pictureBox11.Image = global::ParameterDialogs.Devicei900.Resource.Winder_3_375x350;
+            this.pictureBox11.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Winder_3_375x350;
             resources.ApplyResources(this.pictureBox11, "pictureBox11");
             this.pictureBox11.Name = "pictureBox11";
             this.pictureBox11.TabStop = false;
@@ -350,14 +350,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox8
             // 
-            this.pictureBox8.Image = global::ParameterDialogs.Devicei900.Resource.reference_1_16x16;
+            this.pictureBox8.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox8, "pictureBox8");
             this.pictureBox8.Name = "pictureBox8";
             this.pictureBox8.TabStop = false;
             // 
             // pictureBox9
             // 
-            this.pictureBox9.Image = global::ParameterDialogs.Devicei900.Resource.Unwinder_2_375x350;
+            this.pictureBox9.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Unwinder_2_375x350;
             resources.ApplyResources(this.pictureBox9, "pictureBox9");
             this.pictureBox9.Name = "pictureBox9";
             this.pictureBox9.TabStop = false;
@@ -424,14 +424,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox6
             // 
-            this.pictureBox6.Image = global::ParameterDialogs.Devicei900.Resource.reference_1_16x16;
+            this.pictureBox6.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox6, "pictureBox6");
             this.pictureBox6.Name = "pictureBox6";
             this.pictureBox6.TabStop = false;
             // 
             // pictureBox7
             // 
-            this.pictureBox7.Image = global::ParameterDialogs.Devicei900.Resource.Winder_2_375x350;
+            this.pictureBox7.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Winder_2_375x350;
             resources.ApplyResources(this.pictureBox7, "pictureBox7");
             this.pictureBox7.Name = "pictureBox7";
             this.pictureBox7.TabStop = false;
@@ -498,14 +498,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox4
             // 
-            this.pictureBox4.Image = global::ParameterDialogs.Devicei900.Resource.reference_1_16x16;
+            this.pictureBox4.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox4, "pictureBox4");
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.TabStop = false;
             // 
             // pictureBox5
             // 
-            this.pictureBox5.Image = global::ParameterDialogs.Devicei900.Resource.Unwinder_1_375x350;
+            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Unwinder_1_375x350;
             resources.ApplyResources(this.pictureBox5, "pictureBox5");
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.TabStop = false;
@@ -572,14 +572,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox3
             // 
-            this.pictureBox3.Image = global::ParameterDialogs.Devicei900.Resource.reference_1_16x16;
+            this.pictureBox3.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox3, "pictureBox3");
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.TabStop = false;
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::ParameterDialogs.Devicei900.Resource.Winder_1_375x350;
+            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Winder_1_375x350;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
@@ -640,7 +640,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox26
             // 
-            this.pictureBox26.Image = global::ParameterDialogs.Devicei900.Resource.message_warning_40x40;
+            this.pictureBox26.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.message_warning_40x40;
             resources.ApplyResources(this.pictureBox26, "pictureBox26");
             this.pictureBox26.Name = "pictureBox26";
             this.pictureBox26.TabStop = false;
@@ -714,7 +714,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox14
             // 
-            this.pictureBox14.Image = global::ParameterDialogs.Devicei900.Resource.message_info_40x40;
+            this.pictureBox14.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.message_info_40x40;
             resources.ApplyResources(this.pictureBox14, "pictureBox14");
             this.pictureBox14.Name = "pictureBox14";
             this.pictureBox14.TabStop = false;

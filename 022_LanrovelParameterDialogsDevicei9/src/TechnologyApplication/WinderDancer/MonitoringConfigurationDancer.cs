@@ -182,7 +182,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl0x5051Sub073
             // 
-            this.parameterControl0x5051Sub073.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactInput;
+            this.parameterControl0x5051Sub073.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl0x5051Sub073, "parameterControl0x5051Sub073");
             this.parameterControl0x5051Sub073.Name = "parameterControl0x5051Sub073";
             this.parameterControl0x5051Sub073.ParameterId = "I5051:73";
@@ -321,7 +321,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDancer.Resource.Dancer_position_1175x325;
+            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Dancer_position_1175x325;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
@@ -342,7 +342,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl6
             // 
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring;
+            this.parameterControl6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I5051:13";
@@ -380,7 +380,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl7
             // 
-            this.parameterControl7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring1;
+            this.parameterControl7.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl7, "parameterControl7");
             this.parameterControl7.Name = "parameterControl7";
             this.parameterControl7.ParameterId = "I5051:11";
@@ -388,7 +388,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl8
             // 
-            this.parameterControl8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring;
+            this.parameterControl8.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl8, "parameterControl8");
             this.parameterControl8.Name = "parameterControl8";
             this.parameterControl8.ParameterId = "I5052:122";
@@ -397,7 +397,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl9
             // 
             this.parameterControl9.AllowEdit = false;
-            this.parameterControl9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring;
+            this.parameterControl9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl9, "parameterControl9");
             this.parameterControl9.Name = "parameterControl9";
             this.parameterControl9.ParameterId = "I5051:9";
@@ -405,7 +405,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox4
             // 
-            this.pictureBox4.BackgroundImage = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDancer.Resource.Winder_status_1175x275;
+            this.pictureBox4.BackgroundImage = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Winder_status_1175x275;
             resources.ApplyResources(this.pictureBox4, "pictureBox4");
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.TabStop = false;
@@ -426,7 +426,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5051Sub96
             // 
             this.parameterControl0x5051Sub96.AllowEdit = false;
-            this.parameterControl0x5051Sub96.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring;
+            this.parameterControl0x5051Sub96.LanrovelLayout = 3;
             this.parameterControl0x5051Sub96.LinkEnabled = false;
             resources.ApplyResources(this.parameterControl0x5051Sub96, "parameterControl0x5051Sub96");
             this.parameterControl0x5051Sub96.Name = "parameterControl0x5051Sub96";
@@ -436,7 +436,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5051Sub16
             // 
             this.parameterControl0x5051Sub16.AllowEdit = false;
-            this.parameterControl0x5051Sub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring;
+            this.parameterControl0x5051Sub16.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub16, "parameterControl0x5051Sub16");
             this.parameterControl0x5051Sub16.Name = "parameterControl0x5051Sub16";
             this.parameterControl0x5051Sub16.ParameterId = "I5051:16";
@@ -445,7 +445,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5051Sub38
             // 
             this.parameterControl0x5051Sub38.AllowEdit = false;
-            this.parameterControl0x5051Sub38.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring;
+            this.parameterControl0x5051Sub38.LanrovelLayout = 3;
             this.parameterControl0x5051Sub38.LinkEnabled = false;
             resources.ApplyResources(this.parameterControl0x5051Sub38, "parameterControl0x5051Sub38");
             this.parameterControl0x5051Sub38.Name = "parameterControl0x5051Sub38";
@@ -455,7 +455,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5051Sub12
             // 
             this.parameterControl0x5051Sub12.AllowEdit = false;
-            this.parameterControl0x5051Sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring;
+            this.parameterControl0x5051Sub12.LanrovelLayout = 3;
             this.parameterControl0x5051Sub12.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5051Sub12, "parameterControl0x5051Sub12");
             this.parameterControl0x5051Sub12.Name = "parameterControl0x5051Sub12";
@@ -465,7 +465,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // parameterControl0x5051Sub97
             // 
-            this.parameterControl0x5051Sub97.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring;
+            this.parameterControl0x5051Sub97.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub97, "parameterControl0x5051Sub97");
             this.parameterControl0x5051Sub97.Name = "parameterControl0x5051Sub97";
             this.parameterControl0x5051Sub97.ParameterId = "I5051:97";
@@ -474,7 +474,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // parameterControl0x5051Sub10
             // 
             this.parameterControl0x5051Sub10.AllowEdit = false;
-            this.parameterControl0x5051Sub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Monitoring;
+            this.parameterControl0x5051Sub10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub10, "parameterControl0x5051Sub10");
             this.parameterControl0x5051Sub10.Name = "parameterControl0x5051Sub10";
             this.parameterControl0x5051Sub10.ParameterId = "I5051:10";
@@ -482,7 +482,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox5
             // 
-            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDancer.Resource.Master_velocity_limitation_1175x400;
+            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Master_velocity_limitation_1175x400;
             resources.ApplyResources(this.pictureBox5, "pictureBox5");
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.TabStop = false;

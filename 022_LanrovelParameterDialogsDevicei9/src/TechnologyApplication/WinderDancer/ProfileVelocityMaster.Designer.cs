@@ -52,7 +52,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDancer.Resource.manual_line_jogging_450x250;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.manual_line_jogging_450x250;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -64,7 +64,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // 
             // pictureBoxWarning
             // 
-            this.pictureBoxWarning.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDancer.Resource.message_warning_40x40;
+            this.pictureBoxWarning.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.message_warning_40x40;
             resources.ApplyResources(this.pictureBoxWarning, "pictureBoxWarning");
             this.pictureBoxWarning.Name = "pictureBoxWarning";
             this.pictureBoxWarning.TabStop = false;

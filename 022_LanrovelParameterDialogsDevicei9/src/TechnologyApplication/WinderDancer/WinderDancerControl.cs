@@ -1,4 +1,3 @@
-using DriveCommissioningData.Gui.ModuleData.CommissioningDataProcessing.CustomizingControls;
 using Lanrovel;
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui.Navigation;
@@ -8,7 +7,6 @@ using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
-using Resource;
 using System;
 using System.Collections;
 using System.ComponentModel;

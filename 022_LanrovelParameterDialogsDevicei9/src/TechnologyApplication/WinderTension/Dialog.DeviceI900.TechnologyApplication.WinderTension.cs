@@ -380,7 +380,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub45
             // 
             this.parameterControl0x5051Sub45.AllowEdit = false;
-            this.parameterControl0x5051Sub45.LanrovelLayout = Lanrovel.Gui.EditControls.LanrovelLayout.Right;
+            this.parameterControl0x5051Sub45.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub45, "parameterControl0x5051Sub45");
             this.parameterControl0x5051Sub45.Name = "parameterControl0x5051Sub45";
             this.parameterControl0x5051Sub45.ParameterId = "I5051:45";
@@ -415,7 +415,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Length_counter_875x150;
+            this.pictureBox1.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Length_counter_875x150;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -454,14 +454,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox12
             // 
-            this.pictureBox12.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.reference_1_16x16;
+            this.pictureBox12.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox12, "pictureBox12");
             this.pictureBox12.Name = "pictureBox12";
             this.pictureBox12.TabStop = false;
             // 
             // pictureBox13
             // 
-            this.pictureBox13.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Unwinder_3_375x350;
+            this.pictureBox13.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Unwinder_3_375x350;
             resources.ApplyResources(this.pictureBox13, "pictureBox13");
             this.pictureBox13.Name = "pictureBox13";
             this.pictureBox13.TabStop = false;
@@ -518,14 +518,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox10
             // 
-            this.pictureBox10.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.reference_1_16x16;
+            this.pictureBox10.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox10, "pictureBox10");
             this.pictureBox10.Name = "pictureBox10";
             this.pictureBox10.TabStop = false;
             // 
             // pictureBox11
             // 
-            this.pictureBox11.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Winder_3_375x350;
+            this.pictureBox11.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Winder_3_375x350;
             resources.ApplyResources(this.pictureBox11, "pictureBox11");
             this.pictureBox11.Name = "pictureBox11";
             this.pictureBox11.TabStop = false;
@@ -583,14 +583,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox8
             // 
-            this.pictureBox8.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.reference_1_16x16;
+            this.pictureBox8.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox8, "pictureBox8");
             this.pictureBox8.Name = "pictureBox8";
             this.pictureBox8.TabStop = false;
             // 
             // pictureBox9
             // 
-            this.pictureBox9.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Unwinder_2_375x350;
+            this.pictureBox9.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Unwinder_2_375x350;
             resources.ApplyResources(this.pictureBox9, "pictureBox9");
             this.pictureBox9.Name = "pictureBox9";
             this.pictureBox9.TabStop = false;
@@ -657,14 +657,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox6
             // 
-            this.pictureBox6.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.reference_1_16x16;
+            this.pictureBox6.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox6, "pictureBox6");
             this.pictureBox6.Name = "pictureBox6";
             this.pictureBox6.TabStop = false;
             // 
             // pictureBox7
             // 
-            this.pictureBox7.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Winder_2_375x350;
+            this.pictureBox7.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Winder_2_375x350;
             resources.ApplyResources(this.pictureBox7, "pictureBox7");
             this.pictureBox7.Name = "pictureBox7";
             this.pictureBox7.TabStop = false;
@@ -731,14 +731,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox4
             // 
-            this.pictureBox4.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.reference_1_16x16;
+            this.pictureBox4.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox4, "pictureBox4");
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.TabStop = false;
             // 
             // pictureBox5
             // 
-            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Unwinder_1_375x350;
+            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Unwinder_1_375x350;
             resources.ApplyResources(this.pictureBox5, "pictureBox5");
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.TabStop = false;
@@ -805,14 +805,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox3
             // 
-            this.pictureBox3.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.reference_1_16x16;
+            this.pictureBox3.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.reference_1_16x16;
             resources.ApplyResources(this.pictureBox3, "pictureBox3");
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.TabStop = false;
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Winder_1_375x350;
+            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Winder_1_375x350;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
@@ -873,7 +873,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox26
             // 
-            this.pictureBox26.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.message_warning_40x40;
+            this.pictureBox26.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.message_warning_40x40;
             resources.ApplyResources(this.pictureBox26, "pictureBox26");
             this.pictureBox26.Name = "pictureBox26";
             this.pictureBox26.TabStop = false;
@@ -918,7 +918,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub3
             // 
             this.parameterControl0x5050Sub3.AllowEdit = false;
-            this.parameterControl0x5050Sub3.LanrovelLayout = Lanrovel.Gui.EditControls.LanrovelLayout.Large;
+            this.parameterControl0x5050Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5050Sub3, "parameterControl0x5050Sub3");
             this.parameterControl0x5050Sub3.Name = "parameterControl0x5050Sub3";
             this.parameterControl0x5050Sub3.ParameterId = "I5050:3";
@@ -926,7 +926,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub41
             // 
-            this.parameterControl0x5051Sub41.LanrovelLayout = Lanrovel.Gui.EditControls.LanrovelLayout.Large;
+            this.parameterControl0x5051Sub41.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub41, "parameterControl0x5051Sub41");
             this.parameterControl0x5051Sub41.Name = "parameterControl0x5051Sub41";
             this.parameterControl0x5051Sub41.ParameterId = "I5051:41";
@@ -947,7 +947,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox14
             // 
-            this.pictureBox14.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.message_info_40x40;
+            this.pictureBox14.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.message_info_40x40;
             resources.ApplyResources(this.pictureBox14, "pictureBox14");
             this.pictureBox14.Name = "pictureBox14";
             this.pictureBox14.TabStop = false;

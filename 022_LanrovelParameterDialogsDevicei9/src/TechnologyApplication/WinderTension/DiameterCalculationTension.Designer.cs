@@ -70,7 +70,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub16
             // 
-            this.parameterControl0x5051Sub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub16.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub16, "parameterControl0x5051Sub16");
             this.parameterControl0x5051Sub16.Name = "parameterControl0x5051Sub16";
             this.parameterControl0x5051Sub16.ParameterId = "I5051:016";
@@ -78,7 +78,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub17
             // 
-            this.parameterControl0x5051Sub17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub17.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub17, "parameterControl0x5051Sub17");
             this.parameterControl0x5051Sub17.Name = "parameterControl0x5051Sub17";
             this.parameterControl0x5051Sub17.ParameterId = "I5051:017";
@@ -100,7 +100,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5020Sub22
             // 
-            this.parameterControl0x5020Sub22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_ReverseAxis;
+            this.parameterControl0x5020Sub22.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020Sub22, "parameterControl0x5020Sub22");
             this.parameterControl0x5020Sub22.Name = "parameterControl0x5020Sub22";
             this.parameterControl0x5020Sub22.ParameterId = "I5020:22";
@@ -136,7 +136,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub75
             // 
             this.parameterControl0x5051Sub75.AllowEdit = false;
-            this.parameterControl0x5051Sub75.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_FactorNumeratorAbsolutePosition_FactorNumeratorSyncPosition;
+            this.parameterControl0x5051Sub75.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub75, "parameterControl0x5051Sub75");
             this.parameterControl0x5051Sub75.Name = "parameterControl0x5051Sub75";
             this.parameterControl0x5051Sub75.ParameterId = "I5051:075";
@@ -144,7 +144,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub70
             // 
-            this.parameterControl0x5051Sub70.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub70.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub70, "parameterControl0x5051Sub70");
             this.parameterControl0x5051Sub70.Name = "parameterControl0x5051Sub70";
             this.parameterControl0x5051Sub70.ParameterId = "I5051:070";
@@ -159,7 +159,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub25
             // 
-            this.parameterControl0x5051Sub25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub25.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub25, "parameterControl0x5051Sub25");
             this.parameterControl0x5051Sub25.Name = "parameterControl0x5051Sub25";
             this.parameterControl0x5051Sub25.ParameterId = "I5051:025";
@@ -168,7 +168,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub11
             // 
             this.parameterControl0x5050Sub11.AllowEdit = false;
-            this.parameterControl0x5050Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5050Sub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5050Sub11, "parameterControl0x5050Sub11");
             this.parameterControl0x5050Sub11.Name = "parameterControl0x5050Sub11";
             this.parameterControl0x5050Sub11.ParameterId = "I5050:11";
@@ -176,7 +176,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub74
             // 
-            this.parameterControl0x5051Sub74.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub74.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub74, "parameterControl0x5051Sub74");
             this.parameterControl0x5051Sub74.Name = "parameterControl0x5051Sub74";
             this.parameterControl0x5051Sub74.ParameterId = "I5051:074";
@@ -184,7 +184,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub65
             // 
-            this.parameterControl0x5051Sub65.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_ReverseAxis;
+            this.parameterControl0x5051Sub65.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub65, "parameterControl0x5051Sub65");
             this.parameterControl0x5051Sub65.Name = "parameterControl0x5051Sub65";
             this.parameterControl0x5051Sub65.ParameterId = "I5051:065";
@@ -193,7 +193,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub96
             // 
             this.parameterControl0x5051Sub96.AllowEdit = false;
-            this.parameterControl0x5051Sub96.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub96.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub96, "parameterControl0x5051Sub96");
             this.parameterControl0x5051Sub96.Name = "parameterControl0x5051Sub96";
             this.parameterControl0x5051Sub96.ParameterId = "I5051:096";
@@ -208,7 +208,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub71
             // 
-            this.parameterControl0x5051Sub71.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub71.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub71, "parameterControl0x5051Sub71");
             this.parameterControl0x5051Sub71.Name = "parameterControl0x5051Sub71";
             this.parameterControl0x5051Sub71.ParameterId = "I5051:071";
@@ -216,7 +216,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub67
             // 
-            this.parameterControl0x5051Sub67.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_FactorNumeratorAbsolutePosition_FactorNumeratorSyncPosition;
+            this.parameterControl0x5051Sub67.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub67, "parameterControl0x5051Sub67");
             this.parameterControl0x5051Sub67.Name = "parameterControl0x5051Sub67";
             this.parameterControl0x5051Sub67.ParameterId = "I5051:067";
@@ -231,7 +231,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x2DA4Sub5
             // 
-            this.parameterControl0x2DA4Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x2DA4Sub5.LanrovelLayout = 3;
             this.parameterControl0x2DA4Sub5.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA4Sub5, "parameterControl0x2DA4Sub5");
             this.parameterControl0x2DA4Sub5.Name = "parameterControl0x2DA4Sub5";
@@ -251,7 +251,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5020Sub13
             // 
-            this.parameterControl0x5020Sub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5020Sub13.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020Sub13, "parameterControl0x5020Sub13");
             this.parameterControl0x5020Sub13.Name = "parameterControl0x5020Sub13";
             this.parameterControl0x5020Sub13.ParameterId = "I5020:13";
@@ -259,7 +259,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub9
             // 
-            this.parameterControl0x5051Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub9, "parameterControl0x5051Sub9");
             this.parameterControl0x5051Sub9.Name = "parameterControl0x5051Sub9";
             this.parameterControl0x5051Sub9.ParameterId = "I5051:09";
@@ -298,7 +298,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub66
             // 
-            this.parameterControl0x5051Sub66.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub66.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub66, "parameterControl0x5051Sub66");
             this.parameterControl0x5051Sub66.Name = "parameterControl0x5051Sub66";
             this.parameterControl0x5051Sub66.ParameterId = "I5051:066";
@@ -306,7 +306,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub37
             // 
-            this.parameterControl0x5051Sub37.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Gearing_OffsetPosition_SyncPosition;
+            this.parameterControl0x5051Sub37.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub37, "parameterControl0x5051Sub37");
             this.parameterControl0x5051Sub37.Name = "parameterControl0x5051Sub37";
             this.parameterControl0x5051Sub37.ParameterId = "I5051:37";

@@ -71,7 +71,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
       // 
       // parameterControl0x5052Sub35
       // 
-      this.parameterControl0x5052Sub35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Content;
+      this.parameterControl0x5052Sub35.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5052Sub35, "parameterControl0x5052Sub35");
       this.parameterControl0x5052Sub35.Name = "parameterControl0x5052Sub35";
       this.parameterControl0x5052Sub35.ParameterId = "I5052:35";
@@ -79,7 +79,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
       // 
       // parameterControl0x5052Sub120
       // 
-      this.parameterControl0x5052Sub120.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Content;
+      this.parameterControl0x5052Sub120.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5052Sub120, "parameterControl0x5052Sub120");
       this.parameterControl0x5052Sub120.Name = "parameterControl0x5052Sub120";
       this.parameterControl0x5052Sub120.ParameterId = "I5052:120";
@@ -87,7 +87,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
       // 
       // parameterControl0x5052Sub36
       // 
-      this.parameterControl0x5052Sub36.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Content;
+      this.parameterControl0x5052Sub36.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5052Sub36, "parameterControl0x5052Sub36");
       this.parameterControl0x5052Sub36.Name = "parameterControl0x5052Sub36";
       this.parameterControl0x5052Sub36.ParameterId = "I5052:36";
@@ -96,7 +96,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
       // parameterControl0x5051Sub37
       // 
       this.parameterControl0x5051Sub37.AllowEdit = false;
-      this.parameterControl0x5051Sub37.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Content;
+      this.parameterControl0x5051Sub37.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5051Sub37, "parameterControl0x5051Sub37");
       this.parameterControl0x5051Sub37.Name = "parameterControl0x5051Sub37";
       this.parameterControl0x5051Sub37.ParameterId = "I5051:37";
@@ -123,7 +123,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
       // parameterControl0x5052Sub121
       // 
       this.parameterControl0x5052Sub121.AllowEdit = false;
-      this.parameterControl0x5052Sub121.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Content;
+      this.parameterControl0x5052Sub121.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5052Sub121, "parameterControl0x5052Sub121");
       this.parameterControl0x5052Sub121.Name = "parameterControl0x5052Sub121";
       this.parameterControl0x5052Sub121.ParameterId = "I5052:121";
@@ -131,7 +131,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
       // 
       // parameterControl0x5052sub34
       // 
-      this.parameterControl0x5052sub34.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Heading;
+      this.parameterControl0x5052sub34.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl0x5052sub34, "parameterControl0x5052sub34");
       this.parameterControl0x5052sub34.Name = "parameterControl0x5052sub34";
       this.parameterControl0x5052sub34.ParameterId = "I5052:034";
@@ -139,7 +139,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
       // 
       // parameterControl0x5051sub25
       // 
-      this.parameterControl0x5051sub25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Content;
+      this.parameterControl0x5051sub25.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl0x5051sub25, "parameterControl0x5051sub25");
       this.parameterControl0x5051sub25.Name = "parameterControl0x5051sub25";
       this.parameterControl0x5051sub25.ParameterId = "I5051:25";
@@ -204,7 +204,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
       // parameterControl1
       // 
       this.parameterControl1.AllowEdit = false;
-      this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Content;
+      this.parameterControl1.LanrovelLayout = 0;
       this.parameterControl1.LinkEnabled = true;
       resources.ApplyResources(this.parameterControl1, "parameterControl1");
       this.parameterControl1.Name = "parameterControl1";
@@ -215,7 +215,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
       // parameterControl2
       // 
       this.parameterControl2.AllowEdit = false;
-      this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Content;
+      this.parameterControl2.LanrovelLayout = 0;
       resources.ApplyResources(this.parameterControl2, "parameterControl2");
       this.parameterControl2.Name = "parameterControl2";
       this.parameterControl2.ParameterId = "I5051:9";

@@ -51,14 +51,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 			// 
 			// pictureBox1
 			// 
-			this.pictureBox1.Image = Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Friction_identification_1175x400;
+			this.pictureBox1.Image = Lanrovel.ParameterDialogs.Devicei900.Resource.Friction_identification_1175x400;
 			resources.ApplyResources(this.pictureBox1, "pictureBox1");
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.TabStop = false;
 			// 
 			// parameterControl0x5052Sub039
 			// 
-			this.parameterControl0x5052Sub039.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LayoutResolver.LayoutProfile.maxmtrContro2;
+			this.parameterControl0x5052Sub039.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x5052Sub039, "parameterControl0x5052Sub039");
 			this.parameterControl0x5052Sub039.Name = "parameterControl0x5052Sub039";
 			this.parameterControl0x5052Sub039.ParameterId = "I5052:039";
@@ -66,7 +66,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 			// 
 			// parameterControl0x5052Sub038
 			// 
-			this.parameterControl0x5052Sub038.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LayoutResolver.LayoutProfile.maxmtrContro2;
+			this.parameterControl0x5052Sub038.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x5052Sub038, "parameterControl0x5052Sub038");
 			this.parameterControl0x5052Sub038.Name = "parameterControl0x5052Sub038";
 			this.parameterControl0x5052Sub038.ParameterId = "I5052:038";
@@ -75,7 +75,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 			// parameterControl0x5051Sub001
 			// 
 			this.parameterControl0x5051Sub001.AllowEdit = false;
-			this.parameterControl0x5051Sub001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LayoutResolver.LayoutProfile.maxmtrContCom;
+			this.parameterControl0x5051Sub001.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x5051Sub001, "parameterControl0x5051Sub001");
 			this.parameterControl0x5051Sub001.Name = "parameterControl0x5051Sub001";
 			this.parameterControl0x5051Sub001.ParameterId = "I5051:001";
@@ -83,7 +83,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 			// 
 			// parameterControl0x5052Sub042
 			// 
-			this.parameterControl0x5052Sub042.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LayoutResolver.LayoutProfile.maxmtrContCom;
+			this.parameterControl0x5052Sub042.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x5052Sub042, "parameterControl0x5052Sub042");
 			this.parameterControl0x5052Sub042.Name = "parameterControl0x5052Sub042";
 			this.parameterControl0x5052Sub042.ParameterId = "I5052:042";
@@ -92,7 +92,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 			// 
 			// parameterControl0x5052Sub041
 			// 
-			this.parameterControl0x5052Sub041.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LayoutResolver.LayoutProfile.maxmtrContro2;
+			this.parameterControl0x5052Sub041.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x5052Sub041, "parameterControl0x5052Sub041");
 			this.parameterControl0x5052Sub041.Name = "parameterControl0x5052Sub041";
 			this.parameterControl0x5052Sub041.ParameterId = "I5052:041";
@@ -100,7 +100,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 			// 
 			// parameterControl0x5052Sub040
 			// 
-			this.parameterControl0x5052Sub040.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LayoutResolver.LayoutProfile.maxmtrContro2;
+			this.parameterControl0x5052Sub040.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x5052Sub040, "parameterControl0x5052Sub040");
 			this.parameterControl0x5052Sub040.Name = "parameterControl0x5052Sub040";
 			this.parameterControl0x5052Sub040.ParameterId = "I5052:040";
@@ -127,7 +127,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 			// parameterControl0x6077Sub000
 			// 
 			this.parameterControl0x6077Sub000.AllowEdit = false;
-			this.parameterControl0x6077Sub000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LayoutResolver.LayoutProfile.maxmtrContro2;
+			this.parameterControl0x6077Sub000.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x6077Sub000, "parameterControl0x6077Sub000");
 			this.parameterControl0x6077Sub000.Name = "parameterControl0x6077Sub000";
 			this.parameterControl0x6077Sub000.ParameterId = "I6077:00";
@@ -136,7 +136,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 			// parameterControl0x606CSub0
 			// 
 			this.parameterControl0x606CSub0.AllowEdit = false;
-			this.parameterControl0x606CSub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LayoutResolver.LayoutProfile.maxmtrContro2;
+			this.parameterControl0x606CSub0.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x606CSub0, "parameterControl0x606CSub0");
 			this.parameterControl0x606CSub0.Name = "parameterControl0x606CSub0";
 			this.parameterControl0x606CSub0.ParameterId = "I606C:00";

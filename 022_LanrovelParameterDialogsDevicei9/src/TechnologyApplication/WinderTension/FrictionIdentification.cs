@@ -1,7 +1,6 @@
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Gui.ParameterToolbox.Layout.LayoutResolver;
 using Lanrovel.Model.Device;
 using System;
 using System.Windows.Forms;

@@ -437,7 +437,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Speed_limitation_1175x380;
+            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Speed_limitation_1175x380;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
@@ -492,7 +492,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBoxSignalFlowSwitch
             // 
-            this.pictureBoxSignalFlowSwitch.BackgroundImage = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Signal_flow_switch_La_70x55;
+            this.pictureBoxSignalFlowSwitch.BackgroundImage = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Signal_flow_switch_La_70x55;
             resources.ApplyResources(this.pictureBoxSignalFlowSwitch, "pictureBoxSignalFlowSwitch");
             this.pictureBoxSignalFlowSwitch.Name = "pictureBoxSignalFlowSwitch";
             this.pictureBoxSignalFlowSwitch.TabStop = false;
@@ -563,7 +563,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox3
             // 
-            this.pictureBox3.BackgroundImage = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Winder_status_1175x325;
+            this.pictureBox3.BackgroundImage = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Winder_status_1175x325;
             resources.ApplyResources(this.pictureBox3, "pictureBox3");
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.TabStop = false;
@@ -640,7 +640,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // pictureBox5
             // 
-            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTension.Resource.Master_velocity_limitation_1175x400;
+            this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.Master_velocity_limitation_1175x400;
             resources.ApplyResources(this.pictureBox5, "pictureBox5");
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.TabStop = false;

@@ -562,7 +562,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub96
             // 
             this.parameterControl0x5051Sub96.AllowEdit = false;
-            this.parameterControl0x5051Sub96.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub96.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub96, "parameterControl0x5051Sub96");
             this.parameterControl0x5051Sub96.Name = "parameterControl0x5051Sub96";
             this.parameterControl0x5051Sub96.ParameterId = "I5051:096";
@@ -571,7 +571,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051sub110
             // 
             this.parameterControl0x5051sub110.AllowEdit = false;
-            this.parameterControl0x5051sub110.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051sub110.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051sub110, "parameterControl0x5051sub110");
             this.parameterControl0x5051sub110.Name = "parameterControl0x5051sub110";
             this.parameterControl0x5051sub110.ParameterId = "I5051:110";
@@ -580,7 +580,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub14
             // 
             this.parameterControl0x5051Sub14.AllowEdit = false;
-            this.parameterControl0x5051Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub14.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub14, "parameterControl0x5051Sub14");
             this.parameterControl0x5051Sub14.Name = "parameterControl0x5051Sub14";
             this.parameterControl0x5051Sub14.ParameterId = "I5051:14";
@@ -589,7 +589,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub9
             // 
             this.parameterControl0x5051Sub9.AllowEdit = false;
-            this.parameterControl0x5051Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5051Sub9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub9, "parameterControl0x5051Sub9");
             this.parameterControl0x5051Sub9.Name = "parameterControl0x5051Sub9";
             this.parameterControl0x5051Sub9.ParameterId = "I5051:9";
@@ -598,7 +598,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub37
             // 
             this.parameterControl0x5051Sub37.AllowEdit = false;
-            this.parameterControl0x5051Sub37.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub37.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub37, "parameterControl0x5051Sub37");
             this.parameterControl0x5051Sub37.Name = "parameterControl0x5051Sub37";
             this.parameterControl0x5051Sub37.ParameterId = "I5051:37";
@@ -614,7 +614,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5020Sub020
             // 
             this.parameterControl0x5020Sub020.AllowEdit = false;
-            this.parameterControl0x5020Sub020.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5020Sub020.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5020Sub020, "parameterControl0x5020Sub020");
             this.parameterControl0x5020Sub020.Name = "parameterControl0x5020Sub020";
             this.parameterControl0x5020Sub020.ParameterId = "I5020:20";
@@ -668,7 +668,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub65
             // 
-            this.parameterControl0x5051Sub65.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5051Sub65.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub65, "parameterControl0x5051Sub65");
             this.parameterControl0x5051Sub65.Name = "parameterControl0x5051Sub65";
             this.parameterControl0x5051Sub65.ParameterId = "I5051:065";
@@ -743,7 +743,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub31
             // 
             this.parameterControl0x5051Sub31.AllowEdit = false;
-            this.parameterControl0x5051Sub31.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub31.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub31, "parameterControl0x5051Sub31");
             this.parameterControl0x5051Sub31.Name = "parameterControl0x5051Sub31";
             this.parameterControl0x5051Sub31.ParameterId = "I5051:31";
@@ -752,7 +752,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub30
             // 
             this.parameterControl0x5051Sub30.AllowEdit = false;
-            this.parameterControl0x5051Sub30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5051Sub30.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5051Sub30, "parameterControl0x5051Sub30");
             this.parameterControl0x5051Sub30.Name = "parameterControl0x5051Sub30";
             this.parameterControl0x5051Sub30.ParameterId = "I5051:30";
@@ -761,7 +761,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub32
             // 
             this.parameterControl0x5051Sub32.AllowEdit = false;
-            this.parameterControl0x5051Sub32.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub32.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub32, "parameterControl0x5051Sub32");
             this.parameterControl0x5051Sub32.Name = "parameterControl0x5051Sub32";
             this.parameterControl0x5051Sub32.ParameterId = "I5051:32";
@@ -770,7 +770,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub29
             // 
             this.parameterControl0x5051Sub29.AllowEdit = false;
-            this.parameterControl0x5051Sub29.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5051Sub29.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub29, "parameterControl0x5051Sub29");
             this.parameterControl0x5051Sub29.Name = "parameterControl0x5051Sub29";
             this.parameterControl0x5051Sub29.ParameterId = "I5051:29";
@@ -779,7 +779,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051sub34_1
             // 
             this.parameterControl0x5051sub34_1.AllowEdit = false;
-            this.parameterControl0x5051sub34_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5051sub34_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051sub34_1, "parameterControl0x5051sub34_1");
             this.parameterControl0x5051sub34_1.Name = "parameterControl0x5051sub34_1";
             this.parameterControl0x5051sub34_1.ParameterId = "I5051:34";
@@ -788,7 +788,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub35
             // 
             this.parameterControl0x5051Sub35.AllowEdit = false;
-            this.parameterControl0x5051Sub35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5051Sub35.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub35, "parameterControl0x5051Sub35");
             this.parameterControl0x5051Sub35.Name = "parameterControl0x5051Sub35";
             this.parameterControl0x5051Sub35.ParameterId = "I5051:35";
@@ -797,7 +797,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub12_1
             // 
             this.parameterControl0x5051Sub12_1.AllowEdit = false;
-            this.parameterControl0x5051Sub12_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub12_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub12_1, "parameterControl0x5051Sub12_1");
             this.parameterControl0x5051Sub12_1.Name = "parameterControl0x5051Sub12_1";
             this.parameterControl0x5051Sub12_1.ParameterId = "I5051:12";
@@ -840,7 +840,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052sub34
             // 
-            this.parameterControl0x5052sub34.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5052sub34.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5052sub34, "parameterControl0x5052sub34");
             this.parameterControl0x5052sub34.Name = "parameterControl0x5052sub34";
             this.parameterControl0x5052sub34.ParameterId = "I5052:034";
@@ -867,7 +867,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub121
             // 
             this.parameterControl0x5052Sub121.AllowEdit = false;
-            this.parameterControl0x5052Sub121.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub121.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub121, "parameterControl0x5052Sub121");
             this.parameterControl0x5052Sub121.Name = "parameterControl0x5052Sub121";
             this.parameterControl0x5052Sub121.ParameterId = "I5052:121";
@@ -876,7 +876,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub36
             // 
             this.parameterControl0x5052Sub36.AllowEdit = false;
-            this.parameterControl0x5052Sub36.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub36.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub36, "parameterControl0x5052Sub36");
             this.parameterControl0x5052Sub36.Name = "parameterControl0x5052Sub36";
             this.parameterControl0x5052Sub36.ParameterId = "I5052:36";
@@ -885,7 +885,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub35
             // 
             this.parameterControl0x5052Sub35.AllowEdit = false;
-            this.parameterControl0x5052Sub35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub35.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub35, "parameterControl0x5052Sub35");
             this.parameterControl0x5052Sub35.Name = "parameterControl0x5052Sub35";
             this.parameterControl0x5052Sub35.ParameterId = "I5052:35";
@@ -894,7 +894,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub120
             // 
             this.parameterControl0x5052Sub120.AllowEdit = false;
-            this.parameterControl0x5052Sub120.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub120.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub120, "parameterControl0x5052Sub120");
             this.parameterControl0x5052Sub120.Name = "parameterControl0x5052Sub120";
             this.parameterControl0x5052Sub120.ParameterId = "I5052:120";
@@ -934,7 +934,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub119
             // 
             this.parameterControl0x5051Sub119.AllowEdit = false;
-            this.parameterControl0x5051Sub119.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5051Sub119.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub119, "parameterControl0x5051Sub119");
             this.parameterControl0x5051Sub119.Name = "parameterControl0x5051Sub119";
             this.parameterControl0x5051Sub119.ParameterId = "I5051:119";
@@ -943,7 +943,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl1
             // 
             this.parameterControl1.AllowEdit = false;
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I5051:110";
@@ -952,7 +952,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub124
             // 
             this.parameterControl0x5051Sub124.AllowEdit = false;
-            this.parameterControl0x5051Sub124.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub124.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub124, "parameterControl0x5051Sub124");
             this.parameterControl0x5051Sub124.Name = "parameterControl0x5051Sub124";
             this.parameterControl0x5051Sub124.ParameterId = "I5051:124";
@@ -960,7 +960,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub005
             // 
-            this.parameterControl0x5052Sub005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5052Sub005.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5052Sub005, "parameterControl0x5052Sub005");
             this.parameterControl0x5052Sub005.Name = "parameterControl0x5052Sub005";
             this.parameterControl0x5052Sub005.ParameterId = "I5052:05";
@@ -969,7 +969,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub18
             // 
             this.parameterControl0x5052Sub18.AllowEdit = false;
-            this.parameterControl0x5052Sub18.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub18.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub18, "parameterControl0x5052Sub18");
             this.parameterControl0x5052Sub18.Name = "parameterControl0x5052Sub18";
             this.parameterControl0x5052Sub18.ParameterId = "I5052:18";
@@ -978,7 +978,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub19
             // 
             this.parameterControl0x5052Sub19.AllowEdit = false;
-            this.parameterControl0x5052Sub19.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub19.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub19, "parameterControl0x5052Sub19");
             this.parameterControl0x5052Sub19.Name = "parameterControl0x5052Sub19";
             this.parameterControl0x5052Sub19.ParameterId = "I5052:19";
@@ -986,7 +986,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub006
             // 
-            this.parameterControl0x5052Sub006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5052Sub006.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5052Sub006, "parameterControl0x5052Sub006");
             this.parameterControl0x5052Sub006.Name = "parameterControl0x5052Sub006";
             this.parameterControl0x5052Sub006.ParameterId = "I5052:006";
@@ -994,7 +994,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5020Sub21
             // 
-            this.parameterControl0x5020Sub21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5020Sub21.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5020Sub21, "parameterControl0x5020Sub21");
             this.parameterControl0x5020Sub21.Name = "parameterControl0x5020Sub21";
             this.parameterControl0x5020Sub21.ParameterId = "I5020:21";
@@ -1003,7 +1003,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub4
             // 
             this.parameterControl0x5052Sub4.AllowEdit = false;
-            this.parameterControl0x5052Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5052Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub4, "parameterControl0x5052Sub4");
             this.parameterControl0x5052Sub4.Name = "parameterControl0x5052Sub4";
             this.parameterControl0x5052Sub4.ParameterId = "I5052:04";
@@ -1029,7 +1029,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub17
             // 
             this.parameterControl0x5052Sub17.AllowEdit = false;
-            this.parameterControl0x5052Sub17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5052Sub17.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub17, "parameterControl0x5052Sub17");
             this.parameterControl0x5052Sub17.Name = "parameterControl0x5052Sub17";
             this.parameterControl0x5052Sub17.ParameterId = "I5052:17";
@@ -1038,7 +1038,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub24
             // 
             this.parameterControl0x5052Sub24.AllowEdit = false;
-            this.parameterControl0x5052Sub24.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub24.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub24, "parameterControl0x5052Sub24");
             this.parameterControl0x5052Sub24.Name = "parameterControl0x5052Sub24";
             this.parameterControl0x5052Sub24.ParameterId = "I5052:24";
@@ -1047,7 +1047,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub22
             // 
             this.parameterControl0x5052Sub22.AllowEdit = false;
-            this.parameterControl0x5052Sub22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5052Sub22.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub22, "parameterControl0x5052Sub22");
             this.parameterControl0x5052Sub22.Name = "parameterControl0x5052Sub22";
             this.parameterControl0x5052Sub22.ParameterId = "I5052:22";
@@ -1076,7 +1076,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub21
             // 
             this.parameterControl0x5052Sub21.AllowEdit = false;
-            this.parameterControl0x5052Sub21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5052Sub21.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub21, "parameterControl0x5052Sub21");
             this.parameterControl0x5052Sub21.Name = "parameterControl0x5052Sub21";
             this.parameterControl0x5052Sub21.ParameterId = "I5052:21";
@@ -1085,7 +1085,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub9
             // 
             this.parameterControl0x5052Sub9.AllowEdit = false;
-            this.parameterControl0x5052Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelWithUnitNoInfoNoLabel;
+            this.parameterControl0x5052Sub9.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub9, "parameterControl0x5052Sub9");
             this.parameterControl0x5052Sub9.Name = "parameterControl0x5052Sub9";
             this.parameterControl0x5052Sub9.ParameterId = "I5052:9";
@@ -1108,7 +1108,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub36
             // 
             this.parameterControl0x5051Sub36.AllowEdit = false;
-            this.parameterControl0x5051Sub36.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub36.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub36, "parameterControl0x5051Sub36");
             this.parameterControl0x5051Sub36.Name = "parameterControl0x5051Sub36";
             this.parameterControl0x5051Sub36.ParameterId = "I5051:36";
@@ -1154,7 +1154,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub3
             // 
             this.parameterControl0x5052Sub3.AllowEdit = false;
-            this.parameterControl0x5052Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5052Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub3, "parameterControl0x5052Sub3");
             this.parameterControl0x5052Sub3.Name = "parameterControl0x5052Sub3";
             this.parameterControl0x5052Sub3.ParameterId = "I5052:003";
@@ -1163,7 +1163,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub075
             // 
             this.parameterControl0x5051Sub075.AllowEdit = false;
-            this.parameterControl0x5051Sub075.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5051Sub075.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub075, "parameterControl0x5051Sub075");
             this.parameterControl0x5051Sub075.Name = "parameterControl0x5051Sub075";
             this.parameterControl0x5051Sub075.ParameterId = "I5051:75";
@@ -1189,7 +1189,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub96_2
             // 
             this.parameterControl0x5051Sub96_2.AllowEdit = false;
-            this.parameterControl0x5051Sub96_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub96_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub96_2, "parameterControl0x5051Sub96_2");
             this.parameterControl0x5051Sub96_2.Name = "parameterControl0x5051Sub96_2";
             this.parameterControl0x5051Sub96_2.ParameterId = "I5051:96";
@@ -1294,7 +1294,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub24_3
             // 
             this.parameterControl0x5052Sub24_3.AllowEdit = false;
-            this.parameterControl0x5052Sub24_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub24_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub24_3, "parameterControl0x5052Sub24_3");
             this.parameterControl0x5052Sub24_3.Name = "parameterControl0x5052Sub24_3";
             this.parameterControl0x5052Sub24_3.ParameterId = "I5052:24";
@@ -1303,7 +1303,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub96_3
             // 
             this.parameterControl0x5051Sub96_3.AllowEdit = false;
-            this.parameterControl0x5051Sub96_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub96_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub96_3, "parameterControl0x5051Sub96_3");
             this.parameterControl0x5051Sub96_3.Name = "parameterControl0x5051Sub96_3";
             this.parameterControl0x5051Sub96_3.ParameterId = "I5051:96";
@@ -1312,7 +1312,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub17_3
             // 
             this.parameterControl0x5052Sub17_3.AllowEdit = false;
-            this.parameterControl0x5052Sub17_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5052Sub17_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub17_3, "parameterControl0x5052Sub17_3");
             this.parameterControl0x5052Sub17_3.Name = "parameterControl0x5052Sub17_3";
             this.parameterControl0x5052Sub17_3.ParameterId = "I5052:17";
@@ -1321,7 +1321,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub4_3
             // 
             this.parameterControl0x5052Sub4_3.AllowEdit = false;
-            this.parameterControl0x5052Sub4_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5052Sub4_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub4_3, "parameterControl0x5052Sub4_3");
             this.parameterControl0x5052Sub4_3.Name = "parameterControl0x5052Sub4_3";
             this.parameterControl0x5052Sub4_3.ParameterId = "I5052:04";
@@ -1330,7 +1330,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl10x5052Sub3_3
             // 
             this.parameterControl10x5052Sub3_3.AllowEdit = false;
-            this.parameterControl10x5052Sub3_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl10x5052Sub3_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl10x5052Sub3_3, "parameterControl10x5052Sub3_3");
             this.parameterControl10x5052Sub3_3.Name = "parameterControl10x5052Sub3_3";
             this.parameterControl10x5052Sub3_3.ParameterId = "I5052:003";
@@ -1339,7 +1339,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub5_3
             // 
             this.parameterControl0x5052Sub5_3.AllowEdit = false;
-            this.parameterControl0x5052Sub5_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5052Sub5_3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5052Sub5_3, "parameterControl0x5052Sub5_3");
             this.parameterControl0x5052Sub5_3.Name = "parameterControl0x5052Sub5_3";
             this.parameterControl0x5052Sub5_3.ParameterId = "I5052:05";
@@ -1348,7 +1348,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub37_3
             // 
             this.parameterControl0x5051Sub37_3.AllowEdit = false;
-            this.parameterControl0x5051Sub37_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub37_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub37_3, "parameterControl0x5051Sub37_3");
             this.parameterControl0x5051Sub37_3.Name = "parameterControl0x5051Sub37_3";
             this.parameterControl0x5051Sub37_3.ParameterId = "I5051:37";
@@ -1356,7 +1356,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub15_3
             // 
-            this.parameterControl0x5051Sub15_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub15_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub15_3, "parameterControl0x5051Sub15_3");
             this.parameterControl0x5051Sub15_3.Name = "parameterControl0x5051Sub15_3";
             this.parameterControl0x5051Sub15_3.ParameterId = "I5051:15";
@@ -1364,7 +1364,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub12_3
             // 
-            this.parameterControl0x5051Sub12_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5051Sub12_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub12_3, "parameterControl0x5051Sub12_3");
             this.parameterControl0x5051Sub12_3.Name = "parameterControl0x5051Sub12_3";
             this.parameterControl0x5051Sub12_3.ParameterId = "I5051:12";
@@ -1387,7 +1387,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5020Sub21_3
             // 
-            this.parameterControl0x5020Sub21_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5020Sub21_3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5020Sub21_3, "parameterControl0x5020Sub21_3");
             this.parameterControl0x5020Sub21_3.Name = "parameterControl0x5020Sub21_3";
             this.parameterControl0x5020Sub21_3.ParameterId = "I5020:21";
@@ -1396,7 +1396,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub19_3
             // 
             this.parameterControl0x5052Sub19_3.AllowEdit = false;
-            this.parameterControl0x5052Sub19_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub19_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub19_3, "parameterControl0x5052Sub19_3");
             this.parameterControl0x5052Sub19_3.Name = "parameterControl0x5052Sub19_3";
             this.parameterControl0x5052Sub19_3.ParameterId = "I5052:19";
@@ -1405,7 +1405,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub18_3
             // 
             this.parameterControl0x5052Sub18_3.AllowEdit = false;
-            this.parameterControl0x5052Sub18_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl0x5052Sub18_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub18_3, "parameterControl0x5052Sub18_3");
             this.parameterControl0x5052Sub18_3.Name = "parameterControl0x5052Sub18_3";
             this.parameterControl0x5052Sub18_3.ParameterId = "I5052:18";
@@ -1413,7 +1413,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub6_3
             // 
-            this.parameterControl0x5052Sub6_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5052Sub6_3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5052Sub6_3, "parameterControl0x5052Sub6_3");
             this.parameterControl0x5052Sub6_3.Name = "parameterControl0x5052Sub6_3";
             this.parameterControl0x5052Sub6_3.ParameterId = "I5052:006";
@@ -1422,7 +1422,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub22_3
             // 
             this.parameterControl0x5052Sub22_3.AllowEdit = false;
-            this.parameterControl0x5052Sub22_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5052Sub22_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub22_3, "parameterControl0x5052Sub22_3");
             this.parameterControl0x5052Sub22_3.Name = "parameterControl0x5052Sub22_3";
             this.parameterControl0x5052Sub22_3.ParameterId = "I5052:22";
@@ -1431,7 +1431,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub9_3
             // 
             this.parameterControl0x5052Sub9_3.AllowEdit = false;
-            this.parameterControl0x5052Sub9_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelWithUnitNoInfoNoLabel;
+            this.parameterControl0x5052Sub9_3.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub9_3, "parameterControl0x5052Sub9_3");
             this.parameterControl0x5052Sub9_3.Name = "parameterControl0x5052Sub9_3";
             this.parameterControl0x5052Sub9_3.ParameterId = "I5052:9";
@@ -1440,7 +1440,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub21_3
             // 
             this.parameterControl0x5052Sub21_3.AllowEdit = false;
-            this.parameterControl0x5052Sub21_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl0x5052Sub21_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub21_3, "parameterControl0x5052Sub21_3");
             this.parameterControl0x5052Sub21_3.Name = "parameterControl0x5052Sub21_3";
             this.parameterControl0x5052Sub21_3.ParameterId = "I5052:21";
@@ -1499,7 +1499,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl5050Sub118Panel4
             // 
             this.parameterControl5050Sub118Panel4.AllowEdit = false;
-            this.parameterControl5050Sub118Panel4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl5050Sub118Panel4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl5050Sub118Panel4, "parameterControl5050Sub118Panel4");
             this.parameterControl5050Sub118Panel4.Name = "parameterControl5050Sub118Panel4";
             this.parameterControl5050Sub118Panel4.ParameterId = "I5050:118";
@@ -1513,7 +1513,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl5051Sub37Panel4
             // 
             this.parameterControl5051Sub37Panel4.AllowEdit = false;
-            this.parameterControl5051Sub37Panel4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl5051Sub37Panel4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl5051Sub37Panel4, "parameterControl5051Sub37Panel4");
             this.parameterControl5051Sub37Panel4.Name = "parameterControl5051Sub37Panel4";
             this.parameterControl5051Sub37Panel4.ParameterId = "I5051:37";
@@ -1522,7 +1522,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl5051Sub9
             // 
             this.parameterControl5051Sub9.AllowEdit = false;
-            this.parameterControl5051Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.FormWidthHighValueWidth;
+            this.parameterControl5051Sub9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl5051Sub9, "parameterControl5051Sub9");
             this.parameterControl5051Sub9.Name = "parameterControl5051Sub9";
             this.parameterControl5051Sub9.ParameterId = "I5051:9";
@@ -1531,7 +1531,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl5050Sub118
             // 
             this.parameterControl5050Sub118.AllowEdit = false;
-            this.parameterControl5050Sub118.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl5050Sub118.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl5050Sub118, "parameterControl5050Sub118");
             this.parameterControl5050Sub118.Name = "parameterControl5050Sub118";
             this.parameterControl5050Sub118.ParameterId = "I5050:118";
@@ -1560,7 +1560,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl5051Sub37
             // 
             this.parameterControl5051Sub37.AllowEdit = false;
-            this.parameterControl5051Sub37.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl5051Sub37.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl5051Sub37, "parameterControl5051Sub37");
             this.parameterControl5051Sub37.Name = "parameterControl5051Sub37";
             this.parameterControl5051Sub37.ParameterId = "I5051:37";
@@ -1590,7 +1590,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5050Sub3Else
             // 
-            this.parameterControl0x5050Sub3Else.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LabelNoUnitLabelNoInfo;
+            this.parameterControl0x5050Sub3Else.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5050Sub3Else, "parameterControl0x5050Sub3Else");
             this.parameterControl0x5050Sub3Else.Name = "parameterControl0x5050Sub3Else";
             this.parameterControl0x5050Sub3Else.ParameterId = "I5050:3";
@@ -1611,7 +1611,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl5052Sub24
             // 
             this.parameterControl5052Sub24.AllowEdit = false;
-            this.parameterControl5052Sub24.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl5052Sub24.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl5052Sub24, "parameterControl5052Sub24");
             this.parameterControl5052Sub24.Name = "parameterControl5052Sub24";
             this.parameterControl5052Sub24.ParameterId = "I5052:24";
@@ -1620,7 +1620,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl5051Sub96_1
             // 
             this.parameterControl5051Sub96_1.AllowEdit = false;
-            this.parameterControl5051Sub96_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Normal;
+            this.parameterControl5051Sub96_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl5051Sub96_1, "parameterControl5051Sub96_1");
             this.parameterControl5051Sub96_1.Name = "parameterControl5051Sub96_1";
             this.parameterControl5051Sub96_1.ParameterId = "I5051:96";

@@ -88,7 +88,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub17
             // 
             this.parameterControl0x5051Sub17.AllowEdit = false;
-            this.parameterControl0x5051Sub17.LanrovelLayout = Generic.ParameterToolbox.LanrovelLayout.TenPixel;
+            this.parameterControl0x5051Sub17.LanrovelLayout = 3;
             this.parameterControl0x5051Sub17.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5051Sub17, "parameterControl0x5051Sub17");
             this.parameterControl0x5051Sub17.Name = "parameterControl0x5051Sub17";
@@ -98,7 +98,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5051Sub96
             // 
-            this.parameterControl0x5051Sub96.LanrovelLayout = Generic.ParameterToolbox.LanrovelLayout.TenPixel;
+            this.parameterControl0x5051Sub96.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5051Sub96, "parameterControl0x5051Sub96");
             this.parameterControl0x5051Sub96.Name = "parameterControl0x5051Sub96";
             this.parameterControl0x5051Sub96.ParameterId = "I5051:96";
@@ -107,7 +107,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub4
             // 
             this.parameterControl0x5052Sub4.AllowEdit = false;
-            this.parameterControl0x5052Sub4.LanrovelLayout = Generic.ParameterToolbox.LanrovelLayout.TenPixel;
+            this.parameterControl0x5052Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub4, "parameterControl0x5052Sub4");
             this.parameterControl0x5052Sub4.Name = "parameterControl0x5052Sub4";
             this.parameterControl0x5052Sub4.ParameterId = "I5052:4";
@@ -116,7 +116,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub3
             // 
             this.parameterControl0x5052Sub3.AllowEdit = false;
-            this.parameterControl0x5052Sub3.LanrovelLayout = Generic.ParameterToolbox.LanrovelLayout.TenPixel;
+            this.parameterControl0x5052Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub3, "parameterControl0x5052Sub3");
             this.parameterControl0x5052Sub3.Name = "parameterControl0x5052Sub3";
             this.parameterControl0x5052Sub3.ParameterId = "I5052:3";
@@ -124,7 +124,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub1
             // 
-            this.parameterControl0x5052Sub1.LanrovelLayout = Generic.ParameterToolbox.LanrovelLayout.TenPixel;
+            this.parameterControl0x5052Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub1, "parameterControl0x5052Sub1");
             this.parameterControl0x5052Sub1.Name = "parameterControl0x5052Sub1";
             this.parameterControl0x5052Sub1.ParameterId = "I5052:1";
@@ -132,7 +132,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub2
             // 
-            this.parameterControl0x5052Sub2.LanrovelLayout = Generic.ParameterToolbox.LanrovelLayout.TenPixel;
+            this.parameterControl0x5052Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub2, "parameterControl0x5052Sub2");
             this.parameterControl0x5052Sub2.Name = "parameterControl0x5052Sub2";
             this.parameterControl0x5052Sub2.ParameterId = "I5052:2";
@@ -155,7 +155,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5050Sub3panel3
             // 
-            this.parameterControl0x5050Sub3panel3.LanrovelLayout = Generic.ParameterToolbox.LanrovelLayout.UniversalTextBox;
+            this.parameterControl0x5050Sub3panel3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5050Sub3panel3, "parameterControl0x5050Sub3panel3");
             this.parameterControl0x5050Sub3panel3.Name = "parameterControl0x5050Sub3panel3";
             this.parameterControl0x5050Sub3panel3.ParameterId = "I5050:3";
@@ -183,7 +183,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5050Sub3
             // 
-            this.parameterControl0x5050Sub3.LanrovelLayout = Generic.ParameterToolbox.LanrovelLayout.UniversalTextBox;
+            this.parameterControl0x5050Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5050Sub3, "parameterControl0x5050Sub3");
             this.parameterControl0x5050Sub3.Name = "parameterControl0x5050Sub3";
             this.parameterControl0x5050Sub3.ParameterId = "I5050:3";

@@ -624,7 +624,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub10_2
             // 
-            this.parameterControl0x5052Sub10_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub10_2.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub10_2, "parameterControl0x5052Sub10_2");
             this.parameterControl0x5052Sub10_2.Name = "parameterControl0x5052Sub10_2";
             this.parameterControl0x5052Sub10_2.ParameterId = "I5052:10";
@@ -632,7 +632,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052sub15_1
             // 
-            this.parameterControl0x5052sub15_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052sub15_1.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052sub15_1, "parameterControl0x5052sub15_1");
             this.parameterControl0x5052sub15_1.Name = "parameterControl0x5052sub15_1";
             this.parameterControl0x5052sub15_1.ParameterId = "I5052:15";
@@ -641,7 +641,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl5051Sub96_3
             // 
             this.parameterControl5051Sub96_3.AllowEdit = false;
-            this.parameterControl5051Sub96_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl5051Sub96_3.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl5051Sub96_3, "parameterControl5051Sub96_3");
             this.parameterControl5051Sub96_3.Name = "parameterControl5051Sub96_3";
             this.parameterControl5051Sub96_3.ParameterId = "I5051:96";
@@ -650,7 +650,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub96_2
             // 
             this.parameterControl0x5051Sub96_2.AllowEdit = false;
-            this.parameterControl0x5051Sub96_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5051Sub96_2.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5051Sub96_2, "parameterControl0x5051Sub96_2");
             this.parameterControl0x5051Sub96_2.Name = "parameterControl0x5051Sub96_2";
             this.parameterControl0x5051Sub96_2.ParameterId = "I5051:96";
@@ -678,7 +678,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5020Sub21
             // 
-            this.parameterControl0x5020Sub21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl0x5020Sub21.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5020Sub21, "parameterControl0x5020Sub21");
             this.parameterControl0x5020Sub21.Name = "parameterControl0x5020Sub21";
             this.parameterControl0x5020Sub21.ParameterId = "I5020:21";
@@ -700,7 +700,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub07
             // 
-            this.parameterControl0x5052Sub07.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub07.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub07, "parameterControl0x5052Sub07");
             this.parameterControl0x5052Sub07.Name = "parameterControl0x5052Sub07";
             this.parameterControl0x5052Sub07.ParameterId = "I5052:07";
@@ -710,7 +710,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub13
             // 
             this.parameterControl0x5050Sub13.AllowEdit = false;
-            this.parameterControl0x5050Sub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5050Sub13.LanrovelLayout = 2;
             this.parameterControl0x5050Sub13.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5050Sub13, "parameterControl0x5050Sub13");
             this.parameterControl0x5050Sub13.Name = "parameterControl0x5050Sub13";
@@ -721,7 +721,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub3
             // 
             this.parameterControl0x5052Sub3.AllowEdit = false;
-            this.parameterControl0x5052Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithUnit;
+            this.parameterControl0x5052Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub3, "parameterControl0x5052Sub3");
             this.parameterControl0x5052Sub3.Name = "parameterControl0x5052Sub3";
             this.parameterControl0x5052Sub3.ParameterId = "I5052:03";
@@ -730,7 +730,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub4
             // 
             this.parameterControl0x5052Sub4.AllowEdit = false;
-            this.parameterControl0x5052Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl0x5052Sub4.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x5052Sub4, "parameterControl0x5052Sub4");
             this.parameterControl0x5052Sub4.Name = "parameterControl0x5052Sub4";
             this.parameterControl0x5052Sub4.ParameterId = "I5052:04";
@@ -756,7 +756,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub17
             // 
             this.parameterControl0x5052Sub17.AllowEdit = false;
-            this.parameterControl0x5052Sub17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl0x5052Sub17.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x5052Sub17, "parameterControl0x5052Sub17");
             this.parameterControl0x5052Sub17.Name = "parameterControl0x5052Sub17";
             this.parameterControl0x5052Sub17.ParameterId = "I5052:17";
@@ -765,7 +765,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub24
             // 
             this.parameterControl0x5052Sub24.AllowEdit = false;
-            this.parameterControl0x5052Sub24.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub24.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub24, "parameterControl0x5052Sub24");
             this.parameterControl0x5052Sub24.Name = "parameterControl0x5052Sub24";
             this.parameterControl0x5052Sub24.ParameterId = "I5052:24";
@@ -787,7 +787,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub20
             // 
-            this.parameterControl0x5052Sub20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub20.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub20, "parameterControl0x5052Sub20");
             this.parameterControl0x5052Sub20.Name = "parameterControl0x5052Sub20";
             this.parameterControl0x5052Sub20.ParameterId = "I5052:20";
@@ -795,7 +795,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub21
             // 
-            this.parameterControl0x5052Sub21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl0x5052Sub21.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x5052Sub21, "parameterControl0x5052Sub21");
             this.parameterControl0x5052Sub21.Name = "parameterControl0x5052Sub21";
             this.parameterControl0x5052Sub21.ParameterId = "I5052:21";
@@ -804,7 +804,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub15
             // 
             this.parameterControl0x5050Sub15.AllowEdit = false;
-            this.parameterControl0x5050Sub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5050Sub15.LanrovelLayout = 2;
             this.parameterControl0x5050Sub15.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5050Sub15, "parameterControl0x5050Sub15");
             this.parameterControl0x5050Sub15.Name = "parameterControl0x5050Sub15";
@@ -814,7 +814,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x2DA4Sub05
             // 
-            this.parameterControl0x2DA4Sub05.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x2DA4Sub05.LanrovelLayout = 2;
             this.parameterControl0x2DA4Sub05.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA4Sub05, "parameterControl0x2DA4Sub05");
             this.parameterControl0x2DA4Sub05.Name = "parameterControl0x2DA4Sub05";
@@ -824,7 +824,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub18
             // 
-            this.parameterControl0x5052Sub18.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub18.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub18, "parameterControl0x5052Sub18");
             this.parameterControl0x5052Sub18.Name = "parameterControl0x5052Sub18";
             this.parameterControl0x5052Sub18.ParameterId = "I5052:18";
@@ -832,7 +832,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub19
             // 
-            this.parameterControl0x5052Sub19.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub19.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub19, "parameterControl0x5052Sub19");
             this.parameterControl0x5052Sub19.Name = "parameterControl0x5052Sub19";
             this.parameterControl0x5052Sub19.ParameterId = "I5052:19";
@@ -841,7 +841,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub22
             // 
             this.parameterControl0x5052Sub22.AllowEdit = false;
-            this.parameterControl0x5052Sub22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl0x5052Sub22.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x5052Sub22, "parameterControl0x5052Sub22");
             this.parameterControl0x5052Sub22.Name = "parameterControl0x5052Sub22";
             this.parameterControl0x5052Sub22.ParameterId = "I5052:22";
@@ -849,7 +849,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub13
             // 
-            this.parameterControl0x5052Sub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub13.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub13, "parameterControl0x5052Sub13");
             this.parameterControl0x5052Sub13.Name = "parameterControl0x5052Sub13";
             this.parameterControl0x5052Sub13.ParameterId = "I5052:13";
@@ -857,7 +857,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x50582Sub14
             // 
-            this.parameterControl0x50582Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x50582Sub14.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x50582Sub14, "parameterControl0x50582Sub14");
             this.parameterControl0x50582Sub14.Name = "parameterControl0x50582Sub14";
             this.parameterControl0x50582Sub14.ParameterId = "I5052:14";
@@ -865,7 +865,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052sub16
             // 
-            this.parameterControl0x5052sub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052sub16.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052sub16, "parameterControl0x5052sub16");
             this.parameterControl0x5052sub16.Name = "parameterControl0x5052sub16";
             this.parameterControl0x5052sub16.ParameterId = "I5052:16";
@@ -873,7 +873,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5020sub15
             // 
-            this.parameterControl0x5020sub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5020sub15.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5020sub15, "parameterControl0x5020sub15");
             this.parameterControl0x5020sub15.Name = "parameterControl0x5020sub15";
             this.parameterControl0x5020sub15.ParameterId = "I5020:15";
@@ -881,7 +881,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub6
             // 
-            this.parameterControl0x5052Sub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl0x5052Sub6.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5052Sub6, "parameterControl0x5052Sub6");
             this.parameterControl0x5052Sub6.Name = "parameterControl0x5052Sub6";
             this.parameterControl0x5052Sub6.ParameterId = "I5052:6";
@@ -889,7 +889,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052sub11
             // 
-            this.parameterControl0x5052sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl0x5052sub11.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x5052sub11, "parameterControl0x5052sub11");
             this.parameterControl0x5052sub11.Name = "parameterControl0x5052sub11";
             this.parameterControl0x5052sub11.ParameterId = "I5052:11";
@@ -897,7 +897,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052sub12
             // 
-            this.parameterControl0x5052sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl0x5052sub12.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x5052sub12, "parameterControl0x5052sub12");
             this.parameterControl0x5052sub12.Name = "parameterControl0x5052sub12";
             this.parameterControl0x5052sub12.ParameterId = "I5052:12";
@@ -906,7 +906,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub14
             // 
             this.parameterControl0x5050Sub14.AllowEdit = false;
-            this.parameterControl0x5050Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5050Sub14.LanrovelLayout = 2;
             this.parameterControl0x5050Sub14.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5050Sub14, "parameterControl0x5050Sub14");
             this.parameterControl0x5050Sub14.Name = "parameterControl0x5050Sub14";
@@ -916,7 +916,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub8
             // 
-            this.parameterControl0x5052Sub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub8.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub8, "parameterControl0x5052Sub8");
             this.parameterControl0x5052Sub8.Name = "parameterControl0x5052Sub8";
             this.parameterControl0x5052Sub8.ParameterId = "I5052:8";
@@ -924,7 +924,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub9
             // 
-            this.parameterControl0x5052Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithUnit;
+            this.parameterControl0x5052Sub9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5052Sub9, "parameterControl0x5052Sub9");
             this.parameterControl0x5052Sub9.Name = "parameterControl0x5052Sub9";
             this.parameterControl0x5052Sub9.ParameterId = "I5052:9";
@@ -932,7 +932,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub5
             // 
-            this.parameterControl0x5052Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl0x5052Sub5.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5052Sub5, "parameterControl0x5052Sub5");
             this.parameterControl0x5052Sub5.Name = "parameterControl0x5052Sub5";
             this.parameterControl0x5052Sub5.ParameterId = "I5052:5";
@@ -975,7 +975,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub10_1
             // 
-            this.parameterControl0x5052Sub10_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub10_1.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub10_1, "parameterControl0x5052Sub10_1");
             this.parameterControl0x5052Sub10_1.Name = "parameterControl0x5052Sub10_1";
             this.parameterControl0x5052Sub10_1.ParameterId = "I5052:10";
@@ -984,7 +984,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub17_1
             // 
             this.parameterControl0x5052Sub17_1.AllowEdit = false;
-            this.parameterControl0x5052Sub17_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl0x5052Sub17_1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x5052Sub17_1, "parameterControl0x5052Sub17_1");
             this.parameterControl0x5052Sub17_1.Name = "parameterControl0x5052Sub17_1";
             this.parameterControl0x5052Sub17_1.ParameterId = "I5052:17";
@@ -993,7 +993,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub96
             // 
             this.parameterControl0x5051Sub96.AllowEdit = false;
-            this.parameterControl0x5051Sub96.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5051Sub96.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5051Sub96, "parameterControl0x5051Sub96");
             this.parameterControl0x5051Sub96.Name = "parameterControl0x5051Sub96";
             this.parameterControl0x5051Sub96.ParameterId = "I5051:96";
@@ -1008,7 +1008,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub5_1
             // 
-            this.parameterControl0x5052Sub5_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl0x5052Sub5_1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5052Sub5_1, "parameterControl0x5052Sub5_1");
             this.parameterControl0x5052Sub5_1.Name = "parameterControl0x5052Sub5_1";
             this.parameterControl0x5052Sub5_1.ParameterId = "I5052:5";
@@ -1023,7 +1023,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5052Sub07_1
             // 
-            this.parameterControl0x5052Sub07_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub07_1.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub07_1, "parameterControl0x5052Sub07_1");
             this.parameterControl0x5052Sub07_1.Name = "parameterControl0x5052Sub07_1";
             this.parameterControl0x5052Sub07_1.ParameterId = "I5052:07";
@@ -1032,7 +1032,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub13_1
             // 
             this.parameterControl0x5050Sub13_1.AllowEdit = false;
-            this.parameterControl0x5050Sub13_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5050Sub13_1.LanrovelLayout = 2;
             this.parameterControl0x5050Sub13_1.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5050Sub13_1, "parameterControl0x5050Sub13_1");
             this.parameterControl0x5050Sub13_1.Name = "parameterControl0x5050Sub13_1";
@@ -1043,7 +1043,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub3_1
             // 
             this.parameterControl0x5052Sub3_1.AllowEdit = false;
-            this.parameterControl0x5052Sub3_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub3_1.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub3_1, "parameterControl0x5052Sub3_1");
             this.parameterControl0x5052Sub3_1.Name = "parameterControl0x5052Sub3_1";
             this.parameterControl0x5052Sub3_1.ParameterId = "I5052:03";
@@ -1052,7 +1052,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub4_1
             // 
             this.parameterControl0x5052Sub4_1.AllowEdit = false;
-            this.parameterControl0x5052Sub4_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl0x5052Sub4_1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x5052Sub4_1, "parameterControl0x5052Sub4_1");
             this.parameterControl0x5052Sub4_1.Name = "parameterControl0x5052Sub4_1";
             this.parameterControl0x5052Sub4_1.ParameterId = "I5052:04";
@@ -1071,7 +1071,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5051Sub96_1
             // 
             this.parameterControl0x5051Sub96_1.AllowEdit = false;
-            this.parameterControl0x5051Sub96_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5051Sub96_1.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5051Sub96_1, "parameterControl0x5051Sub96_1");
             this.parameterControl0x5051Sub96_1.Name = "parameterControl0x5051Sub96_1";
             this.parameterControl0x5051Sub96_1.ParameterId = "I5051:96";
@@ -1080,7 +1080,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub24_1
             // 
             this.parameterControl0x5052Sub24_1.AllowEdit = false;
-            this.parameterControl0x5052Sub24_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub24_1.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub24_1, "parameterControl0x5052Sub24_1");
             this.parameterControl0x5052Sub24_1.Name = "parameterControl0x5052Sub24_1";
             this.parameterControl0x5052Sub24_1.ParameterId = "I5052:24";
@@ -1096,7 +1096,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5052Sub10
             // 
             this.parameterControl0x5052Sub10.AllowEdit = false;
-            this.parameterControl0x5052Sub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5052Sub10.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl0x5052Sub10, "parameterControl0x5052Sub10");
             this.parameterControl0x5052Sub10.Name = "parameterControl0x5052Sub10";
             this.parameterControl0x5052Sub10.ParameterId = "I5052:010";
@@ -1129,7 +1129,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub3
             // 
             this.parameterControl0x5050Sub3.AllowEdit = false;
-            this.parameterControl0x5050Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl0x5050Sub3.LanrovelLayout = 1;
             this.parameterControl0x5050Sub3.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5050Sub3, "parameterControl0x5050Sub3");
             this.parameterControl0x5050Sub3.Name = "parameterControl0x5050Sub3";
@@ -1200,7 +1200,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl34
             // 
-            this.parameterControl34.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl34.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl34, "parameterControl34");
             this.parameterControl34.Name = "parameterControl34";
             this.parameterControl34.ParameterId = "I5051:37";
@@ -1225,7 +1225,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl32
             // 
-            this.parameterControl32.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl32.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl32, "parameterControl32");
             this.parameterControl32.Name = "parameterControl32";
             this.parameterControl32.ParameterId = "I5051:015";
@@ -1233,7 +1233,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl31
             // 
-            this.parameterControl31.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl31.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl31, "parameterControl31");
             this.parameterControl31.Name = "parameterControl31";
             this.parameterControl31.ParameterId = "I5051:12";
@@ -1250,7 +1250,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub3_2
             // 
             this.parameterControl0x5050Sub3_2.AllowEdit = false;
-            this.parameterControl0x5050Sub3_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl0x5050Sub3_2.LanrovelLayout = 1;
             this.parameterControl0x5050Sub3_2.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5050Sub3_2, "parameterControl0x5050Sub3_2");
             this.parameterControl0x5050Sub3_2.Name = "parameterControl0x5050Sub3_2";
@@ -1260,7 +1260,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl1.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I5052:10";
@@ -1268,7 +1268,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl2
             // 
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl2.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl2, "parameterControl2");
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I5052:15";
@@ -1277,7 +1277,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl3
             // 
             this.parameterControl3.AllowEdit = false;
-            this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl3.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl3, "parameterControl3");
             this.parameterControl3.Name = "parameterControl3";
             this.parameterControl3.ParameterId = "I5051:96";
@@ -1286,7 +1286,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl4
             // 
             this.parameterControl4.AllowEdit = false;
-            this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl4.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl4, "parameterControl4");
             this.parameterControl4.Name = "parameterControl4";
             this.parameterControl4.ParameterId = "I5051:96";
@@ -1314,7 +1314,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl5
             // 
-            this.parameterControl5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl5.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl5, "parameterControl5");
             this.parameterControl5.Name = "parameterControl5";
             this.parameterControl5.ParameterId = "I5020:21";
@@ -1336,7 +1336,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl6
             // 
-            this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl6.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl6, "parameterControl6");
             this.parameterControl6.Name = "parameterControl6";
             this.parameterControl6.ParameterId = "I5052:07";
@@ -1345,7 +1345,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub13_2
             // 
             this.parameterControl0x5050Sub13_2.AllowEdit = false;
-            this.parameterControl0x5050Sub13_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5050Sub13_2.LanrovelLayout = 2;
             this.parameterControl0x5050Sub13_2.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5050Sub13_2, "parameterControl0x5050Sub13_2");
             this.parameterControl0x5050Sub13_2.Name = "parameterControl0x5050Sub13_2";
@@ -1356,7 +1356,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl8
             // 
             this.parameterControl8.AllowEdit = false;
-            this.parameterControl8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithUnit;
+            this.parameterControl8.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl8, "parameterControl8");
             this.parameterControl8.Name = "parameterControl8";
             this.parameterControl8.ParameterId = "I5052:03";
@@ -1365,7 +1365,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl9
             // 
             this.parameterControl9.AllowEdit = false;
-            this.parameterControl9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl9.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl9, "parameterControl9");
             this.parameterControl9.Name = "parameterControl9";
             this.parameterControl9.ParameterId = "I5052:04";
@@ -1391,7 +1391,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl10
             // 
             this.parameterControl10.AllowEdit = false;
-            this.parameterControl10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl10.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl10, "parameterControl10");
             this.parameterControl10.Name = "parameterControl10";
             this.parameterControl10.ParameterId = "I5052:17";
@@ -1400,7 +1400,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl11
             // 
             this.parameterControl11.AllowEdit = false;
-            this.parameterControl11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl11.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl11, "parameterControl11");
             this.parameterControl11.Name = "parameterControl11";
             this.parameterControl11.ParameterId = "I5052:24";
@@ -1422,7 +1422,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl12
             // 
-            this.parameterControl12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl12.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl12, "parameterControl12");
             this.parameterControl12.Name = "parameterControl12";
             this.parameterControl12.ParameterId = "I5052:20";
@@ -1430,7 +1430,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl13
             // 
-            this.parameterControl13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl13.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl13, "parameterControl13");
             this.parameterControl13.Name = "parameterControl13";
             this.parameterControl13.ParameterId = "I5052:21";
@@ -1439,7 +1439,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub15_2
             // 
             this.parameterControl0x5050Sub15_2.AllowEdit = false;
-            this.parameterControl0x5050Sub15_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5050Sub15_2.LanrovelLayout = 2;
             this.parameterControl0x5050Sub15_2.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5050Sub15_2, "parameterControl0x5050Sub15_2");
             this.parameterControl0x5050Sub15_2.Name = "parameterControl0x5050Sub15_2";
@@ -1449,7 +1449,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x2DA4Sub5_2
             // 
-            this.parameterControl0x2DA4Sub5_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x2DA4Sub5_2.LanrovelLayout = 2;
             this.parameterControl0x2DA4Sub5_2.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x2DA4Sub5_2, "parameterControl0x2DA4Sub5_2");
             this.parameterControl0x2DA4Sub5_2.Name = "parameterControl0x2DA4Sub5_2";
@@ -1459,7 +1459,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl16
             // 
-            this.parameterControl16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl16.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl16, "parameterControl16");
             this.parameterControl16.Name = "parameterControl16";
             this.parameterControl16.ParameterId = "I5052:18";
@@ -1467,7 +1467,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl17
             // 
-            this.parameterControl17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl17.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl17, "parameterControl17");
             this.parameterControl17.Name = "parameterControl17";
             this.parameterControl17.ParameterId = "I5052:19";
@@ -1476,7 +1476,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl18
             // 
             this.parameterControl18.AllowEdit = false;
-            this.parameterControl18.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl18.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl18, "parameterControl18");
             this.parameterControl18.Name = "parameterControl18";
             this.parameterControl18.ParameterId = "I5052:22";
@@ -1484,7 +1484,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl19
             // 
-            this.parameterControl19.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl19.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl19, "parameterControl19");
             this.parameterControl19.Name = "parameterControl19";
             this.parameterControl19.ParameterId = "I5052:13";
@@ -1492,7 +1492,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl20
             // 
-            this.parameterControl20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl20.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl20, "parameterControl20");
             this.parameterControl20.Name = "parameterControl20";
             this.parameterControl20.ParameterId = "I5052:14";
@@ -1500,7 +1500,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl21
             // 
-            this.parameterControl21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl21.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl21, "parameterControl21");
             this.parameterControl21.Name = "parameterControl21";
             this.parameterControl21.ParameterId = "I5052:16";
@@ -1508,7 +1508,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl22
             // 
-            this.parameterControl22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl22.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl22, "parameterControl22");
             this.parameterControl22.Name = "parameterControl22";
             this.parameterControl22.ParameterId = "I5020:15";
@@ -1516,7 +1516,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl23
             // 
-            this.parameterControl23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl23.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl23, "parameterControl23");
             this.parameterControl23.Name = "parameterControl23";
             this.parameterControl23.ParameterId = "I5052:6";
@@ -1524,7 +1524,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl24
             // 
-            this.parameterControl24.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl24.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl24, "parameterControl24");
             this.parameterControl24.Name = "parameterControl24";
             this.parameterControl24.ParameterId = "I5052:11";
@@ -1532,7 +1532,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl25
             // 
-            this.parameterControl25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithoutUnit;
+            this.parameterControl25.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl25, "parameterControl25");
             this.parameterControl25.Name = "parameterControl25";
             this.parameterControl25.ParameterId = "I5052:12";
@@ -1541,7 +1541,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // parameterControl0x5050Sub14_2
             // 
             this.parameterControl0x5050Sub14_2.AllowEdit = false;
-            this.parameterControl0x5050Sub14_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl0x5050Sub14_2.LanrovelLayout = 2;
             this.parameterControl0x5050Sub14_2.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5050Sub14_2, "parameterControl0x5050Sub14_2");
             this.parameterControl0x5050Sub14_2.Name = "parameterControl0x5050Sub14_2";
@@ -1551,7 +1551,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl27
             // 
-            this.parameterControl27.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithoutLabel_WithUnit;
+            this.parameterControl27.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControl27, "parameterControl27");
             this.parameterControl27.Name = "parameterControl27";
             this.parameterControl27.ParameterId = "I5052:8";
@@ -1559,7 +1559,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl28
             // 
-            this.parameterControl28.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithUnit;
+            this.parameterControl28.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl28, "parameterControl28");
             this.parameterControl28.Name = "parameterControl28";
             this.parameterControl28.ParameterId = "I5052:9";
@@ -1567,7 +1567,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl29
             // 
-            this.parameterControl29.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl29.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl29, "parameterControl29");
             this.parameterControl29.Name = "parameterControl29";
             this.parameterControl29.ParameterId = "I5052:5";
@@ -1590,7 +1590,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl7
             // 
-            this.parameterControl7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl7.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl7, "parameterControl7");
             this.parameterControl7.Name = "parameterControl7";
             this.parameterControl7.ParameterId = "I5050:3";
@@ -1618,7 +1618,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             // 
             // parameterControl0x5050Sub3Else
             // 
-            this.parameterControl0x5050Sub3Else.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextField_WithLabel_WithSpacing;
+            this.parameterControl0x5050Sub3Else.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x5050Sub3Else, "parameterControl0x5050Sub3Else");
             this.parameterControl0x5050Sub3Else.Name = "parameterControl0x5050Sub3Else";
             this.parameterControl0x5050Sub3Else.ParameterId = "I5050:3";

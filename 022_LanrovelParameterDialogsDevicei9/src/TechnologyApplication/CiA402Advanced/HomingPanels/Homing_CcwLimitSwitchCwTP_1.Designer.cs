@@ -25,7 +25,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
         private Gui.ParameterToolbox.ParameterControl parameterControl0x609A_000;
         private Gui.ParameterToolbox.ParameterControl parameterControl0x6099_001;
         private System.Windows.Forms.Label label1;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private Gui.ParameterToolbox.LedControl ledControl0x500D_005_10;
         private System.Windows.Forms.Label label5;
     
@@ -54,7 +54,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             this.CcwLimitSwitchCwTP_1 = new System.Windows.Forms.Panel();
             this.label5 = new System.Windows.Forms.Label();
             this.ledControl0x500D_005_10 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.parameterControl0x5020_005 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x6099_002 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
@@ -132,7 +132,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // parameterControl0x5020_005
             // 
             this.parameterControl0x5020_005.AllowEdit = false;
-            this.parameterControl0x5020_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.PkwLayout.Left;
+            this.parameterControl0x5020_005.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x5020_005, "parameterControl0x5020_005");
             this.parameterControl0x5020_005.Name = "parameterControl0x5020_005";
             this.parameterControl0x5020_005.ParameterId = "I0x5020:005";
@@ -158,7 +158,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // parameterControl0x503F_080
             // 
             this.parameterControl0x503F_080.AllowEdit = false;
-            this.parameterControl0x503F_080.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.PkwLayout.Left;
+            this.parameterControl0x503F_080.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x503F_080, "parameterControl0x503F_080");
             this.parameterControl0x503F_080.Name = "parameterControl0x503F_080";
             this.parameterControl0x503F_080.ParameterId = "I0x503F:080";
@@ -204,21 +204,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x500D_010
             // 
-            this.parameterControl0x500D_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.PkwLayout.LeftIndexed;
+            this.parameterControl0x500D_010.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500D_010, "parameterControl0x500D_010");
             this.parameterControl0x500D_010.Name = "parameterControl0x500D_010";
             this.parameterControl0x500D_010.ParameterId = "I0x500D:010";
             // 
             // parameterControl0x500D_014
             // 
-            this.parameterControl0x500D_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.PkwLayout.LeftIndexed;
+            this.parameterControl0x500D_014.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500D_014, "parameterControl0x500D_014");
             this.parameterControl0x500D_014.Name = "parameterControl0x500D_014";
             this.parameterControl0x500D_014.ParameterId = "I0x500D:014";
             // 
             // parameterControl0x503F_071
             // 
-            this.parameterControl0x503F_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.PkwLayout.Right;
+            this.parameterControl0x503F_071.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x503F_071, "parameterControl0x503F_071");
             this.parameterControl0x503F_071.Name = "parameterControl0x503F_071";
             this.parameterControl0x503F_071.ParameterId = "I0x503F:071";

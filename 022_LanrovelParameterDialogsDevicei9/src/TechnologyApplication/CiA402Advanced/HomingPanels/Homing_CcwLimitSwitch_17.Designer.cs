@@ -8,7 +8,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel CcwLimitSwitch_17;
         private Gui.ParameterToolbox.LedControl ledControl0x500D_005_10;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private Gui.ParameterToolbox.ParameterControl parameterControl0x5020_005;
         private Gui.ParameterToolbox.ParameterControl parameterControl0x6099_002;
         private System.Windows.Forms.PictureBox pictureBox4;
@@ -53,7 +53,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             this.CcwLimitSwitch_17 = new System.Windows.Forms.Panel();
             this.label8 = new System.Windows.Forms.Label();
             this.ledControl0x500D_005_10 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.parameterControl0x5020_005 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x6099_002 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
@@ -129,7 +129,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // parameterControl0x5020_005
             // 
             this.parameterControl0x5020_005.AllowEdit = false;
-            this.parameterControl0x5020_005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.PkwLayout.LeftLink;
+            this.parameterControl0x5020_005.LanrovelLayout = 3;
             this.parameterControl0x5020_005.LinkEnabled = true;
             resources.ApplyResources(this.parameterControl0x5020_005, "parameterControl0x5020_005");
             this.parameterControl0x5020_005.Name = "parameterControl0x5020_005";
@@ -195,21 +195,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             // 
             // parameterControl0x500D_010
             // 
-            this.parameterControl0x500D_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.PkwLayout.LeftIndexed;
+            this.parameterControl0x500D_010.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500D_010, "parameterControl0x500D_010");
             this.parameterControl0x500D_010.Name = "parameterControl0x500D_010";
             this.parameterControl0x500D_010.ParameterId = "I0x500D:010";
             // 
             // parameterControl0x500D_014
             // 
-            this.parameterControl0x500D_014.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.PkwLayout.LeftIndexed;
+            this.parameterControl0x500D_014.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x500D_014, "parameterControl0x500D_014");
             this.parameterControl0x500D_014.Name = "parameterControl0x500D_014";
             this.parameterControl0x500D_014.ParameterId = "I0x500D:014";
             // 
             // parameterControl0x503F_071
             // 
-            this.parameterControl0x503F_071.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.PkwLayout.Right;
+            this.parameterControl0x503F_071.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x503F_071, "parameterControl0x503F_071");
             this.parameterControl0x503F_071.Name = "parameterControl0x503F_071";
             this.parameterControl0x503F_071.ParameterId = "I0x503F:071";

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced.HomingPanels
 {

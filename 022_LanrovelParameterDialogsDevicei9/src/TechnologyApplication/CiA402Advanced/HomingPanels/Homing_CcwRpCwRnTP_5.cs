@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 using Lanrovel.Gui.ParameterToolbox;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced.HomingPanels
@@ -23,7 +23,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
 		/// All three lamps read I0x500D:005 and differ only in BitIndex: 5, 18 and 19.
 		/// </summary>
 		private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500D_005_19;
-		private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+		private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
 		private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x5020_006;
 		private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x6099_002;
 		private System.Windows.Forms.PictureBox pictureBox4;
@@ -52,8 +52,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
 			this.InitializeComponent();
 			// Runs after InitializeComponent, which creates the switch. Both are fixed-value panel
 			// associations; the second is keyed to (short)0.
-			this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, null, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
-			this.bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, (short)0, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
+			this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, null, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
+			this.bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, (short)0, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
 		}
 
 		protected override void Dispose(bool disposing)
@@ -77,7 +77,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
 			label5 = new System.Windows.Forms.Label();
 			pictureBox5 = new System.Windows.Forms.PictureBox();
 			ledControl0x500D_005_19 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-			bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+			bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
 			parameterControl0x5020_006 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
 			parameterControl0x6099_002 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
 			pictureBox4 = new System.Windows.Forms.PictureBox();

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 using Lanrovel.Gui.ParameterToolbox;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced.HomingPanels
@@ -24,7 +24,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
 		/// Lamps 5, 18 and 19 each show one bit of I0x500D:005.
 		/// </summary>
 		private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500D_005_19;
-		private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+		private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
 		private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x5020_006;
 		private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x6099_002;
 		private System.Windows.Forms.PictureBox pictureBox4;
@@ -52,8 +52,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
 			this.InitializeComponent();
 			// Must follow InitializeComponent, which creates the switch. The second association is
 			// tied to the value (short)0.
-			this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, null, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
-			this.bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.ParameterDialogs.Devicei900.Common.AssociationType.EPanel, (short)0, Lanrovel.ParameterDialogs.Devicei900.Common.AssociationKind.EFixedValue);
+			this.bitmapSwitchTargetPosition.SetAssociation("Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced.HomingPanels.TargetPositionControlForm/TargetPositionControlPanel", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, null, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
+			this.bitmapSwitchTargetPosition.SetAssociation("", Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationType.EPanel, (short)0, Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.AssociationKind.EFixedValue);
 		}
 
 		protected override void Dispose(bool disposing)
@@ -77,7 +77,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
 			pictureBox1 = new System.Windows.Forms.PictureBox();
 			label8 = new System.Windows.Forms.Label();
 			ledControl0x500D_005_19 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-			bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+			bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
 			parameterControl0x5020_006 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
 			parameterControl0x6099_002 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
 			pictureBox4 = new System.Windows.Forms.PictureBox();

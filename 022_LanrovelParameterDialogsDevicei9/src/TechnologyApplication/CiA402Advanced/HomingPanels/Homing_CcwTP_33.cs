@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced.HomingPanels {
     public partial class Homing_CcwTP_33 : Form {

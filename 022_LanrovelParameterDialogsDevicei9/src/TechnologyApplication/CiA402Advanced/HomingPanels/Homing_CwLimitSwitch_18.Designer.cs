@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Lanrovel.ParameterDialogs.Devicei900.Common;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
 using Lanrovel.Gui.ParameterToolbox;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advanced.HomingPanels
@@ -13,7 +13,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
         private System.Windows.Forms.Panel CwLimitSwitch_18;
         private System.Windows.Forms.Label label8;
         private Lanrovel.Gui.ParameterToolbox.LedControl ledControl0x500D_005_9;
-        private Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch bitmapSwitchTargetPosition;
+        private Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch bitmapSwitchTargetPosition;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x5020_004;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl0x6099_002;
         private System.Windows.Forms.PictureBox pictureBox4;
@@ -69,7 +69,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.CiA402Advan
             this.CwLimitSwitch_18 = new System.Windows.Forms.Panel();
             this.label8 = new System.Windows.Forms.Label();
             this.ledControl0x500D_005_9 = new Lanrovel.Gui.ParameterToolbox.LedControl();
-            this.bitmapSwitchTargetPosition = new Lanrovel.ParameterDialogs.Devicei900.Common.BitmapSwitch();
+            this.bitmapSwitchTargetPosition = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman.BitmapSwitch();
             this.parameterControl0x5020_004 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.parameterControl0x6099_002 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
