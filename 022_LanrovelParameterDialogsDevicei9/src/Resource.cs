@@ -137,5 +137,95 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Friction_identification_1175x400 {
+            get {
+                object obj = ResourceManager.GetObject("Friction_identification_1175x400", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Length_counter_875x150 {
+            get {
+                object obj = ResourceManager.GetObject("Length_counter_875x150", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Master_velocity_limitation_1175x400 {
+            get {
+                object obj = ResourceManager.GetObject("Master_velocity_limitation_1175x400", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Speed_control_gain_adaption_1175x325 {
+            get {
+                object obj = ResourceManager.GetObject("Speed_control_gain_adaption_1175x325", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Speed_limitation_1175x380 {
+            get {
+                object obj = ResourceManager.GetObject("Speed_limitation_1175x380", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Unwinder_1_375x350 {
+            get {
+                object obj = ResourceManager.GetObject("Unwinder_1_375x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Unwinder_2_375x350 {
+            get {
+                object obj = ResourceManager.GetObject("Unwinder_2_375x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Unwinder_3_375x350 {
+            get {
+                object obj = ResourceManager.GetObject("Unwinder_3_375x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap trimming_and_velocity_offset_900x475 {
+            get {
+                object obj = ResourceManager.GetObject("trimming_and_velocity_offset_900x475", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

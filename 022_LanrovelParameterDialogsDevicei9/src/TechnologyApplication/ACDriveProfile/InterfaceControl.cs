@@ -193,7 +193,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ACDriveProf
             // and a live connection.
             bool flag = (this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
                         && !offlineSimulation;
-            flag &= this.connectionState == ConnectionState.Connected;
+            flag &= this.connectionState == ConnectionState.Online;
 
             this.panel0x50xxSub10.Enabled = flag;
             this.panel0x50xxSub110.Enabled = flag;
@@ -258,7 +258,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ACDriveProf
             {
                 this.pbSwitchIn1.Image = Resource.Interface_switch_R_open_70x50;
                 // Editing is allowed only while connected, even when bit 0 is set.
-                if (this.connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Connected)
+                if (this.connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Online)
                 {
                     this.SetInEnabled(true);
                 }
@@ -314,7 +314,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ACDriveProf
                 this.pbSwitchOut1.Image = Resource.Interface_switch_R_open_70x50;
                 this.pbSwitchOut2.Image = Resource.Interface_switch_R_open_70x50;
                 this.pbSwitchOut3.Image = Resource.Interface_switch_R_open_70x50;
-                if (this.connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Connected)
+                if (this.connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Online)
                 {
                     this.SetOutEnabled(true);
                 }
@@ -364,7 +364,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ACDriveProf
         /// </summary>
         private void SetGlobalSwitchesEnabled()
         {
-            bool enable = this.connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Connected;
+            bool enable = this.connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Online;
             this.bitCheckboxControl0x5030Sub1Bit0.Enabled = enable;
             this.bitCheckboxControl0x5030Sub101Bit0.Enabled = enable;
             this.bitCheckboxControl0x5030Sub1Bit1.Enabled = enable;

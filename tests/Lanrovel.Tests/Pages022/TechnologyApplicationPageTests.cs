@@ -1,0 +1,138 @@
+namespace Lanrovel.Tests.Pages022
+{
+    using System;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Model.Device;
+    using Lanrovel.ParameterDialogs.Devicei900;
+    using Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed;
+    using Lanrovel.Tests.Controls;
+    using Xunit;
+
+    /// <summary>
+    /// Part 022's technology application pages in part 011's Settings tab of the simulated i950 (127.0.0.1:5001),
+    /// whose technology application (0x4000:0) each test sets and gives back.
+    /// </summary>
+    public class TechnologyApplicationPageTests
+    {
+        private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
+
+        [Fact]
+        public void TheSpeedControlPageShowsTheApplicationAndWritesToTheDrive ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            WithApplication(i950, 10, () =>
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    container.OnShowAddInControl();
+                    container.NavigateTo(Defines.GetFirstTechnologyApplication(i950));
+                    var page = Assert.IsType<SpeedControl>(container.CurrentDialog);
+
+                    Assert.True(Drive.Until(() => ValueText(Control(page, "parameterControl0x4000Sub0")) == "10"));
+                    Type(Control(page, "parameterControl0x5030Sub3"), "250");
+                    Assert.True(Drive.Until(() => Equals(Read(i950, 0x5030, 3), 250)));
+                    container.OnHideAddInControl();
+                }
+            });
+        }
+
+        [Fact]
+        public void TheTreeHoldsThePagesOfTheDrivesApplicationOnly ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            WithApplication(i950, 40, () =>
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    Assert.True(container.ExistsDialog("PdIdTechnologyApplicationElectronicGearbox"));
+                    Assert.True(container.ExistsDialog("PdIdElectronicGearboxClutching"));
+                    Assert.False(container.ExistsDialog("PdIdTechnologyApplicationSpeedControl"));
+                    Assert.Contains("PdIdTechnologyApplicationElectronicGearbox", new Defines().GetMainDialogs(i950));
+                    Assert.DoesNotContain("PdIdElectronicGearboxClutching", new Defines().GetMainDialogs(i950));
+                }
+            });
+        }
+
+        [Fact]
+        public void AnApplicationWithoutAMainPageOfItsOwnOpensTheOverviewOfTheMainAreas ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            WithApplication(i950, 51, () =>
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    container.OnShowAddInControl();
+                    container.NavigateTo("PdIdTechnologyApplicationWinderTension");
+                    var page = Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TechnologyApplicationControl>(container.CurrentDialog);
+                    var basic = (LinkLabel)page.Controls.Find("linkLabelDevice", true).Single();
+                    Assert.Equal("PdIdBasic", basic.Tag);
+                    Assert.False(((LinkLabel)page.Controls.Find("linkLabelTechnologyApplication", true).Single()).Enabled);
+                    Assert.True(container.ExistsDialog("PdIdWinderTensionSignalFlow"));
+                    container.OnHideAddInControl();
+                }
+            });
+        }
+
+        [Fact]
+        public void ADeviceRunningNoApplicationWithPagesHasNone ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            WithApplication(i950, 0, () =>
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    Assert.Null(Defines.GetFirstTechnologyApplication(i950));
+                    Assert.DoesNotContain(container.GetDescription("PdIdOverview").SubElements, page => page.Id.StartsWith("PdIdTechnologyApplication", StringComparison.Ordinal));
+                }
+            });
+        }
+
+        private static void WithApplication (IDevice device, int application, Action test)
+        {
+            var parameter = Manager.GetParameter(device, new IndexId(0x4000, 0));
+            var before = Manager.Read(parameter).ParameterValue.DeviceValue;
+            try
+            {
+                Assert.False(Manager.Write(Manager.CreateParameterValue(parameter, null, application)).HasError);
+                test();
+            }
+            finally
+            {
+                Manager.Write(Manager.CreateParameterValue(parameter, null, before));
+            }
+        }
+
+        private static object Read (IDevice device, int index, int subIndex)
+        {
+            return Manager.Read(Manager.GetParameter(device, new IndexId(index, subIndex))).ParameterValue.DeviceValue;
+        }
+
+        private static ParameterControl Control (Control page, string name)
+        {
+            return (ParameterControl)page.Controls.Find(name, true).Single();
+        }
+
+        private static Control EditControl (ParameterControl control)
+        {
+            return (Control)typeof(ParameterControl).GetField("valueEditControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
+        }
+
+        private static string ValueText (ParameterControl control) => EditControl(control).Text;
+
+        /// <summary>
+        /// Types a value into a parameter control and confirms it, as with the keyboard.
+        /// </summary>
+        private static void Type (ParameterControl control, string text)
+        {
+            var edit = EditControl(control);
+            edit.Text = text;
+            typeof(ParameterControl).GetMethod("valueEditControl_ValueConfirmed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { edit, EventArgs.Empty });
+        }
+    }
+}
