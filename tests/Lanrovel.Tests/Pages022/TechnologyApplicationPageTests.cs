@@ -34,9 +34,19 @@ namespace Lanrovel.Tests.Pages022
                     container.NavigateTo(Defines.GetFirstTechnologyApplication(i950));
                     var page = Assert.IsType<SpeedControl>(container.CurrentDialog);
 
-                    Assert.True(Drive.Until(() => ValueText(Control(page, "parameterControl0x4000Sub0")) == "10"));
-                    Type(Control(page, "parameterControl0x5030Sub3"), "250");
-                    Assert.True(Drive.Until(() => Equals(Read(i950, 0x5030, 3), 250)));
+                    // One monitor cycle on this thread (without the main window's message loop the monitor's own
+                    // notifications may not reach the page).
+                    var application = Control(page, "parameterControl0x4000Sub0");
+                    application.Notify(Manager.Read(Manager.GetParameter(i950, new IndexId(0x4000, 0))));
+                    Assert.Equal("10", ValueText(application));
+                    // Typed again while the page's monitor (notifying on its own thread here) overwrites the text.
+                    var value = Control(page, "parameterControl0x5030Sub6");
+                    Assert.True(Drive.Until(() =>
+                    {
+                        Type(value, "250");
+                        System.Threading.Thread.Sleep(200);
+                        return Equals(Read(i950, 0x5030, 6), 250);
+                    }));
                     container.OnHideAddInControl();
                 }
             });

@@ -23,6 +23,7 @@ using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
 using System.Windows.Forms;
 using Defines = Lanrovel.ParameterDialogs.Devicei900.Defines;
+using CellEditControl = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco.CellEditControl;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 {
@@ -1362,13 +1363,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             }
             
             //  Colors
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected) 
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online) 
             {
                 row.Cells[_columnSourceOfInputGrid].Style.BackColor = isWriteAllowed
                     ? Colors.DeviceReadOnlyValue
                     : Colors.DeviceValue;
             }
-            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.InvalidConnection)
+            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Error)
             {
                 row.Cells[_columnSourceOfInputGrid].Style.BackColor = Colors.ReadError;
             }
@@ -1442,13 +1443,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             }
             
             //  Colors
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected) 
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online) 
             {
                 row.Cells[_columnSourceOfBasicGrid].Style.BackColor = isWriteAllowed
                     ? Colors.DeviceReadOnlyValue
                     : Colors.DeviceValue;
             }
-            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.InvalidConnection)
+            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Error)
             {
                 row.Cells[_columnSourceOfBasicGrid].Style.BackColor = Colors.ReadError;
             }
@@ -1504,13 +1505,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             row.Cells[_columnLedOfOutputGrid].Value =
                 rowInfo.LedState ? Resource.LED_on_green_16x16 : Resource.LED_off_grey_16x16;
 
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected) 
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online) 
             {
                 row.Cells[_columnSourceOfOutputGrid].Style.BackColor = isWriteAllowed
                     ? Colors.DeviceReadOnlyValue
                     : Colors.DeviceValue;
             }
-            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.InvalidConnection)
+            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Error)
             {
                 row.Cells[_columnSourceOfOutputGrid].Style.BackColor = Colors.ReadError;
             }
@@ -1562,7 +1563,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 }
             }
 
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected)
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online)
             {
                 cell.Style.BackColor = Colors.DeviceValue;
             }
@@ -1786,7 +1787,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 }
             }
 
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected)
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online)
             {
                 cell.Style.BackColor = Colors.DeviceValue;
             }
@@ -1896,7 +1897,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 }
             }
 
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected)
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online)
             {
                 cell.Style.BackColor = Colors.DeviceValue;
             }
