@@ -10,7 +10,6 @@ using Lanrovel.Engineering.ApplicationController.Contracts.Services;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.Parameter.Contracts.Model.TypeOptions;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.ParameterGuiManager.Contracts.Model;
 using Lanrovel.Engineering.ParameterGuiManager.Contracts.Services;
@@ -21,10 +20,10 @@ using Lanrovel.Gui.EditControls;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterList;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Gui.ParameterToolbox.Sizing;
 using Lanrovel.Model.Device;
 using System.Windows.Forms;
 using Defines = Lanrovel.ParameterDialogs.Devicei900.Defines;
+using CellEditControl = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco.CellEditControl;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 {
@@ -1364,13 +1363,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             }
             
             //  Colors
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected) 
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online) 
             {
                 row.Cells[_columnSourceOfInputGrid].Style.BackColor = isWriteAllowed
                     ? Colors.DeviceReadOnlyValue
                     : Colors.DeviceValue;
             }
-            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.InvalidConnection)
+            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Error)
             {
                 row.Cells[_columnSourceOfInputGrid].Style.BackColor = Colors.ReadError;
             }
@@ -1444,13 +1443,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             }
             
             //  Colors
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected) 
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online) 
             {
                 row.Cells[_columnSourceOfBasicGrid].Style.BackColor = isWriteAllowed
                     ? Colors.DeviceReadOnlyValue
                     : Colors.DeviceValue;
             }
-            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.InvalidConnection)
+            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Error)
             {
                 row.Cells[_columnSourceOfBasicGrid].Style.BackColor = Colors.ReadError;
             }
@@ -1506,13 +1505,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             row.Cells[_columnLedOfOutputGrid].Value =
                 rowInfo.LedState ? Resource.LED_on_green_16x16 : Resource.LED_off_grey_16x16;
 
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected) 
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online) 
             {
                 row.Cells[_columnSourceOfOutputGrid].Style.BackColor = isWriteAllowed
                     ? Colors.DeviceReadOnlyValue
                     : Colors.DeviceValue;
             }
-            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.InvalidConnection)
+            else if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Error)
             {
                 row.Cells[_columnSourceOfOutputGrid].Style.BackColor = Colors.ReadError;
             }
@@ -1564,7 +1563,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 }
             }
 
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected)
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online)
             {
                 cell.Style.BackColor = Colors.DeviceValue;
             }
@@ -1788,7 +1787,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 }
             }
 
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected)
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online)
             {
                 cell.Style.BackColor = Colors.DeviceValue;
             }
@@ -1898,7 +1897,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 }
             }
 
-            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Connected)
+            if (ConnectionManager.GetConnectionState(Device) == ConnectionState.Online)
             {
                 cell.Style.BackColor = Colors.DeviceValue;
             }
