@@ -55,7 +55,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogInput
             // 
             // parameterControl_263x_009
             // 
-            this.parameterControl_263x_009.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LanrovelInt8_1;
+            this.parameterControl_263x_009.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_263x_009, "parameterControl_263x_009");
             this.parameterControl_263x_009.Name = "parameterControl_263x_009";
             this.parameterControl_263x_009.ParameterId = "I2637:1";
@@ -80,7 +80,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogInput
             // 
             // parameterControl_263x_010
             // 
-            this.parameterControl_263x_010.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.LanrovelInt8_9;
+            this.parameterControl_263x_010.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_263x_010, "parameterControl_263x_010");
             this.parameterControl_263x_010.Name = "parameterControl_263x_010";
             this.parameterControl_263x_010.ParameterId = "I2637:1";

@@ -123,7 +123,7 @@ public class BinaryOutSignalFlowControl : UserControl
 		// 
 		// parameterControlSignalSource
 		// 
-		this.parameterControlSignalSource.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.Unspecific;
+		this.parameterControlSignalSource.LanrovelLayout = 0;
 		resources.ApplyResources(this.parameterControlSignalSource, "parameterControlSignalSource");
 		this.parameterControlSignalSource.Name = "parameterControlSignalSource";
 		this.parameterControlSignalSource.ParameterId = null;

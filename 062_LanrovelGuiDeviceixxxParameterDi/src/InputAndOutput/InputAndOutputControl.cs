@@ -1,14 +1,13 @@
 using Iodd;
+using Lanrovel.Engineering;
 using Lanrovel.Engineering.ApplicationController.Contracts.Services;
 using Lanrovel.Engineering.Communication.Contracts.Services;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Engineering.Device.Contracts.Services;
-using Lanrovel.Engineering.GuiToolbox;
 using Lanrovel.Engineering.IoLink.Contracts.Model;
 using Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows;
 using Lanrovel.Engineering.IoLink.Contracts.Services;
-using Lanrovel.Engineering.IoLink.Gui.Common;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
@@ -30,6 +29,11 @@ using ParameterValueComponent = Lanrovel.Gui.ParameterToolbox.ParameterValueComp
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
 {
+    using AnalogInput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.AnalogInput;
+    using AnalogOutput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.AnalogOutput;
+    using DigitalInput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalInput;
+    using DigitalOutput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalOutput;
+
     public partial class InputAndOutputControl : ParameterDialogBase, ITerminalFunctionChangedSubscriber
     {
         #region Data members
@@ -189,7 +193,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
             // The panels are rebuilt when the device becomes connected, or when it becomes
             // disconnected in the offline frame. Any other state change only updates the stored
             // state.
-            if (this.connectionState == ConnectionState.Connected)
+            if (this.connectionState == ConnectionState.Online)
             {
                 this._connectionHelper = new IoConnectionHelper(this.Device);
                 var terminalFunctionList = this.IdentifyTerminalFunctions();
@@ -197,7 +201,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                 this.UpdateAllExpandablePanels(terminalFunctionList);
                 this.EnableConfigureTerminalButton(null);
             }
-            else if (this.connectionState != ConnectionState.Connecting && this.connectionState == ConnectionState.Disconnected &&
+            else if (this.connectionState != ConnectionState.OnlineStateChanging && this.connectionState == ConnectionState.Offline &&
                 this.applicationController.ApplicationFrame == ApplicationFrames.Offline) 
             {
                 this._connectionHelper = new IoConnectionHelper(this.Device);
@@ -245,33 +249,32 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                 {
                     if (parameterResult.ParameterValue?.Value != null && !parameterResult.HasError)
                     {
-                        // Results are matched by their id string in the "0x2630:0NN" form, so the
-                        // subindex is padded to three digits.
-                        if (string.Equals(parameterResult.Parameter.Id.IdString, "0x2630:010"))
+                        // Results are matched by their id string (the model's "I2630:NN" form).
+                        if (string.Equals(parameterResult.Parameter.Id.IdString, "I2630:10"))
                         {
                             // Convert.ToUInt32 throws on negative or non-numeric values.
                             this.valueOf0x2630Sub10 = Convert.ToUInt32(parameterResult.ParameterValue.Value);
                         }
-                        else if (string.Equals(parameterResult.Parameter.Id.IdString, "0x2630:011"))
+                        else if (string.Equals(parameterResult.Parameter.Id.IdString, "I2630:11"))
                         {
                             this.valueOf0x2630Sub11 = Convert.ToUInt32(parameterResult.ParameterValue.Value);
                         }
-                        else if (string.Equals(parameterResult.Parameter.Id.IdString, "0x2630:012"))
+                        else if (string.Equals(parameterResult.Parameter.Id.IdString, "I2630:12"))
                         {
                             this.valueOf0x2630Sub12 = Convert.ToUInt32(parameterResult.ParameterValue.Value);
                         }
-                        else if (string.Equals(parameterResult.Parameter.Id.IdString, "0x2630:013"))
+                        else if (string.Equals(parameterResult.Parameter.Id.IdString, "I2630:13"))
                         {
                             this.valueOf0x2630Sub13 = Convert.ToUInt32(parameterResult.ParameterValue.Value);
                         }
                     }
                     else if (parameterResult.HasError)
                     {
-                        if (string.Equals(parameterResult.Parameter.Id.IdString, "0x2630:011"))
+                        if (string.Equals(parameterResult.Parameter.Id.IdString, "I2630:11"))
                         {
                             this.isParam2630Sub11HasError = true;
                         }
-                        else if (string.Equals(parameterResult.Parameter.Id.IdString, "0x2630:012"))
+                        else if (string.Equals(parameterResult.Parameter.Id.IdString, "I2630:12"))
                         {
                             this.isParam2630Sub12HasError = true;
                         }
@@ -344,7 +347,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
         {
             // While connecting, the panels are not rebuilt. The exception is the very first load,
             // so the page still gets content when it is first shown during a connect.
-            if (!(this.connectionState == ConnectionState.Connecting) || this.IsLoadingContentsForFirstTime)
+            if (!(this.connectionState == ConnectionState.OnlineStateChanging) || this.IsLoadingContentsForFirstTime)
             {
                 this.Cursor = Cursors.WaitCursor;
                 try
@@ -1043,7 +1046,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
         {
 
             // Clicks are ignored while a connection is being established.
-            if (ConnectionState.Connecting == this.connectionState)
+            if (ConnectionState.OnlineStateChanging == this.connectionState)
             {
                 return;
             }
@@ -1059,12 +1062,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                     this.configurationAssistantRunning = true;
                     this.btnConfigureTerminals.Refresh();
 
-                    var sequenceForm = new SequenceForm2();
-                    sequenceForm.Initialize(this.Device);
-                    sequenceForm.ShowDialog(this);
+                    // SequenceForm2 (the terminal assistant, ConfigureTerminals/) is not in the build yet.
+                    // var sequenceForm = new SequenceForm2();
+                    // sequenceForm.Initialize(this.Device);
+                    // sequenceForm.ShowDialog(this);
                     // A form shown with ShowDialog is not disposed when it closes, so it is
                     // disposed here.
-                    sequenceForm.Dispose();
+                    // sequenceForm.Dispose();
 
                     this.Cursor = Cursors.WaitCursor;
                     // Data-change processing is suspended while the panels are rebuilt after the
@@ -1448,12 +1452,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                 this.toolTipForDisabledBtnConfigureTerminals = Resource.NotAvailableDueToMissingUserRights;
                 enableButton = false;
             }
-            else if (this.connectionState == ConnectionState.Connecting)
+            else if (this.connectionState == ConnectionState.OnlineStateChanging)
             {
                 enableButton = false;
             }
-            else if (this.connectionState == ConnectionState.Connected &&
-                     this.currentControllerState == ControllerState.IsActive)
+            else if (this.connectionState == ConnectionState.Online &&
+                     this.currentControllerState == ControllerState.Enable)
             {
                 this.toolTipForDisabledBtnConfigureTerminals = Resource.AvailableOnlyIfControllerInhibitIsSet;
                 enableButton = false;

@@ -215,7 +215,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl0x2633Sub1
             // 
-            this.parameterControl0x2633Sub1.LanrovelLayout = LanrovelLayout.LabelTextUnit;
+            this.parameterControl0x2633Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2633Sub1, "parameterControl0x2633Sub1");
             this.parameterControl0x2633Sub1.Name = "parameterControl0x2633Sub1";
             this.parameterControl0x2633Sub1.ParameterId = "I2633:1";
@@ -223,7 +223,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl0x2633Sub2
             // 
-            this.parameterControl0x2633Sub2.LanrovelLayout = LanrovelLayout.LabelTextUnit;
+            this.parameterControl0x2633Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2633Sub2, "parameterControl0x2633Sub2");
             this.parameterControl0x2633Sub2.Name = "parameterControl0x2633Sub2";
             this.parameterControl0x2633Sub2.ParameterId = "I2633:2";

@@ -195,7 +195,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl0x2634Sub2
             // 
-            this.parameterControl0x2634Sub2.LanrovelLayout = LanrovelLayout.ControlOnly;
+            this.parameterControl0x2634Sub2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2634Sub2, "parameterControl0x2634Sub2");
             this.parameterControl0x2634Sub2.Name = "parameterControl0x2634Sub2";
             this.parameterControl0x2634Sub2.ParameterId = "I2634:2";
@@ -248,7 +248,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl0x2633Sub2
             // 
-            this.parameterControl0x2633Sub2.LanrovelLayout = LanrovelLayout.LabelTextUnit;
+            this.parameterControl0x2633Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2633Sub2, "parameterControl0x2633Sub2");
             this.parameterControl0x2633Sub2.Name = "parameterControl0x2633Sub2";
             this.parameterControl0x2633Sub2.ParameterId = "I2633:2";

@@ -79,7 +79,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl0x2633Sub1
             // 
-            this.parameterControl0x2633Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.XDocumented;
+            this.parameterControl0x2633Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2633Sub1, "parameterControl0x2633Sub1");
             this.parameterControl0x2633Sub1.Name = "parameterControl0x2633Sub1";
             this.parameterControl0x2633Sub1.ParameterId = "I2633:1";

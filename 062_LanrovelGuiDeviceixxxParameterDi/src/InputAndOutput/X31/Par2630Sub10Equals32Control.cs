@@ -8,7 +8,6 @@ using Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
-using Lanrovel.Model.Device.Extension;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
 {

@@ -97,7 +97,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl0x2634Sub2
             // 
-            this.parameterControl0x2634Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.Narrow;
+            this.parameterControl0x2634Sub2.LanrovelLayout = 4;
             resources.ApplyResources(this.parameterControl0x2634Sub2, "parameterControl0x2634Sub2");
             this.parameterControl0x2634Sub2.Name = "parameterControl0x2634Sub2";
             this.parameterControl0x2634Sub2.ParameterId = "I2634:2";

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using Lanrovel.Common.Language;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput;
 using Lanrovel.Gui.GraphicsToolbox;

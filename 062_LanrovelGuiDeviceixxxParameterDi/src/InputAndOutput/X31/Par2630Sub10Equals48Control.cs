@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Lanrovel.Common.Language;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput;
 using Lanrovel.Gui.GraphicsToolbox;
 using Lanrovel.Gui.ParameterDialogs;

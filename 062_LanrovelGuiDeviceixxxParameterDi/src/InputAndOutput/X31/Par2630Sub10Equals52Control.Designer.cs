@@ -48,7 +48,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl_0x2DA5Sub1
             // 
-            this.parameterControl_0x2DA5Sub1.LanrovelLayout = Lanrovel.DataIoApplication.ParameterControl.ParameterControl.Layouts.TextBox_FullWidth;
+            this.parameterControl_0x2DA5Sub1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_0x2DA5Sub1, "parameterControl_0x2DA5Sub1");
             this.parameterControl_0x2DA5Sub1.Name = "parameterControl_0x2DA5Sub1";
             this.parameterControl_0x2DA5Sub1.ParameterId = "I2DA5:1";
@@ -56,7 +56,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl_0x2637Sub1
             // 
-            this.parameterControl_0x2637Sub1.LanrovelLayout = Lanrovel.DataIoApplication.ParameterControl.ParameterControl.Layouts.ComboBox;
+            this.parameterControl_0x2637Sub1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_0x2637Sub1, "parameterControl_0x2637Sub1");
             this.parameterControl_0x2637Sub1.Name = "parameterControl_0x2637Sub1";
             this.parameterControl_0x2637Sub1.ParameterId = "I2637:1";
@@ -64,7 +64,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl_0x2644Sub3
             // 
-            this.parameterControl_0x2644Sub3.LanrovelLayout = Lanrovel.DataIoApplication.ParameterControl.ParameterControl.Layouts.ComboBox;
+            this.parameterControl_0x2644Sub3.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_0x2644Sub3, "parameterControl_0x2644Sub3");
             this.parameterControl_0x2644Sub3.Name = "parameterControl_0x2644Sub3";
             this.parameterControl_0x2644Sub3.ParameterId = "I2644:3";
@@ -79,7 +79,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
             // 
             // parameterControl_dynamic_0x2644Sub3
             // 
-            this.parameterControl_dynamic_0x2644Sub3.LanrovelLayout = Lanrovel.DataIoApplication.ParameterControl.ParameterControl.Layouts.Label_LeftTopAligned;
+            this.parameterControl_dynamic_0x2644Sub3.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_dynamic_0x2644Sub3, "parameterControl_dynamic_0x2644Sub3");
             this.parameterControl_dynamic_0x2644Sub3.Name = "parameterControl_dynamic_0x2644Sub3";
             this.parameterControl_dynamic_0x2644Sub3.ParameterId = null;

@@ -157,7 +157,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
 
             // The scaling link appears only if the device has I2654:1 and the source is 230 or
             // 231. In every other case it is hidden.
-            if ( Defines.ExistsParameter(_device, new IndexId((uint)0x2654, 1)))
+            if ( Defines.ExistsParameter(_device, new IndexId(0x2654, 1)))
             { 
                 if ((value == 230) || (value == 231)) // show scaling in case of current input signal
                 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Gui.ParameterDialogs;
-using Lanrovel.Engineering.ComponentModel;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Model.Device;
 

@@ -46,7 +46,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// pictureBox
 			// 
-			this.pictureBox.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33.Resource.X3_3_0_750x150;
+			this.pictureBox.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.X3_3_0_750x150;
 			resources.ApplyResources(this.pictureBox, "pictureBox");
 			this.pictureBox.Name = "pictureBox";
 			this.pictureBox.TabStop = false;
@@ -67,7 +67,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// parameterControl0x2C52Sub7
 			// 
-			this.parameterControl0x2C52Sub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.ValueRight;
+			this.parameterControl0x2C52Sub7.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl0x2C52Sub7, "parameterControl0x2C52Sub7");
 			this.parameterControl0x2C52Sub7.Name = "parameterControl0x2C52Sub7";
 			this.parameterControl0x2C52Sub7.ParameterId = "I2C52:7";

@@ -47,7 +47,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// pictureBox
 			// 
-			this.pictureBox.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33.Resource.X3_3_16_750x150;
+			this.pictureBox.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.X3_3_16_750x150;
 			resources.ApplyResources(this.pictureBox, "pictureBox");
 			this.pictureBox.Name = "pictureBox";
 			this.pictureBox.TabStop = false;
@@ -80,7 +80,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// parameterControl0x2633Sub5
 			// 
-			this.parameterControl0x2633Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.ParameterLeftValueCenter;
+			this.parameterControl0x2633Sub5.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl0x2633Sub5, "parameterControl0x2633Sub5");
 			this.parameterControl0x2633Sub5.Name = "parameterControl0x2633Sub5";
 			this.parameterControl0x2633Sub5.ParameterId = "I2633:5";

@@ -48,7 +48,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// pictureBox
 			// 
-			this.pictureBox.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33.Resource.X3_3_17_750x150;
+			this.pictureBox.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.X3_3_17_750x150;
 			resources.ApplyResources(this.pictureBox, "pictureBox");
 			this.pictureBox.Name = "pictureBox";
 			this.pictureBox.TabStop = false;
@@ -56,7 +56,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// buttonDelayRelay
 			// 
 			this.buttonDelayRelay.BackColor = System.Drawing.Color.White;
-			this.buttonDelayRelay.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33.Resource.Delay_button_42x13;
+			this.buttonDelayRelay.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Delay_button_42x13;
 			resources.ApplyResources(this.buttonDelayRelay, "buttonDelayRelay");
 			this.buttonDelayRelay.Name = "buttonDelayRelay";
 			this.toolTip.SetToolTip(this.buttonDelayRelay, resources.GetString("buttonDelayRelay.ToolTip"));
@@ -65,7 +65,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// parameterControl_2634Sub4
 			// 
-			this.parameterControl_2634Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ControlLayout.LabelTopLeftValueBottomLeft;
+			this.parameterControl_2634Sub4.LanrovelLayout = 9;
 			resources.ApplyResources(this.parameterControl_2634Sub4, "parameterControl_2634Sub4");
 			this.parameterControl_2634Sub4.Name = "parameterControl_2634Sub4";
 			this.parameterControl_2634Sub4.ParameterId = "I2634:4";

@@ -183,7 +183,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// parameterControl0x2634Sub4
 			// 
-			this.parameterControl0x2634Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layouts.Digital;
+			this.parameterControl0x2634Sub4.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl0x2634Sub4, "parameterControl0x2634Sub4");
 			this.parameterControl0x2634Sub4.Name = "parameterControl0x2634Sub4";
 			this.parameterControl0x2634Sub4.ParameterId = "I2634:4";
@@ -236,7 +236,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// parameterControl0x2633Sub6
 			// 
-			this.parameterControl0x2633Sub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layouts.Analog;
+			this.parameterControl0x2633Sub6.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2633Sub6, "parameterControl0x2633Sub6");
 			this.parameterControl0x2633Sub6.Name = "parameterControl0x2633Sub6";
 			this.parameterControl0x2633Sub6.ParameterId = "I2633:6";

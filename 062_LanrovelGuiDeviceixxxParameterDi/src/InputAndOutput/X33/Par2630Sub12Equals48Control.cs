@@ -216,7 +216,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// parameterControl_0x2DA4Sub1
 			// 
-			this.parameterControl_0x2DA4Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layouts.DigitalTextList;
+			this.parameterControl_0x2DA4Sub1.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl_0x2DA4Sub1, "parameterControl_0x2DA4Sub1");
 			this.parameterControl_0x2DA4Sub1.Name = "parameterControl_0x2DA4Sub1";
 			this.parameterControl_0x2DA4Sub1.ParameterId = "I2DA4:1";
@@ -224,7 +224,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// parameterControl_0x2633Sub5
 			// 
-			this.parameterControl_0x2633Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layouts.Analog;
+			this.parameterControl_0x2633Sub5.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_0x2633Sub5, "parameterControl_0x2633Sub5");
 			this.parameterControl_0x2633Sub5.Name = "parameterControl_0x2633Sub5";
 			this.parameterControl_0x2633Sub5.ParameterId = "I2633:5";
@@ -232,7 +232,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 			// 
 			// parameterControl_0x2636Sub1
 			// 
-			this.parameterControl_0x2636Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layouts.Digital;
+			this.parameterControl_0x2636Sub1.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl_0x2636Sub1, "parameterControl_0x2636Sub1");
 			this.parameterControl_0x2636Sub1.Name = "parameterControl_0x2636Sub1";
 			this.parameterControl_0x2636Sub1.ParameterId = "I2636:1";

@@ -56,7 +56,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X34
             // parameterControl0x2630Sub13
             // 
             this.parameterControl0x2630Sub13.AllowEdit = false;
-            this.parameterControl0x2630Sub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Value;
+            this.parameterControl0x2630Sub13.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2630Sub13, "parameterControl0x2630Sub13");
             this.parameterControl0x2630Sub13.Name = "parameterControl0x2630Sub13";
             this.parameterControl0x2630Sub13.ParameterId = "I2630:13";

@@ -114,7 +114,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X34
             // 
             // parameterControl0x2633Sub7
             // 
-            this.parameterControl0x2633Sub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.State;
+            this.parameterControl0x2633Sub7.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2633Sub7, "parameterControl0x2633Sub7");
             this.parameterControl0x2633Sub7.Name = "parameterControl0x2633Sub7";
             this.parameterControl0x2633Sub7.ParameterId = "I2633:7";
@@ -122,7 +122,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X34
             // 
             // parameterControl0x2633Sub8
             // 
-            this.parameterControl0x2633Sub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.State;
+            this.parameterControl0x2633Sub8.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2633Sub8, "parameterControl0x2633Sub8");
             this.parameterControl0x2633Sub8.Name = "parameterControl0x2633Sub8";
             this.parameterControl0x2633Sub8.ParameterId = "I2633:8";

@@ -94,7 +94,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X34
             // 
             // parameterControl0x2634Sub5
             // 
-            this.parameterControl0x2634Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Default;
+            this.parameterControl0x2634Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2634Sub5, "parameterControl0x2634Sub5");
             this.parameterControl0x2634Sub5.Name = "parameterControl0x2634Sub5";
             this.parameterControl0x2634Sub5.ParameterId = "I2634:5";
@@ -147,7 +147,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X34
             // 
             // parameterControl0x2633Sub8
             // 
-            this.parameterControl0x2633Sub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.State;
+            this.parameterControl0x2633Sub8.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2633Sub8, "parameterControl0x2633Sub8");
             this.parameterControl0x2633Sub8.Name = "parameterControl0x2633Sub8";
             this.parameterControl0x2633Sub8.ParameterId = "I2633:8";
