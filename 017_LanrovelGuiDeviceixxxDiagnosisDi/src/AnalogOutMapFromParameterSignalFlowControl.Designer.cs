@@ -53,7 +53,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControlSource
             // 
             this.parameterControlSource.AllowEdit = false;
-            this.parameterControlSource.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ValueUnitWithoutBorder;
+            this.parameterControlSource.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlSource, "parameterControlSource");
             this.parameterControlSource.Name = "parameterControlSource";
             this.parameterControlSource.ParameterId = null;

@@ -11,10 +11,5 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Model
         /// Gets or sets the value that selects the signal in the signal consumers (the parameters that use it).
         /// </summary>
         public int DestinationUsageSelectionValue { get; set; }
-
-        /// <summary>
-        /// Gets or sets the address of the parameter the signal is mapped to.
-        /// </summary>
-        public IndexId InputMappingAddress { get; set; }
     }
 }

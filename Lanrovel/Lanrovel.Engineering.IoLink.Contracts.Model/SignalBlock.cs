@@ -18,6 +18,11 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Model
         public IndexId InputValueAddress { get; set; }
 
         /// <summary>
+        /// Gets or sets the address of the parameter the signal is mapped to (to or from a drive parameter).
+        /// </summary>
+        public IndexId InputMappingAddress { get; set; }
+
+        /// <summary>
         /// Gets or sets the address of the first parameter of the block's configuration.
         /// </summary>
         public IndexId ConfigurationBaseAddress { get; set; }

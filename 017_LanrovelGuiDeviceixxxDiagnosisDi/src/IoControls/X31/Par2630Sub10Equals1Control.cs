@@ -14,6 +14,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput;
+    using IControlWithMonitorComponent = Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IControlWithMonitorComponent;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
 

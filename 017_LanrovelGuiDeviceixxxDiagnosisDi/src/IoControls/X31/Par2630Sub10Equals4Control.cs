@@ -8,7 +8,6 @@ using Lanrovel.Engineering;
 using Lanrovel.Engineering.Gui.Common;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
-using Lanrovel.Gui.Deviceixxx.Localization;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput;
 using Lanrovel.Gui.ParameterToolbox;
@@ -257,7 +256,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
 			// parameterControl_dynamic
 			// 
 			this.parameterControl_dynamic.AllowEdit = false;
-			this.parameterControl_dynamic.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Specific1;
+			this.parameterControl_dynamic.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl_dynamic, "parameterControl_dynamic");
 			this.parameterControl_dynamic.Name = "parameterControl_dynamic";
 			this.parameterControl_dynamic.ParameterId = null;

@@ -8,9 +8,9 @@ using Lanrovel.Engineering;
 using Lanrovel.Engineering.Gui.Common;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
-using Lanrovel.Gui.Deviceixxx.Localization;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput;
+using BitListForm = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco.BitListForm;
 using Lanrovel.Gui.EditControls;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
@@ -169,7 +169,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             try
             {
                 var form = new BitListForm();
-                form.Initialize(this.parameter_2DA5Sub16, result.ParameterValue);
+                form.Initialize(this.parameter_2DA5Sub16, result.ParameterValue.Parameter, result.ParameterValue);
                 form.ShowDialog(this);
             }
             catch
@@ -311,7 +311,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
 			// 
 			// parameterControl_0x2DA5Sub1
 			// 
-			this.parameterControl_0x2DA5Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Specific5;
+			this.parameterControl_0x2DA5Sub1.LanrovelLayout = 5;
 			resources.ApplyResources(this.parameterControl_0x2DA5Sub1, "parameterControl_0x2DA5Sub1");
 			this.parameterControl_0x2DA5Sub1.Name = "parameterControl_0x2DA5Sub1";
 			this.parameterControl_0x2DA5Sub1.ParameterId = "I2DA5:1";
@@ -335,7 +335,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
 			// parameterControl_dynamic
 			// 
 			this.parameterControl_dynamic.AllowEdit = false;
-			this.parameterControl_dynamic.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Specific1;
+			this.parameterControl_dynamic.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl_dynamic, "parameterControl_dynamic");
 			this.parameterControl_dynamic.Name = "parameterControl_dynamic";
 			this.parameterControl_dynamic.ParameterId = null;

@@ -86,7 +86,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             // parameterControl0x2630Sub12
             // 
             this.parameterControl0x2630Sub12.AllowEdit = false;
-            this.parameterControl0x2630Sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.EditOnly;
+            this.parameterControl0x2630Sub12.LanrovelLayout = 16;
             resources.ApplyResources(this.parameterControl0x2630Sub12, "parameterControl0x2630Sub12");
             this.parameterControl0x2630Sub12.Name = "parameterControl0x2630Sub12";
             this.parameterControl0x2630Sub12.ParameterId = "I2630:12";

@@ -92,7 +92,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             // parameterControl_0x2DA4Sub1
             // 
             resources.ApplyResources(this.parameterControl_0x2DA4Sub1, "parameterControl_0x2DA4Sub1");
-            this.parameterControl_0x2DA4Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.UserDefined;
+            this.parameterControl_0x2DA4Sub1.LanrovelLayout = 0;
             this.parameterControl_0x2DA4Sub1.Name = "parameterControl_0x2DA4Sub1";
             this.parameterControl_0x2DA4Sub1.ParameterId = "I2DA4:1";
             this.parameterControl_0x2DA4Sub1.ParameterMonitor = this.parameterMonitorComponent;

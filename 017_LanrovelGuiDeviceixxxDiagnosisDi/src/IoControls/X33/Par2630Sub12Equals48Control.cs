@@ -8,6 +8,8 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput;
+    using BitListForm = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco.BitListForm;
+    using IControlWithMonitorComponent = Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IControlWithMonitorComponent;
     using Lanrovel.Gui.EditControls;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
@@ -207,7 +209,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
 
         private void ButtonAnalogConnectionListPin2Ai1_Click(object sender, EventArgs e)
         {
-            var form = new DC.ConnectionListForm(this.analogConnectionListAi1, DC.ConnectionListForm.InputType.Analog);
+            var form = new DC.ConnectionListForm(this.analogConnectionListAi1, DC.ConnectionListForm.InputType.AnalogInput);
             form.ShowDialog(this);
         }
 
@@ -282,7 +284,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             try
             {
                 var form = new BitListForm();
-                form.Initialize(this.parameter2DA4Sub16, parameterResult.ParameterValue);
+                form.Initialize(this.parameter2DA4Sub16, parameterResult.ParameterValue.Parameter, parameterResult.ParameterValue);
                 form.ShowDialog(this);
             }
             catch

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput;
+using BitListForm = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco.BitListForm;
 using Lanrovel.Gui.EditControls;
 using Lanrovel.Model.Device;
 using Lanrovel.Gui.ParameterToolbox;
@@ -144,7 +145,7 @@ public partial class Par2630Sub12Equals49Control : UserControl, IControlWithMoni
 
     void ButtonAnalogConnectionListPin2Ai1_Click(object sender, EventArgs e)
     {
-        var connectionListForm = new ConnectionListForm(analogConnectionListAi1, ConnectionListForm.InputType.Analog);
+        var connectionListForm = new ConnectionListForm(analogConnectionListAi1, ConnectionListForm.InputType.AnalogInput);
         connectionListForm.ShowDialog(this);
     }
 
@@ -198,7 +199,7 @@ public partial class Par2630Sub12Equals49Control : UserControl, IControlWithMoni
         try
         {
             BitListForm bitListForm = new BitListForm();
-            bitListForm.Initialize(parameter0x2DA4Sub16, parameterResult.ParameterValue);
+            bitListForm.Initialize(parameter0x2DA4Sub16, parameterResult.ParameterValue.Parameter, parameterResult.ParameterValue);
             bitListForm.ShowDialog(this);
         }
         catch

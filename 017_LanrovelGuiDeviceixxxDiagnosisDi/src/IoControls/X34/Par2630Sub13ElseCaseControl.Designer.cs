@@ -51,7 +51,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
 			// parameterControl0x2630Sub13
 			// 
 			this.parameterControl0x2630Sub13.AllowEdit = false;
-			this.parameterControl0x2630Sub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutType.BreezeLayout;
+			this.parameterControl0x2630Sub13.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x2630Sub13, "parameterControl0x2630Sub13");
 			this.parameterControl0x2630Sub13.Name = "parameterControl0x2630Sub13";
 			this.parameterControl0x2630Sub13.ParameterId = "I2630:13";

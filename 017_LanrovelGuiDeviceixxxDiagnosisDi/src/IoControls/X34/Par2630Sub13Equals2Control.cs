@@ -207,7 +207,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             // parameterControl0x2634Sub5
             // 
             this.parameterControl0x2634Sub5.AllowEdit = false;
-            this.parameterControl0x2634Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.LetOnlyOne;
+            this.parameterControl0x2634Sub5.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2634Sub5, "parameterControl0x2634Sub5");
             this.parameterControl0x2634Sub5.Name = "parameterControl0x2634Sub5";
             this.parameterControl0x2634Sub5.ParameterId = "I2634:5";

@@ -134,7 +134,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             // parameterControl0x2639Sub2
             // 
             this.parameterControl0x2639Sub2.AllowEdit = false;
-            this.parameterControl0x2639Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.LetOnlyOne;
+            this.parameterControl0x2639Sub2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2639Sub2, "parameterControl0x2639Sub2");
             this.parameterControl0x2639Sub2.Name = "parameterControl0x2639Sub2";
             this.parameterControl0x2639Sub2.ParameterId = "I2639:2";
@@ -142,7 +142,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             // 
             // parameterControl0x2DAASubx
             // 
-            this.parameterControl0x2DAASubx.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.TextOnly;
+            this.parameterControl0x2DAASubx.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DAASubx, "parameterControl0x2DAASubx");
             this.parameterControl0x2DAASubx.Name = "parameterControl0x2DAASubx";
             this.parameterControl0x2DAASubx.ParameterMonitor = this.parameterMonitorComponent;

@@ -95,7 +95,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             // parameterControl0x2638Sub2
             // 
             this.parameterControl0x2638Sub2.AllowEdit = false;
-            this.parameterControl0x2638Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.LetOnlyOne;
+            this.parameterControl0x2638Sub2.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl0x2638Sub2, "parameterControl0x2638Sub2");
             this.parameterControl0x2638Sub2.Name = "parameterControl0x2638Sub2";
             this.parameterControl0x2638Sub2.ParameterId = "I2638:2";
@@ -103,7 +103,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             // 
             // parameterControl0x2DAASubx
             // 
-            this.parameterControl0x2DAASubx.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.TextOnly;
+            this.parameterControl0x2DAASubx.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2DAASubx, "parameterControl0x2DAASubx");
             this.parameterControl0x2DAASubx.Name = "parameterControl0x2DAASubx";
             this.parameterControl0x2DAASubx.ParameterId = "I2638:1";
@@ -131,7 +131,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             // parameterControl0x2638Sub3
             // 
             this.parameterControl0x2638Sub3.AllowEdit = false;
-            this.parameterControl0x2638Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.EditAndUnit;
+            this.parameterControl0x2638Sub3.LanrovelLayout = 18;
             resources.ApplyResources(this.parameterControl0x2638Sub3, "parameterControl0x2638Sub3");
             this.parameterControl0x2638Sub3.Name = "parameterControl0x2638Sub3";
             this.parameterControl0x2638Sub3.ParameterId = "I2638:3";
@@ -140,7 +140,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             // parameterControl0x2638Sub4
             // 
             this.parameterControl0x2638Sub4.AllowEdit = false;
-            this.parameterControl0x2638Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayouts.EditAndUnit;
+            this.parameterControl0x2638Sub4.LanrovelLayout = 18;
             resources.ApplyResources(this.parameterControl0x2638Sub4, "parameterControl0x2638Sub4");
             this.parameterControl0x2638Sub4.Name = "parameterControl0x2638Sub4";
             this.parameterControl0x2638Sub4.ParameterId = "I2638:4";

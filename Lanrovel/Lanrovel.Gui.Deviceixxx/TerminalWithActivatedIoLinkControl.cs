@@ -1,4 +1,4 @@
-namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
+namespace Lanrovel.Gui.Deviceixxx
 {
     using System.Collections.Generic;
     using System.Drawing;
@@ -7,6 +7,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
     using Lanrovel.Engineering.IoLink.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Model.Device;
 
