@@ -145,6 +145,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
                 Page("PdIdFunctionAndIoSetup", typeof(FunctionAndIo.FunctionAndIoSetupControl)),
                 Page("PdIdInputAndOutputConfiguration", typeof(InputAndOutput.InputAndOutputControl)),
                 Page("PdIdAnalogInputSetup", typeof(AnalogInput.AnalogInputControl)),
+                Page("PdIdAnalogOutputSetup", typeof(AnalogOutput.AnalogOutputControl)),
+                Page("PdIdDigitalOutputAndRelayOutputConfiguration", typeof(DigitalOutput.DigitalOutputControl)),
                 Page("PdIdFieldbusSetup", typeof(Fieldbus.FieldbusControl),
                     Page("PdIdBasicCyclicDataExchangeAndMappingOfData", typeof(BasicCyclicDataExchange.BasicCyclicDataExchangeControl))),
                 Page("PdIdWLanSetup", typeof(WlanSetup.WlanSetupControl)),

@@ -62,10 +62,10 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl_2DAA_001;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl_2DAA_002;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl_2DAB_002;
-        private MinMaxSignalValueControl minMaxSignalValueControlMinAnalog1;
-        private MinMaxSignalValueControl minMaxSignalValueControlMaxAnalog2;
-        private MinMaxSignalValueControl minMaxSignalValueControlMinAnalog2;
-        private MinMaxSignalValueControl minMaxSignalValueControlMaxAnalog1;
+        private DigitalOutput.MinMaxSignalValueControl minMaxSignalValueControlMinAnalog1;
+        private DigitalOutput.MinMaxSignalValueControl minMaxSignalValueControlMaxAnalog2;
+        private DigitalOutput.MinMaxSignalValueControl minMaxSignalValueControlMinAnalog2;
+        private DigitalOutput.MinMaxSignalValueControl minMaxSignalValueControlMaxAnalog1;
         /// <summary>
         /// This notifies the handler for 2639:2, which shows or hides the diagram and limit
         /// controls of output 1.
@@ -436,9 +436,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             this.panelForExpandablePanels = new System.Windows.Forms.Panel();
             this.expandablePanelAnalogOutput2 = new Lanrovel.Gui.ParameterToolbox.ExpandablePanel();
             this.panelAnalogOutput2Depends_263A_001 = new System.Windows.Forms.Panel();
-            this.minMaxSignalValueControlMaxAnalog2 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput.MinMaxSignalValueControl();
+            this.minMaxSignalValueControlMaxAnalog2 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.MinMaxSignalValueControl();
             this.parameterMonitorComponentAnalogOutput2 = new Lanrovel.Gui.ParameterToolbox.ParameterMonitorComponent(this.components);
-            this.minMaxSignalValueControlMinAnalog2 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput.MinMaxSignalValueControl();
+            this.minMaxSignalValueControlMinAnalog2 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.MinMaxSignalValueControl();
             this.parameterControl_2DAB_002 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.pictureBoxAnalogOutput2Converter = new System.Windows.Forms.PictureBox();
             this.parameterControl_2DAB_001 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -448,9 +448,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             this.parameterControl_263A_001 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.expandablePanelAnalogOutput1 = new Lanrovel.Gui.ParameterToolbox.ExpandablePanel();
             this.panelAnalogOutput1Depends_2639_001 = new System.Windows.Forms.Panel();
-            this.minMaxSignalValueControlMaxAnalog1 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput.MinMaxSignalValueControl();
+            this.minMaxSignalValueControlMaxAnalog1 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.MinMaxSignalValueControl();
             this.parameterMonitorComponentAnalogOutput1 = new Lanrovel.Gui.ParameterToolbox.ParameterMonitorComponent(this.components);
-            this.minMaxSignalValueControlMinAnalog1 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput.MinMaxSignalValueControl();
+            this.minMaxSignalValueControlMinAnalog1 = new Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.MinMaxSignalValueControl();
             this.parameterControl_2DAA_002 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
             this.pictureBoxAnalogOutput1Converter = new System.Windows.Forms.PictureBox();
             this.parameterControl_2DAA_001 = new Lanrovel.Gui.ParameterToolbox.ParameterControl();
@@ -512,7 +512,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // minMaxSignalValueControlMaxAnalog2
             // 
             this.minMaxSignalValueControlMaxAnalog2.Device = null;
-            this.minMaxSignalValueControlMaxAnalog2.Limit = Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput.MinMaxLimit.Max;
+            this.minMaxSignalValueControlMaxAnalog2.Limit = Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.MinMaxLimit.Max;
             resources.ApplyResources(this.minMaxSignalValueControlMaxAnalog2, "minMaxSignalValueControlMaxAnalog2");
             this.minMaxSignalValueControlMaxAnalog2.Name = "minMaxSignalValueControlMaxAnalog2";
             this.minMaxSignalValueControlMaxAnalog2.ParameterId = "I263A:4";
@@ -530,7 +530,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // 
             // parameterControl_2DAB_002
             // 
-            this.parameterControl_2DAB_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.dataBelowHeader;
+            this.parameterControl_2DAB_002.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_2DAB_002, "parameterControl_2DAB_002");
             this.parameterControl_2DAB_002.Name = "parameterControl_2DAB_002";
             this.parameterControl_2DAB_002.ParameterId = "I2DAB:2";
@@ -545,7 +545,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // 
             // parameterControl_2DAB_001
             // 
-            this.parameterControl_2DAB_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.dataBelowHeader;
+            this.parameterControl_2DAB_001.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_2DAB_001, "parameterControl_2DAB_001");
             this.parameterControl_2DAB_001.Name = "parameterControl_2DAB_001";
             this.parameterControl_2DAB_001.ParameterId = "I2DAB:1";
@@ -560,7 +560,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // 
             // parameterControl_263A_002
             // 
-            this.parameterControl_263A_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.onlyData;
+            this.parameterControl_263A_002.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_263A_002, "parameterControl_263A_002");
             this.parameterControl_263A_002.Name = "parameterControl_263A_002";
             this.parameterControl_263A_002.ParameterId = "I263A:2";
@@ -575,7 +575,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // 
             // parameterControl_263A_001
             // 
-            this.parameterControl_263A_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.onlyData;
+            this.parameterControl_263A_001.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_263A_001, "parameterControl_263A_001");
             this.parameterControl_263A_001.Name = "parameterControl_263A_001";
             this.parameterControl_263A_001.ParameterId = "I263A:1";
@@ -606,7 +606,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // minMaxSignalValueControlMaxAnalog1
             // 
             this.minMaxSignalValueControlMaxAnalog1.Device = null;
-            this.minMaxSignalValueControlMaxAnalog1.Limit = Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput.MinMaxLimit.Max;
+            this.minMaxSignalValueControlMaxAnalog1.Limit = Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.MinMaxLimit.Max;
             resources.ApplyResources(this.minMaxSignalValueControlMaxAnalog1, "minMaxSignalValueControlMaxAnalog1");
             this.minMaxSignalValueControlMaxAnalog1.Name = "minMaxSignalValueControlMaxAnalog1";
             this.minMaxSignalValueControlMaxAnalog1.ParameterId = "I2639:4";
@@ -624,7 +624,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // 
             // parameterControl_2DAA_002
             // 
-            this.parameterControl_2DAA_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.dataBelowHeader;
+            this.parameterControl_2DAA_002.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_2DAA_002, "parameterControl_2DAA_002");
             this.parameterControl_2DAA_002.Name = "parameterControl_2DAA_002";
             this.parameterControl_2DAA_002.ParameterId = "I2DAA:2";
@@ -639,7 +639,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // 
             // parameterControl_2DAA_001
             // 
-            this.parameterControl_2DAA_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.dataBelowHeader;
+            this.parameterControl_2DAA_001.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_2DAA_001, "parameterControl_2DAA_001");
             this.parameterControl_2DAA_001.Name = "parameterControl_2DAA_001";
             this.parameterControl_2DAA_001.ParameterId = "I2DAA:1";
@@ -654,7 +654,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // 
             // parameterControl_2639_002
             // 
-            this.parameterControl_2639_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.onlyData;
+            this.parameterControl_2639_002.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2639_002, "parameterControl_2639_002");
             this.parameterControl_2639_002.Name = "parameterControl_2639_002";
             this.parameterControl_2639_002.ParameterId = "I2639:2";
@@ -669,7 +669,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput
             // 
             // parameterControl_2639_001
             // 
-            this.parameterControl_2639_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.onlyData;
+            this.parameterControl_2639_001.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl_2639_001, "parameterControl_2639_001");
             this.parameterControl_2639_001.Name = "parameterControl_2639_001";
             this.parameterControl_2639_001.ParameterId = "I2639:1";

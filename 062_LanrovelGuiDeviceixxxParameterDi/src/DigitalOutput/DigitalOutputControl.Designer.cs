@@ -97,7 +97,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput
       // 
       // parameterControl_2634_001
       // 
-      this.parameterControl_2634_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Standard;
+      this.parameterControl_2634_001.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_001, "parameterControl_2634_001");
       this.parameterControl_2634_001.Name = "parameterControl_2634_001";
       this.parameterControl_2634_001.ParameterId = "I2634:1";
@@ -105,7 +105,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput
       // 
       // parameterControl_2634_002
       // 
-      this.parameterControl_2634_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Standard;
+      this.parameterControl_2634_002.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_002, "parameterControl_2634_002");
       this.parameterControl_2634_002.Name = "parameterControl_2634_002";
       this.parameterControl_2634_002.ParameterId = "I2634:2";
@@ -113,7 +113,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput
       // 
       // parameterControl_2634_003
       // 
-      this.parameterControl_2634_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Standard;
+      this.parameterControl_2634_003.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2634_003, "parameterControl_2634_003");
       this.parameterControl_2634_003.Name = "parameterControl_2634_003";
       this.parameterControl_2634_003.ParameterId = "I2634:3";
@@ -238,7 +238,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput
       // 
       // parameterControl_2644_003
       // 
-      this.parameterControl_2644_003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Standard;
+      this.parameterControl_2644_003.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl_2644_003, "parameterControl_2644_003");
       this.parameterControl_2644_003.Name = "parameterControl_2644_003";
       this.parameterControl_2644_003.ParameterId = "I2644:3";
@@ -307,7 +307,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput
       // 
       // parameterControl_2646_001
       // 
-      this.parameterControl_2646_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Text;
+      this.parameterControl_2646_001.LanrovelLayout = 1;
       resources.ApplyResources(this.parameterControl_2646_001, "parameterControl_2646_001");
       this.parameterControl_2646_001.Name = "parameterControl_2646_001";
       this.parameterControl_2646_001.ParameterId = "I2646:1";

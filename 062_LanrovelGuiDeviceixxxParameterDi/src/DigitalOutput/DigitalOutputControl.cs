@@ -88,7 +88,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput
       }
 
       // The relay shows as unknown until the first status result arrives.
-      pictureBoxRelais.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.Resource.X9_unknown_150x100;
+      pictureBoxRelais.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.X9_unknown_150x100;
 
       // Built once. 9776 is hex 2630, so the tooltip names parameter I2630:2, the setpoint source
       // that the flagged outputs clash with.
@@ -103,7 +103,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput
     {
       // Reset first so that a null or failed result shows unknown rather than the last known
       // state.
-      pictureBoxRelais.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.Resource.X9_unknown_150x100;
+      pictureBoxRelais.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.X9_unknown_150x100;
 
       if (e.ParameterResult == null)
       {
@@ -120,11 +120,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput
         e.ParameterResult.ParameterValue.Value,
         System.Globalization.CultureInfo.InvariantCulture) != 0)
       {
-        pictureBoxRelais.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.Resource.X9_on_150x100;
+        pictureBoxRelais.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.X9_on_150x100;
       }
       else
       {
-        pictureBoxRelais.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.Resource.X9_off_150x100;
+        pictureBoxRelais.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.X9_off_150x100;
       }
     }
 
@@ -263,14 +263,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput
       // status LED; 0 restores the digital view.
       if (selection != 0)
       {
-        pictureBox1.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.Resource.DO_frequency_75x125;
+        pictureBox1.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.DO_frequency_75x125;
         ledControl_4016_005.Visible = false;
         parameterControl_2646_001.Visible = true;
         panelInputOutputRange.Visible = true;
       }
       else
       {
-        pictureBox1.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput.Resource.DO_digital_75x125;
+        pictureBox1.Image = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.DO_digital_75x125;
         ledControl_4016_005.Visible = true;
         parameterControl_2646_001.Visible = false;
         panelInputOutputRange.Visible = false;

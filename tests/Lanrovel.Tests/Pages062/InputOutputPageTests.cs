@@ -5,6 +5,8 @@ namespace Lanrovel.Tests.Pages062
     using System.Windows.Forms;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogInput;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalOutput;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.FunctionAndIo;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31;
@@ -95,16 +97,19 @@ namespace Lanrovel.Tests.Pages062
             }
         }
 
-        [Fact]
-        public void TheFunctionAndIoPagesAnalogInputLinkOpensTheAnalogInputPage ()
+        [Theory]
+        [InlineData("linkLabelAnalogInputSetup_LinkClicked", typeof(AnalogInputControl))]
+        [InlineData("linkLabelAnalogOutputSetup_LinkClicked", typeof(AnalogOutputControl))]
+        [InlineData("linkLabelDigitalOutputAndRelayOutputConfiguration_LinkClicked", typeof(DigitalOutputControl))]
+        public void TheFunctionAndIoPagesLinksOpenTheirIoPages (string handler, Type page)
         {
             using (var tab = new SettingsTab())
             {
-                var page = tab.Open<FunctionAndIoSetupControl>("PdIdFunctionAndIoSetup");
+                var functionAndIo = tab.Open<FunctionAndIoSetupControl>("PdIdFunctionAndIoSetup");
 
-                page.GetType().GetMethod("linkLabelAnalogInputSetup_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, null });
+                functionAndIo.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(functionAndIo, new object[] { null, null });
 
-                Assert.IsType<AnalogInputControl>(tab.Page);
+                Assert.IsType(page, tab.Page);
             }
         }
     }
