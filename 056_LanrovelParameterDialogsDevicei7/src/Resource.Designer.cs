@@ -602,6 +602,24 @@ namespace Lanrovel.ParameterDialogs.Devicei750 {
             }
         }
         
+        internal static string PdIdBasicSetup {
+            get {
+                return ResourceManager.GetString("PdIdBasicSetup", resourceCulture);
+            }
+        }
+        
+        internal static string PdIdCommunication {
+            get {
+                return ResourceManager.GetString("PdIdCommunication", resourceCulture);
+            }
+        }
+        
+        internal static string PdIdMotorBrake {
+            get {
+                return ResourceManager.GetString("PdIdMotorBrake", resourceCulture);
+            }
+        }
+        
         internal static string PdIdInputTerminal {
             get {
                 return ResourceManager.GetString("PdIdInputTerminal", resourceCulture);

@@ -35,7 +35,7 @@ namespace Lanrovel.Gui.ParameterDialogs
         /// Gets the device whose parameters the page shows.
         /// </summary>
         [Browsable(false)]
-        public IDevice Device { get; private set; }
+        public IDevice Device { get; protected set; }
 
         /// <summary>
         /// Gets the description of the page.

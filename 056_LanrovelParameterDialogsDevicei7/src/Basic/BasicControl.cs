@@ -1,14 +1,10 @@
 namespace Lanrovel.ParameterDialogs.Devicei750.Basic
 {
-    using Lanrovel.Engineering.ApplicationController.Contracts.Model;
-    using Lanrovel.Engineering.Device.ControllerPlatform.Gui.Helper;
     using Lanrovel.Engineering.Device.ControllerPlatform.Gui.Navigation;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.ParameterDialogs.Devicei900;
-    using Lanrovel.ParameterDialogs.Devicei900.Basic.Helper;
-    using Lanrovel.ParameterDialogs.Devicei900.Common;
     using System.ComponentModel;
     using System.Linq;
     using System.Windows.Forms;
@@ -50,7 +46,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic
 
             // This runs before the width check so the check sees the navigation control as set up
             // for this device.
-            navigationControl1.Initialize(device, container, "PdIdBasicSetup", new Defines().GetMainDialogs(device));
+            navigationControl1.Initialize(device, container, "PdIdBasicSetup", new Devicei750.Defines().GetMainDialogs(device));
             if (this.navigationControl1.Width > this.Width)
             {
                 // Widens the page to the navigation width plus a 10 pixel margin. For example, a

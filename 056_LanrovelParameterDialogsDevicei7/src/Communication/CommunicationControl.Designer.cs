@@ -104,7 +104,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Communication
             // parameterControl0x2378Sub0
             // 
             this.parameterControl0x2378Sub0.AllowEdit = false;
-            this.parameterControl0x2378Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactTextbox;
+            this.parameterControl0x2378Sub0.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2378Sub0, "parameterControl0x2378Sub0");
             this.parameterControl0x2378Sub0.Name = "parameterControl0x2378Sub0";
             this.parameterControl0x2378Sub0.ParameterId = "I2378:0";
@@ -113,7 +113,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Communication
             // parameterControl0x2379Sub0
             // 
             this.parameterControl0x2379Sub0.AllowEdit = false;
-            this.parameterControl0x2379Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactTextbox;
+            this.parameterControl0x2379Sub0.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2379Sub0, "parameterControl0x2379Sub0");
             this.parameterControl0x2379Sub0.Name = "parameterControl0x2379Sub0";
             this.parameterControl0x2379Sub0.ParameterId = "I2379:0";
@@ -140,7 +140,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Communication
             // parameterControl0x2020Sub2
             // 
             this.parameterControl0x2020Sub2.AllowEdit = false;
-            this.parameterControl0x2020Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactTextbox;
+            this.parameterControl0x2020Sub2.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2020Sub2, "parameterControl0x2020Sub2");
             this.parameterControl0x2020Sub2.Name = "parameterControl0x2020Sub2";
             this.parameterControl0x2020Sub2.ParameterId = "I2020:2";
@@ -149,7 +149,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Communication
             // parameterControl0x2020Sub3
             // 
             this.parameterControl0x2020Sub3.AllowEdit = false;
-            this.parameterControl0x2020Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactTextbox;
+            this.parameterControl0x2020Sub3.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2020Sub3, "parameterControl0x2020Sub3");
             this.parameterControl0x2020Sub3.Name = "parameterControl0x2020Sub3";
             this.parameterControl0x2020Sub3.ParameterId = "I2020:3";
@@ -158,7 +158,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Communication
             // parameterControl0x2020Sub4
             // 
             this.parameterControl0x2020Sub4.AllowEdit = false;
-            this.parameterControl0x2020Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactTextbox;
+            this.parameterControl0x2020Sub4.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2020Sub4, "parameterControl0x2020Sub4");
             this.parameterControl0x2020Sub4.Name = "parameterControl0x2020Sub4";
             this.parameterControl0x2020Sub4.ParameterId = "I2020:4";
@@ -167,7 +167,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Communication
             // parameterControl0x2020Sub1
             // 
             this.parameterControl0x2020Sub1.AllowEdit = false;
-            this.parameterControl0x2020Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactTextbox;
+            this.parameterControl0x2020Sub1.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2020Sub1, "parameterControl0x2020Sub1");
             this.parameterControl0x2020Sub1.Name = "parameterControl0x2020Sub1";
             this.parameterControl0x2020Sub1.ParameterId = "I2020:1";
@@ -176,7 +176,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Communication
             // parameterControl0x2020Sub5
             // 
             this.parameterControl0x2020Sub5.AllowEdit = false;
-            this.parameterControl0x2020Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactTextbox;
+            this.parameterControl0x2020Sub5.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2020Sub5, "parameterControl0x2020Sub5");
             this.parameterControl0x2020Sub5.Name = "parameterControl0x2020Sub5";
             this.parameterControl0x2020Sub5.ParameterId = "I2020:5";
@@ -185,7 +185,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Communication
             // parameterControl0x2020Sub6
             // 
             this.parameterControl0x2020Sub6.AllowEdit = false;
-            this.parameterControl0x2020Sub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactTextbox;
+            this.parameterControl0x2020Sub6.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x2020Sub6, "parameterControl0x2020Sub6");
             this.parameterControl0x2020Sub6.Name = "parameterControl0x2020Sub6";
             this.parameterControl0x2020Sub6.ParameterId = "I2020:6";
@@ -214,7 +214,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Communication
             // parameterControl0xEA00Sub1
             // 
             this.parameterControl0xEA00Sub1.AllowEdit = false;
-            this.parameterControl0xEA00Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.CompactTextbox;
+            this.parameterControl0xEA00Sub1.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0xEA00Sub1, "parameterControl0xEA00Sub1");
             this.parameterControl0xEA00Sub1.Name = "parameterControl0xEA00Sub1";
             this.parameterControl0xEA00Sub1.ParameterId = "IEA00:1";

@@ -1,10 +1,8 @@
 using Lanrovel.Engineering;
-using Lanrovel.Engineering.ApplicationController.Contracts.Model;
 using Lanrovel.Engineering.ApplicationController.Contracts.Services;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Engineering.Device.ControllerPlatform.Gui;
-using Lanrovel.Engineering.Navigator.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 using Lanrovel.Gui.ParameterToolbox;

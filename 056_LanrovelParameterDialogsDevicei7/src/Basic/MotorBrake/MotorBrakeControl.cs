@@ -427,7 +427,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorBrake
 
             // A disabled control raises no mouse events, so while offline the tooltip for the
             // disabled checkbox is driven from the panel around it.
-            if (connectionManage.GetConnectionState(Device) != ConnectionState.ConnectedOnline)
+            if (connectionManage.GetConnectionState(Device) != ConnectionState.Online)
             {
                 this.toolTipbitCheckboxControl0x2820Sub20Bit0.SetToolTip(this.bitCheckboxControl0x2820Sub20Bit0, Resource.OnlineConnectionRequired);
                 this.bitCheckboxControl0x2820Sub20Bit0.Enabled = false;

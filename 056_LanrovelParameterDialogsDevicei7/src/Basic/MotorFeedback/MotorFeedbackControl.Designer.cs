@@ -350,7 +350,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x608FSun001
       // 
-      this.parameterControl0x608FSun001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x608FSun001.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x608FSun001, "parameterControl0x608FSun001");
       this.parameterControl0x608FSun001.Name = "parameterControl0x608FSun001";
       this.parameterControl0x608FSun001.ParameterId = "I608F:1";
@@ -384,14 +384,14 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // pictureBoxFeedback
       // 
-      this.pictureBoxFeedback.Image = global::Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback.Resource.i750_SI_feedback_425x525;
+      this.pictureBoxFeedback.Image = global::Lanrovel.ParameterDialogs.Devicei750.Resource.i750_SI_feedback_425x525;
       resources.ApplyResources(this.pictureBoxFeedback, "pictureBoxFeedback");
       this.pictureBoxFeedback.Name = "pictureBoxFeedback";
       this.pictureBoxFeedback.TabStop = false;
       // 
       // parameterControl0x2C45Sub0
       // 
-      this.parameterControl0x2C45Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C45Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C45Sub0, "parameterControl0x2C45Sub0");
       this.parameterControl0x2C45Sub0.Name = "parameterControl0x2C45Sub0";
       this.parameterControl0x2C45Sub0.ParameterId = "I2C45:0";
@@ -400,7 +400,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // parameterControl0x2DDFSub7
       // 
       this.parameterControl0x2DDFSub7.AllowEdit = false;
-      this.parameterControl0x2DDFSub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2DDFSub7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DDFSub7, "parameterControl0x2DDFSub7");
       this.parameterControl0x2DDFSub7.Name = "parameterControl0x2DDFSub7";
       this.parameterControl0x2DDFSub7.ParameterId = "I2DDF:7";
@@ -409,7 +409,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // parameterControl0x2DDFSub5
       // 
       this.parameterControl0x2DDFSub5.AllowEdit = false;
-      this.parameterControl0x2DDFSub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2DDFSub5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DDFSub5, "parameterControl0x2DDFSub5");
       this.parameterControl0x2DDFSub5.Name = "parameterControl0x2DDFSub5";
       this.parameterControl0x2DDFSub5.ParameterId = "I2DDF:5";
@@ -433,7 +433,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2DE1Sub1
       // 
-      this.parameterControl0x2DE1Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2DE1Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DE1Sub1, "parameterControl0x2DE1Sub1");
       this.parameterControl0x2DE1Sub1.Name = "parameterControl0x2DE1Sub1";
       this.parameterControl0x2DE1Sub1.ParameterId = "I2DE1:1";
@@ -469,14 +469,14 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // pictureBox2
       // 
-      this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback.Resource.ResolverSubD9_175x100;
+      this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei750.Resource.ResolverSubD9_175x100;
       resources.ApplyResources(this.pictureBox2, "pictureBox2");
       this.pictureBox2.Name = "pictureBox2";
       this.pictureBox2.TabStop = false;
       // 
       // parameterControl0x2C46Sub0
       // 
-      this.parameterControl0x2C46Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C46Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C46Sub0, "parameterControl0x2C46Sub0");
       this.parameterControl0x2C46Sub0.Name = "parameterControl0x2C46Sub0";
       this.parameterControl0x2C46Sub0.ParameterId = "I2C46:0";
@@ -484,7 +484,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C43Sub0
       // 
-      this.parameterControl0x2C43Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C43Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C43Sub0, "parameterControl0x2C43Sub0");
       this.parameterControl0x2C43Sub0.Name = "parameterControl0x2C43Sub0";
       this.parameterControl0x2C43Sub0.ParameterId = "I2C43:0";
@@ -552,7 +552,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C42Sub16
       // 
-      this.parameterControl0x2C42Sub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C42Sub16.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C42Sub16, "parameterControl0x2C42Sub16");
       this.parameterControl0x2C42Sub16.Name = "parameterControl0x2C42Sub16";
       this.parameterControl0x2C42Sub16.ParameterId = "I2C42:16";
@@ -565,7 +565,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C40Sub0
       // 
-      this.parameterControl0x2C40Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C40Sub0.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C40Sub0, "parameterControl0x2C40Sub0");
       this.parameterControl0x2C40Sub0.Name = "parameterControl0x2C40Sub0";
       this.parameterControl0x2C40Sub0.ParameterId = "I2C40:0";
@@ -573,7 +573,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C42Sub2
       // 
-      this.parameterControl0x2C42Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C42Sub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C42Sub2, "parameterControl0x2C42Sub2");
       this.parameterControl0x2C42Sub2.Name = "parameterControl0x2C42Sub2";
       this.parameterControl0x2C42Sub2.ParameterId = "I2C42:2";
@@ -587,7 +587,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C46Sub0P1
       // 
-      this.parameterControl0x2C46Sub0P1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C46Sub0P1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C46Sub0P1, "parameterControl0x2C46Sub0P1");
       this.parameterControl0x2C46Sub0P1.Name = "parameterControl0x2C46Sub0P1";
       this.parameterControl0x2C46Sub0P1.ParameterId = "I2C46:0";
@@ -690,7 +690,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C41Sub2P2
       // 
-      this.parameterControl0x2C41Sub2P2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C41Sub2P2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C41Sub2P2, "parameterControl0x2C41Sub2P2");
       this.parameterControl0x2C41Sub2P2.Name = "parameterControl0x2C41Sub2P2";
       this.parameterControl0x2C41Sub2P2.ParameterId = "I2C41:2";
@@ -698,7 +698,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C41Sub3P2
       // 
-      this.parameterControl0x2C41Sub3P2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C41Sub3P2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C41Sub3P2, "parameterControl0x2C41Sub3P2");
       this.parameterControl0x2C41Sub3P2.Name = "parameterControl0x2C41Sub3P2";
       this.parameterControl0x2C41Sub3P2.ParameterId = "I2C41:3";
@@ -721,7 +721,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C41Sub2P2Else
       // 
-      this.parameterControl0x2C41Sub2P2Else.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C41Sub2P2Else.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C41Sub2P2Else, "parameterControl0x2C41Sub2P2Else");
       this.parameterControl0x2C41Sub2P2Else.Name = "parameterControl0x2C41Sub2P2Else";
       this.parameterControl0x2C41Sub2P2Else.ParameterId = "I2C41:2";
@@ -729,7 +729,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C41Sub3P2Else
       // 
-      this.parameterControl0x2C41Sub3P2Else.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C41Sub3P2Else.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C41Sub3P2Else, "parameterControl0x2C41Sub3P2Else");
       this.parameterControl0x2C41Sub3P2Else.Name = "parameterControl0x2C41Sub3P2Else";
       this.parameterControl0x2C41Sub3P2Else.ParameterId = "I2C41:3";
@@ -750,7 +750,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C41Sub1P2
       // 
-      this.parameterControl0x2C41Sub1P2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C41Sub1P2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C41Sub1P2, "parameterControl0x2C41Sub1P2");
       this.parameterControl0x2C41Sub1P2.Name = "parameterControl0x2C41Sub1P2";
       this.parameterControl0x2C41Sub1P2.ParameterId = "I2C41:1";
@@ -758,7 +758,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C41Sub7P2
       // 
-      this.parameterControl0x2C41Sub7P2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C41Sub7P2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C41Sub7P2, "parameterControl0x2C41Sub7P2");
       this.parameterControl0x2C41Sub7P2.Name = "parameterControl0x2C41Sub7P2";
       this.parameterControl0x2C41Sub7P2.ParameterId = "I2C41:7";
@@ -766,7 +766,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C41Sub5P2
       // 
-      this.parameterControl0x2C41Sub5P2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C41Sub5P2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C41Sub5P2, "parameterControl0x2C41Sub5P2");
       this.parameterControl0x2C41Sub5P2.Name = "parameterControl0x2C41Sub5P2";
       this.parameterControl0x2C41Sub5P2.ParameterId = "I2C41:5";
@@ -861,7 +861,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C48Sub10Eq4
       // 
-      this.parameterControl0x2C48Sub10Eq4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionC;
+      this.parameterControl0x2C48Sub10Eq4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C48Sub10Eq4, "parameterControl0x2C48Sub10Eq4");
       this.parameterControl0x2C48Sub10Eq4.Name = "parameterControl0x2C48Sub10Eq4";
       this.parameterControl0x2C48Sub10Eq4.ParameterId = "I2C48:10";
@@ -882,7 +882,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C46Sub0Eq4
       // 
-      this.parameterControl0x2C46Sub0Eq4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C46Sub0Eq4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C46Sub0Eq4, "parameterControl0x2C46Sub0Eq4");
       this.parameterControl0x2C46Sub0Eq4.Name = "parameterControl0x2C46Sub0Eq4";
       this.parameterControl0x2C46Sub0Eq4.ParameterId = "I2C46:0";
@@ -918,7 +918,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C48Sub9Eq4
       // 
-      this.parameterControl0x2C48Sub9Eq4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionC;
+      this.parameterControl0x2C48Sub9Eq4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C48Sub9Eq4, "parameterControl0x2C48Sub9Eq4");
       this.parameterControl0x2C48Sub9Eq4.Name = "parameterControl0x2C48Sub9Eq4";
       this.parameterControl0x2C48Sub9Eq4.ParameterId = "I2C48:9";
@@ -927,7 +927,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // pictureBox16
       // 
-      this.pictureBox16.Image = global::Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback.Resource.EnDat_2_x_SinCos_absolute_encoderSubD15_175x150;
+      this.pictureBox16.Image = global::Lanrovel.ParameterDialogs.Devicei750.Resource.EnDat_2_x_SinCos_absolute_encoderSubD15_175x150;
       resources.ApplyResources(this.pictureBox16, "pictureBox16");
       this.pictureBox16.Name = "pictureBox16";
       this.pictureBox16.TabStop = false;
@@ -939,7 +939,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C48Sub4Eq4
       // 
-      this.parameterControl0x2C48Sub4Eq4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C48Sub4Eq4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C48Sub4Eq4, "parameterControl0x2C48Sub4Eq4");
       this.parameterControl0x2C48Sub4Eq4.Name = "parameterControl0x2C48Sub4Eq4";
       this.parameterControl0x2C48Sub4Eq4.ParameterId = "I2C48:4";
@@ -947,7 +947,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C48Sub3Eq4
       // 
-      this.parameterControl0x2C48Sub3Eq4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C48Sub3Eq4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C48Sub3Eq4, "parameterControl0x2C48Sub3Eq4");
       this.parameterControl0x2C48Sub3Eq4.Name = "parameterControl0x2C48Sub3Eq4";
       this.parameterControl0x2C48Sub3Eq4.ParameterId = "I2C48:3";
@@ -986,7 +986,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C46Sub0P5
       // 
-      this.parameterControl0x2C46Sub0P5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C46Sub0P5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C46Sub0P5, "parameterControl0x2C46Sub0P5");
       this.parameterControl0x2C46Sub0P5.Name = "parameterControl0x2C46Sub0P5";
       this.parameterControl0x2C46Sub0P5.ParameterId = "I2C46:0";
@@ -1004,7 +1004,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub20
       // 
-      this.parameterControl0x2C4ASub20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C4ASub20.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub20, "parameterControl0x2C4ASub20");
       this.parameterControl0x2C4ASub20.Name = "parameterControl0x2C4ASub20";
       this.parameterControl0x2C4ASub20.ParameterId = "I2C4A:20";
@@ -1012,7 +1012,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C42Sub16_panelSSL5
       // 
-      this.parameterControl0x2C42Sub16_panelSSL5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C42Sub16_panelSSL5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C42Sub16_panelSSL5, "parameterControl0x2C42Sub16_panelSSL5");
       this.parameterControl0x2C42Sub16_panelSSL5.Name = "parameterControl0x2C42Sub16_panelSSL5";
       this.parameterControl0x2C42Sub16_panelSSL5.ParameterId = "I2C42:16";
@@ -1025,7 +1025,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C40Sub0_panelSSL5
       // 
-      this.parameterControl0x2C40Sub0_panelSSL5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C40Sub0_panelSSL5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C40Sub0_panelSSL5, "parameterControl0x2C40Sub0_panelSSL5");
       this.parameterControl0x2C40Sub0_panelSSL5.Name = "parameterControl0x2C40Sub0_panelSSL5";
       this.parameterControl0x2C40Sub0_panelSSL5.ParameterId = "I2C40:0";
@@ -1033,7 +1033,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C42Sub2_panelSSL5
       // 
-      this.parameterControl0x2C42Sub2_panelSSL5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C42Sub2_panelSSL5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C42Sub2_panelSSL5, "parameterControl0x2C42Sub2_panelSSL5");
       this.parameterControl0x2C42Sub2_panelSSL5.Name = "parameterControl0x2C42Sub2_panelSSL5";
       this.parameterControl0x2C42Sub2_panelSSL5.ParameterId = "I2C42:2";
@@ -1041,7 +1041,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControll0x2C4ASub23
       // 
-      this.parameterControll0x2C4ASub23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControll0x2C4ASub23.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControll0x2C4ASub23, "parameterControll0x2C4ASub23");
       this.parameterControll0x2C4ASub23.Name = "parameterControll0x2C4ASub23";
       this.parameterControll0x2C4ASub23.ParameterId = "I2C4A:23";
@@ -1049,7 +1049,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControll0x2C4ASub22
       // 
-      this.parameterControll0x2C4ASub22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControll0x2C4ASub22.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControll0x2C4ASub22, "parameterControll0x2C4ASub22");
       this.parameterControll0x2C4ASub22.Name = "parameterControll0x2C4ASub22";
       this.parameterControll0x2C4ASub22.ParameterId = "I2C4A:22";
@@ -1097,7 +1097,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub13
       // 
-      this.parameterControl0x2C4ASub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C4ASub13.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub13, "parameterControl0x2C4ASub13");
       this.parameterControl0x2C4ASub13.Name = "parameterControl0x2C4ASub13";
       this.parameterControl0x2C4ASub13.ParameterId = "I2C4A:13";
@@ -1105,7 +1105,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub12
       // 
-      this.parameterControl0x2C4ASub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C4ASub12.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub12, "parameterControl0x2C4ASub12");
       this.parameterControl0x2C4ASub12.Name = "parameterControl0x2C4ASub12";
       this.parameterControl0x2C4ASub12.ParameterId = "I2C4A:12";
@@ -1113,7 +1113,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub8
       // 
-      this.parameterControl0x2C4ASub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C4ASub8.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub8, "parameterControl0x2C4ASub8");
       this.parameterControl0x2C4ASub8.Name = "parameterControl0x2C4ASub8";
       this.parameterControl0x2C4ASub8.ParameterId = "I2C4A:8";
@@ -1151,7 +1151,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub5
       // 
-      this.parameterControl0x2C4ASub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C4ASub5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub5, "parameterControl0x2C4ASub5");
       this.parameterControl0x2C4ASub5.Name = "parameterControl0x2C4ASub5";
       this.parameterControl0x2C4ASub5.ParameterId = "I2C4A:5";
@@ -1159,7 +1159,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub9
       // 
-      this.parameterControl0x2C4ASub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C4ASub9.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub9, "parameterControl0x2C4ASub9");
       this.parameterControl0x2C4ASub9.Name = "parameterControl0x2C4ASub9";
       this.parameterControl0x2C4ASub9.ParameterId = "I2C4A:9";
@@ -1167,7 +1167,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub2
       // 
-      this.parameterControl0x2C4ASub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C4ASub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub2, "parameterControl0x2C4ASub2");
       this.parameterControl0x2C4ASub2.Name = "parameterControl0x2C4ASub2";
       this.parameterControl0x2C4ASub2.ParameterId = "I2C4A:2";
@@ -1187,7 +1187,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub4
       // 
-      this.parameterControl0x2C4ASub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C4ASub4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub4, "parameterControl0x2C4ASub4");
       this.parameterControl0x2C4ASub4.Name = "parameterControl0x2C4ASub4";
       this.parameterControl0x2C4ASub4.ParameterId = "I2C4A:4";
@@ -1195,7 +1195,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub3
       // 
-      this.parameterControl0x2C4ASub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C4ASub3.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub3, "parameterControl0x2C4ASub3");
       this.parameterControl0x2C4ASub3.Name = "parameterControl0x2C4ASub3";
       this.parameterControl0x2C4ASub3.ParameterId = "I2C4A:3";
@@ -1203,7 +1203,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub1
       // 
-      this.parameterControl0x2C4ASub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C4ASub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub1, "parameterControl0x2C4ASub1");
       this.parameterControl0x2C4ASub1.Name = "parameterControl0x2C4ASub1";
       this.parameterControl0x2C4ASub1.ParameterId = "I2C4A:1";
@@ -1258,7 +1258,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub23
       // 
-      this.parameterControl0x2C4ASub23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C4ASub23.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub23, "parameterControl0x2C4ASub23");
       this.parameterControl0x2C4ASub23.Name = "parameterControl0x2C4ASub23";
       this.parameterControl0x2C4ASub23.ParameterId = "I2C4A:23";
@@ -1266,7 +1266,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4ASub22
       // 
-      this.parameterControl0x2C4ASub22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C4ASub22.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4ASub22, "parameterControl0x2C4ASub22");
       this.parameterControl0x2C4ASub22.Name = "parameterControl0x2C4ASub22";
       this.parameterControl0x2C4ASub22.ParameterId = "I2C4A:22";
@@ -1296,7 +1296,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl2
       // 
-      this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl2, "parameterControl2");
       this.parameterControl2.Name = "parameterControl2";
       this.parameterControl2.ParameterId = "I2C4A:13";
@@ -1304,7 +1304,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl3
       // 
-      this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl3.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl3, "parameterControl3");
       this.parameterControl3.Name = "parameterControl3";
       this.parameterControl3.ParameterId = "I2C4A:12";
@@ -1312,7 +1312,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl4
       // 
-      this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl4, "parameterControl4");
       this.parameterControl4.Name = "parameterControl4";
       this.parameterControl4.ParameterId = "I2C4A:8";
@@ -1350,7 +1350,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl5
       // 
-      this.parameterControl5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl5, "parameterControl5");
       this.parameterControl5.Name = "parameterControl5";
       this.parameterControl5.ParameterId = "I2C4A:5";
@@ -1358,7 +1358,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl6
       // 
-      this.parameterControl6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl6.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl6, "parameterControl6");
       this.parameterControl6.Name = "parameterControl6";
       this.parameterControl6.ParameterId = "I2C4A:9";
@@ -1366,7 +1366,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl7
       // 
-      this.parameterControl7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl7, "parameterControl7");
       this.parameterControl7.Name = "parameterControl7";
       this.parameterControl7.ParameterId = "I2C4A:2";
@@ -1386,7 +1386,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl8
       // 
-      this.parameterControl8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl8.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl8, "parameterControl8");
       this.parameterControl8.Name = "parameterControl8";
       this.parameterControl8.ParameterId = "I2C4A:4";
@@ -1394,7 +1394,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl9
       // 
-      this.parameterControl9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl9.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl9, "parameterControl9");
       this.parameterControl9.Name = "parameterControl9";
       this.parameterControl9.ParameterId = "I2C4A:3";
@@ -1402,7 +1402,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl10
       // 
-      this.parameterControl10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl10.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl10, "parameterControl10");
       this.parameterControl10.Name = "parameterControl10";
       this.parameterControl10.ParameterId = "I2C4A:1";
@@ -1480,7 +1480,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C48Sub12Eq7
       // 
-      this.parameterControl0x2C48Sub12Eq7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionC;
+      this.parameterControl0x2C48Sub12Eq7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C48Sub12Eq7, "parameterControl0x2C48Sub12Eq7");
       this.parameterControl0x2C48Sub12Eq7.Name = "parameterControl0x2C48Sub12Eq7";
       this.parameterControl0x2C48Sub12Eq7.ParameterId = "I2C48:12";
@@ -1489,7 +1489,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C48Sub14Eq7
       // 
-      this.parameterControl0x2C48Sub14Eq7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionC;
+      this.parameterControl0x2C48Sub14Eq7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C48Sub14Eq7, "parameterControl0x2C48Sub14Eq7");
       this.parameterControl0x2C48Sub14Eq7.Name = "parameterControl0x2C48Sub14Eq7";
       this.parameterControl0x2C48Sub14Eq7.ParameterId = "I2C48:14";
@@ -1506,7 +1506,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C48Sub9Eq7
       // 
-      this.parameterControl0x2C48Sub9Eq7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionC;
+      this.parameterControl0x2C48Sub9Eq7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C48Sub9Eq7, "parameterControl0x2C48Sub9Eq7");
       this.parameterControl0x2C48Sub9Eq7.Name = "parameterControl0x2C48Sub9Eq7";
       this.parameterControl0x2C48Sub9Eq7.ParameterId = "I2C48:9";
@@ -1525,7 +1525,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C46Sub0Eq7
       // 
-      this.parameterControl0x2C46Sub0Eq7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionF;
+      this.parameterControl0x2C46Sub0Eq7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C46Sub0Eq7, "parameterControl0x2C46Sub0Eq7");
       this.parameterControl0x2C46Sub0Eq7.Name = "parameterControl0x2C46Sub0Eq7";
       this.parameterControl0x2C46Sub0Eq7.ParameterId = "I2C46:0";
@@ -1538,7 +1538,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // pictureBox17
       // 
-      this.pictureBox17.Image = global::Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback.Resource.EnDat_2_2_absolute_encoderSubD15_175x150;
+      this.pictureBox17.Image = global::Lanrovel.ParameterDialogs.Devicei750.Resource.EnDat_2_2_absolute_encoderSubD15_175x150;
       resources.ApplyResources(this.pictureBox17, "pictureBox17");
       this.pictureBox17.Name = "pictureBox17";
       this.pictureBox17.TabStop = false;
@@ -1550,7 +1550,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C48Sub4Eq7
       // 
-      this.parameterControl0x2C48Sub4Eq7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C48Sub4Eq7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C48Sub4Eq7, "parameterControl0x2C48Sub4Eq7");
       this.parameterControl0x2C48Sub4Eq7.Name = "parameterControl0x2C48Sub4Eq7";
       this.parameterControl0x2C48Sub4Eq7.ParameterId = "I2C48:4";
@@ -1558,7 +1558,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C48Sub3Eq7
       // 
-      this.parameterControl0x2C48Sub3Eq7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C48Sub3Eq7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C48Sub3Eq7, "parameterControl0x2C48Sub3Eq7");
       this.parameterControl0x2C48Sub3Eq7.Name = "parameterControl0x2C48Sub3Eq7";
       this.parameterControl0x2C48Sub3Eq7.ParameterId = "I2C48:3";
@@ -1581,7 +1581,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C42Sub0016
       // 
-      this.parameterControl0x2C42Sub0016.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C42Sub0016.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C42Sub0016, "parameterControl0x2C42Sub0016");
       this.parameterControl0x2C42Sub0016.Name = "parameterControl0x2C42Sub0016";
       this.parameterControl0x2C42Sub0016.ParameterId = "I2C42:16";
@@ -1598,7 +1598,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // parameterControl2C4BSub005
       // 
       this.parameterControl2C4BSub005.AllowEdit = false;
-      this.parameterControl2C4BSub005.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionB;
+      this.parameterControl2C4BSub005.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl2C4BSub005, "parameterControl2C4BSub005");
       this.parameterControl2C4BSub005.Name = "parameterControl2C4BSub005";
       this.parameterControl2C4BSub005.ParameterId = "I2C4B:5";
@@ -1627,7 +1627,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // parameterControl0x2DE1Sub1ReadOnly
       // 
       this.parameterControl0x2DE1Sub1ReadOnly.AllowEdit = false;
-      this.parameterControl0x2DE1Sub1ReadOnly.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2DE1Sub1ReadOnly.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DE1Sub1ReadOnly, "parameterControl0x2DE1Sub1ReadOnly");
       this.parameterControl0x2DE1Sub1ReadOnly.Name = "parameterControl0x2DE1Sub1ReadOnly";
       this.parameterControl0x2DE1Sub1ReadOnly.ParameterId = "I2DE1:1";
@@ -1635,7 +1635,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // pictureBoxMessageInfo
       // 
-      this.pictureBoxMessageInfo.Image = global::Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback.Resource.message_info_40x40;
+      this.pictureBoxMessageInfo.Image = global::Lanrovel.ParameterDialogs.Devicei750.Resource.message_info_40x40;
       resources.ApplyResources(this.pictureBoxMessageInfo, "pictureBoxMessageInfo");
       this.pictureBoxMessageInfo.Name = "pictureBoxMessageInfo";
       this.pictureBoxMessageInfo.TabStop = false;
@@ -1647,7 +1647,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // pictureBoxI750X109
       // 
-      this.pictureBoxI750X109.Image = global::Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback.Resource.i750_X109_50x50;
+      this.pictureBoxI750X109.Image = global::Lanrovel.ParameterDialogs.Devicei750.Resource.i750_X109_50x50;
       resources.ApplyResources(this.pictureBoxI750X109, "pictureBoxI750X109");
       this.pictureBoxI750X109.Name = "pictureBoxI750X109";
       this.pictureBoxI750X109.TabStop = false;
@@ -1660,7 +1660,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // parameterControl0x2C4BSub8
       // 
       this.parameterControl0x2C4BSub8.AllowEdit = false;
-      this.parameterControl0x2C4BSub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C4BSub8.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4BSub8, "parameterControl0x2C4BSub8");
       this.parameterControl0x2C4BSub8.Name = "parameterControl0x2C4BSub8";
       this.parameterControl0x2C4BSub8.ParameterId = "I2C4B:8";
@@ -1676,7 +1676,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C4BSub7
       // 
-      this.parameterControl0x2C4BSub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C4BSub7.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4BSub7, "parameterControl0x2C4BSub7");
       this.parameterControl0x2C4BSub7.Name = "parameterControl0x2C4BSub7";
       this.parameterControl0x2C4BSub7.ParameterId = "I2C4B:7";
@@ -1720,7 +1720,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parCtrl_2C64_1_CableCheck
       // 
-      this.parCtrl_2C64_1_CableCheck.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parCtrl_2C64_1_CableCheck.LanrovelLayout = 3;
       resources.ApplyResources(this.parCtrl_2C64_1_CableCheck, "parCtrl_2C64_1_CableCheck");
       this.parCtrl_2C64_1_CableCheck.Name = "parCtrl_2C64_1_CableCheck";
       this.parCtrl_2C64_1_CableCheck.ParameterId = "I2C64:1";
@@ -1778,7 +1778,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C61Sub3
       // 
-      this.parameterControl0x2C61Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C61Sub3.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C61Sub3, "parameterControl0x2C61Sub3");
       this.parameterControl0x2C61Sub3.Name = "parameterControl0x2C61Sub3";
       this.parameterControl0x2C61Sub3.ParameterId = "I2C61:3";
@@ -1870,7 +1870,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C03Sub4
       // 
-      this.parameterControl0x2C03Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C03Sub4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C03Sub4, "parameterControl0x2C03Sub4");
       this.parameterControl0x2C03Sub4.Name = "parameterControl0x2C03Sub4";
       this.parameterControl0x2C03Sub4.ParameterId = "I2C03:4";
@@ -1878,7 +1878,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C03Sub2
       // 
-      this.parameterControl0x2C03Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionG;
+      this.parameterControl0x2C03Sub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C03Sub2, "parameterControl0x2C03Sub2");
       this.parameterControl0x2C03Sub2.Name = "parameterControl0x2C03Sub2";
       this.parameterControl0x2C03Sub2.ParameterId = "I2C03:2";
@@ -1948,7 +1948,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // pictureBox5
       // 
-      this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback.Resource.message_warning_40x40;
+      this.pictureBox5.Image = global::Lanrovel.ParameterDialogs.Devicei750.Resource.message_warning_40x40;
       resources.ApplyResources(this.pictureBox5, "pictureBox5");
       this.pictureBox5.Name = "pictureBox5";
       this.pictureBox5.TabStop = false;
@@ -1963,7 +1963,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl1
       // 
-      this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl1, "parameterControl1");
       this.parameterControl1.Name = "parameterControl1";
       this.parameterControl1.ParameterId = "I2C65:1";
@@ -2045,7 +2045,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // pictureBox13
       // 
-      this.pictureBox13.Image = global::Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback.Resource.i750_X109_50x50;
+      this.pictureBox13.Image = global::Lanrovel.ParameterDialogs.Devicei750.Resource.i750_X109_50x50;
       resources.ApplyResources(this.pictureBox13, "pictureBox13");
       this.pictureBox13.Name = "pictureBox13";
       this.pictureBox13.TabStop = false;
@@ -2053,7 +2053,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // parameterControl0x2C4CSub4
       // 
       this.parameterControl0x2C4CSub4.AllowEdit = false;
-      this.parameterControl0x2C4CSub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C4CSub4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4CSub4, "parameterControl0x2C4CSub4");
       this.parameterControl0x2C4CSub4.Name = "parameterControl0x2C4CSub4";
       this.parameterControl0x2C4CSub4.ParameterId = "I2C4C:4";
@@ -2062,7 +2062,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // parameterControl0x2C4CSub2
       // 
       this.parameterControl0x2C4CSub2.AllowEdit = false;
-      this.parameterControl0x2C4CSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C4CSub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4CSub2, "parameterControl0x2C4CSub2");
       this.parameterControl0x2C4CSub2.Name = "parameterControl0x2C4CSub2";
       this.parameterControl0x2C4CSub2.ParameterId = "I2C4C:2";
@@ -2070,7 +2070,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // 
       // parameterControl0x2C42Sub016
       // 
-      this.parameterControl0x2C42Sub016.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2C42Sub016.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C42Sub016, "parameterControl0x2C42Sub016");
       this.parameterControl0x2C42Sub016.Name = "parameterControl0x2C42Sub016";
       this.parameterControl0x2C42Sub016.ParameterId = "I2C42:16";
@@ -2079,7 +2079,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // parameterControl0x2DE1Sub1Read
       // 
       this.parameterControl0x2DE1Sub1Read.AllowEdit = false;
-      this.parameterControl0x2DE1Sub1Read.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionA;
+      this.parameterControl0x2DE1Sub1Read.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2DE1Sub1Read, "parameterControl0x2DE1Sub1Read");
       this.parameterControl0x2DE1Sub1Read.Name = "parameterControl0x2DE1Sub1Read";
       this.parameterControl0x2DE1Sub1Read.ParameterId = "I2DE1:1";
@@ -2096,7 +2096,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
       // parameterControl0x2C4CSub9
       // 
       this.parameterControl0x2C4CSub9.AllowEdit = false;
-      this.parameterControl0x2C4CSub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LayoutEnum.EditionB;
+      this.parameterControl0x2C4CSub9.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x2C4CSub9, "parameterControl0x2C4CSub9");
       this.parameterControl0x2C4CSub9.Name = "parameterControl0x2C4CSub9";
       this.parameterControl0x2C4CSub9.ParameterId = "I2C4C:9";

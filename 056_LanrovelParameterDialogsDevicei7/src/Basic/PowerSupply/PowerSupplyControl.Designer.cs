@@ -122,7 +122,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.PowerSupply
             // 
             // parameterControl0x2540Sub1
             // 
-            this.parameterControl0x2540Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Enumerations.LanrovelLayouts.One;
+            this.parameterControl0x2540Sub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x2540Sub1, "parameterControl0x2540Sub1");
             this.parameterControl0x2540Sub1.Name = "parameterControl0x2540Sub1";
             this.parameterControl0x2540Sub1.ParameterId = "I2540:1";

@@ -4,7 +4,6 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.PowerSupply
     using Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering;
     using Lanrovel.Gui.ParameterDialogs;
-    using Lanrovel.Gui.ParameterToolbox.Enumerations;
     using Lanrovel.Model.Device;
     using System;
     using System.Windows.Forms;
