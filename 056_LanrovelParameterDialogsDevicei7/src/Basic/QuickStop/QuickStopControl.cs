@@ -28,7 +28,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.QuickStop
         /// <summary>
         /// Holds the offline speed setpoint and the selected radio button per device id
         /// </summary>
-        internal static Dictionary<string, Tuple<double, bool>> speedSetPointData = new Dictionary<string, Tuple<double, bool>>();
+        internal static Dictionary<Guid, Tuple<double, bool>> speedSetPointData = new Dictionary<Guid, Tuple<double, bool>>();
 
         /// <summary>
         /// Holds the device object
@@ -196,10 +196,10 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.QuickStop
         /// </summary>
         private void RefreshGui()
         {
-            // ConnectedInBoot is not Connected, so in that state the offline setpoint control is
+            // Error is not Online, so in that state the offline setpoint control is
             // the one shown.
             connectionState = connectionManager.GetConnectionState(device);
-            if (connectionState == ConnectionState.Connected)
+            if (connectionState == ConnectionState.Online)
             {
                 offlineParameterControl0x2DD3Sub1.Visible = false;
                 parameterControl0x2DD3Sub1.Visible = true;
@@ -224,13 +224,13 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.QuickStop
             // Any other connection state leaves the current back color unchanged.
             switch (connectionState)
             {
-                case ConnectionState.ConnectedInBoot:
+                case ConnectionState.Error:
                     textBox.BackColor = Colors.ReadError;
                     break;
-                case ConnectionState.Disconnected:
+                case ConnectionState.Offline:
                     textBox.BackColor = Colors.OfflineReadOnlyValue;
                     break;
-                case ConnectionState.Connected:
+                case ConnectionState.Online:
                     textBox.BackColor = Colors.DeviceReadOnlyValue;
                     break;
             }
@@ -254,7 +254,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.QuickStop
             if (result != null && !result.HasError)
                 offlineParameterControl0x2DD3Sub1.ParameterValue = Convert.ToDouble(result.ParameterValue.Value);
 
-            string id = ((IProjectElement)device).Id;
+            Guid id = ((IProjectElement)device).Id;
             // A remembered entry for this device wins over the value just read from the parameter.
             // This is what keeps an offline setpoint across reopening the dialog.
             if (speedSetPointData.ContainsKey(id))
