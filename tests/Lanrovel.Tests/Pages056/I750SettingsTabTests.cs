@@ -99,6 +99,20 @@ namespace Lanrovel.Tests.Pages056
         }
 
         [Fact]
+        public void ThePageHeaderOffersTheMainPagesAndShowsTheOneChosen ()
+        {
+            using (var tab = new Tab(I750()))
+            {
+                var header = Ui.Field<Control>(tab.Container.CurrentDialog, "navigationControl1");
+                var pages = Ui.Field<ComboBox>(header, "comboBoxNodes");
+                Assert.Equal(new[] { "Pd Id Basic Setup", "Pd Id Communication" }, pages.Items.Cast<object>().Select(i => i.ToString()));
+
+                pages.SelectedIndex = 1;
+                Assert.IsType<CommunicationControl>(tab.Container.CurrentDialog);
+            }
+        }
+
+        [Fact]
         public void TheAccessProtectionLinkStandsOnlyWhereTheDeviceHas0x203D ()
         {
             using (var online = new Tab(I750()))
