@@ -16,17 +16,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge.
         /// </summary>
-        public static string ValueOfParameterEquals0 {
-            get {
-                // When resourceCulture is null, ResourceManager uses the thread's current UI
-                // culture. Each read therefore follows the culture active at that moment.
-                return ResourceManager.GetString("ValueOfParameterEquals0", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge.
-        /// </summary>
         public static string ValueTooSmallCheckTheSettings {
             get {
                 return ResourceManager.GetString("ValueTooSmallCheckTheSettings", resourceCulture);
@@ -54,18 +43,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
                 // The key casing differs from velocity_offset_450x200 above. Each string must
                 // match its resource entry letter for letter, or the lookup finds nothing.
                 object obj = ResourceManager.GetObject("Velocity_offset_850x185", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap Virtual_master_1500x625 {
-            // The property name and the key string are independent. Renaming the property leaves
-            // the lookup intact, but renaming the resource entry requires editing this string.
-            get {
-                object obj = ResourceManager.GetObject("Virtual_master_1500x625", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -132,24 +109,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge.
-        /// </summary>
-        public static string Write {
-            get {
-                return ResourceManager.GetString("Write", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge.
-        /// </summary>
-        public static string WritingParameterValues {
-            get {
-                return ResourceManager.GetString("WritingParameterValues", resourceCulture);
-            }
-        }
-        
-        /// <summary>
         ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap X4_0 {
@@ -175,6 +134,105 @@ namespace Lanrovel.ParameterDialogs.Devicei900 {
         public static System.Drawing.Bitmap X4_2 {
             get {
                 object obj = ResourceManager.GetObject("X4_2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+    
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap Kinematic_1_100x350 {
+            get {
+                object obj = ResourceManager.GetObject("Kinematic_1_100x350", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_x5_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_x5_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_x105_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_x105_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_x100_x101_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_x100_x101_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap i900_DC_x5_200x200 {
+            get {
+                object obj = ResourceManager.GetObject("i900_DC_x5_200x200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Power Supply T 26.
+        /// </summary>
+        public static string PowerSupplyT26 {
+            get {
+                return ResourceManager.GetString("PowerSupplyT26", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Power Supply T 27.
+        /// </summary>
+        public static string PowerSupplyT27 {
+            get {
+                return ResourceManager.GetString("PowerSupplyT27", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Front View.
+        /// </summary>
+        public static string FrontView {
+            get {
+                return ResourceManager.GetString("FrontView", resourceCulture);
+            }
+        }
+    
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_ethercat_logo_150x752 {
+            get {
+                object obj = ResourceManager.GetObject("ic_ethercat_logo_150x752", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap ic_safety_over_ethercat_logo_150x75 {
+            get {
+                object obj = ResourceManager.GetObject("ic_safety_over_ethercat_logo_150x75", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -132,14 +132,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // pictureBoxRJ45
             // 
-            this.pictureBoxRJ45.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resources.Resource.RJ45_125x125;
+            this.pictureBoxRJ45.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.RJ45_125x125;
             resources.ApplyResources(this.pictureBoxRJ45, "pictureBoxRJ45");
             this.pictureBoxRJ45.Name = "pictureBoxRJ45";
             this.pictureBoxRJ45.TabStop = false;
             // 
             // pictureBoxProfinet
             // 
-            this.pictureBoxProfinet.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resources.Resource.ic_ethercat_logo_150x752;
+            this.pictureBoxProfinet.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.ic_ethercat_logo_150x752;
             resources.ApplyResources(this.pictureBoxProfinet, "pictureBoxProfinet");
             this.pictureBoxProfinet.Name = "pictureBoxProfinet";
             this.pictureBoxProfinet.TabStop = false;
@@ -197,7 +197,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2362Sub1
             // 
             this.parameterControl0x2362Sub1.AllowEdit = false;
-            this.parameterControl0x2362Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2362Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2362Sub1, "parameterControl0x2362Sub1");
             this.parameterControl0x2362Sub1.Name = "parameterControl0x2362Sub1";
             this.parameterControl0x2362Sub1.ParameterId = "I2362:1";
@@ -206,7 +206,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2362Sub2
             // 
             this.parameterControl0x2362Sub2.AllowEdit = false;
-            this.parameterControl0x2362Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2362Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2362Sub2, "parameterControl0x2362Sub2");
             this.parameterControl0x2362Sub2.Name = "parameterControl0x2362Sub2";
             this.parameterControl0x2362Sub2.ParameterId = "I2362:2";
@@ -215,7 +215,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2362Sub3
             // 
             this.parameterControl0x2362Sub3.AllowEdit = false;
-            this.parameterControl0x2362Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2362Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2362Sub3, "parameterControl0x2362Sub3");
             this.parameterControl0x2362Sub3.Name = "parameterControl0x2362Sub3";
             this.parameterControl0x2362Sub3.ParameterId = "I2362:3";
@@ -224,7 +224,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2362Sub5
             // 
             this.parameterControl0x2362Sub5.AllowEdit = false;
-            this.parameterControl0x2362Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2362Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2362Sub5, "parameterControl0x2362Sub5");
             this.parameterControl0x2362Sub5.Name = "parameterControl0x2362Sub5";
             this.parameterControl0x2362Sub5.ParameterId = "I2362:5";
@@ -233,7 +233,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2368Sub0
             // 
             this.parameterControl0x2368Sub0.AllowEdit = false;
-            this.parameterControl0x2368Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2368Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2368Sub0, "parameterControl0x2368Sub0");
             this.parameterControl0x2368Sub0.Name = "parameterControl0x2368Sub0";
             this.parameterControl0x2368Sub0.ParameterId = "I2368:0";
@@ -242,7 +242,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // parameterControl0x2369Sub0
             // 
             this.parameterControl0x2369Sub0.AllowEdit = false;
-            this.parameterControl0x2369Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2369Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2369Sub0, "parameterControl0x2369Sub0");
             this.parameterControl0x2369Sub0.Name = "parameterControl0x2369Sub0";
             this.parameterControl0x2369Sub0.ParameterId = "I2369:0";
@@ -258,7 +258,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resources.Resource.ic_safety_over_ethercat_logo_150x75;
+            this.pictureBox2.Image = global::Lanrovel.ParameterDialogs.Devicei900.Resource.ic_safety_over_ethercat_logo_150x75;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
@@ -270,7 +270,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "IEA00:1";
@@ -297,7 +297,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl0x2859Sub1
             // 
-            this.parameterControl0x2859Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2859Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub1, "parameterControl0x2859Sub1");
             this.parameterControl0x2859Sub1.Name = "parameterControl0x2859Sub1";
             this.parameterControl0x2859Sub1.ParameterId = "I2859:1";
@@ -305,7 +305,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl0x2859Sub3
             // 
-            this.parameterControl0x2859Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2859Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub3, "parameterControl0x2859Sub3");
             this.parameterControl0x2859Sub3.Name = "parameterControl0x2859Sub3";
             this.parameterControl0x2859Sub3.ParameterId = "I2859:3";
@@ -313,7 +313,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl0x2859Sub4
             // 
-            this.parameterControl0x2859Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2859Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub4, "parameterControl0x2859Sub4");
             this.parameterControl0x2859Sub4.Name = "parameterControl0x2859Sub4";
             this.parameterControl0x2859Sub4.ParameterId = "I2859:4";
@@ -321,7 +321,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 
             // parameterControl0x2859Sub5
             // 
-            this.parameterControl0x2859Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.DescriptionLayoutStyle.Normal;
+            this.parameterControl0x2859Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2859Sub5, "parameterControl0x2859Sub5");
             this.parameterControl0x2859Sub5.Name = "parameterControl0x2859Sub5";
             this.parameterControl0x2859Sub5.ParameterId = "I2859:5";
