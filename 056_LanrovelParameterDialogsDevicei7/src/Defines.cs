@@ -30,15 +30,15 @@ namespace Lanrovel.ParameterDialogs.Devicei750
         {
             var basicSetup = new List<IParameterDialogDescription>
             {
-                // The pages of part 022 that the basic setup links to join the tree once they are in the build (no file
-                // holds a page for its links PdIdSystemTime and PdIdAccessProtection):
+                // The pages of part 022 that the basic setup links to and that are not in the build yet join the tree
+                // once they are (no file holds a page for its links PdIdSystemTime and PdIdAccessProtection):
                 // new ParameterDialogDescription("PdIdMotor", ..., typeof(Devicei900.Basic.Motor.MotorControl), null, true),
                 // Left out with MotorFeedbackControl until part 022's encoder forms are in the build:
                 // new ParameterDialogDescription("PdIdMotorFeedback", Resource.PdIdMotorFeedback, typeof(Basic.MotorFeedback.MotorFeedbackControl), null, true),
                 new ParameterDialogDescription("PdIdMotorBrake", Resource.PdIdMotorBrake, typeof(Basic.MotorBrake.MotorBrakeControl), null, true),
                 new ParameterDialogDescription("PdIdInputTerminal", Resource.PdIdInputTerminal, typeof(Basic.InputTerminals.InputTerminalControl), null, true),
                 new ParameterDialogDescription("PdIdPowerSupply", Resource.PdIdPowerSupply, typeof(Basic.PowerSupply.PowerSupplyControl), null, true),
-                // new ParameterDialogDescription("PdIdControlSettingsControl", ..., typeof(Devicei900.Basic.ControlSettings.ControlSettingsControl), null, true),
+                new ParameterDialogDescription("PdIdControlSettingsControl", Resource.PdIdControlSettingsControl, typeof(Devicei900.Basic.ControlSettings.ControlSettingsControl), null, true),
                 // new ParameterDialogDescription("PdIdMonitoringFunctions", Resource.PdIdMonitoringFunctions, typeof(Devicei900.Basic.MonitoringFunctions.MonitoringFunctionsControl), null, true),
                 // Left out with QuickStopControl until part 022's OfflineParameterControl is in the build:
                 // new ParameterDialogDescription("PdIdQuickStop", Resource.PdIdQuickStop, typeof(Basic.QuickStop.QuickStopControl), null, true),

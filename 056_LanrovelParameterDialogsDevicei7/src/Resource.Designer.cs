@@ -620,6 +620,12 @@ namespace Lanrovel.ParameterDialogs.Devicei750 {
             }
         }
         
+        internal static string PdIdControlSettingsControl {
+            get {
+                return ResourceManager.GetString("PdIdControlSettingsControl", resourceCulture);
+            }
+        }
+        
         internal static string PdIdInputTerminal {
             get {
                 return ResourceManager.GetString("PdIdInputTerminal", resourceCulture);

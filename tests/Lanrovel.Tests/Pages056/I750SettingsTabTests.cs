@@ -84,7 +84,7 @@ namespace Lanrovel.Tests.Pages056
         }
 
         [Fact]
-        public void TheBasicSetupsLinksNavigateByIdAndAPageNotInTheTreeLeavesItShown ()
+        public void TheBasicSetupsLinksNavigateByIdToItsAndPart022sPagesAndAPageNotInTheTreeLeavesItShown ()
         {
             using (var tab = new Tab(I750()))
             {
@@ -94,6 +94,9 @@ namespace Lanrovel.Tests.Pages056
 
                 ClickLink(basic, "linkLabelPowerSupply");
                 Assert.IsType<PowerSupplyControl>(tab.Container.CurrentDialog);
+                tab.Open("PdIdBasicSetup");
+                ClickLink(basic, "linkLabelControlSettings");
+                Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings.ControlSettingsControl>(tab.Container.CurrentDialog);
                 Assert.Equal(new[] { "PdIdBasicSetup", "PdIdCommunication" }, tab.Container.Controls.Find("treeView", true).Cast<TreeView>().Single().Nodes.Cast<TreeNode>().Select(n => n.Name));
             }
         }
