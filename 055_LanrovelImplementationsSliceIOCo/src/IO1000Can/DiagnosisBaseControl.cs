@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.AddInManagement.Contracts.Model;
 using Lanrovel.Engineering.HelpManager.Contracts.Model;
-using Lanrovel.Engineering.HelpManager.Contracts.Services.GUI;
 using Lanrovel.Engineering.SliceIO.Contracts.Services;
 using Lanrovel.GUI.HelpManager;
 using Lanrovel.Model.Device;

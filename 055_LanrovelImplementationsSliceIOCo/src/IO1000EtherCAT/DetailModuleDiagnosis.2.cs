@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Gui.ParameterToolbox.Controls;
-using Lanrovel.Implementations.SliceIO.EtherCATDevice.Lang;
 
 namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
 {

@@ -10,7 +10,6 @@ using Lanrovel.Engineering.Device.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
-using Lanrovel.Engineering.Parameter.Contracts.Value;
 using Lanrovel.Gui.Common;
 using Lanrovel.Model.Device;
 using IDescription = Lanrovel.Engineering.Device.Contracts.Services.IDescriptionManager;

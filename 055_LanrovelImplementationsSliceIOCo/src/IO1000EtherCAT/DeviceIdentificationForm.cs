@@ -92,7 +92,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             // parameter0x1018_3
             //
             this.parameter0x1018_3.AllowEdit = false;
-            this.parameter0x1018_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Horizontal;
+            this.parameter0x1018_3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameter0x1018_3, "parameter0x1018_3");
             this.parameter0x1018_3.Name = "parameter0x1018_3";
             this.parameter0x1018_3.ParameterId = "I0x1018:3";
@@ -101,7 +101,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             // parameter0x1018_2
             //
             this.parameter0x1018_2.AllowEdit = false;
-            this.parameter0x1018_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Horizontal;
+            this.parameter0x1018_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameter0x1018_2, "parameter0x1018_2");
             this.parameter0x1018_2.Name = "parameter0x1018_2";
             this.parameter0x1018_2.ParameterId = "I0x1018:2";
@@ -110,7 +110,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             // parameter0x1018_1
             //
             this.parameter0x1018_1.AllowEdit = false;
-            this.parameter0x1018_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Horizontal;
+            this.parameter0x1018_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameter0x1018_1, "parameter0x1018_1");
             this.parameter0x1018_1.Name = "parameter0x1018_1";
             this.parameter0x1018_1.ParameterId = "I0x1018:1";
@@ -119,7 +119,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             // parameter0x100A
             //
             this.parameter0x100A.AllowEdit = false;
-            this.parameter0x100A.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Horizontal;
+            this.parameter0x100A.LanrovelLayout = 3;
             resources.ApplyResources(this.parameter0x100A, "parameter0x100A");
             this.parameter0x100A.Name = "parameter0x100A";
             this.parameter0x100A.ParameterId = "I0x100A";
@@ -128,7 +128,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             // parameter0x1009
             //
             this.parameter0x1009.AllowEdit = false;
-            this.parameter0x1009.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Horizontal;
+            this.parameter0x1009.LanrovelLayout = 3;
             resources.ApplyResources(this.parameter0x1009, "parameter0x1009");
             this.parameter0x1009.Name = "parameter0x1009";
             this.parameter0x1009.ParameterId = "I0x1009";
@@ -137,7 +137,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             // parameter0x1008
             //
             this.parameter0x1008.AllowEdit = false;
-            this.parameter0x1008.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Horizontal;
+            this.parameter0x1008.LanrovelLayout = 3;
             resources.ApplyResources(this.parameter0x1008, "parameter0x1008");
             this.parameter0x1008.Name = "parameter0x1008";
             this.parameter0x1008.ParameterId = "I0x1008";
@@ -146,7 +146,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             // parameter0x1000
             //
             this.parameter0x1000.AllowEdit = false;
-            this.parameter0x1000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Horizontal;
+            this.parameter0x1000.LanrovelLayout = 3;
             resources.ApplyResources(this.parameter0x1000, "parameter0x1000");
             this.parameter0x1000.Name = "parameter0x1000";
             this.parameter0x1000.ParameterId = "I0x1000";
@@ -155,7 +155,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             // parameter0x100B
             //
             this.parameter0x100B.AllowEdit = false;
-            this.parameter0x100B.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.Horizontal;
+            this.parameter0x100B.LanrovelLayout = 3;
             resources.ApplyResources(this.parameter0x100B, "parameter0x100B");
             this.parameter0x100B.Name = "parameter0x100B";
             this.parameter0x100B.ParameterId = "I0x100B";

@@ -50,7 +50,7 @@ namespace Lanrovel.Tests.Communication
 
             var found = ConnectionManager.Scan().Select(ConnectionManager.GetDisplayAddressPath).ToList();
 
-            Assert.Equal(new[] { "Simulated drives/127.0.0.1:5001", "Simulated drives/127.0.0.1:5002", "Simulated drives/127.0.0.1:5003", "Simulated drives/127.0.0.1:5004", "Simulated drives/127.0.0.1:5005", "Simulated drives/127.0.0.1:5006", "Simulated drives/127.0.0.1:5007", "Simulated drives/127.0.0.1:5010", "Simulated drives/127.0.0.1:5009", "Simulated drives/127.0.0.1:5008", "Simulated drives/127.0.0.1:5011", "Simulated drives/127.0.0.1:5012", "Simulated drives/127.0.0.1:5013", "Simulated drives/127.0.0.1:5017", "Simulated drives/127.0.0.1:5020" }, found);
+            Assert.Equal(new[] { "Simulated drives/127.0.0.1:5001", "Simulated drives/127.0.0.1:5002", "Simulated drives/127.0.0.1:5003", "Simulated drives/127.0.0.1:5004", "Simulated drives/127.0.0.1:5005", "Simulated drives/127.0.0.1:5006", "Simulated drives/127.0.0.1:5007", "Simulated drives/127.0.0.1:5010", "Simulated drives/127.0.0.1:5009", "Simulated drives/127.0.0.1:5008", "Simulated drives/127.0.0.1:5011", "Simulated drives/127.0.0.1:5012", "Simulated drives/127.0.0.1:5013", "Simulated drives/127.0.0.1:5017", "Simulated drives/127.0.0.1:5020", "Simulated drives/127.0.0.1:5028" }, found);
         }
 
         [Fact]

@@ -35,17 +35,17 @@ namespace Lanrovel.Tests.SliceIO
             var descriptions = SystemManager.GetService<IDescriptionManager>();
             var modules = SystemManager.GetService<IDeviceModuleManager>();
             var moduleDescriptions = descriptions.GetDeviceModuleDescriptions(descriptions.GetDescription(device));
-            modules.InsertDeviceModule(moduleDescriptions.Single(m => m.Identity.EncodedType == "416"), modules.GetSlot(device, "Slot 2"));
-            modules.InsertDeviceModule(moduleDescriptions.Single(m => m.Identity.EncodedType == "415"), modules.GetSlot(device, "Slot 1"));
+            modules.InsertDeviceModule(moduleDescriptions.Single(m => m.Identity.EncodedType == "416"), modules.GetSlot(device, "Slot_SliceModule[2]"));
+            modules.InsertDeviceModule(moduleDescriptions.Single(m => m.Identity.EncodedType == "415"), modules.GetSlot(device, "Slot_SliceModule[1]"));
             return device;
         }
 
         [Fact]
-        public void ACouplerGetsTheModulesTabADriveNone ()
+        public void ACouplerGetsTheModulesAndDiagnosisTabsADriveNone ()
         {
             var coupler = CreateCoupler();
             var drive = CreateDevice("9300SV");
-            Assert.Contains(AddInManager.GetControlDescriptions(coupler), d => d.Id == "Lanrovel.SliceIO.Modules");
+            Assert.Equal(new[] { "Lanrovel.SliceIO.Modules", "Lanrovel.SliceIO.Diagnosis" }, AddInManager.GetControlDescriptions(coupler).Select(d => d.Id).Where(id => id.StartsWith("Lanrovel.SliceIO")));
             Assert.DoesNotContain(AddInManager.GetControlDescriptions(drive), d => d.Id.StartsWith("Lanrovel.SliceIO"));
         }
 
@@ -56,7 +56,7 @@ namespace Lanrovel.Tests.SliceIO
             var description = AddInManager.GetControlDescriptions(device).Single(d => d.Id == "Lanrovel.SliceIO.Modules");
             var tab = (ModulesConfiguration)description.AddIn.GetControl(description, device);
             var list = tab.Controls.Find("ModuleList", true).Cast<ListBox>().Single();
-            Assert.Equal(new[] { "Slot 1:  EPMS415", "Slot 2:  EPMS416" }, list.Items.Cast<object>().Select(i => i.ToString()));
+            Assert.Equal(new[] { "Slot_SliceModule[1]:  EPMS415", "Slot_SliceModule[2]:  EPMS416" }, list.Items.Cast<object>().Select(i => i.ToString()));
             description.AddIn.ReleaseAddInControl(tab);
         }
 
@@ -68,7 +68,7 @@ namespace Lanrovel.Tests.SliceIO
             var modules = SystemManager.GetService<IDeviceModuleManager>();
             var module = modules.InsertDeviceModule(
                 descriptions.GetDeviceModuleDescriptions(descriptions.GetDescription(device)).Single(m => m.Identity.EncodedType == "415"),
-                modules.GetSlot(device, "Slot 64"));
+                modules.GetSlot(device, "Slot_SliceModule[64]"));
             var description = AddInManager.GetControlDescriptions(module).Single(d => d.Id == "Lanrovel.SliceIO.Module");
             var tab = (ModuleConfiguration)description.AddIn.GetControl(description, module);
             var panel = tab.Controls.Find("SlotOutofRangeControl", true).Cast<SlotOutofRangeControl>().Single();

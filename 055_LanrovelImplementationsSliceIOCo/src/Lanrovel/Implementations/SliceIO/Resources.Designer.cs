@@ -1854,6 +1854,24 @@ namespace Lanrovel.Implementations.SliceIO {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to Detail diagnosis.
+        /// </summary>
+        internal static string tsDetailDiagnosisText {
+            get {
+                return ResourceManager.GetString("tsDetailDiagnosisText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Device identification.
+        /// </summary>
+        internal static string tsDeviceIdentificationText {
+            get {
+                return ResourceManager.GetString("tsDeviceIdentificationText", resourceCulture);
+            }
+        }
+        
         internal static string tsFieldBusText {
             get {
                 return ResourceManager.GetString("tsFieldBusText", resourceCulture);

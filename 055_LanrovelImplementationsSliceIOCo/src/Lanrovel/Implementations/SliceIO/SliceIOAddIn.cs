@@ -8,6 +8,7 @@ namespace Lanrovel.Implementations.SliceIO
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.SliceIO.Contracts.Services;
+    using Lanrovel.Implementations.SliceIO.Controls.IO1000Can;
     using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT;
     using Lanrovel.Model.Device;
 
@@ -23,6 +24,7 @@ namespace Lanrovel.Implementations.SliceIO
         private const string CouplerEncodedType = "X130S";
 
         private IAddInControlDescription modulesControlDescription;
+        private IAddInControlDescription diagnosisControlDescription;
         private IAddInControlDescription moduleControlDescription;
 
         /// <summary>
@@ -52,10 +54,12 @@ namespace Lanrovel.Implementations.SliceIO
                 {
                     this.modulesControlDescription = addInManager.CreateAddInControlDescription(
                         this, "Lanrovel.SliceIO.Modules", Resources.Modules, 1000, null);
+                    this.diagnosisControlDescription = addInManager.CreateAddInControlDescription(
+                        this, "Lanrovel.SliceIO.Diagnosis", Resources.Diagnosis, 1001, null);
                 }
 
                 return new ReadOnlyCollection<IAddInControlDescription>(
-                    new List<IAddInControlDescription> { this.modulesControlDescription });
+                    new List<IAddInControlDescription> { this.modulesControlDescription, this.diagnosisControlDescription });
             }
 
             IDeviceModule module = context as IDeviceModule;
@@ -88,6 +92,13 @@ namespace Lanrovel.Implementations.SliceIO
             if (controlDescription == this.modulesControlDescription && device != null)
             {
                 ISliceIOAddInControl control = new ModulesConfiguration();
+                control.Initialize(controlDescription, device);
+                return control;
+            }
+
+            if (controlDescription == this.diagnosisControlDescription && device != null)
+            {
+                ISliceIODiagnosisAddInControl control = new DiagnosisBaseControl();
                 control.Initialize(controlDescription, device);
                 return control;
             }

@@ -1,0 +1,187 @@
+namespace Lanrovel.Tests.SliceIO
+{
+    using System;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Action.Contracts.Services;
+    using Lanrovel.Engineering.AddInManagement;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Implementations.SliceIO.Controls.IO1000Can;
+    using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
+    using Xunit;
+
+    /// <summary>
+    /// Part 055 against the simulated I/O system 1000 coupler at 127.0.0.1:5028 (not an EPMS130): an EPMS416's settings
+    /// in slot 2 at 0x3101, the fieldbus state 0x4001:1 = 2, the module diagnosis 0x5005 (slot 1 reports, sub 11 = 0x80).
+    /// </summary>
+    public class SliceIOCouplerTests
+    {
+        private static AddInManager AddInManager => (AddInManager)SystemManager.GetService<IAddInManager>();
+
+        private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
+
+        /// <summary>
+        /// A connected coupler with the modules of the given encoded types in slots 1, 2 ... (null leaves a slot empty).
+        /// </summary>
+        private static IDevice CreateCoupler (params string[] moduleTypes)
+        {
+            StartedProgram.Start();
+            var descriptions = SystemManager.GetService<IDescriptionManager>();
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(descriptions.DeviceDescriptions.First(d => d.Identity.EncodedType == "X130S"));
+            var modules = SystemManager.GetService<IDeviceModuleManager>();
+            for (var slot = 1; slot <= moduleTypes.Length; slot++)
+            {
+                if (moduleTypes[slot - 1] != null)
+                {
+                    modules.InsertDeviceModule(
+                        descriptions.GetDeviceModuleDescriptions(descriptions.GetDescription(device)).Single(m => m.Identity.EncodedType == moduleTypes[slot - 1]),
+                        modules.GetSlot(device, $"Slot_SliceModule[{slot}]"));
+                }
+            }
+
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5028")).HasError);
+            return device;
+        }
+
+        private static Control OpenTab (object context, string id)
+        {
+            var description = AddInManager.GetControlDescriptions(context).Single(d => d.Id == id);
+            return (Control)description.AddIn.GetControl(description, context);
+        }
+
+        private static T Find<T> (Control control, string name) => control.Controls.Find(name, true).Cast<T>().Single();
+
+        private static string ValueText (Control parameterControl) => Find<Control>(parameterControl, "valueEditControl").Text;
+
+        /// <summary>
+        /// Runs a handler of the diagnosis tab that opens a modal dialog, reads the open dialog and closes it.
+        /// </summary>
+        private static T ReadDialog<T> (Control tab, string handler, Func<Form, T> read)
+        {
+            var result = default(T);
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    result = read(dialog);
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            Ui.Click(Find<DiagnosticsControl>(tab, "diagnosticsControl1"), handler);
+            timer.Dispose();
+            return result;
+        }
+
+        [Fact]
+        public void TheModulesTabShowsTheDrivesValueAtTheSlotsOffset ()
+        {
+            using (var tab = (ModulesConfiguration)OpenTab(CreateCoupler("415", "416"), "Lanrovel.SliceIO.Modules"))
+            {
+                tab.OnShowAddInControl();
+                Find<ListBox>(tab, "ModuleList").SelectedIndex = 1;
+
+                // EPMS416 in slot 2 reads I3100:7 at 0x3101:7 (= 5); the drive has no 0x3100.
+                Assert.True(Ui.Until(() => ValueText(Find<ParameterControl>(tab, "parameterControl0x3100Sub7")) == "5"));
+                tab.OnHideAddInControl();
+            }
+        }
+
+        [Theory]
+        [InlineData(ActionManagerExecutionLevel.Application)]
+        [InlineData(ActionManagerExecutionLevel.Default)]
+        public void AnEditOnTheModuleTabIsWrittenAtTheSlotsOffsetOnlyAtApplicationLevel (ActionManagerExecutionLevel level)
+        {
+            var device = CreateCoupler(null, "416");
+            var module = SystemManager.GetService<IDeviceModuleManager>().GetDeviceModules(device).Single();
+            var actionManager = SystemManager.GetService<IActionManager>();
+            var before = actionManager.ExecutionLevel;
+            actionManager.ExecutionLevel = level;
+            try
+            {
+                using (var tab = OpenTab(module, "Lanrovel.SliceIO.Module"))
+                {
+                    var control = Find<ParameterControl>(tab, "parameterControl0x3100Sub8");
+                    Assert.True(Ui.Until(() => ValueText(control) == "0"));
+                    Find<Control>(control, "valueEditControl").Text = "3";
+                    Ui.Click(control, "valueEditControl_ValueConfirmed");
+
+                    // Outside the application level the panel is view only: its text boxes are read-only, no write starts.
+                    Func<bool> written = () => Parameters.Read(Parameters.GetParameter(device, new IndexId(0x3101, 8))).ParameterValue.ValueText == "3";
+                    Assert.Equal(level == ActionManagerExecutionLevel.Application, level == ActionManagerExecutionLevel.Application ? Ui.Until(written) : written());
+                }
+            }
+            finally
+            {
+                Parameters.Write(Parameters.Parse(Parameters.GetParameter(device, new IndexId(0x3101, 8)), "0", System.Globalization.CultureInfo.InvariantCulture).Value);
+                actionManager.ExecutionLevel = before;
+            }
+        }
+
+        [Fact]
+        public void TheDiagnosisTabShowsTheSlotThatReportsWhileShown ()
+        {
+            using (var tab = OpenTab(CreateCoupler("415"), "Lanrovel.SliceIO.Diagnosis"))
+            {
+                ((DiagnosisBaseControl)tab).OnShowAddInControl();
+                Assert.True(Ui.Until(() => ValueText(Find<ParameterControl>(tab, "parameterControl0x5005_1")) == "1"));
+                ((DiagnosisBaseControl)tab).OnHideAddInControl();
+            }
+        }
+
+        [Fact]
+        public void TheDetailDiagnosisOfTheReportingModuleLightsTheLedsOf0x5005 ()
+        {
+            using (var tab = OpenTab(CreateCoupler("415"), "Lanrovel.SliceIO.Diagnosis"))
+            {
+                var leds = ReadDialog(tab, "tsDetailDiagnosis_Click", dialog =>
+                {
+                    // 0x5005:11 = 0x80: bit 7 (ledControl145) lit, bit 6 (ledControl149) dark; 0x5005:9 = 0: bit 1 dark.
+                    var lit = Ui.Until(() => Find<LedControl>(dialog, "ledControl145").LedState);
+                    return new[] { Find<Control>(dialog, "panelEPMS415").Visible, lit, Find<LedControl>(dialog, "ledControl149").LedState, Find<LedControl>(dialog, "ledControl161").LedState };
+                });
+
+                Assert.Equal(new[] { true, true, false, false }, leds);
+            }
+        }
+
+        [Fact]
+        public void WithNoModuleInTheReportingSlotTheDetailDiagnosisNamesNone ()
+        {
+            using (var tab = OpenTab(CreateCoupler(null, "416"), "Lanrovel.SliceIO.Diagnosis"))
+            {
+                var texts = ReadDialog(tab, "tsDetailDiagnosis_Click", dialog =>
+                    new[] { Find<TextBox>(dialog, "textBoxType").Text, Find<ParameterControl>(dialog, "parameterControl0x5005_1x").ParameterId });
+
+                // Not an EPMS130 coupler (0x1018:2 = 1310): its module diagnosis is 0x5005:19.
+                Assert.Equal(new[] { string.Empty, "I0x5005:19" }, texts);
+            }
+        }
+
+        [Fact]
+        public void TheFieldbusAndIdentityDialogsShowTheCouplersValues ()
+        {
+            using (var tab = OpenTab(CreateCoupler(), "Lanrovel.SliceIO.Diagnosis"))
+            {
+                var state = ReadDialog(tab, "tsFieldBus_Click", dialog =>
+                    Ui.Until(() => ValueText(Find<ParameterControl>(dialog, "parameter0x4001_1")) == "2"));
+                var name = ReadDialog(tab, "tsDeviceIdentification_Click", dialog =>
+                    Ui.Until(() => ValueText(Find<ParameterControl>(dialog, "parameter0x1008")) == "I/O system 1000 EtherCAT coupler"));
+
+                Assert.True(state && name);
+            }
+        }
+    }
+}
