@@ -75,5 +75,31 @@ namespace Lanrovel.Tests.SliceIO
             Assert.Equal("64", panel.Controls.Find("textBoxSlotNo", true).Single().Text);
             description.AddIn.ReleaseAddInControl(tab);
         }
+
+        [Theory]
+        [InlineData("404", typeof(EPMS404Control))]
+        [InlineData("405", typeof(EPMS405Control))]
+        [InlineData("406", typeof(EPMS40yControl))]
+        [InlineData("409", typeof(EPMS409Control))]
+        [InlineData("410", typeof(EPMS410Control))]
+        [InlineData("414", typeof(EPMS414Control))]
+        [InlineData("416", typeof(EPMS416Control))]
+        [InlineData("505", typeof(EPMS505Control))]
+        [InlineData("604", typeof(EPMS604Control))]
+        [InlineData("620", typeof(EPMS620Control))]
+        public void AModuleInSlot1GetsThePanelOfItsType (string encodedType, System.Type panelType)
+        {
+            var device = CreateDevice("X130S");
+            var descriptions = SystemManager.GetService<IDescriptionManager>();
+            var modules = SystemManager.GetService<IDeviceModuleManager>();
+            var module = modules.InsertDeviceModule(
+                descriptions.GetDeviceModuleDescriptions(descriptions.GetDescription(device)).Single(m => m.Identity.EncodedType == encodedType),
+                modules.GetSlot(device, "Slot_SliceModule[1]"));
+            var description = AddInManager.GetControlDescriptions(module).Single(d => d.Id == "Lanrovel.SliceIO.Module");
+            var tab = (ModuleConfiguration)description.AddIn.GetControl(description, module);
+            var panel = tab.Controls.Find("moduleContainerPanel", true).Single().Controls.Cast<Control>().Single();
+            Assert.IsType(panelType, panel);
+            description.AddIn.ReleaseAddInControl(tab);
+        }
     }
 }

@@ -100,7 +100,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // on every notification. Only the four reading boxes are blanked. The cached 6000
             // values are kept, so the next notification for that channel's setting or reading
             // writes a value back.
-            if (SystemManager.GetService<IConnectionManager>().GetConnectionState(device) == ConnectionState.Denied)
+            if (SystemManager.GetService<IConnectionManager>().GetConnectionState(device) == ConnectionState.Error)
             {
                 textBox0x6000Sub1Dependent1.Text = "";
                 textBox0x6000Sub2Dependent1.Text = "";

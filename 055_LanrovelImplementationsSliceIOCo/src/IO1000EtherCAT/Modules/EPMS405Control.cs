@@ -518,42 +518,42 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub1
             // 
-            this.parameterControl0x3100Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.VerticalLayout;
+            this.parameterControl0x3100Sub1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x3100Sub1, "parameterControl0x3100Sub1");
             this.parameterControl0x3100Sub1.Name = "parameterControl0x3100Sub1";
             this.parameterControl0x3100Sub1.ParameterId = "I3100:1";
             // 
             // parameterControl0x3100Sub2
             // 
-            this.parameterControl0x3100Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.Status;
+            this.parameterControl0x3100Sub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x3100Sub2, "parameterControl0x3100Sub2");
             this.parameterControl0x3100Sub2.Name = "parameterControl0x3100Sub2";
             this.parameterControl0x3100Sub2.ParameterId = "I3100:2";
             // 
             // parameterControl0x3100Sub3
             // 
-            this.parameterControl0x3100Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.Status;
+            this.parameterControl0x3100Sub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x3100Sub3, "parameterControl0x3100Sub3");
             this.parameterControl0x3100Sub3.Name = "parameterControl0x3100Sub3";
             this.parameterControl0x3100Sub3.ParameterId = "I3100:3";
             // 
             // parameterControl0x3100Sub5
             // 
-            this.parameterControl0x3100Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.VerticalLayout;
+            this.parameterControl0x3100Sub5.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x3100Sub5, "parameterControl0x3100Sub5");
             this.parameterControl0x3100Sub5.Name = "parameterControl0x3100Sub5";
             this.parameterControl0x3100Sub5.ParameterId = "I3100:5";
             // 
             // parameterControl0x3100Sub6
             // 
-            this.parameterControl0x3100Sub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.VerticalLayout;
+            this.parameterControl0x3100Sub6.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x3100Sub6, "parameterControl0x3100Sub6");
             this.parameterControl0x3100Sub6.Name = "parameterControl0x3100Sub6";
             this.parameterControl0x3100Sub6.ParameterId = "I3100:6";
             // 
             // parameterControl0x3100Sub7
             // 
-            this.parameterControl0x3100Sub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.VerticalLayout;
+            this.parameterControl0x3100Sub7.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x3100Sub7, "parameterControl0x3100Sub7");
             this.parameterControl0x3100Sub7.Name = "parameterControl0x3100Sub7";
             this.parameterControl0x3100Sub7.ParameterId = "I3100:7";
@@ -612,7 +612,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub8
             // 
-            this.parameterControl0x3100Sub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.VerticalLayout;
+            this.parameterControl0x3100Sub8.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x3100Sub8, "parameterControl0x3100Sub8");
             this.parameterControl0x3100Sub8.Name = "parameterControl0x3100Sub8";
             this.parameterControl0x3100Sub8.ParameterId = "I3100:8";
@@ -674,7 +674,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub12
             // 
-            this.parameterControl0x3100Sub12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.VerticalLayout;
+            this.parameterControl0x3100Sub12.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x3100Sub12, "parameterControl0x3100Sub12");
             this.parameterControl0x3100Sub12.Name = "parameterControl0x3100Sub12";
             this.parameterControl0x3100Sub12.ParameterId = "I3100:12";
@@ -722,7 +722,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub11
             // 
-            this.parameterControl0x3100Sub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterLayout.VerticalLayout;
+            this.parameterControl0x3100Sub11.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x3100Sub11, "parameterControl0x3100Sub11");
             this.parameterControl0x3100Sub11.Name = "parameterControl0x3100Sub11";
             this.parameterControl0x3100Sub11.ParameterId = "I3100:11";

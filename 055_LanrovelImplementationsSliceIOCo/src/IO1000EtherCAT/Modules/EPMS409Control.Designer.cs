@@ -122,7 +122,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // picBoxModule
             // 
-            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.EPM_S409_400x325;
+            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S409_400x325;
             resources.ApplyResources(this.picBoxModule, "picBoxModule");
             this.picBoxModule.Name = "picBoxModule";
             this.picBoxModule.TabStop = false;
@@ -150,28 +150,28 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             //
             // parameterControl0x3100Sub1
             //
-            this.parameterControl0x3100Sub1.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.LeftLabelTopData;
+            this.parameterControl0x3100Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub1, "parameterControl0x3100Sub1");
             this.parameterControl0x3100Sub1.Name = "parameterControl0x3100Sub1";
             this.parameterControl0x3100Sub1.ParameterId = "I3100:1";
             // 
             // parameterControl0x3100Sub2
             // 
-            this.parameterControl0x3100Sub2.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.DefaultByData;
+            this.parameterControl0x3100Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub2, "parameterControl0x3100Sub2");
             this.parameterControl0x3100Sub2.Name = "parameterControl0x3100Sub2";
             this.parameterControl0x3100Sub2.ParameterId = "I3100:2";
             // 
             // parameterControl0x3100Sub3
             // 
-            this.parameterControl0x3100Sub3.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.DefaultByData;
+            this.parameterControl0x3100Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub3, "parameterControl0x3100Sub3");
             this.parameterControl0x3100Sub3.Name = "parameterControl0x3100Sub3";
             this.parameterControl0x3100Sub3.ParameterId = "I3100:3";
             // 
             // parameterControl0x3100Sub5
             // 
-            this.parameterControl0x3100Sub5.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.LeftLabelTopData;
+            this.parameterControl0x3100Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub5, "parameterControl0x3100Sub5");
             this.parameterControl0x3100Sub5.Name = "parameterControl0x3100Sub5";
             this.parameterControl0x3100Sub5.ParameterId = "I3100:5";
@@ -214,7 +214,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub9
             // 
-            this.parameterControl0x3100Sub9.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.LeftLabelTopData;
+            this.parameterControl0x3100Sub9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub9, "parameterControl0x3100Sub9");
             this.parameterControl0x3100Sub9.Name = "parameterControl0x3100Sub9";
             this.parameterControl0x3100Sub9.ParameterId = "I3100:9";

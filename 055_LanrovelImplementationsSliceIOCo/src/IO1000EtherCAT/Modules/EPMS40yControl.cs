@@ -394,21 +394,21 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x3100Sub1
             // 
             resources.ApplyResources(this.parameterControl0x3100Sub1, "parameterControl0x3100Sub1");
-            this.parameterControl0x3100Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextNumericUpDown_PE;
+            this.parameterControl0x3100Sub1.LanrovelLayout = 3;
             this.parameterControl0x3100Sub1.Name = "parameterControl0x3100Sub1";
             this.parameterControl0x3100Sub1.ParameterId = "I3100:1";
             // 
             // parameterControl0x3100Sub3
             // 
             resources.ApplyResources(this.parameterControl0x3100Sub3, "parameterControl0x3100Sub3");
-            this.parameterControl0x3100Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ComboBox;
+            this.parameterControl0x3100Sub3.LanrovelLayout = 1;
             this.parameterControl0x3100Sub3.Name = "parameterControl0x3100Sub3";
             this.parameterControl0x3100Sub3.ParameterId = "I3100:3";
             // 
             // parameterControl0x3100Sub5
             // 
             resources.ApplyResources(this.parameterControl0x3100Sub5, "parameterControl0x3100Sub5");
-            this.parameterControl0x3100Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextNumericUpDown_PE;
+            this.parameterControl0x3100Sub5.LanrovelLayout = 3;
             this.parameterControl0x3100Sub5.Name = "parameterControl0x3100Sub5";
             this.parameterControl0x3100Sub5.ParameterId = "I3100:5";
             // 
@@ -447,7 +447,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x3100Sub9
             // 
             resources.ApplyResources(this.parameterControl0x3100Sub9, "parameterControl0x3100Sub9");
-            this.parameterControl0x3100Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.TextNumericUpDown_PE;
+            this.parameterControl0x3100Sub9.LanrovelLayout = 3;
             this.parameterControl0x3100Sub9.Name = "parameterControl0x3100Sub9";
             this.parameterControl0x3100Sub9.ParameterId = "I3100:9";
             this.parameterControl0x3100Sub9.UnitText = "";

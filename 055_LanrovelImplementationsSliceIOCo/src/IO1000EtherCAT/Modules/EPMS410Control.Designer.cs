@@ -66,14 +66,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x3100Sub2
             // 
             resources.ApplyResources(this.parameterControl0x3100Sub2, "parameterControl0x3100Sub2");
-            this.parameterControl0x3100Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayouts.ChangedFlag;
+            this.parameterControl0x3100Sub2.LanrovelLayout = 3;
             this.parameterControl0x3100Sub2.Name = "parameterControl0x3100Sub2";
             this.parameterControl0x3100Sub2.ParameterId = "I3100:2";
             // 
             // parameterControl0x3100Sub1
             // 
             resources.ApplyResources(this.parameterControl0x3100Sub1, "parameterControl0x3100Sub1");
-            this.parameterControl0x3100Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayouts.ChangedFlag;
+            this.parameterControl0x3100Sub1.LanrovelLayout = 3;
             this.parameterControl0x3100Sub1.Name = "parameterControl0x3100Sub1";
             this.parameterControl0x3100Sub1.ParameterId = "I3100:1";
             // 
@@ -86,7 +86,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // picBoxModule
             // 
             resources.ApplyResources(this.picBoxModule, "picBoxModule");
-            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules.Resources.EPM_S410_400x325;
+            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S410_400x325;
             this.picBoxModule.Name = "picBoxModule";
             this.picBoxModule.TabStop = false;
             // 

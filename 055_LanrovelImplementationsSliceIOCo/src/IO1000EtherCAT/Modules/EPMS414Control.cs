@@ -659,7 +659,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub17
             // 
-            this.parameterControl0x3100Sub17.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelControlPosition.Single;
+            this.parameterControl0x3100Sub17.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub17, "parameterControl0x3100Sub17");
             this.parameterControl0x3100Sub17.Name = "parameterControl0x3100Sub17";
             this.parameterControl0x3100Sub17.ParameterId = "I3100:17";
@@ -714,7 +714,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub13
             // 
-            this.parameterControl0x3100Sub13.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelControlPosition.Single;
+            this.parameterControl0x3100Sub13.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub13, "parameterControl0x3100Sub13");
             this.parameterControl0x3100Sub13.Name = "parameterControl0x3100Sub13";
             this.parameterControl0x3100Sub13.ParameterId = "I3100:13";
@@ -809,7 +809,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub9
             // 
-            this.parameterControl0x3100Sub9.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelControlPosition.Single;
+            this.parameterControl0x3100Sub9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub9, "parameterControl0x3100Sub9");
             this.parameterControl0x3100Sub9.Name = "parameterControl0x3100Sub9";
             this.parameterControl0x3100Sub9.ParameterId = "I3100:9";
@@ -828,35 +828,35 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub5
             // 
-            this.parameterControl0x3100Sub5.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelControlPosition.Single;
+            this.parameterControl0x3100Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub5, "parameterControl0x3100Sub5");
             this.parameterControl0x3100Sub5.Name = "parameterControl0x3100Sub5";
             this.parameterControl0x3100Sub5.ParameterId = "I3100:5";
             // 
             // parameterControl0x3100Sub4
             // 
-            this.parameterControl0x3100Sub4.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelControlPosition.Single;
+            this.parameterControl0x3100Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub4, "parameterControl0x3100Sub4");
             this.parameterControl0x3100Sub4.Name = "parameterControl0x3100Sub4";
             this.parameterControl0x3100Sub4.ParameterId = "I3100:4";
             // 
             // parameterControl0x3100Sub3
             // 
-            this.parameterControl0x3100Sub3.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelControlPosition.With100MsDebouncing;
+            this.parameterControl0x3100Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub3, "parameterControl0x3100Sub3");
             this.parameterControl0x3100Sub3.Name = "parameterControl0x3100Sub3";
             this.parameterControl0x3100Sub3.ParameterId = "I3100:3";
             // 
             // parameterControl0x3100Sub1
             // 
-            this.parameterControl0x3100Sub1.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelControlPosition.Single;
+            this.parameterControl0x3100Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub1, "parameterControl0x3100Sub1");
             this.parameterControl0x3100Sub1.Name = "parameterControl0x3100Sub1";
             this.parameterControl0x3100Sub1.ParameterId = "I3100:1";
             // 
             // picBoxModule
             // 
-            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules.Resources.EPM_S414_250x325;
+            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S414_250x325;
             resources.ApplyResources(this.picBoxModule, "picBoxModule");
             this.picBoxModule.Name = "picBoxModule";
             this.picBoxModule.TabStop = false;

@@ -131,7 +131,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // picBoxModule
             // 
-            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Controls.Properties.Resources.EPM_S504_250x325;
+            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S504_250x325;
             resources.ApplyResources(this.picBoxModule, "picBoxModule");
             this.picBoxModule.Name = "picBoxModule";
             this.picBoxModule.TabStop = false;

@@ -231,7 +231,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub4
             // 
-            this.parameterControl0x3100Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterMonitorComponent.Layout.PWE;
+            this.parameterControl0x3100Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub4, "parameterControl0x3100Sub4");
             this.parameterControl0x3100Sub4.Name = "parameterControl0x3100Sub4";
             this.parameterControl0x3100Sub4.ParameterId = "I3100:4";
@@ -294,14 +294,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub3
             // 
-            this.parameterControl0x3100Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterMonitorComponent.Layout.PWE;
+            this.parameterControl0x3100Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub3, "parameterControl0x3100Sub3");
             this.parameterControl0x3100Sub3.Name = "parameterControl0x3100Sub3";
             this.parameterControl0x3100Sub3.ParameterId = "I3100:3";
             // 
             // parameterControl0x3100Sub2
             // 
-            this.parameterControl0x3100Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterMonitorComponent.Layout.PWE092200;
+            this.parameterControl0x3100Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub2, "parameterControl0x3100Sub2");
             this.parameterControl0x3100Sub2.Name = "parameterControl0x3100Sub2";
             this.parameterControl0x3100Sub2.ParameterId = "I3100:2";
@@ -314,7 +314,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // picBoxModule
             // 
-            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules.Resources.EPM_S505_250x325;
+            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S505_250x325;
             resources.ApplyResources(this.picBoxModule, "picBoxModule");
             this.picBoxModule.Name = "picBoxModule";
             this.picBoxModule.TabStop = false;
@@ -342,14 +342,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub6
             // 
-            this.parameterControl0x3100Sub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterMonitorComponent.Layout.PWE;
+            this.parameterControl0x3100Sub6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub6, "parameterControl0x3100Sub6");
             this.parameterControl0x3100Sub6.Name = "parameterControl0x3100Sub6";
             this.parameterControl0x3100Sub6.ParameterId = "I3100:6";
             // 
             // parameterControl0x3100Sub5
             // 
-            this.parameterControl0x3100Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterMonitorComponent.Layout.PWE;
+            this.parameterControl0x3100Sub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub5, "parameterControl0x3100Sub5");
             this.parameterControl0x3100Sub5.Name = "parameterControl0x3100Sub5";
             this.parameterControl0x3100Sub5.ParameterId = "I3100:5";

@@ -151,49 +151,49 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // pictureBoxEPMS620
             // 
-            this.pictureBoxEPMS620.Image = global::Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.EPM_S604_250x325;
+            this.pictureBoxEPMS620.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S604_250x325;
             resources.ApplyResources(this.pictureBoxEPMS620, "pictureBoxEPMS620");
             this.pictureBoxEPMS620.Name = "pictureBoxEPMS620";
             this.pictureBoxEPMS620.TabStop = false;
             // 
             // parameterControl0x31xxSub3
             // 
-            this.parameterControl0x31xxSub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Block2;
+            this.parameterControl0x31xxSub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub3, "parameterControl0x31xxSub3");
             this.parameterControl0x31xxSub3.Name = "parameterControl0x31xxSub3";
             this.parameterControl0x31xxSub3.ParameterId = "I0x3100:3";
             // 
             // parameterControl0x31xxSub2
             // 
-            this.parameterControl0x31xxSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Block2;
+            this.parameterControl0x31xxSub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub2, "parameterControl0x31xxSub2");
             this.parameterControl0x31xxSub2.Name = "parameterControl0x31xxSub2";
             this.parameterControl0x31xxSub2.ParameterId = "I0x3100:2";
             // 
             // parameterControl0x31xxSub1
             // 
-            this.parameterControl0x31xxSub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Value5x9;
+            this.parameterControl0x31xxSub1.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub1, "parameterControl0x31xxSub1");
             this.parameterControl0x31xxSub1.Name = "parameterControl0x31xxSub1";
             this.parameterControl0x31xxSub1.ParameterId = "I0x3100:1";
             // 
             // parameterControl0x31xxSub11
             // 
-            this.parameterControl0x31xxSub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Block2;
+            this.parameterControl0x31xxSub11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub11, "parameterControl0x31xxSub11");
             this.parameterControl0x31xxSub11.Name = "parameterControl0x31xxSub11";
             this.parameterControl0x31xxSub11.ParameterId = "I0x3100:11";
             // 
             // parameterControl0x31xxSub6
             // 
-            this.parameterControl0x31xxSub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Block2;
+            this.parameterControl0x31xxSub6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub6, "parameterControl0x31xxSub6");
             this.parameterControl0x31xxSub6.Name = "parameterControl0x31xxSub6";
             this.parameterControl0x31xxSub6.ParameterId = "I0x3100:6";
             // 
             // parameterControl0x31xxSub7
             // 
-            this.parameterControl0x31xxSub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Value5x9;
+            this.parameterControl0x31xxSub7.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub7, "parameterControl0x31xxSub7");
             this.parameterControl0x31xxSub7.Name = "parameterControl0x31xxSub7";
             this.parameterControl0x31xxSub7.ParameterId = "I0x3100:7";

@@ -196,7 +196,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // pictureBoxEPMS620
             // 
-            this.pictureBoxEPMS620.Image = global::Lanrovel.Implementations.SliceIO.Controls.Properties.Resources.EPM_S620_250x325;
+            this.pictureBoxEPMS620.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S620_250x325;
             resources.ApplyResources(this.pictureBoxEPMS620, "pictureBoxEPMS620");
             this.pictureBoxEPMS620.Name = "pictureBoxEPMS620";
             this.pictureBoxEPMS620.TabStop = false;

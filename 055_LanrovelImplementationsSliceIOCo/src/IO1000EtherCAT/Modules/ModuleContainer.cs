@@ -124,16 +124,16 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS404:
-							// (not in the build yet) control = new EPMS404Control(module);
+							control = new EPMS404Control(module);
 							break;
 
 						case ModuleType.EPMS405:
-							// (not in the build yet) control = new EPMS405Control(module);
+							control = new EPMS405Control(module);
 							break;
 
 						case ModuleType.EPMS406:
 						case ModuleType.EPMS408:
-							// (not in the build yet) control = new EPMS40yControl(module, (ModuleType)moduleType);
+							control = new EPMS40yControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS600:
@@ -153,11 +153,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS604:
-							// (not in the build yet) control = new EPMS604Control(module);
+							control = new EPMS604Control(module);
 							break;
 
 						case ModuleType.EPMS620:
-							// (not in the build yet) control = new EPMS620Control(module);
+							control = new EPMS620Control(module);
 							break;
 
 						case ModuleType.EPMS640:
@@ -209,24 +209,24 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS404:
-							// (not in the build yet) control = new EPMS404Control(module);
+							control = new EPMS404Control(module);
 							break;
 
 						case ModuleType.EPMS405:
-							// (not in the build yet) control = new EPMS405Control(module);
+							control = new EPMS405Control(module);
 							break;
 
 						case ModuleType.EPMS406:
 						case ModuleType.EPMS408:
-							// (not in the build yet) control = new EPMS40yControl(module, (ModuleType)moduleType);
+							control = new EPMS40yControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS409:
-							// (not in the build yet) control = new EPMS409Control(module);
+							control = new EPMS409Control(module);
 							break;
 
 						case ModuleType.EPMS410:
-							// (not in the build yet) control = new EPMS410Control(module);
+							control = new EPMS410Control(module);
 							break;
 
 						case ModuleType.EPMS411:
@@ -241,7 +241,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS414:
-							// (not in the build yet) control = new EPMS414Control(module);
+							control = new EPMS414Control(module);
 							break;
 
 						case ModuleType.EPMS415:
@@ -257,7 +257,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS505:
-							// (not in the build yet) control = new EPMS505Control(module);
+							control = new EPMS505Control(module);
 							break;
 
 						case ModuleType.EPMS600:
@@ -277,7 +277,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS604:
-							// (not in the build yet) control = new EPMS604Control(module);
+							control = new EPMS604Control(module);
 							break;
 
 						case ModuleType.EPMS606:
@@ -285,7 +285,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS620:
-							// (not in the build yet) control = new EPMS620Control(module);
+							control = new EPMS620Control(module);
 							break;
 
 						case ModuleType.EPMS640:
