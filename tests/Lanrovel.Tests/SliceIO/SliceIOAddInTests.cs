@@ -77,6 +77,7 @@ namespace Lanrovel.Tests.SliceIO
         }
 
         [Theory]
+        [InlineData("207", typeof(EPMS207Control))]
         [InlineData("404", typeof(EPMS404Control))]
         [InlineData("405", typeof(EPMS405Control))]
         [InlineData("406", typeof(EPMS40yControl))]
@@ -85,8 +86,13 @@ namespace Lanrovel.Tests.SliceIO
         [InlineData("414", typeof(EPMS414Control))]
         [InlineData("416", typeof(EPMS416Control))]
         [InlineData("505", typeof(EPMS505Control))]
+        [InlineData("600", typeof(EPMS600Control))]
+        [InlineData("601", typeof(EPMS601Control))]
+        [InlineData("602", typeof(EPMS602Control))]
+        [InlineData("603", typeof(EPMS603Control))]
         [InlineData("604", typeof(EPMS604Control))]
         [InlineData("620", typeof(EPMS620Control))]
+        [InlineData("640", typeof(EPMS6x0Control))]
         public void AModuleInSlot1GetsThePanelOfItsType (string encodedType, System.Type panelType)
         {
             var device = CreateDevice("X130S");

@@ -14,6 +14,7 @@ namespace Lanrovel.Tests.SliceIO
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Implementations.SliceIO.Controls.IO1000Can;
     using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT;
+    using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
     using Xunit;
@@ -126,6 +127,34 @@ namespace Lanrovel.Tests.SliceIO
             finally
             {
                 Parameters.Write(Parameters.Parse(Parameters.GetParameter(device, new IndexId(0x3101, 8)), "0", System.Globalization.CultureInfo.InvariantCulture).Value);
+                actionManager.ExecutionLevel = before;
+            }
+        }
+
+        [Fact]
+        public void ABitComboBoxWritesItsBitAndKeepsTheOthers ()
+        {
+            var device = CreateCoupler(null, "207");
+            var module = SystemManager.GetService<IDeviceModuleManager>().GetDeviceModules(device).Single();
+            var actionManager = SystemManager.GetService<IActionManager>();
+            var before = actionManager.ExecutionLevel;
+            actionManager.ExecutionLevel = ActionManagerExecutionLevel.Application;
+            var parameter = Parameters.GetParameter(device, new IndexId(0x3101, 5));
+            try
+            {
+                using (var tab = OpenTab(module, "Lanrovel.SliceIO.Module"))
+                {
+                    // Bit 1 ("DI2 positive edge") then bit 0 of 0x3101:5 (slot 2), each "Enabled [1]".
+                    Find<CustomBitComboBox>(tab, "singleBitCB1Bit0x31xxSub5").SelectedIndex = 1;
+                    var afterBit1 = Parameters.Read(parameter).ParameterValue.ValueText;
+                    Find<CustomBitComboBox>(tab, "singleBitCB0Bit0x31xxSub5").SelectedIndex = 1;
+
+                    Assert.Equal(new[] { "2", "3" }, new[] { afterBit1, Parameters.Read(parameter).ParameterValue.ValueText });
+                }
+            }
+            finally
+            {
+                Parameters.Write(Parameters.Parse(parameter, "0", System.Globalization.CultureInfo.InvariantCulture).Value);
                 actionManager.ExecutionLevel = before;
             }
         }

@@ -88,7 +88,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x31xxSub5
             // 
             this.parameterControl0x31xxSub5.AllowEdit = false;
-            this.parameterControl0x31xxSub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.SmallControlRightLabelLeft;
+            this.parameterControl0x31xxSub5.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub5, "parameterControl0x31xxSub5");
             this.parameterControl0x31xxSub5.Name = "parameterControl0x31xxSub5";
             this.parameterControl0x31xxSub5.ParameterId = "I3100:5";
@@ -96,21 +96,21 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x31xxSub6
             // 
             this.parameterControl0x31xxSub6.AllowEdit = false;
-            this.parameterControl0x31xxSub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.SmallControlRightLabelLeft;
+            this.parameterControl0x31xxSub6.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub6, "parameterControl0x31xxSub6");
             this.parameterControl0x31xxSub6.Name = "parameterControl0x31xxSub6";
             this.parameterControl0x31xxSub6.ParameterId = "I3100:6";
             // 
             // parameterControl0x31xxSub4
             // 
-            this.parameterControl0x31xxSub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Small;
+            this.parameterControl0x31xxSub4.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub4, "parameterControl0x31xxSub4");
             this.parameterControl0x31xxSub4.Name = "parameterControl0x31xxSub4";
             this.parameterControl0x31xxSub4.ParameterId = "I3100:4";
             // 
             // parameterControl0x31xxSub3
             // 
-            this.parameterControl0x31xxSub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Small;
+            this.parameterControl0x31xxSub3.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub3, "parameterControl0x31xxSub3");
             this.parameterControl0x31xxSub3.Name = "parameterControl0x31xxSub3";
             this.parameterControl0x31xxSub3.ParameterId = "I3100:3";
@@ -122,7 +122,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // picBoxModule
             // 
-            this.picBoxModule.Image = Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.EPM_S207_250x325;
+            this.picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S207_250x325;
             resources.ApplyResources(this.picBoxModule, "picBoxModule");
             this.picBoxModule.Name = "picBoxModule";
             this.picBoxModule.TabStop = false;

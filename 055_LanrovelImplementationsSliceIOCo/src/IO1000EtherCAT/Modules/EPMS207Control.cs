@@ -1,5 +1,4 @@
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Gui.ParameterToolbox.RowControls.HelperDialogs;
 using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common;
 using Lanrovel.Model.Device;
 using System.Collections.Generic;
@@ -47,8 +46,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // The raw value is appended in brackets so each label shows the bit value it writes.
             ComboBoxItemValues itemValues = new ComboBoxItemValues(
                 new Dictionary<int, string> {
-                    { 0, Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.Disabled + " [0]" },
-                    { 1, Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.Enabled + " [1]" }
+                    { 0, Implementations.SliceIO.Resources.Disabled + " [0]" },
+                    { 1, Implementations.SliceIO.Resources.Enabled + " [1]" }
                 }, 0, true);
             // Both positive-edge combo boxes bind to subindex 5 of the same object, e.g.
             // slotOffset 2 gives 0x3101:5. Only the 0 or 1 passed to ComboBoxItemValues keeps them
@@ -60,8 +59,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         {
             ComboBoxItemValues itemValues = new ComboBoxItemValues(
                 new Dictionary<int, string> {
-                    { 0, Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.Disabled + " [0]" },
-                    { 1, Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.Enabled + " [1]" }
+                    { 0, Implementations.SliceIO.Resources.Disabled + " [0]" },
+                    { 1, Implementations.SliceIO.Resources.Enabled + " [1]" }
 
                 }, 1, true);
             IParameter controlParameter = this.ParameterManager.GetParameter(this.device, new IndexId((ushort)(0x3100 + this.slotOffset - 1), 5));
@@ -72,8 +71,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         {
             ComboBoxItemValues itemValues = new ComboBoxItemValues(
                 new Dictionary<int, string> {
-                    { 0, Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.Disabled + " [0]" },
-                    { 1, Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.Enabled + " [1]" }
+                    { 0, Implementations.SliceIO.Resources.Disabled + " [0]" },
+                    { 1, Implementations.SliceIO.Resources.Enabled + " [1]" }
                 }, 0, true);
             // Both negative-edge combo boxes share subindex 6 and differ only by the 0 or 1
             // argument, as with subindex 5.
@@ -84,8 +83,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         {
             ComboBoxItemValues itemValues = new ComboBoxItemValues(
                 new Dictionary<int, string> {
-                    { 0, Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.Disabled + " [0]" },
-                    { 1, Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.Enabled + " [1]" }
+                    { 0, Implementations.SliceIO.Resources.Disabled + " [0]" },
+                    { 1, Implementations.SliceIO.Resources.Enabled + " [1]" }
 
                 }, 1, true);
             IParameter controlParameter = this.ParameterManager.GetParameter(this.device, new IndexId((ushort)(0x3100 + this.slotOffset - 1), 6));

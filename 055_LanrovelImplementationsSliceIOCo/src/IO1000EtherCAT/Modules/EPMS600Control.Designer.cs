@@ -274,7 +274,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x31xxSub11
             //
             this.parameterControl0x31xxSub11.AllowEdit = false;
-            this.parameterControl0x31xxSub11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.DropDown;
+            this.parameterControl0x31xxSub11.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x31xxSub11, "parameterControl0x31xxSub11");
             this.parameterControl0x31xxSub11.Name = "parameterControl0x31xxSub11";
             this.parameterControl0x31xxSub11.ParameterId = "I3100:11";
@@ -323,7 +323,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             //
             // parameterControl0x31xxSub8
             //
-            this.parameterControl0x31xxSub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.DropDown;
+            this.parameterControl0x31xxSub8.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x31xxSub8, "parameterControl0x31xxSub8");
             this.parameterControl0x31xxSub8.Name = "parameterControl0x31xxSub8";
             this.parameterControl0x31xxSub8.ParameterId = "I3100:8";
@@ -331,7 +331,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x31xxSub9
             //
             this.parameterControl0x31xxSub9.AllowEdit = false;
-            this.parameterControl0x31xxSub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.DropDown;
+            this.parameterControl0x31xxSub9.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x31xxSub9, "parameterControl0x31xxSub9");
             this.parameterControl0x31xxSub9.Name = "parameterControl0x31xxSub9";
             this.parameterControl0x31xxSub9.ParameterId = "I3100:9";
@@ -339,7 +339,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x31xxSub10
             //
             this.parameterControl0x31xxSub10.AllowEdit = false;
-            this.parameterControl0x31xxSub10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.DropDown;
+            this.parameterControl0x31xxSub10.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x31xxSub10, "parameterControl0x31xxSub10");
             this.parameterControl0x31xxSub10.Name = "parameterControl0x31xxSub10";
             this.parameterControl0x31xxSub10.ParameterId = "I3100:10";
@@ -353,35 +353,35 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             //
             // parameterControl0x31xxSub3
             //
-            this.parameterControl0x31xxSub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.LedControl;
+            this.parameterControl0x31xxSub3.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x31xxSub3, "parameterControl0x31xxSub3");
             this.parameterControl0x31xxSub3.Name = "parameterControl0x31xxSub3";
             this.parameterControl0x31xxSub3.ParameterId = "I3100:3";
             //
             // parameterControl0x31xxSub4
             //
-            this.parameterControl0x31xxSub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.LedControl;
+            this.parameterControl0x31xxSub4.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x31xxSub4, "parameterControl0x31xxSub4");
             this.parameterControl0x31xxSub4.Name = "parameterControl0x31xxSub4";
             this.parameterControl0x31xxSub4.ParameterId = "I3100:4";
             //
             // parameterControl0x31xxSub5
             //
-            this.parameterControl0x31xxSub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.LedControl;
+            this.parameterControl0x31xxSub5.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x31xxSub5, "parameterControl0x31xxSub5");
             this.parameterControl0x31xxSub5.Name = "parameterControl0x31xxSub5";
             this.parameterControl0x31xxSub5.ParameterId = "I3100:5";
             //
             // parameterControl0x31xxSub2
             //
-            this.parameterControl0x31xxSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.LedControl;
+            this.parameterControl0x31xxSub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x31xxSub2, "parameterControl0x31xxSub2");
             this.parameterControl0x31xxSub2.Name = "parameterControl0x31xxSub2";
             this.parameterControl0x31xxSub2.ParameterId = "I3100:2";
             //
             // parameterControl0x31xxSub1
             //
-            this.parameterControl0x31xxSub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.Layout.DropDown;
+            this.parameterControl0x31xxSub1.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl0x31xxSub1, "parameterControl0x31xxSub1");
             this.parameterControl0x31xxSub1.Name = "parameterControl0x31xxSub1";
             this.parameterControl0x31xxSub1.ParameterId = "I3100:1";

@@ -436,7 +436,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x60xxSub2
 			// 
 			this.parameterControl0x60xxSub2.AllowEdit = false;
-			this.parameterControl0x60xxSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Hex8;
+			this.parameterControl0x60xxSub2.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x60xxSub2, "parameterControl0x60xxSub2");
 			this.parameterControl0x60xxSub2.Name = "parameterControl0x60xxSub2";
 			this.parameterControl0x60xxSub2.ParameterId = "I6000:2";
@@ -445,7 +445,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x70xxSub2
 			// 
 			this.parameterControl0x70xxSub2.AllowEdit = false;
-			this.parameterControl0x70xxSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Hex8;
+			this.parameterControl0x70xxSub2.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x70xxSub2, "parameterControl0x70xxSub2");
 			this.parameterControl0x70xxSub2.Name = "parameterControl0x70xxSub2";
 			this.parameterControl0x70xxSub2.ParameterId = "I7000:2";
@@ -453,7 +453,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// 
 			// parameterControl0x31xxSub22
 			// 
-			this.parameterControl0x31xxSub22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Hex8;
+			this.parameterControl0x31xxSub22.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub22, "parameterControl0x31xxSub22");
 			this.parameterControl0x31xxSub22.Name = "parameterControl0x31xxSub22";
 			this.parameterControl0x31xxSub22.ParameterId = "I3100:22";
@@ -461,7 +461,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// 
 			// parameterControl0x31xxSub20
 			// 
-			this.parameterControl0x31xxSub20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Hex8;
+			this.parameterControl0x31xxSub20.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub20, "parameterControl0x31xxSub20");
 			this.parameterControl0x31xxSub20.Name = "parameterControl0x31xxSub20";
 			this.parameterControl0x31xxSub20.ParameterId = "I3100:20";
@@ -469,7 +469,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// 
 			// parameterControl0x31xxSub21
 			// 
-			this.parameterControl0x31xxSub21.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Hex8;
+			this.parameterControl0x31xxSub21.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub21, "parameterControl0x31xxSub21");
 			this.parameterControl0x31xxSub21.Name = "parameterControl0x31xxSub21";
 			this.parameterControl0x31xxSub21.ParameterId = "I3100:21";
@@ -477,7 +477,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// 
 			// parameterControl0x31xxSub19
 			// 
-			this.parameterControl0x31xxSub19.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Hex8;
+			this.parameterControl0x31xxSub19.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub19, "parameterControl0x31xxSub19");
 			this.parameterControl0x31xxSub19.Name = "parameterControl0x31xxSub19";
 			this.parameterControl0x31xxSub19.ParameterId = "I3100:19";
@@ -513,7 +513,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x31xxSub18
 			// 
 			this.parameterControl0x31xxSub18.AllowEdit = false;
-			this.parameterControl0x31xxSub18.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bin16;
+			this.parameterControl0x31xxSub18.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub18, "parameterControl0x31xxSub18");
 			this.parameterControl0x31xxSub18.Name = "parameterControl0x31xxSub18";
 			this.parameterControl0x31xxSub18.ParameterId = "I3100:18";
@@ -548,7 +548,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x31xxSub17
 			// 
 			this.parameterControl0x31xxSub17.AllowEdit = false;
-			this.parameterControl0x31xxSub17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bin16;
+			this.parameterControl0x31xxSub17.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub17, "parameterControl0x31xxSub17");
 			this.parameterControl0x31xxSub17.Name = "parameterControl0x31xxSub17";
 			this.parameterControl0x31xxSub17.ParameterId = "I3100:17";
@@ -565,14 +565,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x31xxSub16
 			// 
 			this.parameterControl0x31xxSub16.AllowEdit = false;
-			this.parameterControl0x31xxSub16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bin16;
+			this.parameterControl0x31xxSub16.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub16, "parameterControl0x31xxSub16");
 			this.parameterControl0x31xxSub16.Name = "parameterControl0x31xxSub16";
 			this.parameterControl0x31xxSub16.ParameterId = "I3100:16";
 			// 
 			// parameterControl0x31xxSub15
 			// 
-			this.parameterControl0x31xxSub15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bin16;
+			this.parameterControl0x31xxSub15.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub15, "parameterControl0x31xxSub15");
 			this.parameterControl0x31xxSub15.Name = "parameterControl0x31xxSub15";
 			this.parameterControl0x31xxSub15.ParameterId = "I3100:15";
@@ -585,14 +585,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// 
 			// parameterControl0x31xxSub5
 			// 
-			this.parameterControl0x31xxSub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Dec;
+			this.parameterControl0x31xxSub5.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub5, "parameterControl0x31xxSub5");
 			this.parameterControl0x31xxSub5.Name = "parameterControl0x31xxSub5";
 			this.parameterControl0x31xxSub5.ParameterId = "I3100:5";
 			// 
 			// parameterControl0x31xxSub4
 			// 
-			this.parameterControl0x31xxSub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Dec;
+			this.parameterControl0x31xxSub4.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub4, "parameterControl0x31xxSub4");
 			this.parameterControl0x31xxSub4.Name = "parameterControl0x31xxSub4";
 			this.parameterControl0x31xxSub4.ParameterId = "I3100:4";
@@ -633,7 +633,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x60xxSub1
 			// 
 			this.parameterControl0x60xxSub1.AllowEdit = false;
-			this.parameterControl0x60xxSub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Hex8;
+			this.parameterControl0x60xxSub1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x60xxSub1, "parameterControl0x60xxSub1");
 			this.parameterControl0x60xxSub1.Name = "parameterControl0x60xxSub1";
 			this.parameterControl0x60xxSub1.ParameterId = "I6000:1";
@@ -642,7 +642,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x70xxSub1
 			// 
 			this.parameterControl0x70xxSub1.AllowEdit = false;
-			this.parameterControl0x70xxSub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Hex8;
+			this.parameterControl0x70xxSub1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x70xxSub1, "parameterControl0x70xxSub1");
 			this.parameterControl0x70xxSub1.Name = "parameterControl0x70xxSub1";
 			this.parameterControl0x70xxSub1.ParameterId = "I7000:1";
@@ -751,7 +751,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x31xxSub9
 			// 
 			this.parameterControl0x31xxSub9.AllowEdit = false;
-			this.parameterControl0x31xxSub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bin8;
+			this.parameterControl0x31xxSub9.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub9, "parameterControl0x31xxSub9");
 			this.parameterControl0x31xxSub9.Name = "parameterControl0x31xxSub9";
 			this.parameterControl0x31xxSub9.ParameterId = "I3100:9";
@@ -809,7 +809,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// 
 			// parameterControl0x31xxSub6
 			// 
-			this.parameterControl0x31xxSub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bin8;
+			this.parameterControl0x31xxSub6.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub6, "parameterControl0x31xxSub6");
 			this.parameterControl0x31xxSub6.Name = "parameterControl0x31xxSub6";
 			this.parameterControl0x31xxSub6.ParameterId = "I3100:6";
@@ -817,7 +817,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x31xxSub7
 			// 
 			this.parameterControl0x31xxSub7.AllowEdit = false;
-			this.parameterControl0x31xxSub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bin8;
+			this.parameterControl0x31xxSub7.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub7, "parameterControl0x31xxSub7");
 			this.parameterControl0x31xxSub7.Name = "parameterControl0x31xxSub7";
 			this.parameterControl0x31xxSub7.ParameterId = "I3100:7";
@@ -825,28 +825,28 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 			// parameterControl0x31xxSub8
 			// 
 			this.parameterControl0x31xxSub8.AllowEdit = false;
-			this.parameterControl0x31xxSub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bin8;
+			this.parameterControl0x31xxSub8.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub8, "parameterControl0x31xxSub8");
 			this.parameterControl0x31xxSub8.Name = "parameterControl0x31xxSub8";
 			this.parameterControl0x31xxSub8.ParameterId = "I3100:8";
 			// 
 			// parameterControl0x31xxSub3
 			// 
-			this.parameterControl0x31xxSub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Dec;
+			this.parameterControl0x31xxSub3.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub3, "parameterControl0x31xxSub3");
 			this.parameterControl0x31xxSub3.Name = "parameterControl0x31xxSub3";
 			this.parameterControl0x31xxSub3.ParameterId = "I3100:3";
 			// 
 			// parameterControl0x31xxSub2
 			// 
-			this.parameterControl0x31xxSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Dec;
+			this.parameterControl0x31xxSub2.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub2, "parameterControl0x31xxSub2");
 			this.parameterControl0x31xxSub2.Name = "parameterControl0x31xxSub2";
 			this.parameterControl0x31xxSub2.ParameterId = "I3100:2";
 			// 
 			// parameterControl0x31xxSub1
 			// 
-			this.parameterControl0x31xxSub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Bin8;
+			this.parameterControl0x31xxSub1.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl0x31xxSub1, "parameterControl0x31xxSub1");
 			this.parameterControl0x31xxSub1.Name = "parameterControl0x31xxSub1";
 			this.parameterControl0x31xxSub1.ParameterId = "I3100:1";

@@ -237,7 +237,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // pictureBoxEPMS620
             // 
-            this.pictureBoxEPMS620.Image = global::Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.EPM_S603_250x325;
+            this.pictureBoxEPMS620.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S603_250x325;
             resources.ApplyResources(this.pictureBoxEPMS620, "pictureBoxEPMS620");
             this.pictureBoxEPMS620.Name = "pictureBoxEPMS620";
             this.pictureBoxEPMS620.TabStop = false;
@@ -250,7 +250,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x31xxSub8
             // 
             this.parameterControl0x31xxSub8.AllowEdit = false;
-            this.parameterControl0x31xxSub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Value5x8;
+            this.parameterControl0x31xxSub8.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub8, "parameterControl0x31xxSub8");
             this.parameterControl0x31xxSub8.Name = "parameterControl0x31xxSub8";
             this.parameterControl0x31xxSub8.ParameterId = "I0x3100:8";
@@ -258,7 +258,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x31xxSub7
             // 
-            this.parameterControl0x31xxSub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Value5x8;
+            this.parameterControl0x31xxSub7.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub7, "parameterControl0x31xxSub7");
             this.parameterControl0x31xxSub7.Name = "parameterControl0x31xxSub7";
             this.parameterControl0x31xxSub7.ParameterId = "I0x3100:7";
@@ -270,14 +270,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x31xxSub4
             // 
-            this.parameterControl0x31xxSub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Block1;
+            this.parameterControl0x31xxSub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub4, "parameterControl0x31xxSub4");
             this.parameterControl0x31xxSub4.Name = "parameterControl0x31xxSub4";
             this.parameterControl0x31xxSub4.ParameterId = "I0x3100:4";
             // 
             // parameterControl0x31xxSub3
             // 
-            this.parameterControl0x31xxSub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Block1;
+            this.parameterControl0x31xxSub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub3, "parameterControl0x31xxSub3");
             this.parameterControl0x31xxSub3.Name = "parameterControl0x31xxSub3";
             this.parameterControl0x31xxSub3.ParameterId = "I0x3100:3";
@@ -304,7 +304,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x31xxSub5
             // 
-            this.parameterControl0x31xxSub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Value5x9;
+            this.parameterControl0x31xxSub5.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub5, "parameterControl0x31xxSub5");
             this.parameterControl0x31xxSub5.Name = "parameterControl0x31xxSub5";
             this.parameterControl0x31xxSub5.ParameterId = "I0x3100:5";
@@ -312,7 +312,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x31xxSub6
             // 
             this.parameterControl0x31xxSub6.AllowEdit = false;
-            this.parameterControl0x31xxSub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Value5x9;
+            this.parameterControl0x31xxSub6.LanrovelLayout = 5;
             resources.ApplyResources(this.parameterControl0x31xxSub6, "parameterControl0x31xxSub6");
             this.parameterControl0x31xxSub6.Name = "parameterControl0x31xxSub6";
             this.parameterControl0x31xxSub6.ParameterId = "I0x3100:6";
@@ -320,14 +320,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x31xxSub2
             // 
-            this.parameterControl0x31xxSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Block1;
+            this.parameterControl0x31xxSub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub2, "parameterControl0x31xxSub2");
             this.parameterControl0x31xxSub2.Name = "parameterControl0x31xxSub2";
             this.parameterControl0x31xxSub2.ParameterId = "I0x3100:2";
             // 
             // parameterControl0x31xxSub1
             // 
-            this.parameterControl0x31xxSub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Block1;
+            this.parameterControl0x31xxSub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub1, "parameterControl0x31xxSub1");
             this.parameterControl0x31xxSub1.Name = "parameterControl0x31xxSub1";
             this.parameterControl0x31xxSub1.ParameterId = "I0x3100:1";
@@ -350,7 +350,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x60xxSub2
             // 
             this.parameterControl0x60xxSub2.AllowEdit = false;
-            this.parameterControl0x60xxSub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutName.Block3;
+            this.parameterControl0x60xxSub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x60xxSub2, "parameterControl0x60xxSub2");
             this.parameterControl0x60xxSub2.Name = "parameterControl0x60xxSub2";
             this.parameterControl0x60xxSub2.ParameterId = "I0x6000:2";

@@ -509,21 +509,21 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // protocolParameterControl
             // 
-            this.protocolParameterControl.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.Two;
+            this.protocolParameterControl.LanrovelLayout = 3;
             resources.ApplyResources(this.protocolParameterControl, "protocolParameterControl");
             this.protocolParameterControl.Name = "protocolParameterControl";
             this.protocolParameterControl.ParameterId = "I0x3100:5";
             // 
             // baudRateParameterControl
             // 
-            this.baudRateParameterControl.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.Two;
+            this.baudRateParameterControl.LanrovelLayout = 3;
             resources.ApplyResources(this.baudRateParameterControl, "baudRateParameterControl");
             this.baudRateParameterControl.Name = "baudRateParameterControl";
             this.baudRateParameterControl.ParameterId = "I0x3100:4";
             // 
             // alarmParameterControl
             // 
-            this.alarmParameterControl.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayoutType.Two;
+            this.alarmParameterControl.LanrovelLayout = 3;
             resources.ApplyResources(this.alarmParameterControl, "alarmParameterControl");
             this.alarmParameterControl.Name = "alarmParameterControl";
             this.alarmParameterControl.ParameterId = "I0x3100:3";
@@ -557,7 +557,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // pictureBoxEPMS6x0
             // 
-            this.pictureBoxEPMS6x0.Image = global::Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common.Resources.EPM_S640_250x325;
+            this.pictureBoxEPMS6x0.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S640_250x325;
             resources.ApplyResources(this.pictureBoxEPMS6x0, "pictureBoxEPMS6x0");
             this.pictureBoxEPMS6x0.Name = "pictureBoxEPMS6x0";
             this.pictureBoxEPMS6x0.TabStop = false;

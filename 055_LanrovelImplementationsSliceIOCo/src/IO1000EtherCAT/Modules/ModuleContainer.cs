@@ -109,7 +109,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS207:
-							// (not in the build yet) control = new EPMS207Control(module);
+							control = new EPMS207Control(module);
 							break;
 
 						case ModuleType.EPMS400:
@@ -137,19 +137,19 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS600:
-							// (not in the build yet) control = new EPMS600Control(module);
+							control = new EPMS600Control(module);
 							break;
 
 						case ModuleType.EPMS601:
-							// (not in the build yet) control = new EPMS601Control(module);
+							control = new EPMS601Control(module);
 							break;
 
 						case ModuleType.EPMS602:
-							// (not in the build yet) control = new EPMS602Control(module);
+							control = new EPMS602Control(module);
 							break;
 
 						case ModuleType.EPMS603:
-							// (not in the build yet) control = new EPMS603Control(module);
+							control = new EPMS603Control(module);
 							break;
 
 						case ModuleType.EPMS604:
@@ -161,11 +161,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS640:
-							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS640);
+							control = new EPMS6x0Control(module, ModuleType.EPMS640);
 							break;
 
 						case ModuleType.EPMS650:
-							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS650);
+							control = new EPMS6x0Control(module, ModuleType.EPMS650);
 							break;
 					}
 				}
@@ -194,7 +194,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS207:
-							// (not in the build yet) control = new EPMS207Control(module);
+							control = new EPMS207Control(module);
 							break;
 
 						case ModuleType.EPMS400:
@@ -261,19 +261,19 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS600:
-							// (not in the build yet) control = new EPMS600Control(module);
+							control = new EPMS600Control(module);
 							break;
 
 						case ModuleType.EPMS601:
-							// (not in the build yet) control = new EPMS601Control(module);
+							control = new EPMS601Control(module);
 							break;
 
 						case ModuleType.EPMS602:
-							// (not in the build yet) control = new EPMS602Control(module);
+							control = new EPMS602Control(module);
 							break;
 
 						case ModuleType.EPMS603:
-							// (not in the build yet) control = new EPMS603Control(module);
+							control = new EPMS603Control(module);
 							break;
 
 						case ModuleType.EPMS604:
@@ -289,11 +289,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS640:
-							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS640);
+							control = new EPMS6x0Control(module, ModuleType.EPMS640);
 							break;
 
 						case ModuleType.EPMS650:
-							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS650);
+							control = new EPMS6x0Control(module, ModuleType.EPMS650);
 							break;
 
 						case ModuleType.EPMS208:
