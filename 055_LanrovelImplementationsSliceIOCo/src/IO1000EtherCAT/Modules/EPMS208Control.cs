@@ -1,5 +1,4 @@
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.Parameter.Contracts.NotifyIndependent.EventArgs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common;
 using Lanrovel.Model.Device;
@@ -307,7 +306,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x31xxSub7
             // 
             this.parameterControl0x31xxSub7.AllowEdit = false;
-            this.parameterControl0x31xxSub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.ColLayout3;
+            this.parameterControl0x31xxSub7.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub7, "parameterControl0x31xxSub7");
             this.parameterControl0x31xxSub7.Name = "parameterControl0x31xxSub7";
             this.parameterControl0x31xxSub7.ParameterId = "I3100:7";
@@ -315,21 +314,21 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x31xxSub8
             // 
             this.parameterControl0x31xxSub8.AllowEdit = false;
-            this.parameterControl0x31xxSub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.ColLayout3;
+            this.parameterControl0x31xxSub8.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub8, "parameterControl0x31xxSub8");
             this.parameterControl0x31xxSub8.Name = "parameterControl0x31xxSub8";
             this.parameterControl0x31xxSub8.ParameterId = "I3100:8";
             // 
             // parameterControl0x31xxSub4
             // 
-            this.parameterControl0x31xxSub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.ColLayout1;
+            this.parameterControl0x31xxSub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub4, "parameterControl0x31xxSub4");
             this.parameterControl0x31xxSub4.Name = "parameterControl0x31xxSub4";
             this.parameterControl0x31xxSub4.ParameterId = "I3100:4";
             // 
             // parameterControl0x31xxSub3
             // 
-            this.parameterControl0x31xxSub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.ColLayout1;
+            this.parameterControl0x31xxSub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub3, "parameterControl0x31xxSub3");
             this.parameterControl0x31xxSub3.Name = "parameterControl0x31xxSub3";
             this.parameterControl0x31xxSub3.ParameterId = "I3100:3";
@@ -429,14 +428,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x31xxSub6
             // 
-            this.parameterControl0x31xxSub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.ColLayout1;
+            this.parameterControl0x31xxSub6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub6, "parameterControl0x31xxSub6");
             this.parameterControl0x31xxSub6.Name = "parameterControl0x31xxSub6";
             this.parameterControl0x31xxSub6.ParameterId = "I3100:6";
             // 
             // parameterControl0x31xxSub5
             // 
-            this.parameterControl0x31xxSub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayout.ColLayout1;
+            this.parameterControl0x31xxSub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x31xxSub5, "parameterControl0x31xxSub5");
             this.parameterControl0x31xxSub5.Name = "parameterControl0x31xxSub5";
             this.parameterControl0x31xxSub5.ParameterId = "I3100:5";

@@ -3,7 +3,6 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
    using System;
    using System.Windows.Forms;
    using Lanrovel.Gui.ParameterToolbox;
-   using Lanrovel.Implementations.SliceIO.Models;
    using Lanrovel.Model.Device;
    public partial class EPMS412Control : ModuleBaseControl
    {

@@ -2,16 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Lanrovel.Device.Contracts;
-using Lanrovel.Engineering.Communication.Contracts.Dto;
-using Lanrovel.Engineering.Communication.Contracts.Exceptions;
 using Lanrovel.Engineering.Communication.Contracts.Services;
 using Lanrovel.Engineering.Device.Contracts;
-using Lanrovel.Engineering.Device.Contracts.Model;
-using Lanrovel.Engineering.Parameter.Contracts.Exceptions;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Implementations.SliceIO.Models.IO1000EtherCAT.Modules.EPMS413;
 using Lanrovel.Model.Device;
 
 namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
@@ -709,7 +703,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub17
             // 
-            parameterControl0x3100Sub17.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutPreset.List;
+            parameterControl0x3100Sub17.LanrovelLayout = 1;
             resources.ApplyResources(parameterControl0x3100Sub17, "parameterControl0x3100Sub17");
             parameterControl0x3100Sub17.Name = "parameterControl0x3100Sub17";
             parameterControl0x3100Sub17.ParameterId = "I3100:17";
@@ -764,7 +758,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub13
             // 
-            parameterControl0x3100Sub13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutPreset.List;
+            parameterControl0x3100Sub13.LanrovelLayout = 1;
             resources.ApplyResources(parameterControl0x3100Sub13, "parameterControl0x3100Sub13");
             parameterControl0x3100Sub13.Name = "parameterControl0x3100Sub13";
             parameterControl0x3100Sub13.ParameterId = "I3100:13";
@@ -859,7 +853,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub9
             // 
-            parameterControl0x3100Sub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutPreset.List;
+            parameterControl0x3100Sub9.LanrovelLayout = 1;
             resources.ApplyResources(parameterControl0x3100Sub9, "parameterControl0x3100Sub9");
             parameterControl0x3100Sub9.Name = "parameterControl0x3100Sub9";
             parameterControl0x3100Sub9.ParameterId = "I3100:9";
@@ -878,28 +872,28 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub5
             // 
-            parameterControl0x3100Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutPreset.List;
+            parameterControl0x3100Sub5.LanrovelLayout = 1;
             resources.ApplyResources(parameterControl0x3100Sub5, "parameterControl0x3100Sub5");
             parameterControl0x3100Sub5.Name = "parameterControl0x3100Sub5";
             parameterControl0x3100Sub5.ParameterId = "I3100:5";
             // 
             // parameterControl0x3100Sub4
             // 
-            parameterControl0x3100Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutPreset.List;
+            parameterControl0x3100Sub4.LanrovelLayout = 1;
             resources.ApplyResources(parameterControl0x3100Sub4, "parameterControl0x3100Sub4");
             parameterControl0x3100Sub4.Name = "parameterControl0x3100Sub4";
             parameterControl0x3100Sub4.ParameterId = "I3100:4";
             // 
             // parameterControl0x3100Sub3
             // 
-            parameterControl0x3100Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutPreset.Combo;
+            parameterControl0x3100Sub3.LanrovelLayout = 1;
             resources.ApplyResources(parameterControl0x3100Sub3, "parameterControl0x3100Sub3");
             parameterControl0x3100Sub3.Name = "parameterControl0x3100Sub3";
             parameterControl0x3100Sub3.ParameterId = "I3100:3";
             // 
             // parameterControl0x3100Sub1
             // 
-            parameterControl0x3100Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutPreset.List;
+            parameterControl0x3100Sub1.LanrovelLayout = 1;
             resources.ApplyResources(parameterControl0x3100Sub1, "parameterControl0x3100Sub1");
             parameterControl0x3100Sub1.Name = "parameterControl0x3100Sub1";
             parameterControl0x3100Sub1.ParameterId = "I3100:1";

@@ -111,14 +111,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub3
             // 
-            this.parameterControl0x3100Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.ViewWidthLarge;
+            this.parameterControl0x3100Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub3, "parameterControl0x3100Sub3");
             this.parameterControl0x3100Sub3.Name = "parameterControl0x3100Sub3";
             this.parameterControl0x3100Sub3.ParameterId = "I3100:3";
             // 
             // parameterControl0x3100Sub2
             // 
-            this.parameterControl0x3100Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.HorizontalAutoAdjust;
+            this.parameterControl0x3100Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub2, "parameterControl0x3100Sub2");
             this.parameterControl0x3100Sub2.Name = "parameterControl0x3100Sub2";
             this.parameterControl0x3100Sub2.ParameterId = "I3100:2";
@@ -159,7 +159,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub4
             // 
-            this.parameterControl0x3100Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutType.ViewWidthLarge;
+            this.parameterControl0x3100Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub4, "parameterControl0x3100Sub4");
             this.parameterControl0x3100Sub4.Name = "parameterControl0x3100Sub4";
             this.parameterControl0x3100Sub4.ParameterId = "I3100:4";

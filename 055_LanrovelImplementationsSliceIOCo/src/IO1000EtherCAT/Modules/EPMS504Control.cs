@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Implementations.SliceIO.Gui.Common;
 using Lanrovel.Model.Device;
 
 namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules

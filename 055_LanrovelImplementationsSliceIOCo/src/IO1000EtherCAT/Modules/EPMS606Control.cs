@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
-using Lanrovel.Engineering.Parameter.Contracts.Helper;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
@@ -206,7 +205,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x6000Sub1
             // 
             this.parameterControl0x6000Sub1.AllowEdit = false;
-            this.parameterControl0x6000Sub1.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.NextToParameterControlText;
+            this.parameterControl0x6000Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6000Sub1, "parameterControl0x6000Sub1");
             this.parameterControl0x6000Sub1.Name = "parameterControl0x6000Sub1";
             this.parameterControl0x6000Sub1.ParameterId = "I6000:1";
@@ -220,14 +219,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub2
             // 
-            this.parameterControl0x3100Sub2.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.NextToParameterControlText;
+            this.parameterControl0x3100Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub2, "parameterControl0x3100Sub2");
             this.parameterControl0x3100Sub2.Name = "parameterControl0x3100Sub2";
             this.parameterControl0x3100Sub2.ParameterId = "I3100:2";
             // 
             // picBoxModule
             // 
-            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.EPM_S606_250x325;
+            this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S606_250x325;
             resources.ApplyResources(this.picBoxModule, "picBoxModule");
             this.picBoxModule.Name = "picBoxModule";
             this.picBoxModule.TabStop = false;
@@ -273,7 +272,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControl0x3100Sub4
             // 
-            this.parameterControl0x3100Sub4.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.NextToParameterControlText;
+            this.parameterControl0x3100Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x3100Sub4, "parameterControl0x3100Sub4");
             this.parameterControl0x3100Sub4.Name = "parameterControl0x3100Sub4";
             this.parameterControl0x3100Sub4.ParameterId = "I3100:4";
@@ -320,7 +319,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x6000Sub2
             // 
             this.parameterControl0x6000Sub2.AllowEdit = false;
-            this.parameterControl0x6000Sub2.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.NextToParameterControlText;
+            this.parameterControl0x6000Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6000Sub2, "parameterControl0x6000Sub2");
             this.parameterControl0x6000Sub2.Name = "parameterControl0x6000Sub2";
             this.parameterControl0x6000Sub2.ParameterId = "I6000:2";
@@ -339,7 +338,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x6000Sub4
             // 
             this.parameterControl0x6000Sub4.AllowEdit = false;
-            this.parameterControl0x6000Sub4.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.NextToParameterControlText;
+            this.parameterControl0x6000Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6000Sub4, "parameterControl0x6000Sub4");
             this.parameterControl0x6000Sub4.Name = "parameterControl0x6000Sub4";
             this.parameterControl0x6000Sub4.ParameterId = "I6000:4";
@@ -369,7 +368,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // parameterControl0x6000Sub3
             // 
             this.parameterControl0x6000Sub3.AllowEdit = false;
-            this.parameterControl0x6000Sub3.LanrovelLayout = Gui.ParameterToolbox.LanrovelLayout.NextToParameterControlText;
+            this.parameterControl0x6000Sub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x6000Sub3, "parameterControl0x6000Sub3");
             this.parameterControl0x6000Sub3.Name = "parameterControl0x6000Sub3";
             this.parameterControl0x6000Sub3.ParameterId = "I6000:3";

@@ -233,11 +233,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							// (not in the build yet) control = new EPMS411Control(module);
 							break;
 						case ModuleType.EPMS412:
-							// (not in the build yet) control = new EPMS412Control(module);
+							control = new EPMS412Control(module);
 							break;
 
 						case ModuleType.EPMS413:
-							// (not in the build yet) control = new EPMS413Control(module);
+							control = new EPMS413Control(module);
 							break;
 
 						case ModuleType.EPMS414:
@@ -253,7 +253,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS504:
-							// (not in the build yet) control = new EPMS504Control(module);
+							control = new EPMS504Control(module);
 							break;
 
 						case ModuleType.EPMS505:
@@ -281,7 +281,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS606:
-							// (not in the build yet) control = new EPMS606Control(module);
+							control = new EPMS606Control(module);
 							break;
 
 						case ModuleType.EPMS620:
@@ -297,7 +297,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS208:
-							// (not in the build yet) control = new EPMS208Control(module);
+							control = new EPMS208Control(module);
 							break;
 
 						case ModuleType.EPMS210:
