@@ -1,10 +1,6 @@
 using Lanrovel.Engineering.Device.Contracts;
-using Lanrovel.Engineering.Framework.Serilog.Tracing;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.SliceIO.Contracts;
-using Lanrovel.Gui.Common.Contracts;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Implementations.SliceIO.Modules.IO1000EtherCAT;
 using Lanrovel.Model.Device;
 using System;
 using System.Windows.Forms;
@@ -12,7 +8,7 @@ using System.Windows.Forms;
 namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 {
     using System.Collections.Generic;
-    using static Lanrovel.Engineering.SliceIO.Contracts.ModuleType;
+    using static Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules.ModuleType;
 
     public partial class EPMS40x_50xControl : ModuleBaseControl
     {
@@ -69,94 +65,94 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             switch (currentModuleType)
             {
                 case EPMS400:
-                    labelType.Text = Implementations.Resources.TypeEpmS400Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS400Text;
                     panelS400.Visible = true;
                     HandleModule400ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S400_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S400_250x325;
                     break;
                 case EPMS401:
-                    labelType.Text = Implementations.Resources.TypeEpmS401Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS401Text;
                     panelS401.Visible = true;
                     HandleModule401ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S401_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S401_250x325;
                     break;
                 case EPMS402:
-                    labelType.Text = Implementations.Resources.TypeEpmS402Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS402Text;
                     panelS402.Visible = true;
                     HandleModule402ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S402_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S402_250x325;
                     break;
                 case EPMS403:
-                    labelType.Text = Implementations.Resources.TypeEpmS403Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS403Text;
                     panelS403.Visible = true;
                     HandleModule403ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S403_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S403_250x325;
                     break;
                 case EPMS409:
-                    labelType.Text = Implementations.Resources.TypeEpmS409Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS409Text;
                     panelS402.Visible = true;
                     HandleModule402ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S402_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S402_250x325;
                     break;
                 case EPMS410:
-                    labelType.Text = Implementations.Resources.TypeEpmS410Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS410Text;
                     panelS402.Visible = true;
                     HandleModule402ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S402_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S402_250x325;
                     break;
                 case EPMS411:
-                    labelType.Text = Implementations.Resources.TypeEpmS411Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS411Text;
                     panelS402.Visible = true;
                     HandleModule402ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S402_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S402_250x325;
                     break;
                 case EPMS412:
-                    labelType.Text = Implementations.Resources.TypeEpmS412Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS412Text;
                     panelS401.Visible = true;
                     HandleModule401ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S401_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S401_250x325;
                     break;
                 case EPMS413:
-                    labelType.Text = Implementations.Resources.TypeEpmS413Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS413Text;
                     panelS403.Visible = true;
                     HandleModule403ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S403_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S403_250x325;
                     break;
                 case EPMS500:
-                    labelType.Text = Implementations.Resources.TypeEpmS500Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS500Text;
                     panelS500.Visible = true;
                     HandleModule500ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S500_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S500_250x325;
                     break;
                 case EPMS501:
-                    labelType.Text = Implementations.Resources.TypeEpmS501Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS501Text;
                     panelS501.Visible = true;
                     HandleModule501ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S501_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S501_250x325;
                     break;
                 case EPMS502:
-                    labelType.Text = Implementations.Resources.TypeEpmS502Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS502Text;
                     panelS502.Visible = true;
                     HandleModule502ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S502_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S502_250x325;
                     break;
                 case EPMS503:
-                    labelType.Text = Implementations.Resources.TypeEpmS503Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS503Text;
                     panelS503.Visible = true;
                     HandleModule503ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S503_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S503_250x325;
                     break;
                 case EPMS504:
-                    labelType.Text = Implementations.Resources.TypeEpmS504Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS504Text;
                     panelS502.Visible = true;
                     HandleModule502ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S502_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S502_250x325;
                     break;
                 case EPMS505:
-                    labelType.Text = Implementations.Resources.TypeEpmS505Text;
+                    labelType.Text = Implementations.SliceIO.Resources.TypeEpmS505Text;
                     panelS502.Visible = true;
                     HandleModule502ControlVisibility();
-                    picBoxModule.Image = Lanrovel.Implementations.Resources.EPM_S502_250x325;
+                    picBoxModule.Image = Lanrovel.Implementations.SliceIO.Resources.EPM_S502_250x325;
                     break;
             }
         }

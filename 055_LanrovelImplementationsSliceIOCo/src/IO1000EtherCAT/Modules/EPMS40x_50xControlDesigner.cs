@@ -371,14 +371,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS403_0x31xxSub4
             // 
-            this.parameterControlS403_0x31xxSub4.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS403_0x31xxSub4.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS403_0x31xxSub4, "parameterControlS403_0x31xxSub4");
             this.parameterControlS403_0x31xxSub4.Name = "parameterControlS403_0x31xxSub4";
             this.parameterControlS403_0x31xxSub4.ParameterId = "I3100:4";
             // 
             // parameterControlS403_0x31xxSub3
             // 
-            this.parameterControlS403_0x31xxSub3.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS403_0x31xxSub3.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS403_0x31xxSub3, "parameterControlS403_0x31xxSub3");
             this.parameterControlS403_0x31xxSub3.Name = "parameterControlS403_0x31xxSub3";
             this.parameterControlS403_0x31xxSub3.ParameterId = "I3100:3";
@@ -420,7 +420,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS403_0x31xxSub1
             // 
-            this.parameterControlS403_0x31xxSub1.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS403_0x31xxSub1.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS403_0x31xxSub1, "parameterControlS403_0x31xxSub1");
             this.parameterControlS403_0x31xxSub1.Name = "parameterControlS403_0x31xxSub1";
             this.parameterControlS403_0x31xxSub1.ParameterId = "I3100:1";
@@ -435,7 +435,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS403_0x31xxSub2
             // 
-            this.parameterControlS403_0x31xxSub2.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS403_0x31xxSub2.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS403_0x31xxSub2, "parameterControlS403_0x31xxSub2");
             this.parameterControlS403_0x31xxSub2.Name = "parameterControlS403_0x31xxSub2";
             this.parameterControlS403_0x31xxSub2.ParameterId = "I3100:2";
@@ -508,14 +508,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS401_0x31xxSub4
             // 
-            this.parameterControlS401_0x31xxSub4.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS401_0x31xxSub4.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS401_0x31xxSub4, "parameterControlS401_0x31xxSub4");
             this.parameterControlS401_0x31xxSub4.Name = "parameterControlS401_0x31xxSub4";
             this.parameterControlS401_0x31xxSub4.ParameterId = "I3100:4";
             // 
             // parameterControlS401_0x31xxSub3
             // 
-            this.parameterControlS401_0x31xxSub3.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS401_0x31xxSub3.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS401_0x31xxSub3, "parameterControlS401_0x31xxSub3");
             this.parameterControlS401_0x31xxSub3.Name = "parameterControlS401_0x31xxSub3";
             this.parameterControlS401_0x31xxSub3.ParameterId = "I3100:3";
@@ -557,7 +557,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS401_0x31xxSub1
             // 
-            this.parameterControlS401_0x31xxSub1.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS401_0x31xxSub1.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS401_0x31xxSub1, "parameterControlS401_0x31xxSub1");
             this.parameterControlS401_0x31xxSub1.Name = "parameterControlS401_0x31xxSub1";
             this.parameterControlS401_0x31xxSub1.ParameterId = "I3100:1";
@@ -572,7 +572,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS401_0x31xxSub2
             // 
-            this.parameterControlS401_0x31xxSub2.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS401_0x31xxSub2.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS401_0x31xxSub2, "parameterControlS401_0x31xxSub2");
             this.parameterControlS401_0x31xxSub2.Name = "parameterControlS401_0x31xxSub2";
             this.parameterControlS401_0x31xxSub2.ParameterId = "I3100:2";
@@ -634,7 +634,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS400_0x31xxSub1
             // 
-            this.parameterControlS400_0x31xxSub1.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS400_0x31xxSub1.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS400_0x31xxSub1, "parameterControlS400_0x31xxSub1");
             this.parameterControlS400_0x31xxSub1.Name = "parameterControlS400_0x31xxSub1";
             this.parameterControlS400_0x31xxSub1.ParameterId = "I3100:1";
@@ -649,7 +649,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS400_0x31xxSub2
             // 
-            this.parameterControlS400_0x31xxSub2.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS400_0x31xxSub2.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS400_0x31xxSub2, "parameterControlS400_0x31xxSub2");
             this.parameterControlS400_0x31xxSub2.Name = "parameterControlS400_0x31xxSub2";
             this.parameterControlS400_0x31xxSub2.ParameterId = "I3100:2";
@@ -739,7 +739,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS402_0x31xxSub1
             // 
-            this.parameterControlS402_0x31xxSub1.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS402_0x31xxSub1.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS402_0x31xxSub1, "parameterControlS402_0x31xxSub1");
             this.parameterControlS402_0x31xxSub1.Name = "parameterControlS402_0x31xxSub1";
             this.parameterControlS402_0x31xxSub1.ParameterId = "I3100:1";
@@ -754,7 +754,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS402_0x31xxSub2
             // 
-            this.parameterControlS402_0x31xxSub2.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS402_0x31xxSub2.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS402_0x31xxSub2, "parameterControlS402_0x31xxSub2");
             this.parameterControlS402_0x31xxSub2.Name = "parameterControlS402_0x31xxSub2";
             this.parameterControlS402_0x31xxSub2.ParameterId = "I3100:2";
@@ -782,7 +782,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS500_0x31xxSub4
             // 
-            this.parameterControlS500_0x31xxSub4.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS500_0x31xxSub4.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS500_0x31xxSub4, "parameterControlS500_0x31xxSub4");
             this.parameterControlS500_0x31xxSub4.Name = "parameterControlS500_0x31xxSub4";
             this.parameterControlS500_0x31xxSub4.ParameterId = "I3100:4";
@@ -824,7 +824,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS500_0x31xxSub2
             // 
-            this.parameterControlS500_0x31xxSub2.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalAutomatic;
+            this.parameterControlS500_0x31xxSub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlS500_0x31xxSub2, "parameterControlS500_0x31xxSub2");
             this.parameterControlS500_0x31xxSub2.Name = "parameterControlS500_0x31xxSub2";
             this.parameterControlS500_0x31xxSub2.ParameterId = "I3100:2";
@@ -839,7 +839,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS500_0x31xxSub3
             // 
-            this.parameterControlS500_0x31xxSub3.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS500_0x31xxSub3.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS500_0x31xxSub3, "parameterControlS500_0x31xxSub3");
             this.parameterControlS500_0x31xxSub3.Name = "parameterControlS500_0x31xxSub3";
             this.parameterControlS500_0x31xxSub3.ParameterId = "I3100:3";
@@ -867,7 +867,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS502_0x31xxSub4
             // 
-            this.parameterControlS502_0x31xxSub4.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS502_0x31xxSub4.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS502_0x31xxSub4, "parameterControlS502_0x31xxSub4");
             this.parameterControlS502_0x31xxSub4.Name = "parameterControlS502_0x31xxSub4";
             this.parameterControlS502_0x31xxSub4.ParameterId = "I3100:4";
@@ -909,7 +909,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS502_0x31xxSub2
             // 
-            this.parameterControlS502_0x31xxSub2.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalAutomatic;
+            this.parameterControlS502_0x31xxSub2.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControlS502_0x31xxSub2, "parameterControlS502_0x31xxSub2");
             this.parameterControlS502_0x31xxSub2.Name = "parameterControlS502_0x31xxSub2";
             this.parameterControlS502_0x31xxSub2.ParameterId = "I3100:2";
@@ -924,7 +924,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS502_0x31xxSub3
             // 
-            this.parameterControlS502_0x31xxSub3.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS502_0x31xxSub3.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS502_0x31xxSub3, "parameterControlS502_0x31xxSub3");
             this.parameterControlS502_0x31xxSub3.Name = "parameterControlS502_0x31xxSub3";
             this.parameterControlS502_0x31xxSub3.ParameterId = "I3100:3";
@@ -960,7 +960,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS501_0x31xxSub6
             // 
-            this.parameterControlS501_0x31xxSub6.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS501_0x31xxSub6.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS501_0x31xxSub6, "parameterControlS501_0x31xxSub6");
             this.parameterControlS501_0x31xxSub6.Name = "parameterControlS501_0x31xxSub6";
             this.parameterControlS501_0x31xxSub6.ParameterId = "I3100:6";
@@ -1005,14 +1005,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS501_0x31xxSub5
             // 
-            this.parameterControlS501_0x31xxSub5.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS501_0x31xxSub5.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS501_0x31xxSub5, "parameterControlS501_0x31xxSub5");
             this.parameterControlS501_0x31xxSub5.Name = "parameterControlS501_0x31xxSub5";
             this.parameterControlS501_0x31xxSub5.ParameterId = "I3100:5";
             // 
             // parameterControlS501_0x31xxSub4
             // 
-            this.parameterControlS501_0x31xxSub4.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS501_0x31xxSub4.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS501_0x31xxSub4, "parameterControlS501_0x31xxSub4");
             this.parameterControlS501_0x31xxSub4.Name = "parameterControlS501_0x31xxSub4";
             this.parameterControlS501_0x31xxSub4.ParameterId = "I3100:4";
@@ -1054,7 +1054,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS501_0x31xxSub2
             // 
-            this.parameterControlS501_0x31xxSub2.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS501_0x31xxSub2.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS501_0x31xxSub2, "parameterControlS501_0x31xxSub2");
             this.parameterControlS501_0x31xxSub2.Name = "parameterControlS501_0x31xxSub2";
             this.parameterControlS501_0x31xxSub2.ParameterId = "I3100:2";
@@ -1069,7 +1069,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS501_0x31xxSub3
             // 
-            this.parameterControlS501_0x31xxSub3.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS501_0x31xxSub3.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS501_0x31xxSub3, "parameterControlS501_0x31xxSub3");
             this.parameterControlS501_0x31xxSub3.Name = "parameterControlS501_0x31xxSub3";
             this.parameterControlS501_0x31xxSub3.ParameterId = "I3100:3";
@@ -1105,7 +1105,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS503_0x31xxSub6
             // 
-            this.parameterControlS503_0x31xxSub6.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS503_0x31xxSub6.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS503_0x31xxSub6, "parameterControlS503_0x31xxSub6");
             this.parameterControlS503_0x31xxSub6.Name = "parameterControlS503_0x31xxSub6";
             this.parameterControlS503_0x31xxSub6.ParameterId = "I3100:6";
@@ -1150,14 +1150,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS503_0x31xxSub5
             // 
-            this.parameterControlS503_0x31xxSub5.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS503_0x31xxSub5.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS503_0x31xxSub5, "parameterControlS503_0x31xxSub5");
             this.parameterControlS503_0x31xxSub5.Name = "parameterControlS503_0x31xxSub5";
             this.parameterControlS503_0x31xxSub5.ParameterId = "I3100:5";
             // 
             // parameterControlS503_0x31xxSub4
             // 
-            this.parameterControlS503_0x31xxSub4.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS503_0x31xxSub4.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS503_0x31xxSub4, "parameterControlS503_0x31xxSub4");
             this.parameterControlS503_0x31xxSub4.Name = "parameterControlS503_0x31xxSub4";
             this.parameterControlS503_0x31xxSub4.ParameterId = "I3100:4";
@@ -1199,7 +1199,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS503_0x31xxSub2
             // 
-            this.parameterControlS503_0x31xxSub2.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS503_0x31xxSub2.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS503_0x31xxSub2, "parameterControlS503_0x31xxSub2");
             this.parameterControlS503_0x31xxSub2.Name = "parameterControlS503_0x31xxSub2";
             this.parameterControlS503_0x31xxSub2.ParameterId = "I3100:2";
@@ -1214,7 +1214,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // 
             // parameterControlS503_0x31xxSub3
             // 
-            this.parameterControlS503_0x31xxSub3.LanrovelLayout = Gui.ParameterToolbox.ParameterControlLayoutVariants.MinimalLinksOben;
+            this.parameterControlS503_0x31xxSub3.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControlS503_0x31xxSub3, "parameterControlS503_0x31xxSub3");
             this.parameterControlS503_0x31xxSub3.Name = "parameterControlS503_0x31xxSub3";
             this.parameterControlS503_0x31xxSub3.ParameterId = "I3100:3";

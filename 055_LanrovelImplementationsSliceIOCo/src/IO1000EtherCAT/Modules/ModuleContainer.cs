@@ -120,7 +120,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS501:
 						case ModuleType.EPMS502:
 						case ModuleType.EPMS503:
-							// (not in the build yet) control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
+							control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS404:
@@ -205,7 +205,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS501:
 						case ModuleType.EPMS502:
 						case ModuleType.EPMS503:
-							// (not in the build yet) control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
+							control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS404:
