@@ -85,6 +85,7 @@ namespace Lanrovel.Tests.SliceIO
         [InlineData("406", typeof(EPMS40yControl))]
         [InlineData("409", typeof(EPMS409Control))]
         [InlineData("410", typeof(EPMS410Control))]
+        [InlineData("411", typeof(EPMS411Control))]
         [InlineData("412", typeof(EPMS412Control))]
         [InlineData("413", typeof(EPMS413Control))]
         [InlineData("414", typeof(EPMS414Control))]

@@ -1,12 +1,8 @@
 using System.Drawing;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using Lanrovel.Engineering.Common.Base.Unity;
-using Lanrovel.Gui.Common.Base;
 using Lanrovel.Gui.Common.Base.DesignSurface;
-using Lanrovel.Gui.Common.Base.UnifiedMessageBox;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Implementations.SliceIO.Common.Gui.Controls;
 using Lanrovel.Model.Device;
 using Microsoft.Practices.Unity;
 
@@ -15,7 +11,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
   /// <summary>
   /// Device control for the EPM-S411.
   /// </summary>
-  [UsedImplicitly]
+  [JetBrains.Annotations.UsedImplicitly]
   [DeviceControl("EPMS411", "DefaultState", typeof(DeviceModuleControlMetaData))]
   [DeviceControl("EPMSM411", "DefaultState", typeof(DeviceModuleControlMetaData))]
   [DeviceControl("EPMSE411", "DefaultState", typeof(DeviceModuleControlMetaData))]
@@ -165,14 +161,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
       // 
       // parameterControl0x3100Sub2
       // 
-      this.parameterControl0x3100Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Primary;
+      this.parameterControl0x3100Sub2.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x3100Sub2, "parameterControl0x3100Sub2");
       this.parameterControl0x3100Sub2.Name = "parameterControl0x3100Sub2";
       this.parameterControl0x3100Sub2.ParameterId = "I3100:2";
       // 
       // parameterControl0x3100Sub1
       // 
-      this.parameterControl0x3100Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Primary;
+      this.parameterControl0x3100Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x3100Sub1, "parameterControl0x3100Sub1");
       this.parameterControl0x3100Sub1.Name = "parameterControl0x3100Sub1";
       this.parameterControl0x3100Sub1.ParameterId = "I3100:1";
@@ -185,7 +181,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
       // 
       // picBoxModule
       // 
-      this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Resources.EPM_S411_250x325;
+      this.picBoxModule.Image = global::Lanrovel.Implementations.SliceIO.Resources.EPM_S411_250x325;
       resources.ApplyResources(this.picBoxModule, "picBoxModule");
       this.picBoxModule.Name = "picBoxModule";
       this.picBoxModule.TabStop = false;
@@ -213,14 +209,14 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
       // 
       // parameterControl0x3100Sub5
       // 
-      this.parameterControl0x3100Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Primary;
+      this.parameterControl0x3100Sub5.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x3100Sub5, "parameterControl0x3100Sub5");
       this.parameterControl0x3100Sub5.Name = "parameterControl0x3100Sub5";
       this.parameterControl0x3100Sub5.ParameterId = "I3100:5";
       // 
       // parameterControl0x3100Sub4
       // 
-      this.parameterControl0x3100Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Primary;
+      this.parameterControl0x3100Sub4.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x3100Sub4, "parameterControl0x3100Sub4");
       this.parameterControl0x3100Sub4.Name = "parameterControl0x3100Sub4";
       this.parameterControl0x3100Sub4.ParameterId = "I3100:4";
@@ -300,7 +296,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
       // parameterControl0x6000Sub1
       // 
       this.parameterControl0x6000Sub1.AllowEdit = false;
-      this.parameterControl0x6000Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Primary;
+      this.parameterControl0x6000Sub1.LanrovelLayout = 3;
       resources.ApplyResources(this.parameterControl0x6000Sub1, "parameterControl0x6000Sub1");
       this.parameterControl0x6000Sub1.Name = "parameterControl0x6000Sub1";
       this.parameterControl0x6000Sub1.ParameterId = "I6000:1";

@@ -230,7 +230,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS411:
-							// (not in the build yet) control = new EPMS411Control(module);
+							control = new EPMS411Control(module);
 							break;
 						case ModuleType.EPMS412:
 							control = new EPMS412Control(module);
