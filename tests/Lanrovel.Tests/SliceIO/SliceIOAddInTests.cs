@@ -77,6 +77,7 @@ namespace Lanrovel.Tests.SliceIO
         }
 
         [Theory]
+        [InlineData("300", typeof(EPMS2xx_3xxControl))]
         [InlineData("207", typeof(EPMS207Control))]
         [InlineData("208", typeof(EPMS208Control))]
         [InlineData("400", typeof(EPMS40x_50xControl))]

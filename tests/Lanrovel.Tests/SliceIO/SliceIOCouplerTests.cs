@@ -160,6 +160,18 @@ namespace Lanrovel.Tests.SliceIO
         }
 
         [Fact]
+        public void ADigitalInputModulesLedsFollowItsInputsAtTheSlotsOffset ()
+        {
+            var module = SystemManager.GetService<IDeviceModuleManager>().GetDeviceModules(CreateCoupler("200")).Single();
+            using (var tab = OpenTab(module, "Lanrovel.SliceIO.Module"))
+            {
+                // 0x6000:1 = 5: DI0 and DI2 on, DI1 off.
+                Assert.True(Ui.Until(() => Find<LedControl>(tab, "ledControlChannel2").LedState));
+                Assert.Equal(new[] { true, false }, new[] { Find<LedControl>(tab, "ledControlChannel0").LedState, Find<LedControl>(tab, "ledControlChannel1").LedState });
+            }
+        }
+
+        [Fact]
         public void TheDiagnosisTabShowsTheSlotThatReportsWhileShown ()
         {
             using (var tab = OpenTab(CreateCoupler("415"), "Lanrovel.SliceIO.Diagnosis"))

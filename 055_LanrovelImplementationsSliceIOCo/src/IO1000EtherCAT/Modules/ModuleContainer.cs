@@ -105,7 +105,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS308:
 						case ModuleType.EPMS309:
 						case ModuleType.EPMS310:
-							// (not in the build yet) control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
+							control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS207:
@@ -190,7 +190,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS308:
 						case ModuleType.EPMS309:
 						case ModuleType.EPMS310:
-							// (not in the build yet) control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
+							control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS207:
@@ -308,7 +308,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						// branch.
 						case ModuleType.EPMS209:
 						case ModuleType.EPMS311:
-							// (not in the build yet) control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
+							control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS312:
