@@ -105,11 +105,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS308:
 						case ModuleType.EPMS309:
 						case ModuleType.EPMS310:
-							// (not in the build yet) control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
+							control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS207:
-							// (not in the build yet) control = new EPMS207Control(module);
+							control = new EPMS207Control(module);
 							break;
 
 						case ModuleType.EPMS400:
@@ -120,52 +120,52 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS501:
 						case ModuleType.EPMS502:
 						case ModuleType.EPMS503:
-							// (not in the build yet) control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
+							control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS404:
-							// (not in the build yet) control = new EPMS404Control(module);
+							control = new EPMS404Control(module);
 							break;
 
 						case ModuleType.EPMS405:
-							// (not in the build yet) control = new EPMS405Control(module);
+							control = new EPMS405Control(module);
 							break;
 
 						case ModuleType.EPMS406:
 						case ModuleType.EPMS408:
-							// (not in the build yet) control = new EPMS40yControl(module, (ModuleType)moduleType);
+							control = new EPMS40yControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS600:
-							// (not in the build yet) control = new EPMS600Control(module);
+							control = new EPMS600Control(module);
 							break;
 
 						case ModuleType.EPMS601:
-							// (not in the build yet) control = new EPMS601Control(module);
+							control = new EPMS601Control(module);
 							break;
 
 						case ModuleType.EPMS602:
-							// (not in the build yet) control = new EPMS602Control(module);
+							control = new EPMS602Control(module);
 							break;
 
 						case ModuleType.EPMS603:
-							// (not in the build yet) control = new EPMS603Control(module);
+							control = new EPMS603Control(module);
 							break;
 
 						case ModuleType.EPMS604:
-							// (not in the build yet) control = new EPMS604Control(module);
+							control = new EPMS604Control(module);
 							break;
 
 						case ModuleType.EPMS620:
-							// (not in the build yet) control = new EPMS620Control(module);
+							control = new EPMS620Control(module);
 							break;
 
 						case ModuleType.EPMS640:
-							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS640);
+							control = new EPMS6x0Control(module, ModuleType.EPMS640);
 							break;
 
 						case ModuleType.EPMS650:
-							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS650);
+							control = new EPMS6x0Control(module, ModuleType.EPMS650);
 							break;
 					}
 				}
@@ -190,11 +190,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS308:
 						case ModuleType.EPMS309:
 						case ModuleType.EPMS310:
-							// (not in the build yet) control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
+							control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS207:
-							// (not in the build yet) control = new EPMS207Control(module);
+							control = new EPMS207Control(module);
 							break;
 
 						case ModuleType.EPMS400:
@@ -205,43 +205,43 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						case ModuleType.EPMS501:
 						case ModuleType.EPMS502:
 						case ModuleType.EPMS503:
-							// (not in the build yet) control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
+							control = new EPMS40x_50xControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS404:
-							// (not in the build yet) control = new EPMS404Control(module);
+							control = new EPMS404Control(module);
 							break;
 
 						case ModuleType.EPMS405:
-							// (not in the build yet) control = new EPMS405Control(module);
+							control = new EPMS405Control(module);
 							break;
 
 						case ModuleType.EPMS406:
 						case ModuleType.EPMS408:
-							// (not in the build yet) control = new EPMS40yControl(module, (ModuleType)moduleType);
+							control = new EPMS40yControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS409:
-							// (not in the build yet) control = new EPMS409Control(module);
+							control = new EPMS409Control(module);
 							break;
 
 						case ModuleType.EPMS410:
-							// (not in the build yet) control = new EPMS410Control(module);
+							control = new EPMS410Control(module);
 							break;
 
 						case ModuleType.EPMS411:
-							// (not in the build yet) control = new EPMS411Control(module);
+							control = new EPMS411Control(module);
 							break;
 						case ModuleType.EPMS412:
-							// (not in the build yet) control = new EPMS412Control(module);
+							control = new EPMS412Control(module);
 							break;
 
 						case ModuleType.EPMS413:
-							// (not in the build yet) control = new EPMS413Control(module);
+							control = new EPMS413Control(module);
 							break;
 
 						case ModuleType.EPMS414:
-							// (not in the build yet) control = new EPMS414Control(module);
+							control = new EPMS414Control(module);
 							break;
 
 						case ModuleType.EPMS415:
@@ -253,51 +253,51 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 							break;
 
 						case ModuleType.EPMS504:
-							// (not in the build yet) control = new EPMS504Control(module);
+							control = new EPMS504Control(module);
 							break;
 
 						case ModuleType.EPMS505:
-							// (not in the build yet) control = new EPMS505Control(module);
+							control = new EPMS505Control(module);
 							break;
 
 						case ModuleType.EPMS600:
-							// (not in the build yet) control = new EPMS600Control(module);
+							control = new EPMS600Control(module);
 							break;
 
 						case ModuleType.EPMS601:
-							// (not in the build yet) control = new EPMS601Control(module);
+							control = new EPMS601Control(module);
 							break;
 
 						case ModuleType.EPMS602:
-							// (not in the build yet) control = new EPMS602Control(module);
+							control = new EPMS602Control(module);
 							break;
 
 						case ModuleType.EPMS603:
-							// (not in the build yet) control = new EPMS603Control(module);
+							control = new EPMS603Control(module);
 							break;
 
 						case ModuleType.EPMS604:
-							// (not in the build yet) control = new EPMS604Control(module);
+							control = new EPMS604Control(module);
 							break;
 
 						case ModuleType.EPMS606:
-							// (not in the build yet) control = new EPMS606Control(module);
+							control = new EPMS606Control(module);
 							break;
 
 						case ModuleType.EPMS620:
-							// (not in the build yet) control = new EPMS620Control(module);
+							control = new EPMS620Control(module);
 							break;
 
 						case ModuleType.EPMS640:
-							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS640);
+							control = new EPMS6x0Control(module, ModuleType.EPMS640);
 							break;
 
 						case ModuleType.EPMS650:
-							// (not in the build yet) control = new EPMS6x0Control(module, ModuleType.EPMS650);
+							control = new EPMS6x0Control(module, ModuleType.EPMS650);
 							break;
 
 						case ModuleType.EPMS208:
-							// (not in the build yet) control = new EPMS208Control(module);
+							control = new EPMS208Control(module);
 							break;
 
 						case ModuleType.EPMS210:
@@ -308,7 +308,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 						// branch.
 						case ModuleType.EPMS209:
 						case ModuleType.EPMS311:
-							// (not in the build yet) control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
+							control = new EPMS2xx_3xxControl(module, (ModuleType)moduleType);
 							break;
 
 						case ModuleType.EPMS312:
