@@ -15,8 +15,8 @@ namespace Lanrovel.AddIn.DeviceI900
 
     /// <summary>
     /// The i900's Diagnosis tab: the device state from its status word I6041 while shown, and the buttons that
-    /// open the identification, timers and counters and safety diagnosis forms. The I/O, network and technology
-    /// application forms are built on part 022's pages, which are not in the build.
+    /// open the identification, I/O, network, timers and counters and safety diagnosis forms. The technology
+    /// application form is built on part 022's technology application pages, which are not in the build.
     /// </summary>
     public class DiagnosisControl : DiagnosisMainControl
     {
@@ -48,8 +48,8 @@ namespace Lanrovel.AddIn.DeviceI900
         public override Control AddInControl => this;
 
         /// <summary>
-        /// Initializes the tab for a device: the identification, timers and counters and (with extended safety)
-        /// safety buttons, the logbook hidden.
+        /// Initializes the tab for a device: the identification, I/O, network, timers and counters and (with
+        /// extended safety) safety buttons, the logbook hidden.
         /// </summary>
         /// <param name="addInControlDescription">The description of the tab.</param>
         /// <param name="device">The device.</param>
@@ -61,8 +61,8 @@ namespace Lanrovel.AddIn.DeviceI900
             this.parameterMonitorComponent.Initialize(device);
             this.LogbookVisible = false;
             this.DeviceIdentificationVisible = true;
-            this.FieldBusDiagnosisVisible = false;
-            this.IOTerminalVisible = false;
+            this.FieldBusDiagnosisVisible = true;
+            this.IOTerminalVisible = true;
             this.TimersAndCountersVisible = true;
             this.SafetyDiagnosisVisible = Lanrovel.Engineering.DeviceI900.Strategies.I900EncodedTypeEquator.IsI900ExtendedSafety(device);
         }
@@ -122,6 +122,24 @@ namespace Lanrovel.AddIn.DeviceI900
             {
                 case DiagnosisOption.DeviceIdentification:
                     using (var form = new DeviceIdentificationForm())
+                    {
+                        form.Initialize(this.device);
+                        this.ShowDiagnosisForm(form);
+                    }
+
+                    break;
+
+                case DiagnosisOption.IOTerminal:
+                    using (var form = new IoDiagnosisForm())
+                    {
+                        form.Initialize(this.device);
+                        this.ShowDiagnosisForm(form);
+                    }
+
+                    break;
+
+                case DiagnosisOption.FieldBus:
+                    using (var form = new NetworkDiagnosisForm())
                     {
                         form.Initialize(this.device);
                         this.ShowDiagnosisForm(form);

@@ -149,7 +149,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.Images.RJ45_125x125;
+            this.pictureBox2.Image = global::Lanrovel.AddIn.DeviceI900.Images.RJ45_125x125;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
@@ -259,7 +259,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.Images.RJ45_125x125;
+            this.pictureBox1.Image = global::Lanrovel.AddIn.DeviceI900.Images.RJ45_125x125;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;

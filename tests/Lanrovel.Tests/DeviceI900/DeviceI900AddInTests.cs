@@ -62,6 +62,24 @@ namespace Lanrovel.Tests.DeviceI900
         }
 
         [Fact]
+        public void TheDiagnosisTabsIoAndNetworkFormsOpenOnTheDrive ()
+        {
+            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
+            var i950 = Connect("i950", "127.0.0.1:5001");
+            var description = addInManager.GetControlDescriptions(i950).Single(d => d.Id == "Lanrovel.i900.Diagnosis");
+
+            var tab = Assert.IsType<DiagnosisControl>(description.AddIn.GetControl(description, i950));
+            using (var io = new IoDiagnosisForm())
+            using (var network = new NetworkDiagnosisForm())
+            {
+                io.Initialize(i950);
+                network.Initialize(i950);
+            }
+
+            description.AddIn.ReleaseAddInControl(tab);
+        }
+
+        [Fact]
         public void TheDeviceCommandEndsWhenTheDriveReadsZero ()
         {
             var i950 = Connect("i950", "127.0.0.1:5001");

@@ -77,7 +77,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2309Sub0
             // 
             this.parameterControl0x2309Sub0.AllowEdit = false;
-            this.parameterControl0x2309Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.LanrovelForm;
+            this.parameterControl0x2309Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2309Sub0, "parameterControl0x2309Sub0");
             this.parameterControl0x2309Sub0.Name = "parameterControl0x2309Sub0";
             this.parameterControl0x2309Sub0.ParameterId = "I2309:0";
@@ -86,7 +86,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2308Sub0
             // 
             this.parameterControl0x2308Sub0.AllowEdit = false;
-            this.parameterControl0x2308Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.LanrovelForm;
+            this.parameterControl0x2308Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2308Sub0, "parameterControl0x2308Sub0");
             this.parameterControl0x2308Sub0.Name = "parameterControl0x2308Sub0";
             this.parameterControl0x2308Sub0.ParameterId = "I2308:0";
@@ -95,7 +95,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2302Sub3
             // 
             this.parameterControl0x2302Sub3.AllowEdit = false;
-            this.parameterControl0x2302Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.VerticalWithLabel;
+            this.parameterControl0x2302Sub3.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2302Sub3, "parameterControl0x2302Sub3");
             this.parameterControl0x2302Sub3.Name = "parameterControl0x2302Sub3";
             this.parameterControl0x2302Sub3.ParameterId = "I2302:3";
@@ -104,7 +104,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2302Sub2
             // 
             this.parameterControl0x2302Sub2.AllowEdit = false;
-            this.parameterControl0x2302Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.LanrovelForm;
+            this.parameterControl0x2302Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2302Sub2, "parameterControl0x2302Sub2");
             this.parameterControl0x2302Sub2.Name = "parameterControl0x2302Sub2";
             this.parameterControl0x2302Sub2.ParameterId = "I2302:2";
@@ -113,7 +113,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2302Sub1
             // 
             this.parameterControl0x2302Sub1.AllowEdit = false;
-            this.parameterControl0x2302Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutStyle.LanrovelForm;
+            this.parameterControl0x2302Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2302Sub1, "parameterControl0x2302Sub1");
             this.parameterControl0x2302Sub1.Name = "parameterControl0x2302Sub1";
             this.parameterControl0x2302Sub1.ParameterId = "I2302:1";

@@ -122,7 +122,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // The event args are ignored, so every state change re-queries the state of this
             // control's own device.
             connectionState = connectionManager.GetConnectionState(Device);
-            if (connectionState == ConnectionState.Disconnected)
+            if (connectionState == ConnectionState.Offline)
             {
                 this.ledControl0x2308Sub0.BackColor = System.Drawing.Color.Red;
                 this.ledControl0x2309Sub0.BackColor = System.Drawing.Color.Red;

@@ -5,7 +5,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
-using Model.ProjectManager;
+using Lanrovel.Model.ProjectManager;
 using System;
 using System.Windows.Forms;
 
@@ -116,7 +116,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             connectionState = connectionManager.GetConnectionState(this.Device);
 
             // Connecting 
-            if (connectionState == ConnectionState.Connecting)
+            if (connectionState == ConnectionState.Unknown)
             {
                 // Only Connecting and Disconnected set a colour; any other state keeps whichever
                 // colour was set last.
@@ -127,7 +127,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             }
 
             // DisConnected 
-            if (connectionState == ConnectionState.Disconnected)
+            if (connectionState == ConnectionState.Offline)
             {
                 textBox0x2304Sub4.BackColor = System.Drawing.Color.Red;
                 textBox0x2304Sub5.BackColor = System.Drawing.Color.Red;

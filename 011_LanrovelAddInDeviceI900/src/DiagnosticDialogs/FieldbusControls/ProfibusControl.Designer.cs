@@ -62,7 +62,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2342Sub1
             // 
             this.parameterControl0x2342Sub1.AllowEdit = false;
-            this.parameterControl0x2342Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x2342Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2342Sub1, "parameterControl0x2342Sub1");
             this.parameterControl0x2342Sub1.Name = "parameterControl0x2342Sub1";
             this.parameterControl0x2342Sub1.ParameterId = "I2342:1";
@@ -71,7 +71,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2349Sub0
             // 
             this.parameterControl0x2349Sub0.AllowEdit = false;
-            this.parameterControl0x2349Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutNumeric;
+            this.parameterControl0x2349Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2349Sub0, "parameterControl0x2349Sub0");
             this.parameterControl0x2349Sub0.Name = "parameterControl0x2349Sub0";
             this.parameterControl0x2349Sub0.ParameterId = "I2349:0";
@@ -80,7 +80,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2342Sub2
             // 
             this.parameterControl0x2342Sub2.AllowEdit = false;
-            this.parameterControl0x2342Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x2342Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2342Sub2, "parameterControl0x2342Sub2");
             this.parameterControl0x2342Sub2.Name = "parameterControl0x2342Sub2";
             this.parameterControl0x2342Sub2.ParameterId = "I2342:2";
@@ -89,7 +89,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2348Sub2
             // 
             this.parameterControl0x2348Sub2.AllowEdit = false;
-            this.parameterControl0x2348Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x2348Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2348Sub2, "parameterControl0x2348Sub2");
             this.parameterControl0x2348Sub2.Name = "parameterControl0x2348Sub2";
             this.parameterControl0x2348Sub2.ParameterId = "I2348:2";
@@ -98,7 +98,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2348Sub1
             // 
             this.parameterControl0x2348Sub1.AllowEdit = false;
-            this.parameterControl0x2348Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x2348Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2348Sub1, "parameterControl0x2348Sub1");
             this.parameterControl0x2348Sub1.Name = "parameterControl0x2348Sub1";
             this.parameterControl0x2348Sub1.ParameterId = "I2348:1";

@@ -122,7 +122,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
 
             // Only Disconnected switches the LED off. Other states restore the background and
             // leave LedState to the next parameter result.
-            if (this.connectionState == ConnectionState.Disconnected)
+            if (this.connectionState == ConnectionState.Offline)
             {
                 var property = this.ledControl0x2348Sub1;
                 property.BackColor = System.Drawing.Color.Red;

@@ -50,7 +50,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x234ASub1
             // 
             this.parameterControl0x234ASub1.AllowEdit = false;
-            this.parameterControl0x234ASub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x234ASub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x234ASub1, "parameterControl0x234ASub1");
             this.parameterControl0x234ASub1.Name = "parameterControl0x234ASub1";
             this.parameterControl0x234ASub1.ParameterId = "I234A:1";
@@ -59,7 +59,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x234ASub9
             // 
             this.parameterControl0x234ASub9.AllowEdit = false;
-            this.parameterControl0x234ASub9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x234ASub9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x234ASub9, "parameterControl0x234ASub9");
             this.parameterControl0x234ASub9.Name = "parameterControl0x234ASub9";
             this.parameterControl0x234ASub9.ParameterId = "I234A:9";
@@ -68,7 +68,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x234ASub2
             // 
             this.parameterControl0x234ASub2.AllowEdit = false;
-            this.parameterControl0x234ASub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x234ASub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x234ASub2, "parameterControl0x234ASub2");
             this.parameterControl0x234ASub2.Name = "parameterControl0x234ASub2";
             this.parameterControl0x234ASub2.ParameterId = "I234A:2";
@@ -82,7 +82,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x234ASub3
             // 
             this.parameterControl0x234ASub3.AllowEdit = false;
-            this.parameterControl0x234ASub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x234ASub3.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x234ASub3, "parameterControl0x234ASub3");
             this.parameterControl0x234ASub3.Name = "parameterControl0x234ASub3";
             this.parameterControl0x234ASub3.ParameterId = "I234A:3";
@@ -91,7 +91,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x234ASub4
             // 
             this.parameterControl0x234ASub4.AllowEdit = false;
-            this.parameterControl0x234ASub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x234ASub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x234ASub4, "parameterControl0x234ASub4");
             this.parameterControl0x234ASub4.Name = "parameterControl0x234ASub4";
             this.parameterControl0x234ASub4.ParameterId = "I234A:4";
@@ -100,7 +100,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x234ASub5
             // 
             this.parameterControl0x234ASub5.AllowEdit = false;
-            this.parameterControl0x234ASub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x234ASub5.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x234ASub5, "parameterControl0x234ASub5");
             this.parameterControl0x234ASub5.Name = "parameterControl0x234ASub5";
             this.parameterControl0x234ASub5.ParameterId = "I234A:5";
@@ -109,7 +109,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x234ASub6
             // 
             this.parameterControl0x234ASub6.AllowEdit = false;
-            this.parameterControl0x234ASub6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x234ASub6.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x234ASub6, "parameterControl0x234ASub6");
             this.parameterControl0x234ASub6.Name = "parameterControl0x234ASub6";
             this.parameterControl0x234ASub6.ParameterId = "I234A:6";
@@ -118,7 +118,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x234ASub7
             // 
             this.parameterControl0x234ASub7.AllowEdit = false;
-            this.parameterControl0x234ASub7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x234ASub7.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x234ASub7, "parameterControl0x234ASub7");
             this.parameterControl0x234ASub7.Name = "parameterControl0x234ASub7";
             this.parameterControl0x234ASub7.ParameterId = "I234A:7";
@@ -127,7 +127,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x234ASub8
             // 
             this.parameterControl0x234ASub8.AllowEdit = false;
-            this.parameterControl0x234ASub8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x234ASub8.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x234ASub8, "parameterControl0x234ASub8");
             this.parameterControl0x234ASub8.Name = "parameterControl0x234ASub8";
             this.parameterControl0x234ASub8.ParameterId = "I234A:8";

@@ -50,7 +50,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2382Sub4
             // 
             this.parameterControl0x2382Sub4.AllowEdit = false;
-            this.parameterControl0x2382Sub4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x2382Sub4.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2382Sub4, "parameterControl0x2382Sub4");
             this.parameterControl0x2382Sub4.Name = "parameterControl0x2382Sub4";
             this.parameterControl0x2382Sub4.ParameterId = "I2382:4";
@@ -59,7 +59,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2389Sub2
             // 
             this.parameterControl0x2389Sub2.AllowEdit = false;
-            this.parameterControl0x2389Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutNumeric;
+            this.parameterControl0x2389Sub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2389Sub2, "parameterControl0x2389Sub2");
             this.parameterControl0x2389Sub2.Name = "parameterControl0x2389Sub2";
             this.parameterControl0x2389Sub2.ParameterId = "I2389:2";
@@ -68,7 +68,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2382Sub1
             // 
             this.parameterControl0x2382Sub1.AllowEdit = false;
-            this.parameterControl0x2382Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x2382Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2382Sub1, "parameterControl0x2382Sub1");
             this.parameterControl0x2382Sub1.Name = "parameterControl0x2382Sub1";
             this.parameterControl0x2382Sub1.ParameterId = "I2382:1";
@@ -77,7 +77,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2389Sub1
             // 
             this.parameterControl0x2389Sub1.AllowEdit = false;
-            this.parameterControl0x2389Sub1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutDefault;
+            this.parameterControl0x2389Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2389Sub1, "parameterControl0x2389Sub1");
             this.parameterControl0x2389Sub1.Name = "parameterControl0x2389Sub1";
             this.parameterControl0x2389Sub1.ParameterId = "I2389:1";
@@ -86,7 +86,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2388Sub0
             // 
             this.parameterControl0x2388Sub0.AllowEdit = false;
-            this.parameterControl0x2388Sub0.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutStyle.LayoutNumeric;
+            this.parameterControl0x2388Sub0.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2388Sub0, "parameterControl0x2388Sub0");
             this.parameterControl0x2388Sub0.Name = "parameterControl0x2388Sub0";
             this.parameterControl0x2388Sub0.ParameterId = "I2388:0";

@@ -95,7 +95,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2590Sub3
             // 
             this.parameterControl0x2590Sub3.AllowEdit = false;
-            this.parameterControl0x2590Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ValueAboveCaption;
+            this.parameterControl0x2590Sub3.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2590Sub3, "parameterControl0x2590Sub3");
             this.parameterControl0x2590Sub3.Name = "parameterControl0x2590Sub3";
             this.parameterControl0x2590Sub3.ParameterId = "I2590:3";
@@ -104,7 +104,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2382Sub5
             // 
             this.parameterControl0x2382Sub5.AllowEdit = false;
-            this.parameterControl0x2382Sub5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ValueAboveCaption;
+            this.parameterControl0x2382Sub5.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2382Sub5, "parameterControl0x2382Sub5");
             this.parameterControl0x2382Sub5.Name = "parameterControl0x2382Sub5";
             this.parameterControl0x2382Sub5.ParameterId = "I2382:5";
@@ -113,7 +113,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2382Sub3
             // 
             this.parameterControl0x2382Sub3.AllowEdit = false;
-            this.parameterControl0x2382Sub3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ValueAboveCaption;
+            this.parameterControl0x2382Sub3.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2382Sub3, "parameterControl0x2382Sub3");
             this.parameterControl0x2382Sub3.Name = "parameterControl0x2382Sub3";
             this.parameterControl0x2382Sub3.ParameterId = "I2382:3";
@@ -122,7 +122,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // parameterControl0x2382Sub2
             // 
             this.parameterControl0x2382Sub2.AllowEdit = false;
-            this.parameterControl0x2382Sub2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.ValueAboveCaption;
+            this.parameterControl0x2382Sub2.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2382Sub2, "parameterControl0x2382Sub2");
             this.parameterControl0x2382Sub2.Name = "parameterControl0x2382Sub2";
             this.parameterControl0x2382Sub2.ParameterId = "I2382:2";
