@@ -122,20 +122,22 @@ namespace Lanrovel.AddIn.DeviceI900
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Background 14.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static string Background_14 {
+        internal static System.Drawing.Bitmap Background_14 {
             get {
-                return ResourceManager.GetString("Background_14", resourceCulture);
+                object obj = ResourceManager.GetObject("Background_14", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Background 15.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static string Background_15 {
+        internal static System.Drawing.Bitmap Background_15 {
             get {
-                return ResourceManager.GetString("Background_15", resourceCulture);
+                object obj = ResourceManager.GetObject("Background_15", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
 
@@ -150,20 +152,22 @@ namespace Lanrovel.AddIn.DeviceI900
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Background 4.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static string Background_4 {
+        internal static System.Drawing.Bitmap Background_4 {
             get {
-                return ResourceManager.GetString("Background_4", resourceCulture);
+                object obj = ResourceManager.GetObject("Background_4", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Background 5.
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static string Background_5 {
+        internal static System.Drawing.Bitmap Background_5 {
             get {
-                return ResourceManager.GetString("Background_5", resourceCulture);
+                object obj = ResourceManager.GetObject("Background_5", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
 

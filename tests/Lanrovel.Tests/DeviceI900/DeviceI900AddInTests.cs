@@ -3,6 +3,7 @@ namespace Lanrovel.Tests.DeviceI900
     using System.Linq;
     using Lanrovel.AddIn.DeviceI900;
     using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs;
+    using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagnosisControls;
     using Lanrovel.AddIn.DeviceI900.Logbook;
     using Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings;
     using Lanrovel.Engineering;
@@ -77,6 +78,24 @@ namespace Lanrovel.Tests.DeviceI900
             }
 
             description.AddIn.ReleaseAddInControl(tab);
+        }
+
+        [Fact]
+        public void TheTechnologyApplicationControlsInTheBuildShowTheirPicturesOnTheDrive ()
+        {
+            var i950 = Connect("i950", "127.0.0.1:5001");
+            using (var tablePositioning = new TATablePositioning())
+            using (var syncAndCorrection = new TASyncAndCorrection())
+            using (var acDriveProfile = new TAACDriveProfile())
+            using (var winderDancer = new TAWinderDancer())
+            {
+                tablePositioning.Initialize(i950);
+                syncAndCorrection.Initialize(i950);
+                acDriveProfile.Initialize(i950);
+                winderDancer.Initialize(i950);
+                Assert.NotNull(tablePositioning.Controls.OfType<TACommonControl>().Single().PictureBoxBackground.Image);
+                Assert.NotNull(syncAndCorrection.Controls.OfType<TACommonControl>().Single().PictureBoxBackground.Image);
+            }
         }
 
         [Fact]

@@ -105,7 +105,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5020Sub27
             //
             this.parameterControl0x5020Sub27.AllowEdit = false;
-            this.parameterControl0x5020Sub27.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Standard;
+            this.parameterControl0x5020Sub27.LanrovelLayout = 3;
             this.parameterControl0x5020Sub27.Location = new System.Drawing.Point(675, 29);
             this.parameterControl0x5020Sub27.Name = "parameterControl0x5020Sub27";
             this.parameterControl0x5020Sub27.ParameterId = "I0x5020:27";
@@ -115,7 +115,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             //
             // parameterControl0x5032Sub64
             //
-            this.parameterControl0x5032Sub64.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.NoLabel;
+            this.parameterControl0x5032Sub64.LanrovelLayout = 2;
             this.parameterControl0x5032Sub64.Location = new System.Drawing.Point(675, 128);
             this.parameterControl0x5032Sub64.Name = "parameterControl0x5032Sub64";
             this.parameterControl0x5032Sub64.ParameterId = "I0x5032:64";
@@ -126,7 +126,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5032Sub65
             //
             this.parameterControl0x5032Sub65.AllowEdit = false;
-            this.parameterControl0x5032Sub65.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.NoLabel;
+            this.parameterControl0x5032Sub65.LanrovelLayout = 2;
             this.parameterControl0x5032Sub65.Location = new System.Drawing.Point(675, 129);
             this.parameterControl0x5032Sub65.Name = "parameterControl0x5032Sub65";
             this.parameterControl0x5032Sub65.ParameterId = "I0x5032:65";
@@ -137,7 +137,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl1
             //
             this.parameterControl1.AllowEdit = false;
-            this.parameterControl1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.NoLabel;
+            this.parameterControl1.LanrovelLayout = 2;
             this.parameterControl1.Location = new System.Drawing.Point(675, 403);
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "I606C:0";
@@ -148,7 +148,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl2
             //
             this.parameterControl2.AllowEdit = false;
-            this.parameterControl2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.NoLabel;
+            this.parameterControl2.LanrovelLayout = 2;
             this.parameterControl2.Location = new System.Drawing.Point(675, 453);
             this.parameterControl2.Name = "parameterControl2";
             this.parameterControl2.ParameterId = "I500A:13";
@@ -159,7 +159,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x500BSub032
             //
             this.parameterControl0x500BSub032.AllowEdit = false;
-            this.parameterControl0x500BSub032.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.NoLabel;
+            this.parameterControl0x500BSub032.LanrovelLayout = 2;
             this.parameterControl0x500BSub032.Location = new System.Drawing.Point(270, 405);
             this.parameterControl0x500BSub032.Name = "parameterControl0x500BSub032";
             this.parameterControl0x500BSub032.ParameterId = "I0x500B:032";
@@ -171,7 +171,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x500ASub032
             //
             this.parameterControl0x500ASub032.AllowEdit = false;
-            this.parameterControl0x500ASub032.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.NoLabel;
+            this.parameterControl0x500ASub032.LanrovelLayout = 2;
             this.parameterControl0x500ASub032.Location = new System.Drawing.Point(450, 577);
             this.parameterControl0x500ASub032.Name = "parameterControl0x500ASub032";
             this.parameterControl0x500ASub032.ParameterId = "I0x500A:032";

@@ -299,7 +299,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // 
             this.parameterControl0x2636Sub1.AllowEdit = false;
             this.parameterControl0x2636Sub1.BackColor = System.Drawing.SystemColors.Control;
-            this.parameterControl0x2636Sub1.LanrovelLayout = Lanrovel.GuiToolbox.LayoutRelation.StackedHorizontal;
+            this.parameterControl0x2636Sub1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x2636Sub1, "parameterControl0x2636Sub1");
             this.parameterControl0x2636Sub1.Name = "parameterControl0x2636Sub1";
             this.parameterControl0x2636Sub1.ParameterId = "I5020:030";
@@ -308,7 +308,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x2DA4Sub1
             // 
             this.parameterControl0x2DA4Sub1.BackColor = System.Drawing.SystemColors.Control;
-            this.parameterControl0x2DA4Sub1.LanrovelLayout = Lanrovel.GuiToolbox.LayoutRelation.StackedBelow;
+            this.parameterControl0x2DA4Sub1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl0x2DA4Sub1, "parameterControl0x2DA4Sub1");
             this.parameterControl0x2DA4Sub1.Name = "parameterControl0x2DA4Sub1";
             this.parameterControl0x2DA4Sub1.ParameterId = "I2DA4:1";
