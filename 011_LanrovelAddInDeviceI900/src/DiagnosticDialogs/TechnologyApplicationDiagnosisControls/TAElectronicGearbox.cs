@@ -168,7 +168,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // 
             // pictureBox0x5020sub014
             // 
-            this.pictureBox0x5020sub014.Image = global::Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.Images.ic_ethercat_logo_100x50;
+            this.pictureBox0x5020sub014.Image = global::Lanrovel.AddIn.DeviceI900.Images.ic_ethercat_logo_100x50;
             this.pictureBox0x5020sub014.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.pictureBox0x5020sub014.Location = new System.Drawing.Point(578, 35);
             this.pictureBox0x5020sub014.Name = "pictureBox0x5020sub014";

@@ -51,7 +51,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // 
             // pictureBoxArrow
             // 
-            this.pictureBoxArrow.Image = global::Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagnosisControls.Images.arrow_right_50x20;
+            this.pictureBoxArrow.Image = global::Lanrovel.AddIn.DeviceI900.Images.arrow_right_50x20;
             this.pictureBoxArrow.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.pictureBoxArrow.Location = new System.Drawing.Point(610, 500);
             this.pictureBoxArrow.Name = "pictureBoxArrow";
