@@ -4,7 +4,7 @@ namespace Lanrovel.AddIn.Device8400
     using System.Collections.Generic;
     using System.Windows.Forms;
     using Gui.ParameterDialogs;
-    using Lanrovel.AddIn.Device8400.Extras;
+    // using Lanrovel.AddIn.Device8400.Extras; (Extras left out: see Lanrovel.csproj)
 
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement.Contracts.Model;
@@ -19,7 +19,7 @@ namespace Lanrovel.AddIn.Device8400
 
     using Microsoft.Practices.Unity;
 
-    using ConnectionManagerModel = Lanrovel.Engineering.ConnectionManager.Contracts.Model.ConnectionManager;
+    using ConnectionManagerModel = Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 
     /// <summary>
     /// Main entry point for add-in.
@@ -235,19 +235,21 @@ namespace Lanrovel.AddIn.Device8400
 
             if (controlDescription == this.settingsControlDescription)
             {
+#if SETTINGS_PAGES // the settings pages are left out of the build (see Lanrovel.csproj)
 				var overview = Defines.Overview(device);
 
                 ParameterDialogContainer pageSet = new ParameterDialogContainer();
                 pageSet.Initialize(device, controlDescription, new List<ParameterDialogDescription> { overview });
                 
                 return pageSet;
+#endif
             }
 
             if (controlDescription == this.extrasControlDescription)
             {
-                Extras8400Control view = new Extras8400Control { DataContext = new Extras8400ViewModel(device) };
-
-                return new Extras8400HostControl(this.extrasControlDescription, view);
+                // Extras8400Control (WPF), its view model and host control are left out (see Lanrovel.csproj).
+                //Extras8400Control view = new Extras8400Control { DataContext = new Extras8400ViewModel(device) };
+                //return new Extras8400HostControl(this.extrasControlDescription, view);
             }
 
             return null;
@@ -309,7 +311,7 @@ namespace Lanrovel.AddIn.Device8400
 
         private bool IsOnline(IDevice device)
         {
-            return this.ConnectionManager.GetConnectionState(device) != ConnectionManagerModel.ConnectionState.Disconnected;
+            return this.ConnectionManager.GetConnectionState(device) != ConnectionManagerModel.ConnectionState.Offline;
         }
 
         #endregion

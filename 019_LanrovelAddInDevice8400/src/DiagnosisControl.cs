@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Lanrovel.AddIn.Device8400.Properties;
 using Lanrovel.Engineering.AddInManagement.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -15,7 +14,6 @@ using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.DiagnosisControl;
 using Lanrovel.Gui.ParameterDialogs.Diagnosis;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Model.Device.Contracts;
 using Microsoft.Practices.Unity;
 using Lanrovel.Engineering;
 
@@ -190,9 +188,9 @@ namespace Lanrovel.AddIn.Device8400
                 case DiagnosisOption.Logbook:
                     OnLogbookClick();
                     break;
-                case DiagnosisOption.StepCommunication:
-                case DiagnosisOption.SensedValues:
-                case DiagnosisOption.IndividualMessages:
+                case DiagnosisOption.FieldBus:
+                case DiagnosisOption.IOTerminal:
+                case DiagnosisOption.SafetyDiagnosis:
                     // The dialog maker may return null for an option, in which case nothing is
                     // shown. Any dialog it does return is disposed after it closes.
                     Form diagnosisParametersDialog = Diagnosis8400DialogMaker.GetDiagnosisDialog(this.parameterMonitorComponent.Device, option);
@@ -401,6 +399,7 @@ namespace Lanrovel.AddIn.Device8400
 
         private void On8400BaselineLogbookClick()
         {
+#if LOGBOOK // the logbooks are left out of the build (see Lanrovel.csproj)
             using (LogbookBaseline.LogbookFormBaseline f = new LogbookBaseline.LogbookFormBaseline())
             {
 
@@ -408,15 +407,18 @@ namespace Lanrovel.AddIn.Device8400
                 f.ShowDialog();
 
             }
+#endif
         }
 
         private void On8400LogbookClick()
         {
+#if LOGBOOK // the logbooks are left out of the build (see Lanrovel.csproj)
             using (Logbook.LogbookForm f = new Logbook.LogbookForm())
             {
                 f.InitLogbook(this.parameterMonitorComponent.Device);
                 f.ShowDialog();
             }
+#endif
         }
         #endregion
 
