@@ -1,0 +1,116 @@
+namespace Lanrovel.Tests.Device8400
+{
+    using System;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Lanrovel.AddIn.Device8400;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Controls;
+    using Xunit;
+
+    /// <summary>
+    /// Part 019's add-in as the started program's add-in manager holds it, for the simulated 8400 at 127.0.0.1:5002.
+    /// </summary>
+    public class Device8400AddInTests
+    {
+        private const string DiagnosisTab = "Lanrovel.8400.Diagnosis";
+
+        private const string ExtrasTab = "Lanrovel.9400.Extras";
+
+        private static AddInManager AddInManager => (AddInManager)SystemManager.GetService<IAddInManager>();
+
+        private static Device8400AddIn AddIn => AddInManager.AddIns.OfType<Device8400AddIn>().Single();
+
+        private static IDevice CreateDevice (string encodedType, bool connect = false)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (connect)
+            {
+                var connectionManager = SystemManager.GetService<IConnectionManager>();
+                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
+            }
+            return device;
+        }
+
+        private static bool Until (Func<bool> condition) => Drive.Until(() =>
+        {
+            Application.DoEvents();
+            return condition();
+        });
+
+        private static string ValueText (Control form, string name) => form.Controls.Find(name, true).Single().Controls.Find("valueEditControl", true).Single().Text;
+
+        [Fact]
+        public void AnOffline8400GetsDiagnosisAndExtrasButNoSettingsAndAnI950NoTab ()
+        {
+            var device = CreateDevice("E84AFGHC");
+
+            var ids = AddInManager.GetControlDescriptions(device).Where(d => d.AddIn == AddIn).Select(d => d.Id).ToList();
+
+            Assert.Equal(new[] { DiagnosisTab, ExtrasTab }, ids);
+            Assert.Null(AddIn.GetControlDescriptions(CreateDevice("i950")));
+        }
+
+        [Fact]
+        public void AConnected8400GetsNoExtrasTab ()
+        {
+            var device = CreateDevice("E84AFGHC", connect: true);
+            try
+            {
+                Assert.Equal(new[] { DiagnosisTab }, AddIn.GetControlDescriptions(device).Select(d => d.Id));
+            }
+            finally
+            {
+                SystemManager.GetService<IConnectionManager>().Disconnect(device);
+            }
+        }
+
+        [Fact]
+        public void TheDiagnosisTabShowsC50AsTheDriveHoldsIt ()
+        {
+            var device = CreateDevice("E84AFGHC", connect: true);
+            var description = AddIn.GetControlDescriptions(device).Single(d => d.Id == DiagnosisTab);
+            var tab = (DiagnosisControl)AddIn.GetControl(description, device);
+            try
+            {
+                tab.OnShowAddInControl();
+                Assert.True(Until(() => ValueText(tab, "parameterControlC50") == "500"));
+                tab.OnHideAddInControl();
+            }
+            finally
+            {
+                AddIn.ReleaseAddInControl(tab);
+                SystemManager.GetService<IConnectionManager>().Disconnect(device);
+            }
+        }
+
+        [Fact]
+        public void TheErrorDetailsSplitC165AndMaskC168 ()
+        {
+            var device = CreateDevice("E84AFGHC", connect: true);
+            using (var form = new ErrorDetailsForm())
+            {
+                try
+                {
+                    form.Initialize(device, false);
+
+                    Assert.True(Until(() => form.Controls.Find("valueBoxCDHex", true).Single().Text == "0x1234"));
+                    Assert.Equal("25", form.Controls.Find("valueBoxC166S1", true).Single().Text);
+                    Assert.Equal("2.8", form.Controls.Find("valueBoxCDString", true).Single().Text);
+                    Assert.Equal("0x4001234", form.Controls.Find("valueBoxBCDHex", true).Single().Text);
+                }
+                finally
+                {
+                    SystemManager.GetService<IConnectionManager>().Disconnect(device);
+                }
+            }
+        }
+    }
+}
