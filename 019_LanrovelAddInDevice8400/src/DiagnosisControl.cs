@@ -399,7 +399,7 @@ namespace Lanrovel.AddIn.Device8400
 
         private void On8400BaselineLogbookClick()
         {
-#if LOGBOOK // the logbooks are left out of the build (see Lanrovel.csproj)
+#if LOGBOOK_BASELINE // the baseline logbook is left out of the build (see Lanrovel.csproj)
             using (LogbookBaseline.LogbookFormBaseline f = new LogbookBaseline.LogbookFormBaseline())
             {
 
@@ -412,13 +412,11 @@ namespace Lanrovel.AddIn.Device8400
 
         private void On8400LogbookClick()
         {
-#if LOGBOOK // the logbooks are left out of the build (see Lanrovel.csproj)
             using (Logbook.LogbookForm f = new Logbook.LogbookForm())
             {
                 f.InitLogbook(this.parameterMonitorComponent.Device);
                 f.ShowDialog();
             }
-#endif
         }
         #endregion
 

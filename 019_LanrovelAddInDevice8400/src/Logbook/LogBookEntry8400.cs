@@ -8,7 +8,7 @@ namespace Lanrovel.AddIn.Device8400.Logbook
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
 
-    using LanrovelXmlDocument;
+    using Lanrovel.Engineering.Lxd.Common;
 
     /// <summary>
     /// One decoded trace value of an entry. Equals is ValueType.Equals, which compares all fields;

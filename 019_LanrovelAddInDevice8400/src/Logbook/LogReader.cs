@@ -1,9 +1,7 @@
-using Lanrovel.Engineering.Common.Tools;
 using Lanrovel.Engineering.ConnectionManager.Contracts;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.Device.Contracts;
 using Lanrovel.Engineering.Lxd.Common;
-using Lanrovel.Engineering.Lxd.Contracts;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.ServiceDataUpload.Contracts;
@@ -41,7 +39,7 @@ namespace Lanrovel.AddIn.Device8400.Logbook
 		private int _timerTickCount = 0;
 		private int _errorTickCount = 0;
 		LogBookSetting logbookSetting = null;
-		LanrovelXmlDocument.LXDErrorList lxdErrorList = null;
+		LXDErrorList lxdErrorList = null;
 		readonly Dictionary<IParameterMonitorClient, IParameter> parameters = new Dictionary<IParameterMonitorClient, IParameter>();
 
 		Engineering.ITracing tracing = null;
@@ -50,9 +48,9 @@ namespace Lanrovel.AddIn.Device8400.Logbook
 		public event EventHandler<EventArgs> UpdateBackColor;
 		public event EventHandler<EventArgs> UpdateDataGrid;
 
-		public event EventHandler<FunctionExtensions.LogbookDataEventArgs> UpdateOperationTime;
-		public event EventHandler<FunctionExtensions.LogbookDataEventArgs> LogbookEntriesReady;
-		public event EventHandler<FunctionExtensions.LogbookDataEventArgs> LogbookEntriesAdded;
+		public event EventHandler<Lanrovel.Engineering.ServiceDataUpload.Contracts.FunctionExtensions.LogbookDataEventArgs> UpdateOperationTime;
+		public event EventHandler<Lanrovel.Engineering.ServiceDataUpload.Contracts.FunctionExtensions.LogbookDataEventArgs> LogbookEntriesReady;
+		public event EventHandler<Lanrovel.Engineering.ServiceDataUpload.Contracts.FunctionExtensions.LogbookDataEventArgs> LogbookEntriesAdded;
 
 		public bool CmdClearEntries
 		{
@@ -220,7 +218,7 @@ namespace Lanrovel.AddIn.Device8400.Logbook
 			}
 		}
 
-		public LanrovelXmlDocument.LXDErrorList LXDErrorList
+		public LXDErrorList LXDErrorList
 		{
 			get
 			{
@@ -331,7 +329,7 @@ namespace Lanrovel.AddIn.Device8400.Logbook
                     Lanrovel.Engineering.Lxd.Common.LXDDeviceModuleBase deviceModuleLxd = this.LxdDescriptionManager.GetLxd(module);
                     if ((deviceModuleLxd != null) && (deviceModuleLxd.ErrorList != null))
                     {
-                        foreach (LanrovelXmlDocument.LXDError error in deviceModuleLxd.ErrorList.Errors)
+                        foreach (LXDError error in deviceModuleLxd.ErrorList.Errors)
                         {
                             lxdErrorList.AddError(error);
                         }
@@ -972,7 +970,7 @@ namespace Lanrovel.AddIn.Device8400.Logbook
 
 		private void NotifyLoglinesAdded()
 		{
-			FunctionExtensions.LogbookDataEventArgs e = new FunctionExtensions.LogbookDataEventArgs
+			Lanrovel.Engineering.ServiceDataUpload.Contracts.FunctionExtensions.LogbookDataEventArgs e = new Lanrovel.Engineering.ServiceDataUpload.Contracts.FunctionExtensions.LogbookDataEventArgs
 				{
 					Count = this.logBookEntries.Count
 				};
@@ -1024,7 +1022,7 @@ namespace Lanrovel.AddIn.Device8400.Logbook
 				entries.Add(sb.ToString().Remove(sb.Length - 1));
 			}
 
-			FunctionExtensions.LogbookDataEventArgs e = new FunctionExtensions.LogbookDataEventArgs
+			Lanrovel.Engineering.ServiceDataUpload.Contracts.FunctionExtensions.LogbookDataEventArgs e = new Lanrovel.Engineering.ServiceDataUpload.Contracts.FunctionExtensions.LogbookDataEventArgs
 				{
 					LogbookEntries = new Engineering.ReadOnlyCollection<string>(entries),
 					Count = entries.Count
@@ -1095,8 +1093,8 @@ namespace Lanrovel.AddIn.Device8400.Logbook
 				// Only the operating-time parameter is handled here. Its value is converted with
 				// the invariant culture and formatted the same way as the log timestamps.
 				uint currentTime = Convert.ToUInt32(parameterResult.ParameterValue.Value, Engineering.CultureSettings.InvariantSettings);
-				FunctionExtensions.LogbookDataEventArgs e =
-					new FunctionExtensions.LogbookDataEventArgs
+				Lanrovel.Engineering.ServiceDataUpload.Contracts.FunctionExtensions.LogbookDataEventArgs e =
+					new Lanrovel.Engineering.ServiceDataUpload.Contracts.FunctionExtensions.LogbookDataEventArgs
 					{
 						OperationTimeText = LogBookEntry8400.GetTimeAsString(currentTime)
 					};

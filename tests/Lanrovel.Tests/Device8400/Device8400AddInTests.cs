@@ -4,6 +4,7 @@ namespace Lanrovel.Tests.Device8400
     using System.Linq;
     using System.Windows.Forms;
     using Lanrovel.AddIn.Device8400;
+    using Lanrovel.AddIn.Device8400.Logbook;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
@@ -101,8 +102,8 @@ namespace Lanrovel.Tests.Device8400
                 {
                     form.Initialize(device, false);
 
-                    Assert.True(Until(() => form.Controls.Find("valueBoxCDHex", true).Single().Text == "0x1234"));
-                    Assert.Equal("25", form.Controls.Find("valueBoxC166S1", true).Single().Text);
+                    Assert.True(Until(() => form.Controls.Find("valueBoxCDHex", true).Single().Text == "0x1234"
+                        && form.Controls.Find("valueBoxC166S1", true).Single().Text == "25"));
                     Assert.Equal("2.8", form.Controls.Find("valueBoxCDString", true).Single().Text);
                     Assert.Equal("0x4001234", form.Controls.Find("valueBoxBCDHex", true).Single().Text);
                 }
@@ -110,6 +111,44 @@ namespace Lanrovel.Tests.Device8400
                 {
                     SystemManager.GetService<IConnectionManager>().Disconnect(device);
                 }
+            }
+        }
+
+        [Fact]
+        public void TheLogbookButtonOpensTheLogbookReadingTheDevice ()
+        {
+            var device = CreateDevice("E84AFGHC", connect: true);
+            var description = AddIn.GetControlDescriptions(device).Single(d => d.Id == DiagnosisTab);
+            using (var host = new Form())
+            using (var tab = (DiagnosisControl)AddIn.GetControl(description, device))
+            {
+                host.Controls.Add(tab);
+                host.Show();
+                LogReader reader = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (sender, e) =>
+                {
+                    var logbook = Application.OpenForms.OfType<LogbookForm>().LastOrDefault(f => f.Modal);
+                    if (logbook != null)
+                    {
+                        timer.Stop();
+                        reader = logbook.Controls.Find("logBookControl", true).Cast<LogBookControl>().Single().LogReader;
+                        logbook.Close();
+                    }
+                };
+                try
+                {
+                    timer.Start();
+                    tab.Controls.Find("toolStrip1", true).Cast<ToolStrip>().Single().Items["tsLogbook"].PerformClick();
+                }
+                finally
+                {
+                    timer.Dispose();
+                    SystemManager.GetService<IConnectionManager>().Disconnect(device);
+                }
+
+                Assert.NotNull(reader);
+                Assert.NotNull(reader.LogbookSetting);
             }
         }
     }

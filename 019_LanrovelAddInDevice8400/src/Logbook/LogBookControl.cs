@@ -1,0 +1,155 @@
+namespace Lanrovel.AddIn.Device8400.Logbook
+{
+    using System;
+    using System.Windows.Forms;
+
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.HelpManager.Contracts.Services;
+    using Lanrovel.Engineering.HelpManager.Contracts.Services.Utilities;
+    using Lanrovel.Model.Device;
+
+    /// <summary>
+    /// Shows the 8400's logbook as its <see cref="LogReader"/> reads it from the device: one row an entry (time, type,
+    /// error number and text, counter), a status line with the entries read, and a context menu that opens the help of
+    /// the selected entry's error.
+    /// </summary>
+    public class LogBookControl : UserControl
+    {
+        private readonly DataGridView grid = new DataGridView();
+
+        private readonly Label statusLabel = new Label();
+
+        private LogReader logReader;
+
+        private IDevice device;
+
+        /// <summary>
+        /// Creates the control: the grid of entries above the status line.
+        /// </summary>
+        public LogBookControl()
+        {
+            this.grid.Name = "grid";
+            this.grid.Dock = DockStyle.Fill;
+            this.grid.ReadOnly = true;
+            this.grid.AllowUserToAddRows = false;
+            this.grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.grid.Columns.Add("Time", "Time");
+            this.grid.Columns.Add("Type", "Type");
+            this.grid.Columns.Add("Number", "Number");
+            this.grid.Columns.Add("Text", "Text");
+            this.grid.Columns.Add("Counter", "Counter");
+            var menu = new ContextMenuStrip();
+            menu.Items.Add("Help for the entry", null, this.tsmShowHelpForEntry_Click);
+            this.grid.ContextMenuStrip = menu;
+            this.statusLabel.Name = "statusLabel";
+            this.statusLabel.Dock = DockStyle.Bottom;
+            this.Controls.Add(this.grid);
+            this.Controls.Add(this.statusLabel);
+        }
+
+        /// <summary>
+        /// Gets the reader of the logbook (null before <see cref="Init"/>).
+        /// </summary>
+        public LogReader LogReader
+        {
+            get { return this.logReader; }
+        }
+
+        /// <summary>
+        /// Creates the reader for the device; it reads only while the device is online.
+        /// </summary>
+        public void Init(IDevice device)
+        {
+            this.device = device;
+            this.logReader = new LogReader();
+            SystemManager.InjectServices(this.logReader);
+            this.logReader.UpdateDataGrid += (sender, e) => this.OnUi(this.FillGrid);
+            this.logReader.UpdateStatusLabel += (sender, e) => this.OnUi(this.ShowStatus);
+            this.logReader.Init(device);
+            this.FillGrid();
+        }
+
+        /// <summary>
+        /// Starts reading the logbook.
+        /// </summary>
+        public void StartLogbook()
+        {
+            this.logReader.StartLogbook();
+        }
+
+        /// <summary>
+        /// Opens the device help of the selected entry's error (the device's help without a selection).
+        /// </summary>
+        public void tsmShowHelpForEntry_Click(object sender, EventArgs e)
+        {
+            var helpChmFiles = SystemManager.GetService<IHelpChmFiles>();
+            var helpProviderFactory = SystemManager.GetService<IHelpProviderFactory>();
+            if (helpChmFiles == null || helpProviderFactory == null || this.device == null)
+            {
+                return;
+            }
+
+            var entry = this.grid.SelectedRows.Count > 0 ? this.grid.SelectedRows[0].Tag as LogBookEntry8400 : null;
+            helpChmFiles.ShowHelp(entry == null
+                ? helpProviderFactory.GetDeviceHelpProvider(this.device)
+                : helpProviderFactory.GetDeviceHelpProvider(this.device, entry.ErrorId));
+        }
+
+        /// <summary>
+        /// Stops the reader with the control.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.logReader != null)
+            {
+                this.logReader.Close(true);
+                this.logReader.Dispose();
+                this.logReader = null;
+            }
+
+            base.Dispose(disposing);
+        }
+
+        private void OnUi(Action action)
+        {
+            if (this.IsDisposed)
+            {
+                return;
+            }
+
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(action);
+            }
+            else
+            {
+                action();
+            }
+        }
+
+        private void FillGrid()
+        {
+            if (this.logReader == null)
+            {
+                return;
+            }
+
+            this.grid.Rows.Clear();
+            foreach (LogBookEntry8400 entry in this.logReader.LogbookEntries)
+            {
+                int row = this.grid.Rows.Add(entry.TimeAsString, entry.ErrorTypeText, entry.ErrorNumberHex, entry.ErrorText, entry.Counter);
+                this.grid.Rows[row].Tag = entry;
+            }
+
+            this.ShowStatus();
+        }
+
+        private void ShowStatus()
+        {
+            if (this.logReader != null)
+            {
+                this.statusLabel.Text = string.Format(CultureSettings.RegionalSettings, "{0}", this.logReader.LogbookEntries.Count);
+            }
+        }
+    }
+}
