@@ -1,30 +1,67 @@
 namespace Lanrovel.Gui.ParameterDialogs.Diagnosis
 {
+    using System.Collections.Generic;
     using System.Windows.Forms;
+    using Lanrovel.AddIn.Device8400;
+    using Lanrovel.AddIn.Device8400.FieldBus;
+    using Lanrovel.AddIn.Device8400.SafetyDiagnosis;
+    using Lanrovel.Engineering;
     using Lanrovel.Gui.DiagnosisControl;
     using Lanrovel.Model.Device;
 
     /// <summary>
     /// Makes the dialogs of the 8400 diagnosis tab's option buttons: part 052's <see cref="DiagnosisExtensionForm"/>
-    /// holding the device's panel for the option.
+    /// holding the device's panel for the option, initialized with the device and started.
     /// </summary>
     public static class Diagnosis8400DialogMaker
     {
         /// <summary>
-        /// Returns the dialog for the option (fieldbus, I/O terminals, safety diagnosis), or null for an option without
-        /// a panel.
+        /// Returns the dialog for the option, or null for an option without a panel. The fieldbus dialog holds part
+        /// 019's fieldbus panels in a <see cref="DiagnosisExtensionContainerControl"/>, which keeps those whose
+        /// parameters the device has; the safety dialog holds the safety module's panel. The I/O terminal panels
+        /// (IOTabControls) are not in the build yet (see Lanrovel.csproj).
         /// </summary>
         public static Form GetDiagnosisDialog(IDevice device, DiagnosisOption option)
         {
-            IDiagnosisMonitorControl panel = null;
-            string title = null;
+            IDiagnosisMonitorControl panel;
+            string title;
 
-            // Part 019's panels (FieldBus, IOTabControls, SafetyDiagnosis) are not in the build yet (see Lanrovel.csproj).
-            if (panel == null)
+            switch (option)
             {
-                return null;
+                case DiagnosisOption.FieldBus:
+                    var fieldbusPanels = new List<IFieldbusDiagnosisMonitorControl>
+                    {
+                        new Device8400CanFieldbusControl(),
+                        new Device8400EtherCatFieldbusControl(),
+                        new Device8400EthernetIPFieldbusControl(),
+                        new Device8400InterbusFieldbusControl(),
+                        new Device8400ModbusTcpIpFieldbusControl(),
+                        new Device8400PowerLinkFieldbusControl(),
+                        new Device8400ProfibusFieldbusControl(),
+                        new Device8400ProfinetFieldbusControl()
+                    };
+                    var container = new DiagnosisExtensionContainerControl();
+                    var panels = new List<IDiagnosisMonitorControl>();
+                    foreach (var fieldbusPanel in fieldbusPanels)
+                    {
+                        fieldbusPanel.Init(Strings.FieldbusDiagnosisTitle, 0);
+                        panels.Add(fieldbusPanel);
+                    }
+
+                    container.InitializeContainer(new ReadOnlyCollection<IDiagnosisMonitorControl>(panels));
+                    panel = container;
+                    title = Strings.FieldbusDiagnosisTitle;
+                    break;
+                case DiagnosisOption.SafetyDiagnosis:
+                    panel = new MainControl();
+                    title = Strings.SafetyDiagnosis;
+                    break;
+                default:
+                    return null;
             }
 
+            panel.Initialize(device);
+            panel.StartControl();
             return new DiagnosisExtensionForm(panel, title);
         }
     }

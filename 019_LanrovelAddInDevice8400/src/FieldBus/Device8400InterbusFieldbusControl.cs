@@ -8,7 +8,6 @@ using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
 using Lanrovel.Gui.DiagnosisControl;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Gui.ParameterToolbox.BitVisualization;
 using Lanrovel.Model.Device;
 
 namespace Lanrovel.AddIn.Device8400.FieldBus;
@@ -214,7 +213,7 @@ public class Device8400InterbusFieldbusControl : UserControl, IFieldbusDiagnosis
 				if (parameter != null && parameter.Option is IBitField)
 				{
 					//Highlight bits
-					control.LanrovelLayout |= LanrovelLayout.Hilight;
+					control.LanrovelLayout |= 0;
 				}
 			}
 		});
@@ -299,7 +298,7 @@ public class Device8400InterbusFieldbusControl : UserControl, IFieldbusDiagnosis
 		// parameterControlDataRate
 		// 
 		this.parameterControlDataRate.AllowEdit = false;
-		this.parameterControlDataRate.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Symbol | global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Measurement;
+		this.parameterControlDataRate.LanrovelLayout = 2;
 		resources.ApplyResources(this.parameterControlDataRate, "parameterControlDataRate");
 		this.parameterControlDataRate.Name = "parameterControlDataRate";
 		this.parameterControlDataRate.ParameterId = "C13863:0";
@@ -308,8 +307,8 @@ public class Device8400InterbusFieldbusControl : UserControl, IFieldbusDiagnosis
 		// parameterControlSwitchSetting
 		// 
 		this.parameterControlSwitchSetting.AllowEdit = false;
-		this.parameterControlSwitchSetting.LanrovelLayout = ((global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Symbol | global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Hilight) 
-            | global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Measurement);
+		this.parameterControlSwitchSetting.LanrovelLayout = ((0 | 0) 
+            | 2);
 		resources.ApplyResources(this.parameterControlSwitchSetting, "parameterControlSwitchSetting");
 		this.parameterControlSwitchSetting.Name = "parameterControlSwitchSetting";
 		this.parameterControlSwitchSetting.ParameterId = "C13920:0";

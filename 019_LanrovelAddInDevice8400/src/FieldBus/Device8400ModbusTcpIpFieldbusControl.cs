@@ -141,7 +141,7 @@ public class Device8400ModbusTcpIpFieldbusControl : UserControl, IFieldbusDiagno
 		// parameterControlC13005Sub0
 		// 
 		this.parameterControlC13005Sub0.AllowEdit = false;
-		this.parameterControlC13005Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Symbol;
+		this.parameterControlC13005Sub0.LanrovelLayout = 0;
 		resources.ApplyResources(this.parameterControlC13005Sub0, "parameterControlC13005Sub0");
 		this.parameterControlC13005Sub0.Name = "parameterControlC13005Sub0";
 		this.parameterControlC13005Sub0.ParameterId = "C13005:0";
@@ -189,7 +189,7 @@ public class Device8400ModbusTcpIpFieldbusControl : UserControl, IFieldbusDiagno
 		// parameterControlC13003Sub0
 		// 
 		this.parameterControlC13003Sub0.AllowEdit = false;
-		this.parameterControlC13003Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Symbol;
+		this.parameterControlC13003Sub0.LanrovelLayout = 0;
 		resources.ApplyResources(this.parameterControlC13003Sub0, "parameterControlC13003Sub0");
 		this.parameterControlC13003Sub0.Name = "parameterControlC13003Sub0";
 		this.parameterControlC13003Sub0.ParameterId = "C13003:0";
@@ -198,7 +198,7 @@ public class Device8400ModbusTcpIpFieldbusControl : UserControl, IFieldbusDiagno
 		// parameterControlC13861Sub0
 		// 
 		this.parameterControlC13861Sub0.AllowEdit = false;
-		this.parameterControlC13861Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Symbol;
+		this.parameterControlC13861Sub0.LanrovelLayout = 0;
 		resources.ApplyResources(this.parameterControlC13861Sub0, "parameterControlC13861Sub0");
 		this.parameterControlC13861Sub0.Name = "parameterControlC13861Sub0";
 		this.parameterControlC13861Sub0.ParameterId = "C13861:0";
@@ -207,7 +207,7 @@ public class Device8400ModbusTcpIpFieldbusControl : UserControl, IFieldbusDiagno
 		// parameterControlC13862Sub0
 		// 
 		this.parameterControlC13862Sub0.AllowEdit = false;
-		this.parameterControlC13862Sub0.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Symbol;
+		this.parameterControlC13862Sub0.LanrovelLayout = 0;
 		resources.ApplyResources(this.parameterControlC13862Sub0, "parameterControlC13862Sub0");
 		this.parameterControlC13862Sub0.Name = "parameterControlC13862Sub0";
 		this.parameterControlC13862Sub0.ParameterId = "C13862:0";
@@ -216,7 +216,7 @@ public class Device8400ModbusTcpIpFieldbusControl : UserControl, IFieldbusDiagno
 		// parameterControlC13863Sub1
 		// 
 		this.parameterControlC13863Sub1.AllowEdit = false;
-		this.parameterControlC13863Sub1.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Symbol;
+		this.parameterControlC13863Sub1.LanrovelLayout = 0;
 		resources.ApplyResources(this.parameterControlC13863Sub1, "parameterControlC13863Sub1");
 		this.parameterControlC13863Sub1.Name = "parameterControlC13863Sub1";
 		this.parameterControlC13863Sub1.ParameterId = "C13863:1";
@@ -225,7 +225,7 @@ public class Device8400ModbusTcpIpFieldbusControl : UserControl, IFieldbusDiagno
 		// parameterControlC13863Sub2
 		// 
 		this.parameterControlC13863Sub2.AllowEdit = false;
-		this.parameterControlC13863Sub2.LanrovelLayout = global::Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Symbol;
+		this.parameterControlC13863Sub2.LanrovelLayout = 0;
 		resources.ApplyResources(this.parameterControlC13863Sub2, "parameterControlC13863Sub2");
 		this.parameterControlC13863Sub2.Name = "parameterControlC13863Sub2";
 		this.parameterControlC13863Sub2.ParameterId = "C13863:2";

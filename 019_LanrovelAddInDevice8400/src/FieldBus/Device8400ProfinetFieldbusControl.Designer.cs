@@ -46,7 +46,7 @@ namespace Lanrovel.AddIn.Device8400.FieldBus
             // parameterControlBusError1
             // 
             this.parameterControlBusError1.AllowEdit = false;
-            this.parameterControlBusError1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutFlags.LanrovelStandard;
+            this.parameterControlBusError1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlBusError1, "parameterControlBusError1");
             this.parameterControlBusError1.Name = "parameterControlBusError1";
             this.parameterControlBusError1.ParameterId = "C13877:0";
@@ -55,7 +55,7 @@ namespace Lanrovel.AddIn.Device8400.FieldBus
             // parameterControlBusStatus
             // 
             this.parameterControlBusStatus.AllowEdit = false;
-            this.parameterControlBusStatus.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutFlags.LanrovelStandard | Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutFlags.LanrovelBitfieldControl;
+            this.parameterControlBusStatus.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlBusStatus, "parameterControlBusStatus");
             this.parameterControlBusStatus.Name = "parameterControlBusStatus";
             this.parameterControlBusStatus.ParameterId = "C13861:0";
@@ -92,7 +92,7 @@ namespace Lanrovel.AddIn.Device8400.FieldBus
             // parameterControlBusError2
             // 
             this.parameterControlBusError2.AllowEdit = false;
-            this.parameterControlBusError2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutFlags.LanrovelStandard | Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutFlags.LanrovelBitfieldControl;
+            this.parameterControlBusError2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlBusError2, "parameterControlBusError2");
             this.parameterControlBusError2.Name = "parameterControlBusError2";
             this.parameterControlBusError2.ParameterId = "C13878:0";

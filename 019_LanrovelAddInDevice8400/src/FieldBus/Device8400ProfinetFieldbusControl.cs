@@ -124,7 +124,7 @@ namespace Lanrovel.AddIn.Device8400.FieldBus
                         // The OR keeps the designer flags, such as LanrovelStandard, and adds the
                         // bit layout. The flag is never cleared here, so a designer-set bit layout
                         // stays even when the parameter is no bit field.
-                        control.LanrovelLayout |= ParameterControl.LayoutFlags.LanrovelBitfieldControl;
+                        control.LanrovelLayout |= 0;
                     }
                 }
             });

@@ -217,7 +217,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
             //
             // parameterControl_15115_000
             //
-            this.parameterControl_15115_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutScheme.Layout_25_Chars;
+            this.parameterControl_15115_000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_15115_000, "parameterControl_15115_000");
             this.parameterControl_15115_000.Name = "parameterControl_15115_000";
             this.parameterControl_15115_000.ParameterId = "C15115:0";
@@ -225,7 +225,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
             //
             // parameterControl_15000_000
             //
-            this.parameterControl_15000_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutScheme.Layout_25_Chars;
+            this.parameterControl_15000_000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_15000_000, "parameterControl_15000_000");
             this.parameterControl_15000_000.Name = "parameterControl_15000_000";
             this.parameterControl_15000_000.ParameterId = "C15000:0";
@@ -233,7 +233,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
             //
             // parameterControl_15001_000
             //
-            this.parameterControl_15001_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControl.LayoutScheme.Layout_25_Chars;
+            this.parameterControl_15001_000.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_15001_000, "parameterControl_15001_000");
             this.parameterControl_15001_000.Name = "parameterControl_15001_000";
             this.parameterControl_15001_000.ParameterId = "C15001:0";

@@ -276,7 +276,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15011_001
 			// 
-			this.parameterControl_15011_001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Parameter;
+			this.parameterControl_15011_001.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_15011_001, "parameterControl_15011_001");
 			this.parameterControl_15011_001.Name = "parameterControl_15011_001";
 			this.parameterControl_15011_001.ParameterId = "C15011:1";
@@ -284,7 +284,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15401_000
 			// 
-			this.parameterControl_15401_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Parameter;
+			this.parameterControl_15401_000.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_15401_000, "parameterControl_15401_000");
 			this.parameterControl_15401_000.Name = "parameterControl_15401_000";
 			this.parameterControl_15401_000.ParameterId = "C15401:0";
@@ -292,7 +292,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15011_002
 			// 
-			this.parameterControl_15011_002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Parameter;
+			this.parameterControl_15011_002.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_15011_002, "parameterControl_15011_002");
 			this.parameterControl_15011_002.Name = "parameterControl_15011_002";
 			this.parameterControl_15011_002.ParameterId = "C15011:2";
@@ -300,7 +300,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15902_000
 			// 
-			this.parameterControl_15902_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Parameter;
+			this.parameterControl_15902_000.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_15902_000, "parameterControl_15902_000");
 			this.parameterControl_15902_000.Name = "parameterControl_15902_000";
 			this.parameterControl_15902_000.ParameterId = "C15902:0";
@@ -308,7 +308,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15016_000
 			// 
-			this.parameterControl_15016_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Parameter;
+			this.parameterControl_15016_000.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_15016_000, "parameterControl_15016_000");
 			this.parameterControl_15016_000.Name = "parameterControl_15016_000";
 			this.parameterControl_15016_000.ParameterId = "C15016:0";
@@ -316,7 +316,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15010_000
 			// 
-			this.parameterControl_15010_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Parameter;
+			this.parameterControl_15010_000.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_15010_000, "parameterControl_15010_000");
 			this.parameterControl_15010_000.Name = "parameterControl_15010_000";
 			this.parameterControl_15010_000.ParameterId = "C15010:0";
@@ -324,7 +324,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15101_000
 			// 
-			this.parameterControl_15101_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Parameter;
+			this.parameterControl_15101_000.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_15101_000, "parameterControl_15101_000");
 			this.parameterControl_15101_000.Name = "parameterControl_15101_000";
 			this.parameterControl_15101_000.ParameterId = "C15101:0";
@@ -332,7 +332,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15112_000
 			// 
-			this.parameterControl_15112_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.Parameter;
+			this.parameterControl_15112_000.LanrovelLayout = 3;
 			resources.ApplyResources(this.parameterControl_15112_000, "parameterControl_15112_000");
 			this.parameterControl_15112_000.Name = "parameterControl_15112_000";
 			this.parameterControl_15112_000.ParameterId = "C15112:0";

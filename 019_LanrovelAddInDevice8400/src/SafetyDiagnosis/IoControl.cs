@@ -229,7 +229,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15060_000
 			// 
-			this.parameterControl_15060_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextBoxLeftReadonly;
+			this.parameterControl_15060_000.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl_15060_000, "parameterControl_15060_000");
 			this.parameterControl_15060_000.Name = "parameterControl_15060_000";
 			this.parameterControl_15060_000.ParameterId = "C15060:0";
@@ -237,7 +237,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
 			// 
 			// parameterControl_15040_000
 			// 
-			this.parameterControl_15040_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.Layout.TextBoxLeftReadonly;
+			this.parameterControl_15040_000.LanrovelLayout = 1;
 			resources.ApplyResources(this.parameterControl_15040_000, "parameterControl_15040_000");
 			this.parameterControl_15040_000.Name = "parameterControl_15040_000";
 			this.parameterControl_15040_000.ParameterId = "C15040:0";

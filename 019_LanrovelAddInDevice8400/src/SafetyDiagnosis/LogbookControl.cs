@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Lanrovel.AddIn.Device8400.Strategies;
+using Lanrovel.Engineering.Device8400.Strategies;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.DiagnosisControl;

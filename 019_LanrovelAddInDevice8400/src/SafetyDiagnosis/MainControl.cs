@@ -216,7 +216,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
             // 
             // parameterControl_15402_000
             // 
-            this.parameterControl_15402_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalOneLine;
+            this.parameterControl_15402_000.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_15402_000, "parameterControl_15402_000");
             this.parameterControl_15402_000.Name = "parameterControl_15402_000";
             this.parameterControl_15402_000.ParameterId = "C15402:0";
@@ -224,7 +224,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
             // 
             // parameterControl_15403_000
             // 
-            this.parameterControl_15403_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalOneLine;
+            this.parameterControl_15403_000.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_15403_000, "parameterControl_15403_000");
             this.parameterControl_15403_000.Name = "parameterControl_15403_000";
             this.parameterControl_15403_000.ParameterId = "C15403:0";
@@ -232,7 +232,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
             // 
             // parameterControl_166_000
             // 
-            this.parameterControl_166_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalOneLine;
+            this.parameterControl_166_000.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_166_000, "parameterControl_166_000");
             this.parameterControl_166_000.Name = "parameterControl_166_000";
             this.parameterControl_166_000.ParameterId = "C166:0";
@@ -240,7 +240,7 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
             // 
             // parameterControl_183_000
             // 
-            this.parameterControl_183_000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalOneLine;
+            this.parameterControl_183_000.LanrovelLayout = 9;
             resources.ApplyResources(this.parameterControl_183_000, "parameterControl_183_000");
             this.parameterControl_183_000.Name = "parameterControl_183_000";
             this.parameterControl_183_000.ParameterId = "C183:0";

@@ -10,6 +10,7 @@ namespace Lanrovel.Tests.Device8400
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Gui.DiagnosisControl;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
     using Xunit;
@@ -114,8 +115,11 @@ namespace Lanrovel.Tests.Device8400
             }
         }
 
-        [Fact]
-        public void TheLogbookButtonOpensTheLogbookReadingTheDevice ()
+        /// <summary>
+        /// Clicks a tool-bar button of the connected 8400's Diagnosis tab and hands the modal dialog it opens to a test.
+        /// </summary>
+        private static void InModal<TForm> (string button, Action<TForm> inside)
+            where TForm : Form
         {
             var device = CreateDevice("E84AFGHC", connect: true);
             var description = AddIn.GetControlDescriptions(device).Single(d => d.Id == DiagnosisTab);
@@ -124,22 +128,28 @@ namespace Lanrovel.Tests.Device8400
             {
                 host.Controls.Add(tab);
                 host.Show();
-                LogReader reader = null;
+                TForm opened = null;
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += (sender, e) =>
                 {
-                    var logbook = Application.OpenForms.OfType<LogbookForm>().LastOrDefault(f => f.Modal);
-                    if (logbook != null)
+                    opened = Application.OpenForms.OfType<TForm>().LastOrDefault(f => f.Modal);
+                    if (opened != null)
                     {
                         timer.Stop();
-                        reader = logbook.Controls.Find("logBookControl", true).Cast<LogBookControl>().Single().LogReader;
-                        logbook.Close();
+                        try
+                        {
+                            inside(opened);
+                        }
+                        finally
+                        {
+                            opened.Close();
+                        }
                     }
                 };
                 try
                 {
                     timer.Start();
-                    tab.Controls.Find("toolStrip1", true).Cast<ToolStrip>().Single().Items["tsLogbook"].PerformClick();
+                    tab.Controls.Find("toolStrip1", true).Cast<ToolStrip>().Single().Items[button].PerformClick();
                 }
                 finally
                 {
@@ -147,9 +157,38 @@ namespace Lanrovel.Tests.Device8400
                     SystemManager.GetService<IConnectionManager>().Disconnect(device);
                 }
 
-                Assert.NotNull(reader);
-                Assert.NotNull(reader.LogbookSetting);
+                Assert.NotNull(opened);
             }
+        }
+
+        [Fact]
+        public void TheLogbookButtonOpensTheLogbookReadingTheDevice ()
+        {
+            LogReader reader = null;
+
+            InModal<LogbookForm>("tsLogbook", logbook => reader = logbook.Controls.Find("logBookControl", true).Cast<LogBookControl>().Single().LogReader);
+
+            Assert.NotNull(reader.LogbookSetting);
+        }
+
+        [Fact]
+        public void TheFieldbusButtonOpensTheFieldbusPanels ()
+        {
+            Control panel = null;
+
+            InModal<DiagnosisExtensionForm>("tsFieldBus", form => panel = form.Controls.Find("pnlContainer", true).Single().Controls.Cast<Control>().Single());
+
+            Assert.IsType<DiagnosisExtensionContainerControl>(panel);
+        }
+
+        [Fact]
+        public void TheSafetyButtonOpensTheSafetyModulePanel ()
+        {
+            Control panel = null;
+
+            InModal<DiagnosisExtensionForm>("tsSafetyDiagnosis", form => panel = form.Controls.Find("pnlContainer", true).Single().Controls.Cast<Control>().Single());
+
+            Assert.IsType<Lanrovel.AddIn.Device8400.SafetyDiagnosis.MainControl>(panel);
         }
     }
 }
