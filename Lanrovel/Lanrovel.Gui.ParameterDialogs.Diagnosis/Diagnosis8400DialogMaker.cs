@@ -1,6 +1,7 @@
 namespace Lanrovel.Gui.ParameterDialogs.Diagnosis
 {
     using System.Collections.Generic;
+    using System.Linq;
     using System.Windows.Forms;
     using Lanrovel.AddIn.Device8400;
     using Lanrovel.AddIn.Device8400.FieldBus;
@@ -25,11 +26,12 @@ namespace Lanrovel.Gui.ParameterDialogs.Diagnosis
         {
             IDiagnosisMonitorControl panel;
             string title;
+            var fieldbusPanels = new List<IFieldbusDiagnosisMonitorControl>();
 
             switch (option)
             {
                 case DiagnosisOption.FieldBus:
-                    var fieldbusPanels = new List<IFieldbusDiagnosisMonitorControl>
+                    fieldbusPanels.AddRange(new IFieldbusDiagnosisMonitorControl[]
                     {
                         new Device8400CanFieldbusControl(),
                         new Device8400EtherCatFieldbusControl(),
@@ -39,7 +41,7 @@ namespace Lanrovel.Gui.ParameterDialogs.Diagnosis
                         new Device8400PowerLinkFieldbusControl(),
                         new Device8400ProfibusFieldbusControl(),
                         new Device8400ProfinetFieldbusControl()
-                    };
+                    });
                     var container = new DiagnosisExtensionContainerControl();
                     var panels = new List<IDiagnosisMonitorControl>();
                     foreach (var fieldbusPanel in fieldbusPanels)
@@ -61,6 +63,13 @@ namespace Lanrovel.Gui.ParameterDialogs.Diagnosis
             }
 
             panel.Initialize(device);
+
+            // The container drops the fieldbus panels whose parameters the device lacks; nothing else holds them.
+            foreach (var dropped in fieldbusPanels.Where(fieldbusPanel => !fieldbusPanel.IsValidated))
+            {
+                dropped.DiagnosisMonitorControl.Dispose();
+            }
+
             panel.StartControl();
             return new DiagnosisExtensionForm(panel, title);
         }
