@@ -107,12 +107,28 @@ namespace Lanrovel.AddIn.Device8400.Logbook
                 this.logReader = null;
             }
 
+            if (disposing)
+            {
+                this.grid.ContextMenuStrip.Dispose();
+            }
+
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Fills the grid with what the reader read before the control had a window.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            this.FillGrid();
         }
 
         private void OnUi(Action action)
         {
-            if (this.IsDisposed)
+            // Without a window the reader's events (on its timer's and the parameter manager's threads) can't be
+            // handed to the UI thread: the grid is filled when the window is made.
+            if (this.IsDisposed || !this.IsHandleCreated)
             {
                 return;
             }
