@@ -38,7 +38,7 @@ namespace Lanrovel.Tests.Pages022
                     // notifications may not reach the page).
                     var application = Control(page, "parameterControl0x4000Sub0");
                     application.Notify(Manager.Read(Manager.GetParameter(i950, new IndexId(0x4000, 0))));
-                    Assert.Equal("10", ValueText(application));
+                    Assert.Equal("Speed control", ValueText(application));
                     // Typed again while the page's monitor (notifying on its own thread here) overwrites the text.
                     var value = Control(page, "parameterControl0x5030Sub6");
                     Assert.True(Drive.Until(() =>
