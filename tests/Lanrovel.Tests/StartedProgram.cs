@@ -24,13 +24,6 @@ namespace Lanrovel.Tests
         /// <summary>
         /// Starts the program once and returns the window that the system manager was initialized with.
         /// </summary>
-        public static Form Start ()
-        {
-            // What earlier tests left to the garbage collector (forms, controls, their pictures) is finalized here, while
-            // this thread waits, not in the middle of the next test's drawing: Mono's GDI+ is not safe across threads.
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
-            return MainWindow.Value;
-        }
+        public static Form Start () => MainWindow.Value;
     }
 }
