@@ -211,12 +211,9 @@ namespace Lanrovel.AddIn.DeviceI900
                 {
                     if (controlDescription == this.safetyDiagnosisControlDescription)
                     {
-
-                        // SafetyDiagnosis's other half (fields, constructor, Initialize, IAddInControl) is not written
-                        // yet: the tab stays empty.
-                        //SafetyDiagnosis diag = new SafetyDiagnosis();
-                        //diag.Initialize(device, controlDescription);
-                        //return diag;
+                        SafetyDiagnosis diag = new SafetyDiagnosis();
+                        diag.Initialize(device, controlDescription);
+                        return diag;
                     }
                 }
             }

@@ -15,8 +15,8 @@ namespace Lanrovel.AddIn.DeviceI900
 
     /// <summary>
     /// The i900's Diagnosis tab: the device state from its status word I6041 while shown, and the buttons that
-    /// open the identification, I/O, network, timers and counters and safety diagnosis forms. The technology
-    /// application form is built on part 022's technology application pages, which are not in the build.
+    /// open the identification, I/O, network, timers and counters, technology application and safety diagnosis
+    /// forms.
     /// </summary>
     public class DiagnosisControl : DiagnosisMainControl
     {
@@ -48,8 +48,8 @@ namespace Lanrovel.AddIn.DeviceI900
         public override Control AddInControl => this;
 
         /// <summary>
-        /// Initializes the tab for a device: the identification, I/O, network, timers and counters and (with
-        /// extended safety) safety buttons, the logbook hidden.
+        /// Initializes the tab for a device: the identification, I/O, network, timers and counters, technology
+        /// application and (with extended safety) safety buttons, the logbook hidden.
         /// </summary>
         /// <param name="addInControlDescription">The description of the tab.</param>
         /// <param name="device">The device.</param>
@@ -64,6 +64,7 @@ namespace Lanrovel.AddIn.DeviceI900
             this.FieldBusDiagnosisVisible = true;
             this.IOTerminalVisible = true;
             this.TimersAndCountersVisible = true;
+            this.TechnologyApplicationVisible = true;
             this.SafetyDiagnosisVisible = Lanrovel.Engineering.DeviceI900.Strategies.I900EncodedTypeEquator.IsI900ExtendedSafety(device);
         }
 
@@ -149,6 +150,15 @@ namespace Lanrovel.AddIn.DeviceI900
 
                 case DiagnosisOption.TimersAndCounters:
                     using (var form = new TimerAndCountersForm())
+                    {
+                        form.Initialize(this.device);
+                        this.ShowDiagnosisForm(form);
+                    }
+
+                    break;
+
+                case DiagnosisOption.TechnologyApplication:
+                    using (var form = new TADiagnosisForm())
                     {
                         form.Initialize(this.device);
                         this.ShowDiagnosisForm(form);

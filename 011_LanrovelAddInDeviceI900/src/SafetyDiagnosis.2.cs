@@ -1,11 +1,8 @@
 using Lanrovel.Engineering.AddInManagement.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterToolbox;
-using Lanrovel.Gui.ParameterToolbox.ValueComponents;
-using Lanrovel.Gui.ParameterToolbox.ValueComponents.HelperDialogs;
-using Lanrovel.Gui.Standard;
 using Lanrovel.Model.Device;
-using ParameterDialogs.Devicei900;
+using Lanrovel.ParameterDialogs.Devicei900;
 using System.ComponentModel;
 using System.Windows.Forms;
 

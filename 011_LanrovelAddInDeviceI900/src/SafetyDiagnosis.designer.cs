@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Lanrovel.AddIn.DeviceI900.Properties;
 using Lanrovel.Engineering.AddInManagement.Contracts.Model;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.GuiToolbox;

@@ -63,6 +63,33 @@ namespace Lanrovel.Gui.ParameterToolbox
         public int Offset { get; set; }
 
         /// <summary>
+        /// Gets or sets a value indicating whether the component monitors its parameters when started; while
+        /// <c>false</c>, <see cref="Start"/> leaves them unmonitored.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Settings")]
+        [DefaultValue(true)]
+        public bool Enable { get; set; } = true;
+
+        /// <summary>
+        /// Gets or sets the cycle, in milliseconds, in which the started component reads its parameters itself;
+        /// 0 leaves the reading to the parameter manager's subscription.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Settings")]
+        [DefaultValue(0)]
+        public int UpdateCycle { get; set; }
+
+        /// <summary>
+        /// Gets or sets the source that the component's own reads (<see cref="Refresh"/>, <see cref="UpdateCycle"/>)
+        /// take the values from; <c>null</c> for the parameter manager's choice.
+        /// </summary>
+        [Browsable(true)]
+        [Category("Settings")]
+        [DefaultValue(null)]
+        public ParameterValueDataSource? MonitoringDataType { get; set; }
+
+        /// <summary>
         /// Gets all parameters.
         /// </summary>
         private IEnumerable<IParameter> AllParameters
@@ -124,6 +151,11 @@ namespace Lanrovel.Gui.ParameterToolbox
         /// The device.
         /// </summary>
         private IDevice device;
+
+        /// <summary>
+        /// The timer of the <see cref="UpdateCycle"/> reads while started.
+        /// </summary>
+        private Timer updateTimer;
 
         #endregion
 
@@ -213,7 +245,7 @@ namespace Lanrovel.Gui.ParameterToolbox
 
             // Resubscribes, with the enlarged parameter set, only if Start was called and Stop has
             // not been called since.
-            if (this.isMonitoringOn)
+            if (this.isMonitoringOn && this.UpdateCycle <= 0)
             {
                 this.ParameterManager?.Subscribe(this, this.AllParameters);
             }
@@ -273,6 +305,18 @@ namespace Lanrovel.Gui.ParameterToolbox
             // The read runs on a thread pool thread, and its result reaches clients through
             // ReadCallback.
             ThreadPool.QueueUserWorkItem(this.ReadCallback, parameter);
+        }
+
+        /// <summary>
+        /// Refreshes all parameters: the <see cref="UpdateCycle"/> reads.
+        /// </summary>
+        /// <param name="state">Not used.</param>
+        private void RefreshAll(object state)
+        {
+            foreach (var parameter in this.AllParameters)
+            {
+                this.Refresh(parameter);
+            }
         }
 
         /// <summary>
@@ -543,7 +587,19 @@ namespace Lanrovel.Gui.ParameterToolbox
         {
             // The flag is set before subscribing; ReInitialize reads it to decide whether to
             // resubscribe.
+            if (!this.Enable)
+            {
+                return;
+            }
+
             this.isMonitoringOn = true;
+            if (this.UpdateCycle > 0)
+            {
+                this.updateTimer?.Dispose();
+                this.updateTimer = new Timer(this.RefreshAll, null, 0, this.UpdateCycle);
+                return;
+            }
+
             this.SubscribeParameters();
         }
 
@@ -553,6 +609,8 @@ namespace Lanrovel.Gui.ParameterToolbox
         public void Stop()
         {
             this.isMonitoringOn = false;
+            this.updateTimer?.Dispose();
+            this.updateTimer = null;
             this.UnsubscribeParameters();
         }
 
@@ -570,7 +628,7 @@ namespace Lanrovel.Gui.ParameterToolbox
                 return;
             }
 
-            var parameterResult = this.ParameterManager.Read(parameter);
+            var parameterResult = this.MonitoringDataType == null ? this.ParameterManager.Read(parameter) : this.ParameterManager.Read(parameter, this.MonitoringDataType);
 
             // Notify is marshalled to the main window's thread without waiting, so clients and
             // ParameterNotified handlers run on the UI thread. With no main window it runs on the
@@ -616,6 +674,8 @@ namespace Lanrovel.Gui.ParameterToolbox
             }
 
             this.isMonitoringOn = false;
+            this.updateTimer?.Dispose();
+            this.updateTimer = null;
 
             if (disposing && (this.components != null))
             {

@@ -180,7 +180,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x500BSub032
             // 
             this.parameterControl0x500BSub032.AllowEdit = false;
-            this.parameterControl0x500BSub032.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Value;
+            this.parameterControl0x500BSub032.LanrovelLayout = 0;
             this.parameterControl0x500BSub032.Location = new System.Drawing.Point(140, 405);
             this.parameterControl0x500BSub032.Name = "parameterControl0x500BSub032";
             this.parameterControl0x500BSub032.ParameterId = "I500B:032";
@@ -196,7 +196,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x500ASub032
             // 
             this.parameterControl0x500ASub032.AllowEdit = false;
-            this.parameterControl0x500ASub032.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Value;
+            this.parameterControl0x500ASub032.LanrovelLayout = 0;
             this.parameterControl0x500ASub032.Location = new System.Drawing.Point(575, 578);
             this.parameterControl0x500ASub032.Name = "parameterControl0x500ASub032";
             this.parameterControl0x500ASub032.ParameterId = "I500A:032";
@@ -207,7 +207,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5040Sub112
             // 
             this.parameterControl0x5040Sub112.AllowEdit = false;
-            this.parameterControl0x5040Sub112.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Value;
+            this.parameterControl0x5040Sub112.LanrovelLayout = 0;
             this.parameterControl0x5040Sub112.Location = new System.Drawing.Point(670, 430);
             this.parameterControl0x5040Sub112.Name = "parameterControl0x5040Sub112";
             this.parameterControl0x5040Sub112.ParameterId = "I5040:112";
@@ -217,7 +217,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // 
             // parameterControl0x5042Sub040
             // 
-            this.parameterControl0x5042Sub040.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Value;
+            this.parameterControl0x5042Sub040.LanrovelLayout = 0;
             this.parameterControl0x5042Sub040.Location = new System.Drawing.Point(700, 77);
             this.parameterControl0x5042Sub040.Name = "parameterControl0x5042Sub040";
             this.parameterControl0x5042Sub040.ParameterId = "I5042:040";
@@ -228,7 +228,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5020Sub14
             // 
             this.parameterControl0x5020Sub14.AllowEdit = false;
-            this.parameterControl0x5020Sub14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.DescriptionAndValue;
+            this.parameterControl0x5020Sub14.LanrovelLayout = 1;
             this.parameterControl0x5020Sub14.Location = new System.Drawing.Point(700, 27);
             this.parameterControl0x5020Sub14.Name = "parameterControl0x5020Sub14";
             this.parameterControl0x5020Sub14.ParameterId = "I5020:014";

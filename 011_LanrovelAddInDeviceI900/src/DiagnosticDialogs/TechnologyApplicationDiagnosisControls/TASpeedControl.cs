@@ -146,7 +146,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
 			// parameterControl0x500BSub032
 			// 
 			this.parameterControl0x500BSub032.AllowEdit = false;
-			this.parameterControl0x500BSub032.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Value;
+			this.parameterControl0x500BSub032.LanrovelLayout = 0;
 			this.parameterControl0x500BSub032.Location = new System.Drawing.Point(250, 405);
 			this.parameterControl0x500BSub032.Name = "parameterControl0x500BSub032";
 			this.parameterControl0x500BSub032.ParameterId = "I500B:032";
@@ -162,7 +162,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
 			// parameterControl0x500ASub032
 			// 
 			this.parameterControl0x500ASub032.AllowEdit = false;
-			this.parameterControl0x500ASub032.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Value;
+			this.parameterControl0x500ASub032.LanrovelLayout = 0;
 			this.parameterControl0x500ASub032.Location = new System.Drawing.Point(450, 577);
 			this.parameterControl0x500ASub032.Name = "parameterControl0x500ASub032";
 			this.parameterControl0x500ASub032.ParameterId = "I500A:032";
@@ -173,7 +173,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
 			// parameterControl0x5030Sub112
 			// 
 			this.parameterControl0x5030Sub112.AllowEdit = false;
-			this.parameterControl0x5030Sub112.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Value;
+			this.parameterControl0x5030Sub112.LanrovelLayout = 0;
 			this.parameterControl0x5030Sub112.Location = new System.Drawing.Point(625, 405);
 			this.parameterControl0x5030Sub112.Name = "parameterControl0x5030Sub112";
 			this.parameterControl0x5030Sub112.ParameterId = "I5030:112";
@@ -183,7 +183,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
 			// 
 			// parameterControl0x5032Sub021
 			// 
-			this.parameterControl0x5032Sub021.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.Value;
+			this.parameterControl0x5032Sub021.LanrovelLayout = 0;
 			this.parameterControl0x5032Sub021.Location = new System.Drawing.Point(625, 77);
 			this.parameterControl0x5032Sub021.Name = "parameterControl0x5032Sub021";
 			this.parameterControl0x5032Sub021.ParameterId = "I5032:021";
@@ -194,7 +194,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
 			// parameterControl0x5020Sub02
 			// 
 			this.parameterControl0x5020Sub02.AllowEdit = false;
-			this.parameterControl0x5020Sub02.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayout.DescriptionAndValue;
+			this.parameterControl0x5020Sub02.LanrovelLayout = 1;
 			this.parameterControl0x5020Sub02.Location = new System.Drawing.Point(625, 27);
 			this.parameterControl0x5020Sub02.Name = "parameterControl0x5020Sub02";
 			this.parameterControl0x5020Sub02.ParameterId = "I5020:002";

@@ -63,7 +63,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5050Sub003
             // 
             this.parameterControl0x5050Sub003.AllowEdit = false;
-            this.parameterControl0x5050Sub003.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OFF;
+            this.parameterControl0x5050Sub003.LanrovelLayout = 0;
             this.parameterControl0x5050Sub003.Location = new System.Drawing.Point(678, 302);
             this.parameterControl0x5050Sub003.Name = "parameterControl0x5050Sub003";
             this.parameterControl0x5050Sub003.ParameterId = "I5050:003";
@@ -78,7 +78,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5052Sub021
             // 
             this.parameterControl0x5052Sub021.AllowEdit = false;
-            this.parameterControl0x5052Sub021.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ON;
+            this.parameterControl0x5052Sub021.LanrovelLayout = 1;
             this.parameterControl0x5052Sub021.Location = new System.Drawing.Point(551, 531);
             this.parameterControl0x5052Sub021.Name = "parameterControl0x5052Sub021";
             this.parameterControl0x5052Sub021.ParameterId = "I5052:021";
@@ -115,7 +115,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5051Sub011
             // 
             this.parameterControl0x5051Sub011.AllowEdit = false;
-            this.parameterControl0x5051Sub011.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OFF;
+            this.parameterControl0x5051Sub011.LanrovelLayout = 0;
             this.parameterControl0x5051Sub011.Location = new System.Drawing.Point(678, 177);
             this.parameterControl0x5051Sub011.Name = "parameterControl0x5051Sub011";
             this.parameterControl0x5051Sub011.ParameterId = "I5051:011";
@@ -126,7 +126,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5051Sub001
             // 
             this.parameterControl0x5051Sub001.AllowEdit = false;
-            this.parameterControl0x5051Sub001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OFF;
+            this.parameterControl0x5051Sub001.LanrovelLayout = 0;
             this.parameterControl0x5051Sub001.Location = new System.Drawing.Point(678, 127);
             this.parameterControl0x5051Sub001.Name = "parameterControl0x5051Sub001";
             this.parameterControl0x5051Sub001.ParameterId = "I5051:001";
@@ -137,7 +137,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x500BSub032
             // 
             this.parameterControl0x500BSub032.AllowEdit = false;
-            this.parameterControl0x500BSub032.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ON;
+            this.parameterControl0x500BSub032.LanrovelLayout = 1;
             this.parameterControl0x500BSub032.Location = new System.Drawing.Point(335, 405);
             this.parameterControl0x500BSub032.Name = "parameterControl0x500BSub032";
             this.parameterControl0x500BSub032.ParameterId = "I500B:032";
@@ -148,7 +148,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5051Sub096
             // 
             this.parameterControl0x5051Sub096.AllowEdit = false;
-            this.parameterControl0x5051Sub096.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ON;
+            this.parameterControl0x5051Sub096.LanrovelLayout = 1;
             this.parameterControl0x5051Sub096.Location = new System.Drawing.Point(332, 577);
             this.parameterControl0x5051Sub096.Name = "parameterControl0x5051Sub096";
             this.parameterControl0x5051Sub096.ParameterId = "I5051:096";
@@ -159,7 +159,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5050Sub112
             // 
             this.parameterControl0x5050Sub112.AllowEdit = false;
-            this.parameterControl0x5050Sub112.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ON;
+            this.parameterControl0x5050Sub112.LanrovelLayout = 1;
             this.parameterControl0x5050Sub112.Location = new System.Drawing.Point(678, 480);
             this.parameterControl0x5050Sub112.Name = "parameterControl0x5050Sub112";
             this.parameterControl0x5050Sub112.ParameterId = "I5050:112";
@@ -169,7 +169,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // 
             // parameterControl0x5051Sub009
             // 
-            this.parameterControl0x5051Sub009.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ON;
+            this.parameterControl0x5051Sub009.LanrovelLayout = 1;
             this.parameterControl0x5051Sub009.Location = new System.Drawing.Point(678, 77);
             this.parameterControl0x5051Sub009.Name = "parameterControl0x5051Sub009";
             this.parameterControl0x5051Sub009.ParameterId = "I5051:009";
@@ -180,7 +180,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             // parameterControl0x5020Sub20
             // 
             this.parameterControl0x5020Sub20.AllowEdit = false;
-            this.parameterControl0x5020Sub20.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.OFF;
+            this.parameterControl0x5020Sub20.LanrovelLayout = 0;
             this.parameterControl0x5020Sub20.Location = new System.Drawing.Point(678, 27);
             this.parameterControl0x5020Sub20.Name = "parameterControl0x5020Sub20";
             this.parameterControl0x5020Sub20.ParameterId = "I5020:020";
