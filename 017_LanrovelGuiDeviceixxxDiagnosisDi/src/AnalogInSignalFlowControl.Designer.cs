@@ -62,7 +62,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControlInputValue
             // 
             this.parameterControlInputValue.AllowEdit = false;
-            this.parameterControlInputValue.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.NameValueUnitWithoutBorder;
+            this.parameterControlInputValue.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlInputValue, "parameterControlInputValue");
             this.parameterControlInputValue.Name = "parameterControlInputValue";
             this.parameterControlInputValue.ParameterId = null;
@@ -71,7 +71,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
             // parameterControlOutputValue
             // 
             this.parameterControlOutputValue.AllowEdit = false;
-            this.parameterControlOutputValue.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.NameValueUnitWithoutBorder;
+            this.parameterControlOutputValue.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlOutputValue, "parameterControlOutputValue");
             this.parameterControlOutputValue.Name = "parameterControlOutputValue";
             this.parameterControlOutputValue.ParameterId = null;

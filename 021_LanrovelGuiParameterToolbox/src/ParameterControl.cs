@@ -272,6 +272,16 @@ namespace Lanrovel.Gui.ParameterToolbox
         }
 
         /// <summary>
+        /// Sets how the value is shown: the value text function of the specifications; <c>null</c> for the value's own
+        /// text.
+        /// </summary>
+        /// <param name="callerSpecifications">The specifications, or <c>null</c>.</param>
+        public void SetAttributeInfoCallerSpecifications(AttributeInfoCallerSpecifications callerSpecifications)
+        {
+            this.SetGetValueTextDelegate(callerSpecifications?.GetValueText);
+        }
+
+        /// <summary>
         /// Sets the function that turns a typed text into the value to write; <c>null</c> for the parameter
         /// manager's parse.
         /// </summary>

@@ -144,6 +144,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
                 Page("PdIdEncoderInterface", typeof(EncoderInterface.EncoderInterfaceControl)),
                 Page("PdIdFunctionAndIoSetup", typeof(FunctionAndIo.FunctionAndIoSetupControl)),
                 Page("PdIdInputAndOutputConfiguration", typeof(InputAndOutput.InputAndOutputControl)),
+                Page("PdIdAnalogSignalScaling", typeof(AnalogSignalScaling.AnalogSignalScalingControl)),
                 Page("PdIdAnalogInputSetup", typeof(AnalogInput.AnalogInputControl)),
                 Page("PdIdAnalogOutputSetup", typeof(AnalogOutput.AnalogOutputControl)),
                 Page("PdIdDigitalOutputAndRelayOutputConfiguration", typeof(DigitalOutput.DigitalOutputControl)),

@@ -8,11 +8,6 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Model
     public class OutputSignalBlock : SignalBlock
     {
         /// <summary>
-        /// Gets or sets the address of the signal's value as the drive sends it.
-        /// </summary>
-        public IndexId OutputValueAddress { get; set; }
-
-        /// <summary>
         /// Gets or sets the address of the selection of the signal's source.
         /// </summary>
         public IndexId SourceSelectionAddress { get; set; }

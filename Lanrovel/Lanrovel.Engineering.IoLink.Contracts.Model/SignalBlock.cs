@@ -18,6 +18,11 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Model
         public IndexId InputValueAddress { get; set; }
 
         /// <summary>
+        /// Gets or sets the address of the signal's value after the block's scaling (as the drive sends or takes it).
+        /// </summary>
+        public IndexId OutputValueAddress { get; set; }
+
+        /// <summary>
         /// Gets or sets the address of the parameter the signal is mapped to (to or from a drive parameter).
         /// </summary>
         public IndexId InputMappingAddress { get; set; }

@@ -36,5 +36,12 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Services
         /// <param name="readFromDevice">Whether the id is read from the device.</param>
         /// <returns>The id, or null.</returns>
         string GetIdOfActiveProcessData (IDevice device, int terminalNumber, IoLinkDeviceDescription ioLinkDeviceDescription, bool fromProject, bool readFromDevice);
+
+        /// <summary>
+        /// Gets the parameters that may be selected for a purpose.
+        /// </summary>
+        /// <param name="device">The device with the IO-Link master.</param>
+        /// <param name="scenario">What the parameter is selected for.</param>
+        IList<IParameter> GetAllowedSelectionParameters (IDevice device, ParameterSelectionScenario scenario);
     }
 }

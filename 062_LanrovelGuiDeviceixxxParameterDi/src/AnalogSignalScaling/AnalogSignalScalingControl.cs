@@ -56,7 +56,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             connectionManager = SystemManager.GetService<IConnectionManager>();
             
             var state = connectionManager.GetConnectionState(Device);
-            isDeviceOnline = (state == ConnectionState.Connected);
+            isDeviceOnline = (state == ConnectionState.Online);
 
             var appCtrlSvc = SystemManager.GetService<IApplicationController>();
             // If no application controller is available, the panel is treated as editable.
@@ -135,8 +135,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
 
             // Refreshing with the live status locks the source and target boxes while scaling is
             // active online, and unlocks them otherwise.
-            RefreshPDODisplayTextBox(0x2654, 15, textBox_2642_001, value, PdoType.Tx);
-            RefreshPDODisplayTextBox(0x2654, 15, textBox_2642_003, value, PdoType.Rx);
+            RefreshPDODisplayTextBox(0x2654, 15, textBox_2642_001, value, PdoType.Transmit);
+            RefreshPDODisplayTextBox(0x2654, 15, textBox_2642_003, value, PdoType.Receive);
             
             // In view-only mode all buttons stay as RefreshControls left them, including the
             // scaling button, because the line that sets its Enabled state is skipped.
@@ -232,8 +232,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             }
             buttonScaling2ToolTip = text.ToString();
 
-            RefreshPDODisplayTextBox(0x2654, 30, textBox_2642_016, value, PdoType.Tx);
-            RefreshPDODisplayTextBox(0x2654, 30, textBox_2642_018, value, PdoType.Rx);
+            RefreshPDODisplayTextBox(0x2654, 30, textBox_2642_016, value, PdoType.Transmit);
+            RefreshPDODisplayTextBox(0x2654, 30, textBox_2642_018, value, PdoType.Receive);
 
             if (isViewOnly)
             {
@@ -298,7 +298,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             
             // A Tag that is not a string gives a null target here.
             string target = tb.Tag as string;
-            OpenSelectScalingParameterDialog(target, PdoType.Tx);
+            OpenSelectScalingParameterDialog(target, PdoType.Transmit);
         }
         
         private void pdoMapping_Receive(object sender, EventArgs e)
@@ -309,7 +309,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             }
 
             string target = tb.Tag as string;
-            OpenSelectScalingParameterDialog(target, PdoType.Rx);
+            OpenSelectScalingParameterDialog(target, PdoType.Receive);
         }
         
         private void OpenSelectScalingParameterDialog(string target, PdoType pdoType)
@@ -493,7 +493,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             }
 
             var state = connectionManager.GetConnectionState(Device);
-            isDeviceOnline = (state == ConnectionState.Connected);
+            isDeviceOnline = (state == ConnectionState.Online);
             RefreshControls();
         }
         
@@ -554,10 +554,10 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             }
             // Passing 1 means that while online the boxes start locked. The status handlers
             // refresh them again with the real value when it arrives.
-            RefreshPDODisplayTextBox(0x2654, 15, textBox_2642_001, 1, PdoType.Tx);
-            RefreshPDODisplayTextBox(0x2654, 15, textBox_2642_003, 1, PdoType.Rx);
-            RefreshPDODisplayTextBox(0x2654, 30, textBox_2642_016, 1, PdoType.Tx);
-            RefreshPDODisplayTextBox(0x2654, 30, textBox_2642_018, 1, PdoType.Rx);
+            RefreshPDODisplayTextBox(0x2654, 15, textBox_2642_001, 1, PdoType.Transmit);
+            RefreshPDODisplayTextBox(0x2654, 15, textBox_2642_003, 1, PdoType.Receive);
+            RefreshPDODisplayTextBox(0x2654, 30, textBox_2642_016, 1, PdoType.Transmit);
+            RefreshPDODisplayTextBox(0x2654, 30, textBox_2642_018, 1, PdoType.Receive);
         }
         
         private void RefreshPDODisplayTextBox(int index, int subIndex, TextBox textBox, int parameterValue, PdoType pdoType)
@@ -569,7 +569,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
 
             // Any earlier Click handler is removed first, so repeated refreshes leave at most one
             // handler attached. Removing a handler that was never added does nothing.
-            if (pdoType == PdoType.Tx)
+            if (pdoType == PdoType.Transmit)
             {
                 textBox.Click -= pdoMapping_Transmit;
             }
@@ -601,7 +601,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             {
                 textBox.BackColor = isDeviceOnline ? Colors.DeviceValue : Colors.OfflineValue;
 
-                if (pdoType == PdoType.Tx)
+                if (pdoType == PdoType.Transmit)
                 {
                     textBox.Click += pdoMapping_Transmit;
                 }

@@ -43,7 +43,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConvertToFrequency
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConvertToFrequency.Resource.Convert_to_frequency_900x450;
+            this.pictureBox1.Image = global::Lanrovel.Gui.Deviceixxx.ParameterDialogs.Resource.Convert_to_frequency_900x450;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;

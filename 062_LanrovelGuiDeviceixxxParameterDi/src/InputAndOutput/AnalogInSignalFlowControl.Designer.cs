@@ -62,7 +62,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
             // 
             // parameterControlInputValue
             // 
-            this.parameterControlInputValue.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ThreeRows;
+            this.parameterControlInputValue.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControlInputValue, "parameterControlInputValue");
             this.parameterControlInputValue.Name = "parameterControlInputValue";
             this.parameterControlInputValue.ParameterId = null;
@@ -70,7 +70,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
             // 
             // parameterControlOutputValue
             // 
-            this.parameterControlOutputValue.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.ThreeRows;
+            this.parameterControlOutputValue.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControlOutputValue, "parameterControlOutputValue");
             this.parameterControlOutputValue.Name = "parameterControlOutputValue";
             this.parameterControlOutputValue.ParameterId = null;

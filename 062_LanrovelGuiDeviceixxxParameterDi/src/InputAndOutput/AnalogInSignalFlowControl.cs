@@ -34,7 +34,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
             new AttributeInfoCallerSpecifications(
                 GetValueTextFunctions.GetFloatValueTextOfInt,
                 GetValueTextFunctions.GetFloatValueText(float.MinValue) + " .. " + GetValueTextFunctions.GetFloatValueText(float.MaxValue),
-                dataUnitDisplayed: false, indexSpecifyingResolutionDisplayed: true, dataType: ItemDataType.REAL32);
+                showDefaultValue: false, showRawValueAsHexOnly: true, itemDataType: ItemDataType.Real32);
 
         private IDevice _device;
         private InputSignalBlock _signalBlock;

@@ -225,18 +225,18 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                         // Data types not listed leave the low byte 0.
                         switch (indexParameter.ItemDataType)
                         {
-                            case ItemDataType.U8:
-                            case ItemDataType.I8:
+                            case ItemDataType.UnsignedInteger8:
+                            case ItemDataType.INT8:
                                 mappingParameter |= 8;
                                 break;
 
-                            case ItemDataType.U16:
-                            case ItemDataType.I16:
+                            case ItemDataType.UnsignedInteger16:
+                            case ItemDataType.INT16:
                                 mappingParameter |= 16;
                                 break;
 
-                            case ItemDataType.U32:
-                            case ItemDataType.I32:
+                            case ItemDataType.UInt32:
+                            case ItemDataType.Integer32:
                                 mappingParameter |= 32;
                                 break;
                         }

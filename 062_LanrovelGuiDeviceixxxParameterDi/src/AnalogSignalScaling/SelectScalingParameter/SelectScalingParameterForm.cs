@@ -4,7 +4,6 @@ using Lanrovel.Engineering.Gui.Common;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.CommonDialogs;
-using Lanrovel.Gui.ParameterDialogs.Device;
 using Lanrovel.Gui.ParameterList;
 using Lanrovel.Model.Device;
 using System;
@@ -131,13 +130,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling.SelectSca
 
                 // A parameter is offered only when it carries the mapping attribute for the
                 // requested direction. Any other PdoType value leaves the list empty.
-                if (pdoType == PdoType.RPDO && (parameter.Attributes & Lanrovel.Engineering.Parameter.Contracts.Model.ParameterAttributes.RpdoMapping) ==
-                    Lanrovel.Engineering.Parameter.Contracts.Model.ParameterAttributes.RpdoMapping)
+                if (pdoType == PdoType.Receive && (parameter.Attributes & Lanrovel.Engineering.Parameter.Contracts.Model.ParameterAttributes.MappableToRpdo) ==
+                    Lanrovel.Engineering.Parameter.Contracts.Model.ParameterAttributes.MappableToRpdo)
                 {
                     this.filteredParameters.Add(parameter);
                 }
-                else if (pdoType == PdoType.TPDO && (parameter.Attributes & Lanrovel.Engineering.Parameter.Contracts.Model.ParameterAttributes.TxPdoMapping) ==
-                         Lanrovel.Engineering.Parameter.Contracts.Model.ParameterAttributes.TxPdoMapping)
+                else if (pdoType == PdoType.Transmit && (parameter.Attributes & Lanrovel.Engineering.Parameter.Contracts.Model.ParameterAttributes.MappableToTpdo) ==
+                         Lanrovel.Engineering.Parameter.Contracts.Model.ParameterAttributes.MappableToTpdo)
                 {
                     this.filteredParameters.Add(parameter);
                 }

@@ -10,7 +10,6 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
   using Lanrovel.Engineering.Parameter.Contracts.Services;
   using Lanrovel.Engineering.Parameter.Contracts.Model;
   using Lanrovel.Engineering.ApplicationController.Contracts.Services;
-  using Lanrovel.Engineering.Communication.Contracts.Exceptions;
   using Lanrovel.Engineering.WriteAccessProtection.Contracts.Services;
   using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
   using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -58,7 +57,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
     /// </summary>
     private static readonly AttributeInfoCallerSpecifications callerSpecificationsForFloat = new AttributeInfoCallerSpecifications(GetValueTextFunctions.GetFloatValueTextOfInt,
       GetValueTextFunctions.GetFloatValueText(Single.MinValue) + " .. " + GetValueTextFunctions.GetFloatValueText(Single.MaxValue),
-      false, true, Lanrovel.Engineering.Communication.Contracts.Model.ItemDataType.Single );
+      false, true, Lanrovel.Engineering.Communication.Contracts.Model.ItemDataType.Real32 );
 
     private IContainer components;
     private Button buttonDeactivate;
@@ -605,11 +604,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
         return;
       }
       switch (parameterResult.DataSource) {
-      case ParameterValueDataSource.FromDevice: {
+      case ParameterValueDataSource.Device: {
           textBox.BackColor = this.connectionManager.GetConnectionState( this.Device ) == ConnectionState.Online ? Colors.DeviceReadOnlyValue : Colors.ReadError;
           return;
         }
-      case ParameterValueDataSource.FromProject: {
+      case ParameterValueDataSource.Offline: {
           textBox.BackColor = Colors.OfflineReadOnlyValue;
           return;
         }
@@ -1513,7 +1512,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
       /// double and overflows ulong).
       /// </summary>
       private string GetValueText( double doubleValue ) {
-        System.Globalization.NumberFormatInfo numberFormatInfo = CultureSettings.RegionalSettings;
+        System.Globalization.NumberFormatInfo numberFormatInfo = CultureSettings.RegionalSettings.NumberFormat;
 
         try {
           switch (_signalType) {

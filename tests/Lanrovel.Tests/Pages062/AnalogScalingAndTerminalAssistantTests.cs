@@ -1,0 +1,115 @@
+namespace Lanrovel.Tests.Pages062
+{
+    using System;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Tests.CommonDialogs;
+    using Xunit;
+
+    /// <summary>
+    /// Part 062's analog signal scaling page (and its scaling form over channel 1 of 0x2654) in the Settings tab of the
+    /// simulated i550 at 127.0.0.1:5003, whose input range is 0 .. 1000 and whose scaling is inactive (0x2654:15 = 0).
+    /// </summary>
+    public class AnalogScalingAndTerminalAssistantTests
+    {
+        /// <summary>
+        /// Opens the page's scaling form of channel 1, lets the action work in it, and closes it.
+        /// </summary>
+        private static void InScalingForm (SettingsTab tab, Action<Form> action)
+        {
+            var page = tab.Open<AnalogSignalScalingControl>("PdIdAnalogSignalScaling");
+            Ui.Answer(() => Ui.Click(page, "openScalingDialog_x2654_n0"), form =>
+            {
+                action(form);
+                form.AcceptButton = form.CancelButton;
+            });
+        }
+
+        /// <summary>
+        /// Types a minimum input value in the scaling form and confirms it; tells whether the drive and the form then hold
+        /// it and whether the form marks the minimum as an error.
+        /// </summary>
+        private static void TypeMinimumInputValue (SettingsTab tab, long value, out bool reached, out bool errorShown)
+        {
+            var reachedValue = false;
+            var errorValue = false;
+            InScalingForm(tab, form =>
+            {
+                var control = Ui.Field<ParameterControl>(form, "parameterControl_X_A1minInputValue");
+                var edit = Ui.Field<Control>(control, "valueEditControl");
+                Ui.Until(() => edit.Text == "0");
+                edit.Text = value.ToString();
+                typeof(ParameterControl).GetMethod("valueEditControl_ValueConfirmed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null, EventArgs.Empty });
+                reachedValue = Ui.Until(() => tab.Read(0x2654, 7) == value && Ui.Field<int>(form, "valueOf_X_7_plus_15n") == value);
+                errorValue = Ui.Field<Control>(form, "errorIcon_A1minInputValue").Visible;
+            });
+            reached = reachedValue;
+            errorShown = errorValue;
+        }
+
+        [Fact]
+        public void AMinimumInputValueTypedInTheScalingFormReachesTheDrive ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                try
+                {
+                    TypeMinimumInputValue(tab, 12, out var reached, out var errorShown);
+
+                    Assert.True(reached);
+                    Assert.False(errorShown);
+                }
+                finally
+                {
+                    tab.Write(0x2654, 7, 0);
+                }
+            }
+        }
+
+        [Fact]
+        public void AMinimumInputValueNotBelowTheMaximumIsMarked ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                try
+                {
+                    TypeMinimumInputValue(tab, 1000, out var reached, out var errorShown);
+
+                    Assert.True(reached);
+                    Assert.True(errorShown);
+                }
+                finally
+                {
+                    tab.Write(0x2654, 7, 0);
+                }
+            }
+        }
+
+        [Fact]
+        public void WhileTheScalingIsActiveItsLimitsCannotBeEdited ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                try
+                {
+                    tab.Write(0x2654, 15, 1);
+                    bool? allowEdit = null;
+
+                    InScalingForm(tab, form =>
+                    {
+                        Ui.Until(() => Ui.Field<int>(form, "valueOf_X_15_plus_15n") == 1);
+                        allowEdit = Ui.Field<ParameterControl>(form, "parameterControl_X_A1minInputValue").AllowEdit;
+                    });
+
+                    Assert.False(allowEdit);
+                }
+                finally
+                {
+                    tab.Write(0x2654, 15, 0);
+                }
+            }
+        }
+    }
+}
