@@ -12,8 +12,6 @@ using Lanrovel.Engineering.HelpManager.Contracts.Services;
 using Lanrovel.Engineering.HelpManager.Contracts.Services.ParameterHints;
 using Lanrovel.Engineering.HelpManager.Contracts.Services.Utilities;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.Tracing;
-using Lanrovel.Gui.Deviceixxx.ParameterDialogs.IoLinkHelpers;
 using Lanrovel.Gui.GraphicsToolbox;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls

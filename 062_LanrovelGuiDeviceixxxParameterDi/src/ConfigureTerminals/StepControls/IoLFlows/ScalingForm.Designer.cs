@@ -10,7 +10,6 @@ using Lanrovel.Engineering.Communication.Contracts.Model;
 using Lanrovel.Engineering.Configuration.Contracts;
 using Iodd.ApplicationConfiguration;
 using Lanrovel.Engineering.ApplicationController.Contracts;
-using Iodd.ProjectConfigurationModel;
 using Lanrovel.Engineering.Parameter.Contracts;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;

@@ -10,6 +10,8 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using AnalogInput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.AnalogInput;
+
     public partial class AiAndDoControl : UserControl
     {
         private IDictionary<IParameter, int> _analogInputTerminalDestinationCandidates;

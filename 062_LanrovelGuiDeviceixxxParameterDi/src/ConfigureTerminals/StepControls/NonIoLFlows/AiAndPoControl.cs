@@ -8,6 +8,8 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using AnalogInput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.AnalogInput;
+
     public partial class AiAndPoControl : UserControl
     {
         private IDictionary<IParameter, int> _analogInputTerminalDestinationCandidates;

@@ -5,6 +5,8 @@ using Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using AnalogOutput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.AnalogOutput;
+
     public partial class AoControl : UserControl
     {
         public AoControl()

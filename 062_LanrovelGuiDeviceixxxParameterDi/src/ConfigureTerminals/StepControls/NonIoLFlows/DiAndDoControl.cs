@@ -9,6 +9,9 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using DigitalInput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalInput;
+    using DigitalOutput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalOutput;
+
     // ReSharper disable once InconsistentNaming
     public partial class DiAndDoControl : UserControl
     {

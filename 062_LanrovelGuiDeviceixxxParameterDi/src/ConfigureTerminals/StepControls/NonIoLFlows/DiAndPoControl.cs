@@ -7,6 +7,8 @@ using Image = System.Drawing.Image;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using DigitalInput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalInput;
+
     // ReSharper disable once InconsistentNaming
     public partial class DiAndPoControl : System.Windows.Forms.UserControl
     {

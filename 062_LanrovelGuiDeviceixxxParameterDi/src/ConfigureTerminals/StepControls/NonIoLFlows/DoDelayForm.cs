@@ -3,6 +3,8 @@ using Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using DigitalOutput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalOutput;
+
     // ReSharper disable once IdentifierTypo
     // ReSharper disable once InconsistentNaming
     public partial class DoDelayForm : Form

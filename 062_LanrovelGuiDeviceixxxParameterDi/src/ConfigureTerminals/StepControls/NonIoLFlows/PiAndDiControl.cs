@@ -8,6 +8,8 @@ using Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using DigitalInput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalInput;
+
     public partial class PiAndDiControl : UserControl
     {
         private IEnumerable<IParameter> allBinarySignalConsumer;

@@ -7,6 +7,8 @@ using Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using DigitalOutput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalOutput;
+
     public partial class PiAndDoControl : UserControl
     {
         private IEnumerable<IParameter> allBinarySignalConsumer;

@@ -4,14 +4,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Lanrovel.Engineering.IoLink.Contracts.Gui.ParameterDialog;
 using Lanrovel.Engineering.IoLink.Contracts.Model;
 using Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows;
-using Lanrovel.Engineering.IoLink.Contracts.Model.QuickStart;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using DigitalInput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalInput;
+
     /// <summary>
     /// Panel for one terminal with a touch probe on pin 2 and a digital input on pin 4. Initialize
     /// binds the matching flows, and the click handlers edit those bound flow objects directly.

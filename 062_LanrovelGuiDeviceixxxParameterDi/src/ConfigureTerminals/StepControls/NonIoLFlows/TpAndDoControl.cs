@@ -5,14 +5,14 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Lanrovel.Engineering.IoLink.Contracts.Gui.ParameterDialog;
 using Lanrovel.Engineering.IoLink.Contracts.Model;
 using Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows;
-using Lanrovel.Engineering.IoLink.Contracts.Model.QuickStart;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
+    using DigitalOutput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalOutput;
+
     /// <summary>
     /// Panel for one terminal with a touch probe on pin 2, taken from the input flows, and a
     /// digital output on pin 4, taken from the output flows.
