@@ -408,13 +408,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
         {
             switch (this.connectionState)
             {
-                case ConnectionState.Offline:
+                case ConnectionState.Error:
                     textBox.BackColor = Colors.ReadError;
                     break;
                 case ConnectionState.Offline:
                     textBox.BackColor = Colors.OfflineReadOnlyValue;
                     break;
-                case ConnectionState.FullyConnected:
+                case ConnectionState.Online:
                     textBox.BackColor = Colors.DeviceReadOnlyValue;
                     break;
                 // Other connection states leave the current colour as it is.

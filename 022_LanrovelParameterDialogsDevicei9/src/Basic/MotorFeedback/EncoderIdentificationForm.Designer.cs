@@ -93,7 +93,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            global::System.Resources.ComponentResourceManager resources = new global::System.Resources.ComponentResourceManager(typeof(EncoderIdentificationForm));
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(EncoderIdentificationForm));
             this.statusStrip = new global::System.Windows.Forms.StatusStrip();
             this.toolStripProgressBar = new global::System.Windows.Forms.ToolStripProgressBar();
             this.panelStepList = new global::System.Windows.Forms.Panel();

@@ -21,7 +21,7 @@ using Lanrovel.ParameterDialogs.Devicei900.Basic.Motor;
 using Lanrovel.Gui.Common;
 using Lanrovel.Gui.ParameterToolbox;
 
-using Resource = global::Lanrovel.ParameterDialogs.Devicei900.Basic.Resource;
+using Resource = global::Lanrovel.ParameterDialogs.Devicei900.Resource;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
 {

@@ -104,18 +104,18 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
             // Connection states other than these three leave the background colors unchanged.
             this.connectionState = this.connectionManager.GetConnectionState(this.device);
 
-            if (this.connectionState == ConnectionState.Online)
+            if (this.connectionState == ConnectionState.Error)
             {
                 this.textBoxEncoderResolution.BackColor = Colors.ReadError;
                 this.textBoxSuggestedValueForEncoderIncrements.BackColor = Colors.ReadError;
                 
             }
-            else if (this.connectionState == ConnectionState.Offline)
+            else if (this.connectionState == ConnectionState.Online)
             {
                 this.textBoxEncoderResolution.BackColor = Colors.DeviceReadOnlyValue;
                 this.textBoxSuggestedValueForEncoderIncrements.BackColor = Colors.DeviceReadOnlyValue;
             }
-            else if (this.connectionState == ConnectionState.Config)
+            else if (this.connectionState == ConnectionState.Offline)
             {
                 this.textBoxEncoderResolution.BackColor = Colors.OfflineReadOnlyValue;
                 this.textBoxSuggestedValueForEncoderIncrements.BackColor = Colors.OfflineReadOnlyValue;

@@ -1,4 +1,4 @@
-using Motor.Gui;
+using Lanrovel.Motor.Gui;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
 {

@@ -14,7 +14,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
-using Motor.Gui;
+using Lanrovel.Motor.Gui;
 
 using WizardReport = Lanrovel.ParameterDialogs.Devicei900.Basic.Motor.WizardReport;
 using WizardReportResult = Lanrovel.ParameterDialogs.Devicei900.Basic.Motor.WizardReportResult;

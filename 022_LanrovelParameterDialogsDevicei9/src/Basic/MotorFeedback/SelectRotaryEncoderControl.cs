@@ -4,7 +4,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
     using Lanrovel.Engineering.Configuration.Contracts.Model;
     using Lanrovel.Engineering.Configuration.Contracts.Services;
     using Lanrovel.Engineering.Customization.Contracts.Services;
-    using Lanrovel.Engineering.Encoder.Contracts.Extensions;
     using Lanrovel.Engineering.Encoder.Contracts.Model;
     using Lanrovel.Engineering.Lxd.Common;
     using System;
@@ -96,8 +95,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
             // Initialize splash screen and info panel
             var customization = SystemManager.GetService<ICustomization>();
             this.pictureBoxIndexEmptyInfo.Image = Gui.Common.CommonResources.ImageInfo;
-            this.richTextBoxIndexEmptyInfo.Text = customization.ReplaceProductNames(Common.Resources.Resource.EncoderDescriptionIndexIsEmptyText);
-            this.labelIndexEmptyInfo.Text = Common.Resources.Resource.EncoderDescriptionIndexIsEmptyLabel;
+            this.richTextBoxIndexEmptyInfo.Text = customization.ReplaceProductNames(Resource.EncoderDescriptionIndexIsEmptyText);
+            this.labelIndexEmptyInfo.Text = Resource.EncoderDescriptionIndexIsEmptyLabel;
 
             this.tracing?.Info("Searching for rotary encoder in {0} descriptions", availableEncoderDescriptions.Count);
             // Must run before the combo box is filled, because it collects
@@ -106,7 +105,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
 
             // Initialization of combo boxes
             this.comboBoxEncoderInterface.Items.Clear();
-            this.comboBoxEncoderInterface.Items.Add(Common.Resources.Resource.EncoderInterfaceSelectionAny);
+            this.comboBoxEncoderInterface.Items.Add(Resource.EncoderInterfaceSelectionAny);
             foreach (var item in this.encoderInterfacesOfAllRotaryEncoders.Values)
             {
                 this.comboBoxEncoderInterface.Items.Add(item);
@@ -449,7 +448,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
                     string selectedEncoderInterface = this.comboBoxEncoderInterface.SelectedItem.ToString();
                     // The "any" entry disables the interface filter; other entries must match
                     // exactly, including case.
-                    if (!selectedEncoderInterface.Equals(Common.Resources.Resource.EncoderInterfaceSelectionAny) &&
+                    if (!selectedEncoderInterface.Equals(Resource.EncoderInterfaceSelectionAny) &&
                         !filterTarget.EncoderInterface.Equals(selectedEncoderInterface))
                     {
                         continue;
