@@ -32,6 +32,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900
             ("PdIdBasicSetup", "PdIdOverview", "Basic setting", typeof(Basic.BasicControl), null),
             ("PdIdEquipment", "PdIdBasicSetup", "Equipment", typeof(Basic.Equipment.EquipmentControl), null),
             ("PdIdPowerSupply", "PdIdBasicSetup", "Power supply", typeof(Basic.PowerSupply.PowerSupplyControl), null),
+            ("PdIdMotor", "PdIdBasicSetup", "Motor", typeof(Basic.Motor.MotorControl), null),
             ("PdIdKinematics", "PdIdBasicSetup", "Kinematics", typeof(Basic.KinematicsCiA402.KinematicsControl), device => TechnologyApplication(device) == 0),
             ("PdIdKinematics", "PdIdBasicSetup", "Kinematics", typeof(Basic.KinematicsCiAAdvanced.KinematicsControl), device => TechnologyApplication(device) == 1),
             ("PdIdKinematics", "PdIdBasicSetup", "Kinematics", typeof(Basic.Kinematics.KinematicsControl), null),

@@ -19,5 +19,8 @@ namespace Lanrovel.Engineering.ConnectionManager.Contracts.Model
 
         /// <summary>The device is going online or offline.</summary>
         OnlineStateChanging,
+
+        /// <summary>The device may be connected (part 022's motor page offers its buttons then too; nothing sets it).</summary>
+        MayBeOnline,
     }
 }

@@ -13,6 +13,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         public string RID { get; set; }
 
         /// <summary>
+        /// Gets or sets the text that the element holds itself (its CDATA section), or null.
+        /// </summary>
+        public string CDATA { get; set; }
+
+        /// <summary>
         /// Returns the text in the culture, or null.
         /// </summary>
         public string GetLocalizedCDATA (CultureInfo culture)

@@ -19,8 +19,8 @@ namespace Lanrovel.Engineering.Motor.Contracts.Services
         int LanrovelMotorIdC86 { get; }
 
         /// <summary>
-        /// Returns the value of the named motor data item, or null when the entry has none.
+        /// Returns the named motor data item (its value and unit), or null when the entry has none.
         /// </summary>
-        string GetMotorItem (string name);
+        IResult<IMotorItem> GetMotorItem (string name);
     }
 }

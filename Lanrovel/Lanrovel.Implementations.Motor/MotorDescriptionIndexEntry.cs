@@ -4,6 +4,7 @@ namespace Lanrovel.Implementations.Motor
     using System.Globalization;
     using System.IO;
     using System.Linq;
+    using Lanrovel.Engineering;
     using Lanrovel.Engineering.Lxd.Common;
     using Lanrovel.Engineering.Lxd.Motor;
     using Lanrovel.Engineering.Motor.Contracts.Services;
@@ -14,7 +15,7 @@ namespace Lanrovel.Implementations.Motor
     /// </summary>
     public class MotorDescriptionIndexEntry : IMotorDescriptionIndexEntry
     {
-        private readonly Dictionary<string, string> items = new Dictionary<string, string>();
+        private readonly Dictionary<string, LXDMotorDataItem> items = new Dictionary<string, LXDMotorDataItem>();
 
         /// <summary>
         /// Initializes a new instance of the <see cref="MotorDescriptionIndexEntry"/> class.
@@ -29,11 +30,11 @@ namespace Lanrovel.Implementations.Motor
             {
                 if (item.Name != null && !this.items.ContainsKey(item.Name))
                 {
-                    this.items.Add(item.Name, item.Value);
+                    this.items.Add(item.Name, item);
                 }
             }
 
-            int.TryParse(this.GetMotorItem("C86"), NumberStyles.Integer, CultureInfo.InvariantCulture, out var c86);
+            int.TryParse(this.GetMotorItem("C86")?.ResultObject.Value, NumberStyles.Integer, CultureInfo.InvariantCulture, out var c86);
             this.LanrovelMotorIdC86 = c86;
         }
 
@@ -49,7 +50,7 @@ namespace Lanrovel.Implementations.Motor
         public int LanrovelMotorIdC86 { get; }
 
         /// <inheritdoc/>
-        public string GetMotorItem (string name) => name != null && this.items.TryGetValue(name, out var value) ? value : null;
+        public IResult<IMotorItem> GetMotorItem (string name) => name != null && this.items.TryGetValue(name, out var item) ? new Result<IMotorItem>(item) : null;
 
         /// <summary>
         /// Returns the motor's name.

@@ -20,6 +20,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
     using Lanrovel.Motor.Gui;
     using Lanrovel.ParameterDialogs.Devicei900.Basic.Motor;
     using Lanrovel.Tests.CommonDialogs;
+    using MotorControl = Lanrovel.AddIn.I700MotorCommissioning.Motor.MotorControl;
     using Xunit;
 
     /// <summary>
@@ -308,7 +309,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
 
             public IMotorDescription GetMotorDescription (IMotorDescriptionIndexEntry motorDescriptionIndexEntry) => this;
 
-            public string GetMotorItem (string name) => null;
+            public IResult<IMotorItem> GetMotorItem (string name) => null;
 
             private static LXDMDSPartition Partition (string name, params (string Name, string Value)[] items) =>
                 new LXDMDSPartition { Name = name, Items = items.Select(i => new LXDMotorDataItem { Name = i.Name, Value = i.Value }).ToList() };

@@ -256,7 +256,7 @@ namespace Lanrovel.Tests.Packages
 
             var entry = catalogue.MotorDescriptionIndex.Entries.First(e => ((Lanrovel.Implementations.Motor.MotorDescriptionIndexEntry)e).File.FullName == Repository.GetModuleFile(Installed(id), "motor.ldp").FullName);
             Assert.Equal("M1", entry.MotorNameList[LXD.CiEnUs]);
-            Assert.Equal("3000", entry.GetMotorItem("Speed"));
+            Assert.Equal("3000", entry.GetMotorItem("Speed").ResultObject.Value);
             Assert.Equal("3000", catalogue.GetMotorDescription(entry).LxdMotor.MotorDataSet.GetPartition("Rated").GetItem("Speed").Value);
         }
 

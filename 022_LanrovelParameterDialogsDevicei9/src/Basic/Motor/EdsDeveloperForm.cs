@@ -40,7 +40,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
                 control.Initialize( operatingPoint );
                 control.Dock = DockStyle.Fill;
                 // Any configuration other than Star is labelled as Delta.
-                string circuitConfigurationText = operatingPoint.CircuitConfiguration == CircuitConfigurationEnum.Star ? EdsResources.StarConnection : EdsResources.DeltaConnection;
+                string circuitConfigurationText = operatingPoint.CircuitConfiguration == Lanrovel.Engineering.Motor.Contracts.Model.Enclosure.CircuitConfiguration.Y ? EdsResources.StarConnection : EdsResources.DeltaConnection;
                 // Tab caption, for example "400 V / 50 Hz / Star".
                 TabPage tabPage = new TabPage( string.Format( "{0} V / {1} Hz / {2}", operatingPoint.Voltage, operatingPoint.Frequency, circuitConfigurationText ) );
                 tabPage.Controls.Add( control );

@@ -9,10 +9,9 @@ using Lanrovel.Engineering.ApplicationController.Contracts.Services;
 using Lanrovel.Engineering.Communication.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
-using Lanrovel.Engineering.DeviceI750.Strategies.Defines;
-using Lanrovel.Engineering.DeviceI900.Functions.Parameter;
 using Lanrovel.Engineering.Encoder.Contracts.Model;
 using Lanrovel.Engineering.Motor.Contracts.Model;
+using Lanrovel.Engineering.Motor.Contracts.Services;
 using Lanrovel.Engineering.Motor.Contracts.Strategies;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
@@ -1224,7 +1223,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
 
             btnSelectMotor.Enabled = false;
             var result = DcdImportProvider.HandleDriveCommissioningData(Device, this);
-            if (result != SelectMotorOptionsForm.Options.UseEds)
+            if (result != SelectMotorOptionsForm.Options.SelectMotorManually)
             {
                 btnSelectMotor.Enabled = true;
                 btnSelectMotor.Focus();
@@ -1323,7 +1322,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
             RecentlySelectedMotor = null;
 
             ThermalSensorSettings thermalSensorSettings = null;
-            MonitoringUserInput userSelectionI2XtMonitoring = null;
+            IParameterValue userSelectionI2XtMonitoring = null;
 
             var currentMotorDesignation = GetCurrentMotorDesignation();
 

@@ -4,7 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 
-using Engineering.Motor.Contracts.Model.Enclosure;
+using Lanrovel.Engineering.Motor.Contracts.Model.Enclosure;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
 {

@@ -6,6 +6,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
   using Engineering.Gui.Common;
   using Engineering.Lxd.Common;
   using Engineering.Motor.Contracts.Model;
+  using Engineering.Motor.Contracts.Model.Enclosure;
   using Engineering.Motor.Contracts.Services;
   using Engineering.Parameter.Contracts.Model;
   using Engineering.Parameter.Contracts.Services;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.Gui.Common;
 using Lanrovel.Engineering.Motor.Contracts.Model;
+using Lanrovel.Engineering.Motor.Contracts.Services;
 
 namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
 {
