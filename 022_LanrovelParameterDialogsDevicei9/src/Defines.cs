@@ -43,6 +43,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900
             ("PdIdEtherCat", "PdIdCommunication", "EtherCAT", typeof(Communication.EtherCat.EtherCatControl), null),
             ("PdIdEtherNetIP", "PdIdCommunication", "EtherNet/IP", typeof(Communication.EtherNetIP.EtherNetIpControl), null),
             ("PdIdProfibus", "PdIdCommunication", "PROFIBUS", typeof(Communication.Profibus.ProfibusControl), null),
+            ("PdIdCanOpen", "PdIdCommunication", "CANopen", typeof(Communication.CANopen.CANopenControl), device => ExistsParameter(device, new IndexId(0x2300, 0))),
             ("PdIdOnboardEtherCAT", "PdIdCommunication", "Onboard EtherCAT", typeof(Communication.OnboardEtherCAT.MasterValuesControl), null),
             ("PdIdOpcUaServer", "PdIdCommunication", "OPC UA server", typeof(Communication.OpcUa.OpcUaServerControl), null),
             ("PdIdSystemLoggingProtocol", "PdIdCommunication", "System logging protocol", typeof(Communication.SysLog.SystemLoggingProtocol), null),

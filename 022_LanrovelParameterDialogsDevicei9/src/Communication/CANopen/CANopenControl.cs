@@ -244,7 +244,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
             // RefreshControls sets the same backgrounds from the connection state, so whichever
             // runs later wins.
             var parameterValue0x2302Sub1_using_Param0x2304Sub32 = this.indexParameterManager.Read(param0x2302Sub1_using_Param0x2304Sub32);
-            if (parameterValue0x2302Sub1_using_Param0x2304Sub32.DataSource == ParameterValueDataSource.Project)
+            if (parameterValue0x2302Sub1_using_Param0x2304Sub32.DataSource == ParameterValueDataSource.Offline)
             {
                 this.textBoxCOBIDClientServer.BackColor = Color.Khaki;
                 this.textBoxCOBIDServerClient.BackColor = Color.Khaki;
@@ -279,10 +279,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
             this.buttonRestartDefaultValues.Enabled = asyncActiveAccessAllowed;
             this.buttonStopCommunication.Enabled = asyncActiveAccessAllowed;
 
-            // Backgrounds are red on Failure, khaki for any other non-offline state, and the
-            // control color when offline. Only the Failure branch turns the status LEDs off; the
+            // Backgrounds are red on Error, khaki for any other non-offline state, and the
+            // control color when offline. Only the Error branch turns the status LEDs off; the
             // other branches leave their LedState to the 0x2308 and 0x2309 handlers.
-            if (this.connectionState == ConnectionState.Failure)
+            if (this.connectionState == ConnectionState.Error)
             {
                 this.textBoxCOBIDClientServer.BackColor = Color.Red;
                 this.textBoxCOBIDServerClient.BackColor = Color.Red;
@@ -924,7 +924,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
             // Only project-sourced values of 0x2302:1 recompute the identifiers. The 0x2301:1
             // handler does the same for device-sourced values, so which parameter feeds the two
             // boxes depends on where the data came from.
-            if (e.ParameterResult.DataSource == Lanrovel.Engineering.Parameter.Contracts.Model.ParameterValueDataSource.Project)
+            if (e.ParameterResult.DataSource == Lanrovel.Engineering.Parameter.Contracts.Model.ParameterValueDataSource.Offline)
             {
                 // Convert.ToInt16 throws OverflowException for a value outside -32768..32767.
                 var paramValue = Convert.ToInt16(e.ParameterResult.ParameterValue.DeviceValue);

@@ -10,6 +10,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.ParameterDialogs.Devicei900.Motion.Basic;
 
     public class CanOpenConsumerHeartbeatTimeControl : UserControl, IParameterMonitorClient
     {
@@ -151,7 +152,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
                 this.valueTextBoxControlNodeAddressX.AppliedDeviceState = DeviceState.Offline;
                 this.valueTextBoxControlHeartbeatTimeX.AppliedDeviceState = DeviceState.Offline;
             }
-            else if (parameterResult.DataSource == ParameterValueDataSource.OnlineDevice)
+            else if (parameterResult.DataSource == ParameterValueDataSource.Device)
             {
                 this.valueTextBoxControlNodeAddressX.AppliedDeviceState = DeviceState.Online;
                 this.valueTextBoxControlHeartbeatTimeX.AppliedDeviceState = DeviceState.Online;
@@ -172,8 +173,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
         /// </summary>
         private void valueTextBoxControl_ValueConfirmed(object sender, EventArgs e)
         {
-            uint nodeId = this.valueTextBoxControlNodeAddressX.Value;
-            uint time = this.valueTextBoxControlHeartbeatTimeX.Value;
+            uint nodeId = (uint)this.valueTextBoxControlNodeAddressX.Value;
+            uint time = (uint)this.valueTextBoxControlHeartbeatTimeX.Value;
             // Node address goes in the upper 16 bits and the timeout in the lower 16. For example,
             // node 5 with 1000 ms gives (5 << 16) + 1000 = 0x000503E8 = 328680. The text-box
             // limits (0..255 and 0..65535) keep the two fields from overlapping.
@@ -299,12 +300,12 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
             this.valueTextBoxControlHeartbeatTimeX.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.valueTextBoxControlHeartbeatTimeX.ForeColor = SystemColors.WindowText;
             this.valueTextBoxControlHeartbeatTimeX.Location = new Point(165, 28);
-            this.valueTextBoxControlHeartbeatTimeX.LowerLimit = 0;
+            this.valueTextBoxControlHeartbeatTimeX.MinValue = 0;
             this.valueTextBoxControlHeartbeatTimeX.Name = "valueTextBoxControlHeartbeatTimeX";
             this.valueTextBoxControlHeartbeatTimeX.Size = new Size(80, 20);
             this.valueTextBoxControlHeartbeatTimeX.TabIndex = 20;
             this.valueTextBoxControlHeartbeatTimeX.Text = "0";
-            this.valueTextBoxControlHeartbeatTimeX.UpperLimit = 65535;
+            this.valueTextBoxControlHeartbeatTimeX.MaxValue = 65535;
             this.valueTextBoxControlHeartbeatTimeX.Value = 0u;
             this.valueTextBoxControlHeartbeatTimeX.ValueConfirmed += new EventHandler<EventArgs>(this.valueTextBoxControl_ValueConfirmed);
 
@@ -313,12 +314,12 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
             this.valueTextBoxControlNodeAddressX.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.valueTextBoxControlNodeAddressX.ForeColor = SystemColors.WindowText;
             this.valueTextBoxControlNodeAddressX.Location = new Point(165, 3);
-            this.valueTextBoxControlNodeAddressX.LowerLimit = 0;
+            this.valueTextBoxControlNodeAddressX.MinValue = 0;
             this.valueTextBoxControlNodeAddressX.Name = "valueTextBoxControlNodeAddressX";
             this.valueTextBoxControlNodeAddressX.Size = new Size(80, 20);
             this.valueTextBoxControlNodeAddressX.TabIndex = 19;
             this.valueTextBoxControlNodeAddressX.Text = "0";
-            this.valueTextBoxControlNodeAddressX.UpperLimit = 255;
+            this.valueTextBoxControlNodeAddressX.MaxValue = 255;
             this.valueTextBoxControlNodeAddressX.Value = 0u;
             this.valueTextBoxControlNodeAddressX.ValueConfirmed += new EventHandler<EventArgs>(this.valueTextBoxControl_ValueConfirmed);
 

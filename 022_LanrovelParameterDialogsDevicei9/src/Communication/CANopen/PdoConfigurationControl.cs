@@ -414,7 +414,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
 
             switch (this.connectionState)
             {
-                case ConnectionState.Logoff:
+                case ConnectionState.Offline:
                     {
                         this.btnActivate.Enabled = false;
                         this.btnDeactivate.Enabled = false;
@@ -470,7 +470,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
 
                 #region display data validated gui actions in relevance to device connection status
 
-                if (this.connectionState != ConnectionState.Logoff)
+                if (this.connectionState != ConnectionState.Offline)
                 {
                     if (!this.parameterControlEventTimer.IsDisposed)
                     {
@@ -582,9 +582,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
 
             switch (this.connectionState)
             {
-                case ConnectionState.Logon:
+                case ConnectionState.Online:
                 {
-                    // The background shows whether the value comes from the device (Logon) or from
+                    // The background shows whether the value comes from the device (Online) or from
                     // offline data.
                     this.tbxNoOfSyncs.BackColor = Colors.DeviceValue;
                     break;
