@@ -106,6 +106,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900
             ("PdIdLimits", "PdIdMotion", "Limits", typeof(Motion.LimitsControl), null),
             ("PdIdHoming", "PdIdMotion", "Homing", typeof(Motion.HomingControl), device => (ExistsParameter(device, new IndexId(0x500A, 0x46)) || ExistsParameter(device, new IndexId(0x500A, 0x51))) && !ExistsParameter(device, new IndexId(0x5020, 0x1B))),
             ("PdIdManualJog", "PdIdMotion", "Manual jog", typeof(Motion.ManualJogControl), device => ExistsParameter(device, new IndexId(0x500A, 0xB5)) && !ExistsParameter(device, new IndexId(0x5020, 0x1B))),
+            ("PdIdBasicMotion", "PdIdMotion", "Basic setting", typeof(Motion.Basic.BasicControl), null),
+            ("PdIdBasicVM", "PdIdMotion", "Basic setting (virtual master)", typeof(Motion.BasicVM.BasicControlVM), device => ExistsParameter(device, new IndexId(0x5045, 0xC8))),
             ("PdIdLimitsVM", "PdIdMotion", "Limits (virtual master)", typeof(Motion.LimitsControlVM), device => ExistsParameter(device, new IndexId(0x5045, 0xC8))),
             ("PdIdManualJogVM", "PdIdMotion", "Manual jog (virtual master)", typeof(Motion.ManualJogControlVM), device => ExistsParameter(device, new IndexId(0x5045, 0xC8))),
             ("PdIdOptimizing", "PdIdOverview", "Optimizing", typeof(Optimizing.OptimizingControl), null),

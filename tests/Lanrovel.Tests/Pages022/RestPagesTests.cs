@@ -7,11 +7,12 @@ namespace Lanrovel.Tests.Pages022
     using Lanrovel.Model.Device;
     using Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen;
     using Lanrovel.ParameterDialogs.Devicei900.Motion.Basic;
+    using Lanrovel.ParameterDialogs.Devicei900.Motion.BasicVM;
     using Lanrovel.Tests.CommonDialogs;
     using Xunit;
 
     /// <summary>
-    /// Part 022's pages that joined last (CANopen, ...) in the Settings tab of the simulated i950 (127.0.0.1:5001).
+    /// Part 022's pages that joined last (CANopen, the motion basic pages, ...) in the Settings tab of the simulated i950 (127.0.0.1:5001).
     /// </summary>
     public class RestPagesTests
     {
@@ -98,6 +99,97 @@ namespace Lanrovel.Tests.Pages022
             finally
             {
                 Write(i950, "I2301:1", 1);
+            }
+        }
+        private static System.Windows.Forms.RadioButton SetVelocity (HaltControl1 control) =>
+            (System.Windows.Forms.RadioButton)typeof(HaltControl1).GetField("radioButtonSetVelocity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(control);
+
+        private static void Notify (object page, string handler, IDevice device, string id) =>
+            page.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(page, new object[] { null, new ParameterResultEventArgs(Manager.Read(Manager.GetParameter(device, ParameterId.FromIdString(id)))) });
+
+        [Fact]
+        public void TheMotionBasicPageOpensByItsIdAndItsResetSetsBitZeroOfTheMotionControlWord ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            try
+            {
+                Write(i950, "I500A:8", 4);
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    var page = Open<BasicControl>(container, "PdIdBasicMotion");
+                    Ui.Click(page, "buttonReset_Click");
+                    Assert.Equal(5, Read(i950, "I500A:8"));
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I500A:8", 0);
+            }
+        }
+
+        [Fact]
+        public void TheHaltViewFollowsTheDrivesHaltSettingAndTheShownViewsVelocityChoiceReachesTheOther ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            try
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    var page = Open<BasicControl>(container, "PdIdBasicMotion");
+                    var halt1 = Ui.Field<HaltControl1>(page, "haltControl1");
+                    var halt2 = Ui.Field<HaltControl2>(page, "haltControl2");
+
+                    Write(i950, "I500A:187", 3);
+                    Notify(page, "parameterValueComponent0x500ASub87_ParameterResultNotified", i950, "I500A:187");
+                    Assert.True(halt2.Visible);
+                    Assert.False(halt1.Visible);
+
+                    SetVelocity(halt2).Checked = true;
+                    Assert.True(SetVelocity(halt1).Checked);
+
+                    Write(i950, "I500A:187", 0);
+                    Notify(page, "parameterValueComponent0x500ASub87_ParameterResultNotified", i950, "I500A:187");
+                    Assert.True(halt1.Visible);
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I500A:187", 0);
+            }
+        }
+
+        [Fact]
+        public void TheVirtualMastersQuickStopViewFollowsTheDrivesSettingAndTheShownViewsChoiceReachesTheOther ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            using (var container = CoreSettingsTabTests.SettingsTab(i950))
+            {
+                Assert.Null(container.GetDescription("PdIdBasicVM"));
+            }
+
+            try
+            {
+                using (var page = new BasicControlVM())
+                {
+                    page.Initialize(i950, null, null);
+                    var quickStop1 = Ui.Field<QuickstopVmControl1>(page, "quickstopVmControl1");
+                    var quickStop2 = Ui.Field<QuickstopVmControl2>(page, "quickstopVmControl2");
+
+                    Write(i950, "I500C:49", 1);
+                    Notify(page, "parameterValueComponent0x500CSub49_ParameterResultNotified", i950, "I500C:49");
+                    Assert.True(quickStop2.Visible);
+                    Assert.False(quickStop1.Visible);
+
+                    SetVelocity(quickStop2).Checked = true;
+                    Assert.True(SetVelocity(quickStop1).Checked);
+                }
+            }
+            finally
+            {
+                Write(i950, "I500C:49", 0);
             }
         }
     }

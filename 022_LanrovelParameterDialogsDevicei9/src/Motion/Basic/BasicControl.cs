@@ -289,9 +289,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.Basic
             bool bMotionIsActive = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.MotionIsActive) ?? false;
             // Despite its name, this flag also requires that no motion is active. The button is
             // enabled only when write protection is Inactive, no motion is active and the device
-            // is Connected.
+            // is Online.
             bool bWriteProtectState = ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked && !bMotionIsActive;
-            buttonReset.Enabled = bWriteProtectState && connectionState == ConnectionState.Connected;
+            buttonReset.Enabled = bWriteProtectState && connectionState == ConnectionState.Online;
         }
         #endregion
 
