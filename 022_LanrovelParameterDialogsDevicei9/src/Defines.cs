@@ -35,6 +35,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900
             ("PdIdKinematics", "PdIdBasicSetup", "Kinematics", typeof(Basic.KinematicsCiA402.KinematicsControl), device => TechnologyApplication(device) == 0),
             ("PdIdKinematics", "PdIdBasicSetup", "Kinematics", typeof(Basic.KinematicsCiAAdvanced.KinematicsControl), device => TechnologyApplication(device) == 1),
             ("PdIdKinematics", "PdIdBasicSetup", "Kinematics", typeof(Basic.Kinematics.KinematicsControl), null),
+            ("PdIdApplicationFeedback", "PdIdBasicSetup", "Application feedback", typeof(Basic.ApplicationFeedback.ApplicationFeedbackControl), null),
             ("PdIdControlSettingsControl", "PdIdBasicSetup", "Control settings", typeof(Basic.ControlSettings.ControlSettingsControl), null),
             ("PdIdManualOpenLoop", "PdIdBasicSetup", "Manual test mode", typeof(Basic.ManualOpenLoop.ManualOpenLoopControl), null),
             ("PdIdCommunication", "PdIdOverview", "Communication", typeof(Communication.CommunicationControl), null),

@@ -5,6 +5,7 @@ namespace Lanrovel.Tests.Pages022
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Model.Device;
+    using Lanrovel.ParameterDialogs.Devicei900.Basic.ApplicationFeedback;
     using Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen;
     using Lanrovel.ParameterDialogs.Devicei900.Motion.Basic;
     using Lanrovel.ParameterDialogs.Devicei900.Motion.BasicVM;
@@ -12,7 +13,7 @@ namespace Lanrovel.Tests.Pages022
     using Xunit;
 
     /// <summary>
-    /// Part 022's pages that joined last (CANopen, the motion basic pages, ...) in the Settings tab of the simulated i950 (127.0.0.1:5001).
+    /// Part 022's pages that joined last (application feedback, CANopen, the motion basic pages) in the Settings tab of the simulated i950 (127.0.0.1:5001).
     /// </summary>
     public class RestPagesTests
     {
@@ -190,6 +191,57 @@ namespace Lanrovel.Tests.Pages022
             finally
             {
                 Write(i950, "I500C:49", 0);
+            }
+        }
+        [Fact]
+        public void TheApplicationFeedbackPageOpensByItsIdAndAValueTypedReachesTheDrive ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            try
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    var page = Open<ApplicationFeedbackControl>(container, "PdIdApplicationFeedback");
+                    var control = Ui.Field<Lanrovel.Gui.ParameterToolbox.ParameterControl>(page, "parameterControl0x2630Sub3");
+                    var editor = (System.Windows.Forms.Control)typeof(Lanrovel.Gui.ParameterToolbox.ParameterControl).GetField("valueEditControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(control);
+                    editor.Text = "2";
+                    typeof(Lanrovel.Gui.ParameterToolbox.ParameterControl).GetMethod("valueEditControl_ValueConfirmed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { editor, System.EventArgs.Empty });
+
+                    Assert.True(Ui.Until(() => Equals(Read(i950, "I2630:3"), 2)));
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I2630:3", 1);
+            }
+        }
+
+        [Fact]
+        public void AnHtlEncoderWarnsOnlyWhileTheHtlInputsAreSetToTheFirstLayout ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            try
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    var page = Open<ApplicationFeedbackControl>(container, "PdIdApplicationFeedback");
+                    Write(i950, "I2630:3", 0);
+                    Notify(page, "ParameterValueComponent0x2630Sub3_ParameterResultNotified", i950, "I2630:3");
+                    Assert.True(Ui.Field<System.Windows.Forms.Panel>(page, "panelHTL1").Visible);
+                    Assert.True(Ui.Field<System.Windows.Forms.Panel>(page, "warningHTLpanel1").Visible);
+
+                    Write(i950, "I2630:3", 2);
+                    Notify(page, "ParameterValueComponent0x2630Sub3_ParameterResultNotified", i950, "I2630:3");
+                    Assert.True(Ui.Field<System.Windows.Forms.Panel>(page, "panelHTL3").Visible);
+                    Assert.False(Ui.Field<System.Windows.Forms.Panel>(page, "panelHTL1").Visible);
+                    Assert.False(Ui.Field<System.Windows.Forms.Panel>(page, "warningHTLpanel1").Visible);
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I2630:3", 1);
             }
         }
     }
