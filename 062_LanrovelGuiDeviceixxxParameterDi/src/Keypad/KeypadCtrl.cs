@@ -206,14 +206,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 		}
 
 		private void buttonSelect_Click(object sender, EventArgs e) {
-			SelectParameterForm parameterForm = new SelectParameterForm();
+			CommonDialogs.SingleParameterSelectionForm parameterForm = new CommonDialogs.SingleParameterSelectionForm();
 			parameterForm.Initialize(this.Device);
 			FormLayout.InitializeCommonWindow(parameterForm);
 			parameterForm.ShowDialog();
 		}
 
 		private void radioButtonActualFrequency_CheckedChanged(object sender, EventArgs e) {
-			IParameter parameter0x2684 = this.parameterManager.GetParameter(this.Device, new IndexId(0x2684, 0));
+			IParameter parameter0x2684 = this.parameterManager.GetParameter(this.Device, new IndexId(0x2864, 0));
 
 			if (parameter0x2684 != null) {
 				if (this.radioButtonActualFrequency.Checked) {

@@ -5,6 +5,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic
 
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Model.Device;
+    using DeviceState = Lanrovel.ParameterDialogs.Devicei900.DeviceState;
 
     /// <summary>
     /// Shows one parameter's name, unit and value. Only a confirmed edit is passed on to the owner.

@@ -11,6 +11,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.Common;
     using Lanrovel.Model.Device;
+    using DeviceState = Lanrovel.ParameterDialogs.Devicei900.DeviceState;
 
     /// <summary>
     /// Text box that holds a decimal value. The background shows the device state, and an italic

@@ -1,0 +1,59 @@
+namespace Lanrovel.Tests.Pages062
+{
+    using System.Windows.Forms;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic;
+    using Lanrovel.Tests.CommonDialogs;
+    using Xunit;
+
+    /// <summary>
+    /// Part 062's keypad, basic positioning, CANopen, profiles and commissioning pages in the simulated i550's Settings tab.
+    /// </summary>
+    public class MorePagesTests
+    {
+        [Fact]
+        public void TheKeypadsAddressModeShowsAndWritesItsParameterAddressIn0x2864 ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<KeypadCtrl>("PdIdKeypadSetup");
+                try
+                {
+                    Assert.True(Ui.Until(() => Ui.Field<RadioButton>(page, "radioButtonActualFrequency").Checked));
+                    Ui.Field<RadioButton>(page, "radioButtonAddress").Checked = true;
+
+                    Assert.Equal(0x2DDD0000, tab.Read(0x2864, 0));
+                }
+                finally
+                {
+                    tab.Write(0x2864, 0, 0);
+                }
+            }
+        }
+
+        [Fact]
+        public void TheHaltAccelerationPicksTheHaltViewAndTheShownViewIsMirrored ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<BasicControl>("PdIdPositioningBasic");
+                var first = Ui.Field<HaltControl1>(page, "haltControl1");
+                var second = Ui.Field<HaltControl2>(page, "haltControl2");
+                try
+                {
+                    Assert.True(first.Visible && !second.Visible);
+
+                    tab.Write(0x500A, 187, 5);
+                    Assert.True(Ui.Until(() => second.Visible && !first.Visible));
+
+                    ((ComboBox)second.Controls.Find("comboBoxVelocityMode", false)[0]).SelectedItem = StopEventArgs.VelocityModes.Max;
+                    Assert.Equal(StopEventArgs.VelocityModes.Max, ((ComboBox)first.Controls.Find("comboBoxVelocityMode", false)[0]).SelectedItem);
+                }
+                finally
+                {
+                    tab.Write(0x500A, 187, 0);
+                }
+            }
+        }
+    }
+}
