@@ -155,6 +155,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
                 Page("PdIdPositioning", typeof(Positioning.PositioningControl),
                     Page("PdIdPositioningSignalFlow", typeof(Positioning.SignalFlow.SignalFlowControl)),
                     Page("PdIdPositioningBasic", typeof(Positioning.Basic.BasicControl)),
+                    Page("PdIdPositioningInterface", typeof(Positioning.Interface.InterfaceControl)),
                     Page("PdIdPositioningKinematics", typeof(Positioning.Kinematics.KinematicsControl)),
                     Page("PdIdPositioningLimits", typeof(Positioning.Limits.LimitsControl)),
                     Page("PdIdPositioningManualJog", typeof(Positioning.ManualJog.ManualJogControl)),

@@ -3,6 +3,8 @@ namespace Lanrovel.Tests.Pages062
     using System.Windows.Forms;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface;
+    using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Tests.CommonDialogs;
     using Xunit;
 
@@ -52,6 +54,31 @@ namespace Lanrovel.Tests.Pages062
                 finally
                 {
                     tab.Write(0x500A, 187, 0);
+                }
+            }
+        }
+
+        [Fact]
+        public void TheInterfacesInputBitsAreEditableOnlyWhileItsInputSwitchIsOnAndWriteTheirBit ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<InterfaceControl>("PdIdPositioningInterface");
+                var bit2 = Ui.Field<BitCheckboxControl>(page, "bitCheckboxControl0x50xxSub10Bit2");
+                try
+                {
+                    Assert.True(Ui.Until(() => bit2.Text == "Bit 2" && !bit2.AllowEdit));
+
+                    tab.Write(0x5030, 1, 1);
+                    Assert.True(Ui.Until(() => bit2.AllowEdit));
+
+                    ((CheckBox)bit2.Controls.Find("checkBox", false)[0]).Checked = true;
+                    Assert.True(Ui.Until(() => tab.Read(0x5030, 10) == 4));
+                }
+                finally
+                {
+                    tab.Write(0x5030, 1, 0);
+                    tab.Write(0x5030, 10, 0);
                 }
             }
         }
