@@ -6,21 +6,29 @@ namespace Lanrovel.AddIn.Device9400
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement.Contracts.Model;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Gui.Common;
     using Lanrovel.Gui.ParameterDialogs;
+    using Lanrovel.AddIn.Device9400.Extras;
     using Lanrovel.Model.Device;
+    using Lanrovel.Wpf.Integration;
 
     /// <summary>
     /// The add-in of the 9400 family (encoded type "E94"): a Diagnosis tab (<see cref="DiagnosisControl"/>, or
     /// <see cref="DiagnosisControl9400PowerSupply"/> for a supply module, "E94AP") and a Settings tab (the page tree
-    /// of <see cref="Defines.Overview"/>).
+    /// of <see cref="Defines.Overview"/>), and while the device is not connected an Extras tab (the WPF
+    /// <see cref="Extras9400Control"/> over an <see cref="Extras9400ViewModel"/>; its id is the code's own, which part
+    /// 019's add-in shares).
     /// </summary>
     public class Device9400AddIn : IAddIn
     {
         private IAddInControlDescription diagnosisControlDescription;
 
         private IAddInControlDescription settingsControlDescription;
+
+        private IAddInControlDescription extrasControlDescription;
 
         /// <summary>
         /// Will be called at start-up; the add-in has nothing to prepare.
@@ -37,7 +45,7 @@ namespace Lanrovel.AddIn.Device9400
         }
 
         /// <summary>
-        /// Gets the tabs for a 9400, null for any other context.
+        /// Gets the tabs for a 9400 (Extras only while it is not connected), null for any other context.
         /// </summary>
         public ReadOnlyCollection<IAddInControlDescription> GetControlDescriptions(object context)
         {
@@ -53,10 +61,17 @@ namespace Lanrovel.AddIn.Device9400
                     this, "Lanrovel.9400.Diagnosis", CommonResources.TabPageNameDiagnosis, 1000, null);
                 this.settingsControlDescription = addInManager.CreateAddInControlDescription(
                     this, "Lanrovel.9400.Settings", CommonResources.TabPageNameSettings, 2000, null);
+                this.extrasControlDescription = addInManager.CreateAddInControlDescription(
+                    this, "Lanrovel.9400.Extras", CommonResources.TabPageNameExtras, 10000, null);
             }
 
-            return new ReadOnlyCollection<IAddInControlDescription>(
-                new[] { this.diagnosisControlDescription, this.settingsControlDescription });
+            var descriptions = new List<IAddInControlDescription> { this.diagnosisControlDescription, this.settingsControlDescription };
+            if (SystemManager.GetService<IConnectionManager>().GetConnectionState((IDevice)context) == ConnectionState.Offline)
+            {
+                descriptions.Add(this.extrasControlDescription);
+            }
+
+            return new ReadOnlyCollection<IAddInControlDescription>(descriptions);
         }
 
         /// <summary>
@@ -91,6 +106,11 @@ namespace Lanrovel.AddIn.Device9400
                 return container;
             }
 
+            if (controlDescription == this.extrasControlDescription)
+            {
+                return this.CreateExtrasControl(device);
+            }
+
             return null;
         }
 
@@ -100,6 +120,16 @@ namespace Lanrovel.AddIn.Device9400
         public void ReleaseAddInControl(IAddInControl addInControl)
         {
             (addInControl as Control)?.Dispose();
+        }
+
+        /// <summary>
+        /// Creates the Extras tab, a WPF control in a host control that updates its communication path when shown;
+        /// a method of its own so that GetControl runs where the WPF assemblies are absent (Mono).
+        /// </summary>
+        private IAddInControl CreateExtrasControl(IDevice device)
+        {
+            var view = new Extras9400Control { DataContext = new Extras9400ViewModel(device) };
+            return new WpfHostAddInControl(this.extrasControlDescription, view, view.UpdateCommunicationPath, null);
         }
 
         private static string GetEncodedType(object context)

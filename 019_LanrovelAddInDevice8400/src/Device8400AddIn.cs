@@ -4,7 +4,7 @@ namespace Lanrovel.AddIn.Device8400
     using System.Collections.Generic;
     using System.Windows.Forms;
     using Gui.ParameterDialogs;
-    // using Lanrovel.AddIn.Device8400.Extras; (Extras left out: see Lanrovel.csproj)
+    using Lanrovel.AddIn.Device8400.Extras;
 
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement.Contracts.Model;
@@ -247,9 +247,7 @@ namespace Lanrovel.AddIn.Device8400
 
             if (controlDescription == this.extrasControlDescription)
             {
-                // Extras8400Control (WPF), its view model and host control are left out (see Lanrovel.csproj).
-                //Extras8400Control view = new Extras8400Control { DataContext = new Extras8400ViewModel(device) };
-                //return new Extras8400HostControl(this.extrasControlDescription, view);
+                return this.CreateExtrasControl(device);
             }
 
             return null;
@@ -308,6 +306,16 @@ namespace Lanrovel.AddIn.Device8400
         #endregion
 
         #region Private Methods
+
+        /// <summary>
+        /// Creates the Extras tab (WPF in a host control); a method of its own so that GetControl runs where the WPF
+        /// assemblies are absent (Mono).
+        /// </summary>
+        private IAddInControl CreateExtrasControl(IDevice device)
+        {
+            Extras8400Control view = new Extras8400Control { DataContext = new Extras8400ViewModel(device) };
+            return new Extras8400HostControl(this.extrasControlDescription, view);
+        }
 
         private bool IsOnline(IDevice device)
         {

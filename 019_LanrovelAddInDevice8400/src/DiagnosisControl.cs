@@ -399,7 +399,6 @@ namespace Lanrovel.AddIn.Device8400
 
         private void On8400BaselineLogbookClick()
         {
-#if LOGBOOK_BASELINE // the baseline logbook is left out of the build (see Lanrovel.csproj)
             using (LogbookBaseline.LogbookFormBaseline f = new LogbookBaseline.LogbookFormBaseline())
             {
 
@@ -407,7 +406,6 @@ namespace Lanrovel.AddIn.Device8400
                 f.ShowDialog();
 
             }
-#endif
         }
 
         private void On8400LogbookClick()

@@ -5,8 +5,10 @@ namespace Lanrovel.Gui.ParameterDialogs.Diagnosis
     using System.Windows.Forms;
     using Lanrovel.AddIn.Device8400;
     using Lanrovel.AddIn.Device8400.FieldBus;
+    using Lanrovel.AddIn.Device8400.IOTabControls;
     using Lanrovel.AddIn.Device8400.SafetyDiagnosis;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Device8400.Strategies;
     using Lanrovel.Gui.DiagnosisControl;
     using Lanrovel.Model.Device;
 
@@ -19,8 +21,9 @@ namespace Lanrovel.Gui.ParameterDialogs.Diagnosis
         /// <summary>
         /// Returns the dialog for the option, or null for an option without a panel. The fieldbus dialog holds part
         /// 019's fieldbus panels in a <see cref="DiagnosisExtensionContainerControl"/>, which keeps those whose
-        /// parameters the device has; the safety dialog holds the safety module's panel. The I/O terminal panels
-        /// (IOTabControls) are not in the build yet (see Lanrovel.csproj).
+        /// parameters the device has; the safety dialog holds the safety module's panel; the I/O terminal dialog holds
+        /// the terminal panel of the device's kind: BaseLine, motec (its standard terminals), protec HighLine, else the
+        /// StateLine/HighLine C panel.
         /// </summary>
         public static Form GetDiagnosisDialog(IDevice device, DiagnosisOption option)
         {
@@ -53,6 +56,13 @@ namespace Lanrovel.Gui.ParameterDialogs.Diagnosis
                     container.InitializeContainer(new ReadOnlyCollection<IDiagnosisMonitorControl>(panels));
                     panel = container;
                     title = Strings.FieldbusDiagnosisTitle;
+                    break;
+                case DiagnosisOption.IOTerminal:
+                    panel = EncodedTypeEquator8400.Is8400BL(device) ? new Device8400BaselineIOTabControl()
+                        : EncodedTypeEquator8400.Is8400Motec(device) ? new Device8400MotecStandardTerminalIOTabControl()
+                        : EncodedTypeEquator8400.Is8400ProtecHL(device) ? new Device8400EthercatProfinetProfibusIOTabControl()
+                        : (IDiagnosisMonitorControl)new Device8400StatelineIOTabControl();
+                    title = Strings.IODiagnosisTitle;
                     break;
                 case DiagnosisOption.SafetyDiagnosis:
                     panel = new MainControl();

@@ -33,6 +33,7 @@ KEEP = {os.path.join(ROOT, p) for p in (
     '043_LanrovelSetupFrameGui/src/Content/LicenseDialog/TextData.resx',
     '043_LanrovelSetupFrameGui/src/Content/LicenseKey/TextData.resx',
     '049_ElviLia/src/Properties/Resources.resx',
+    '019_LanrovelAddInDevice8400/src/Properties/Resources.resx',
     '054_LanrovelEngineeringGuiDataTransf/src/Properties/Resources.resx',
     '061_LanrovelGuiDataTransfer/src/Resources.resx',
     '010_LanrovelAddInDeviceI700/src/Properties/Resources.resx',

@@ -92,7 +92,7 @@ namespace Lanrovel.AddIn.Device9400.Extras
         {
             get
             {
-                return SafetyManager.HasParameterisedSafetyOption(device, Engineering.PackageManagement.Contracts.Model.HostApplication.EASY);
+                return SafetyManager.HasParameterisedSafetyOption(device, Engineering.PackageManagement.Contracts.Model.HostApplication.EASYStarter);
             }
         }
 

@@ -323,7 +323,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControl1
             // 
-            this.parameterControl1.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.LayoutMode)(0));
+            this.parameterControl1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl1, "parameterControl1");
             this.parameterControl1.Name = "parameterControl1";
             this.parameterControl1.ParameterId = "C621:1";
@@ -346,7 +346,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlDO1
             // 
-            this.parameterControlDO1.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.LayoutMode)(0));
+            this.parameterControlDO1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlDO1, "parameterControlDO1");
             this.parameterControlDO1.Name = "parameterControlDO1";
             this.parameterControlDO1.ParameterId = "C621:2";
@@ -557,7 +557,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlAI1
             // 
-            this.parameterControlAI1.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.LayoutMode)(6));
+            this.parameterControlAI1.LanrovelLayout = 6;
             resources.ApplyResources(this.parameterControlAI1, "parameterControlAI1");
             this.parameterControlAI1.Name = "parameterControlAI1";
             this.parameterControlAI1.ParameterId = "C28:1";

@@ -396,7 +396,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
 			// 
 			// parameterControlDO1
 			// 
-			this.parameterControlDO1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Internal;
+			this.parameterControlDO1.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControlDO1, "parameterControlDO1");
 			this.parameterControlDO1.Name = "parameterControlDO1";
 			this.parameterControlDO1.ParameterId = "C621:2";

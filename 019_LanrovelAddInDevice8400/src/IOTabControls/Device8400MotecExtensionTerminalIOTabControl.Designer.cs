@@ -257,7 +257,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             lblAuxiliaryVoltage1.Name = "lblAuxiliaryVoltage1";
             resources.ApplyResources(lblX3Terminal, "lblX3Terminal");
             lblX3Terminal.Name = "lblX3Terminal";
-            parameterControlDO1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutVariant.NoRamp;
+            parameterControlDO1.LanrovelLayout = 0;
             resources.ApplyResources(parameterControlDO1, "parameterControlDO1");
             parameterControlDO1.Name = "parameterControlDO1";
             parameterControlDO1.ParameterId = "C621:2";
@@ -346,14 +346,14 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             pbRightArrow1.TabStop = false;
             resources.ApplyResources(lblRFR, "lblRFR");
             lblRFR.Name = "lblRFR";
-            parameterControlAI.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutVariant.Ramp;
+            parameterControlAI.LanrovelLayout = 0;
             resources.ApplyResources(parameterControlAI, "parameterControlAI");
             parameterControlAI.Name = "parameterControlAI";
             parameterControlAI.ParameterId = "C29:1";
             parameterControlAI.ParameterMonitor = parameterMonitorComponent;
             resources.ApplyResources(lblAI1, "lblAI1");
             lblAI1.Name = "lblAI1";
-            parameterControlAU.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutVariant.Ramp;
+            parameterControlAU.LanrovelLayout = 0;
             resources.ApplyResources(parameterControlAU, "parameterControlAU");
             parameterControlAU.Name = "parameterControlAU";
             parameterControlAU.ParameterId = "C28:1";
@@ -377,7 +377,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             lblnc2.Name = "lblnc2";
             resources.ApplyResources(lblX4Terminal, "lblX4Terminal");
             lblX4Terminal.Name = "lblX4Terminal";
-            parameterControlX101.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutVariant.NoRamp;
+            parameterControlX101.LanrovelLayout = 0;
             resources.ApplyResources(parameterControlX101, "parameterControlX101");
             parameterControlX101.Name = "parameterControlX101";
             parameterControlX101.ParameterId = "C621:1";
@@ -401,7 +401,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             resources.ApplyResources(pbRightArrowAU2, "pbRightArrowAU2");
             pbRightArrowAU2.Name = "pbRightArrowAU2";
             pbRightArrowAU2.TabStop = false;
-            parameterControlAU2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayoutVariant.Ramp;
+            parameterControlAU2.LanrovelLayout = 0;
             resources.ApplyResources(parameterControlAU2, "parameterControlAU2");
             parameterControlAU2.Name = "parameterControlAU2";
             parameterControlAU2.ParameterId = "C28:2";

@@ -423,7 +423,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlDO1
             // 
-            this.parameterControlDO1.LanrovelLayout = default(Lanrovel.Gui.ParameterToolbox.LanrovelLayout);
+            this.parameterControlDO1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlDO1, "parameterControlDO1");
             this.parameterControlDO1.Name = "parameterControlDO1";
             this.parameterControlDO1.ParameterId = "C621:2";
@@ -589,7 +589,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlAI
             // 
-            this.parameterControlAI.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.LanrovelLayout)(((int)(Lanrovel.Gui.ParameterToolbox.LanrovelLayout.IntegerControl | Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Unit))));
+            this.parameterControlAI.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlAI, "parameterControlAI");
             this.parameterControlAI.Name = "parameterControlAI";
             this.parameterControlAI.ParameterId = "C29:1";
@@ -602,7 +602,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlAU
             // 
-            this.parameterControlAU.LanrovelLayout = ((Lanrovel.Gui.ParameterToolbox.LanrovelLayout)(((int)(Lanrovel.Gui.ParameterToolbox.LanrovelLayout.IntegerControl | Lanrovel.Gui.ParameterToolbox.LanrovelLayout.Unit))));
+            this.parameterControlAU.LanrovelLayout = 2;
             resources.ApplyResources(this.parameterControlAU, "parameterControlAU");
             this.parameterControlAU.Name = "parameterControlAU";
             this.parameterControlAU.ParameterId = "C28:1";
@@ -653,7 +653,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlX101
             // 
-            this.parameterControlX101.LanrovelLayout = default(Lanrovel.Gui.ParameterToolbox.LanrovelLayout);
+            this.parameterControlX101.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlX101, "parameterControlX101");
             this.parameterControlX101.Name = "parameterControlX101";
             this.parameterControlX101.ParameterId = "C621:1";

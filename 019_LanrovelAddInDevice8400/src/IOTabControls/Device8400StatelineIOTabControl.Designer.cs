@@ -340,7 +340,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlX101
             // 
-            this.parameterControlX101.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.I_0;
+            this.parameterControlX101.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlX101, "parameterControlX101");
             this.parameterControlX101.Name = "parameterControlX101";
             this.parameterControlX101.ParameterId = "C621:1";
@@ -382,7 +382,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlO1U
             // 
-            this.parameterControlO1U.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.III_2;
+            this.parameterControlO1U.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlO1U, "parameterControlO1U");
             this.parameterControlO1U.Name = "parameterControlO1U";
             this.parameterControlO1U.ParameterId = "C436:1";
@@ -417,7 +417,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlA1I
             // 
-            this.parameterControlA1I.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.III_2;
+            this.parameterControlA1I.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlA1I, "parameterControlA1I");
             this.parameterControlA1I.Name = "parameterControlA1I";
             this.parameterControlA1I.ParameterId = "C29:1";
@@ -441,7 +441,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlA1U
             // 
-            this.parameterControlA1U.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.III_2;
+            this.parameterControlA1U.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControlA1U, "parameterControlA1U");
             this.parameterControlA1U.Name = "parameterControlA1U";
             this.parameterControlA1U.ParameterId = "C28:1";
@@ -481,7 +481,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControlDO1
             // 
-            this.parameterControlDO1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.I_0;
+            this.parameterControlDO1.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControlDO1, "parameterControlDO1");
             this.parameterControlDO1.Name = "parameterControlDO1";
             this.parameterControlDO1.ParameterId = "C621:2";
@@ -494,7 +494,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // 
             // parameterControl4
             // 
-            this.parameterControl4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.I_0;
+            this.parameterControl4.LanrovelLayout = 0;
             resources.ApplyResources(this.parameterControl4, "parameterControl4");
             this.parameterControl4.Name = "parameterControl4";
             this.parameterControl4.ParameterId = "C620:1";

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
-using LanrovelXmlDocument;
 using Lanrovel.Engineering.Device.Contracts.Services;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.Lxd.Common;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.Engineering.ComponentModel;
 using Lanrovel.Engineering;
 using Lanrovel.Model.Device;
 using Lanrovel.Gui.ParameterToolbox;
@@ -316,7 +314,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
 
         if (parameterLogEntryData != null)
         {
-          if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Connected)
+          if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Online)
           {
             SetStatus(Status.Error, false);
             readParameterResult = ParameterManager.Read(parameterLogEntryData);
@@ -370,7 +368,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
     {
       try
       {
-        if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Connected)
+        if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Online)
         {
           // Writing 1 to the command parameter starts the logbook reset on the device. Nothing is
           // sent while disconnected.
@@ -393,7 +391,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
           // DataWritten is cleared before the write starts. NotifyFinished sets it again, and
           // WaitForLogIndexWritten polls for it. If the device is not connected, it stays cleared.
           SetStatus(Status.DataWritten, false);
-          if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Connected)
+          if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Online)
           {
             paramValue = currentLogIndex;
             WriteValueToDevice(parameterLogEntryIndex.Id, paramValue);
@@ -429,7 +427,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
       deviceLanrovel = actDeviceLanrovel;
       tracing = Lanrovel.Engineering.SystemManager.GetTracing(typeof(Lanrovel.Engineering.Parameter.Contracts.Model.IParameter));
 
-      if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Connected)
+      if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Online)
       {
         // subscribe ConnectionstateChanged
         this.ConnectionManager.ConnectionStateChanged += DeviceLanrovel_ConnectionStateChanged;
@@ -440,7 +438,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
 
         // If the connection drops after the parameters are looked up, this returns early. No
         // subscriptions are made, no error list is loaded, and the timer is not started.
-        if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Disconnected)
+        if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Offline)
         {
           return;
         }
@@ -459,7 +457,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
       IDeviceModuleManager deviceModuleManager = SystemManager.GetService<IDeviceModuleManager>();
       if (deviceModuleManager != null)
       {
-        IDeviceModule[] mods = deviceModuleManager.GetDeviceModules(deviceLanrovel);
+        var mods = deviceModuleManager.GetDeviceModules(deviceLanrovel);
         foreach (IDeviceModule device_mod in mods)
         {
           //Read LXD for module
@@ -478,7 +476,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
 
       // The state machine is only driven by this 250 ms timer when the device is connected during
       // Init.
-      if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Connected)
+      if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Online)
       {
         timer.Interval = 250;
         timer.Start();
@@ -548,7 +546,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
     private void DeviceLanrovel_ConnectionStateChanged(object sender, EventArgs e)
     {
       // on "disconnected" or on "unknown" device connection state
-      if ((this.ConnectionManager.GetConnectionState(this.deviceLanrovel) == Lanrovel.Engineering.ConnectionManager.Contracts.Model.ConnectionState.Disconnected) ||
+      if ((this.ConnectionManager.GetConnectionState(this.deviceLanrovel) == Lanrovel.Engineering.ConnectionManager.Contracts.Model.ConnectionState.Offline) ||
           (this.ConnectionManager.GetConnectionState(this.deviceLanrovel) == Lanrovel.Engineering.ConnectionManager.Contracts.Model.ConnectionState.Unknown))
       {
         this.SetStatus(Status.Error, true);
@@ -654,7 +652,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
         {
           case Step.Init:
             {
-              if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Connected)
+              if (ConnectionManager.GetConnectionState(deviceLanrovel) == ConnectionState.Online)
               {
                 // Both progress bits are cleared together, so a stale DataWritten cannot let the
                 // next state go ahead before the index write completes.

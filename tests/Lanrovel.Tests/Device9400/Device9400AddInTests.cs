@@ -60,7 +60,7 @@ namespace Lanrovel.Tests.Device9400
         {
             var tabs = AddInManager.GetControlDescriptions(CreateDevice("E94AMHE")).Where(d => d.AddIn is Device9400AddIn).Select(d => d.Id);
 
-            Assert.Equal(new[] { "Lanrovel.9400.Diagnosis", "Lanrovel.9400.Settings" }, tabs);
+            Assert.Equal(new[] { "Lanrovel.9400.Diagnosis", "Lanrovel.9400.Settings", "Lanrovel.9400.Extras" }, tabs);
             Assert.DoesNotContain(AddInManager.GetControlDescriptions(CreateDevice("E84AFGHC")), d => d.AddIn is Device9400AddIn);
         }
 

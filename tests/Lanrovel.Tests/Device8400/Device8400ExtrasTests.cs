@@ -1,0 +1,105 @@
+namespace Lanrovel.Tests.Device8400
+{
+    using System;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Lanrovel.AddIn.Device8400.Extras;
+    using Lanrovel.AddIn.Device8400.LogbookBaseline;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
+    using Lanrovel.Gui.DiagnosisControl;
+    using Lanrovel.Gui.ParameterDialogs.Diagnosis;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
+    using Xunit;
+
+    /// <summary>
+    /// Part 019's Extras view model, I/O terminal panels and baseline logbook in the started program, over the simulated
+    /// 8400 HighLine at 127.0.0.1:5002 (C443:1 = 8: DI4 set).
+    /// </summary>
+    public class Device8400ExtrasTests
+    {
+        private static IDevice CreateDevice (bool connect = false)
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGHC");
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            if (connect)
+            {
+                var connectionManager = SystemManager.GetService<IConnectionManager>();
+                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
+            }
+
+            return device;
+        }
+
+        [Fact]
+        public void TheExtrasKeepTheEnteredPasswordsInTheSafetyManager ()
+        {
+            var device = CreateDevice();
+            var safetyManager = SystemManager.GetService<ISafetyManager>();
+            var viewModel = new Extras8400ViewModel(device);
+
+            viewModel.DownloadPassword.Enter("8400");
+            viewModel.EditPassword.Enter("edit");
+
+            Assert.Equal(safetyManager.CalculateSafetyPassword("8400"), safetyManager.GetDownloadPassword(device));
+            Assert.Null(viewModel.DownloadPassword.Text);
+            Assert.Equal("edit", new Extras8400ViewModel(device).EditPassword.Text);
+        }
+
+        [Fact]
+        public void TheIoTerminalDialogShowsTheDigitalInputsOfTheDrive ()
+        {
+            var device = CreateDevice(connect: true);
+            try
+            {
+                using (var dialog = Diagnosis8400DialogMaker.GetDiagnosisDialog(device, DiagnosisOption.IOTerminal))
+                {
+                    dialog.Show();
+
+                    Assert.True(Ui.Until(() => dialog.Controls.Find("ledDI4", true).Cast<LedControl>().Single().LedState));
+                    Assert.False(dialog.Controls.Find("ledDI3", true).Cast<LedControl>().Single().LedState);
+                    dialog.Close();
+                }
+            }
+            finally
+            {
+                SystemManager.GetService<IConnectionManager>().Disconnect(device);
+            }
+        }
+
+        [Fact]
+        public void TheBaselineLogbookOfAnOfflineDeviceListsNoEntries ()
+        {
+            using (var form = new LogbookFormBaseline())
+            {
+                form.InitLogbook(CreateDevice());
+
+                Assert.Empty(form.LogReader.LogbookEntries);
+                Assert.Equal("0", form.Controls.Find("statusLabel", true).Single().Text);
+            }
+        }
+
+        [Fact]
+        public void ABaselineEntryIsTheHeaderOfAnEntryWithoutTraceItems ()
+        {
+            var record = new byte[20];
+            record[4] = 1;
+            record[5] = 3;
+            BitConverter.GetBytes(0x04010005u).CopyTo(record, 8);
+            BitConverter.GetBytes(3725u).CopyTo(record, 12);
+            var entry = new LogBookEntry8400BL(CreateDevice());
+
+            Assert.True(entry.Read(record));
+            Assert.Equal("01.0001.00005", entry.ErrorNumberDecimal);
+            Assert.Equal("00001.02.05", entry.TimeAsString);
+            Assert.True(entry.Active);
+            Assert.Equal(3, entry.Counter);
+            Assert.Equal(0, entry.TraceItemCount);
+        }
+    }
+}

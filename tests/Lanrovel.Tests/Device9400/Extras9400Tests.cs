@@ -1,0 +1,44 @@
+namespace Lanrovel.Tests.Device9400
+{
+    using System.Linq;
+    using Lanrovel.AddIn.Device9400;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.AddInManagement;
+    using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Part 004's Extras tab of the started program's 9400 add-in (offered while the device is not connected) and its
+    /// view model (the WPF view can't open under Mono).
+    /// </summary>
+    public class Extras9400Tests
+    {
+        private static IDevice CreateDevice ()
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E94AMHE");
+            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+        }
+
+        [Fact]
+        public void AConnected9400GetsNoExtrasTab ()
+        {
+            var device = CreateDevice();
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5020")).HasError);
+            try
+            {
+                var tabs = ((AddInManager)SystemManager.GetService<IAddInManager>()).GetControlDescriptions(device).Where(d => d.AddIn is Device9400AddIn).Select(d => d.Id);
+
+                Assert.Equal(new[] { "Lanrovel.9400.Diagnosis", "Lanrovel.9400.Settings" }, tabs);
+            }
+            finally
+            {
+                connectionManager.Disconnect(device);
+            }
+        }
+    }
+}
