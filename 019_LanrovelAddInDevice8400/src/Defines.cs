@@ -76,7 +76,6 @@ namespace Lanrovel.AddIn.Device8400
                 return displayName;
             }
         }
-#if SETTINGS_PAGES // the settings pages are left out of the build (see Lanrovel.csproj)
         /// <summary>
         /// Protec HL is tested before Motec. Any other device gets an overview page with no
         /// sub-pages.
@@ -156,7 +155,6 @@ namespace Lanrovel.AddIn.Device8400
         {
             return new ParameterDialogDescription(Defines.PdIdOverview, Strings.PdIdOverview, typeof(Overview.OverviewOthersControl), null, true);
         }
-#endif
 
         // Returns the DisplayName of the parameter found by parameter ID
         public static string GetParameterDisplayName(IDevice device, ParameterId parameterId)

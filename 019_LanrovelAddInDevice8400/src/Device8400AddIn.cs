@@ -235,14 +235,12 @@ namespace Lanrovel.AddIn.Device8400
 
             if (controlDescription == this.settingsControlDescription)
             {
-#if SETTINGS_PAGES // the settings pages are left out of the build (see Lanrovel.csproj)
 				var overview = Defines.Overview(device);
 
                 ParameterDialogContainer pageSet = new ParameterDialogContainer();
                 pageSet.Initialize(device, controlDescription, new List<ParameterDialogDescription> { overview });
                 
                 return pageSet;
-#endif
             }
 
             if (controlDescription == this.extrasControlDescription)

@@ -54,6 +54,16 @@ namespace Lanrovel.AddIn.Device8400
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap Actuating_Speed_Overview_1150x50 {
+            get {
+                object obj = ResourceManager.GetObject("Actuating_Speed_Overview_1150x50", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap BrakeControl_425x275 {
             get {
                 object obj = ResourceManager.GetObject("BrakeControl_425x275", resourceCulture);

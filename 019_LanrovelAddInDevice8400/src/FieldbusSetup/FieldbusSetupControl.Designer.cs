@@ -110,7 +110,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13003_1
 			// 
-			this.parameterControl_13003_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13003_1.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13003_1, "parameterControl_13003_1");
 			this.parameterControl_13003_1.Name = "parameterControl_13003_1";
 			this.parameterControl_13003_1.ParameterId = "C13003:1";
@@ -139,7 +139,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13861
 			// 
-			this.parameterControl_13861.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.StateFieldDiagnosisMessageOnly;
+			this.parameterControl_13861.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13861, "parameterControl_13861");
 			this.parameterControl_13861.Name = "parameterControl_13861";
 			this.parameterControl_13861.ParameterId = "C13861:0";
@@ -147,7 +147,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13877
 			// 
-			this.parameterControl_13877.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13877.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13877, "parameterControl_13877");
 			this.parameterControl_13877.Name = "parameterControl_13877";
 			this.parameterControl_13877.ParameterId = "C13877:0";
@@ -241,7 +241,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13002
 			// 
-			this.parameterControl_13002.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13002.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13002, "parameterControl_13002");
 			this.parameterControl_13002.Name = "parameterControl_13002";
 			this.parameterControl_13002.ParameterId = "C13002:0";
@@ -249,7 +249,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13001
 			// 
-			this.parameterControl_13001.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13001.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13001, "parameterControl_13001");
 			this.parameterControl_13001.Name = "parameterControl_13001";
 			this.parameterControl_13001.ParameterId = "C13001:0";
@@ -257,7 +257,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13000
 			// 
-			this.parameterControl_13000.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13000.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13000, "parameterControl_13000");
 			this.parameterControl_13000.Name = "parameterControl_13000";
 			this.parameterControl_13000.ParameterId = "C13000:0";
@@ -293,7 +293,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13914_2
 			// 
-			this.parameterControl_13914_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13914_2.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13914_2, "parameterControl_13914_2");
 			this.parameterControl_13914_2.Name = "parameterControl_13914_2";
 			this.parameterControl_13914_2.ParameterId = "C13914:2";
@@ -301,7 +301,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13914_1
 			// 
-			this.parameterControl_13914_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13914_1.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13914_1, "parameterControl_13914_1");
 			this.parameterControl_13914_1.Name = "parameterControl_13914_1";
 			this.parameterControl_13914_1.ParameterId = "C13914:1";
@@ -309,7 +309,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13913_2
 			// 
-			this.parameterControl_13913_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13913_2.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13913_2, "parameterControl_13913_2");
 			this.parameterControl_13913_2.Name = "parameterControl_13913_2";
 			this.parameterControl_13913_2.ParameterId = "C13913:2";
@@ -317,7 +317,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13913_1
 			// 
-			this.parameterControl_13913_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13913_1.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13913_1, "parameterControl_13913_1");
 			this.parameterControl_13913_1.Name = "parameterControl_13913_1";
 			this.parameterControl_13913_1.ParameterId = "C13913:1";
@@ -325,7 +325,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13912
 			// 
-			this.parameterControl_13912.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13912.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13912, "parameterControl_13912");
 			this.parameterControl_13912.Name = "parameterControl_13912";
 			this.parameterControl_13912.ParameterId = "C13912:0";
@@ -333,7 +333,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13911
 			// 
-			this.parameterControl_13911.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13911.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13911, "parameterControl_13911");
 			this.parameterControl_13911.Name = "parameterControl_13911";
 			this.parameterControl_13911.ParameterId = "C13911:0";
@@ -341,7 +341,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13910
 			// 
-			this.parameterControl_13910.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13910.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13910, "parameterControl_13910");
 			this.parameterControl_13910.Name = "parameterControl_13910";
 			this.parameterControl_13910.ParameterId = "C13910:0";
@@ -360,7 +360,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13880_1
 			// 
-			this.parameterControl_13880_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13880_1.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13880_1, "parameterControl_13880_1");
 			this.parameterControl_13880_1.Name = "parameterControl_13880_1";
 			this.parameterControl_13880_1.ParameterId = "C13880:1";
@@ -368,7 +368,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13881
 			// 
-			this.parameterControl_13881.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13881.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13881, "parameterControl_13881");
 			this.parameterControl_13881.Name = "parameterControl_13881";
 			this.parameterControl_13881.ParameterId = "C13881:0";
@@ -376,7 +376,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13885
 			// 
-			this.parameterControl_13885.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.ReadOnly;
+			this.parameterControl_13885.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13885, "parameterControl_13885");
 			this.parameterControl_13885.Name = "parameterControl_13885";
 			this.parameterControl_13885.ParameterId = "C13885:0";
@@ -384,7 +384,7 @@ namespace Lanrovel.AddIn.Device8400.FieldbusSetup
 			// 
 			// parameterControl_13887
 			// 
-			this.parameterControl_13887.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayoutStyle.DiagnosisMessageOnly;
+			this.parameterControl_13887.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_13887, "parameterControl_13887");
 			this.parameterControl_13887.Name = "parameterControl_13887";
 			this.parameterControl_13887.ParameterId = "C13887:0";

@@ -101,7 +101,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0725
             // 
-            this.parameterControl_0725.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0725.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0725, "parameterControl_0725");
             this.parameterControl_0725.Name = "parameterControl_0725";
             this.parameterControl_0725.ParameterId = "C0725:0";
@@ -193,7 +193,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0018
             // 
-            this.parameterControl_0018.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0018.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0018, "parameterControl_0018");
             this.parameterControl_0018.Name = "parameterControl_0018";
             this.parameterControl_0018.ParameterId = "C0018:0";
@@ -201,7 +201,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0006
             // 
-            this.parameterControl_0006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0006.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0006, "parameterControl_0006");
             this.parameterControl_0006.Name = "parameterControl_0006";
             this.parameterControl_0006.ParameterId = "C0006:0";
@@ -235,7 +235,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl3
             // 
-            this.parameterControl3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl3.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl3, "parameterControl3");
             this.parameterControl3.Name = "parameterControl3";
             this.parameterControl3.ParameterId = "C1110:0";
@@ -243,7 +243,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0490
             // 
-            this.parameterControl_0490.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0490.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0490, "parameterControl_0490");
             this.parameterControl_0490.Name = "parameterControl_0490";
             this.parameterControl_0490.ParameterId = "C0490:0";
@@ -265,7 +265,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_1206_2
             // 
-            this.parameterControl_1206_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_1206_2.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_1206_2, "parameterControl_1206_2");
             this.parameterControl_1206_2.Name = "parameterControl_1206_2";
             this.parameterControl_1206_2.ParameterId = "C1206:2";
@@ -273,7 +273,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0422
             // 
-            this.parameterControl_0422.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0422.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0422, "parameterControl_0422");
             this.parameterControl_0422.Name = "parameterControl_0422";
             this.parameterControl_0422.ParameterId = "C0422:0";
@@ -294,7 +294,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0115_1
             // 
-            this.parameterControl_0115_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0115_1.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0115_1, "parameterControl_0115_1");
             this.parameterControl_0115_1.Name = "parameterControl_0115_1";
             this.parameterControl_0115_1.ParameterId = "C0115:1";
@@ -309,7 +309,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0607
             // 
-            this.parameterControl_0607.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0607.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0607, "parameterControl_0607");
             this.parameterControl_0607.Name = "parameterControl_0607";
             this.parameterControl_0607.ParameterId = "C0607:0";
@@ -317,7 +317,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0496
             // 
-            this.parameterControl_0496.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0496.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0496, "parameterControl_0496");
             this.parameterControl_0496.Name = "parameterControl_0496";
             this.parameterControl_0496.ParameterId = "C0496:0";
@@ -325,7 +325,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0586
             // 
-            this.parameterControl_0586.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0586.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0586, "parameterControl_0586");
             this.parameterControl_0586.Name = "parameterControl_0586";
             this.parameterControl_0586.ParameterId = "C0586:0";
@@ -333,7 +333,7 @@ namespace Lanrovel.AddIn.Device8400.MotorControl
             // 
             // parameterControl_0495
             // 
-            this.parameterControl_0495.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.EntryLayouts.MultilineEntry;
+            this.parameterControl_0495.LanrovelLayout = 11;
             resources.ApplyResources(this.parameterControl_0495, "parameterControl_0495");
             this.parameterControl_0495.Name = "parameterControl_0495";
             this.parameterControl_0495.ParameterId = "C0495:0";

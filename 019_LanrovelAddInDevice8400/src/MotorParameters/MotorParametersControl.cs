@@ -5,7 +5,6 @@ using Lanrovel.Engineering;
 using Lanrovel.Engineering.Action.Contracts.Services;
 using Lanrovel.Engineering.Customization.Contracts.Services;
 using Lanrovel.Engineering.Motor.Contracts.Services;
-using Lanrovel.Engineering.OEMManagement;
 using Lanrovel.Engineering.Password.Contracts.Model;
 using Lanrovel.Engineering.Password.Contracts.Services;
 using Lanrovel.Gui.MotorAndEncoder;
@@ -399,7 +398,7 @@ namespace Lanrovel.AddIn.Device8400.MotorParameters
 			// 
 			// parameterControl_1206_1
 			// 
-			this.parameterControl_1206_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalLanrovelLayout;
+			this.parameterControl_1206_1.LanrovelLayout = 11;
 			resources.ApplyResources(this.parameterControl_1206_1, "parameterControl_1206_1");
 			this.parameterControl_1206_1.Name = "parameterControl_1206_1";
 			this.parameterControl_1206_1.ParameterId = "C1206:1";
@@ -407,7 +406,7 @@ namespace Lanrovel.AddIn.Device8400.MotorParameters
 			// 
 			// parameterControl_0006
 			// 
-			this.parameterControl_0006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalLanrovelLayout;
+			this.parameterControl_0006.LanrovelLayout = 11;
 			resources.ApplyResources(this.parameterControl_0006, "parameterControl_0006");
 			this.parameterControl_0006.Name = "parameterControl_0006";
 			this.parameterControl_0006.ParameterId = "C6:0";
@@ -438,7 +437,7 @@ namespace Lanrovel.AddIn.Device8400.MotorParameters
 			// 
 			// parameterControl_0585
 			// 
-			this.parameterControl_0585.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalLanrovelLayout;
+			this.parameterControl_0585.LanrovelLayout = 11;
 			resources.ApplyResources(this.parameterControl_0585, "parameterControl_0585");
 			this.parameterControl_0585.Name = "parameterControl_0585";
 			this.parameterControl_0585.ParameterId = "C585:0";
@@ -453,7 +452,7 @@ namespace Lanrovel.AddIn.Device8400.MotorParameters
 			// 
 			// parameterControl_0606
 			// 
-			this.parameterControl_0606.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalLanrovelLayout;
+			this.parameterControl_0606.LanrovelLayout = 11;
 			resources.ApplyResources(this.parameterControl_0606, "parameterControl_0606");
 			this.parameterControl_0606.Name = "parameterControl_0606";
 			this.parameterControl_0606.ParameterId = "C606:0";
@@ -468,7 +467,7 @@ namespace Lanrovel.AddIn.Device8400.MotorParameters
 			// 
 			// parameterControl_0597
 			// 
-			this.parameterControl_0597.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalLanrovelLayout;
+			this.parameterControl_0597.LanrovelLayout = 11;
 			resources.ApplyResources(this.parameterControl_0597, "parameterControl_0597");
 			this.parameterControl_0597.Name = "parameterControl_0597";
 			this.parameterControl_0597.ParameterId = "C597:0";
@@ -483,7 +482,7 @@ namespace Lanrovel.AddIn.Device8400.MotorParameters
 			// 
 			// parameterControl_0584_1
 			// 
-			this.parameterControl_0584_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterControlLayout.VerticalLanrovelLayout;
+			this.parameterControl_0584_1.LanrovelLayout = 11;
 			resources.ApplyResources(this.parameterControl_0584_1, "parameterControl_0584_1");
 			this.parameterControl_0584_1.Name = "parameterControl_0584_1";
 			this.parameterControl_0584_1.ParameterId = "C584:1";

@@ -486,7 +486,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
 			// 
 			// pictureBox1
 			// 
-			this.pictureBox1.Image = global::Lanrovel.AddIn.Device8400.Overview.Images.Actuating_Speed_Overview_1150x50;
+			this.pictureBox1.Image = global::Lanrovel.AddIn.Device8400.Images.Actuating_Speed_Overview_1150x50;
 			resources.ApplyResources(this.pictureBox1, "pictureBox1");
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.TabStop = false;

@@ -90,7 +90,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_0137
             // 
-            this.parameterControl_0137.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight;
+            this.parameterControl_0137.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0137, "parameterControl_0137");
             this.parameterControl_0137.Name = "parameterControl_0137";
             this.parameterControl_0137.ParameterId = "C0137:0";
@@ -133,7 +133,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_1206_1
             // 
-            this.parameterControl_1206_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight;
+            this.parameterControl_1206_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_1206_1, "parameterControl_1206_1");
             this.parameterControl_1206_1.Name = "parameterControl_1206_1";
             this.parameterControl_1206_1.ParameterId = "C1206:1";
@@ -141,7 +141,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_0018
             // 
-            this.parameterControl_0018.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight;
+            this.parameterControl_0018.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0018, "parameterControl_0018");
             this.parameterControl_0018.Name = "parameterControl_0018";
             this.parameterControl_0018.ParameterId = "C0018:0";
@@ -149,7 +149,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_0006
             // 
-            this.parameterControl_0006.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight;
+            this.parameterControl_0006.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0006, "parameterControl_0006");
             this.parameterControl_0006.Name = "parameterControl_0006";
             this.parameterControl_0006.ParameterId = "C0006:0";
@@ -157,7 +157,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_0173
             // 
-            this.parameterControl_0173.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight;
+            this.parameterControl_0173.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0173, "parameterControl_0173");
             this.parameterControl_0173.Name = "parameterControl_0173";
             this.parameterControl_0173.ParameterId = "C0173:0";
@@ -165,7 +165,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_0199_1
             // 
-            this.parameterControl_0199_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight;
+            this.parameterControl_0199_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0199_1, "parameterControl_0199_1");
             this.parameterControl_0199_1.Name = "parameterControl_0199_1";
             this.parameterControl_0199_1.ParameterId = "C0199:1";
@@ -173,7 +173,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_1243
             // 
-            this.parameterControl_1243.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight;
+            this.parameterControl_1243.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_1243, "parameterControl_1243");
             this.parameterControl_1243.Name = "parameterControl_1243";
             this.parameterControl_1243.ParameterId = "C1243:0";
@@ -181,7 +181,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_0008
             // 
-            this.parameterControl_0008.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight;
+            this.parameterControl_0008.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_0008, "parameterControl_0008");
             this.parameterControl_0008.Name = "parameterControl_0008";
             this.parameterControl_0008.ParameterId = "C0008:0";
@@ -203,7 +203,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_1202_1
             // 
-            this.parameterControl_1202_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight_FirstRightAligned;
+            this.parameterControl_1202_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_1202_1, "parameterControl_1202_1");
             this.parameterControl_1202_1.Name = "parameterControl_1202_1";
             this.parameterControl_1202_1.ParameterId = "C1202:1";
@@ -211,7 +211,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // parameterControl_1202_2
             // 
-            this.parameterControl_1202_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelLayout.LeftRight_FirstRightAligned;
+            this.parameterControl_1202_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_1202_2, "parameterControl_1202_2");
             this.parameterControl_1202_2.Name = "parameterControl_1202_2";
             this.parameterControl_1202_2.ParameterId = "C1202:2";
@@ -254,7 +254,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.AddIn.Device8400.Overview.Images.Actuating_Speed_Overview_1150x50;
+            this.pictureBox1.Image = global::Lanrovel.AddIn.Device8400.Images.Actuating_Speed_Overview_1150x50;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;

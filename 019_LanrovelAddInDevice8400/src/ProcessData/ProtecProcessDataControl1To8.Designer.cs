@@ -184,7 +184,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_13860_2
 			// 
-			this.parameterControl_13860_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.ComboBox;
+			this.parameterControl_13860_2.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_13860_2, "parameterControl_13860_2");
 			this.parameterControl_13860_2.Name = "parameterControl_13860_2";
 			this.parameterControl_13860_2.ParameterId = "C13860:2";
@@ -192,7 +192,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_13862_1
 			// 
-			this.parameterControl_13862_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.ComboBox;
+			this.parameterControl_13862_1.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_13862_1, "parameterControl_13862_1");
 			this.parameterControl_13862_1.Name = "parameterControl_13862_1";
 			this.parameterControl_13862_1.ParameterId = "C13862:1";
@@ -649,7 +649,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13851_1
 			// 
-			this.parameterControl_C_13851_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13851_1.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13851_1, "parameterControl_C_13851_1");
 			this.parameterControl_C_13851_1.Name = "parameterControl_C_13851_1";
 			this.parameterControl_C_13851_1.ParameterId = "C13851:001";
@@ -669,7 +669,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_876_1
 			// 
-			this.parameterControl_C_876_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_876_1.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_876_1, "parameterControl_C_876_1");
 			this.parameterControl_C_876_1.Name = "parameterControl_C_876_1";
 			this.parameterControl_C_876_1.ParameterId = "C876:001";
@@ -689,7 +689,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13851_2
 			// 
-			this.parameterControl_C_13851_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13851_2.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13851_2, "parameterControl_C_13851_2");
 			this.parameterControl_C_13851_2.Name = "parameterControl_C_13851_2";
 			this.parameterControl_C_13851_2.ParameterId = "C13851:002";
@@ -697,7 +697,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13851_3
 			// 
-			this.parameterControl_C_13851_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13851_3.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13851_3, "parameterControl_C_13851_3");
 			this.parameterControl_C_13851_3.Name = "parameterControl_C_13851_3";
 			this.parameterControl_C_13851_3.ParameterId = "C13851:003";
@@ -705,7 +705,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13851_4
 			// 
-			this.parameterControl_C_13851_4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13851_4.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13851_4, "parameterControl_C_13851_4");
 			this.parameterControl_C_13851_4.Name = "parameterControl_C_13851_4";
 			this.parameterControl_C_13851_4.ParameterId = "C13851:004";
@@ -713,7 +713,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13851_5
 			// 
-			this.parameterControl_C_13851_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13851_5.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13851_5, "parameterControl_C_13851_5");
 			this.parameterControl_C_13851_5.Name = "parameterControl_C_13851_5";
 			this.parameterControl_C_13851_5.ParameterId = "C13851:005";
@@ -721,7 +721,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13851_6
 			// 
-			this.parameterControl_C_13851_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13851_6.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13851_6, "parameterControl_C_13851_6");
 			this.parameterControl_C_13851_6.Name = "parameterControl_C_13851_6";
 			this.parameterControl_C_13851_6.ParameterId = "C13851:006";
@@ -729,7 +729,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13851_7
 			// 
-			this.parameterControl_C_13851_7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13851_7.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13851_7, "parameterControl_C_13851_7");
 			this.parameterControl_C_13851_7.Name = "parameterControl_C_13851_7";
 			this.parameterControl_C_13851_7.ParameterId = "C13851:007";
@@ -737,7 +737,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13851_8
 			// 
-			this.parameterControl_C_13851_8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13851_8.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13851_8, "parameterControl_C_13851_8");
 			this.parameterControl_C_13851_8.Name = "parameterControl_C_13851_8";
 			this.parameterControl_C_13851_8.ParameterId = "C13851:008";
@@ -829,7 +829,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_876_2
 			// 
-			this.parameterControl_C_876_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_876_2.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_876_2, "parameterControl_C_876_2");
 			this.parameterControl_C_876_2.Name = "parameterControl_C_876_2";
 			this.parameterControl_C_876_2.ParameterId = "C876:002";
@@ -837,7 +837,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_876_3
 			// 
-			this.parameterControl_C_876_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_876_3.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_876_3, "parameterControl_C_876_3");
 			this.parameterControl_C_876_3.Name = "parameterControl_C_876_3";
 			this.parameterControl_C_876_3.ParameterId = "C876:003";
@@ -845,7 +845,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_876_4
 			// 
-			this.parameterControl_C_876_4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_876_4.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_876_4, "parameterControl_C_876_4");
 			this.parameterControl_C_876_4.Name = "parameterControl_C_876_4";
 			this.parameterControl_C_876_4.ParameterId = "C876:004";
@@ -853,7 +853,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_876_5
 			// 
-			this.parameterControl_C_876_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_876_5.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_876_5, "parameterControl_C_876_5");
 			this.parameterControl_C_876_5.Name = "parameterControl_C_876_5";
 			this.parameterControl_C_876_5.ParameterId = "C876:005";
@@ -861,7 +861,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_876_6
 			// 
-			this.parameterControl_C_876_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_876_6.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_876_6, "parameterControl_C_876_6");
 			this.parameterControl_C_876_6.Name = "parameterControl_C_876_6";
 			this.parameterControl_C_876_6.ParameterId = "C876:006";
@@ -869,7 +869,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_876_7
 			// 
-			this.parameterControl_C_876_7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_876_7.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_876_7, "parameterControl_C_876_7");
 			this.parameterControl_C_876_7.Name = "parameterControl_C_876_7";
 			this.parameterControl_C_876_7.ParameterId = "C876:007";
@@ -877,7 +877,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_876_8
 			// 
-			this.parameterControl_C_876_8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_876_8.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_876_8, "parameterControl_C_876_8");
 			this.parameterControl_C_876_8.Name = "parameterControl_C_876_8";
 			this.parameterControl_C_876_8.ParameterId = "C876:008";
@@ -969,7 +969,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_620_22
 			// 
-			this.parameterControl_C_620_22.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.OptionButtons;
+			this.parameterControl_C_620_22.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_C_620_22, "parameterControl_C_620_22");
 			this.parameterControl_C_620_22.Name = "parameterControl_C_620_22";
 			this.parameterControl_C_620_22.ParameterId = "C620:022";
@@ -977,7 +977,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_620_23
 			// 
-			this.parameterControl_C_620_23.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.OptionButtons;
+			this.parameterControl_C_620_23.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_C_620_23, "parameterControl_C_620_23");
 			this.parameterControl_C_620_23.Name = "parameterControl_C_620_23";
 			this.parameterControl_C_620_23.ParameterId = "C620:023";
@@ -985,7 +985,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_620_24
 			// 
-			this.parameterControl_C_620_24.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.OptionButtons;
+			this.parameterControl_C_620_24.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_C_620_24, "parameterControl_C_620_24");
 			this.parameterControl_C_620_24.Name = "parameterControl_C_620_24";
 			this.parameterControl_C_620_24.ParameterId = "C620:024";
@@ -993,7 +993,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_620_25
 			// 
-			this.parameterControl_C_620_25.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.OptionButtons;
+			this.parameterControl_C_620_25.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_C_620_25, "parameterControl_C_620_25");
 			this.parameterControl_C_620_25.Name = "parameterControl_C_620_25";
 			this.parameterControl_C_620_25.ParameterId = "C620:025";
@@ -1001,7 +1001,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_620_26
 			// 
-			this.parameterControl_C_620_26.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.OptionButtons;
+			this.parameterControl_C_620_26.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_C_620_26, "parameterControl_C_620_26");
 			this.parameterControl_C_620_26.Name = "parameterControl_C_620_26";
 			this.parameterControl_C_620_26.ParameterId = "C620:026";
@@ -1009,7 +1009,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_620_27
 			// 
-			this.parameterControl_C_620_27.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.OptionButtons;
+			this.parameterControl_C_620_27.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_C_620_27, "parameterControl_C_620_27");
 			this.parameterControl_C_620_27.Name = "parameterControl_C_620_27";
 			this.parameterControl_C_620_27.ParameterId = "C620:027";
@@ -1017,7 +1017,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_620_28
 			// 
-			this.parameterControl_C_620_28.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.OptionButtons;
+			this.parameterControl_C_620_28.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_C_620_28, "parameterControl_C_620_28");
 			this.parameterControl_C_620_28.Name = "parameterControl_C_620_28";
 			this.parameterControl_C_620_28.ParameterId = "C620:028";
@@ -1025,7 +1025,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_620_29
 			// 
-			this.parameterControl_C_620_29.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.OptionButtons;
+			this.parameterControl_C_620_29.LanrovelLayout = 16;
 			res.ApplyResources(this.parameterControl_C_620_29, "parameterControl_C_620_29");
 			this.parameterControl_C_620_29.Name = "parameterControl_C_620_29";
 			this.parameterControl_C_620_29.ParameterId = "C620:029";
@@ -1117,7 +1117,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13850_8
 			// 
-			this.parameterControl_C_13850_8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13850_8.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13850_8, "parameterControl_C_13850_8");
 			this.parameterControl_C_13850_8.Name = "parameterControl_C_13850_8";
 			this.parameterControl_C_13850_8.ParameterId = "C13850:008";
@@ -1125,7 +1125,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13850_7
 			// 
-			this.parameterControl_C_13850_7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13850_7.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13850_7, "parameterControl_C_13850_7");
 			this.parameterControl_C_13850_7.Name = "parameterControl_C_13850_7";
 			this.parameterControl_C_13850_7.ParameterId = "C13850:007";
@@ -1133,7 +1133,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13850_6
 			// 
-			this.parameterControl_C_13850_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13850_6.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13850_6, "parameterControl_C_13850_6");
 			this.parameterControl_C_13850_6.Name = "parameterControl_C_13850_6";
 			this.parameterControl_C_13850_6.ParameterId = "C13850:006";
@@ -1141,7 +1141,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13850_5
 			// 
-			this.parameterControl_C_13850_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13850_5.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13850_5, "parameterControl_C_13850_5");
 			this.parameterControl_C_13850_5.Name = "parameterControl_C_13850_5";
 			this.parameterControl_C_13850_5.ParameterId = "C13850:005";
@@ -1149,7 +1149,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13850_4
 			// 
-			this.parameterControl_C_13850_4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13850_4.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13850_4, "parameterControl_C_13850_4");
 			this.parameterControl_C_13850_4.Name = "parameterControl_C_13850_4";
 			this.parameterControl_C_13850_4.ParameterId = "C13850:004";
@@ -1157,7 +1157,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13850_3
 			// 
-			this.parameterControl_C_13850_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13850_3.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13850_3, "parameterControl_C_13850_3");
 			this.parameterControl_C_13850_3.Name = "parameterControl_C_13850_3";
 			this.parameterControl_C_13850_3.ParameterId = "C13850:003";
@@ -1165,7 +1165,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13850_2
 			// 
-			this.parameterControl_C_13850_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13850_2.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13850_2, "parameterControl_C_13850_2");
 			this.parameterControl_C_13850_2.Name = "parameterControl_C_13850_2";
 			this.parameterControl_C_13850_2.ParameterId = "C13850:002";
@@ -1257,7 +1257,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_877_8
 			// 
-			this.parameterControl_C_877_8.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_877_8.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_877_8, "parameterControl_C_877_8");
 			this.parameterControl_C_877_8.Name = "parameterControl_C_877_8";
 			this.parameterControl_C_877_8.ParameterId = "C877:008";
@@ -1265,7 +1265,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_877_7
 			// 
-			this.parameterControl_C_877_7.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_877_7.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_877_7, "parameterControl_C_877_7");
 			this.parameterControl_C_877_7.Name = "parameterControl_C_877_7";
 			this.parameterControl_C_877_7.ParameterId = "C877:007";
@@ -1273,7 +1273,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_877_6
 			// 
-			this.parameterControl_C_877_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_877_6.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_877_6, "parameterControl_C_877_6");
 			this.parameterControl_C_877_6.Name = "parameterControl_C_877_6";
 			this.parameterControl_C_877_6.ParameterId = "C877:006";
@@ -1281,7 +1281,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_877_5
 			// 
-			this.parameterControl_C_877_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_877_5.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_877_5, "parameterControl_C_877_5");
 			this.parameterControl_C_877_5.Name = "parameterControl_C_877_5";
 			this.parameterControl_C_877_5.ParameterId = "C877:005";
@@ -1289,7 +1289,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_877_4
 			// 
-			this.parameterControl_C_877_4.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_877_4.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_877_4, "parameterControl_C_877_4");
 			this.parameterControl_C_877_4.Name = "parameterControl_C_877_4";
 			this.parameterControl_C_877_4.ParameterId = "C877:004";
@@ -1297,7 +1297,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_877_3
 			// 
-			this.parameterControl_C_877_3.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_877_3.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_877_3, "parameterControl_C_877_3");
 			this.parameterControl_C_877_3.Name = "parameterControl_C_877_3";
 			this.parameterControl_C_877_3.ParameterId = "C877:003";
@@ -1305,7 +1305,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_877_2
 			// 
-			this.parameterControl_C_877_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_877_2.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_877_2, "parameterControl_C_877_2");
 			this.parameterControl_C_877_2.Name = "parameterControl_C_877_2";
 			this.parameterControl_C_877_2.ParameterId = "C877:002";
@@ -1325,7 +1325,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_13850_1
 			// 
-			this.parameterControl_C_13850_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_13850_1.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_13850_1, "parameterControl_C_13850_1");
 			this.parameterControl_C_13850_1.Name = "parameterControl_C_13850_1";
 			this.parameterControl_C_13850_1.ParameterId = "C13850:001";
@@ -1345,7 +1345,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_877_1
 			// 
-			this.parameterControl_C_877_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_877_1.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_877_1, "parameterControl_C_877_1");
 			this.parameterControl_C_877_1.Name = "parameterControl_C_877_1";
 			this.parameterControl_C_877_1.ParameterId = "C877:001";
@@ -1449,7 +1449,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData {
 			// 
 			// parameterControl_C_844_12
 			// 
-			this.parameterControl_C_844_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.ParameterLayoutType.SignalSource;
+			this.parameterControl_C_844_12.LanrovelLayout = 17;
 			res.ApplyResources(this.parameterControl_C_844_12, "parameterControl_C_844_12");
 			this.parameterControl_C_844_12.Name = "parameterControl_C_844_12";
 			this.parameterControl_C_844_12.ParameterId = "C844:012";

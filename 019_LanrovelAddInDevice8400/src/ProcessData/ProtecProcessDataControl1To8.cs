@@ -30,7 +30,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
 			this.linkLabelFieldbusSetup.Text = Defines.GetDisplayName(this.linkLabelFieldbusSetup.Tag as string);
 
 			var lxd = Engineering.SystemManager.GetService<Engineering.Device.Contracts.Services.ILxdDescriptionManager>().GetLxd(this.Device);
-			this.labelDevice.Text = lxd.Identity.ProductNameElement.GetLocalizedCDATA(System.Threading.Thread.CurrentThread.CurrentUICulture);
+			this.labelDevice.Text = lxd.Identity.ProductName;
 
 			// The 9 to 16 link only gets a Tag on an HL device with a fieldbus module; otherwise
 			// it is hidden.

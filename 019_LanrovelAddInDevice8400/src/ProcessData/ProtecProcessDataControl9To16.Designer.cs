@@ -24,7 +24,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
 			  
 			// Set the device name
 			var lxdDevice = Engineering.SystemManager.GetService<Engineering.Device.Contracts.Services.ILxdDescriptionManager>().GetLxd(Device);
-			this.labelDevice.Text = lxdDevice.Identity.ProductNameElement.GetLocalizedCDATA(System.Threading.Thread.CurrentThread.CurrentUICulture);
+			this.labelDevice.Text = lxdDevice.Identity.ProductName;
 			// set tags and link text for the links of this dialog
 			this.linkLabelFieldbusSetup.Tag = "PdIdFieldbusSetup";
 			this.linkLabelFieldbusSetup.Text = Defines.GetDisplayName("PdIdFieldbusSetup");
@@ -228,7 +228,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_13860_2
             // 
-            this.parameterControl_13860_2.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Horizontal;
+            this.parameterControl_13860_2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_13860_2, "parameterControl_13860_2");
             this.parameterControl_13860_2.Name = "parameterControl_13860_2";
             this.parameterControl_13860_2.ParameterId = "C13860:2";
@@ -236,7 +236,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_13862_1
             // 
-            this.parameterControl_13862_1.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Horizontal;
+            this.parameterControl_13862_1.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_13862_1, "parameterControl_13862_1");
             this.parameterControl_13862_1.Name = "parameterControl_13862_1";
             this.parameterControl_13862_1.ParameterId = "C13862:1";
@@ -444,7 +444,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13850_16
             // 
-            this.parameterControl_C_13850_16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13850_16.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13850_16, "parameterControl_C_13850_16");
             this.parameterControl_C_13850_16.Name = "parameterControl_C_13850_16";
             this.parameterControl_C_13850_16.ParameterId = "C13850:016";
@@ -452,7 +452,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13850_15
             // 
-            this.parameterControl_C_13850_15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13850_15.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13850_15, "parameterControl_C_13850_15");
             this.parameterControl_C_13850_15.Name = "parameterControl_C_13850_15";
             this.parameterControl_C_13850_15.ParameterId = "C13850:015";
@@ -460,7 +460,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13850_14
             // 
-            this.parameterControl_C_13850_14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13850_14.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13850_14, "parameterControl_C_13850_14");
             this.parameterControl_C_13850_14.Name = "parameterControl_C_13850_14";
             this.parameterControl_C_13850_14.ParameterId = "C13850:014";
@@ -468,7 +468,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13850_13
             // 
-            this.parameterControl_C_13850_13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13850_13.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13850_13, "parameterControl_C_13850_13");
             this.parameterControl_C_13850_13.Name = "parameterControl_C_13850_13";
             this.parameterControl_C_13850_13.ParameterId = "C13850:013";
@@ -476,7 +476,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13850_12
             // 
-            this.parameterControl_C_13850_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13850_12.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13850_12, "parameterControl_C_13850_12");
             this.parameterControl_C_13850_12.Name = "parameterControl_C_13850_12";
             this.parameterControl_C_13850_12.ParameterId = "C13850:012";
@@ -484,7 +484,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13850_11
             // 
-            this.parameterControl_C_13850_11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13850_11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13850_11, "parameterControl_C_13850_11");
             this.parameterControl_C_13850_11.Name = "parameterControl_C_13850_11";
             this.parameterControl_C_13850_11.ParameterId = "C13850:011";
@@ -492,7 +492,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13850_10
             // 
-            this.parameterControl_C_13850_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13850_10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13850_10, "parameterControl_C_13850_10");
             this.parameterControl_C_13850_10.Name = "parameterControl_C_13850_10";
             this.parameterControl_C_13850_10.ParameterId = "C13850:010";
@@ -584,7 +584,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_877_16
             // 
-            this.parameterControl_C_877_16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_877_16.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_877_16, "parameterControl_C_877_16");
             this.parameterControl_C_877_16.Name = "parameterControl_C_877_16";
             this.parameterControl_C_877_16.ParameterId = "C877:016";
@@ -592,7 +592,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_877_15
             // 
-            this.parameterControl_C_877_15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_877_15.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_877_15, "parameterControl_C_877_15");
             this.parameterControl_C_877_15.Name = "parameterControl_C_877_15";
             this.parameterControl_C_877_15.ParameterId = "C877:015";
@@ -600,7 +600,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_877_14
             // 
-            this.parameterControl_C_877_14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_877_14.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_877_14, "parameterControl_C_877_14");
             this.parameterControl_C_877_14.Name = "parameterControl_C_877_14";
             this.parameterControl_C_877_14.ParameterId = "C877:014";
@@ -608,7 +608,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_877_13
             // 
-            this.parameterControl_C_877_13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_877_13.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_877_13, "parameterControl_C_877_13");
             this.parameterControl_C_877_13.Name = "parameterControl_C_877_13";
             this.parameterControl_C_877_13.ParameterId = "C877:013";
@@ -616,7 +616,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_877_12
             // 
-            this.parameterControl_C_877_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_877_12.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_877_12, "parameterControl_C_877_12");
             this.parameterControl_C_877_12.Name = "parameterControl_C_877_12";
             this.parameterControl_C_877_12.ParameterId = "C877:012";
@@ -624,7 +624,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_877_11
             // 
-            this.parameterControl_C_877_11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_877_11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_877_11, "parameterControl_C_877_11");
             this.parameterControl_C_877_11.Name = "parameterControl_C_877_11";
             this.parameterControl_C_877_11.ParameterId = "C877:011";
@@ -632,7 +632,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_877_10
             // 
-            this.parameterControl_C_877_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_877_10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_877_10, "parameterControl_C_877_10");
             this.parameterControl_C_877_10.Name = "parameterControl_C_877_10";
             this.parameterControl_C_877_10.ParameterId = "C877:010";
@@ -652,7 +652,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13850_9
             // 
-            this.parameterControl_C_13850_9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13850_9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13850_9, "parameterControl_C_13850_9");
             this.parameterControl_C_13850_9.Name = "parameterControl_C_13850_9";
             this.parameterControl_C_13850_9.ParameterId = "C13850:009";
@@ -672,7 +672,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_877_9
             // 
-            this.parameterControl_C_877_9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_877_9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_877_9, "parameterControl_C_877_9");
             this.parameterControl_C_877_9.Name = "parameterControl_C_877_9";
             this.parameterControl_C_877_9.ParameterId = "C877:009";
@@ -776,7 +776,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_620_37
             // 
-            this.parameterControl_C_620_37.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Link;
+            this.parameterControl_C_620_37.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_C_620_37, "parameterControl_C_620_37");
             this.parameterControl_C_620_37.Name = "parameterControl_C_620_37";
             this.parameterControl_C_620_37.ParameterId = "C620:037";
@@ -784,7 +784,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_620_36
             // 
-            this.parameterControl_C_620_36.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Link;
+            this.parameterControl_C_620_36.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_C_620_36, "parameterControl_C_620_36");
             this.parameterControl_C_620_36.Name = "parameterControl_C_620_36";
             this.parameterControl_C_620_36.ParameterId = "C620:036";
@@ -792,7 +792,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_620_35
             // 
-            this.parameterControl_C_620_35.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Link;
+            this.parameterControl_C_620_35.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_C_620_35, "parameterControl_C_620_35");
             this.parameterControl_C_620_35.Name = "parameterControl_C_620_35";
             this.parameterControl_C_620_35.ParameterId = "C620:035";
@@ -800,7 +800,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_620_34
             // 
-            this.parameterControl_C_620_34.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Link;
+            this.parameterControl_C_620_34.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_C_620_34, "parameterControl_C_620_34");
             this.parameterControl_C_620_34.Name = "parameterControl_C_620_34";
             this.parameterControl_C_620_34.ParameterId = "C620:034";
@@ -808,7 +808,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_620_33
             // 
-            this.parameterControl_C_620_33.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Link;
+            this.parameterControl_C_620_33.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_C_620_33, "parameterControl_C_620_33");
             this.parameterControl_C_620_33.Name = "parameterControl_C_620_33";
             this.parameterControl_C_620_33.ParameterId = "C620:033";
@@ -816,7 +816,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_620_32
             // 
-            this.parameterControl_C_620_32.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Link;
+            this.parameterControl_C_620_32.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_C_620_32, "parameterControl_C_620_32");
             this.parameterControl_C_620_32.Name = "parameterControl_C_620_32";
             this.parameterControl_C_620_32.ParameterId = "C620:032";
@@ -824,7 +824,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_620_31
             // 
-            this.parameterControl_C_620_31.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Link;
+            this.parameterControl_C_620_31.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_C_620_31, "parameterControl_C_620_31");
             this.parameterControl_C_620_31.Name = "parameterControl_C_620_31";
             this.parameterControl_C_620_31.ParameterId = "C620:031";
@@ -832,7 +832,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_620_30
             // 
-            this.parameterControl_C_620_30.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Link;
+            this.parameterControl_C_620_30.LanrovelLayout = 1;
             resources.ApplyResources(this.parameterControl_C_620_30, "parameterControl_C_620_30");
             this.parameterControl_C_620_30.Name = "parameterControl_C_620_30";
             this.parameterControl_C_620_30.ParameterId = "C620:030";
@@ -924,7 +924,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_876_16
             // 
-            this.parameterControl_C_876_16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_876_16.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_876_16, "parameterControl_C_876_16");
             this.parameterControl_C_876_16.Name = "parameterControl_C_876_16";
             this.parameterControl_C_876_16.ParameterId = "C876:016";
@@ -932,7 +932,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_876_15
             // 
-            this.parameterControl_C_876_15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_876_15.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_876_15, "parameterControl_C_876_15");
             this.parameterControl_C_876_15.Name = "parameterControl_C_876_15";
             this.parameterControl_C_876_15.ParameterId = "C876:015";
@@ -940,7 +940,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_876_14
             // 
-            this.parameterControl_C_876_14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_876_14.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_876_14, "parameterControl_C_876_14");
             this.parameterControl_C_876_14.Name = "parameterControl_C_876_14";
             this.parameterControl_C_876_14.ParameterId = "C876:014";
@@ -948,7 +948,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_876_13
             // 
-            this.parameterControl_C_876_13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_876_13.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_876_13, "parameterControl_C_876_13");
             this.parameterControl_C_876_13.Name = "parameterControl_C_876_13";
             this.parameterControl_C_876_13.ParameterId = "C876:013";
@@ -956,7 +956,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_876_12
             // 
-            this.parameterControl_C_876_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_876_12.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_876_12, "parameterControl_C_876_12");
             this.parameterControl_C_876_12.Name = "parameterControl_C_876_12";
             this.parameterControl_C_876_12.ParameterId = "C876:012";
@@ -964,7 +964,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_876_11
             // 
-            this.parameterControl_C_876_11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_876_11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_876_11, "parameterControl_C_876_11");
             this.parameterControl_C_876_11.Name = "parameterControl_C_876_11";
             this.parameterControl_C_876_11.ParameterId = "C876:011";
@@ -972,7 +972,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_876_10
             // 
-            this.parameterControl_C_876_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_876_10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_876_10, "parameterControl_C_876_10");
             this.parameterControl_C_876_10.Name = "parameterControl_C_876_10";
             this.parameterControl_C_876_10.ParameterId = "C876:010";
@@ -1064,7 +1064,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13851_16
             // 
-            this.parameterControl_C_13851_16.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13851_16.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13851_16, "parameterControl_C_13851_16");
             this.parameterControl_C_13851_16.Name = "parameterControl_C_13851_16";
             this.parameterControl_C_13851_16.ParameterId = "C13851:016";
@@ -1072,7 +1072,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13851_15
             // 
-            this.parameterControl_C_13851_15.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13851_15.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13851_15, "parameterControl_C_13851_15");
             this.parameterControl_C_13851_15.Name = "parameterControl_C_13851_15";
             this.parameterControl_C_13851_15.ParameterId = "C13851:015";
@@ -1080,7 +1080,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13851_14
             // 
-            this.parameterControl_C_13851_14.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13851_14.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13851_14, "parameterControl_C_13851_14");
             this.parameterControl_C_13851_14.Name = "parameterControl_C_13851_14";
             this.parameterControl_C_13851_14.ParameterId = "C13851:014";
@@ -1088,7 +1088,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13851_13
             // 
-            this.parameterControl_C_13851_13.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13851_13.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13851_13, "parameterControl_C_13851_13");
             this.parameterControl_C_13851_13.Name = "parameterControl_C_13851_13";
             this.parameterControl_C_13851_13.ParameterId = "C13851:013";
@@ -1096,7 +1096,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13851_12
             // 
-            this.parameterControl_C_13851_12.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13851_12.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13851_12, "parameterControl_C_13851_12");
             this.parameterControl_C_13851_12.Name = "parameterControl_C_13851_12";
             this.parameterControl_C_13851_12.ParameterId = "C13851:012";
@@ -1104,7 +1104,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13851_11
             // 
-            this.parameterControl_C_13851_11.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13851_11.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13851_11, "parameterControl_C_13851_11");
             this.parameterControl_C_13851_11.Name = "parameterControl_C_13851_11";
             this.parameterControl_C_13851_11.ParameterId = "C13851:011";
@@ -1112,7 +1112,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13851_10
             // 
-            this.parameterControl_C_13851_10.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13851_10.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13851_10, "parameterControl_C_13851_10");
             this.parameterControl_C_13851_10.Name = "parameterControl_C_13851_10";
             this.parameterControl_C_13851_10.ParameterId = "C13851:010";
@@ -1132,7 +1132,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_876_9
             // 
-            this.parameterControl_C_876_9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_876_9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_876_9, "parameterControl_C_876_9");
             this.parameterControl_C_876_9.Name = "parameterControl_C_876_9";
             this.parameterControl_C_876_9.ParameterId = "C876:009";
@@ -1152,7 +1152,7 @@ namespace Lanrovel.AddIn.Device8400.ProcessData
             // 
             // parameterControl_C_13851_9
             // 
-            this.parameterControl_C_13851_9.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelParameterControlLayout.Inline;
+            this.parameterControl_C_13851_9.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl_C_13851_9, "parameterControl_C_13851_9");
             this.parameterControl_C_13851_9.Name = "parameterControl_C_13851_9";
             this.parameterControl_C_13851_9.ParameterId = "C13851:009";

@@ -557,14 +557,14 @@ namespace Lanrovel.AddIn.Device8400.SwitchOffPosi {
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::Lanrovel.AddIn.Device8400.SwitchOffPosi.Images.SwitchOffPositioning_425x200;
+            this.pictureBox2.Image = global::Lanrovel.AddIn.Device8400.Images.SwitchOffPositioning_425x200;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::Lanrovel.AddIn.Device8400.SwitchOffPosi.Images.Ramp_70x40;
+            this.pictureBox1.Image = global::Lanrovel.AddIn.Device8400.Images.Ramp_70x40;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;

@@ -112,7 +112,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// 
 			// parameterControl_1243
 			// 
-			this.parameterControl_1243.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayouts.Size0;
+			this.parameterControl_1243.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_1243, "parameterControl_1243");
 			this.parameterControl_1243.Name = "parameterControl_1243";
 			this.parameterControl_1243.ParameterId = "C1243:0";
@@ -170,7 +170,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// ledControl_1241_Bit6
 			// 
 			this.ledControl_1241_Bit6.BitExpression = null;
-			this.ledControl_1241_Bit6.BitIndex = 6U;
+			this.ledControl_1241_Bit6.BitIndex = 6;
 			resources.ApplyResources(this.ledControl_1241_Bit6, "ledControl_1241_Bit6");
 			this.ledControl_1241_Bit6.Name = "ledControl_1241_Bit6";
 			this.ledControl_1241_Bit6.ParameterId = "C1241:0";
@@ -180,7 +180,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// ledControl_1241_Bit7
 			// 
 			this.ledControl_1241_Bit7.BitExpression = null;
-			this.ledControl_1241_Bit7.BitIndex = 7U;
+			this.ledControl_1241_Bit7.BitIndex = 7;
 			resources.ApplyResources(this.ledControl_1241_Bit7, "ledControl_1241_Bit7");
 			this.ledControl_1241_Bit7.Name = "ledControl_1241_Bit7";
 			this.ledControl_1241_Bit7.ParameterId = "C1241:0";
@@ -190,7 +190,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// ledControl_1241_Bit8
 			// 
 			this.ledControl_1241_Bit8.BitExpression = null;
-			this.ledControl_1241_Bit8.BitIndex = 8U;
+			this.ledControl_1241_Bit8.BitIndex = 8;
 			resources.ApplyResources(this.ledControl_1241_Bit8, "ledControl_1241_Bit8");
 			this.ledControl_1241_Bit8.Name = "ledControl_1241_Bit8";
 			this.ledControl_1241_Bit8.ParameterId = "C1241:0";
@@ -200,7 +200,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// ledControl_1241_Bit17
 			// 
 			this.ledControl_1241_Bit17.BitExpression = null;
-			this.ledControl_1241_Bit17.BitIndex = 17U;
+			this.ledControl_1241_Bit17.BitIndex = 17;
 			resources.ApplyResources(this.ledControl_1241_Bit17, "ledControl_1241_Bit17");
 			this.ledControl_1241_Bit17.Name = "ledControl_1241_Bit17";
 			this.ledControl_1241_Bit17.ParameterId = "C1241:0";
@@ -261,7 +261,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// ledControl_1240_Bit16
 			// 
 			this.ledControl_1240_Bit16.BitExpression = null;
-			this.ledControl_1240_Bit16.BitIndex = 16U;
+			this.ledControl_1240_Bit16.BitIndex = 16;
 			resources.ApplyResources(this.ledControl_1240_Bit16, "ledControl_1240_Bit16");
 			this.ledControl_1240_Bit16.Name = "ledControl_1240_Bit16";
 			this.ledControl_1240_Bit16.ParameterId = "C1240:0";
@@ -270,7 +270,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// ledControl_1241_Bit13
 			// 
 			this.ledControl_1241_Bit13.BitExpression = null;
-			this.ledControl_1241_Bit13.BitIndex = 13U;
+			this.ledControl_1241_Bit13.BitIndex = 13;
 			resources.ApplyResources(this.ledControl_1241_Bit13, "ledControl_1241_Bit13");
 			this.ledControl_1241_Bit13.Name = "ledControl_1241_Bit13";
 			this.ledControl_1241_Bit13.ParameterId = "C1241:0";
@@ -279,7 +279,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// ledControl_1247_Bit1
 			// 
 			this.ledControl_1247_Bit1.BitExpression = null;
-			this.ledControl_1247_Bit1.BitIndex = 1U;
+			this.ledControl_1247_Bit1.BitIndex = 1;
 			resources.ApplyResources(this.ledControl_1247_Bit1, "ledControl_1247_Bit1");
 			this.ledControl_1247_Bit1.Name = "ledControl_1247_Bit1";
 			this.ledControl_1247_Bit1.ParameterId = "C1247:0";
@@ -333,7 +333,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// 
 			// parameterControl_0595_6
 			// 
-			this.parameterControl_0595_6.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayouts.Size0;
+			this.parameterControl_0595_6.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_0595_6, "parameterControl_0595_6");
 			this.parameterControl_0595_6.Name = "parameterControl_0595_6";
 			this.parameterControl_0595_6.ParameterId = "C595:6";
@@ -341,7 +341,7 @@ namespace Lanrovel.AddIn.Device8400.TablePos
 			// 
 			// parameterControl_0595_5
 			// 
-			this.parameterControl_0595_5.LanrovelLayout = Lanrovel.Gui.ParameterToolbox.LanrovelControlLayouts.Size0;
+			this.parameterControl_0595_5.LanrovelLayout = 0;
 			resources.ApplyResources(this.parameterControl_0595_5, "parameterControl_0595_5");
 			this.parameterControl_0595_5.Name = "parameterControl_0595_5";
 			this.parameterControl_0595_5.ParameterId = "C595:5";

@@ -3,6 +3,7 @@ namespace Lanrovel.Tests.Device8400
     using System;
     using System.Linq;
     using System.Windows.Forms;
+    using Lanrovel.AddIn.Device8400;
     using Lanrovel.AddIn.Device8400.Extras;
     using Lanrovel.AddIn.Device8400.LogbookBaseline;
     using Lanrovel.Engineering;
@@ -10,6 +11,7 @@ namespace Lanrovel.Tests.Device8400
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
     using Lanrovel.Gui.DiagnosisControl;
+    using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ParameterDialogs.Diagnosis;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
@@ -17,7 +19,7 @@ namespace Lanrovel.Tests.Device8400
     using Xunit;
 
     /// <summary>
-    /// Part 019's Extras view model, I/O terminal panels and baseline logbook in the started program, over the simulated
+    /// Part 019's Extras view model, I/O terminal panels, baseline logbook and settings pages in the started program, over the simulated
     /// 8400 HighLine at 127.0.0.1:5002 (C443:1 = 8: DI4 set).
     /// </summary>
     public class Device8400ExtrasTests
@@ -101,5 +103,27 @@ namespace Lanrovel.Tests.Device8400
             Assert.Equal(3, entry.Counter);
             Assert.Equal(0, entry.TraceItemCount);
         }
+
+        [Fact]
+        public void EachSettingsPageOfTheProtecAndMotecTreesOpens ()
+        {
+            var device = CreateDevice();
+            foreach (var overview in new[] { Defines.OverviewProtecHL(device), Defines.OverviewMotec(device) })
+            {
+                using (var container = new ParameterDialogContainer())
+                {
+                    container.Initialize(device, null, new[] { overview });
+                    foreach (var page in Pages(overview))
+                    {
+                        container.NavigateTo(page.Id);
+
+                        Assert.IsType(page.ControlType, container.CurrentDialog);
+                    }
+                }
+            }
+        }
+
+        private static IParameterDialogDescription[] Pages (IParameterDialogDescription page) =>
+            new[] { page }.Concat((page.SubElements ?? Enumerable.Empty<IParameterDialogDescription>()).SelectMany(Pages)).ToArray();
     }
 }
