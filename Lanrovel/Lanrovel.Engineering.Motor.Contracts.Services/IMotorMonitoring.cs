@@ -6,6 +6,7 @@ namespace Lanrovel.Engineering.Motor.Contracts.Services
     /// <summary>
     /// The motor monitoring settings that a motor selection asks the user about.
     /// </summary>
+    [Service]
     public interface IMotorMonitoring
     {
         /// <summary>

@@ -45,10 +45,10 @@ namespace Lanrovel.Tests.Pages022
         }
 
         /// <summary>
-        /// Runs a handler that opens modal dialogs; each open dialog's type is noted and the dialog handed to
+        /// Runs an action that opens modal dialogs; each open dialog's type is noted and the dialog handed to
         /// <paramref name="answer"/>, which answers and closes it, or returns false to wait for it.
         /// </summary>
-        private static List<Type> Run (object control, string handler, Func<Form, bool> answer)
+        private static List<Type> Run (Action open, Func<Form, bool> answer)
         {
             var shown = new List<Form>();
             var timer = new Timer { Interval = 200 };
@@ -71,7 +71,7 @@ namespace Lanrovel.Tests.Pages022
                 }
             };
             timer.Start();
-            Ui.Click(control, handler);
+            open();
             timer.Dispose();
             return shown.Select(f => f.GetType()).ToList();
         }
@@ -106,7 +106,7 @@ namespace Lanrovel.Tests.Pages022
             OnMotorPage((i950, page) =>
             {
                 Assert.True(Ui.Until(() => Ui.Field<RadioButton>(page, "rbtn2C08Equals1").Checked));
-                var shown = Run(page, "BtnSelectMotor_ClickNew", dialog =>
+                var shown = Run(() => Ui.Click(page, "BtnSelectMotor_ClickNew"), dialog =>
                 {
                     if (dialog is SelectMotorOptionsForm)
                     {
@@ -136,7 +136,7 @@ namespace Lanrovel.Tests.Pages022
                     Write(i950, "I6041:0", 0x27);
                     Assert.True(Ui.Until(() => Ui.Field<RadioButton>(page, "rbtn2C08Equals1").Checked));
                     string message = null;
-                    var shown = Run(page, "BtnSelectMotor_ClickNew", dialog =>
+                    var shown = Run(() => Ui.Click(page, "BtnSelectMotor_ClickNew"), dialog =>
                     {
                         if (dialog is SelectMotorOptionsForm)
                         {
@@ -161,6 +161,27 @@ namespace Lanrovel.Tests.Pages022
         }
 
         [Fact]
+        public void TheNameplateSearchTellsThatTheProductInformationHubKnowsNoSuchMotor ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            string reason = null;
+            Lanrovel.ParameterDialogs.Devicei900.Basic.Motor.Strategies.InformationForParameterization.SelectionData selection = null;
+
+            var shown = Run(
+                () => selection = MotorControl.DetermineMotorSelectionDataSearch(i950, null, null, "1234567890", "12345678", null, ThermalSensor.LanrovelMotor, null),
+                dialog =>
+                {
+                    reason = Ui.Field<Panel>(dialog, "panelStepObtainingDataFailed").Visible ? Ui.Field<Label>(dialog, "labelErrorReasonStepObtainingDataFailed").Text : null;
+                    return reason != null;
+                });
+
+            // No hub file is installed here (its path is the Windows program data folder): no record matches.
+            Assert.Equal(new[] { typeof(SearchMotorWithEdsForm) }, shown);
+            Assert.Equal(string.Format(EdsResources.NoMatchingDataCouldBeFoundForSerialNumber, "1234567890"), reason);
+            Assert.Null(selection.MotorDescription);
+        }
+
+        [Fact]
         public void IdentificationAbortsWhileTheDriveIsNotSwitchOnDisabled ()
         {
             OnMotorPage((i950, page) =>
@@ -169,7 +190,7 @@ namespace Lanrovel.Tests.Pages022
                 try
                 {
                     Write(i950, "I6041:0", 0x27);
-                    var shown = Run(page, "ButtonIdentify_Click", dialog =>
+                    var shown = Run(() => Ui.Click(page, "ButtonIdentify_Click"), dialog =>
                         Ui.Field<RichTextBox>(dialog, "rtbxProtocol").Text.Contains(Resource.DriveIsNotInStatusSwitchOnDisabled));
 
                     Assert.Equal(new[] { typeof(IdentifyMotorParameterWizardForm) }, shown);
