@@ -690,7 +690,7 @@ namespace Lanrovel.AddIn.DeviceI900
 
 		#endregion
 
-		#region Event-Handler für IParameterValueComponents-Komponenten
+		#region Value handlers
 
 		/// <summary>
 		/// The side the safety module counts on (0x287A:1): the labels of the positions say motor or load side.
