@@ -33,8 +33,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750
                 // The pages of part 022 that the basic setup links to and that are not in the build yet join the tree
                 // once they are (no file holds a page for its links PdIdSystemTime and PdIdAccessProtection):
                 // new ParameterDialogDescription("PdIdMotor", ..., typeof(Devicei900.Basic.Motor.MotorControl), null, true),
-                // Left out with MotorFeedbackControl until part 022's encoder forms are in the build:
-                // new ParameterDialogDescription("PdIdMotorFeedback", Resource.PdIdMotorFeedback, typeof(Basic.MotorFeedback.MotorFeedbackControl), null, true),
+                new ParameterDialogDescription("PdIdMotorFeedback", Resource.PdIdMotorFeedback, typeof(Basic.MotorFeedback.MotorFeedbackControl), null, true),
                 new ParameterDialogDescription("PdIdMotorBrake", Resource.PdIdMotorBrake, typeof(Basic.MotorBrake.MotorBrakeControl), null, true),
                 new ParameterDialogDescription("PdIdInputTerminal", Resource.PdIdInputTerminal, typeof(Basic.InputTerminals.InputTerminalControl), null, true),
                 new ParameterDialogDescription("PdIdPowerSupply", Resource.PdIdPowerSupply, typeof(Basic.PowerSupply.PowerSupplyControl), null, true),

@@ -16,7 +16,7 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
         public abstract string IdString { get; }
 
         /// <summary>
-        /// Creates the id from its text ("I2601:1", "I0x2601:1", "C179", "C179:2"); returns null when the text
+        /// Creates the id from its text ("I2601:1", "I0x2601:1", "0x2601:1", "C179", "C179:2"); returns null when the text
         /// is no parameter id.
         /// </summary>
         public static ParameterId FromIdString (string idString)
@@ -26,6 +26,11 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
                 return null;
             }
             var text = idString.Trim();
+            if (text.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
+            {
+                // "0x2C4C:2", as part 022's increments panel is given its parameter.
+                text = "I" + text;
+            }
             var parts = text.Substring(1).Split(':');
             var sub = 0;
             if (parts.Length > 1 && !int.TryParse(parts[1], NumberStyles.Integer, CultureInfo.InvariantCulture, out sub))

@@ -31,7 +31,7 @@ namespace Lanrovel.Tests.Pages056
     {
         private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
 
-        private static IDevice I750 (bool connect = true)
+        internal static IDevice I750 (bool connect = true)
         {
             StartedProgram.Start();
             var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "69075001");
@@ -251,7 +251,7 @@ namespace Lanrovel.Tests.Pages056
         /// <summary>
         /// The Settings tab of a device from the i750 add-in, shown in a form.
         /// </summary>
-        private sealed class Tab : IDisposable
+        internal sealed class Tab : IDisposable
         {
             private readonly Form form = new Form { Width = 1200, Height = 900 };
 

@@ -54,7 +54,7 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
             this.buttonSelectEncoder.Enabled = false;
 
             // Without a connection, none of the status checks run and the wizard opens directly.
-            if (connectionState == ConnectionState.Ok)
+            if (connectionState == ConnectionState.Online)
             {
                 this.tracing.Info("Connection state Ok.");
 
