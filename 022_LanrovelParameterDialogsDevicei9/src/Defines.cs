@@ -47,6 +47,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900
             ("PdIdCanOpen", "PdIdCommunication", "CANopen", typeof(Communication.CANopen.CANopenControl), device => ExistsParameter(device, new IndexId(0x2300, 0))),
             ("PdIdOnboardEtherCAT", "PdIdCommunication", "Onboard EtherCAT", typeof(Communication.OnboardEtherCAT.MasterValuesControl), null),
             ("PdIdOpcUaServer", "PdIdCommunication", "OPC UA server", typeof(Communication.OpcUa.OpcUaServerControl), null),
+            ("PdIdFirewall", "PdIdCommunication", "Firewall", typeof(Communication.Firewall.FirewallControl), device => ExistsParameter(device, new IndexId(0x5910, 1))),
             ("PdIdSystemLoggingProtocol", "PdIdCommunication", "System logging protocol", typeof(Communication.SysLog.SystemLoggingProtocol), null),
             ("PdIdTechnologyApplicationCiAAdvanced", "PdIdOverview", "Technology application: CiA 402 advanced", typeof(TechnologyApplication.CiA402Advanced.TACiA402AdvancedControl), device => GetFirstTechnologyApplication(device) == "PdIdTechnologyApplicationCiAAdvanced"),
             ("PdIdTechnologyApplicationACDriveProfile", "PdIdOverview", "Technology application: AC drive profile", typeof(TechnologyApplication.ACDriveProfile.ACDriveProfileControl), device => GetFirstTechnologyApplication(device) == "PdIdTechnologyApplicationACDriveProfile"),

@@ -7,13 +7,14 @@ namespace Lanrovel.Tests.Pages022
     using Lanrovel.Model.Device;
     using Lanrovel.ParameterDialogs.Devicei900.Basic.ApplicationFeedback;
     using Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen;
+    using Lanrovel.ParameterDialogs.Devicei900.Communication.Firewall;
     using Lanrovel.ParameterDialogs.Devicei900.Motion.Basic;
     using Lanrovel.ParameterDialogs.Devicei900.Motion.BasicVM;
     using Lanrovel.Tests.CommonDialogs;
     using Xunit;
 
     /// <summary>
-    /// Part 022's pages that joined last (application feedback, CANopen, the motion basic pages) in the Settings tab of the simulated i950 (127.0.0.1:5001).
+    /// Part 022's pages that joined last (application feedback, CANopen, firewall, the motion basic pages) in the Settings tab of the simulated i950 (127.0.0.1:5001).
     /// </summary>
     public class RestPagesTests
     {
@@ -102,6 +103,14 @@ namespace Lanrovel.Tests.Pages022
                 Write(i950, "I2301:1", 1);
             }
         }
+        private static void Type (object page, string name, string text)
+        {
+            var control = Ui.Field<Lanrovel.Gui.ParameterToolbox.ParameterControl>(page, name);
+            var editor = (System.Windows.Forms.Control)typeof(Lanrovel.Gui.ParameterToolbox.ParameterControl).GetField("valueEditControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(control);
+            editor.Text = text;
+            typeof(Lanrovel.Gui.ParameterToolbox.ParameterControl).GetMethod("valueEditControl_ValueConfirmed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { editor, System.EventArgs.Empty });
+        }
+
         private static System.Windows.Forms.RadioButton SetVelocity (HaltControl1 control) =>
             (System.Windows.Forms.RadioButton)typeof(HaltControl1).GetField("radioButtonSetVelocity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(control);
 
@@ -202,10 +211,7 @@ namespace Lanrovel.Tests.Pages022
                 using (var container = CoreSettingsTabTests.SettingsTab(i950))
                 {
                     var page = Open<ApplicationFeedbackControl>(container, "PdIdApplicationFeedback");
-                    var control = Ui.Field<Lanrovel.Gui.ParameterToolbox.ParameterControl>(page, "parameterControl0x2630Sub3");
-                    var editor = (System.Windows.Forms.Control)typeof(Lanrovel.Gui.ParameterToolbox.ParameterControl).GetField("valueEditControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(control);
-                    editor.Text = "2";
-                    typeof(Lanrovel.Gui.ParameterToolbox.ParameterControl).GetMethod("valueEditControl_ValueConfirmed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { editor, System.EventArgs.Empty });
+                    Type(page, "parameterControl0x2630Sub3", "2");
 
                     Assert.True(Ui.Until(() => Equals(Read(i950, "I2630:3"), 2)));
                     container.OnHideAddInControl();
@@ -242,6 +248,62 @@ namespace Lanrovel.Tests.Pages022
             finally
             {
                 Write(i950, "I2630:3", 1);
+            }
+        }
+        [Fact]
+        public void TheFirewallPageOpensByItsIdAndItsActivationTypedReachesTheDrive ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            try
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    var page = Open<FirewallControl>(container, "PdIdFirewall");
+                    Type(page, "parameterControl0x5910Sub1", "0");
+                    Assert.True(Ui.Until(() => Equals(Read(i950, "I5910:1"), 0)));
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I5910:1", 1);
+            }
+        }
+
+        [Fact]
+        public void AFirewallRuleShowsWhileItsPortIsSetAndAPortRangeEndingBelowItsStartIsCrossed ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            try
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    var page = Open<FirewallControl>(container, "PdIdFirewall");
+                    var rule = Ui.Field<System.Windows.Forms.Panel>(page, "panel0x5913n0");
+                    var cross = Ui.Field<System.Windows.Forms.PictureBox>(page, "pictureBoxPortRange1");
+
+                    Write(i950, "I5913:3", 0);
+                    Notify(page, "parameterValueComponent0x5913Sub3_ParameterResultNotified", i950, "I5913:3");
+                    Assert.False(rule.Visible);
+                    Write(i950, "I5913:3", 1);
+                    Notify(page, "parameterValueComponent0x5913Sub3_ParameterResultNotified", i950, "I5913:3");
+                    Assert.True(rule.Visible);
+
+                    Write(i950, "I5913:9", 4000);
+                    Notify(page, "parameterValueComponent0x5913Sub8_ParameterResultNotified", i950, "I5913:8");
+                    Notify(page, "parameterValueComponent0x5913Sub9_ParameterResultNotified", i950, "I5913:9");
+                    Assert.True(cross.Visible);
+
+                    Write(i950, "I5913:9", 5000);
+                    Notify(page, "parameterValueComponent0x5913Sub9_ParameterResultNotified", i950, "I5913:9");
+                    Assert.False(cross.Visible);
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I5913:3", 0);
+                Write(i950, "I5913:9", 5100);
             }
         }
     }
