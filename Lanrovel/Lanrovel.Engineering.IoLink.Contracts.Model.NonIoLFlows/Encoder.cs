@@ -1,11 +1,22 @@
 namespace Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows
 {
+    using Iodd.ApplicationConfiguration;
     using Lanrovel.Engineering.IoLink.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
 
     /// <summary>
     /// An encoder (tracks A and B) on two pins of a terminal.
     /// </summary>
     public class Encoder : NonIoLinkInputSignalFlow
     {
+        /// <summary>
+        /// Gets or sets the encoder increments per revolution, as the IODD's application configuration describes it.
+        /// </summary>
+        public ConfigurationSettingLinearValue IncrementsPerRevolution { get; set; }
+
+        /// <summary>
+        /// Gets or sets the drive parameter of the encoder increments per revolution.
+        /// </summary>
+        public IParameter IncrementsPerRevolutionParameter { get; set; }
     }
 }

@@ -50,7 +50,7 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Model
         /// <summary>
         /// Gets or sets the value of the terminal's function selection parameter (0x2630:10-13) in the device.
         /// </summary>
-        public object FunctionSelectionParameterDeviceValue { get; set; }
+        public int? FunctionSelectionParameterDeviceValue { get; set; }
 
         /// <summary>
         /// Gets or sets the IODD of the IO-Link device at the terminal, or null.

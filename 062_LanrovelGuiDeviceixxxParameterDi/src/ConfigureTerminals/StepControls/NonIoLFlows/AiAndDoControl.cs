@@ -11,6 +11,7 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepControls.NonIoLFlows
 {
     using AnalogInput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.AnalogInput;
+    using DigitalOutput = Lanrovel.Engineering.IoLink.Contracts.Model.NonIoLFlows.DigitalOutput;
 
     public partial class AiAndDoControl : UserControl
     {

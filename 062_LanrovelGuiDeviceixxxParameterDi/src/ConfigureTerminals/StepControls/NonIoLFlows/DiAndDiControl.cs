@@ -218,7 +218,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
                 name = hideNotConnected ? string.Empty : Resource.NotConnected;
             }
 
-            labelSignalUsage.Text = SingleTerminalModeSelectionStepControl2.TextLengthCorrection(name, labelSignalUsage);
+            labelSignalUsage.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection(name, labelSignalUsage);
             string toolTipText = tooltipTextList.ToString();
             if (!string.IsNullOrEmpty(toolTipText))
             {
