@@ -131,6 +131,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
                 Page("PdIdDcBrakeManualActivation", typeof(DcBrakeManualActivation.DcBrakeManualActivationControl)),
                 Page("PdIdDynamicBrakeSetup", typeof(DynamicBrake.DynamicBrakeCtrl)),
                 Page("PdIdMotorProtection", typeof(MotorProtection.MotorProtectionControl)),
+                Page("PdIdMonitoringFunctions", typeof(Basic.MonitoringFunctions.MonitoringFunctionsControl)),
                 Page("PdIdCurrentMonitoringForOverload", typeof(CurrentMonitoringForOverload.CurrentMonitoringForOverload)),
                 Page("PdIdFaultReactionConfiguration", typeof(FaultReactConfig.FaultReactionConfigControl)),
                 Page("PdIdFaultResetSetup", typeof(FaultReset.FaultResetSetupControl)),

@@ -115,6 +115,16 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Services
         void Unsubscribe (IParameterSubscriber subscriber, IEnumerable<IParameter> parameters);
 
         /// <summary>
+        /// Unsubscribes the subscriber from the parameter.
+        /// </summary>
+        void Unsubscribe (IParameterSubscriber subscriber, IParameter parameter);
+
+        /// <summary>
+        /// Gets the parameters the subscriber is subscribed to, or null when it is subscribed to none.
+        /// </summary>
+        IEnumerable<IParameter> GetSubscribedParameters (IParameterSubscriber subscriber);
+
+        /// <summary>
         /// Drops the parameters of the device that the manager holds, so that they are built anew from its
         /// description.
         /// </summary>

@@ -417,6 +417,21 @@ namespace Lanrovel.Implementations.Parameter
         }
 
         /// <inheritdoc />
+        public void Unsubscribe (IParameterSubscriber subscriber, IParameter parameter)
+        {
+            this.Unsubscribe(subscriber, new[] { parameter });
+        }
+
+        /// <inheritdoc />
+        public IEnumerable<IParameter> GetSubscribedParameters (IParameterSubscriber subscriber)
+        {
+            lock (this.subscriptions)
+            {
+                return this.subscriptions.TryGetValue(subscriber, out var subscribed) ? subscribed.ToArray() : null;
+            }
+        }
+
+        /// <inheritdoc />
         public void RefreshParameterModelExtension (IDevice device)
         {
             lock (this.parameters)

@@ -1,10 +1,17 @@
 namespace Lanrovel.Tests.Pages062
 {
+    using System;
+    using System.Reflection;
     using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Navigator.Contracts.Services;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Basic.MonitoringFunctions;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface;
     using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Model.ProjectManager;
     using Lanrovel.Tests.CommonDialogs;
     using Xunit;
 
@@ -79,6 +86,39 @@ namespace Lanrovel.Tests.Pages062
                 {
                     tab.Write(0x5030, 1, 0);
                     tab.Write(0x5030, 10, 0);
+                }
+            }
+        }
+
+        [Fact]
+        public void TheMonitoringFunctionsShowOnlyTheRowsAndSectionsOfTheDrivesParametersAndWriteAValue ()
+        {
+            var navigator = SystemManager.GetService<INavigator>();
+            var projectManager = SystemManager.GetService<IProjectManager>();
+            using (var tab = new SettingsTab())
+            {
+                projectManager.AddProjectElement(tab.Device, projectManager.OnlineFolder);
+                navigator.SelectElement(tab.Device);
+                try
+                {
+                    var page = tab.Open<MonitoringFunctionsControl>("PdIdMonitoringFunctions");
+                    Assert.True(Ui.Until(() => !Ui.Field<Label>(page, "labelLoading").Visible));
+
+                    Assert.True(Ui.Field<Control>(page, "expandablePanelMotor").Visible);
+                    Assert.True(Ui.Field<Label>(page, "label_0x2D4BSub3").Visible);
+                    Assert.False(Ui.Field<Label>(page, "label_0x2D45Sub1").Visible);
+                    Assert.False(Ui.Field<Control>(page, "expandablePanelLoad").Visible);
+
+                    var control = Ui.Field<ParameterControl>(page, "parameterControl_0x2D4BSub3");
+                    Ui.Field<Control>(control, "valueEditControl").Text = "3";
+                    typeof(ParameterControl).GetMethod("valueEditControl_ValueConfirmed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null, EventArgs.Empty });
+                    Assert.True(Ui.Until(() => tab.Read(0x2D4B, 3) == 3));
+                }
+                finally
+                {
+                    tab.Write(0x2D4B, 3, 0);
+                    navigator.SelectElements(new IProjectElement[0]);
+                    projectManager.RemoveProjectElements(new IProjectElement[] { tab.Device });
                 }
             }
         }
