@@ -5,10 +5,14 @@ namespace Lanrovel.Tests.Device8400
     using System.Windows.Forms;
     using Lanrovel.AddIn.Device8400;
     using Lanrovel.AddIn.Device8400.Extras;
+    using Lanrovel.AddIn.Device8400.IOTabControls;
     using Lanrovel.AddIn.Device8400.LogbookBaseline;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Implementations.Parameter;
     using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
     using Lanrovel.Gui.DiagnosisControl;
     using Lanrovel.Gui.ParameterDialogs;
@@ -71,6 +75,24 @@ namespace Lanrovel.Tests.Device8400
             finally
             {
                 SystemManager.GetService<IConnectionManager>().Disconnect(device);
+            }
+        }
+
+        [Fact]
+        public void AChangingTerminalShowsTheVariantOfItsValueOrElseTheDefault ()
+        {
+            var parameters = SystemManager.GetService<IParameterManager>();
+            var parameter = parameters.GetParameter(CreateDevice(), new CodeId(115, 1));
+            using (var holder = new ChangingControlsHolder { MappingName = "X5DI1DI2" })
+            {
+                holder.Initialize(parameter);
+                Assert.IsType<X5DI1DI2Default>(holder.Controls.Cast<Control>().Single());
+
+                holder.Notify(new ParameterResult(parameter, parameters.CreateParameterValue(parameter, 3), null, ParameterValueDataSource.Device));
+                Assert.IsType<X5DI1DI22>(holder.Controls.Cast<Control>().Single());
+
+                holder.Notify(new ParameterResult(parameter, parameters.CreateParameterValue(parameter, 7), null, ParameterValueDataSource.Device));
+                Assert.IsType<X5DI1DI2Default>(holder.Controls.Cast<Control>().Single());
             }
         }
 
