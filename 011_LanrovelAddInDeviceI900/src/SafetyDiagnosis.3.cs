@@ -32,12 +32,12 @@ namespace Lanrovel.AddIn.DeviceI900
 		/// <summary>
 		/// The technology application CiA 402 (0x4000:0).
 		/// </summary>
-		public const int TechnologyApplicationCia402 = 0;
+		private const int TechnologyApplicationCia402 = 0;
 
 		/// <summary>
 		/// The technology application CiA 402 with advanced feed constant (0x4000:0).
 		/// </summary>
-		public const int TechnologyApplicationCia402Advanced = 1;
+		private const int TechnologyApplicationCia402Advanced = 1;
 
 		/// <summary>
 		/// The increments of one motor revolution in the safety module's positions.
@@ -494,7 +494,7 @@ namespace Lanrovel.AddIn.DeviceI900
 		/// <summary>
 		/// Gets the device.
 		/// </summary>
-		public IDevice Device { get; private set; }
+		private IDevice Device { get; set; }
 
 		/// <summary>
 		/// Initializes the tab for a device: the monitor gets the device (it runs while the tab is shown), the
@@ -553,7 +553,7 @@ namespace Lanrovel.AddIn.DeviceI900
 		/// decimals.
 		/// </summary>
 		/// <returns>The total transmission.</returns>
-		public double CalculateTotalTransmission()
+		private double CalculateTotalTransmission()
 		{
 			switch (this.technologyApplication)
 			{
@@ -571,7 +571,7 @@ namespace Lanrovel.AddIn.DeviceI900
 		/// and CiA 402 advanced, else 0x500A:32.
 		/// </summary>
 		/// <returns>The feed constant.</returns>
-		public double CalculateFeedConstant()
+		private double CalculateFeedConstant()
 		{
 			switch (this.technologyApplication)
 			{
@@ -590,7 +590,7 @@ namespace Lanrovel.AddIn.DeviceI900
 		/// </summary>
 		/// <param name="increments">The position in increments.</param>
 		/// <returns>The position on the load side.</returns>
-		public double? CalculatePositionLoadSide(double increments)
+		private double? CalculatePositionLoadSide(double increments)
 		{
 			if (this.objectClass == 0)
 			{
