@@ -23,10 +23,12 @@ namespace Lanrovel.AddIn.Device9400
         private IAddInControlDescription settingsControlDescription;
 
         /// <summary>
-        /// Will be called at start-up; the add-in has nothing to prepare.
+        /// Will be called at start-up: registers the function strategy factory for the 9400s.
         /// </summary>
         public void StartUpAddIn()
         {
+            SystemManager.FunctionStrategyManager.RegisterFunctionStrategyFactory(
+                new FunctionStrategyFactory(context => GetEncodedType(context).StartsWith("E94", StringComparison.OrdinalIgnoreCase)));
         }
 
         /// <summary>

@@ -412,6 +412,7 @@ namespace Lanrovel.Implementations.ApplicationData
 
                 case ApplicationIndexes.LforceLoader:
                 case ApplicationIndexes.LDeviceApplication:
+                case ApplicationIndexes.DeviceApplicationDataOnlyConfiguration:
                 case ApplicationIndexes.LPackage:
 
                     IDataContentDescription dataContentDesc = GetDataContentDescription(device);

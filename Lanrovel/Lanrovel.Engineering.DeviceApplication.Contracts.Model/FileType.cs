@@ -19,5 +19,17 @@ namespace Lanrovel.Engineering.DeviceApplication.Contracts.Model
 
         /// <summary>The IO-Link files.</summary>
         IO,
+
+        /// <summary>The image files of the drive's application (its Load folder).</summary>
+        ImageFile,
+
+        /// <summary>A description package (.lpk) of the application.</summary>
+        LcmpFile,
+
+        /// <summary>A file that the drive keeps encrypted (the device password).</summary>
+        Encrypted,
+
+        /// <summary>A file as it is.</summary>
+        Plain,
     }
 }

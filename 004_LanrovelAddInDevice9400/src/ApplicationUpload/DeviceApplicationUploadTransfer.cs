@@ -140,7 +140,7 @@ namespace Lanrovel.AddIn.Device9400.ApplicationUpload
           throw new TransferAbortedException();
         }
 
-        State = TransferState.Completed;
+        State = TransferState.OK;
       }
       catch (TransferAbortedException)
       {
@@ -306,7 +306,7 @@ namespace Lanrovel.AddIn.Device9400.ApplicationUpload
         throw new TransferAbortedException();
       }
 
-      if (ParameterSetUploadTransfer.State != TransferState.Completed)
+      if (ParameterSetUploadTransfer.State != TransferState.OK)
       {
         throw new Exception(Strings.ParameterSetUploadFailed);
       }

@@ -1,8 +1,10 @@
 using Engineering.ComponentModel.FunctionStrategies;
+using Lanrovel.Engineering.DeviceApplication.Contracts.FunctionStrategies;
 using Lanrovel.Engineering.FactorySettings.Contracts.FunctionExtensions;
 using Lanrovel.Engineering.DeviceI900.Strategies;
 using Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings;
 using Lanrovel.Gui.ApplicationDialogs;
+using Lanrovel.Gui.DataTransfer;
 using Lanrovel.Gui.FunctionExtensions;
 using Lanrovel.Gui.ParameterList;
 
@@ -53,6 +55,14 @@ namespace Lanrovel.AddIn.DeviceI900.FunctionExtensions
                 {
                     var extension = new FactorySettingsFunctionExtensioni900 { Context = context };
                     return extension as TStrategyType;
+                }
+                if (typeof(TStrategyType) == typeof(IDeviceApplicationUpload))
+                {
+                    return new DeviceApplicationUpload { Context = context } as TStrategyType;
+                }
+                if (typeof(TStrategyType) == typeof(IDeviceApplicationTransfer))
+                {
+                    return new DeviceApplicationTransfer { Context = context } as TStrategyType;
                 }
             }
             // TStrategyType is constrained to a class, so this is null. Unsupported requests get

@@ -21,7 +21,6 @@ using Microsoft.Practices.Unity;
 using Engineering.ComponentModel.FunctionStrategies;
 using Lanrovel.Engineering.Device8400.Strategies.FunctionStrategies.Transfers;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
-using Lanrovel.AddIn.Device8400.FunctionExtensions.Export;
 using System.Windows.Forms;
 using Lanrovel.Engineering.Device8400.Strategies.FunctionStrategies;
 using Lanrovel.Engineering.Lxd.Common;

@@ -1,5 +1,6 @@
 using System;
 using Engineering.ComponentModel.FunctionStrategies;
+using Lanrovel.Gui.DataTransfer;
 
 namespace Lanrovel.AddIn.Device8400.FunctionExtensions
 {
@@ -26,9 +27,9 @@ namespace Lanrovel.AddIn.Device8400.FunctionExtensions
         /// <param name="context">Represents a contextual object.</param>
         public TStrategyType GetFunctionStrategy<TStrategyType>(object context) where TStrategyType : class, IFunctionStrategy
         {
-            if (!this.is8400(context))
+            if (this.is8400(context) && typeof(TStrategyType) == typeof(IDeviceApplicationUpload))
             {
-                return default(TStrategyType);
+                return new DeviceApplicationUpload { Context = context } as TStrategyType;
             }
 
             return default(TStrategyType);

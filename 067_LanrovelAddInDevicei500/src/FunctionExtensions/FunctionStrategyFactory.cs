@@ -32,14 +32,12 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
                 {
                     return new ParameterMapperExtension { Context = context } as TStrategyType;
                 }
-                // The i500's DeviceApplicationUpload writes an .lda through the device application builder's writing
-                // side, which no part implements yet (nor part 061's upload, its caller, in the build).
-                //if (typeof(TStrategyType) == typeof(IDeviceApplicationUpload))
-                //{
-                //    // The context is converted with 'as IDevice', so a non-device context yields
-                //    // an upload strategy whose Context is null.
-                //    return new DeviceApplicationUpload { Context = context as IDevice } as TStrategyType;
-                //}
+                if (typeof(TStrategyType) == typeof(IDeviceApplicationUpload))
+                {
+                    // The context is converted with 'as IDevice', so a non-device context yields
+                    // an upload strategy whose Context is null.
+                    return new DeviceApplicationUpload { Context = context as IDevice } as TStrategyType;
+                }
             }
 
             // The cabinet variant supports only the parameter list extension.
