@@ -6,6 +6,7 @@ namespace Lanrovel.Engineering.Encoder.Contracts.Services
     /// <summary>
     /// The encoder catalogue: the encoder descriptions that are installed.
     /// </summary>
+    [Service]
     public interface IEncoderDescriptionManager
     {
         /// <summary>

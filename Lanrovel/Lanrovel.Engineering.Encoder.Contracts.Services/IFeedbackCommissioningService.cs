@@ -9,6 +9,7 @@ namespace Lanrovel.Engineering.Encoder.Contracts.Services
     /// Commissions the feedback (encoder) of a device: which encoders may be selected for a feedback role, and the
     /// parameter values that set a selected encoder up.
     /// </summary>
+    [Service]
     public interface IFeedbackCommissioningService
     {
         /// <summary>

@@ -1,0 +1,148 @@
+namespace Lanrovel.Tests.Pages022
+{
+    using System;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.ParameterDialogs.Devicei900;
+    using Lanrovel.ParameterDialogs.Devicei900.Basic.Motor;
+    using Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback;
+    using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Pages056;
+    using Xunit;
+
+    /// <summary>
+    /// Part 022's encoder forms (the encoder wizard, the pole position identification, the cable check), opened by the
+    /// buttons of the motor feedback page in the Settings tab of the simulated i750 (127.0.0.1:5008): part 022's own
+    /// page (MotorFeedbackControlLevel0) is left out, its other half being in no file.
+    /// </summary>
+    public class EncoderFormsTests
+    {
+        /// <summary>
+        /// Clicks a button of the page; once the modal dialog that it opens is ready, reads it and closes it.
+        /// </summary>
+        private static void Dialog<T> (Control page, string handler, Func<T, bool> ready, Action<T> read)
+            where T : Form
+        {
+            Exception failure = null;
+            var found = false;
+            var timer = new Timer { Interval = 200 };
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal) as T;
+                if (dialog == null || (!ready(dialog) && watch.ElapsedMilliseconds < 10000))
+                {
+                    return;
+                }
+
+                timer.Stop();
+                found = true;
+                try
+                {
+                    read(dialog);
+                }
+                catch (Exception exception)
+                {
+                    failure = exception;
+                }
+
+                dialog.Close();
+            };
+            timer.Start();
+            Ui.Click(page, handler);
+            timer.Dispose();
+            Assert.True(found, typeof(T).Name + " did not open.");
+            if (failure != null)
+            {
+                throw failure;
+            }
+        }
+
+        private static WizardReport Report (Form form) => Ui.Field<WizardReport>(form, "wizardReport");
+
+        [Fact]
+        public void TheEncoderWizardOpensOnTheDriveAndListsTheEncoderCatalogueWhichIsEmptyHere ()
+        {
+            using (var tab = new I750SettingsTabTests.Tab(I750SettingsTabTests.I750()))
+            {
+                var page = tab.Open("PdIdMotorFeedback");
+                Dialog<SelectEncoderWizardForm2>(
+                    page,
+                    "ButtonSelectEncoder_Click",
+                    wizard => !Ui.Field<Label>(wizard, "lblPleaseWait").Visible,
+                    wizard =>
+                    {
+                        Assert.Null(Ui.Field<object>(wizard, "selectedEncoder"));
+                        Assert.False(Ui.Field<Button>(wizard, "buttonNext").Enabled);
+                    });
+            }
+        }
+
+        [Fact]
+        public void TheWizardIsRefusedWhileTheDriveModeSelectsAWinderDancerIdentification ()
+        {
+            var device = I750SettingsTabTests.I750();
+            var manager = SystemManager.GetService<IParameterManager>();
+            var driveMode = manager.GetParameter(device, new IndexId(0x2825, 0));
+            using (var tab = new I750SettingsTabTests.Tab(device))
+            {
+                var page = tab.Open("PdIdMotorFeedback");
+                Assert.False(manager.Write(manager.CreateParameterValue(driveMode, null, 5)).HasError);
+                try
+                {
+                    Dialog<AbortMessageForm>(
+                        page,
+                        "ButtonSelectEncoder_Click",
+                        form => true,
+                        form => Assert.Contains(Lanrovel.ParameterDialogs.Devicei750.Resource.PdIdWinderDancerInertia, Ui.Field<RichTextBox>(form, "richTextBox1").Text));
+                }
+                finally
+                {
+                    manager.Write(manager.CreateParameterValue(driveMode, null, 0));
+                }
+            }
+        }
+
+        [Fact]
+        public void ThePolePositionIdentificationPreparesOnTheDriveAndAsksBeforeReleasingTheDetectedBrake ()
+        {
+            using (var tab = new I750SettingsTabTests.Tab(I750SettingsTabTests.I750()))
+            {
+                var page = tab.Open("PdIdMotorFeedback");
+                Dialog<PpiForm>(
+                    page,
+                    "ButtonIdentifyPolePosition_Click",
+                    form => Ui.Field<Panel>(form, "panelInteraction2").Visible,
+                    form =>
+                    {
+                        // 0x6041:0 = 592 (switch-on disabled), 0x2832:0 = 0, 0x2820:4 = 3: a brake was detected.
+                        Assert.True(Ui.Field<Panel>(form, "panelInteraction2").Visible);
+                        Assert.Equal(0, Report(form).OverallErrorsCount);
+                        Assert.Contains(Resource.BrakeWasDetected, Report(form).RtfStringBuilderText);
+                    });
+            }
+        }
+
+        [Fact]
+        public void TheCableCheckIsAbortedWhileStoIsActive ()
+        {
+            using (var tab = new I750SettingsTabTests.Tab(I750SettingsTabTests.I750()))
+            {
+                var page = tab.Open("PdIdMotorFeedback");
+                Dialog<CcForm>(
+                    page,
+                    "ButtonExecuteCableCheck_Click",
+                    form => Report(form).AbortedAfterErrors,
+                    form =>
+                    {
+                        // 0x6041:0 = 592: the DC bus is ready (bit 4), bit 15 (STO inactive) is clear.
+                        Assert.True(Report(form).AbortedAfterErrors);
+                        Assert.Contains(Resource.StoActive, Report(form).RtfStringBuilderText);
+                    });
+            }
+        }
+    }
+}
