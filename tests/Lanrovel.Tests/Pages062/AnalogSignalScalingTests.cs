@@ -12,7 +12,7 @@ namespace Lanrovel.Tests.Pages062
     /// Part 062's analog signal scaling page (and its scaling form over channel 1 of 0x2654) in the Settings tab of the
     /// simulated i550 at 127.0.0.1:5003, whose input range is 0 .. 1000 and whose scaling is inactive (0x2654:15 = 0).
     /// </summary>
-    public class AnalogScalingAndTerminalAssistantTests
+    public class AnalogSignalScalingTests
     {
         /// <summary>
         /// Opens the page's scaling form of channel 1, lets the action work in it, and closes it.
