@@ -24,5 +24,15 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.HandleInt32AsFloat
 
             return BitConverter.ToInt32(BitConverter.GetBytes(value), 0);
         }
+
+        /// <summary>
+        /// Gets the integer that holds the bits of a float.
+        /// </summary>
+        /// <param name="value">The float.</param>
+        /// <returns>The integer.</returns>
+        public static int? InterpretFloatAsInt(float value)
+        {
+            return BitConverter.ToInt32(BitConverter.GetBytes(value), 0);
+        }
     }
 }

@@ -38,6 +38,10 @@ namespace Iodd.ApplicationConfiguration
         public const string ConstSettingRoleOutputValidBits = "OutputValidBits";
         public const string ConstSettingRoleMinOutputValue = "MinOutputValue";
         public const string ConstSettingRoleMaxOutputValue = "MaxOutputValue";
+        public const string ConstSettingRoleInputType = "InputType";
+        public const string ConstSettingRoleInputValidBits = "InputValidBits";
+        public const string ConstSettingRoleMinInputValue = "MinInputValue";
+        public const string ConstSettingRoleMaxInputValue = "MaxInputValue";
 
         #endregion
 
@@ -59,6 +63,10 @@ namespace Iodd.ApplicationConfiguration
             this.Type = original.Type;
             Activation = original.Activation;
             Inversion = original.Inversion;
+            InputType = original.InputType;
+            InputValidBits = original.InputValidBits;
+            MinInputValue = original.MinInputValue;
+            MaxInputValue = original.MaxInputValue;
             OutputType = original.OutputType;
             OutputValidBits = original.OutputValidBits;
             MinOutputValue = original.MinOutputValue;
@@ -135,6 +143,78 @@ namespace Iodd.ApplicationConfiguration
             }
         }
 
+        private ConfigurationSettingAllowedValue inputType;
+
+        /// <summary>
+        /// Predefined configuration setting of the pool; the setter stores a clone with the role
+        /// InputType. Written to the XML only after ReInitializeGenericData.
+        /// </summary>
+        public ConfigurationSettingAllowedValue InputType
+        {
+            get
+            {
+                return this.inputType;
+            }
+            set
+            {
+                this.inputType = value?.GetClone(ConstSettingRoleInputType) as ConfigurationSettingAllowedValue;
+            }
+        }
+
+        private ConfigurationSettingLinearValue inputValidBits;
+
+        /// <summary>
+        /// Predefined configuration setting of the pool; the setter stores a clone with the role
+        /// InputValidBits. Written to the XML only after ReInitializeGenericData.
+        /// </summary>
+        public ConfigurationSettingLinearValue InputValidBits
+        {
+            get
+            {
+                return this.inputValidBits;
+            }
+            set
+            {
+                this.inputValidBits = value?.GetClone(ConstSettingRoleInputValidBits) as ConfigurationSettingLinearValue;
+            }
+        }
+
+        private ConfigurationSettingLinearValue minInputValue;
+
+        /// <summary>
+        /// Predefined configuration setting of the pool; the setter stores a clone with the role
+        /// MinInputValue. Written to the XML only after ReInitializeGenericData.
+        /// </summary>
+        public ConfigurationSettingLinearValue MinInputValue
+        {
+            get
+            {
+                return this.minInputValue;
+            }
+            set
+            {
+                this.minInputValue = value?.GetClone(ConstSettingRoleMinInputValue) as ConfigurationSettingLinearValue;
+            }
+        }
+
+        private ConfigurationSettingLinearValue maxInputValue;
+
+        /// <summary>
+        /// Predefined configuration setting of the pool; the setter stores a clone with the role
+        /// MaxInputValue. Written to the XML only after ReInitializeGenericData.
+        /// </summary>
+        public ConfigurationSettingLinearValue MaxInputValue
+        {
+            get
+            {
+                return this.maxInputValue;
+            }
+            set
+            {
+                this.maxInputValue = value?.GetClone(ConstSettingRoleMaxInputValue) as ConfigurationSettingLinearValue;
+            }
+        }
+
         private ConfigurationSettingAllowedValue outputType;
 
         /// <summary>
@@ -153,13 +233,13 @@ namespace Iodd.ApplicationConfiguration
             }
         }
 
-        private ConfigurationSettingAllowedValue outputValidBits;
+        private ConfigurationSettingLinearValue outputValidBits;
 
         /// <summary>
         /// Predefined configuration setting of the pool; the setter stores a clone with the role
         /// OutputValidBits. Written to the XML only after ReInitializeGenericData.
         /// </summary>
-        public ConfigurationSettingAllowedValue OutputValidBits
+        public ConfigurationSettingLinearValue OutputValidBits
         {
             get
             {
@@ -167,7 +247,7 @@ namespace Iodd.ApplicationConfiguration
             }
             set
             {
-                this.outputValidBits = value?.GetClone(ConstSettingRoleOutputValidBits) as ConfigurationSettingAllowedValue;
+                this.outputValidBits = value?.GetClone(ConstSettingRoleOutputValidBits) as ConfigurationSettingLinearValue;
             }
         }
 
@@ -306,7 +386,7 @@ namespace Iodd.ApplicationConfiguration
         }
 
         /// <summary>
-        /// Rebuilds the setting list from the named settings, in the order Activation, Inversion, OutputType, OutputValidBits, MinOutputValue, MaxOutputValue.
+        /// Rebuilds the setting list from the named settings, in the order Activation, Inversion, InputType, InputValidBits, MinInputValue, MaxInputValue, OutputType, OutputValidBits, MinOutputValue, MaxOutputValue.
         /// </summary>
         public void ReInitializeGenericData()
         {
@@ -317,6 +397,18 @@ namespace Iodd.ApplicationConfiguration
 
             if (this.Inversion != null)
                 newConfigurationSettingList.Add(this.Inversion);
+
+            if (this.InputType != null)
+                newConfigurationSettingList.Add(this.InputType);
+
+            if (this.InputValidBits != null)
+                newConfigurationSettingList.Add(this.InputValidBits);
+
+            if (this.MinInputValue != null)
+                newConfigurationSettingList.Add(this.MinInputValue);
+
+            if (this.MaxInputValue != null)
+                newConfigurationSettingList.Add(this.MaxInputValue);
 
             if (this.OutputType != null)
                 newConfigurationSettingList.Add(this.OutputType);

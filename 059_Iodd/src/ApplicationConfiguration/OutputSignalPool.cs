@@ -43,6 +43,10 @@ namespace Iodd.ApplicationConfiguration
         public const string ConstSettingRoleInputValidBits = "InputValidBits";
         public const string ConstSettingRoleMinInputValue = "MinInputValue";
         public const string ConstSettingRoleMaxInputValue = "MaxInputValue";
+        public const string ConstSettingRoleOutputType = "OutputType";
+        public const string ConstSettingRoleOutputValidBits = "OutputValidBits";
+        public const string ConstSettingRoleMinOutputValue = "MinOutputValue";
+        public const string ConstSettingRoleMaxOutputValue = "MaxOutputValue";
 
         #endregion
 
@@ -64,6 +68,10 @@ namespace Iodd.ApplicationConfiguration
             this.Type = original.Type;
             Activation = original.Activation;
             Inversion = original.Inversion;
+            OutputType = original.OutputType;
+            OutputValidBits = original.OutputValidBits;
+            MinOutputValue = original.MinOutputValue;
+            MaxOutputValue = original.MaxOutputValue;
             InputType = original.InputType;
             InputValidBits = original.InputValidBits;
             MinInputValue = original.MinInputValue;
@@ -135,6 +143,78 @@ namespace Iodd.ApplicationConfiguration
             }
         }
 
+        private ConfigurationSettingAllowedValue outputType;
+
+        /// <summary>
+        /// Predefined configuration setting of the pool; the setter stores a clone with the role
+        /// OutputType. Written to the XML only after ReInitializeGenericData.
+        /// </summary>
+        public ConfigurationSettingAllowedValue OutputType
+        {
+            get
+            {
+                return this.outputType;
+            }
+            set
+            {
+                this.outputType = value?.GetClone(ConstSettingRoleOutputType) as ConfigurationSettingAllowedValue;
+            }
+        }
+
+        private ConfigurationSettingLinearValue outputValidBits;
+
+        /// <summary>
+        /// Predefined configuration setting of the pool; the setter stores a clone with the role
+        /// OutputValidBits. Written to the XML only after ReInitializeGenericData.
+        /// </summary>
+        public ConfigurationSettingLinearValue OutputValidBits
+        {
+            get
+            {
+                return this.outputValidBits;
+            }
+            set
+            {
+                this.outputValidBits = value?.GetClone(ConstSettingRoleOutputValidBits) as ConfigurationSettingLinearValue;
+            }
+        }
+
+        private ConfigurationSettingLinearValue minOutputValue;
+
+        /// <summary>
+        /// Predefined configuration setting of the pool; the setter stores a clone with the role
+        /// MinOutputValue. Written to the XML only after ReInitializeGenericData.
+        /// </summary>
+        public ConfigurationSettingLinearValue MinOutputValue
+        {
+            get
+            {
+                return this.minOutputValue;
+            }
+            set
+            {
+                this.minOutputValue = value?.GetClone(ConstSettingRoleMinOutputValue) as ConfigurationSettingLinearValue;
+            }
+        }
+
+        private ConfigurationSettingLinearValue maxOutputValue;
+
+        /// <summary>
+        /// Predefined configuration setting of the pool; the setter stores a clone with the role
+        /// MaxOutputValue. Written to the XML only after ReInitializeGenericData.
+        /// </summary>
+        public ConfigurationSettingLinearValue MaxOutputValue
+        {
+            get
+            {
+                return this.maxOutputValue;
+            }
+            set
+            {
+                this.maxOutputValue = value?.GetClone(ConstSettingRoleMaxOutputValue) as ConfigurationSettingLinearValue;
+            }
+        }
+
         private ConfigurationSettingAllowedValue inputType;
 
         /// <summary>
@@ -153,13 +233,13 @@ namespace Iodd.ApplicationConfiguration
             }
         }
 
-        private ConfigurationSettingAllowedValue inputValidBits;
+        private ConfigurationSettingLinearValue inputValidBits;
 
         /// <summary>
         /// Predefined configuration setting of the pool; the setter stores a clone with the role
         /// InputValidBits. Written to the XML only after ReInitializeGenericData.
         /// </summary>
-        public ConfigurationSettingAllowedValue InputValidBits
+        public ConfigurationSettingLinearValue InputValidBits
         {
             get
             {
@@ -167,7 +247,7 @@ namespace Iodd.ApplicationConfiguration
             }
             set
             {
-                this.inputValidBits = value?.GetClone(ConstSettingRoleInputValidBits) as ConfigurationSettingAllowedValue;
+                this.inputValidBits = value?.GetClone(ConstSettingRoleInputValidBits) as ConfigurationSettingLinearValue;
             }
         }
 
@@ -304,7 +384,7 @@ namespace Iodd.ApplicationConfiguration
         }
 
         /// <summary>
-        /// Rebuilds the setting list from the named settings, in the order Activation, Inversion, InputType, InputValidBits, MinInputValue, MaxInputValue.
+        /// Rebuilds the setting list from the named settings, in the order Activation, Inversion, OutputType, OutputValidBits, MinOutputValue, MaxOutputValue, InputType, InputValidBits, MinInputValue, MaxInputValue.
         /// </summary>
         public void ReInitializeGenericData()
         {
@@ -315,6 +395,18 @@ namespace Iodd.ApplicationConfiguration
 
             if (this.Inversion != null)
                 newConfigurationSettingList.Add(this.Inversion);
+
+            if (this.OutputType != null)
+                newConfigurationSettingList.Add(this.OutputType);
+
+            if (this.OutputValidBits != null)
+                newConfigurationSettingList.Add(this.OutputValidBits);
+
+            if (this.MinOutputValue != null)
+                newConfigurationSettingList.Add(this.MinOutputValue);
+
+            if (this.MaxOutputValue != null)
+                newConfigurationSettingList.Add(this.MaxOutputValue);
 
             if (this.InputType != null)
                 newConfigurationSettingList.Add(this.InputType);

@@ -62,7 +62,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
             if (null != inputSignalFlowData.SignalName)
                 signalName = inputSignalFlowData.SignalName;
 
-            labelSignalName.Text = ContainerControl.TextLengthCorrection(signalName, labelSignalName);
+            labelSignalName.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection(signalName, labelSignalName);
 
             // The tooltip has the signal name on the first line, plus a description line only when
             // one exists.
@@ -129,7 +129,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
             if (null == parameterDisplayname)
                 parameterDisplayname = Resource.NotConnected;
 
-            labelSignalUsage.Text = ContainerControl.TextLengthCorrection(parameterDisplayname, labelSignalUsage);
+            labelSignalUsage.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection(parameterDisplayname, labelSignalUsage);
 
             toolTipSignalUsage.SetToolTip(labelSignalUsage, (0 == sb.Length) ? Resource.NotConnected : sb.ToString());
         }

@@ -28,7 +28,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
             // given; this control resolves no parameters itself.
             InputSignalFlowData = inputSignalFlowData;
 
-            labelSignalName.Text = ContainerControl.TextLengthCorrection(inputSignalFlowData.SignalName, labelSignalName);
+            labelSignalName.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection(inputSignalFlowData.SignalName, labelSignalName);
 
             var sb = new StringBuilder();
 
@@ -43,7 +43,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
 
             // The tooltip keeps the full usage text passed in, whatever TextLengthCorrection does
             // to the label.
-            labelSignalUsage.Text = ContainerControl.TextLengthCorrection(signalUsage, labelSignalUsage);
+            labelSignalUsage.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection(signalUsage, labelSignalUsage);
             toolTipSignalUsage.SetToolTip(labelSignalUsage, signalUsage);
         }
 

@@ -35,7 +35,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
 		public void Initialize( OutputSignalData outputSignalFlowData, string signalUsage )
 		{
 			OutputSignalFlowData = outputSignalFlowData;
-			labelSignalName.Text = ContainerControl.TextLengthCorrection( outputSignalFlowData.SignalName, labelSignalName );
+			labelSignalName.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection( outputSignalFlowData.SignalName, labelSignalName );
 			var tooltip = new StringBuilder();
 			tooltip.AppendLine( outputSignalFlowData.SignalName );
 			if ( !string.IsNullOrEmpty( outputSignalFlowData.TextualDescription ) )
@@ -43,7 +43,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
 				tooltip.AppendLine( outputSignalFlowData.TextualDescription );
 			}
 			toolTipSignalName.SetToolTip( labelSignalName, tooltip.ToString() );
-			labelSignalUsage.Text = ContainerControl.TextLengthCorrection( signalUsage, labelSignalUsage);
+			labelSignalUsage.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection( signalUsage, labelSignalUsage);
 			// The tooltip gets the usage text unchanged, while the label gets the length-corrected
 			// text.
 			toolTipSignalUsage.SetToolTip( labelSignalUsage, signalUsage);

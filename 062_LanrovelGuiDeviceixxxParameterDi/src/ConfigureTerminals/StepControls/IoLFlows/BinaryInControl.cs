@@ -74,7 +74,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
                 signalName = inputSignalFlowData.SignalName;
             }
 
-            labelSignalName.Text = ContainerControl.TextLengthCorrection(signalName, labelSignalName);
+            labelSignalName.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection(signalName, labelSignalName);
 
             var tooltipOutputName = new StringBuilder();
             tooltipOutputName.AppendLine(signalName);
@@ -154,7 +154,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
                 signalUsage = Resource.NotConnected;
             }
 
-            labelSignalUsage.Text = ContainerControl.TextLengthCorrection(signalUsage, labelSignalUsage);
+            labelSignalUsage.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection(signalUsage, labelSignalUsage);
 
             toolTipSignalUsage.SetToolTip(
                 labelSignalUsage,

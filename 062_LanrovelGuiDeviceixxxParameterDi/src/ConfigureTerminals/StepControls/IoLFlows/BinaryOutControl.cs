@@ -67,7 +67,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
                 signalName = outputSignalFlowData.SignalName;
             }
 
-            labelSignalName.Text = ContainerControl.TextLengthCorrection(signalName, labelSignalName);
+            labelSignalName.Text = TerminalWithActivatedIoLinkControl.TextLengthCorrection(signalName, labelSignalName);
 
             var tooltipOutputName = new StringBuilder();
             tooltipOutputName.AppendLine(signalName);

@@ -221,27 +221,27 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
 
             switch (parameter.ItemDataType)
             {
-                case ItemDataType.SINT:
+                case ItemDataType.INT8:
                     result = "SINT - Signed short integer (1 byte)"; break;
-                case ItemDataType.INT:
+                case ItemDataType.INT16:
                     result = "INT - Signed integer (2 byte)"; break;
-                case ItemDataType.DINT:
+                case ItemDataType.Integer32:
                     result = "DINT - Signed double integer (4 bytes)"; break;
-                case ItemDataType.LINT:
+                case ItemDataType.INT64:
                     result = "LINT - Signed long integer (8 bytes)"; break;
 
-                case ItemDataType.USINT:
+                case ItemDataType.UnsignedInteger8:
                     result = "USINT - Unsigned short integer (1 byte)"; break;
-                case ItemDataType.UINT:
+                case ItemDataType.UnsignedInteger16:
                     result = "UINT - Unsigned integer (2 bytes)"; break;
-                case ItemDataType.UDINT:
+                case ItemDataType.UInt32:
                     result = "UDINT - Unsigned double integer (4 bytes)"; break;
-                case ItemDataType.ULINT:
+                case ItemDataType.UInt64:
                     result = "ULINT - Unsigned long Integer  (8 bytes)"; break;
 
-                case ItemDataType.FLOAT:
+                case ItemDataType.Real32:
                     result = "REAL - IEEE 754 Real (4 bytes)"; break;
-                case ItemDataType.DOUBLEFLOAT:
+                case ItemDataType.Real64:
                     result = "LREAL - IEEE 754 Long Real (8 bytes)"; break;
             }
 
