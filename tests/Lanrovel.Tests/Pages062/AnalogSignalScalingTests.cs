@@ -111,5 +111,36 @@ namespace Lanrovel.Tests.Pages062
                 }
             }
         }
+
+        [Fact]
+        public void AFloatInputShowsItsLimitsAsFloatsAndFixesTheBitCount ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                try
+                {
+                    tab.Write(0x2654, 5, 2);
+                    tab.Write(0x2654, 7, 0x3FC00000);
+                    string minimum = null;
+                    bool? bitsEditable = null;
+
+                    InScalingForm(tab, form =>
+                    {
+                        var edit = Ui.Field<Control>(Ui.Field<ParameterControl>(form, "parameterControl_X_A1minInputValue"), "valueEditControl");
+                        Ui.Until(() => edit.Text == 1.5f.ToString());
+                        minimum = edit.Text;
+                        bitsEditable = Ui.Field<ParameterControl>(form, "parameterControlCountOfInputBits").AllowEdit;
+                    });
+
+                    Assert.Equal(1.5f.ToString(), minimum);
+                    Assert.False(bitsEditable);
+                }
+                finally
+                {
+                    tab.Write(0x2654, 5, 0);
+                    tab.Write(0x2654, 7, 0);
+                }
+            }
+        }
     }
 }
