@@ -12,7 +12,7 @@ namespace Lanrovel.Tests.Pages062
     /// Part 062's analog signal scaling page (and its scaling form over channel 1 of 0x2654) in the Settings tab of the
     /// simulated i550 at 127.0.0.1:5003, whose input range is 0 .. 1000 and whose scaling is inactive (0x2654:15 = 0).
     /// </summary>
-    public class AnalogScalingAndTerminalAssistantTests
+    public class AnalogSignalScalingTests
     {
         /// <summary>
         /// Opens the page's scaling form of channel 1, lets the action work in it, and closes it.
@@ -108,6 +108,37 @@ namespace Lanrovel.Tests.Pages062
                 finally
                 {
                     tab.Write(0x2654, 15, 0);
+                }
+            }
+        }
+
+        [Fact]
+        public void AFloatInputShowsItsLimitsAsFloatsAndFixesTheBitCount ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                try
+                {
+                    tab.Write(0x2654, 5, 2);
+                    tab.Write(0x2654, 7, 0x3FC00000);
+                    string minimum = null;
+                    bool? bitsEditable = null;
+
+                    InScalingForm(tab, form =>
+                    {
+                        var edit = Ui.Field<Control>(Ui.Field<ParameterControl>(form, "parameterControl_X_A1minInputValue"), "valueEditControl");
+                        Ui.Until(() => edit.Text == 1.5f.ToString());
+                        minimum = edit.Text;
+                        bitsEditable = Ui.Field<ParameterControl>(form, "parameterControlCountOfInputBits").AllowEdit;
+                    });
+
+                    Assert.Equal(1.5f.ToString(), minimum);
+                    Assert.False(bitsEditable);
+                }
+                finally
+                {
+                    tab.Write(0x2654, 5, 0);
+                    tab.Write(0x2654, 7, 0);
                 }
             }
         }
