@@ -1,4 +1,4 @@
-using GuiToolbox;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
 {

@@ -3,7 +3,8 @@ using System.Windows.Forms;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.ParameterToolbox;
-using GuiToolbox;
+using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic;
+using DeviceState = Lanrovel.ParameterDialogs.Devicei900.DeviceState;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
 {
@@ -170,12 +171,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
 
             // Any other data source leaves the device state unchanged, but the values are still
             // updated below.
-            if (parameterResult.DataSource == ParameterValueDataSource.CurrentSettings)
+            if (parameterResult.DataSource == ParameterValueDataSource.Offline)
             {
                 valueTextBoxControlNodeAddressX.AppliedDeviceState = DeviceState.Offline;
                 valueTextBoxControlHeartbeatTimeX.AppliedDeviceState = DeviceState.Offline;
             }
-            else if (parameterResult.DataSource == ParameterValueDataSource.RealDevice)
+            else if (parameterResult.DataSource == ParameterValueDataSource.Device)
             {
                 valueTextBoxControlNodeAddressX.AppliedDeviceState = DeviceState.Online;
                 valueTextBoxControlHeartbeatTimeX.AppliedDeviceState = DeviceState.Online;
@@ -288,8 +289,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
 
         private void CalculateConsumerHeartbeatTime()
         {
-            int nodeAddress = valueTextBoxControlNodeAddressX.Value;
-            int heartbeatTime = valueTextBoxControlHeartbeatTimeX.Value;
+            int nodeAddress = (int)valueTextBoxControlNodeAddressX.Value;
+            int heartbeatTime = (int)valueTextBoxControlHeartbeatTimeX.Value;
 
             // This is the inverse of GetNodeAddress and GetHeartbeatTime. Example: node 5 and time
             // 100 give (5 << 16) + 100 = 327780 = 0x00050064. Neither part is range-checked here,

@@ -16,7 +16,7 @@ using Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.Model.Device;
-using LanrovelXmlDocument;
+using Lanrovel.Engineering.Lxd.Common;
 
 namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
 {
@@ -97,8 +97,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
             // that control being in panelPdo.
             this.cbxSelectedPdo.SelectedIndex = 0;
 
-            this.pictureBox0x2301Sub1.Image = Icons_16x16.ic_info_16x16;
-            this.pictureBox0x2301Sub2.Image = Icons_16x16.ic_info_16x16;
+            this.pictureBox0x2301Sub1.Image = Resource.ic_info_16x16;
+            this.pictureBox0x2301Sub2.Image = Resource.ic_info_16x16;
 
             // The unit is taken from 0x1017:0. If the device lacks that parameter, the label is
             // blanked rather than keeping its designer text.

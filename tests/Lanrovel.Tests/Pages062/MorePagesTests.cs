@@ -1,12 +1,14 @@
 namespace Lanrovel.Tests.Pages062
 {
     using System;
+    using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Navigator.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Basic.MonitoringFunctions;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface;
@@ -119,6 +121,35 @@ namespace Lanrovel.Tests.Pages062
                     tab.Write(0x2D4B, 3, 0);
                     navigator.SelectElements(new IProjectElement[0]);
                     projectManager.RemoveProjectElements(new IProjectElement[] { tab.Device });
+                }
+            }
+        }
+
+        [Fact]
+        public void TheCanOpenPdoSectionShowsTheChosenPdosParametersAndWritesThem ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<CanOpenControl>("PdIdCanOpen");
+                var panel = Ui.Field<Panel>(page, "panelPdo");
+                try
+                {
+                    Assert.Equal("I1400:1", Ui.Field<ParameterControl>(panel.Controls[0], "parameterControlCobId").ParameterId);
+                    Assert.False(Ui.Field<ParameterControl>(panel.Controls[0], "parameterControlInhibitTime").Visible);
+
+                    Ui.Field<ComboBox>(page, "cbxSelectedPdo").SelectedIndex = 3;
+                    var pdo = Assert.IsType<PdoConfigurationControl>(Assert.Single(panel.Controls.Cast<Control>()));
+                    var inhibitTime = Ui.Field<ParameterControl>(pdo, "parameterControlInhibitTime");
+                    Assert.Equal("I1800:3", inhibitTime.ParameterId);
+                    Assert.True(Ui.Until(() => inhibitTime.Enabled && Ui.Field<Control>(inhibitTime, "valueEditControl").Text == "0"));
+
+                    Ui.Field<Control>(inhibitTime, "valueEditControl").Text = "20";
+                    typeof(ParameterControl).GetMethod("valueEditControl_ValueConfirmed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inhibitTime, new object[] { null, EventArgs.Empty });
+                    Assert.True(Ui.Until(() => tab.Read(0x1800, 3) == 20));
+                }
+                finally
+                {
+                    tab.Write(0x1800, 3, 0);
                 }
             }
         }
