@@ -93,6 +93,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
             {
                 Page("PdIdLineVoltageSetup", typeof(LineVoltage.LineVoltageControl)),
                 Page("PdIdVfShapeSelectionAndSetup", typeof(OperatingModeAndVfShape.VfShapeControl)),
+                Page("PdIdAdvancedMotorSetup", typeof(AdvMotSetup.AdvMotSetupControl)),
                 Page(Mode + "VfControlOpenLoop", typeof(Optimizing.CiaVelMode.VfCtrlOpenLoop.VfOpenLoopCtrl),
                     Page(RampFunction, typeof(Optimizing.CiaVelMode.VfCtrlOpenLoop.RampFunctionCtrl)),
                     Page(SpeedLimitation, typeof(Optimizing.CiaVelMode.VfCtrlOpenLoop.SpeedLimitCtrl)),

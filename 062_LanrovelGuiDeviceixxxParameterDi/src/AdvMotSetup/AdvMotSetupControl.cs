@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Common;
 using Lanrovel.Gui.ParameterDialogs;
 using Lanrovel.Gui.ParameterToolbox;
 using Lanrovel.GuiToolbox;
@@ -8,7 +7,6 @@ using Lanrovel.Model.Device;
 
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.ApplicationController.Contracts.Services;
-using Lanrovel.Engineering.Communication.Contracts.Constants;
 using Lanrovel.Engineering.Communication.Contracts.Services;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
 using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -21,9 +19,10 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Engineering.ParameterGuiManager.Contracts.Services;
 using Lanrovel.Motor.Gui;
+using AbortMessageForm = Lanrovel.ParameterDialogs.Devicei900.Basic.Motor.AbortMessageForm;
+using SelectMotorOptionsForm = Lanrovel.ParameterDialogs.Devicei900.Basic.Motor.SelectMotorOptionsForm;
 using Lanrovel.DriveCommissioningData.Gui;
 using System.Collections.Generic;
-using Lanrovel.Gui.Wizard.Common;
 using Lanrovel.Engineering.WriteAccessProtection.Contracts.Services;
 using System.Linq;
 using Lanrovel.Gui.Common;
@@ -276,7 +275,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
 
                 if (myMotorCommissioningStrategy != null)
                 {
-                    if (ConnectionState.Connected == this.connectionState)
+                    if (ConnectionState.Online == this.connectionState)
                     {
                         // get instance of the write access protection manager
                         IWriteAccessProtectionManager writeAccessProtectionManager = SystemManager.GetService<IWriteAccessProtectionManager>();
@@ -291,7 +290,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
                         }
                     }
 
-                    if (this.connectionState == ConnectionState.NotConnected)
+                    if (this.connectionState == ConnectionState.Offline)
                     {
                         // Always enable in offline mode
                         enabled = true;
@@ -315,7 +314,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
 
             // Any outcome other than choosing from the catalog ends here. That includes a user
             // abort and results that HandleDriveCommissioningData dealt with itself.
-            if (SelectMotorOptionsForm.Options.SelectMotorFromIndex != selectMotorResult)
+            if (SelectMotorOptionsForm.Options.SelectMotorManually != selectMotorResult)
             {
                 // No error but aborted by user
                 btnSelectMotor.Enabled = true;
@@ -325,7 +324,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
 
             // The drive status check only runs online. Offline selection goes straight to the
             // catalog.
-            if (ConnectionState.Connected == this.connectionState)
+            if (ConnectionState.Online == this.connectionState)
             {
                 tracing.Info("Connection state Ok.");
                 string abortReason = null;
@@ -583,7 +582,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // enable or disable nonEnergized button
             bool areButtonsEnabled = false;
 
-            if (this.connectionState == ConnectionState.Connected)
+            if (this.connectionState == ConnectionState.Online)
             {
                 // get instance of the write access protection manager
                 IWriteAccessProtectionManager writeAccessProtectionManager = SystemManager.GetService<IWriteAccessProtectionManager>();
@@ -597,7 +596,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
                 }
             }
 
-            if (this.connectionState == ConnectionState.NotConnected)
+            if (this.connectionState == ConnectionState.Offline)
             {
                 // Always enable in offline mode
                 areButtonsEnabled = true;
@@ -620,7 +619,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // enable or disable identification button
             bool enabled = false;
 
-            if (this.connectionState == ConnectionState.Connected)
+            if (this.connectionState == ConnectionState.Online)
             {
                 // get instance of the write access protection manager
                 IWriteAccessProtectionManager writeAccessProtectionManager = SystemManager.GetService<IWriteAccessProtectionManager>();
@@ -696,12 +695,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
         private void btnNonEnergized_Click(object sender, EventArgs e)
         {
             // Switch between online mode and offline mode
-            if (this.connectionState == ConnectionState.Connected)
+            if (this.connectionState == ConnectionState.Online)
             {
                 this.btnNonEnergizedClicked_Online(sender, e);
             }
 
-            if (this.connectionState == ConnectionState.NotConnected)
+            if (this.connectionState == ConnectionState.Offline)
             {
                 this.btnNonEnergizedClicked_Offline();
             }
@@ -829,7 +828,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
 
             if (this.myMotorCommissioningStrategy != null)
             {
-                if (this.connectionState == ConnectionState.Connected)
+                if (this.connectionState == ConnectionState.Online)
                 {
                     // get instance of the write access protection manager
                     IWriteAccessProtectionManager writeAccessProtectionManager = SystemManager.GetService<IWriteAccessProtectionManager>();
@@ -842,7 +841,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
                         }
                     }
                 }
-                if (this.connectionState == ConnectionState.NotConnected)
+                if (this.connectionState == ConnectionState.Offline)
                 {
                     // Always enable in offline mode
                     areButtonsEnabled = true;
@@ -1030,7 +1029,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             {
                 // The read-error color is only applied while a connection exists. The next
                 // RefreshButtons call replaces it with the connected or offline read-only color.
-                if (connectionState != ConnectionState.NotConnected)
+                if (connectionState != ConnectionState.Offline)
                 {
                     textBoxKe.BackColor = Colors.ReadError;
                 }
@@ -1057,7 +1056,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
         /// </summary>
         private void RefreshButtons()
         {
-            if (connectionState == ConnectionState.Connected)
+            if (connectionState == ConnectionState.Online)
             {
                 textBoxKe.BackColor = Colors.DeviceReadOnlyValue;
             }

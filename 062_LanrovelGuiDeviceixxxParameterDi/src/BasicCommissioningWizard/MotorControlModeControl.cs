@@ -1,3 +1,4 @@
+using AbortMessageForm = Lanrovel.ParameterDialogs.Devicei900.Basic.Motor.AbortMessageForm;
 using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Model.Device;

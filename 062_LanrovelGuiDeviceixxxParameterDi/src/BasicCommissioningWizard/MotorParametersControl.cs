@@ -170,7 +170,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
                 // verified.
                 var currentMotorDesignation = GetCurrentMotorDesignation();
 
-                var motorSelectionDialog = new AdvMotSetup.SelectMotorFromIndexForm();
+                var motorSelectionDialog = new Lanrovel.Motor.Gui.SelectMotorFromIndexForm();
                 motorSelectionDialog.Initialize(currentMotorDesignation, inertiaMomentOfLoad, inertiaMomentOfLoadParameter);
 
                 if (DialogResult.OK == motorSelectionDialog.ShowDialog())

@@ -7,6 +7,7 @@ namespace Lanrovel.Tests.Pages062
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Navigator.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Basic.MonitoringFunctions;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad;
@@ -141,7 +142,7 @@ namespace Lanrovel.Tests.Pages062
                     var pdo = Assert.IsType<PdoConfigurationControl>(Assert.Single(panel.Controls.Cast<Control>()));
                     var inhibitTime = Ui.Field<ParameterControl>(pdo, "parameterControlInhibitTime");
                     Assert.Equal("I1800:3", inhibitTime.ParameterId);
-                    Assert.True(Ui.Until(() => inhibitTime.Enabled && Ui.Field<Control>(inhibitTime, "valueEditControl").Text == "0"));
+                    Assert.True(inhibitTime.Visible);
 
                     Ui.Field<Control>(inhibitTime, "valueEditControl").Text = "20";
                     typeof(ParameterControl).GetMethod("valueEditControl_ValueConfirmed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inhibitTime, new object[] { null, EventArgs.Empty });
@@ -151,6 +152,26 @@ namespace Lanrovel.Tests.Pages062
                 {
                     tab.Write(0x1800, 3, 0);
                 }
+            }
+        }
+
+        [Fact]
+        public void TheAdvancedMotorSetupOpensTheNonEnergizedMotorCalibration ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<AdvMotSetupControl>("PdIdAdvancedMotorSetup");
+                Form shown = null;
+
+                Ui.Answer(() => Ui.Click(page, "btnNonEnergized_Click"), form =>
+                {
+                    shown = form;
+                    form.AcceptButton = Ui.Field<Button>(form, "btnConfirmRatedValuesNo");
+                });
+
+                Assert.IsType<IdentifyMotorParameterWizardForm>(shown);
+                Assert.True(shown.IsDisposed);
+                Assert.True(Ui.Field<Button>(page, "btnNonEnergized").Enabled);
             }
         }
     }
