@@ -93,6 +93,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
             {
                 Page("PdIdLineVoltageSetup", typeof(LineVoltage.LineVoltageControl)),
                 Page("PdIdVfShapeSelectionAndSetup", typeof(OperatingModeAndVfShape.VfShapeControl)),
+                Page("PdIdAdvancedMotorSetup", typeof(AdvMotSetup.AdvMotSetupControl)),
                 Page(Mode + "VfControlOpenLoop", typeof(Optimizing.CiaVelMode.VfCtrlOpenLoop.VfOpenLoopCtrl),
                     Page(RampFunction, typeof(Optimizing.CiaVelMode.VfCtrlOpenLoop.RampFunctionCtrl)),
                     Page(SpeedLimitation, typeof(Optimizing.CiaVelMode.VfCtrlOpenLoop.SpeedLimitCtrl)),
@@ -151,7 +152,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs
                 Page("PdIdDigitalOutputAndRelayOutputConfiguration", typeof(DigitalOutput.DigitalOutputControl)),
                 Page("PdIdFieldbusSetup", typeof(Fieldbus.FieldbusControl),
                     Page("PdIdBasicCyclicDataExchangeAndMappingOfData", typeof(BasicCyclicDataExchange.BasicCyclicDataExchangeControl)),
-                    Page("PdIdBacNet", typeof(BacNet.BacNetControl))),
+                    Page("PdIdBacNet", typeof(BacNet.BacNetControl)),
+                    Page("PdIdCanOpen", typeof(CanOpen.CanOpenControl))),
                 Page("PdIdWLanSetup", typeof(WlanSetup.WlanSetupControl)),
                 Page("PdIdKeypadSetup", typeof(Keypad.KeypadCtrl)),
                 Page("PdIdPositioning", typeof(Positioning.PositioningControl),
