@@ -1,6 +1,7 @@
 namespace Lanrovel.Engineering.Device8400.Strategies.FunctionStrategies.Transfers
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using Lanrovel.Engineering.DataTransferManager.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
@@ -55,8 +56,17 @@ namespace Lanrovel.Engineering.Device8400.Strategies.FunctionStrategies.Transfer
             try
             {
                 var parameterManager = SystemManager.GetService<IParameterManager>();
-                var results = parameterManager.Read(parameterManager.GetParameters(this.Device).OfType<ICodeParameter>().Cast<IParameter>(), ParameterValueDataSource.Device);
-                this.ParameterValues = new ReadOnlyCollection<IParameterValue>(results.Where(r => !r.HasError && r.ParameterValue?.Value != null).Select(r => r.ParameterValue).ToList());
+                var values = new List<IParameterValue>();
+                foreach (var parameter in parameterManager.GetParameters(this.Device).OfType<ICodeParameter>())
+                {
+                    var result = Read(parameterManager, parameter);
+                    if (result != null && !result.HasError && result.ParameterValue?.Value != null)
+                    {
+                        values.Add(result.ParameterValue);
+                    }
+                }
+
+                this.ParameterValues = new ReadOnlyCollection<IParameterValue>(values);
 
                 var safetyManager = SystemManager.GetService<ISafetyManager>();
                 if (safetyManager.HasSafetyParameterset(this.Device))
@@ -75,6 +85,22 @@ namespace Lanrovel.Engineering.Device8400.Strategies.FunctionStrategies.Transfer
             }
 
             messageHandler.NotifyFinished(this);
+        }
+
+        /// <summary>
+        /// Reads the parameter from the device; null when the drive's value does not fit the parameter's description
+        /// (such a parameter is left out, as one that can't be read).
+        /// </summary>
+        private static IParameterResult Read (IParameterManager parameterManager, ICodeParameter parameter)
+        {
+            try
+            {
+                return parameterManager.Read(parameter, ParameterValueDataSource.Device);
+            }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException)
+            {
+                return null;
+            }
         }
 
         /// <summary>

@@ -124,6 +124,35 @@ namespace Lanrovel.Tests.DataTransfer
         }
 
         [Fact]
+        public void An8400SafetySetForRecoveryOnlyIsWrittenButNotLoaded ()
+        {
+            var device = Connect("E84AFGHC", "127.0.0.1:5002");
+            try
+            {
+                var safetyManager = SystemManager.GetService<Lanrovel.Engineering.SafetyEditor.Contracts.Services.ISafetyManager>();
+                safetyManager.SetSafetyParameterset(device, new byte[] { 1, 2, 3 }, 6);
+                safetyManager.SetDownloadPassword(device, new byte[] { 9 });
+
+                var file = Upload(device, transfer => ((Lanrovel.Engineering.Device8400.Strategies.FunctionStrategies.Transfers.DeviceApplicationUploadTransfer)transfer).ExportOptions =
+                    new Lanrovel.Engineering.Device8400.Strategies.FunctionStrategies.WriteDeviceApplicationFileOptions { UserParameterSelection = Lanrovel.Engineering.Device8400.Strategies.FunctionStrategies.WriteDeviceApplicationFileOptions.ParameterSelection.RecoveryOnly });
+
+                Assert.Equal(3, OpenRead(file, "SafetyParameters.bin").Length);
+                using (var archive = global::ElviLia.LDAPreview.OpenPreview(file).ResultObject)
+                {
+                    var configuration = System.Xml.Linq.XElement.Load(archive.OpenFile("LoaderConfiguration.xml", global::ElviLia.Model.FileArea.Archive));
+                    Assert.Equal("true", (string)configuration.Attribute("ExcludeSafetyParameter"));
+                    Assert.Equal(new[] { "SafePar.ssf", "SafePWD.pwd" }, configuration.Elements("SafetyFile").Select(f => (string)f.Attribute("DeviceName")));
+                }
+
+                file.Delete();
+            }
+            finally
+            {
+                SystemManager.GetService<IConnectionManager>().Disconnect(device);
+            }
+        }
+
+        [Fact]
         public void A9400UploadNeedsTheMandatoryFilesAndWritesThem ()
         {
             var device = Connect("E94AMHE", "127.0.0.1:5020");
