@@ -2,11 +2,14 @@ namespace Lanrovel.Tests.Device9400
 {
     using System.Linq;
     using Lanrovel.AddIn.Device9400;
+    using Lanrovel.AddIn.Device9400.Extras;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
+    using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
     using Lanrovel.Model.Device;
     using Xunit;
 
@@ -39,6 +42,35 @@ namespace Lanrovel.Tests.Device9400
             {
                 connectionManager.Disconnect(device);
             }
+        }
+
+        [Fact]
+        public void TheExtrasSaveAllParametersOrLeaveOutTheChosenGroups ()
+        {
+            var device = CreateDevice();
+            var viewModel = new Extras9400ViewModel(device);
+
+            Assert.True(viewModel.AllParameters);
+            viewModel.ParameterExclusion = true;
+            viewModel.ExcludePcCommunicationParameter = true;
+            viewModel.ExcludeMotorParameter = true;
+            viewModel.ExcludeMotorParameter = false;
+
+            Assert.False(viewModel.AllParameters);
+            Assert.True(viewModel.ExcludePcCommunicationParameter);
+            Assert.Equal(ParameterGroups.ExcludeParameterForCommunication, SystemManager.GetService<IOfflineDeviceFacade>().GetExcludedParameterGroups(device));
+        }
+
+        [Fact]
+        public void AnEnteredLoaderPasswordReachesTheSafetyManagerAsItsHash ()
+        {
+            var device = CreateDevice();
+            var safetyManager = SystemManager.GetService<ISafetyManager>();
+
+            new Extras9400ViewModel(device).LoaderPassword.Enter("9400");
+
+            Assert.Equal(safetyManager.CalculateSafetyPassword("9400"), safetyManager.GetLoaderPassword(device));
+            Assert.Equal(safetyManager.GetLoaderPassword(device), new Extras9400ViewModel(device).LoaderPassword.HashValue);
         }
     }
 }
