@@ -30,5 +30,10 @@ namespace Lanrovel.Engineering.Configuration.Contracts.Services
         /// the default folders stand when none are kept.
         /// </summary>
         IFolderBrowserConfiguration GetFolderBrowserConfiguration (string folderListKey, string lastSelectedFolderKey, IEnumerable<string> defaultFolders);
+
+        /// <summary>
+        /// Writes the values to the configuration file.
+        /// </summary>
+        void Save ();
     }
 }

@@ -99,7 +99,8 @@ namespace Lanrovel.Engineering.Configuration
             }
         }
 
-        private void Save ()
+        /// <inheritdoc />
+        public void Save ()
         {
             var file = ConfigurationFile;
             file.Directory.Create();

@@ -9,6 +9,7 @@ namespace Lanrovel.Tests.Pages062
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Basic.MonitoringFunctions;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic;
@@ -174,5 +175,26 @@ namespace Lanrovel.Tests.Pages062
                 Assert.True(Ui.Field<Button>(page, "btnNonEnergized").Enabled);
             }
         }
+
+        [Fact]
+        public void TheCommissioningWizardStartsWithLoadingTheDefaultSettingsWhenChecked ()
+        {
+            using (var tab = new SettingsTab())
+            using (var wizard = new BasicCommissioningWizardControl(tab.Device))
+            {
+                var page = Descendants(wizard).OfType<LoadDefaultSettingControl>().Single();
+                Assert.False(page.BackEnable);
+
+                Assert.True(page.OnNext());
+                Assert.Equal(0, tab.Read(0x2022, 1));
+
+                Ui.Field<CheckBox>(page, "checkBoxLoadDefaultSettings").Checked = true;
+                Assert.True(page.OnNext());
+                Assert.Equal(1, tab.Read(0x2022, 1));
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants (Control control) =>
+            control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
     }
 }
