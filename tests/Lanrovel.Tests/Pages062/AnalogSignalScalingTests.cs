@@ -15,16 +15,30 @@ namespace Lanrovel.Tests.Pages062
     public class AnalogSignalScalingTests
     {
         /// <summary>
-        /// Opens the page's scaling form of channel 1, lets the action work in it, and closes it.
+        /// Opens the page's scaling form of channel 1, lets the action work in it, and closes it (also when the action
+        /// fails; its failure is thrown then).
         /// </summary>
         private static void InScalingForm (SettingsTab tab, Action<Form> action)
         {
             var page = tab.Open<AnalogSignalScalingControl>("PdIdAnalogSignalScaling");
+            Exception failure = null;
             Ui.Answer(() => Ui.Click(page, "openScalingDialog_x2654_n0"), form =>
             {
-                action(form);
+                try
+                {
+                    action(form);
+                }
+                catch (Exception exception)
+                {
+                    failure = exception;
+                }
+
                 form.AcceptButton = form.CancelButton;
             });
+            if (failure != null)
+            {
+                throw failure;
+            }
         }
 
         /// <summary>
