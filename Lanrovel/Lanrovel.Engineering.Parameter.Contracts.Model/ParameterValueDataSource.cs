@@ -43,6 +43,11 @@ namespace Lanrovel.Engineering.Parameter.Contracts.Model
         /// <summary>
         /// No valid value.
         /// </summary>
-        Invalid
+        Invalid,
+
+        /// <summary>
+        /// Taken from the device description: its default values.
+        /// </summary>
+        DeviceDescription
     }
 }

@@ -1,4 +1,5 @@
 using Lanrovel.Engineering.LflManagement.Contracts.Model;
+using Lanrovel.GuiToolbox.EditControls;
 using System;
 using System.Windows.Forms;
 

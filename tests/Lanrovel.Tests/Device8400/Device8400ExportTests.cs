@@ -1,0 +1,73 @@
+namespace Lanrovel.Tests.Device8400
+{
+    using System;
+    using System.Linq;
+    using System.Threading;
+    using Lanrovel.AddIn.Device8400.FunctionExtensions.Export;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.DataTransferManager.Contracts.Model;
+    using Lanrovel.Engineering.DataTransferManager.Contracts.Services;
+    using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Device8400.Strategies.FunctionStrategies.Transfers;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
+    using Lanrovel.Gui.DataTransfer;
+    using Lanrovel.Model.Device;
+    using Xunit;
+
+    /// <summary>
+    /// Part 019's .lfl export: its add-on check, and the upload of all data that it runs behind the check, run as part
+    /// 061 runs transfers, over the simulated 8400 at 127.0.0.1:5002.
+    /// </summary>
+    public class Device8400ExportTests
+    {
+        [Fact]
+        public void TheUploadOfAllDataReadsTheDrivesValuesAndTheKeptSafetyData ()
+        {
+            StartedProgram.Start();
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGHC");
+            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
+            try
+            {
+                var parameters = SystemManager.GetService<IParameterManager>();
+                Assert.False(parameters.Write(parameters.CreateParameterValue(parameters.GetParameter(device, ParameterId.FromIdString("C6")), null, 2468u)).HasError);
+                var safetyManager = SystemManager.GetService<ISafetyManager>();
+                safetyManager.SetSafetyParameterset(device, new byte[] { 4, 5 }, 6);
+                safetyManager.SetDownloadPassword(device, new byte[] { 7 });
+
+                var dataTransferManager = SystemManager.GetService<IDataTransferManager>();
+                var transferProcess = dataTransferManager.CreateTransferProcess();
+                dataTransferManager.Add(transferProcess, new UploadAllDataTransfer(device, null));
+                using (var form = new GenericTransferForm())
+                {
+                    form.Initialize(transferProcess);
+                    form.Start();
+                    Assert.True(SpinWait.SpinUntil(() => !form.IsRunning, TimeSpan.FromSeconds(60)));
+                }
+
+                var transfer = (UploadAllDataTransfer)transferProcess.Transfers.Single();
+                Assert.Equal(TransferState.OK, transfer.State);
+                Assert.Equal(2468L, Convert.ToInt64(transfer.TargetParameterValues.Single(v => v.Parameter.Id.ToString() == "C6").Value));
+                Assert.Equal(new byte[] { 4, 5 }, transfer.TargetSafetyData.ParameterSet);
+                Assert.Equal(new byte[] { 7 }, transfer.TargetSafetyData.DownloadPassword);
+            }
+            finally
+            {
+                connectionManager.Disconnect(device);
+            }
+        }
+
+        [Fact]
+        public void TheExportOfAllDataIsRefusedWithoutTheAutomotiveAddOn ()
+        {
+            StartedProgram.Start();
+            var extension = new ExportDataFunctionExtension(context => true);
+
+            Assert.False(extension.SupportsExportAllData(null));
+        }
+    }
+}
