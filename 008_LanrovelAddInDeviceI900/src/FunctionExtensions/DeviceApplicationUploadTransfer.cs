@@ -73,7 +73,7 @@ namespace Lanrovel.AddIn.DeviceI900.FunctionExtensions
             try
             {
                 var parameterManager = SystemManager.GetService<IParameterManager>();
-                var results = parameterManager.Read(parameterManager.GetParameters(this.Device), ParameterValueDataSource.Device);
+                var results = parameterManager.Read(parameterManager.GetParameters(this.Device).OfType<IIndexParameter>(), ParameterValueDataSource.Device);
                 this.ParameterValues = new ReadOnlyCollection<IParameterValue>(results.Where(r => !r.HasError && r.ParameterValue?.Value != null).Select(r => r.ParameterValue).ToList());
                 messageHandler.NotifyProgress(this, 50, 100, this.Device.DisplayName);
 

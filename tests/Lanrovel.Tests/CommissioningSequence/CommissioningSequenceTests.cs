@@ -189,7 +189,7 @@ namespace Lanrovel.Tests.CommissioningSequence
         }
 
         [Fact]
-        public void WithoutAnAnswerOfTheLssIdentificationTheOptimizationFailsAndRestoresTheMonitors ()
+        public void AnLssIdentificationThatNeverEndsFailsTheOptimizationAndRestoresTheMonitors ()
         {
             WithDialog(form =>
             {
@@ -199,7 +199,7 @@ namespace Lanrovel.Tests.CommissioningSequence
                 currentControl.StartOptimization();
                 Until(() => currentControl.Result.Value == ResultValue.Failed && currentControl.StatusAndProgress.Status == Status.NotRunning, 20);
 
-                Assert.Equal(PredefinedError.DeviceFault, currentControl.Result.Error);
+                Assert.Equal(PredefinedError.OscilloscopeStartTriggerMissed, currentControl.Result.Error);
                 Assert.Equal(6, Convert.ToInt32(Read(0x6040, 0)));
                 Assert.Equal(1, Convert.ToInt32(Read(0x2824, 0)));
                 Assert.Equal(0, Convert.ToInt32(Read(0x2825, 0)));
