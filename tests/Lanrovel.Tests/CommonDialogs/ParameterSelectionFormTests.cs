@@ -32,7 +32,9 @@ namespace Lanrovel.Tests.CommonDialogs
         public void AnExportedTemplateImportsToTheSameSelection ()
         {
             var device = Drive.Connect();
-            var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            // A folder of its own: the file dialogs open at the last folder used, and one of thousands of files (the
+            // machine's temporary folder) keeps their listing thread busy after the dialog is answered.
+            var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "template.xml");
             var preset = new Dictionary<int, IParameter> { { 2, Parameter(device, "I2915:0") }, { 3, Parameter(device, "I6041:0") } };
             using (var form = new ParameterSelectionForm())
             {
@@ -48,7 +50,7 @@ namespace Lanrovel.Tests.CommonDialogs
                 Ui.Field<OpenFileDialog>(form, "openFileDialog").FileName = file;
                 Ui.Answer(() => Ui.Click(form, "tsbImport_Click"), dialog => { });
 
-                File.Delete(file);
+                Directory.Delete(Path.GetDirectoryName(file), true);
                 Assert.Equal(preset, form.ParameterConfiguration);
             }
         }

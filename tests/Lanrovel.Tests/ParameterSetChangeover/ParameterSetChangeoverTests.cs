@@ -152,7 +152,9 @@ namespace Lanrovel.Tests.ParameterSetChangeover
         [Fact]
         public void AnExportedSetChangeoverImportsBackSlotsAndValues ()
         {
-            var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            // A folder of its own: the file dialogs open at the last folder used, and one of thousands of files (the
+            // machine's temporary folder) keeps their listing thread busy after the dialog is answered.
+            var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "set.xml");
             using (var page = new Page())
             {
                 try
@@ -171,7 +173,7 @@ namespace Lanrovel.Tests.ParameterSetChangeover
                 }
                 finally
                 {
-                    File.Delete(file);
+                    Directory.Delete(Path.GetDirectoryName(file), true);
                     Write(page.Device, 0x4041, 4, 0x26312A00);
                     Write(page.Device, 0x4042, 1, 55);
                 }
