@@ -153,9 +153,10 @@ namespace Lanrovel.Gui.ParameterToolbox
         private IDevice device;
 
         /// <summary>
-        /// The timer of the <see cref="UpdateCycle"/> reads while started.
+        /// The timer of the <see cref="UpdateCycle"/> reads while started; it ticks on the thread that started the
+        /// component, so the values reach the controls on their own thread.
         /// </summary>
-        private Timer updateTimer;
+        private System.Windows.Forms.Timer updateTimer;
 
         #endregion
 
@@ -308,14 +309,13 @@ namespace Lanrovel.Gui.ParameterToolbox
         }
 
         /// <summary>
-        /// Refreshes all parameters: the <see cref="UpdateCycle"/> reads.
+        /// Reads all parameters and notifies their values on this thread: the <see cref="UpdateCycle"/> reads.
         /// </summary>
-        /// <param name="state">Not used.</param>
-        private void RefreshAll(object state)
+        private void RefreshAll()
         {
             foreach (var parameter in this.AllParameters)
             {
-                this.Refresh(parameter);
+                this.ReadCallback(parameter);
             }
         }
 
@@ -596,7 +596,10 @@ namespace Lanrovel.Gui.ParameterToolbox
             if (this.UpdateCycle > 0)
             {
                 this.updateTimer?.Dispose();
-                this.updateTimer = new Timer(this.RefreshAll, null, 0, this.UpdateCycle);
+                this.updateTimer = new System.Windows.Forms.Timer { Interval = this.UpdateCycle };
+                this.updateTimer.Tick += (sender, e) => this.RefreshAll();
+                this.updateTimer.Start();
+                this.RefreshAll();
                 return;
             }
 
