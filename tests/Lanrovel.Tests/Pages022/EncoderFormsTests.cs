@@ -115,7 +115,7 @@ namespace Lanrovel.Tests.Pages022
                 Dialog<PpiForm>(
                     page,
                     "ButtonIdentifyPolePosition_Click",
-                    form => Ui.Field<Panel>(form, "panelInteraction2").Visible,
+                    form => Ui.Field<Panel>(form, "panelInteraction2").Visible && Report(form).RtfStringBuilderText.Contains(Resource.BrakeWasDetected),
                     form =>
                     {
                         // 0x6041:0 = 592 (switch-on disabled), 0x2832:0 = 0, 0x2820:4 = 3: a brake was detected.
