@@ -508,7 +508,7 @@ namespace Lanrovel.Implementations.Parameter
 
         private void NotifySubscribers (object state)
         {
-            // A cycle that is still running when the next is due lets that one pass.
+            // A cycle that is still running, or whose results the window has not yet delivered, when the next is due lets that one pass.
             if (Interlocked.Exchange(ref this.notifying, 1) == 1)
             {
                 return;
@@ -520,12 +520,31 @@ namespace Lanrovel.Implementations.Parameter
                 {
                     snapshot = this.subscriptions.Select(s => new KeyValuePair<IParameterSubscriber, IParameter[]>(s.Key, s.Value.ToArray())).ToList();
                 }
-                foreach (var subscription in snapshot)
+                var results = snapshot.SelectMany(s => s.Value.Select(p => new KeyValuePair<IParameterSubscriber, IParameterResult>(s.Key, this.Read(p)))).ToList();
+                var main = SystemManager.Main;
+                if (main != null && main.InvokeRequired)
                 {
-                    foreach (var parameter in subscription.Value)
-                    {
-                        this.Notify(subscription.Key, this.Read(parameter));
-                    }
+                    main.BeginInvoke(new Action<List<KeyValuePair<IParameterSubscriber, IParameterResult>>>(this.Notify), new object[] { results });
+                }
+                else
+                {
+                    this.Notify(results);
+                }
+            }
+            catch (Exception exception)
+            {
+                this.tracing.Exception("Error while notifying the parameter subscribers.", exception);
+                Interlocked.Exchange(ref this.notifying, 0);
+            }
+        }
+
+        private void Notify (List<KeyValuePair<IParameterSubscriber, IParameterResult>> results)
+        {
+            try
+            {
+                foreach (var result in results)
+                {
+                    result.Key.Notify(result.Value);
                 }
             }
             catch (Exception exception)
@@ -535,19 +554,6 @@ namespace Lanrovel.Implementations.Parameter
             finally
             {
                 Interlocked.Exchange(ref this.notifying, 0);
-            }
-        }
-
-        private void Notify (IParameterSubscriber subscriber, IParameterResult result)
-        {
-            var main = SystemManager.Main;
-            if (main != null && main.InvokeRequired)
-            {
-                main.BeginInvoke(new Action<IParameterResult>(subscriber.Notify), new object[] { result });
-            }
-            else
-            {
-                subscriber.Notify(result);
             }
         }
     }

@@ -14,6 +14,8 @@ namespace Lanrovel.Tests
         private static readonly Lazy<Form> MainWindow = new Lazy<Form>(() =>
         {
             var form = new Form();
+            // The window's handle ties it to this thread, as in the program: notifications reach the controls on it.
+            var handle = form.Handle;
             var modules = SystemManager.Initialize(form);
             Program.Register(modules);
             SystemManager.Startup();

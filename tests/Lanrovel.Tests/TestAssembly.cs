@@ -1,3 +1,3 @@
-// WinForms and GDI+ under Mono are not safe for forms and controls made on several threads at once: the test
-// classes run one after another.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+// WinForms and GDI+ under Mono are not safe for forms and controls used on several threads: the tests run one after
+// another on one thread, the thread of the started program's main window (StartedProgram).
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]

@@ -45,6 +45,7 @@ namespace Lanrovel.Tests.CommissioningSequence
             var end = DateTime.Now.AddSeconds(seconds);
             while (!condition() && DateTime.Now < end)
             {
+                System.Windows.Forms.Application.DoEvents();
                 Thread.Sleep(50);
             }
 

@@ -4,6 +4,7 @@ namespace Lanrovel.Tests.Controls
     using System.Diagnostics;
     using System.Linq;
     using System.Threading;
+    using System.Windows.Forms;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
@@ -39,22 +40,29 @@ namespace Lanrovel.Tests.Controls
         public static void Write (IDevice device, ushort value) => Assert.False(Manager.Write(Manager.CreateParameterValue(Writable(device), null, value)).HasError);
 
         /// <summary>
-        /// Waits up to five seconds (the monitor notifies every half second) until a condition holds.
+        /// Pumps messages (the notifications reach the controls on the window's thread) up to five seconds (the monitor
+        /// notifies every half second) until a condition holds.
         /// </summary>
-        public static bool Until (Func<bool> condition)
+        public static bool Until (Func<bool> condition, int milliseconds = 5000)
         {
             var watch = Stopwatch.StartNew();
             while (!condition())
             {
-                if (watch.ElapsedMilliseconds > 5000)
+                if (watch.ElapsedMilliseconds > milliseconds)
                 {
                     return false;
                 }
 
+                Application.DoEvents();
                 Thread.Sleep(50);
             }
 
             return true;
         }
+
+        /// <summary>
+        /// Pumps messages for a time.
+        /// </summary>
+        public static void Pump (int milliseconds) => Until(() => false, milliseconds);
     }
 }

@@ -23,9 +23,9 @@ namespace Lanrovel.Tests.Controls
             var page = (SecondPage)container.CurrentDialog;
             var notified = Drive.Until(() => page.Notifications > 0);
             container.OnHideAddInControl();
-            Thread.Sleep(700);
+            Drive.Pump(700);
             var afterStop = page.Notifications;
-            Thread.Sleep(1200);
+            Drive.Pump(1200);
 
             Assert.False(first.IsShown);
             Assert.True(notified);

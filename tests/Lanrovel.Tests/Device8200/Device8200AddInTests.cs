@@ -109,8 +109,7 @@ namespace Lanrovel.Tests.Device8200
 
                 tab.OnHideAddInControl();
                 WriteC56(device, 12);
-                Thread.Sleep(3 * ParameterManager.NotificationPeriod);
-                Application.DoEvents();
+                Drive.Pump(3 * ParameterManager.NotificationPeriod);
                 var shown = ValueText(tab, "trendControlC56");
                 WriteC56(device, 35);
 

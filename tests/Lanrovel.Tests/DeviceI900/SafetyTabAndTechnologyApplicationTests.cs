@@ -156,7 +156,7 @@ namespace Lanrovel.Tests.DeviceI900
                 monitor.Initialize(i950);
 
                 monitor.Start();
-                Thread.Sleep(500);
+                Controls.Drive.Pump(500);
                 Assert.Equal(0, notified);
 
                 monitor.Enable = true;

@@ -4,8 +4,6 @@ namespace Lanrovel.Tests.Help
     using System.Collections;
     using System.Linq;
     using System.Reflection;
-    using System.Runtime.ExceptionServices;
-    using System.Threading;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.HelpManager.Contracts.Services.ParameterHints;
@@ -71,39 +69,14 @@ namespace Lanrovel.Tests.Help
         }
 
         /// <summary>
-        /// Runs the steps on a thread that stands in for the main window's (in the program, the parameter manager hands
-        /// its notifications to that thread), waits there until the window shows what is expected, then closes it.
+        /// Runs the steps on the main window's thread (the parameter manager hands its notifications to it), waits there
+        /// until the window shows what is expected, then closes it.
         /// </summary>
         private static void OnWindowThread (Action steps, Func<bool> shown)
         {
-            ExceptionDispatchInfo error = null;
-            var thread = new Thread(() =>
-            {
-                var main = SystemManager.Main;
-                using (var form = new Form())
-                {
-                    var handle = form.Handle;
-                    SystemManager.Main = form;
-                    try
-                    {
-                        steps();
-                        Assert.True(Drive.Until(() => { Application.DoEvents(); return shown(); }));
-                        Hints.CloseParameterHintHelp();
-                    }
-                    catch (Exception exception)
-                    {
-                        error = ExceptionDispatchInfo.Capture(exception);
-                    }
-                    finally
-                    {
-                        SystemManager.Main = main;
-                    }
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            error?.Throw();
+            steps();
+            Assert.True(Drive.Until(shown));
+            Hints.CloseParameterHintHelp();
         }
     }
 }

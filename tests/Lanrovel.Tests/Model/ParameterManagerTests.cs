@@ -101,11 +101,26 @@ namespace Lanrovel.Tests.Model
             var subscriber = new Subscriber();
 
             manager.Subscribe(subscriber, new[] { manager.GetParameter(device, new IndexId(0x1008, 0)) });
-            var notified = subscriber.Notified.Wait(5000);
+            var notified = Controls.Drive.Until(() => subscriber.Notified.IsSet);
             manager.Unsubscribe(subscriber);
 
             Assert.True(notified);
             Assert.Equal("i550 frequency inverter", subscriber.Result.ParameterValue.DeviceValue);
+        }
+
+        [Fact]
+        public void AWindowThatDoesNotPumpIsSentOneCycleOfNotificationsAtATime ()
+        {
+            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var manager = SystemManager.GetService<IParameterManager>();
+            var subscriber = new Subscriber();
+
+            manager.Subscribe(subscriber, new[] { manager.GetParameter(device, new IndexId(0x1008, 0)) });
+            Thread.Sleep(4 * Lanrovel.Implementations.Parameter.ParameterManager.NotificationPeriod);
+            System.Windows.Forms.Application.DoEvents();
+            manager.Unsubscribe(subscriber);
+
+            Assert.Equal(1, subscriber.Count);
         }
 
         [Fact]
@@ -139,9 +154,12 @@ namespace Lanrovel.Tests.Model
 
             public IParameterResult Result { get; private set; }
 
+            public int Count { get; private set; }
+
             public void Notify (IParameterResult parameterResult)
             {
                 this.Result = parameterResult;
+                this.Count++;
                 this.Notified.Set();
             }
         }

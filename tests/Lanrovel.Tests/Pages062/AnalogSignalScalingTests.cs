@@ -109,15 +109,11 @@ namespace Lanrovel.Tests.Pages062
                 try
                 {
                     tab.Write(0x2654, 15, 1);
-                    bool? allowEdit = null;
+                    var locked = false;
 
-                    InScalingForm(tab, form =>
-                    {
-                        Ui.Until(() => Ui.Field<int>(form, "valueOf_X_15_plus_15n") == 1);
-                        allowEdit = Ui.Field<ParameterControl>(form, "parameterControl_X_A1minInputValue").AllowEdit;
-                    });
+                    InScalingForm(tab, form => locked = Ui.Until(() => !Ui.Field<ParameterControl>(form, "parameterControl_X_A1minInputValue").AllowEdit));
 
-                    Assert.False(allowEdit);
+                    Assert.True(locked);
                 }
                 finally
                 {

@@ -108,8 +108,7 @@ namespace Lanrovel.Tests.ParameterList
                 tab.OnHideAddInControl();
                 Drive.Write(device, 2);
 
-                Thread.Sleep(3 * ParameterManager.NotificationPeriod);
-                Application.DoEvents();
+                Drive.Pump(3 * ParameterManager.NotificationPeriod);
 
                 Assert.Equal("1", ValueText(tab, Drive.WritableId));
             }
