@@ -26,6 +26,13 @@ namespace Lanrovel.Tests
         /// <summary>
         /// Starts the program once and returns the window that the system manager was initialized with.
         /// </summary>
-        public static Form Start () => MainWindow.Value;
+        public static Form Start ()
+        {
+            // Mono's GDI+ (libgdiplus over fontconfig) corrupts its heap when the finalizer thread frees fonts while the
+            // window's thread uses fonts: what the tests before left to finalize is freed here, while this thread waits.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            return MainWindow.Value;
+        }
     }
 }

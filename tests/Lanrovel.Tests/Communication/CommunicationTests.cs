@@ -124,7 +124,7 @@ namespace Lanrovel.Tests.Communication
 
             Communication.Write(connection.Channel, definition, 42);
 
-            Assert.True(reported.Wait(TimeSpan.FromSeconds(5)));
+            Assert.True(Controls.Drive.Until(() => reported.IsSet));
             Communication.OnDataChange -= handler;
             Communication.RemoveItem(connection.Channel, item);
         }

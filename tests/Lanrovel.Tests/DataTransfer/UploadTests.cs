@@ -24,7 +24,7 @@ namespace Lanrovel.Tests.DataTransfer
     /// The main window's Upload command (part 061's upload manager, part 054's save provider) on the simulated i550s
     /// (127.0.0.1:5003, 5006, 5007), the test answering each dialog as it opens.
     /// </summary>
-    public class UploadTests : IDisposable
+    public class UploadTests
     {
         private static readonly ParameterId Writable = ParameterId.FromIdString("I2915:0");
 
@@ -123,18 +123,6 @@ namespace Lanrovel.Tests.DataTransfer
             Assert.Equal(555, Convert.ToInt32(Parameters.Read(Parameters.GetParameter(offline, Writable)).ParameterValue.DeviceValue));
             Assert.Equal(new IProjectElement[] { offline }, selection);
             projectManager.RemoveProjectElements(new IProjectElement[] { folder, offline });
-        }
-
-        /// <summary>
-        /// The dialogs, owned by the program's window, created its handle, and Mono then marshals the parameter
-        /// manager's notifications to the test thread: the handle and Mono's record of its thread are undone, as the
-        /// other tests, which don't pump messages, expect the notifications on the manager's own thread.
-        /// </summary>
-        public void Dispose ()
-        {
-            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-            typeof(Control).GetMethod("DestroyHandle", flags).Invoke(StartedProgram.Start(), null);
-            typeof(Control).GetField("creator_thread", flags)?.SetValue(StartedProgram.Start(), null);
         }
 
         /// <summary>

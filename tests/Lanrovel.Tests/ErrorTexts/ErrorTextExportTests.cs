@@ -28,6 +28,8 @@ namespace Lanrovel.Tests.ErrorTexts
 
         private string proposedName;
 
+        private Timer answering;
+
         private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "errortexts-" + Guid.NewGuid().ToString("N"))).FullName;
 
         public ErrorTextExportTests ()
@@ -104,7 +106,12 @@ namespace Lanrovel.Tests.ErrorTexts
             Assert.Equal(new[] { "Safety controller_1_0.txt" }, Directory.GetFiles(this.folder).Select(Path.GetFileName));
         }
 
-        public void Dispose () => Directory.Delete(this.folder, true);
+        public void Dispose ()
+        {
+            // A timer left running would answer the dialogs of the tests that follow on this thread.
+            this.answering?.Dispose();
+            Directory.Delete(this.folder, true);
+        }
 
         private static ErrorTextData Text (string number, string german, string english, string french) =>
             new ErrorTextData(number, "0x" + int.Parse(number).ToString("X"), german, english, french);
@@ -128,9 +135,9 @@ namespace Lanrovel.Tests.ErrorTexts
         /// <summary>
         /// Answers the next modal dialog that opens on this thread.
         /// </summary>
-        private static void AnswerDialog (Action<Form> answer)
+        private void AnswerDialog (Action<Form> answer)
         {
-            var timer = new Timer { Interval = 50 };
+            var timer = this.answering = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
                 var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);

@@ -116,11 +116,12 @@ namespace Lanrovel.Tests.Model
             var subscriber = new Subscriber();
 
             manager.Subscribe(subscriber, new[] { manager.GetParameter(device, new IndexId(0x1008, 0)) });
+            Assert.True(Controls.Drive.Until(() => subscriber.Count == 1));
             Thread.Sleep(4 * Lanrovel.Implementations.Parameter.ParameterManager.NotificationPeriod);
             System.Windows.Forms.Application.DoEvents();
             manager.Unsubscribe(subscriber);
 
-            Assert.Equal(1, subscriber.Count);
+            Assert.Equal(2, subscriber.Count);
         }
 
         [Fact]

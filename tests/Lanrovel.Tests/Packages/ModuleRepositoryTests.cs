@@ -136,7 +136,10 @@ namespace Lanrovel.Tests.Packages
             var moduleFile = Repository.GetModuleFile(Installed(id), "removed.txt");
             var progress = new Reports();
 
-            Repository.RemovePackagesAsync(new[] { Installed(id) }, progress).Wait();
+            // The removal's await goes on on the thread's context: the test pumps the window's messages, as its thread would.
+            var removal = Repository.RemovePackagesAsync(new[] { Installed(id) }, progress);
+            Assert.True(Controls.Drive.Until(() => removal.IsCompleted));
+            removal.Wait();
 
             Assert.Null(Installed(id));
             Assert.False(File.Exists(moduleFile.FullName));

@@ -47,7 +47,8 @@ namespace Lanrovel.Tests.Pages022
         public void Write (int index, int subIndex, long value)
         {
             var parameter = Manager.GetIndexParameter(this.Device, index, subIndex);
-            Assert.False(Manager.Write(Manager.CreateParameterValue(parameter, null, Convert.ChangeType(value, parameter.ValueDataType))).HasError);
+            var result = Manager.Write(Manager.CreateParameterValue(parameter, null, Convert.ChangeType(value, parameter.ValueDataType)));
+            Assert.False(result.HasError, result.Error?.ToString());
         }
 
         /// <summary>

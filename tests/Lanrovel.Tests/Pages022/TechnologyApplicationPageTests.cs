@@ -34,12 +34,9 @@ namespace Lanrovel.Tests.Pages022
                     container.NavigateTo(Defines.GetFirstTechnologyApplication(i950));
                     var page = Assert.IsType<SpeedControl>(container.CurrentDialog);
 
-                    // One monitor cycle on this thread (without the main window's message loop the monitor's own
-                    // notifications may not reach the page).
                     var application = Control(page, "parameterControl0x4000Sub0");
-                    application.Notify(Manager.Read(Manager.GetParameter(i950, new IndexId(0x4000, 0))));
-                    Assert.Equal("Speed control", ValueText(application));
-                    // Typed again while the page's monitor (notifying on its own thread here) overwrites the text.
+                    Assert.True(Drive.Until(() => ValueText(application) == "Speed control"));
+                    // Typed again while the page's monitor overwrites the text.
                     var value = Control(page, "parameterControl0x5030Sub6");
                     Assert.True(Drive.Until(() =>
                     {

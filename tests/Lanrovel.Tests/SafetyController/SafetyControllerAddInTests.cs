@@ -122,6 +122,7 @@ namespace Lanrovel.Tests.SafetyController
             };
             timer.Start();
             Find<ToolStrip>(tab, "toolStrip1").Items[option].PerformClick();
+            timer.Dispose();
             return shown;
         }
 
@@ -208,8 +209,10 @@ namespace Lanrovel.Tests.SafetyController
             };
             timer.Start();
 
-            Assert.True(SystemManager.GetService<IExportProvider>().WriteExportErrorFile(new[] { controller }));
+            var written = SystemManager.GetService<IExportProvider>().WriteExportErrorFile(new[] { controller });
+            timer.Dispose();
 
+            Assert.True(written);
             var lines = File.ReadAllLines(file);
             File.Delete(file);
             Assert.Equal(
