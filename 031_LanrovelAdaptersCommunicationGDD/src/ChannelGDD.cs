@@ -97,6 +97,11 @@ namespace Lanrovel.Adapters.Communication.GDD
                 {
                     this.Driver.Initialize();
 
+                    // IsOpen is set only after Initialize succeeds, and before the update thread starts,
+                    // whose loop runs while it is set. If Initialize throws, the channel stays closed
+                    // and no polling thread exists.
+                    this.IsOpen = true;
+
                     // Start the update thread.
                     this.updateThread = new Thread(new ThreadStart(UpdateActiveItems))
                     {
@@ -106,10 +111,6 @@ namespace Lanrovel.Adapters.Communication.GDD
                         Priority = ThreadPriority.BelowNormal
                     };
                     this.updateThread.Start();
-
-                    // IsOpen is set only after Initialize and the thread start succeed. If
-                    // Initialize throws, the channel stays closed and no polling thread exists.
-                    this.IsOpen = true;
                 }
                 finally
                 {

@@ -23,7 +23,9 @@ namespace SimulatedDrive
         public const string SettingsFileName = "SimulatedDrive.xml";
 
         private readonly string settingsFile;
-        private readonly HashSet<string> connected = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        // The open connections to each drive: several devices may hold one to the same drive, which stays connected while
+        // any of them is open.
+        private readonly Dictionary<string, int> connected = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
         private Dictionary<string, SimulatedDevice> devices;
         private List<SimulatedFtpServer> ftpServers = new List<SimulatedFtpServer>();
 
@@ -80,14 +82,21 @@ namespace SimulatedDrive
                 return new ConnectResult(connectionId, new SimulatedDriveError(SimulatedDriveError.NotConnected, "No drive answers at " + connectionId + "."));
             }
 
-            this.connected.Add(connectionId);
+            this.connected[connectionId] = this.connected.TryGetValue(connectionId, out int count) ? count + 1 : 1;
             return new ConnectResult(connectionId, null);
         }
 
         /// <inheritdoc/>
         public void Disconnect(string connectionId)
         {
-            this.connected.Remove(connectionId);
+            if (this.connected.TryGetValue(connectionId, out int count) && count > 1)
+            {
+                this.connected[connectionId] = count - 1;
+            }
+            else
+            {
+                this.connected.Remove(connectionId);
+            }
         }
 
         /// <inheritdoc/>
@@ -176,7 +185,7 @@ namespace SimulatedDrive
         private SimulatedDevice GetConnectedDevice(string connectionId, out SimulatedDriveError error)
         {
             error = null;
-            if (!this.connected.Contains(connectionId))
+            if (!this.connected.ContainsKey(connectionId))
             {
                 error = new SimulatedDriveError(SimulatedDriveError.NotConnected, "The drive at " + connectionId + " is not connected.");
                 return null;
