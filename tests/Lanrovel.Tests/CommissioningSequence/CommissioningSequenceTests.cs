@@ -40,17 +40,7 @@ namespace Lanrovel.Tests.CommissioningSequence
         private static void Write (int index, int subIndex, object value) =>
             Assert.False(Manager.Write(Manager.CreateParameterValue(Manager.GetIndexParameter(Device, index, subIndex), value)).HasError);
 
-        private static void Until (Func<bool> condition, int seconds = 10)
-        {
-            var end = DateTime.Now.AddSeconds(seconds);
-            while (!condition() && DateTime.Now < end)
-            {
-                System.Windows.Forms.Application.DoEvents();
-                Thread.Sleep(50);
-            }
-
-            Assert.True(condition());
-        }
+        private static void Until (Func<bool> condition, int seconds = 10) => Assert.True(Controls.Drive.Until(condition, seconds * 1000));
 
         /// <summary>
         /// Opens the dialog on the i950, runs the test and ends the sequence.
