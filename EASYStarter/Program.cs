@@ -5,6 +5,7 @@ namespace Lanrovel.EASYStarter
     using System.IO;
     using System.Linq;
     using System.Reflection;
+    using System.Threading;
     using System.Windows.Forms;
     using global::Engineering.ComponentModel.DeviceStrategies;
     using Lanrovel.Engineering;
@@ -38,6 +39,9 @@ namespace Lanrovel.EASYStarter
                 return 0;
             }
 
+            // WinForms' synchronization context posts its work to the thread that makes it first: the main window's,
+            // not the splash screen's (Mono).
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             SplashScreen.ShowSplash("EASY Starter V" + typeof(Program).Assembly.GetName().Version, string.Empty, null);
             TracingStartUp.InitializeTracing(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory));
 
@@ -49,7 +53,12 @@ namespace Lanrovel.EASYStarter
 
             WindowInteropProvider.MainForm = mainForm;
             SystemManager.OnProgramInitialized(mainForm);
+            // Under Mono a modal dialog disables the windows of all threads, and a disabled splash does not close: the
+            // main window's loop starts once the splash has faded out.
+            var splashClosed = new ManualResetEventSlim(SplashScreen.Instance == null);
+            SplashScreen.SplashScreenClosed += (sender, e) => splashClosed.Set();
             SplashScreen.CloseSplash();
+            splashClosed.Wait(TimeSpan.FromSeconds(10));
 
             Application.Run(mainForm);
 

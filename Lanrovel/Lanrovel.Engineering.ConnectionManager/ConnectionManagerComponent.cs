@@ -89,15 +89,18 @@ namespace Lanrovel.Engineering.ConnectionManager
         public void Disconnect(IDevice device)
         {
             IConnection connection;
+            bool held;
             lock (this.stateLock)
             {
                 this.connections.TryGetValue(device, out connection);
                 this.connections.Remove(device);
                 this.identificationResults.Remove(device);
                 this.states[device] = ConnectionState.Offline;
+                held = this.connections.ContainsValue(connection);
             }
 
-            if (connection != null && connection.IsOpen)
+            // A connection that another device still holds stays open.
+            if (connection != null && connection.IsOpen && !held)
             {
                 SystemManager.GetService<ICommunication>().Close(connection);
             }

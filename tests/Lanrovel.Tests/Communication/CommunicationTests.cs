@@ -145,5 +145,20 @@ namespace Lanrovel.Tests.Communication
             Assert.Equal(ConnectionState.Offline, ConnectionManager.GetConnectionState(device));
             Assert.Null(ConnectionManager.GetConnection(device));
         }
+
+        [Fact]
+        public void ADisconnectLeavesTheConnectionOpenForAnotherDeviceOnIt ()
+        {
+            var first = new Device();
+            var second = new Device();
+            Connect(first, "127.0.0.1:5001");
+            var connection = Connect(second, "127.0.0.1:5001");
+
+            ConnectionManager.Disconnect(first);
+
+            Assert.True(connection.IsOpen);
+            Assert.Equal(ConnectionState.Online, ConnectionManager.GetConnectionState(second));
+            ConnectionManager.Disconnect(second);
+        }
     }
 }
