@@ -402,7 +402,11 @@ namespace Lanrovel.EASYStarter
 
         private void ProjectManager_ProjectElementAdded (object sender, ProjectElementEventArgs e)
         {
-            this.InvokeOnWindow(() => this.AddNode(e.ProjectElement));
+            this.InvokeOnWindow(() =>
+            {
+                this.AddNode(e.ProjectElement);
+                this.UpdateStatus();
+            });
         }
 
         private void ProjectManager_ProjectElementsRemoved (object sender, ProjectElementsEventArgs e)
@@ -413,6 +417,7 @@ namespace Lanrovel.EASYStarter
                 {
                     this.FindNode(projectElement)?.Remove();
                 }
+                this.UpdateStatus();
             });
         }
 

@@ -17,13 +17,13 @@ namespace Lanrovel.Tests.Pages022
     /// </summary>
     internal sealed class Motion022Page : IDisposable
     {
-        private static readonly Lazy<IDevice> I950 = new Lazy<IDevice>(CoreSettingsTabTests.I950);
-
         private readonly Form window;
 
         public Motion022Page (string pdId)
         {
-            this.Device = I950.Value;
+            // A device of its own: a drive connection kept from an earlier test goes stale when a test closes the
+            // shared channel (the OS loader's download does).
+            this.Device = CoreSettingsTabTests.I950();
             this.Container = CoreSettingsTabTests.SettingsTab(this.Device);
             this.window = new Form { Width = 1200, Height = 900 };
             this.Container.Dock = DockStyle.Fill;

@@ -61,6 +61,7 @@ namespace Lanrovel.Tests.Shell
                 var node = mainForm.FindNode(device);
                 Assert.IsType<OnlineDevice>(node.Tag);
                 Assert.Same(mainForm.FindNode(projectManager.OnlineFolder), node.Parent);
+                Assert.Equal(projectManager.GetChildren(projectManager.OnlineFolder).Count() + " online devices", mainForm.StatusLabel.Text);
 
                 mainForm.NavigatorTree.SelectedNode = node;
                 Assert.Equal(new[] { device }, SystemManager.GetService<INavigator>().SelectedOnlineDevices);
