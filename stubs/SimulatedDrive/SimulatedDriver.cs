@@ -23,9 +23,7 @@ namespace SimulatedDrive
         public const string SettingsFileName = "SimulatedDrive.xml";
 
         private readonly string settingsFile;
-        // The open connections to each drive: several devices may hold one to the same drive, which stays connected while
-        // any of them is open.
-        private readonly Dictionary<string, int> connected = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+        private readonly HashSet<string> connected = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private Dictionary<string, SimulatedDevice> devices;
         private List<SimulatedFtpServer> ftpServers = new List<SimulatedFtpServer>();
 
@@ -82,21 +80,14 @@ namespace SimulatedDrive
                 return new ConnectResult(connectionId, new SimulatedDriveError(SimulatedDriveError.NotConnected, "No drive answers at " + connectionId + "."));
             }
 
-            this.connected[connectionId] = this.connected.TryGetValue(connectionId, out int count) ? count + 1 : 1;
+            this.connected.Add(connectionId);
             return new ConnectResult(connectionId, null);
         }
 
         /// <inheritdoc/>
         public void Disconnect(string connectionId)
         {
-            if (this.connected.TryGetValue(connectionId, out int count) && count > 1)
-            {
-                this.connected[connectionId] = count - 1;
-            }
-            else
-            {
-                this.connected.Remove(connectionId);
-            }
+            this.connected.Remove(connectionId);
         }
 
         /// <inheritdoc/>
@@ -185,7 +176,7 @@ namespace SimulatedDrive
         private SimulatedDevice GetConnectedDevice(string connectionId, out SimulatedDriveError error)
         {
             error = null;
-            if (!this.connected.ContainsKey(connectionId))
+            if (!this.connected.Contains(connectionId))
             {
                 error = new SimulatedDriveError(SimulatedDriveError.NotConnected, "The drive at " + connectionId + " is not connected.");
                 return null;
