@@ -18,6 +18,7 @@ namespace Lanrovel.OSLoader
     using Lanrovel.Implementations.Firmware;
     using Lanrovel.Implementations.Packages;
     using Lanrovel.OSLoader.LocalBatchValidationStrategies;
+    using Lanrovel.OSLoader.LocalDownloadStrategies;
 
     /// <summary>
     /// The start of the OS Loader: with batch arguments it validates them with the parser of the device family
@@ -120,8 +121,9 @@ namespace Lanrovel.OSLoader
         /// Validates the batch arguments with the parser of the command in args[1]; when they are valid, downloads the
         /// parser's firmware file over its communication. Returns the parser's exit code when it is not 0 (2 when no
         /// parser knows the command), 4 when the file gives no firmware or no download strategy suits it, 5 when the
-        /// connection or the download fails, else 0. A bare IP address gets the port of the setting
-        /// Lanrovel.OSLoader.DevicePort, where one is given.
+        /// connection or the download fails, else 0. A bare IP address of a download by FTP gets the port of the setting
+        /// Lanrovel.OSLoader.DevicePort, where one is given. "?" or "help" in place of a command, or after it, prints the
+        /// usage (of every command, or of that one) and returns 1, the parsers' code for help.
         /// </summary>
         /// <param name="args">The command line, the program's path first.</param>
         internal static int RunBatch (string[] args)
@@ -130,10 +132,15 @@ namespace Lanrovel.OSLoader
             var parser = SystemManager.GetStrategy<ICommandLineParser>(command);
             if (parser == null)
             {
-                return 2;
+                return command == "?" || command == "HELP" ? PrintUsage(Usage.Keys) : 2;
             }
 
             var exitCode = parser.RunValidation(args);
+            if (exitCode == 1)
+            {
+                return PrintUsage(new[] { command });
+            }
+
             if (exitCode != 0)
             {
                 return exitCode;
@@ -148,10 +155,11 @@ namespace Lanrovel.OSLoader
                 return 4;
             }
 
-            // The parsers take a bare IP address; the setting Lanrovel.OSLoader.DevicePort, where given, adds the port.
+            // The parsers take a bare IP address; the setting Lanrovel.OSLoader.DevicePort, where given, adds the port
+            // of the drive's FTP server (SFTP and OPC UA keep their protocol's own port).
             var address = parser.CommunicationDefine;
             var port = ConfigurationManager.AppSettings["Lanrovel.OSLoader.DevicePort"];
-            if (!string.IsNullOrEmpty(port) && CommunicationHelper.IsValidIp(address))
+            if (!string.IsNullOrEmpty(port) && CommunicationHelper.IsValidIp(address) && strategy is FirmwareDownloadFtpTcp)
             {
                 address += ":" + port;
             }
@@ -162,6 +170,38 @@ namespace Lanrovel.OSLoader
                 var timeouts = CommunicationHelper.GetTimeouts(firmware, SystemManager.GetService<IConfiguration>());
                 return connected && strategy.Download(firmware, timeouts, parser.UserIdentity) ? 0 : 5;
             }
+        }
+
+        /// <summary>
+        /// The argument lines of each batch command, as its parser reads them (after the command).
+        /// </summary>
+        private static readonly Dictionary<string, string[]> Usage = new Dictionary<string, string[]>
+        {
+            ["C500BATCH"] = new[] { "file.lfw IP-address log [user password]   (OPC UA)", "file.lfw TargetDir=folder log" },
+            ["I900BATCH"] = new[] { "file.lfw IP-address log [user password]   (SFTP)", "file.lfw TargetDir=folder log", "file.lfw IP-address Controller log", "file.lfw IP-address Controller ftp-user ftp-password log" },
+            ["I300BATCH"] = new[] { "file.lfw IP-address ftp-user ftp-password log", "file.lfw adapter-serial-number boot-baud-rate transfer-baud-rate log [n1 [n2 [n3]]]" },
+            ["I500MOTECBATCH"] = new[] { "file.lfw IP-address log", "file.lfw UsbOnboard log" },
+            ["GLOBALDRIVEBATCH"] = new[] { "file.lfw port boot-baud-rate transfer-baud-rate log" },
+        };
+
+        /// <summary>
+        /// Prints the argument lines of the given batch commands, the flags and the exit codes; returns 1, the parsers'
+        /// code for help.
+        /// </summary>
+        private static int PrintUsage (IEnumerable<string> commands)
+        {
+            Console.WriteLine("OSLoader.exe   (no arguments: the firmware-download wizard)");
+            foreach (var command in commands)
+            {
+                foreach (var line in Usage[command])
+                {
+                    Console.WriteLine("OSLoader.exe /" + command + " " + line);
+                }
+            }
+
+            Console.WriteLine("Flags, anywhere after the command: DisableTypeCheck EraseExternalFlash AllowBootloaderUpdate Controller SkipParameterCommunication");
+            Console.WriteLine("Exit codes: 0 done, 1 help, 2 invalid arguments, 3 adapter named USB/Diagnosis/Diag, 4 no firmware or download strategy, 5 connection or download failed, 6 UsbOnboard (boot loader)");
+            return 1;
         }
 
         /// <summary>

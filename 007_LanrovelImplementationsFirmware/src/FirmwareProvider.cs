@@ -1606,7 +1606,7 @@ namespace Lanrovel.Implementations.Firmware
 
 				var retVal = new List<IRawCodeDescription>
 				{
-					AddInfoCodeToSequence(productFamily, 200, 0, ItemDataType.VisibleString80, CodeDescriptionTag.Version),
+					AddInfoCodeToSequence(productFamily, 200, 0, ItemDataType.VisibleString80, CodeDescriptionTag.TypeCode),
 					AddInfoCodeToSequence(productFamily, 99, 0, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion)
 				};
 
@@ -1647,7 +1647,7 @@ namespace Lanrovel.Implementations.Firmware
 			{
 				var retVal = new List<IRawCodeDescription>
 				{
-					AddInfoIndexToSequence(ProductFamilyi500, 8192, 5, ItemDataType.VisibleString80, CodeDescriptionTag.Version),
+					AddInfoIndexToSequence(ProductFamilyi500, 8192, 5, ItemDataType.VisibleString80, CodeDescriptionTag.TypeCode),
 					AddIndexToSequence(ProductFamilyi500, 8192, 1, ItemDataType.VisibleString80, CodeDescriptionTag.DeviceWriteProtection),
 					AddInfoIndexToSequence(ProductFamilyi500, 8192, 4, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion),
 					AddInfoIndexToSequence(ProductFamilyi500, 8193, 0, ItemDataType.VisibleString80, CodeDescriptionTag.PlatformVersion)
@@ -1682,7 +1682,7 @@ namespace Lanrovel.Implementations.Firmware
 				return new ReadOnlyCollection<IRawCodeDescription>(new List<IRawCodeDescription>
 				{
 					AddInfoIndexToSequence(ProductFamilyi500, 8192, 14, ItemDataType.VisibleString80, CodeDescriptionTag.IpAddress),
-					AddInfoIndexToSequence(ProductFamilyi500, 8192, 5, ItemDataType.VisibleString80, CodeDescriptionTag.Version),
+					AddInfoIndexToSequence(ProductFamilyi500, 8192, 5, ItemDataType.VisibleString80, CodeDescriptionTag.TypeCode),
 					AddIndexToSequence(ProductFamilyi500, 8192, 1, ItemDataType.VisibleString80, CodeDescriptionTag.DeviceWriteProtection),
 					AddInfoIndexToSequence(ProductFamilyi500, 8193, 0, ItemDataType.VisibleString80, CodeDescriptionTag.PlatformVersion)
 				});
@@ -1693,7 +1693,7 @@ namespace Lanrovel.Implementations.Firmware
 			{
 				var retVal = new List<IRawCodeDescription>
 				{
-					AddInfoIndexToSequence(ProductFamilyi900, 4120, 2, ItemDataType.Integer32, CodeDescriptionTag.Version),
+					AddInfoIndexToSequence(ProductFamilyi900, 4120, 2, ItemDataType.Integer32, CodeDescriptionTag.TypeCode),
 					AddInfoIndexToSequence(ProductFamilyi900, 4106, 0, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion),
 					AddInfoIndexToSequence(ProductFamilyi900, 8193, 0, ItemDataType.VisibleString80, CodeDescriptionTag.PlatformVersion),
 					AddIndexToSequence(ProductFamilyi900, 8210, 1, ItemDataType.UnsignedInteger8, CodeDescriptionTag.SiliconSerialNumber)

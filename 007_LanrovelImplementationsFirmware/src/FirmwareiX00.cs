@@ -124,9 +124,9 @@ namespace Lanrovel.Implementations.Firmware
                 // Only i950 stores files under "firmware"; all other subtypes use the root.
                 switch (this.SubType)
                 {
-                    case IxSubType.i700:
+                    case IxSubType.SubTypeLogic:
                         return string.Empty;
-                    case IxSubType.i950:
+                    case IxSubType.SubTypeDrive:
                         return "firmware";
                     default:
                         return string.Empty; 
@@ -475,7 +475,7 @@ namespace Lanrovel.Implementations.Firmware
             this.SubType = IxSubType.Unknown;
 
             // SubType comes from the first three characters, uppercased invariantly, e.g.
-            // "i750..." gives "I75" and so i750. Strings shorter than three characters, or an
+            // "i750..." gives "I75" and so SubTypeLogicSc. Strings shorter than three characters, or an
             // unknown prefix, leave Unknown.
             if (!string.IsNullOrEmpty(internalTypeName) && internalTypeName.Length > 2)
             {
@@ -484,13 +484,13 @@ namespace Lanrovel.Implementations.Firmware
                 switch (subTypeString)
                 {
                     case "I75":
-                        this.SubType = IxSubType.i750;
+                        this.SubType = IxSubType.SubTypeLogicSc;
                         break;
                     case "I70":
-                        this.SubType = IxSubType.i700;
+                        this.SubType = IxSubType.SubTypeLogic;
                         break;
                     case "I90":
-                        this.SubType = IxSubType.i950;
+                        this.SubType = IxSubType.SubTypeDrive;
                         break;
                     default:
                         break;
@@ -532,13 +532,13 @@ namespace Lanrovel.Implementations.Firmware
                     {
                         // Defaults apply only for i700 and i750. Other subtypes with an empty
                         // element get no controllers, so download stays unsupported.
-                        if (this.SubType == IxSubType.i700)
+                        if (this.SubType == IxSubType.SubTypeLogic)
                         {
                             supportedController.Add("69070001");
                             supportedController.Add("69070002");
                         }
 
-                        if (this.SubType == IxSubType.i750)
+                        if (this.SubType == IxSubType.SubTypeLogicSc)
                         {
                             supportedController.Add(EncodedTypePrefixForI750ExtendedSafety);
                             supportedController.Add(EncodedTypePrefixForI750AdvancedSafety);

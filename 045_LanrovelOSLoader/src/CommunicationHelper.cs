@@ -1286,7 +1286,7 @@ namespace Lanrovel.OSLoader
                     IFirmwareiX00 firmwareiX00 = fw as IFirmwareiX00;
                     // Only iX00 inverters get the Ethernet text with the OPC UA note; all other
                     // firmware gets the controller text.
-                    if (firmwareiX00 != null && firmwareiX00.SubType == IxSubType.Inverter)
+                    if (firmwareiX00 != null && firmwareiX00.SubType == IxSubType.SubTypeDrive)
                     {
                         text = string.Format(Properties.Resources.Ethernet_or_to_device, Properties.Resources.PreparationControl_Ethernet_Connection);
                         text += string.Format(Properties.Resources.CommunicationHelper_ConnectionText___using__0__, Properties.Resources.Communication_OPCUA_Inverter);

@@ -10,7 +10,7 @@ namespace Lanrovel.OSLoader
     using Lanrovel.OSLoader.Contracts;
 
     /// <summary>
-    /// The page that connects to the device: it reads the firmware's version codes from the device at each
+    /// The page that connects to the device: it reads the firmware's info and version codes from the device at each
     /// connection id and checks that the firmware suits it; Next shows once a device passes, or at once when the
     /// download needs no parameter channel (a removable medium, the boot loader).
     /// </summary>
@@ -36,7 +36,7 @@ namespace Lanrovel.OSLoader
         public ConsistentCheckResult CheckResult { get; private set; }
 
         /// <summary>
-        /// Reads the firmware's version codes from the device at each connection id, until one device passes the
+        /// Reads the firmware's info and version codes from the device at each connection id, until one device passes the
         /// consistency check; shows the result and Next when one does.
         /// </summary>
         /// <param name="firmware">The firmware to download.</param>
@@ -48,13 +48,17 @@ namespace Lanrovel.OSLoader
             this.CheckResult = null;
             var provider = SystemManager.GetService<IFirmwareProvider>();
             var channelNames = provider.GetCommunicationChannelName(firmware, downloadConnection);
-            var codes = provider.GetVersionCodeSequence(firmware, downloadConnection);
+            // The info codes hold the device's type code, which the check compares with the firmware's.
+            var safety = string.IsNullOrEmpty(firmware.SafetyConfiguration?.SafetyVersionPu) ? SafetyConfiguration.VersionUsage.OnlySafetyVersion : SafetyConfiguration.VersionUsage.BothVersions;
+            var codes = new ReadOnlyCollection<IRawCodeDescription>((provider.GetInfoCodeSequence(firmware, downloadConnection, safety) ?? Enumerable.Empty<IRawCodeDescription>())
+                .Concat(provider.GetVersionCodeSequence(firmware, downloadConnection) ?? Enumerable.Empty<IRawCodeDescription>()).ToList());
             var strategy = CommunicationHelper.GetFirmwareDownloadStrategy(firmware, downloadConnection, provider);
             var bootLoader = strategy?.UsesBootLoaderCommunication ?? false;
             strategy?.Dispose();
-            if (channelNames.Count == 0 || bootLoader)
+            if (channelNames.Count == 0 || channelNames.Contains("None") || bootLoader)
             {
-                // A removable medium or the boot loader has no parameter channel: the download connects itself.
+                // A removable medium, a controller (the provider's channel "None") or the boot loader has no parameter
+                // channel: the download connects itself.
                 this.connectedId = connectionIds?.FirstOrDefault()?.Id;
                 connectionIds = null;
             }

@@ -17,7 +17,7 @@ namespace Lanrovel.OSLoader
     {
         private readonly SelectFirmware entry;
         private IFirmware firmware;
-        private readonly ListBox firmwareList = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+        private readonly ListBox firmwareList = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false, FormattingEnabled = true };
         private readonly Button openButton = new Button { Dock = DockStyle.Top, Text = "Open firmware file..." };
         private readonly ComboBox connectionBox = new ComboBox { Dock = DockStyle.Bottom, DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly Label addressLabel = new Label { Dock = DockStyle.Bottom, Text = "IP address, USB adapter serial number or target folder:", AutoSize = true };

@@ -89,13 +89,10 @@ namespace Lanrovel.Engineering.Firmware.Contracts.Model
         /// <summary>The first status word of the machine control.</summary>
         StatusMachineControl1,
 
-        /// <summary>The type code.</summary>
+        /// <summary>The type code (type key) of the device, read by the info sequence: an 8400 or 9400 at C200, an iX00 at 0x1018:2.</summary>
         TypeCode,
 
         /// <summary>The alternative type code.</summary>
-        TypeCodeAlternative,
-
-        /// <summary>The version.</summary>
-        Version
+        TypeCodeAlternative
     }
 }

@@ -8,25 +8,13 @@ namespace Lanrovel.Engineering.Firmware.Contracts.Model
         /// <summary>Not known.</summary>
         Unknown,
 
-        /// <summary>An inverter.</summary>
-        Inverter,
-
-        /// <summary>A drive.</summary>
+        /// <summary>The i950 (encoded type "I90...").</summary>
         SubTypeDrive,
 
-        /// <summary>A logic controller.</summary>
+        /// <summary>The i700 (encoded type "I70...").</summary>
         SubTypeLogic,
 
-        /// <summary>A logic controller with safety.</summary>
-        SubTypeLogicSc,
-
-        /// <summary>An i700.</summary>
-        i700,
-
-        /// <summary>An i750.</summary>
-        i750,
-
-        /// <summary>An i950.</summary>
-        i950
+        /// <summary>The i750 (encoded type "I75...").</summary>
+        SubTypeLogicSc
     }
 }

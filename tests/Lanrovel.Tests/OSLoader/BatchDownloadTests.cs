@@ -34,15 +34,7 @@ namespace Lanrovel.Tests.OSLoader
         [Fact]
         public void AnIX00FirmwareIsCopiedToTheTargetFolder ()
         {
-            File.WriteAllBytes(Path.Combine(this.folder, "fw.bin"), new byte[] { 5, 6, 7 });
-            var bin = new MemoryStream();
-            var writer = new BinaryWriter(bin);
-            writer.Write(Encoding.ASCII.GetBytes("767FA800-6EB5-46CB-A30B-DC30DE9F39B5"));
-            writer.Write(1);
-            writer.Write((ushort)0);
-            writer.Write(6);
-            writer.Write(Encoding.ASCII.GetBytes("fw.bin"));
-            var lfw = TestLfw.Write(this.folder, "fwi950", TargetType.TargetiX00, string.Empty, bin.ToArray(), "<LfwConfig><Displaytext>i950</Displaytext></LfwConfig>");
+            var lfw = TestLfw.WriteI950(this.folder, "fwi950");
             var media = Path.Combine(this.folder, "media");
 
             Assert.Equal(0, this.Run("/I900BATCH " + lfw + " TargetDir=" + media));
@@ -52,11 +44,17 @@ namespace Lanrovel.Tests.OSLoader
         [Fact]
         public void AnIX00FirmwareIsSentBySftpToTheDevicesServerWithTheLoginOfTheCommandLine ()
         {
-            // .ci/run starts an SSH server on this machine's loopback with the login osloader.
+            // .ci/run starts an SSH server on this machine's loopback with the login osloader. The program runs with its
+            // shipped config, whose port for the drive's FTP server a download by SFTP does not take.
             var lfw = TestLfw.Write(this.folder, "fwsftp" + Guid.NewGuid().ToString("N"), TargetType.TargetiX00, string.Empty, new byte[] { 1 }, "<LfwConfig><Displaytext>i950</Displaytext></LfwConfig>");
             var log = Path.Combine(this.folder, "log.txt");
+            var osLoader = Process.Start(new ProcessStartInfo("mono", $"OSLoader.exe /I900BATCH {lfw} 127.0.0.1 {log} osloader firmware") { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
+            while (!osLoader.WaitForExit(100))
+            {
+                System.Windows.Forms.Application.DoEvents();
+            }
 
-            Assert.Equal(0, Program.RunBatch(new[] { "OSLoader.exe", "/I900BATCH", lfw, "127.0.0.1", log, "osloader", "firmware" }));
+            Assert.Equal(0, osLoader.ExitCode);
             var sent = new FileInfo(Path.Combine("/home/osloader", Path.GetFileName(lfw)));
             Assert.Equal(new FileInfo(lfw).Length, sent.Length);
             sent.Delete();

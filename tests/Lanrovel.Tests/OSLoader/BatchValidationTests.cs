@@ -1,5 +1,7 @@
 namespace Lanrovel.Tests.OSLoader
 {
+    using System;
+    using System.IO;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Firmware.Contracts.Strategies;
     using Xunit;
@@ -45,6 +47,25 @@ namespace Lanrovel.Tests.OSLoader
         public void RunBatchDownloadsOnlyAfterAValidCommandLine (string commandLine, int exitCode)
         {
             Assert.Equal(exitCode, Program.RunBatch(("OSLoader.exe " + commandLine).Split(' ')));
+        }
+
+        [Fact]
+        public void AQuestionMarkForTheCommandPrintsTheUsageOfEveryCommand ()
+        {
+            var output = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                Assert.Equal(1, Program.RunBatch(new[] { "OSLoader.exe", "?" }));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+
+            Assert.Contains("OSLoader.exe /I900BATCH file.lfw IP-address log [user password]", output.ToString());
+            Assert.Contains("OSLoader.exe /GLOBALDRIVEBATCH file.lfw", output.ToString());
         }
 
         [Theory]

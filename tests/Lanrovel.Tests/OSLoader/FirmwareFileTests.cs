@@ -2,8 +2,10 @@ namespace Lanrovel.Tests.OSLoader
 {
     using System;
     using System.IO;
+    using System.Collections.Generic;
     using System.Linq;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.Firmware.Contracts.Model;
     using Lanrovel.Engineering.Firmware.Contracts.Services;
     using Xunit;
@@ -59,22 +61,45 @@ namespace Lanrovel.Tests.OSLoader
             Assert.Null(result.Firmware);
         }
 
+        // Reads the codes from the simulated 8400 as the OS Loader's connect page does (keyed by their tags) and checks the firmware.
+        private Lanrovel.OSLoader.ConsistentCheckResult Check (IFirmware firmware, IRawCodeDescription[] codes, out Dictionary<CodeDescriptionTag, IResult<IItemDefinition, object>> reads)
+        {
+            var log = new Lanrovel.OSLoader.OldStyleLogFile(Path.Combine(this.folder, "log.txt"), false);
+            var sequence = Lanrovel.OSLoader.CommunicationHelper.EvalCodeSequence(new ReadOnlyCollection<string>(new[] { "Simulated drives" }), "127.0.0.1:5002", new ReadOnlyCollection<IRawCodeDescription>(codes), log);
+            Assert.True(sequence.Connected);
+            reads = new Dictionary<CodeDescriptionTag, IResult<IItemDefinition, object>>();
+            foreach (var read in sequence.ReadResults)
+            {
+                reads[sequence.ItemCodeDescriptionManagement[read.ContextObject]] = read;
+            }
+
+            return Lanrovel.OSLoader.CommunicationHelper.MinimalConsistentCheck(firmware, reads, "FTP", null);
+        }
+
         [Fact]
         public void The8400FirmwareIsRefusedByADriveOfAnotherTypeKey ()
         {
             var provider = SystemManager.GetService<IFirmwareProvider>();
             var firmware = provider.GetInterfaceForFirmwareFile(new[] { this.Write8400Lfw("8400 Bin-File-Info") }, AppDomain.CurrentDomain.BaseDirectory, null).Firmware;
             var typeCode = new RawCodeDescription { ProductFamily = "8400", Code = 51, SubCode = 1, DataType = Lanrovel.Engineering.Communication.Contracts.Model.ItemDataType.VisibleString80, CodeDescriptionTag = CodeDescriptionTag.TypeCode };
-            var log = new Lanrovel.OSLoader.OldStyleLogFile(Path.Combine(this.folder, "log.txt"), false);
 
-            var sequence = Lanrovel.OSLoader.CommunicationHelper.EvalCodeSequence(new ReadOnlyCollection<string>(new[] { "Simulated drives" }), "127.0.0.1:5002", new ReadOnlyCollection<IRawCodeDescription>(new IRawCodeDescription[] { typeCode }), log);
-            var reads = sequence.ReadResults.ToDictionary(r => sequence.ItemCodeDescriptionManagement[r.ContextObject]);
-            var check = Lanrovel.OSLoader.CommunicationHelper.MinimalConsistentCheck(firmware, reads, "FTP", null);
+            var check = this.Check(firmware, new IRawCodeDescription[] { typeCode }, out var reads);
 
-            Assert.True(sequence.MasterResult);
             Assert.Equal("8400 HighLine", reads[CodeDescriptionTag.TypeCode].ResultObject);
             Assert.False(check.IsConsistent);
             Assert.Equal("8400 HighLine", check.DeviceValue);
+        }
+
+        [Fact]
+        public void The8400FirmwareSuitsTheDriveWhoseTypeCodeItsInfoCodesRead ()
+        {
+            var provider = SystemManager.GetService<IFirmwareProvider>();
+            var firmware = provider.GetInterfaceForFirmwareFile(new[] { this.Write8400Lfw("8400 Bin-File-Info") }, AppDomain.CurrentDomain.BaseDirectory, null).Firmware;
+
+            var check = this.Check(firmware, provider.GetInfoCodeSequence(firmware, "FTP", SafetyConfiguration.VersionUsage.OnlySafetyVersion).ToArray(), out var reads);
+
+            Assert.Equal("E84AVHCE", reads[CodeDescriptionTag.TypeCode].ResultObject);
+            Assert.True(check.IsConsistent, check.Error.ToString());
         }
     }
 }

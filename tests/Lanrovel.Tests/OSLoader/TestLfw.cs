@@ -21,7 +21,24 @@ namespace Lanrovel.Tests.OSLoader
         public const string Xml8400 = "<LfwConfig ConfigType=\"8400\"><Displaytext>8400 StateLine</Displaytext><SupportsEthernetDownload>1</SupportsEthernetDownload></LfwConfig>";
 
         /// <summary>
-        /// Writes name.lfw and name.xml into the folder; returns the lfw file's path.
+        /// Writes an i950 firmware (encoded type I90...) into the folder: name.lfw, which names the external binary
+        /// fw.bin (bytes 5, 6, 7) beside it, and name.xml.
+        /// </summary>
+        public static string WriteI950 (string folder, string name)
+        {
+            File.WriteAllBytes(Path.Combine(folder, "fw.bin"), new byte[] { 5, 6, 7 });
+            var bin = new MemoryStream();
+            var writer = new BinaryWriter(bin);
+            writer.Write(Encoding.ASCII.GetBytes("767FA800-6EB5-46CB-A30B-DC30DE9F39B5"));
+            writer.Write(1);
+            writer.Write((ushort)0);
+            writer.Write(6);
+            writer.Write(Encoding.ASCII.GetBytes("fw.bin"));
+            return Write(folder, name, TargetType.TargetiX00, string.Empty, bin.ToArray(), "<LfwConfig><LanrovelSoftwareIdentification EncodedType=\"I90AE1\" /><Displaytext>i950</Displaytext></LfwConfig>");
+        }
+
+        /// <summary>
+        /// Writes name.lfw (type key E84AVSCE) and name.xml into the folder; returns the lfw file's path.
         /// </summary>
         public static string Write (string folder, string name, TargetType target, string comment, byte[] bin, string xml)
         {
@@ -32,7 +49,7 @@ namespace Lanrovel.Tests.OSLoader
             writer.Write((uint)target);
             writer.Write(1);
             writer.Write(7);
-            foreach (var text in new[] { "E84AVS", "E8_EY_4", "StateLine", "01.02", "01.02.03.04", "A", "B", "2024-01-01", comment })
+            foreach (var text in new[] { "E84AVS", "E8_EY_4", "E84AVSCE", "01.02", "01.02.03.04", "A", "B", "2024-01-01", comment })
             {
                 writer.Write((ushort)Encoding.ASCII.GetByteCount(text));
                 writer.Write(Encoding.ASCII.GetBytes(text));

@@ -3,6 +3,7 @@ namespace Lanrovel.Tests.OSLoader
     using System;
     using System.Diagnostics;
     using System.IO;
+    using System.Linq;
     using System.Windows.Forms;
     using FTD2XX_NET;
     using Lanrovel.Engineering;
@@ -41,6 +42,7 @@ namespace Lanrovel.Tests.OSLoader
                 main.Show();
                 var choice = (SelectFirmwareControl)firmwarePage.WizardControl;
                 choice.SelectedFile = Assert.Single(choice.FirmwareFiles);
+                Assert.Equal("fw8400.lfw", choice.Controls.OfType<ListBox>().Single().GetItemText(choice.SelectedFile).Trim());
                 var firmware = Assert.IsAssignableFrom<IFirmware8400>(choice.SelectedFirmware);
                 Assert.Equal(new[] { "DiagnosisAdapter", "FTP" }, choice.Connections);
                 Assert.False(firmwarePage.ShowNextButton);
@@ -49,18 +51,50 @@ namespace Lanrovel.Tests.OSLoader
 
                 main.Next();
                 main.Next();
-                var control = (FirmwareDownloadControl)download.WizardControl;
-                var watch = Stopwatch.StartNew();
-                while (control.Succeeded == null && watch.ElapsedMilliseconds < 20000)
-                {
-                    Application.DoEvents();
-                }
-
-                Assert.True(control.Succeeded, control.ResultText);
+                Download(download);
                 Assert.Same(firmware, download.Firmware);
                 Assert.Equal(new byte[] { 1, 2, 3 }, bootLoader.GetFlash(0, false));
                 Assert.True(download.ShowBackButton);
             }
+        }
+
+        [Fact]
+        public void TheWizardOffersAnI950FirmwareItsConnectionsAndCopiesItToARemovableMedium ()
+        {
+            Directory.CreateDirectory(Path.Combine(this.folder, "i950"));
+            TestLfw.WriteI950(Path.Combine(this.folder, "i950"), "fwi950");
+            var firmwarePage = new SelectFirmware(new[] { this.folder });
+            var connect = new ConnectDevice();
+            var download = new DownloadFirmware();
+            var media = Path.Combine(this.folder, "media");
+            using (var main = new Main(firmwarePage, connect, download))
+            {
+                main.Show();
+                var choice = (SelectFirmwareControl)firmwarePage.WizardControl;
+                choice.SelectedFile = Assert.Single(choice.FirmwareFiles);
+                Assert.Equal(new[] { "SFTP", "RemovableDataMedia" }, choice.Connections);
+                choice.SelectedConnection = "RemovableDataMedia";
+                choice.Address = media;
+
+                main.Next();
+                Assert.True(connect.ShowNextButton);
+                main.Next();
+                Download(download);
+                Assert.Equal(new byte[] { 5, 6, 7 }, File.ReadAllBytes(Path.Combine(media, "fw.bin")));
+            }
+        }
+
+        // Waits (pumping messages) until the download page's download ends; it must succeed.
+        private static void Download (DownloadFirmware download)
+        {
+            var control = (FirmwareDownloadControl)download.WizardControl;
+            var watch = Stopwatch.StartNew();
+            while (control.Succeeded == null && watch.ElapsedMilliseconds < 20000)
+            {
+                Application.DoEvents();
+            }
+
+            Assert.True(control.Succeeded, control.ResultText);
         }
     }
 }
