@@ -17,6 +17,8 @@ namespace SimulatedDrive
 
         private readonly Dictionary<Tuple<int, int>, int[]> programmingSteps = new Dictionary<Tuple<int, int>, int[]>();
 
+        private readonly Dictionary<Tuple<int, int>, int[]> clearing = new Dictionary<Tuple<int, int>, int[]>();
+
         /// <summary>
         /// Creates a drive.
         /// </summary>
@@ -69,6 +71,14 @@ namespace SimulatedDrive
         }
 
         /// <summary>
+        /// Makes an object a command that clears objects (a logbook): a write of 1 sets every subindex of the indexes to 0.
+        /// </summary>
+        public void AddClearing(int index, int subIndex, params int[] indexes)
+        {
+            this.clearing[Tuple.Create(index, subIndex)] = indexes;
+        }
+
+        /// <summary>
         /// Reads an object: its value, or the drive's error.
         /// </summary>
         public object Read(int index, int subIndex, out SimulatedDriveError error)
@@ -113,6 +123,11 @@ namespace SimulatedDrive
                     if (this.programming.TryGetValue(Tuple.Create(index, subIndex), out Queue<int> steps) && Convert.ToInt32(entry.Value, CultureInfo.InvariantCulture) == 1)
                     {
                         this.programmingSteps[Tuple.Create(index, subIndex)].ToList().ForEach(steps.Enqueue);
+                    }
+
+                    if (this.clearing.TryGetValue(Tuple.Create(index, subIndex), out int[] cleared) && Convert.ToInt32(entry.Value, CultureInfo.InvariantCulture) == 1)
+                    {
+                        this.objects.Where(o => cleared.Contains(o.Key.Item1)).ToList().ForEach(o => o.Value.Value = Convert.ChangeType(0, o.Value.DataType, CultureInfo.InvariantCulture));
                     }
                 }
                 catch (Exception exception) when (exception is InvalidCastException || exception is FormatException || exception is OverflowException)

@@ -203,6 +203,11 @@ namespace SimulatedDrive
                 {
                     device.AddProgramming(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")), 1, 0);
                 }
+
+                if (entry.Attribute("clears") != null)
+                {
+                    device.AddClearing(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")), ((string)entry.Attribute("clears")).Split(' ').Select(ParseNumber).ToArray());
+                }
             }
 
             foreach (XElement ioLinkDevice in drive.Elements("IoLinkDevice"))
