@@ -36,7 +36,7 @@ namespace Lanrovel.AddIn.DeviceECS
             {
                 actionButtonDelete.Visible = false;
             }
-            else if (SystemManager.GetService<IActionManager>().ExecutionLevel != ActionManagerExecutionLevel.Online)
+            else if (SystemManager.GetService<IActionManager>().ExecutionLevel != ActionManagerExecutionLevel.Default)
             {
                 actionButtonDelete.Enabled = false;
             }

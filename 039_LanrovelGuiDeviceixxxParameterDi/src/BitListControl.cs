@@ -149,9 +149,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 
             if (manager != null)
             {
-                // Any level other than SecondLevel forces read-only. This can only tighten the
+                // Any level other than Default forces read-only. This can only tighten the
                 // Configurable result above, never lift it.
-                if (manager.ExecutionLevel != ActionManagerExecutionLevel.SecondLevel)
+                if (manager.ExecutionLevel != ActionManagerExecutionLevel.Default)
                 {
                     this.IsReadOnly = true;
                 }

@@ -33,7 +33,7 @@ namespace Lanrovel.AddIn.Device9300
             parameterMonitorComponent.Initialize(device);
             parameterMonitorComponent.Start();
 
-            if (SystemManager.GetService<IActionManager>().ExecutionLevel != ActionManagerExecutionLevel.Expert)
+            if (SystemManager.GetService<IActionManager>().ExecutionLevel != ActionManagerExecutionLevel.Default)
             {
                 actionButtonDelete.Enabled = false;
             }
@@ -95,11 +95,11 @@ namespace Lanrovel.AddIn.Device9300
             {
                 return;
             }
-            // Delete is allowed only while C170:1 reads 0, and only at the Expert level that
+            // Delete is allowed only while C170:1 reads 0, and only at the Default level that
             // Initialize checks; any other value disables it and shows the label.
             if (Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture) == 0)
             {
-                actionButtonDelete.Enabled = SystemManager.GetService<IActionManager>().ExecutionLevel == ActionManagerExecutionLevel.Expert;
+                actionButtonDelete.Enabled = SystemManager.GetService<IActionManager>().ExecutionLevel == ActionManagerExecutionLevel.Default;
                 labelDeleteLogbook.Visible = false;
             }
             else

@@ -56,8 +56,8 @@ namespace Lanrovel.AddIn.DeviceIPC.Logbook
             this.parameterMonitorComponent1.Initialize(device);            
             this.parameterMonitorComponent1.Start();
            
-            // Clearing the device log is offered only at the Configure execution level.
-            if (SystemManager.GetService<IActionManager>().ExecutionLevel != ActionManagerExecutionLevel.Configure)
+            // Clearing the device log is offered only at the Default execution level.
+            if (SystemManager.GetService<IActionManager>().ExecutionLevel != ActionManagerExecutionLevel.Default)
             {
                 this.buttonDelete.Enabled = false;
             }

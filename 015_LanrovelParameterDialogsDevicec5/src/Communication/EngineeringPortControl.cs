@@ -145,8 +145,8 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
 
         private void RefreshControls()
         {
-            // The restart button needs both an active connection and the Online execution level.
-            if ((connectionState == ConnectionState.Online) && (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Online)))
+            // The restart button needs both an active connection and the Default execution level.
+            if ((connectionState == ConnectionState.Online) && (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default)))
             {
                 this.buttonRestartCurrentValues.Enabled = true;
             }

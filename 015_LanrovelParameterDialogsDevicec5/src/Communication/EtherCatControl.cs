@@ -206,11 +206,11 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
         private void RefreshControls()
         {
             // The button is enabled only when 0x231F:1 last read as 84, the device is online and
-            // the action level is Advanced or Experimental. Every other combination falls through
+            // the action level is Default. Every other combination falls through
             // and disables it.
             if (this.par0x231FSub1Value == 84 && this.connectionState == ConnectionState.Online)
             {
-                if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Advanced) || this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Experimental))
+                if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
                 {
                     this.buttonRestartCurrentValues.Enabled = true;
                     return;

@@ -52,13 +52,12 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             this.RefreshControls();
         }
 
-        // The commands of 0x5850 are offered while the device is online and the action manager runs at the Thread
-        // or Manager level, as on the switch page; the slaves are browsed online.
+        // The commands of 0x5850 are offered while the device is online and the action manager runs at the Default
+        // level, as on the switch page; the slaves are browsed online.
         private void RefreshControls()
         {
             bool online = this.connectionState == ConnectionState.Online;
-            bool execute = online && (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Thread) ||
-                                      this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Manager));
+            bool execute = online && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default);
             this.buttonRestart.Enabled = execute;
             this.buttonClearMasterCounters.Enabled = execute;
             this.buttonClearSlaveCounters.Enabled = execute;

@@ -74,8 +74,8 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
         }
 
         /// <summary>
-        /// The buttons are enabled only when the device is online and the action manager runs on
-        /// one or several selected devices. Every other case disables all six and attaches the
+        /// The buttons are enabled only when the device is online and the action manager is at
+        /// its Default level. Every other case disables all six and attaches the
         /// connection hint.
         /// </summary>
         private void RefreshControls()
@@ -84,8 +84,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
 
             if (connectionState == ConnectionState.Online)
             {
-                if ((ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.SelectedOneDevice)) || 
-                    (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.SelectedMultipleDevices)))
+                if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
                 {
                     button0x2477Sub101.Enabled = true;
                     button0x2477Sub103.Enabled = true;

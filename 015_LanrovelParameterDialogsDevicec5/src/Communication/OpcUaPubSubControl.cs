@@ -127,15 +127,15 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
         private void RefreshControls()
         {
             _connectionState = _connectionManager.GetConnectionState(Device);
-            // Online Administrator enables all three buttons, and online User enables all but
-            // restart. Any other level, or an offline connection, disables all three.
-            if (_connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Administrator))
+            // Online at the Default level enables all three buttons. Any other level, or an
+            // offline connection, disables all three.
+            if (_connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
             {
                 this.buttonLogbook.Enabled = true;
                 this.button0x247CSub158.Enabled = true;
                 this.buttonRestartPubSub.Enabled = true;
             }
-            else if (_connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.User))
+            else if (_connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
             {
                 this.buttonLogbook.Enabled = true;
                 this.button0x247CSub158.Enabled = true;

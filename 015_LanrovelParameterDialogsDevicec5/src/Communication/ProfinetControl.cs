@@ -196,9 +196,9 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             if (par0x231FSub1Value == 82 && connectionState == ConnectionState.Online)
             {
                 // The buttons are enabled only when 0x231F:1 is 82, the device is online and the
-                // execution level is Monitoring or Configuration; every other combination falls
+                // execution level is Default; every other combination falls
                 // through and disables all three.
-                if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Monitoring) || ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Configuration))
+                if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
                 {
                     this.buttonRestartCurrentValues.Enabled = true;
                     this.buttonRestartDefaultValues.Enabled = true;

@@ -177,10 +177,9 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
 
             if (this.par0x231FSub1Value == 90 && this.connectionState == ConnectionState.Online)
             {   // Wert des Parameters 'Device control:Device control mode:Actual value (231F:1)' ist 90 ('Parameterization')
-                // Only the Thread and Manager levels allow the restart. Any other level falls
+                // Only the Default level allows the restart. Any other level falls
                 // through and disables the button.
-                if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Thread) ||
-                    this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Manager))
+                if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
                 {
                     this.buttonRestartCurrentValues.Enabled = true;
                     return;

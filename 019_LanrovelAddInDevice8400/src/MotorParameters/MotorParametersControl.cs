@@ -96,7 +96,7 @@ namespace Lanrovel.AddIn.Device8400.MotorParameters
 				return;
 			}
 			this.btnSelectMotor.Visible = true;
-			if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Online))
+			if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
 			{
 				// The button is usable only when online, the service exists, the device has a
 				// motor data partition and the device is not password-protected. Any one failing

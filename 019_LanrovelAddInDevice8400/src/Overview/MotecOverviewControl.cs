@@ -141,7 +141,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
 			this.linkLabelSwitchOffPosi.Tag = "PdIdSwitchOffPositioning";
 			this.linkLabelSwitchOffPosi.Text = Defines.GetDisplayName("PdIdSwitchOffPositioning");
 
-			if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Application))
+			if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
 			{
 				this.btnSelectMotor.Enabled = false;
 			}
@@ -236,7 +236,7 @@ namespace Lanrovel.AddIn.Device8400.Overview
 			{
 				this.btnSelectMotor.Visible = true;
 
-				if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Application))
+				if (this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
 				{
 					this.btnSelectMotor.Enabled = this.motorCommissioningServiceAvailable && this.motorPartitionNameAvailable && !this.deviceIsPasswordProtected;
 				}

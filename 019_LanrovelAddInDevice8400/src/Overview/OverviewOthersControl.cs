@@ -62,10 +62,10 @@ namespace Lanrovel.AddIn.Device8400.Overview
 				this.btnSelectMotor.Visible = !string.IsNullOrEmpty(partitionName);
 			}
 
-			// A visible button stays disabled at any execution level other than Application.
+			// A visible button stays disabled at any execution level other than Default.
 			// Visibility and enabled state are set once here and never re-evaluated while the page
 			// is shown.
-			if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Application))
+			if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
 			{
 				this.btnSelectMotor.Enabled = false;
 			}

@@ -149,10 +149,10 @@ namespace Lanrovel.AddIn.Device8400.Overview
             #endregion
 
             //Set disable in cases like if user is in read only mode.
-            if (!ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.OnlineWriteable))
+            if (!ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
             {
                 // This repeats the execution level rule after the link setup. Anything other than
-                // OnlineWriteable leaves the button disabled.
+                // Default leaves the button disabled.
                 btnSelectMotor.Enabled = false;
             }
         }
@@ -265,9 +265,9 @@ namespace Lanrovel.AddIn.Device8400.Overview
 
             btnSelectMotor.Visible = true;
 
-            // Only OnlineWriteable can enable the button. It then also needs a motor data
+            // Only Default can enable the button. It then also needs a motor data
             // partition and an unlocked device.
-            if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.OnlineWriteable))
+            if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
             {
                 btnSelectMotor.Enabled = (motorCommissioningServiceAvailable && motorPartitionNameAvailable && !deviceIsPasswordProtected);
             }

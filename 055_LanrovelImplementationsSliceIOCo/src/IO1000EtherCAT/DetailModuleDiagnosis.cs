@@ -23,7 +23,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
         private IParameterManager ParameterManager { get; set; }
         private IDescriptionManager DescriptionManager { get; set; }
 
-        private Lanrovel.Engineering.Action.Contracts.Services.ActionManagerExecutionLevel executionLevel = Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Service;
+        private Lanrovel.Engineering.Action.Contracts.Services.ActionManagerExecutionLevel executionLevel = Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Default;
 
         public DetailModuleDiagnosis()
         {
@@ -267,15 +267,15 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
         private void InitializeControlBackColor()
         {
             // When no action manager is present, the previous level is kept, which starts as
-            // Service.
+            // Default.
             if (ActionManager != null)
             {
                 executionLevel = ActionManager.ExecutionLevel;
             }
 
-            // Only at Service level do writeable fields get their own colour. At any other level
+            // Only at Default level do writeable fields get their own colour. At any other level
             // both colours are the read-only one, so nothing looks editable.
-            if (executionLevel == Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Service)
+            if (executionLevel == Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Default)
             {
                 if (connectionState == Engineering.ConnectionManager.Contracts.Model.ConnectionState.Error)
                 {

@@ -149,7 +149,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             // the scaling button below follows the value.
             if (isDeviceOnline)
             {
-                if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.ParameterEditor)
+                if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default)
                     && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
                 {
                     // A status of 0 allows activation and 1 allows deactivation. Any other value
@@ -241,7 +241,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             }
             if (isDeviceOnline)
             {
-                if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.ParameterEditor)
+                if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default)
                     && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
                 {
                     if (value == 0)
@@ -527,9 +527,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
         public void RefreshControls()
         {
             // The activate and deactivate buttons are disabled unless the device is online, the
-            // panel is not view-only, the action manager is at editor level and write protection
+            // panel is not view-only, the action manager is at Default level and write protection
             // is off. Otherwise they are left to the status handlers.
-            if (isViewOnly || !isDeviceOnline || !(ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.ParameterEditor)
+            if (isViewOnly || !isDeviceOnline || !(ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default)
                            && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked))
             {
                 //Deactivate Buttons
@@ -592,7 +592,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
             if (isViewOnly 
                 || isParameterreadOnly
                 || (parameterValue == 1 && isDeviceOnline)
-                || !(ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.ParameterEditor)
+                || !(ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default)
                      && ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked))
             {
                 textBox.BackColor = isDeviceOnline ? Colors.DeviceReadOnlyValue : Colors.OfflineReadOnlyValue;

@@ -4,7 +4,6 @@ namespace Lanrovel.Tests.ControllerPages
     using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
-    using Lanrovel.Engineering.Action.Contracts.Services;
     using Lanrovel.Engineering.AddInManagement;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -82,40 +81,30 @@ namespace Lanrovel.Tests.ControllerPages
         public void TheSwitchRestartIsOfferedOnlyOnlineAndWritesOneTo2453Sub1 (bool online)
         {
             var device = Controller(online);
-            var actionManager = SystemManager.GetService<IActionManager>();
-            var level = actionManager.ExecutionLevel;
-            actionManager.ExecutionLevel = ActionManagerExecutionLevel.Manager;
-            try
+            if (online)
             {
+                Write(device, "I2453:1", 12);
+            }
+
+            using (var container = SettingsTab(device, "PdIdSwitch"))
+            {
+                container.OnShowAddInControl();
+                var page = (SwitchControl)container.CurrentDialog;
+                var button = Ui.Field<Button>(page, "buttonRestartCurrentValues");
+                var enabled = Ui.Until(() => button.Enabled);
+                if (enabled)
+                {
+                    Handle(page, "buttonRestartCurrentValues_Click", button);
+                }
+
+                container.OnHideAddInControl();
+
+                Assert.Equal(online, enabled);
+                Assert.Equal("Restart with current values", button.Text);
                 if (online)
                 {
-                    Write(device, "I2453:1", 12);
+                    Assert.Equal(1, Read(device, "I2453:1"));
                 }
-
-                using (var container = SettingsTab(device, "PdIdSwitch"))
-                {
-                    container.OnShowAddInControl();
-                    var page = (SwitchControl)container.CurrentDialog;
-                    var button = Ui.Field<Button>(page, "buttonRestartCurrentValues");
-                    var enabled = Ui.Until(() => button.Enabled);
-                    if (enabled)
-                    {
-                        Handle(page, "buttonRestartCurrentValues_Click", button);
-                    }
-
-                    container.OnHideAddInControl();
-
-                    Assert.Equal(online, enabled);
-                    Assert.Equal("Restart with current values", button.Text);
-                    if (online)
-                    {
-                        Assert.Equal(1, Read(device, "I2453:1"));
-                    }
-                }
-            }
-            finally
-            {
-                actionManager.ExecutionLevel = level;
             }
         }
 

@@ -6,7 +6,6 @@ namespace Lanrovel.Tests.Device9300
     using System.Windows.Forms;
     using Lanrovel.AddIn.Device9300;
     using Lanrovel.Engineering;
-    using Lanrovel.Engineering.Action.Contracts.Services;
     using Lanrovel.Engineering.AddInManagement;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -17,6 +16,7 @@ namespace Lanrovel.Tests.Device9300
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -32,8 +32,6 @@ namespace Lanrovel.Tests.Device9300
         private static Device9300AddIn AddIn => AddInManager.AddIns.OfType<Device9300AddIn>().Single();
 
         private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
-
-        private static IActionManager ActionManager => SystemManager.GetService<IActionManager>();
 
         private static IDevice CreateDevice (string encodedType, bool connect = false)
         {
@@ -60,7 +58,10 @@ namespace Lanrovel.Tests.Device9300
 
         private static ToolStripItem LogbookButton (Control tab) => Find<ToolStrip>(tab, "toolStrip1").Items["tsLogbook"];
 
-        private static string ReadC167 (IDevice device) => Parameters.Read(Parameters.GetParameter(device, new CodeId(167, 0))).ParameterValue.ValueText;
+        private static string Read (IDevice device, int code, int subcode = 0) => Parameters.Read(Parameters.GetParameter(device, new CodeId(code, subcode))).ParameterValue.ValueText;
+
+        private static void Write (IDevice device, int code, int subcode, int value) =>
+            Assert.False(Parameters.Write(Parameters.CreateParameterValue(Parameters.GetParameter(device, new CodeId(code, subcode)), value)).HasError);
 
         /// <summary>
         /// Runs an action that opens a modal dialog of a type; once it is open, looks into it and closes it.
@@ -102,25 +103,16 @@ namespace Lanrovel.Tests.Device9300
         }
 
         /// <summary>
-        /// Shows the logbook of a device at an execution level, as a window of its own.
+        /// Shows the logbook of a device, as a window of its own.
         /// </summary>
-        private static void WithLogbook (IDevice device, ActionManagerExecutionLevel level, Action<LogBook9300> test)
+        private static void WithLogbook (IDevice device, Action<LogBook9300> test)
         {
-            var oldLevel = ActionManager.ExecutionLevel;
-            ActionManager.ExecutionLevel = level;
-            try
+            using (var logBook = new LogBook9300())
             {
-                using (var logBook = new LogBook9300())
-                {
-                    logBook.Initialize(device);
-                    logBook.Show();
-                    test(logBook);
-                    logBook.Close();
-                }
-            }
-            finally
-            {
-                ActionManager.ExecutionLevel = oldLevel;
+                logBook.Initialize(device);
+                logBook.Show();
+                test(logBook);
+                logBook.Close();
             }
         }
 
@@ -181,41 +173,31 @@ namespace Lanrovel.Tests.Device9300
         }
 
         [Fact]
-        public void DeleteAsExpertWritesOneToC167OfTheDrive ()
+        public void DeleteIsOfferedWhileNoActionRunsAndClearsTheLogbookOfTheInsertedDrive ()
         {
-            var device = CreateDevice("9300SV", connect: true);
-            WithLogbook(device, ActionManagerExecutionLevel.Expert, logBook =>
+            var device = InsertedDevice.At("127.0.0.1:5010");
+            WithLogbook(device, logBook =>
             {
                 try
                 {
+                    // Enabled once C170:1 reads 0, at the action manager's level while no action runs.
+                    Assert.True(Ui.Until(() => Find<Button>(logBook, "actionButtonDelete").Enabled));
                     Find<Button>(logBook, "actionButtonDelete").PerformClick();
-                    Assert.Equal("1", ReadC167(device));
+                    Assert.Equal(new[] { "1", "0", "0" }, new[] { Read(device, 167), Read(device, 168, 1), Read(device, 169, 1) });
                 }
                 finally
                 {
-                    Assert.False(Parameters.Write(Parameters.CreateParameterValue(Parameters.GetParameter(device, new CodeId(167, 0)), 0)).HasError);
+                    Write(device, 167, 0, 0);
+                    Write(device, 168, 1, 51);
+                    Write(device, 169, 1, 1200);
                 }
-            });
-        }
-
-        [Fact]
-        public void BelowExpertDeleteStaysDisabledWhenC170ReadsZero ()
-        {
-            WithLogbook(CreateDevice("9300SV", connect: true), ActionManagerExecutionLevel.Default, logBook =>
-            {
-                var notified = false;
-                var c170 = (ParameterValueComponent)typeof(LogBook9300).GetField("parameterValueComponent_0170_001", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(logBook);
-                c170.ParameterResultNotified += (sender, e) => notified = e.ParameterResult.ParameterValue != null;
-
-                Assert.True(Ui.Until(() => notified));
-                Assert.False(Find<Button>(logBook, "actionButtonDelete").Enabled);
             });
         }
 
         [Fact]
         public void ARefusedWriteShowsTheErrorAndWritesNothing ()
         {
-            WithLogbook(CreateDevice("9300SV"), ActionManagerExecutionLevel.Expert, logBook =>
+            WithLogbook(CreateDevice("9300SV"), logBook =>
             {
                 string message = null, error = null;
 

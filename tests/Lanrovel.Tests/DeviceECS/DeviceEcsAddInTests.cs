@@ -7,7 +7,6 @@ namespace Lanrovel.Tests.DeviceECS
     using Lanrovel.AddIn.DeviceECS;
     using Lanrovel.EASYStarter;
     using Lanrovel.Engineering;
-    using Lanrovel.Engineering.Action.Contracts.Services;
     using Lanrovel.Engineering.AddInManagement;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -32,8 +31,6 @@ namespace Lanrovel.Tests.DeviceECS
         private const string EcsAxis = "93CAI_ECSAXIS";
 
         private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
-
-        private static IActionManager ActionManager => SystemManager.GetService<IActionManager>();
 
         private static IDevice CreateDevice (string encodedType, string address = null)
         {
@@ -127,25 +124,16 @@ namespace Lanrovel.Tests.DeviceECS
         }
 
         /// <summary>
-        /// Opens the logbook of a device at an execution level, shown, and hands it to a test.
+        /// Opens the logbook of a device, shown, and hands it to a test.
         /// </summary>
-        private static void WithLogbook (IDevice device, ActionManagerExecutionLevel level, Action<LogbookECS, Button> test)
+        private static void WithLogbook (IDevice device, Action<LogbookECS, Button> test)
         {
-            var oldLevel = ActionManager.ExecutionLevel;
-            ActionManager.ExecutionLevel = level;
-            try
+            using (var logbook = new LogbookECS())
             {
-                using (var logbook = new LogbookECS())
-                {
-                    logbook.Initialize(device);
-                    logbook.Show();
-                    test(logbook, (Button)Find(logbook, "actionButtonDelete"));
-                    logbook.Close();
-                }
-            }
-            finally
-            {
-                ActionManager.ExecutionLevel = oldLevel;
+                logbook.Initialize(device);
+                logbook.Show();
+                test(logbook, (Button)Find(logbook, "actionButtonDelete"));
+                logbook.Close();
             }
         }
 
@@ -233,7 +221,7 @@ namespace Lanrovel.Tests.DeviceECS
         public void TheLogbooksDeleteButtonWritesOneToC167 ()
         {
             var device = CreateDevice(EcsAxis, "127.0.0.1:5009");
-            WithLogbook(device, ActionManagerExecutionLevel.Online, (logbook, delete) =>
+            WithLogbook(device, (logbook, delete) =>
             {
                 try
                 {
@@ -249,11 +237,10 @@ namespace Lanrovel.Tests.DeviceECS
         }
 
         [Fact]
-        public void TheDeleteButtonIsHiddenWithoutC167AndDisabledBelowTheOnlineLevel ()
+        public void TheDeleteButtonIsHiddenWithoutC167 ()
         {
             StartedProgram.Start();
-            WithLogbook(new Implementations.Device.Management.Device("no such type", "drive"), ActionManagerExecutionLevel.Online, (logbook, delete) => Assert.False(delete.Visible));
-            WithLogbook(CreateDevice(EcsAxis, "127.0.0.1:5009"), ActionManagerExecutionLevel.Default, (logbook, delete) => Assert.True(delete.Visible && !delete.Enabled));
+            WithLogbook(new Implementations.Device.Management.Device("no such type", "drive"), (logbook, delete) => Assert.False(delete.Visible));
         }
 
         [Fact]
@@ -261,7 +248,7 @@ namespace Lanrovel.Tests.DeviceECS
         {
             // The i550 at 127.0.0.1:5003 holds no C167.
             var device = CreateDevice(EcsAxis, "127.0.0.1:5003");
-            WithLogbook(device, ActionManagerExecutionLevel.Online, (logbook, delete) =>
+            WithLogbook(device, (logbook, delete) =>
                 Assert.True(WhileOpen<ErrorForm>(delete.PerformClick, dialog => Find(dialog, "labelMessage").Text == "Message Delete Logbook Failed")));
         }
     }

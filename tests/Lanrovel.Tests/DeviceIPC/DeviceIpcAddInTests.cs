@@ -11,7 +11,6 @@ namespace Lanrovel.Tests.DeviceIPC
     using Lanrovel.AddIn.DeviceIPC.Logbook;
     using Lanrovel.EASYStarter;
     using Lanrovel.Engineering;
-    using Lanrovel.Engineering.Action.Contracts.Services;
     using Lanrovel.Engineering.Communication.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
@@ -35,8 +34,6 @@ namespace Lanrovel.Tests.DeviceIPC
     public class DeviceIpcAddInTests
     {
         private static readonly string DataDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceIPC");
-
-        private static IActionManager ActionManager => SystemManager.GetService<IActionManager>();
 
         private static IDevice CreateDevice (string encodedType, string address)
         {
@@ -127,10 +124,8 @@ namespace Lanrovel.Tests.DeviceIPC
             }, Controller());
         }
 
-        private static void WithLogbook (ActionManagerExecutionLevel level, Action<LogbookForm> test)
+        private static void WithLogbook (Action<LogbookForm> test)
         {
-            var oldLevel = ActionManager.ExecutionLevel;
-            ActionManager.ExecutionLevel = level;
             var context = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             try
@@ -145,7 +140,6 @@ namespace Lanrovel.Tests.DeviceIPC
             }
             finally
             {
-                ActionManager.ExecutionLevel = oldLevel;
                 SynchronizationContext.SetSynchronizationContext(context);
             }
         }
@@ -249,7 +243,7 @@ namespace Lanrovel.Tests.DeviceIPC
         [Fact]
         public void TheLogbookFiltersBySeverity ()
         {
-            WithLogbook(ActionManagerExecutionLevel.Configure, logbook =>
+            WithLogbook(logbook =>
             {
                 var grid = (DataGridView)logbook.Controls.Find("grid", true).Single();
                 var severities = (CheckedListBox)logbook.Controls.Find("checkedListBoxSeverity", true).Single();
@@ -265,7 +259,7 @@ namespace Lanrovel.Tests.DeviceIPC
         [Fact]
         public void TheLastFourMinutesReachBackFromTheControllersTimeC90 ()
         {
-            WithLogbook(ActionManagerExecutionLevel.Default, logbook =>
+            WithLogbook(logbook =>
             {
                 var grid = (DataGridView)logbook.Controls.Find("grid", true).Single();
                 var time = ((StatusStrip)logbook.Controls.Find("statusStrip", true).Single()).Items["toolStripTimeValue"];
@@ -281,7 +275,7 @@ namespace Lanrovel.Tests.DeviceIPC
         public void TheLogbookIsExportedAsTextWithAHeader ()
         {
             var file = Path.GetTempFileName();
-            WithLogbook(ActionManagerExecutionLevel.Default, logbook =>
+            WithLogbook(logbook =>
             {
                 Assert.True(Until(() => ((DataGridView)logbook.Controls.Find("grid", true).Single()).Rows.Count == 3));
                 typeof(LogbookForm).GetMethod("ExportLogbookFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(logbook, new object[] { file });
@@ -294,10 +288,9 @@ namespace Lanrovel.Tests.DeviceIPC
         }
 
         [Fact]
-        public void ClearingTheLogbookIsRefusedBelowConfigure ()
+        public void ClearingTheLogbookIsOfferedWhileNoActionRuns ()
         {
-            WithLogbook(ActionManagerExecutionLevel.Default, logbook => Assert.False(logbook.Controls.Find("buttonDelete", true).Single().Enabled));
-            WithLogbook(ActionManagerExecutionLevel.Configure, logbook => Assert.True(logbook.Controls.Find("buttonDelete", true).Single().Enabled));
+            WithLogbook(logbook => Assert.True(logbook.Controls.Find("buttonDelete", true).Single().Enabled));
         }
     }
 }

@@ -4,7 +4,6 @@ namespace Lanrovel.Tests.Pages022
     using System.Windows.Forms;
     using global::CommissioningSequence;
     using Lanrovel.Engineering;
-    using Lanrovel.Engineering.Action.Contracts.Services;
     using Lanrovel.ParameterDialogs.Devicei900.Optimizing;
     using Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning;
     using Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence;
@@ -89,11 +88,8 @@ namespace Lanrovel.Tests.Pages022
         }
 
         [Fact]
-        public void TheSequenceStartsOnlyAtTheEngineeringLevelWithoutSafeTorqueOffOnAnUnlockedDevice ()
+        public void TheSequenceStartsOnlyWithoutSafeTorqueOffOnAnUnlockedDevice ()
         {
-            var actionManager = SystemManager.GetService<IActionManager>();
-            var level = actionManager.ExecutionLevel;
-            actionManager.ExecutionLevel = ActionManagerExecutionLevel.Default;
             using (var page = new Motion022Page("PdIdCommissioningSequence"))
             {
                 var start = Ui.Field<Button>(page.Page, "btnStartSequence");
@@ -101,11 +97,6 @@ namespace Lanrovel.Tests.Pages022
                 {
                     page.Write(0x6041, 0, 0x8250);
                     Assert.True(Ui.Until(() => !Ui.Field<Label>(page.Page, "lblFaultUndervoltageSto").Visible));
-                    Assert.False(start.Enabled);
-
-                    actionManager.ExecutionLevel = ActionManagerExecutionLevel.Engineering;
-                    page.Container.NavigateTo("PdIdOptimizing");
-                    page.Container.NavigateTo("PdIdCommissioningSequence");
                     Assert.True(Ui.Until(() => start.Enabled));
 
                     page.Write(0x6041, 0, 592);
@@ -120,7 +111,6 @@ namespace Lanrovel.Tests.Pages022
                 }
                 finally
                 {
-                    actionManager.ExecutionLevel = level;
                     page.Container.WriteProtectionState = Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
                     page.Write(0x6041, 0, 592);
                 }

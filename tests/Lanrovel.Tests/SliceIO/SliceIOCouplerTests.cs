@@ -4,7 +4,6 @@ namespace Lanrovel.Tests.SliceIO
     using System.Linq;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
-    using Lanrovel.Engineering.Action.Contracts.Services;
     using Lanrovel.Engineering.AddInManagement;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -100,16 +99,11 @@ namespace Lanrovel.Tests.SliceIO
             }
         }
 
-        [Theory]
-        [InlineData(ActionManagerExecutionLevel.Application)]
-        [InlineData(ActionManagerExecutionLevel.Default)]
-        public void AnEditOnTheModuleTabIsWrittenAtTheSlotsOffsetOnlyAtApplicationLevel (ActionManagerExecutionLevel level)
+        [Fact]
+        public void AnEditOnTheModuleTabIsWrittenAtTheSlotsOffset ()
         {
             var device = CreateCoupler(null, "416");
             var module = SystemManager.GetService<IDeviceModuleManager>().GetDeviceModules(device).Single();
-            var actionManager = SystemManager.GetService<IActionManager>();
-            var before = actionManager.ExecutionLevel;
-            actionManager.ExecutionLevel = level;
             try
             {
                 using (var tab = OpenTab(module, "Lanrovel.SliceIO.Module"))
@@ -119,15 +113,12 @@ namespace Lanrovel.Tests.SliceIO
                     Find<Control>(control, "valueEditControl").Text = "3";
                     Ui.Click(control, "valueEditControl_ValueConfirmed");
 
-                    // Outside the application level the panel is view only: its text boxes are read-only, no write starts.
-                    Func<bool> written = () => Parameters.Read(Parameters.GetParameter(device, new IndexId(0x3101, 8))).ParameterValue.ValueText == "3";
-                    Assert.Equal(level == ActionManagerExecutionLevel.Application, level == ActionManagerExecutionLevel.Application ? Ui.Until(written) : written());
+                    Assert.True(Ui.Until(() => Parameters.Read(Parameters.GetParameter(device, new IndexId(0x3101, 8))).ParameterValue.ValueText == "3"));
                 }
             }
             finally
             {
                 Parameters.Write(Parameters.Parse(Parameters.GetParameter(device, new IndexId(0x3101, 8)), "0", System.Globalization.CultureInfo.InvariantCulture).Value);
-                actionManager.ExecutionLevel = before;
             }
         }
 
@@ -136,9 +127,6 @@ namespace Lanrovel.Tests.SliceIO
         {
             var device = CreateCoupler(null, "207");
             var module = SystemManager.GetService<IDeviceModuleManager>().GetDeviceModules(device).Single();
-            var actionManager = SystemManager.GetService<IActionManager>();
-            var before = actionManager.ExecutionLevel;
-            actionManager.ExecutionLevel = ActionManagerExecutionLevel.Application;
             var parameter = Parameters.GetParameter(device, new IndexId(0x3101, 5));
             try
             {
@@ -155,7 +143,6 @@ namespace Lanrovel.Tests.SliceIO
             finally
             {
                 Parameters.Write(Parameters.Parse(parameter, "0", System.Globalization.CultureInfo.InvariantCulture).Value);
-                actionManager.ExecutionLevel = before;
             }
         }
 

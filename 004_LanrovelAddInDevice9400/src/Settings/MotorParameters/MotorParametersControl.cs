@@ -110,7 +110,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.MotorParameters
                 this.btnSelectMotor.Visible = !string.IsNullOrEmpty(partitionName);
             }
 
-            if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Online))
+            if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
             {
                 this.btnSelectMotor.Enabled = false;
             }

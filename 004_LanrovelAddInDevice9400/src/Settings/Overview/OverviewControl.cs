@@ -106,9 +106,9 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
             this.linkLabelManualLog.Text = Defines.GetDisplayName("PdIdManualLog");
             this.linkLabelManualLog.Tag = "PdIdManualLog";
 
-            // Enabled is separate from Visible. A non-administrator still sees the button when
+            // Enabled is separate from Visible. Away from the Default level the user still sees the button when
             // preset data exists, but cannot click it.
-            if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Administrator))
+            if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
             {
                 this.btnSelectMotor.Enabled = false;
             }

@@ -61,7 +61,7 @@ namespace Lanrovel.AddIn.Device9400.Settings.Overview
                 string partitionName = motorCommissioning.GetMotorDataPartitionName(device);
                 this.btnSelectMotor.Visible = !string.IsNullOrEmpty(partitionName);
             }
-            if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Online))
+            if (!this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default))
             {
                 this.btnSelectMotor.Enabled = false;
             }

@@ -273,7 +273,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
         private void RefreshControls()
         {
             // update access
-            bool asyncActiveAccessAllowed = this.connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Normal) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
+            bool asyncActiveAccessAllowed = this.connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Default) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
 
             this.buttonRestartCurrentValues.Enabled = asyncActiveAccessAllowed;
             this.buttonRestartDefaultValues.Enabled = asyncActiveAccessAllowed;

@@ -146,9 +146,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
         {
           if(this.connectionState == ConnectionState.Online)
           { 
-            // All three must hold: online, system execution level, and write protection not
+            // All three must hold: online, the Default execution level, and write protection not
             // active.
-            if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.SystemLevel) && base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
+            if (ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default) && base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
             {
               this.buttonRestartCurrentValues.Enabled = true;
             }

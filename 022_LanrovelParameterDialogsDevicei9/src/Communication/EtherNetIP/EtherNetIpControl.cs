@@ -136,9 +136,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
         /// </summary>
         private void RefreshControls() {
             // The buttons are enabled only when all three conditions hold together: the device is
-            // online, the action manager is Available, and write protection is unlocked. Each
+            // online, the action manager is at Default, and write protection is unlocked. Each
             // condition has its own trigger that calls this method.
-            if (this.connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Available) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked) {
+            if (this.connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked) {
                 this.buttonRestartCurrentValues.Enabled = true;
                 this.buttonRestartDefaultValues.Enabled = true;
                 this.buttonStopCommunication.Enabled = true;

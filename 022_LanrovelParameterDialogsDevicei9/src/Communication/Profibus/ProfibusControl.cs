@@ -199,9 +199,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
     private void RefreshControls()
     {
       // All three must hold: the connection is online, the action manager's execution level is
-      // online, and write protection is unlocked. Any one failing disables all three buttons
+      // Default, and write protection is unlocked. Any one failing disables all three buttons
       // together.
-      if (connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Online)
+      if (connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default)
         && base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
       {
                 this.buttonRestartCurrentValues.Enabled = true;

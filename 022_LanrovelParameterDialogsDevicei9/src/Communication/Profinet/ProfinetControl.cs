@@ -209,10 +209,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profinet
     private void RefreshControls()
     {
       // All three conditions must hold for the buttons to be enabled: the device is connected, the
-      // action manager is at Edit level, and write protection is disabled. This method runs again
+      // action manager is at Default level, and write protection is disabled. This method runs again
       // on connection changes, execution level changes and write protection updates, so any new
       // condition added here needs its own change notification.
-      if (this.connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Edit) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
+      if (this.connectionState == ConnectionState.Online && this.ActionManager.ExecutionLevel.Equals(Engineering.Action.Contracts.Services.ActionManagerExecutionLevel.Default) && this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
       {
         this.buttonRestartCurrentValues.Enabled = true;
         this.buttonRestartDefaultValues.Enabled = true;
@@ -352,7 +352,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profinet
         return;
 
       Control tastButton = panel.GetChildAtPoint(e.Location, GetChildAtPointSkip.Invisible | GetChildAtPointSkip.Transparent);
-      // The hint appears only when offline. Buttons disabled by the edit level or write protection
+      // The hint appears only when offline. Buttons disabled by the execution level or write protection
       // get no tooltip.
       if (tastButton != null && (tastButton == this.buttonRestartCurrentValues || tastButton == this.buttonRestartDefaultValues || tastButton == this.buttonStopCommunication)
         && this.connectionState != ConnectionState.Online)

@@ -279,7 +279,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence
                 faultActive || underVoltage || stoActive ||
                 oscilloscopeInUse ||
                 ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked ||
-                !actionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Engineering) ||
+                !actionManager.ExecutionLevel.Equals(ActionManagerExecutionLevel.Default) ||
                 !controllerDisabled ||
                 (ValueOf2DDFSub5.HasValue && ValueOf2DDFSub7.HasValue && 1 == ValueOf2DDFSub5 && 10 != ValueOf2DDFSub7) ||
                 (ValueOf2C00Sub0.HasValue && 1 != ValueOf2C00Sub0 && 2 != ValueOf2C00Sub0);

@@ -1309,7 +1309,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             // This is true when writing is blocked: a non-normal execution level, simulation, or
             // protection other than OpenWrite. When true, the source cell gets the read-only
             // colours.
-            bool isWriteAllowed = (ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Normal) ||
+            bool isWriteAllowed = (ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Default) ||
                                   ApplicationController.IsSwitchSet(ApplicationSwitches.Simulation) ||
                                   WapState != WriteProtectionState.Unlocked;
 
@@ -1392,7 +1392,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 return;
             }
 
-            bool isWriteAllowed = (ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Normal) ||
+            bool isWriteAllowed = (ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Default) ||
                                   ApplicationController.IsSwitchSet(ApplicationSwitches.Simulation) ||
                                   WapState != WriteProtectionState.Unlocked;
 
@@ -1470,7 +1470,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 return;
             }
 
-            bool isWriteAllowed = (ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Normal) ||
+            bool isWriteAllowed = (ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Default) ||
                                   ApplicationController.IsSwitchSet(ApplicationSwitches.Simulation) ||
                                   WapState != WriteProtectionState.Unlocked;
 
@@ -1535,7 +1535,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
         /// </summary>
         private void inputGrid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            if ((ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Normal) ||
+            if ((ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Default) ||
                 ApplicationController.IsSwitchSet(ApplicationSwitches.Simulation) ||
                 WriteAccessProtectionManager.IsWriteProtected(Device))
             {
@@ -1759,7 +1759,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
         }
         private void outputGrid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            if ((ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Normal) ||
+            if ((ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Default) ||
                 ApplicationController.IsSwitchSet(ApplicationSwitches.Simulation) ||
                 WriteAccessProtectionManager.IsWriteProtected(Device))
             {
@@ -1869,7 +1869,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
         private void basicDriveGrid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            if ((ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Normal) ||
+            if ((ActionManager != null && ActionManager.ExecutionLevel != ActionManagerExecutionLevel.Default) ||
                 ApplicationController.IsSwitchSet(ApplicationSwitches.Simulation) ||
                 WriteAccessProtectionManager.IsWriteProtected(Device))
             {

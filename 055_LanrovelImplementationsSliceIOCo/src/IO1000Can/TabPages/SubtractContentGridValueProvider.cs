@@ -73,7 +73,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000Can.TabPages
                 // In the error state the cell shows the text given to SetError instead of a
                 // number.
                 Cell.Value = HasError ? lastErrorText : GetValueString();
-                ActionManagerExecutionLevel mode = ActionManagerExecutionLevel.Simulation;
+                ActionManagerExecutionLevel mode = ActionManagerExecutionLevel.Default;
                 if (actionManager != null)
                 {
                     mode = actionManager.ExecutionLevel;
@@ -83,7 +83,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000Can.TabPages
                     Cell.Style.BackColor = ModuleGridControl.OnlineErrorReadonlyBackColor;
                 }
                 else
-                    if (mode != ActionManagerExecutionLevel.Simulation)
+                    if (mode != ActionManagerExecutionLevel.Default)
                     {
                         Cell.Style.BackColor = IsOnline ? ModuleGridControl.OnlineReadonlyBackColor : ModuleGridControl.OfflineReadonlyBackColor;  
                     }

@@ -12,7 +12,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common
     /// <summary>
     /// A drop-down list that edits some bits of a parameter (<see cref="ComboBoxItemValues"/>): it shows the entry of
     /// the bits' value, follows the parameter while it is subscribed, and writes a chosen entry into those bits, the
-    /// other bits kept as the device holds them. As the module panels' fields, it can be changed only at the application level.
+    /// other bits kept as the device holds them. As the module panels' fields, it can be changed only at the Default level.
     /// </summary>
     public class CustomBitComboBox : ComboBox, IParameterSubscriber
     {
@@ -52,7 +52,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common
             this.Items.AddRange(itemValues.Items.Values.Cast<object>().ToArray());
             this.isUpdating = false;
             var actionManager = this.ActionManager ?? SystemManager.GetService<IActionManager>();
-            this.Enabled = parameter != null && (actionManager == null || actionManager.ExecutionLevel == ActionManagerExecutionLevel.Application);
+            this.Enabled = parameter != null && (actionManager == null || actionManager.ExecutionLevel == ActionManagerExecutionLevel.Default);
             if (parameter == null)
             {
                 return;

@@ -284,8 +284,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common
             IActionManager actionManager = SystemManager.GetService<IActionManager>();
             if (actionManager != null)
             {
-                // Below admin level the box is read-only whatever EditMode says.
-                if (actionManager.ExecutionLevel != ActionManagerExecutionLevel.Admin)
+                // Away from the Default level the box is read-only whatever EditMode says.
+                if (actionManager.ExecutionLevel != ActionManagerExecutionLevel.Default)
                 {
                     ReadOnly = true;
                     isEditable = false;

@@ -128,15 +128,15 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
 		private void InitializeControlBackColor()
 		{
-			// Without an ActionManager the level keeps its field default of Application.
+			// Without an ActionManager the level keeps its field default of Default.
 			if (ActionManager != null)
 			{
 				executionLevel = ActionManager.ExecutionLevel;
 			}
 
-			// In Application level, writeable and read-only fields get different colours. At any
+			// At Default level, writeable and read-only fields get different colours. At any
 			// other level, both use the read-only colour, so every field looks locked.
-			if (executionLevel == ActionManagerExecutionLevel.Application)
+			if (executionLevel == ActionManagerExecutionLevel.Default)
 			{
 				// The error state paints both kinds of field with the read-error colour.
 				if (connectionState == ConnectionState.Error)
@@ -196,7 +196,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 		{
 			// This only ever sets ReadOnly and never clears it, so leaving view-only mode needs
 			// the fields rebuilt.
-			if (executionLevel != ActionManagerExecutionLevel.Application)
+			if (executionLevel != ActionManagerExecutionLevel.Default)
 			{
 				var controls = GetControls(this, typeof(TextBox));
 				foreach (TextBox control in controls)
@@ -299,7 +299,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
 		/// <summary>
 		/// Subscription binds the fields first. Colouring before ViewOnlyMode still looks right,
-		/// because outside Application level both colours are the same.
+		/// because outside Default level both colours are the same.
 		/// </summary>
 		public void Initialize()
 		{
@@ -514,7 +514,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 		protected IDevice device;
 		protected int slotOffset;
 		protected bool isOnlineDevice;
-		protected ActionManagerExecutionLevel executionLevel = ActionManagerExecutionLevel.Application;
+		protected ActionManagerExecutionLevel executionLevel = ActionManagerExecutionLevel.Default;
 		private ConnectionState connectionState;
 
 		protected ITracing tracing;
