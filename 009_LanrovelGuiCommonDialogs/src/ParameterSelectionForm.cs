@@ -603,7 +603,7 @@ namespace Lanrovel.Gui.CommonDialogs
                     // first displayed row becomes 5, which shows rows 5 to 14. If the row lies
                     // above the view, it becomes the first visible row.
                     var noOfDisplayedRows = this.grid.DisplayedRowCount(false);
-                    var topRow = this.grid.FirstDisplayedCell.RowIndex;
+                    var topRow = this.grid.FirstDisplayedScrollingRowIndex;
                     var bottomRow = topRow + noOfDisplayedRows - 1;
                     if (parPos > bottomRow + 1)
                     {

@@ -233,7 +233,8 @@ namespace Lanrovel.AddIn.DeviceIPC
         private void ButtonClick(object sender, EventArgs e)
         {
             // The sender is the clicked LinkLabel, whose Tag holds its menu description.
-            this.OpenNewControl(sender);
+            // Opened after the click: the new page disposes this one and its link, which Mono's LinkLabel uses after Click.
+            this.BeginInvoke((Action)(() => this.OpenNewControl(sender)));
         }
         #endregion
     }

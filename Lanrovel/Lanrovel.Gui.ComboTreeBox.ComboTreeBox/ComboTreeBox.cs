@@ -68,7 +68,7 @@ namespace Lanrovel.Gui.ComboTreeBox.ComboTreeBox
             treeView.Nodes.AddRange(CreateTreeNodes(this.Nodes));
             treeView.ExpandAll();
             treeView.SelectedNode = Find(treeView.Nodes, this.selectedNode);
-            var dropDown = new ToolStripDropDown { AutoSize = false, Size = treeView.Size, Padding = Padding.Empty };
+            var dropDown = new DropDown { AutoSize = false, Size = treeView.Size, Padding = Padding.Empty };
             dropDown.Items.Add(new ToolStripControlHost(treeView) { AutoSize = false, Size = treeView.Size, Margin = Padding.Empty, Padding = Padding.Empty });
             treeView.NodeMouseClick += (sender, e) =>
             {
@@ -120,6 +120,21 @@ namespace Lanrovel.Gui.ComboTreeBox.ComboTreeBox
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// The drop-down of the tree, which gives the keyboard back when it closes: Mono's Close leaves it the
+        /// application's keyboard capture, so that the keys typed afterwards went to the hidden (or disposed)
+        /// drop-down; a click on its item, which it takes as its close, releases the capture.
+        /// </summary>
+        private sealed class DropDown : ToolStripDropDown
+        {
+            /// <inheritdoc />
+            protected override void OnClosed (ToolStripDropDownClosedEventArgs e)
+            {
+                this.OnItemClicked(new ToolStripItemClickedEventArgs(this.Items[0]));
+                base.OnClosed(e);
+            }
         }
     }
 }

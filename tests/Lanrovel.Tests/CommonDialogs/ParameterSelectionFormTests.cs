@@ -2,10 +2,15 @@ namespace Lanrovel.Tests.CommonDialogs
 {
     using System.Collections.Generic;
     using System.IO;
+    using System.Linq;
     using System.Windows.Forms;
+    using Lanrovel.Engineering;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Gui.CommonDialogs;
+    using Lanrovel.Gui.ParameterList;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -52,6 +57,23 @@ namespace Lanrovel.Tests.CommonDialogs
 
                 Directory.Delete(Path.GetDirectoryName(file), true);
                 Assert.Equal(preset, form.ParameterConfiguration);
+            }
+        }
+
+        [Fact]
+        public void TheRightButtonPutsTheSelectedParameterInTheFirstFreeSlot ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5003");
+            using (var form = new ParameterSelectionForm())
+            {
+                form.Initialize(device, 50, null, "Favourites");
+                var list = Ui.Field<ParameterSelectionControl>(form, "parameterSelection").DataGridViewParameterSelect;
+                list.Rows.Cast<DataGridViewRow>().Single(row => ((IParameter)row.Tag).Id.IdString == "I6040:0").Selected = true;
+
+                Ui.Click(form, "buttonRight_Click");
+
+                SystemManager.GetService<IProjectManager>().RemoveProjectElements(new[] { device });
+                Assert.Equal("I6040:0", form.ParameterConfiguration[1].Id.IdString);
             }
         }
 

@@ -25,6 +25,7 @@ namespace Lanrovel.Tests.DeviceIPC
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Implementations.Device.Management;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -48,9 +49,10 @@ namespace Lanrovel.Tests.DeviceIPC
             return device;
         }
 
-        private static IDevice Controller ()
+        private static IDevice Controller () => Package(CreateDevice("c520", "127.0.0.1:5005"));
+
+        private static IDevice Package (IDevice device)
         {
-            var device = CreateDevice("c520", "127.0.0.1:5005");
             var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
             var files = SystemManager.GetService<IDeviceFileServices>();
             using (var zip = new ZipFile())
@@ -89,6 +91,34 @@ namespace Lanrovel.Tests.DeviceIPC
         private static Control Page (MotionDiagnosisControl control) => control.Panel.Controls.OfType<MotionBaseControl>().Single();
 
         /// <summary>
+        /// Mono's keyboard capture: the tool strip whose keys its message loop takes (a shown drop-down), else null.
+        /// </summary>
+        private static ToolStrip KeyboardCapture => (ToolStrip)typeof(Application).GetProperty("KeyboardCapture", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+
+        /// <summary>
+        /// Drops the tree down and clicks a node in it.
+        /// </summary>
+        private static void Pick (ComboTreeBox tree, string name)
+        {
+            tree.ShowDropDown();
+            var treeView = (TreeView)((ToolStripControlHost)KeyboardCapture.Items[0]).Control;
+            var click = new TreeNodeMouseClickEventArgs(treeView.Nodes.Find(name, true).Single(), MouseButtons.Left, 1, 0, 0);
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(treeView, new object[] { click });
+        }
+
+        /// <summary>
+        /// Presses and releases the left button at (5, 6) of a control, through its window procedure as the message loop does.
+        /// </summary>
+        private static void Click (Control control)
+        {
+            foreach (var message in new[] { 0x201, 0x202 })
+            {
+                var mouse = Message.Create(control.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((6 << 16) | 5));
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { mouse });
+            }
+        }
+
+        /// <summary>
         /// Shows the main window with the devices, the first selected, and hands its tabs to a test.
         /// </summary>
         private static void ShowTabs (Action<TabControl> test, params IDevice[] devices)
@@ -101,7 +131,7 @@ namespace Lanrovel.Tests.DeviceIPC
                 try
                 {
                     mainForm.ConnectServices();
-                    foreach (var device in devices)
+                    foreach (var device in devices.Where(d => projectManager.GetParent(d) == null))
                     {
                         projectManager.AddProjectElement(device, projectManager.OnlineFolder);
                     }
@@ -191,7 +221,7 @@ namespace Lanrovel.Tests.DeviceIPC
 
                 typeof(MotionGenericBaseControl).GetMethod("ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Page(control), new object[] { link, EventArgs.Empty });
 
-                Assert.Equal("Axis_Homing", Page(control).GetType().Name);
+                Assert.True(Until(() => Page(control).GetType().Name == "Axis_Homing"));
             }, Controller());
         }
 
@@ -204,7 +234,7 @@ namespace Lanrovel.Tests.DeviceIPC
                 var home = tree.SelectedNode;
                 var link = Page(control).Controls.OfType<LinkLabel>().Single(l => l.Text == "Axes");
                 typeof(MotionGenericBaseControl).GetMethod("ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Page(control), new object[] { link, EventArgs.Empty });
-                Assert.Equal("Axes", tree.SelectedNode.Text);
+                Assert.True(Until(() => tree.SelectedNode.Text == "Axes"));
 
                 tree.SelectedNode = Node(tree.Nodes, "Gantry");
                 control.Controls.OfType<ToolStrip>().First().Items["toolStripButtonBack"].PerformClick();
@@ -213,6 +243,24 @@ namespace Lanrovel.Tests.DeviceIPC
                 control.Controls.OfType<ToolStrip>().First().Items["tsbHome"].PerformClick();
                 Assert.Same(home, tree.SelectedNode);
             });
+        }
+
+        [Fact]
+        public void TwoPicksInARowAndALinkMoveBetweenThePagesAndLeaveTheKeysToThem ()
+        {
+            ShowTabs(tabs =>
+            {
+                tabs.SelectedTab = tabs.TabPages[DeviceIPCAddIn.DiagnosisId];
+                var control = (MotionDiagnosisControl)tabs.SelectedTab.Controls[0];
+                Pick(Tree(control), "Axis1");
+                Pick(Tree(control), "Axes groups");
+                var capture = KeyboardCapture;
+
+                Click(Page(control).Controls.OfType<LinkLabel>().Single(l => l.Text == "Gantry"));
+
+                Assert.Null(capture);
+                Assert.True(Until(() => Tree(control).SelectedNode.Text == "Gantry"));
+            }, Package(InsertedDevice.At("127.0.0.1:5005")));
         }
 
         [Fact]
