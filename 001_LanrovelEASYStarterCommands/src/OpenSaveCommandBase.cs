@@ -6,7 +6,9 @@ namespace Lanrovel.EASYStarter.Commands
     using System.Windows.Forms;
 
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
+    using Lanrovel.Engineering.Configuration.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel;
     using Lanrovel.Model.Device;
     using Lanrovel.Model.ProjectManager;
 
@@ -29,6 +31,12 @@ namespace Lanrovel.EASYStarter.Commands
         /// </summary>
         [Dependency]
         public IOfflineFrameFacade OfflineFrameFacade { get; set; }
+
+        /// <summary>
+        /// Gets or sets the configuration, which keeps the folders that offline data is saved to.
+        /// </summary>
+        [Dependency]
+        public IConfiguration Configuration { get; set; }
 
         /// <summary>
         /// Gets or sets the double axes service, when one is registered.
@@ -64,6 +72,7 @@ namespace Lanrovel.EASYStarter.Commands
                 }
 
                 this.ProjectManager.SaveProject(folder, directory);
+                this.KeepFolder(directory);
             }
 
             return true;
@@ -122,6 +131,7 @@ namespace Lanrovel.EASYStarter.Commands
                 {
                     var directory = new DirectoryInfo(dialog.SelectedPath);
                     this.ProjectManager.SaveProject(folder, directory);
+                    this.KeepFolder(directory);
                     if (keepDirectory)
                     {
                         this.OfflineFrameFacade.SetSourceDirectory(folder, directory);
@@ -130,6 +140,17 @@ namespace Lanrovel.EASYStarter.Commands
 
                 return true;
             }
+        }
+
+        /// <summary>
+        /// Puts the directory saved to first among the folders that File - Open offers.
+        /// </summary>
+        private void KeepFolder(DirectoryInfo directory)
+        {
+            var folders = OpenFilesViewModel.GetFolderBrowserConfiguration(this.Configuration);
+            var kept = new List<string> { directory.FullName };
+            kept.AddRange(folders.ConfiguredFolders.Where(f => !string.Equals(f, directory.FullName, System.StringComparison.OrdinalIgnoreCase)));
+            folders.StoreFolders(kept, folders.LastSelectedFolder);
         }
 
         private List<IOfflineFolder> SelectedOfflineFolders()

@@ -8,6 +8,8 @@ namespace Lanrovel.Tests.Commands
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ApplicationLogic;
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
+    using Lanrovel.Engineering.Configuration.Contracts.Model;
+    using Lanrovel.Engineering.Configuration.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Navigator.Contracts.Services;
@@ -15,6 +17,7 @@ namespace Lanrovel.Tests.Commands
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Engineering.WpfDialogService.Contracts.Services;
+    using Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel;
     using Lanrovel.Model.Device;
     using Xunit;
 
@@ -90,9 +93,14 @@ namespace Lanrovel.Tests.Commands
         }
 
         [Fact]
-        public void SaveWritesTheOfflineDevicesAsArchivesAndOpeningTheirFilesGivesThemBackWithTheirValues ()
+        public void SaveWritesTheOfflineDevicesAsArchivesAndOpeningTheirFilesGivesThemBackWithTheirValuesAndOpenOffersTheirFolder ()
         {
             StartedProgram.Start();
+            var documents = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+            var configuration = SystemManager.GetService<IConfiguration>();
+            configuration.SetValue(StorageOption.Application, "OfflineFolders", string.Empty);
+            // The folders that the view model of Open lists (WPF: it can't be made here).
+            Assert.Equal(new[] { documents }, OpenFilesViewModel.GetFolderBrowserConfiguration(configuration).ConfiguredFolders);
             var directory = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "CommandTests" + Guid.NewGuid().ToString("N")));
             var offlineFrameFacade = SystemManager.GetService<IOfflineFrameFacade>();
             var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
@@ -110,6 +118,7 @@ namespace Lanrovel.Tests.Commands
 
                 command.Execute(null);
 
+                Assert.Equal(new[] { directory.FullName, documents }, OpenFilesViewModel.GetFolderBrowserConfiguration(configuration).ConfiguredFolders);
                 offlineFrameFacade.CloseOfflineData();
                 var reopened = ((IDeviceInsertionController)offlineFrameFacade).InsertDeviceFiles(offlineFrameFacade.GetDeviceFiles(directory, false), directory).Single();
                 Assert.NotSame(device, reopened);

@@ -50,7 +50,7 @@ namespace Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel
             this.SelectFilesViewModel = new SelectFilesViewModel(setCanOpen, deviceInsertionController);
             this.SelectedFolderChangedCommand = new DelegateCommand(this.SelectedFolderChanged);
 
-            this.folderBrowserConfiguration = this.Configuration.GetFolderBrowserConfiguration(FolderListOption, LastSelectedFolderOption, null);
+            this.folderBrowserConfiguration = GetFolderBrowserConfiguration(this.Configuration);
 
             this.Folders = this.folderBrowserConfiguration.ConfiguredFolders;
             // Restoring the last folder runs SelectedFolderChanged while initializing is still
@@ -105,6 +105,15 @@ namespace Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel
                 // CanUseFileDeviceDescription depends on this flag, so it is re-raised too.
                 this.OnPropertyChanged(nameof(this.CanUseFileDeviceDescription));
             }
+        }
+
+        /// <summary>
+        /// Returns the folders that offline data is opened from and saved to; until a folder is kept, the user's
+        /// documents folder.
+        /// </summary>
+        internal static IFolderBrowserConfiguration GetFolderBrowserConfiguration(IConfiguration configuration)
+        {
+            return configuration.GetFolderBrowserConfiguration(FolderListOption, LastSelectedFolderOption, new[] { Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) });
         }
 
         /// <summary>
