@@ -13,6 +13,7 @@ namespace Lanrovel.EASYStarter
     using Lanrovel.Engineering.AddInManagement.Contracts.Model;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ApplicationLogic.Contracts.Services;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Navigator.Contracts.Services;
@@ -39,6 +40,7 @@ namespace Lanrovel.EASYStarter
         public const string ToolbarGroupName = "Toolbar";
 
         private readonly Dictionary<TabPage, IAddInControl> addInControls = new Dictionary<TabPage, IAddInControl>();
+        private readonly ElementComparer elementComparer = new ElementComparer();
         private IProjectManager projectManager;
         private INavigator navigator;
         private AddInManager addInManager;
@@ -152,6 +154,8 @@ namespace Lanrovel.EASYStarter
             }
             this.projectManager.ProjectElementAdded += this.ProjectManager_ProjectElementAdded;
             this.projectManager.ProjectElementsRemoved += this.ProjectManager_ProjectElementsRemoved;
+            this.projectManager.ProjectElementModifiedChanged += this.ProjectManager_ProjectElementModifiedChanged;
+            SystemManager.GetService<IConnectionManager>().ConnectionStateChanged += this.ConnectionManager_ConnectionStateChanged;
             this.navigator.SelectionChanged += this.Navigator_SelectionChanged;
             this.UpdateStatus();
         }
@@ -218,6 +222,8 @@ namespace Lanrovel.EASYStarter
             {
                 this.projectManager.ProjectElementAdded -= this.ProjectManager_ProjectElementAdded;
                 this.projectManager.ProjectElementsRemoved -= this.ProjectManager_ProjectElementsRemoved;
+                this.projectManager.ProjectElementModifiedChanged -= this.ProjectManager_ProjectElementModifiedChanged;
+                SystemManager.GetService<IConnectionManager>().ConnectionStateChanged -= this.ConnectionManager_ConnectionStateChanged;
                 this.navigator.SelectionChanged -= this.Navigator_SelectionChanged;
                 SystemManager.GetService<IActionManager>().GetGroup(ToolbarGroupName).Groups.Remove(this.projectActionGroup);
                 SystemManager.GetService<IActionManager>().GetGroup(ToolbarGroupName).Groups.Remove(this.commandActionGroup);
@@ -374,14 +380,18 @@ namespace Lanrovel.EASYStarter
                     return;
                 }
                 var viewModel = this.CreateViewModel(device, parent is IOnlineFolder);
+                ((Folder)parentNode.Tag).AddChild(viewModel);
                 var node = new TreeNode(GetNodeText(viewModel)) { Name = device.Id.ToString(), Tag = viewModel };
                 parentNode.Nodes.Add(node);
+                this.Follow(node);
                 parentNode.Expand();
             }
             else if (parent == this.projectManager.CurrentProject)
             {
-                var node = new TreeNode(projectElement.DisplayName) { Name = projectElement.Id.ToString(), Tag = projectElement };
+                var viewModel = projectElement is IOnlineFolder onlineFolder ? new OnlineFolder(onlineFolder) : (Folder)new OfflineFolder((IOfflineFolder)projectElement, true);
+                var node = new TreeNode(projectElement.DisplayName) { Name = projectElement.Id.ToString(), Tag = viewModel };
                 this.NavigatorTree.Nodes.Add(node);
+                this.Follow(node);
                 foreach (var child in this.projectManager.GetChildren(projectElement))
                 {
                     this.AddNode(child);
@@ -392,6 +402,72 @@ namespace Lanrovel.EASYStarter
         private static string GetNodeText (Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device viewModel)
         {
             return viewModel.ShowDeviceType ? viewModel.Text + " " + viewModel.DeviceType : viewModel.Text;
+        }
+
+        /// <summary>
+        /// Shows the node's view model and follows its changes.
+        /// </summary>
+        private void Follow (TreeNode node)
+        {
+            var element = (Element)node.Tag;
+            this.UpdateViewModel(element);
+            element.PropertyChanged += (sender, e) => this.InvokeOnWindow(() => this.UpdateNode(node));
+            this.UpdateNode(node);
+        }
+
+        /// <summary>
+        /// Gives the view model what the services tell of its element: modified (a folder with its devices), in
+        /// error (a connection that closed), the device's display text.
+        /// </summary>
+        private void UpdateViewModel (Element element)
+        {
+            element.IsModified = this.projectManager.IsModified(element.ProjectElement, element is Folder);
+            if (element is OnlineDevice onlineDevice)
+            {
+                onlineDevice.HasError = SystemManager.GetService<IConnectionManager>().GetConnectionState(onlineDevice.GetDevice()) == ConnectionState.Error;
+            }
+            if (element is Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device device)
+            {
+                device.UpdateDisplayMode(SystemManager.GetService<IDeviceDisplayInfoProvider>().GetDeviceDisplayInfo(device.GetDevice()));
+            }
+        }
+
+        /// <summary>
+        /// Shows the view model in its node: its text, marked '*' while modified; red while in error, grey while an
+        /// online device is not connected; its place among its siblings in part 040's order.
+        /// </summary>
+        private void UpdateNode (TreeNode node)
+        {
+            var element = (Element)node.Tag;
+            node.Text = (element is Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device device ? GetNodeText(device) : element.Text) + (element.ShowIsModified ? " *" : string.Empty);
+            var onlineDevice = element as OnlineDevice;
+            var connected = onlineDevice == null || SystemManager.GetService<IConnectionManager>().GetConnectionState(onlineDevice.GetDevice()) == ConnectionState.Online;
+            node.ForeColor = onlineDevice?.HasError == true ? Color.Red : connected ? Color.Empty : SystemColors.GrayText;
+
+            var nodes = node.Parent?.Nodes ?? this.NavigatorTree.Nodes;
+            var index = nodes.Cast<TreeNode>().Count(n => n != node && this.elementComparer.Compare(n.Tag, node.Tag) <= 0);
+            if (index != node.Index)
+            {
+                var selected = this.NavigatorTree.SelectedNode == node;
+                nodes.Remove(node);
+                nodes.Insert(index, node);
+                if (selected)
+                {
+                    this.NavigatorTree.SelectedNode = node;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Updates the element's node and that of its folder.
+        /// </summary>
+        private void UpdateElement (IProjectElement projectElement)
+        {
+            for (var node = this.FindNode(projectElement); node != null; node = node.Parent)
+            {
+                this.UpdateViewModel((Element)node.Tag);
+                this.UpdateNode(node);
+            }
         }
 
         private Lanrovel.Gui.DeviceToolbox.DeviceViewModel.Device CreateViewModel (IDevice device, bool online)
@@ -415,10 +491,22 @@ namespace Lanrovel.EASYStarter
             {
                 foreach (var projectElement in e.ProjectElements)
                 {
-                    this.FindNode(projectElement)?.Remove();
+                    var node = this.FindNode(projectElement);
+                    (node?.Parent?.Tag as Folder)?.Remove((Element)node.Tag);
+                    node?.Remove();
                 }
                 this.UpdateStatus();
             });
+        }
+
+        private void ProjectManager_ProjectElementModifiedChanged (object sender, ProjectElementEventArgs e)
+        {
+            this.InvokeOnWindow(() => this.UpdateElement(e.ProjectElement));
+        }
+
+        private void ConnectionManager_ConnectionStateChanged (object sender, DeviceEventArgs e)
+        {
+            this.InvokeOnWindow(() => this.UpdateElement(e.Device));
         }
 
         private void InvokeOnWindow (System.Action action)

@@ -22,6 +22,11 @@ namespace Lanrovel.Engineering.ProjectManager.Contracts.Services
         event EventHandler<ProjectElementsEventArgs> ProjectElementsRemoved;
 
         /// <summary>
+        /// Occurs when an element was marked modified or saved (<see cref="SetModified"/> changed its state).
+        /// </summary>
+        event EventHandler<ProjectElementEventArgs> ProjectElementModifiedChanged;
+
+        /// <summary>
         /// Gets the project.
         /// </summary>
         IProject CurrentProject { get; }

@@ -44,6 +44,9 @@ namespace Lanrovel.Engineering.ProjectManager
         public event EventHandler<ProjectElementEventArgs> ProjectElementAdded;
 
         /// <inheritdoc/>
+        public event EventHandler<ProjectElementEventArgs> ProjectElementModifiedChanged;
+
+        /// <inheritdoc/>
         public event EventHandler<ProjectElementsEventArgs> ProjectElementsRemoved;
 
         /// <inheritdoc/>
@@ -132,16 +135,21 @@ namespace Lanrovel.Engineering.ProjectManager
         /// <inheritdoc/>
         public void SetModified (IProjectElement projectElement, bool modified)
         {
+            bool changed;
             lock (this.treeLock)
             {
                 if (modified)
                 {
-                    this.modified.Add(projectElement);
+                    changed = this.modified.Add(projectElement);
                 }
                 else
                 {
-                    this.modified.Remove(projectElement);
+                    changed = this.modified.Remove(projectElement);
                 }
+            }
+            if (changed)
+            {
+                this.ProjectElementModifiedChanged?.Invoke(this, new ProjectElementEventArgs(projectElement));
             }
         }
 

@@ -270,6 +270,11 @@ namespace Lanrovel.Implementations.Parameter
                 result = written.HasError
                     ? new ParameterResult(parameter, null, written.ErrorObject, ParameterValueDataSource.Device)
                     : new ParameterResult(parameter, new ParameterValue(parameter, parameterValue.DeviceValue, true), null, ParameterValueDataSource.Device);
+                if (!written.HasError)
+                {
+                    // The device's parameter set now differs from the one saved.
+                    SystemManager.GetService<IProjectManager>().SetModified(parameter.Device, true);
+                }
             }
             this.tracing.LeaveService(result);
             return result;

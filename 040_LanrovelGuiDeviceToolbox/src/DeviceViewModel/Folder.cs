@@ -13,14 +13,12 @@ namespace Lanrovel.Gui.DeviceToolbox.DeviceViewModel
 	public abstract class Folder : Element
 	{
 		private readonly ObservableCollection<Element> children = new ObservableCollection<Element>();
-		private readonly ListCollectionView collectionView;
+		// Typed and made on first use so that a folder loads where WPF is absent (Mono's WinForms navigator).
+		private System.Collections.IEnumerable collectionView;
 		private bool isExpanded;
 
 		protected Folder(IProjectElement projectElement) : base(projectElement)
 		{
-		    // The view sorts on add and remove, but not when a child's text or axis link changes;
-		    // call Sort after such changes.
-		    collectionView = new ListCollectionView(children) { CustomSort = new ElementComparer() };
 		}
 
 		public override string Text
@@ -30,7 +28,9 @@ namespace Lanrovel.Gui.DeviceToolbox.DeviceViewModel
 
 		public ListCollectionView Children
 		{
-			get { return collectionView; }
+			// The view sorts on add and remove, but not when a child's text or axis link changes;
+			// call Sort after such changes.
+			get { return (ListCollectionView)(collectionView ?? (collectionView = new ListCollectionView(children) { CustomSort = new ElementComparer() })); }
 		}
 
 		public IEnumerable<Element> Elements
@@ -96,7 +96,7 @@ namespace Lanrovel.Gui.DeviceToolbox.DeviceViewModel
         /// </summary>
         public void Sort()
         {
-            collectionView.Refresh();
+            Children.Refresh();
         }
 
 		/// <summary>

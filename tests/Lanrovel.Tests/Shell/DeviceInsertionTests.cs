@@ -6,6 +6,8 @@ namespace Lanrovel.Tests.Shell
     using Lanrovel.Engineering.ConnectionManager.Contracts.Model;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Navigator.Contracts.Services;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Gui.DeviceInsertion.Common;
     using Lanrovel.Gui.DeviceInsertionControls.Online;
@@ -71,6 +73,29 @@ namespace Lanrovel.Tests.Shell
                 Assert.DoesNotContain(device, projectManager.GetChildren(projectManager.OnlineFolder));
                 Assert.Null(mainForm.FindNode(device));
                 Assert.Empty(SystemManager.GetService<INavigator>().SelectedElements);
+            }
+        }
+
+        [Fact]
+        public void ADeviceNodeShowsTheDevicesAddressAndFollowsAWriteAndADisconnect ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5006");
+            var parameterManager = SystemManager.GetService<IParameterManager>();
+            using (var mainForm = new MainForm())
+            {
+                mainForm.ConnectServices();
+                var node = mainForm.FindNode(device);
+                Assert.Equal("i550 frequency inverter (127.0.0.1:5006)", node.Text);
+
+                var parameter = parameterManager.GetParameter(device, new IndexId(0x2915, 0));
+                var value = parameterManager.Read(parameter).ParameterValue.DeviceValue;
+                Assert.False(parameterManager.Write(parameterManager.CreateParameterValue(parameter, value, value)).HasError);
+                Assert.Equal("i550 frequency inverter (127.0.0.1:5006) *", node.Text);
+
+                SystemManager.GetService<IConnectionManager>().Disconnect(device);
+                Assert.Equal("i550 frequency inverter *", node.Text);
+                Assert.Equal(System.Drawing.SystemColors.GrayText, node.ForeColor);
+                SystemManager.GetService<IProjectManager>().RemoveProjectElements(new[] { device });
             }
         }
 
