@@ -85,6 +85,30 @@ namespace Lanrovel.MaintenanceTool.WelcomeDialog.Views
             ((WelcomeWindowViewModel) this.DataContext).Closing();
         }
 
+        /// <summary>
+        /// The action button runs the action of the selected page's control (search, insert, open).
+        /// </summary>
+        private void ActionButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            (this.tabControl.SelectedItem as SelectionControlViewModel)?.DeviceInsertionControl.ExecuteAction();
+        }
+
+        private void CloseButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            this.CloseWindow();
+        }
+
+        /// <summary>
+        /// A page shown sets the buttons from its control's state.
+        /// </summary>
+        private void TabControl_OnSelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        {
+            if (e.Source == this.tabControl)
+            {
+                (this.tabControl.SelectedItem as SelectionControlViewModel)?.Initialize();
+            }
+        }
+
         private void CloseWindow()
         {
             Close();
