@@ -41,7 +41,6 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
         protected void Initialize(IDevice device, IEnumerable<IndexId> parameterIds)
         {
             var parameterManager = SystemManager.GetService<IParameterManager>();
-            this.parameterMonitorComponent.Initialize(device);
             foreach (var id in parameterIds)
             {
                 if (parameterManager.GetParameter(device, id) == null)
@@ -58,6 +57,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
                 });
             }
 
+            this.parameterMonitorComponent.Initialize(device);
             this.parameterMonitorComponent.Start();
         }
 

@@ -20,6 +20,7 @@ namespace Lanrovel.Tests.Diagnosisi500
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -100,6 +101,15 @@ namespace Lanrovel.Tests.Diagnosisi500
 
             Assert.True(ClickAndWait<FieldBusCanForm>(tab, "tsFieldBus",
                 form => form.Controls[0].Controls.OfType<ParameterControl>().Select(c => c.ParameterId).SequenceEqual(new[] { "I2302:1", "I2302:2", "I2302:3" })));
+        }
+
+        [Fact]
+        public void TheFieldbusFormShowsTheTextAndValueOfItsParameterFromTheDrive ()
+        {
+            var tab = Tab(InsertedDevice.At("127.0.0.1:5003"));
+
+            Assert.True(ClickAndWait<FieldBusCanForm>(tab, "tsFieldBus", form => new[] { "labelText", "valueEditControl" }
+                .Select(name => Field<Control>(form.Controls[0].Controls[0], typeof(ParameterControl), name).Text).SequenceEqual(new[] { "I2302:1", "1" })));
         }
 
         [Fact]
