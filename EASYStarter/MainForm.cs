@@ -2,8 +2,10 @@ namespace Lanrovel.EASYStarter
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel;
     using System.Drawing;
     using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.EASYStarter.Commands;
     using Lanrovel.Engineering;
@@ -209,6 +211,27 @@ namespace Lanrovel.EASYStarter
         {
             this.ShowDevice(null);
             base.OnFormClosed(e);
+        }
+
+        /// <summary>
+        /// Raises HelpRequested on F1 for the focused control, and for its parents until one has a handler, as Windows
+        /// does: Mono's WinForms raises it on no key.
+        /// </summary>
+        protected override bool ProcessCmdKey (ref Message msg, Keys keyData)
+        {
+            if (keyData != Keys.F1)
+            {
+                return base.ProcessCmdKey(ref msg, keyData);
+            }
+
+            var help = new HelpEventArgs(MousePosition);
+            var key = typeof(Control).GetField("HelpRequestedEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            for (var control = FromChildHandle(msg.HWnd); control != null && !help.Handled; control = control.Parent)
+            {
+                typeof(Control).GetMethod("OnHelpRequested", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { help });
+                help.Handled |= ((EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control))[key] != null;
+            }
+            return true;
         }
 
         /// <inheritdoc/>

@@ -1,16 +1,22 @@
 namespace Lanrovel.Tests.DeviceI700
 {
+    using System;
+    using System.Windows.Forms;
     using System.Linq;
     using Lanrovel.AddIn.DeviceI700;
+    using Lanrovel.EASYStarter;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.HelpManager.Contracts.Services.ParameterHints;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.HelpControls;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -73,6 +79,26 @@ namespace Lanrovel.Tests.DeviceI700
             Assert.True(on);
             Assert.True(stayed);
         }
+        [Fact]
+        public void F1OnTheTorqueMultiplicationControlInTheMainWindowOpensTheHelpWindowOfItsParameter ()
+        {
+            var tab = Tab(InsertedDevice.At("127.0.0.1:5004"));
+            using (var mainForm = new MainForm())
+            {
+                mainForm.Controls.Add(tab);
+                mainForm.Show();
+                tab.OnShowAddInControl();
+                var box = Field<Control>(Field<Control>(Field<Control>(tab.AxisControls[0], "parameteMultiplicationControlTorqueValue"), "valueEditControl"), "textBox");
+                box.Focus();
+                var f1 = Message.Create(box.Handle, 0x100, (IntPtr)Keys.F1, IntPtr.Zero);
+                box.PreProcessMessage(ref f1);
+
+                Assert.True(Drive.Until(() => Application.OpenForms.OfType<ParameterHelpWindow>().Any(w => w.Controls.OfType<RichTextBox>().Single().Text.Contains("I6077:0"))));
+                SystemManager.GetService<IHelpManagerParameterHints>().CloseParameterHintHelp();
+                tab.OnHideAddInControl();
+            }
+        }
+
         [Theory]
         [InlineData(0x4310, "Heatsink overtemperature")]
         [InlineData(0x7303, "Resolver fault")]
