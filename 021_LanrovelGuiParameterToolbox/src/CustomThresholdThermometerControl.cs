@@ -23,6 +23,7 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         public CustomThresholdThermometerControl()
         {
+            parameterManager = SystemManager.IsInitialized ? SystemManager.GetService<IParameterManager>() : null;
         }
 
         public bool IsUserDefinedThreshold

@@ -99,6 +99,24 @@ namespace Lanrovel.Tests.DeviceI700
             }
         }
 
+        [Fact]
+        public void TheHeatsinkThermometerTurnsToWarningAboveTheUserLimit ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5004");
+            var manager = SystemManager.GetService<IParameterManager>();
+            var limit = manager.GetParameter(device, new IndexId(0x2D84, 2));
+            Assert.False(manager.Write(manager.CreateParameterValue(limit, null, 30)).HasError);
+            var tab = Tab(device);
+            var display = Field<FixedThermometerDisplayControl>(Field<CustomThresholdThermometerControl>(tab.AxisControls[0], "thermometerControlI0x2D84S1"), "fixedThermometerDisplayControl");
+
+            tab.OnShowAddInControl();
+            var warning = Drive.Until(() => display.ThermometerScaleColor == ThermometerScaleColor.Yellow);
+            tab.OnHideAddInControl();
+            manager.Write(manager.CreateParameterValue(limit, null, 90));
+
+            Assert.True(warning);
+        }
+
         [Theory]
         [InlineData(0x4310, "Heatsink overtemperature")]
         [InlineData(0x7303, "Resolver fault")]
