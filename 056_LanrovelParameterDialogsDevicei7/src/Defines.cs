@@ -30,9 +30,9 @@ namespace Lanrovel.ParameterDialogs.Devicei750
         {
             var basicSetup = new List<IParameterDialogDescription>
             {
+                new ParameterDialogDescription("PdIdMotor", Devicei900.Defines.GetDisplayName("PdIdMotor"), typeof(Devicei900.Basic.Motor.MotorControl), null, true),
                 // The pages of part 022 that the basic setup links to and that are not in the build yet join the tree
                 // once they are (no file holds a page for its links PdIdSystemTime and PdIdAccessProtection):
-                // new ParameterDialogDescription("PdIdMotor", ..., typeof(Devicei900.Basic.Motor.MotorControl), null, true),
                 new ParameterDialogDescription("PdIdMotorFeedback", Resource.PdIdMotorFeedback, typeof(Basic.MotorFeedback.MotorFeedbackControl), null, true),
                 new ParameterDialogDescription("PdIdMotorBrake", Resource.PdIdMotorBrake, typeof(Basic.MotorBrake.MotorBrakeControl), null, true),
                 new ParameterDialogDescription("PdIdInputTerminal", Resource.PdIdInputTerminal, typeof(Basic.InputTerminals.InputTerminalControl), null, true),

@@ -21,6 +21,7 @@ namespace Lanrovel.Tests.Pages056
     using Lanrovel.ParameterDialogs.Devicei750.Basic.PowerSupply;
     using Lanrovel.ParameterDialogs.Devicei750.Communication;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -89,7 +90,7 @@ namespace Lanrovel.Tests.Pages056
             using (var tab = new Tab(I750()))
             {
                 var basic = tab.Container.CurrentDialog;
-                ClickLink(basic, "linkLabelMotor");
+                ClickLink(basic, "linkLabelSystemTime");
                 Assert.Same(basic, tab.Container.CurrentDialog);
 
                 ClickLink(basic, "linkLabelPowerSupply");
@@ -98,6 +99,17 @@ namespace Lanrovel.Tests.Pages056
                 ClickLink(basic, "linkLabelControlSettings");
                 Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings.ControlSettingsControl>(tab.Container.CurrentDialog);
                 Assert.Equal(new[] { "PdIdBasicSetup", "PdIdCommunication" }, tab.Container.Controls.Find("treeView", true).Cast<TreeView>().Single().Nodes.Cast<TreeNode>().Select(n => n.Name));
+            }
+        }
+
+        [Fact]
+        public void TheBasicSetupsMotorLinkOpensPart022sMotorPage ()
+        {
+            using (var tab = new Tab(InsertedDevice.At("127.0.0.1:5008")))
+            {
+                ClickLink(tab.Container.CurrentDialog, "linkLabelMotor");
+
+                Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.Basic.Motor.MotorControl>(tab.Container.CurrentDialog);
             }
         }
 
