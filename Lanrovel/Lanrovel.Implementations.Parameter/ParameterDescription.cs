@@ -41,6 +41,7 @@ namespace Lanrovel.Implementations.Parameter
             { typeof(ushort), new double[] { ushort.MinValue, ushort.MaxValue } },
             { typeof(uint), new double[] { uint.MinValue, uint.MaxValue } },
             { typeof(ulong), new double[] { ulong.MinValue, ulong.MaxValue } },
+            { typeof(float), new double[] { float.MinValue, float.MaxValue } },
         };
 
         /// <summary>

@@ -149,6 +149,18 @@ namespace Lanrovel.Tests.Model
             Assert.False(manager.Parse(parameter, "65536", CultureInfo.InvariantCulture).Successful);
         }
 
+        [Fact]
+        public void ARealBeyondTheRangeOfItsTypeIsRefused ()
+        {
+            var device = Shell.InsertedDevice.At("127.0.0.1:5005");
+            var manager = SystemManager.GetService<IParameterManager>();
+
+            var parsed = manager.Parse(manager.GetParameter(device, ParameterId.FromIdString("I5001:172")), "1e40", CultureInfo.InvariantCulture);
+
+            Assert.False(parsed.Successful);
+            Assert.NotNull(parsed.Message);
+        }
+
         private sealed class Subscriber : IParameterSubscriber
         {
             public ManualResetEventSlim Notified { get; } = new ManualResetEventSlim();
