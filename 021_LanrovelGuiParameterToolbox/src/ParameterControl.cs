@@ -490,7 +490,10 @@ namespace Lanrovel.Gui.ParameterToolbox
         private void ApplyEditMode()
         {
             this.valueEditControl.EditMode = this.AllowEdit && !this.WriteProtected ? EditMode.EditMode : EditMode.ReadOnly;
-            this.UpdateBackColor();
+            if (!this.valueEditControl.IsValueChanged)
+            {
+                this.UpdateBackColor();
+            }
         }
 
         private void UpdateTexts()

@@ -13,6 +13,7 @@ namespace Lanrovel.Tests.Pages022
     using Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings;
     using Lanrovel.ParameterDialogs.Devicei900.Overview;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -56,6 +57,27 @@ namespace Lanrovel.Tests.Pages022
             finally
             {
                 Write(i950, "I2900:2", before);
+            }
+        }
+
+        [Fact]
+        public void ARefusedTextStaysMarkedWhenItsPageIsShownAgain ()
+        {
+            using (var container = CoreSettingsTabTests.SettingsTab(InsertedDevice.At("127.0.0.1:5001")))
+            {
+                container.OnShowAddInControl();
+                container.NavigateTo("PdIdControlSettingsControl");
+                var control = Ui.Field<ParameterControl>(container.CurrentDialog, "parameterControl0x2900Sub1");
+                var editor = (Control)typeof(ParameterControl).GetField("valueEditControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+                Type(control, "zz");
+                container.OnHideAddInControl();
+                container.OnShowAddInControl();
+                container.NavigateTo("PdIdControlSettingsControl");
+                Lanrovel.Tests.Controls.Drive.Pump(500);
+
+                Assert.Equal("zz", editor.Text);
+                Assert.Equal(Lanrovel.Gui.Common.Colors.EditInvalid, editor.BackColor);
+                container.OnHideAddInControl();
             }
         }
 
