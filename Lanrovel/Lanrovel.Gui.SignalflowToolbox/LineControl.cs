@@ -18,9 +18,10 @@ namespace Lanrovel.Gui.SignalflowToolbox
         private const int LineWidth = 2;
 
         /// <summary>
-        /// The tool tip that shows <see cref="HintText"/>.
+        /// The tool tip that shows <see cref="HintText"/>, also while its form is not the active one (under Mono
+        /// without a window manager no form is).
         /// </summary>
-        private readonly ToolTip toolTip = new ToolTip();
+        private readonly ToolTip toolTip = new ToolTip { ShowAlways = true };
 
         private ArrowDirection arrowDirection = ArrowDirection.Right;
 

@@ -1,6 +1,8 @@
 namespace Lanrovel.Tests.ControllerSettingsi700
 {
+    using System;
     using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.AddIn.I700ControllerSettings;
     using Lanrovel.AddIn.I700ControllerSettings.SignalFlow;
@@ -11,7 +13,9 @@ namespace Lanrovel.Tests.ControllerSettingsi700
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.SignalflowToolbox;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -55,6 +59,26 @@ namespace Lanrovel.Tests.ControllerSettingsi700
 
             Assert.IsType<ControllerSettingsSingleAxis>(tab);
             Assert.IsType<VelocityModeSmAsm>(Flow(tab, "baseControl1"));
+        }
+
+        [Fact]
+        public void ALinesHintShowsWhileTheMouseRestsOnIt ()
+        {
+            var tab = (Control)Tab(InsertedDevice.At("127.0.0.1:5004"));
+            using (var form = new Form { Width = 1200, Height = 900 })
+            {
+                form.Controls.Add(tab);
+                form.Show();
+                ((IAddInControl)tab).OnShowAddInControl();
+                var flow = Flow(tab, "baseControl1");
+                var line = flow.GetType().GetField("lineControl95", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(flow);
+                typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(line, new object[] { EventArgs.Empty });
+                var toolTip = typeof(LineControl).GetField("toolTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(line);
+                var window = (Control)typeof(ToolTip).GetField("tooltip_window", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(toolTip);
+
+                Assert.True(Lanrovel.Tests.Controls.Drive.Until(() => window.Visible && window.Text == "no SDO"));
+                ((IAddInControl)tab).OnHideAddInControl();
+            }
         }
 
         [Fact]
