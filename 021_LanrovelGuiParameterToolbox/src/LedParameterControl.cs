@@ -7,7 +7,8 @@ namespace Lanrovel.Gui.ParameterToolbox
     using Lanrovel.Engineering.Parameter.Contracts.Model;
 
     /// <summary>
-    /// A LED that is on while its parameter holds the value <see cref="OnValue"/>.
+    /// A LED that is on while its parameter holds the value <see cref="OnValue"/>; with an empty one, on whatever the
+    /// value.
     /// </summary>
     public class LedParameterControl : LedControl
     {
@@ -19,7 +20,7 @@ namespace Lanrovel.Gui.ParameterToolbox
         public string OnValue { get; set; }
 
         /// <summary>
-        /// Gives whether the value equals <see cref="OnValue"/>.
+        /// Gives whether the value equals <see cref="OnValue"/>, or whether <see cref="OnValue"/> is empty.
         /// </summary>
         /// <param name="parameterValue">The value.</param>
         /// <returns><c>true</c> when it does.</returns>
@@ -28,6 +29,11 @@ namespace Lanrovel.Gui.ParameterToolbox
             if (this.OnValue == null)
             {
                 return false;
+            }
+
+            if (this.OnValue.Length == 0)
+            {
+                return true;
             }
 
             string deviceValue = Convert.ToString(parameterValue.DeviceValue, CultureInfo.InvariantCulture);

@@ -23,6 +23,7 @@ namespace Lanrovel.Tests.SafetyController
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -157,6 +158,23 @@ namespace Lanrovel.Tests.SafetyController
                     Write(device, 0x2016, 0);
                 }
             });
+        }
+
+        [Fact]
+        public void TheLedOf0x2016WithoutAnOnValueLightsOnTheIOTab ()
+        {
+            var tab = OpenTab(InsertedDevice.At("127.0.0.1:5012"));
+            var led = Find<LedParameterControl>(tab, "ledParameterControl0x2016Sub0");
+            using (var form = new Form())
+            {
+                form.Controls.Add(tab);
+                form.Show();
+                tab.OnShowAddInControl();
+                var lit = Until(() => led.LedState);
+                tab.OnHideAddInControl();
+
+                Assert.True(lit);
+            }
         }
 
         [Fact]
