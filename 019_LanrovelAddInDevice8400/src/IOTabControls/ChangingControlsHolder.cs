@@ -92,6 +92,13 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             Visible = true;
             currentParameter = parameter;
             ResolveMapping(mappingName);
+
+            // The first child starts as Notify starts each later one.
+            if (parameterMonitor is ParameterMonitorComponent holdingComponent && changingControl != null)
+            {
+                changingControl.Initialize(holdingComponent.Device);
+                changingControl.StartMonitoring();
+            }
         }
 
         public void Release(IParameter parameter)

@@ -20,11 +20,12 @@ namespace Lanrovel.Tests.Device8400
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
     /// Part 019's Extras view model, I/O terminal panels, baseline logbook and settings pages in the started program, over the simulated
-    /// 8400 HighLine at 127.0.0.1:5002 (C443:1 = 8: DI4 set).
+    /// 8400 HighLine at 127.0.0.1:5002 (C443:1 = 9: DI1 and DI4 set).
     /// </summary>
     public class Device8400ExtrasTests
     {
@@ -75,6 +76,20 @@ namespace Lanrovel.Tests.Device8400
             finally
             {
                 SystemManager.GetService<IConnectionManager>().Disconnect(device);
+            }
+        }
+
+        [Fact]
+        public void TheStateLinePanelsChangingTerminalShowsDI1AsTheDriveHoldsIt ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5002");
+            using (var dialog = Diagnosis8400DialogMaker.GetDiagnosisDialog(device, DiagnosisOption.IOTerminal))
+            {
+                dialog.Show();
+                var holder = dialog.Controls.Find("changingControlsHolderDI1_DI2", true).Single();
+
+                Assert.True(Ui.Until(() => holder.Controls[0].Controls.Find("ledDI1", true).Cast<LedControl>().Single().LedState));
+                dialog.Close();
             }
         }
 
