@@ -17,6 +17,14 @@ namespace SimulatedDrive
 
         private readonly Dictionary<Tuple<int, int>, int[]> programmingSteps = new Dictionary<Tuple<int, int>, int[]>();
 
+        private readonly List<byte[]> logbookRecords = new List<byte[]>();
+
+        private Tuple<int, int> logbookIndexObject;
+
+        private Tuple<int, int> logbookDataObject;
+
+        private Tuple<int, int> logbookClearObject;
+
         /// <summary>
         /// Creates a drive.
         /// </summary>
@@ -69,6 +77,19 @@ namespace SimulatedDrive
         }
 
         /// <summary>
+        /// Gives the drive a logbook: a write of n to the index object puts record n into the data object, its byte 2
+        /// (the response index) set to n; past the last record the data object holds zeros (an empty record). A write
+        /// of 1 to the clear object deletes the records.
+        /// </summary>
+        public void AddLogbook(int index, int dataIndex, int clearIndex, int clearSubIndex, IEnumerable<byte[]> records)
+        {
+            this.logbookIndexObject = Tuple.Create(index, 0);
+            this.logbookDataObject = Tuple.Create(dataIndex, 0);
+            this.logbookClearObject = Tuple.Create(clearIndex, clearSubIndex);
+            this.logbookRecords.AddRange(records);
+        }
+
+        /// <summary>
         /// Reads an object: its value, or the drive's error.
         /// </summary>
         public object Read(int index, int subIndex, out SimulatedDriveError error)
@@ -118,6 +139,20 @@ namespace SimulatedDrive
                 catch (Exception exception) when (exception is InvalidCastException || exception is FormatException || exception is OverflowException)
                 {
                     return new SimulatedDriveError(SimulatedDriveError.DataTypeMismatch, exception.Message);
+                }
+
+                if (Tuple.Create(index, subIndex).Equals(this.logbookClearObject) && Convert.ToInt32(entry.Value, CultureInfo.InvariantCulture) == 1)
+                {
+                    this.logbookRecords.Clear();
+                }
+
+                if (Tuple.Create(index, subIndex).Equals(this.logbookIndexObject))
+                {
+                    int recordIndex = Convert.ToInt32(entry.Value, CultureInfo.InvariantCulture);
+                    SimulatedObject data = this.objects[this.logbookDataObject];
+                    byte[] record = recordIndex >= 0 && recordIndex < this.logbookRecords.Count ? (byte[])this.logbookRecords[recordIndex].Clone() : new byte[((byte[])data.Value).Length];
+                    record[2] = (byte)recordIndex;
+                    data.Value = record;
                 }
 
                 if (index == this.smiAccessIndex && subIndex == 0 && entry.Value is byte[] request)

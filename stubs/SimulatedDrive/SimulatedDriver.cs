@@ -205,6 +205,12 @@ namespace SimulatedDrive
                 }
             }
 
+            foreach (XElement logbook in drive.Elements("Logbook"))
+            {
+                device.AddLogbook(ParseNumber((string)logbook.Attribute("index")), ParseNumber((string)logbook.Attribute("data")), ParseNumber((string)logbook.Attribute("clear")),
+                    ParseNumber((string)logbook.Attribute("clearSubIndex")), logbook.Elements("Record").Select(r => ParseBytes(r.Value)));
+            }
+
             foreach (XElement ioLinkDevice in drive.Elements("IoLinkDevice"))
             {
                 device.AddIoLinkDevice(ParseNumber((string)ioLinkDevice.Attribute("smiIndex")), (int)ioLinkDevice.Attribute("terminal"),
