@@ -13,6 +13,7 @@ namespace Lanrovel.Tests.ApplicationData
     using Lanrovel.Engineering.Lxd;
     using Lanrovel.Implementations.ApplicationData;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -134,8 +135,7 @@ namespace Lanrovel.Tests.ApplicationData
             File.WriteAllText(gdc, "x");
             try
             {
-                var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGSC");
-                var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+                var device = InsertedDevice.OfflineAt("127.0.0.1:5021");
                 var set = Provider.CreateDataSet();
 
                 Assert.Equal(0, Provider.CheckDataDeviceCombination(device, set).Single().ResultObject);
@@ -152,10 +152,8 @@ namespace Lanrovel.Tests.ApplicationData
         public void AnArchiveForNewerFirmwareThanTheDrivesIsRefused ()
         {
             var provider = Provider;
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "190SECURED");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var device = InsertedDevice.At("127.0.0.1:5016");
             var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
             var current = WriteLfl("190SECURED", "1.0");
             var newer = WriteLfl("190SECURED", "2.0");
             try
@@ -180,10 +178,8 @@ namespace Lanrovel.Tests.ApplicationData
         public void ADeviceApplicationThatWantsCreditIsRefusedOnADriveWithNone ()
         {
             var provider = Provider;
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "190SECURED");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var device = InsertedDevice.At("127.0.0.1:5016");
             var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
             var path = TempFile(".lda");
             using (var lda = global::ElviLia.LDA.Create())
             {
@@ -209,14 +205,9 @@ namespace Lanrovel.Tests.ApplicationData
         [Fact]
         public void DescribesTheContentOfAConnectedDevice ()
         {
-            var lxd = new LXDReader().Read(new MemoryStream(Encoding.UTF8.GetBytes(
-                "<LXD><Device><Name>8400</Name><Identity><LanrovelSoftwareIdentification><EncodedType>E84AFGHC</EncodedType>"
-                + "<Version>01.02.00.00</Version></LanrovelSoftwareIdentification></Identity></Device></LXD>")), "8400.lxd");
-            var description = (IDeviceDescription)SystemManager.GetService<ILxdDescriptionManager>().CreateDescription(lxd);
             var provider = Provider;
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
             try
             {
                 var content = provider.GetDataContentDescription(device);

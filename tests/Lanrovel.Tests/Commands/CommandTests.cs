@@ -16,6 +16,7 @@ namespace Lanrovel.Tests.Commands
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Engineering.WpfDialogService.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -23,18 +24,6 @@ namespace Lanrovel.Tests.Commands
     /// </summary>
     public class CommandTests
     {
-        private static IDevice ConnectI550 ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            var projectManager = SystemManager.GetService<IProjectManager>();
-            projectManager.AddProjectElement(device, projectManager.OnlineFolder);
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
-            return device;
-        }
-
         private static object Read (IDevice device, int index)
         {
             var parameterManager = SystemManager.GetService<IParameterManager>();
@@ -46,7 +35,7 @@ namespace Lanrovel.Tests.Commands
         [Fact]
         public void ResetFaultWritesTheFaultResetBitOfTheControlWordAndIsDisabledWithNoDeviceSelected ()
         {
-            var device = ConnectI550();
+            var device = InsertedDevice.At("127.0.0.1:5003");
             using (var mainForm = new MainForm())
             {
                 mainForm.ConnectServices();
@@ -66,7 +55,7 @@ namespace Lanrovel.Tests.Commands
         [Fact]
         public void RunAndStopSetTheDrivesApplicationStateOnceConfirmedAndStopInhibitsTheController ()
         {
-            var device = ConnectI550();
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var answers = new Answers();
             SystemManager.RegisterInstance<IDialogService>(answers);
             using (var mainForm = new MainForm())

@@ -12,6 +12,7 @@ namespace Lanrovel.Tests.CommissioningSequence
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -25,15 +26,7 @@ namespace Lanrovel.Tests.CommissioningSequence
 
         private static IIndexParameterManager Manager => SystemManager.GetService<IIndexParameterManager>();
 
-        private static IDevice Connect ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i950");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5001")).HasError);
-            return device;
-        }
+        private static IDevice Connect () => InsertedDevice.At("127.0.0.1:5001");
 
         private static object Read (int index, int subIndex) => Manager.Read(Manager.GetIndexParameter(Device, index, subIndex)).ParameterValue.Value;
 

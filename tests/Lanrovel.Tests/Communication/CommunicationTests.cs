@@ -50,7 +50,7 @@ namespace Lanrovel.Tests.Communication
 
             var found = ConnectionManager.Scan().Select(ConnectionManager.GetDisplayAddressPath).ToList();
 
-            Assert.Equal(new[] { "Simulated drives/127.0.0.1:5001", "Simulated drives/127.0.0.1:5002", "Simulated drives/127.0.0.1:5003", "Simulated drives/127.0.0.1:5004", "Simulated drives/127.0.0.1:5005", "Simulated drives/127.0.0.1:5006", "Simulated drives/127.0.0.1:5007", "Simulated drives/127.0.0.1:5010", "Simulated drives/127.0.0.1:5009", "Simulated drives/127.0.0.1:5008", "Simulated drives/127.0.0.1:5011", "Simulated drives/127.0.0.1:5012", "Simulated drives/127.0.0.1:5013", "Simulated drives/127.0.0.1:5017", "Simulated drives/127.0.0.1:5020", "Simulated drives/127.0.0.1:5028" }, found);
+            Assert.Equal(new[] { "Simulated drives/127.0.0.1:5001", "Simulated drives/127.0.0.1:5002", "Simulated drives/127.0.0.1:5003", "Simulated drives/127.0.0.1:5004", "Simulated drives/127.0.0.1:5005", "Simulated drives/127.0.0.1:5006", "Simulated drives/127.0.0.1:5007", "Simulated drives/127.0.0.1:5010", "Simulated drives/127.0.0.1:5009", "Simulated drives/127.0.0.1:5008", "Simulated drives/127.0.0.1:5011", "Simulated drives/127.0.0.1:5012", "Simulated drives/127.0.0.1:5013", "Simulated drives/127.0.0.1:5017", "Simulated drives/127.0.0.1:5020", "Simulated drives/127.0.0.1:5028", "Simulated drives/127.0.0.1:5014", "Simulated drives/127.0.0.1:5015", "Simulated drives/127.0.0.1:5016", "Simulated drives/127.0.0.1:5018", "Simulated drives/127.0.0.1:5019", "Simulated drives/127.0.0.1:5021" }, found);
         }
 
         [Fact]
@@ -91,7 +91,7 @@ namespace Lanrovel.Tests.Communication
 
             Assert.True(written.HasError);
             Assert.False(written.ResultObject);
-            Assert.Equal("i550 frequency inverter", Communication.Read(connection.Channel, definition).ResultObject);
+            Assert.Equal("i500 inverter", Communication.Read(connection.Channel, definition).ResultObject);
         }
 
         [Fact]

@@ -14,6 +14,7 @@ namespace Lanrovel.Tests.Compare
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Gui.CompareParameterSet;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
     using Kind = Lanrovel.Gui.CompareParameterSet.CompareParameterSet.DifferenceDescriptionTypes;
 
@@ -24,15 +25,6 @@ namespace Lanrovel.Tests.Compare
     public class CompareParameterSetTests
     {
         private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
-
-        private static IDevice Connect (string encodedType, string address)
-        {
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            return device;
-        }
 
         private static IParameterValue Read (IDevice device, string id) => Manager.Read(Manager.GetParameter(device, ParameterId.FromIdString(id))).ParameterValue;
 
@@ -46,8 +38,8 @@ namespace Lanrovel.Tests.Compare
         {
             StartedProgram.Start();
             var projectManager = SystemManager.GetService<IProjectManager>();
-            var actual = Connect("i550", "127.0.0.1:5006");
-            var reference = i700 ? Connect("69070001", "127.0.0.1:5004") : Connect("i550", "127.0.0.1:5007");
+            var actual = InsertedDevice.At("127.0.0.1:5006");
+            var reference = i700 ? InsertedDevice.At("127.0.0.1:5004") : InsertedDevice.At("127.0.0.1:5007");
             Write(actual, "I2915:0", (ushort)50);
             if (!i700)
             {
@@ -58,8 +50,6 @@ namespace Lanrovel.Tests.Compare
             using (var mainForm = new MainForm())
             {
                 mainForm.ConnectServices();
-                projectManager.AddProjectElement(actual, projectManager.OnlineFolder);
-                projectManager.AddProjectElement(reference, projectManager.OnlineFolder);
                 SystemManager.GetService<INavigator>().SelectElement(actual);
                 using (var form = mainForm.CreateCompareForm())
                 {

@@ -18,6 +18,7 @@ namespace Lanrovel.Tests.ControllerPages
     using Lanrovel.ParameterDialogs.Devicec500.Basic;
     using Lanrovel.ParameterDialogs.Devicec500.Communication;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -26,20 +27,6 @@ namespace Lanrovel.Tests.ControllerPages
     public class ControllerPageTests
     {
         private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
-
-        private static IDevice Controller(bool connect)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "c520");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5005")).HasError);
-            }
-
-            return device;
-        }
 
         private static AddInManager AddIns => (AddInManager)SystemManager.GetService<IAddInManager>();
 
@@ -63,7 +50,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void TheTreeHoldsThePagesAndTheFirewallLinkShowsTheFirewallPage ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             using (var container = SettingsTab(device, "PdIdCommunication"))
             {
                 var communication = (CommunicationControl)container.CurrentDialog;
@@ -81,7 +68,7 @@ namespace Lanrovel.Tests.ControllerPages
         [InlineData(false)]
         public void TheSwitchRestartIsOfferedOnlyOnlineAndWritesOneTo2453Sub1 (bool online)
         {
-            var device = Controller(online);
+            var device = online ? InsertedDevice.At("127.0.0.1:5005") : InsertedDevice.OfflineAt("127.0.0.1:5005");
             var actionManager = SystemManager.GetService<IActionManager>();
             var level = actionManager.ExecutionLevel;
             actionManager.ExecutionLevel = ActionManagerExecutionLevel.Manager;
@@ -122,7 +109,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void TheCreditWarningShowsWhileTheCreditIsBelowTheNeededCredit ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             Write(device, "I2012:2", 3);
             Write(device, "I2013:2", 5);
             using (var container = SettingsTab(device, "PdIdBasicSetup"))
@@ -145,7 +132,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void TheProfinetStopWritesFiveTo2380Sub0 ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             Write(device, "I2380:0", 12);
             using (var container = SettingsTab(device, "PdIdProfinet"))
             {
@@ -161,7 +148,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void AnActiveFirewallMarksAClientIpRangeWhoseEndIsBelowItsStart ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             Write(device, "I5910:4", "10.0.0.9");
             Write(device, "I5910:5", "10.0.0.1");
             using (var container = SettingsTab(device, "PdIdFirewall"))
@@ -183,7 +170,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void ClearingAllCountersOfTheMasterWritesThreeTo5850Sub2 ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             Write(device, "I5850:2", 12);
             using (var container = SettingsTab(device, "PdIdEtherCatMaster"))
             {
@@ -200,7 +187,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void NextShowsTheDiagnosisOfTheNextSlaveAndPreviousWrapsToTheLast ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             using (var container = SettingsTab(device, "PdIdEtherCatMaster"))
             {
                 var page = (EtherCatMasterControl)container.CurrentDialog;
@@ -219,7 +206,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void AClientPasswordIsWrittenTo2477Sub101 ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             using (var container = SettingsTab(device, "PdIdOpcUaClient"))
             {
                 var page = (OpcUaClientControl)container.CurrentDialog;

@@ -12,6 +12,7 @@ namespace Lanrovel.Tests.ControllerSettingsi700
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -20,13 +21,9 @@ namespace Lanrovel.Tests.ControllerSettingsi700
     /// </summary>
     public class ControllerSettingsTabTests
     {
-        private static IDevice Connect (string encodedType)
+        private static IDevice Connect (string address)
         {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5004")).HasError);
+            var device = InsertedDevice.At(address);
             // Axis A as the drive's settings give it (other tests' motor commissioning may have changed its control mode).
             var manager = SystemManager.GetService<IParameterManager>();
             Assert.False(manager.Write(manager.CreateParameterValue(manager.GetParameter(device, new IndexId(0x2C00, 0)), null, 1)).HasError);
@@ -48,7 +45,7 @@ namespace Lanrovel.Tests.ControllerSettingsi700
         [Fact]
         public void ASingleAxisTabShowsTheSignalFlowOfItsOperationAndMotorControlMode ()
         {
-            var tab = Tab(Connect("69070001"));
+            var tab = Tab(Connect("127.0.0.1:5004"));
 
             tab.OnShowAddInControl();
             tab.OnHideAddInControl();
@@ -60,7 +57,7 @@ namespace Lanrovel.Tests.ControllerSettingsi700
         [Fact]
         public void TheSecondAxisReadsItsModesAtTheOffsetWhenItsTabIsSelected ()
         {
-            var tab = (ControllerSettingsDoubleAxis)Tab(Connect("69070002"));
+            var tab = (ControllerSettingsDoubleAxis)Tab(Connect("127.0.0.1:5019"));
             var tabs = tab.Controls.OfType<TabControl>().Single();
             Assert.NotEqual(System.IntPtr.Zero, tab.Handle); // as in the main window: a tab control selects only with a handle
 
@@ -78,7 +75,7 @@ namespace Lanrovel.Tests.ControllerSettingsi700
         [Fact]
         public void ANewOperationModeShowsItsSignalFlowTheNextTimeTheTabIsShown ()
         {
-            var device = Connect("69070001");
+            var device = Connect("127.0.0.1:5004");
             var manager = SystemManager.GetService<IParameterManager>();
             var operationMode = manager.GetParameter(device, new IndexId(0x6060, 0));
             var tab = Tab(device);

@@ -11,6 +11,7 @@ namespace Lanrovel.Tests.Controls
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -23,15 +24,7 @@ namespace Lanrovel.Tests.Controls
 
         public static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
 
-        public static IDevice Connect ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
-            return device;
-        }
+        public static IDevice Connect () => InsertedDevice.At("127.0.0.1:5003");
 
         public static IParameter Writable (IDevice device) => Manager.GetParameter(device, ParameterId.FromIdString(WritableId));
 

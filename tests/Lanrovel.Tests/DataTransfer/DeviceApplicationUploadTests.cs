@@ -19,6 +19,7 @@ namespace Lanrovel.Tests.DataTransfer
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Gui.DataTransfer;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -33,7 +34,7 @@ namespace Lanrovel.Tests.DataTransfer
         [Fact]
         public void AnI950UploadWritesTheDrivesValuesAndItsLoadFiles ()
         {
-            var device = Connect("i950", "127.0.0.1:5001");
+            var device = InsertedDevice.At("127.0.0.1:5001");
             try
             {
                 Write(device, "I2114:1", 20099);
@@ -55,7 +56,7 @@ namespace Lanrovel.Tests.DataTransfer
         [Fact]
         public void VerifySafetyDataRefusesASetNewerThanTheSafetyFirmware ()
         {
-            var device = Connect("i950", "127.0.0.1:5001");
+            var device = InsertedDevice.At("127.0.0.1:5001");
             try
             {
                 var transfer = SystemManager.FunctionStrategyManager.GetFunctionStrategy<IDeviceApplicationTransfer>(device);
@@ -75,7 +76,7 @@ namespace Lanrovel.Tests.DataTransfer
         [Fact]
         public void VerifySafetyDataRefusesWhenTheFirmwareVersionCantBeRead ()
         {
-            var device = Create("i950");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5001");
 
             var result = SystemManager.FunctionStrategyManager.GetFunctionStrategy<IDeviceApplicationTransfer>(device).VerifySafetyData(device, new[] { SetVersion(device, 10003) });
 
@@ -86,7 +87,7 @@ namespace Lanrovel.Tests.DataTransfer
         [Fact]
         public void AnI500UploadWritesItsParameterSet ()
         {
-            var device = Connect("i500", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             try
             {
                 Write(device, "I2915:0", 4711);
@@ -105,7 +106,7 @@ namespace Lanrovel.Tests.DataTransfer
         [Fact]
         public void An8400UploadWritesItsCodesAndTheDevicePassword ()
         {
-            var device = Connect("E84AFGHC", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             try
             {
                 Write(device, "C6", 1234u);
@@ -126,7 +127,7 @@ namespace Lanrovel.Tests.DataTransfer
         [Fact]
         public void An8400SafetySetForRecoveryOnlyIsWrittenButNotLoaded ()
         {
-            var device = Connect("E84AFGHC", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             try
             {
                 var safetyManager = SystemManager.GetService<Lanrovel.Engineering.SafetyEditor.Contracts.Services.ISafetyManager>();
@@ -155,7 +156,7 @@ namespace Lanrovel.Tests.DataTransfer
         [Fact]
         public void A9400UploadNeedsTheMandatoryFilesAndWritesThem ()
         {
-            var device = Connect("E94AMHE", "127.0.0.1:5020");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             try
             {
                 var strategy = SystemManager.FunctionStrategyManager.GetFunctionStrategy<IDeviceApplicationUpload>(device);
@@ -182,21 +183,6 @@ namespace Lanrovel.Tests.DataTransfer
             {
                 SystemManager.GetService<IConnectionManager>().Disconnect(device);
             }
-        }
-
-        private static IDevice Create (string encodedType)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-        }
-
-        private static IDevice Connect (string encodedType, string address)
-        {
-            var device = Create(encodedType);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            return device;
         }
 
         private static void Write (IDevice device, string id, object value) =>

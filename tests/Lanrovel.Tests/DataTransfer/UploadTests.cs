@@ -18,6 +18,7 @@ namespace Lanrovel.Tests.DataTransfer
     using Lanrovel.Gui.DataTransfer;
     using Lanrovel.Model.Device;
     using Lanrovel.Model.ProjectManager;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -126,17 +127,11 @@ namespace Lanrovel.Tests.DataTransfer
         }
 
         /// <summary>
-        /// Connects the simulated i550 at the address as a device of the project and writes the value to its 0x2915:0.
+        /// Inserts the simulated drive at the address and writes the value to its 0x2915:0.
         /// </summary>
         private static IDevice Connect (string address, ushort value)
         {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            var projectManager = SystemManager.GetService<IProjectManager>();
-            projectManager.AddProjectElement(device, projectManager.OnlineFolder);
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
+            var device = InsertedDevice.At(address);
             Assert.False(Parameters.Write(Parameters.CreateParameterValue(Parameters.GetParameter(device, Writable), null, value)).HasError);
             return device;
         }

@@ -17,6 +17,7 @@ namespace Lanrovel.Tests.Device8200
     using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -30,19 +31,6 @@ namespace Lanrovel.Tests.Device8200
         private static AddInManager AddInManager => (AddInManager)SystemManager.GetService<IAddInManager>();
 
         private static Device8200AddIn AddIn => AddInManager.AddIns.OfType<Device8200AddIn>().Single();
-
-        private static IDevice CreateDevice (string encodedType, bool connect = false)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
-            }
-            return device;
-        }
 
         private static DiagnosisControl OpenTab (IDevice device)
         {
@@ -68,17 +56,17 @@ namespace Lanrovel.Tests.Device8200
         [Fact]
         public void TheStartedAddInOffersTheDiagnosisTabForAn8200AndNoneForAnI500 ()
         {
-            var device = CreateDevice("82EV");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5014");
 
             Assert.NotNull(AddIn.DescriptionManager);
             Assert.Equal(1000, AddInManager.GetControlDescriptions(device).Single(d => d.Id == TabId).Order);
-            Assert.Null(AddIn.GetControlDescriptions(CreateDevice("i500")));
+            Assert.Null(AddIn.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5003")));
         }
 
         [Fact]
         public void TheOpenedTabShowsC50AsTheDriveHoldsItAndFollowsAChangedC56WhileShown ()
         {
-            var device = CreateDevice("82EV", connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5014");
             using (var tab = OpenTab(device))
             {
                 Assert.NotNull(tab.HelpProvider);
@@ -101,7 +89,7 @@ namespace Lanrovel.Tests.Device8200
         [Fact]
         public void HiddenTheTabReadsNoMore ()
         {
-            var device = CreateDevice("82EV", connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5014");
             using (var tab = OpenTab(device))
             {
                 tab.OnShowAddInControl();
@@ -120,7 +108,7 @@ namespace Lanrovel.Tests.Device8200
         [Fact]
         public void ReleasingTheTabDisposesTheControlAndItsMonitor ()
         {
-            var tab = OpenTab(CreateDevice("82EV"));
+            var tab = OpenTab(InsertedDevice.OfflineAt("127.0.0.1:5014"));
             var monitor = (ParameterMonitorComponent)tab.Controls.Find("parameterControlC50", true).Cast<ParameterControl>().Single().ParameterMonitor;
 
             AddIn.ReleaseAddInControl(tab);
@@ -145,7 +133,7 @@ namespace Lanrovel.Tests.Device8200
         [Fact]
         public void ADescriptionOfAnotherAddInGetsNoControl ()
         {
-            var device = CreateDevice("82EV");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5014");
             var other = AddInManager.GetControlDescriptions(device).First(d => d.AddIn != AddIn);
 
             Assert.Null(AddIn.GetControl(other, device));

@@ -13,6 +13,7 @@ namespace Lanrovel.Tests.Device8400
     using Lanrovel.Gui.DiagnosisControl;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -28,19 +29,6 @@ namespace Lanrovel.Tests.Device8400
 
         private static Device8400AddIn AddIn => AddInManager.AddIns.OfType<Device8400AddIn>().Single();
 
-        private static IDevice CreateDevice (string encodedType, bool connect = false)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
-            }
-            return device;
-        }
-
         private static bool Until (Func<bool> condition) => Drive.Until(() =>
         {
             Application.DoEvents();
@@ -52,18 +40,18 @@ namespace Lanrovel.Tests.Device8400
         [Fact]
         public void AnOffline8400GetsDiagnosisAndExtrasButNoSettingsAndAnI950NoTab ()
         {
-            var device = CreateDevice("E84AFGHC");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5002");
 
             var ids = AddInManager.GetControlDescriptions(device).Where(d => d.AddIn == AddIn).Select(d => d.Id).ToList();
 
             Assert.Equal(new[] { DiagnosisTab, ExtrasTab }, ids);
-            Assert.Null(AddIn.GetControlDescriptions(CreateDevice("i950")));
+            Assert.Null(AddIn.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5001")));
         }
 
         [Fact]
         public void AConnected8400GetsNoExtrasTab ()
         {
-            var device = CreateDevice("E84AFGHC", connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5002");
             try
             {
                 Assert.Equal(new[] { DiagnosisTab }, AddIn.GetControlDescriptions(device).Select(d => d.Id));
@@ -77,7 +65,7 @@ namespace Lanrovel.Tests.Device8400
         [Fact]
         public void TheDiagnosisTabShowsC50AsTheDriveHoldsIt ()
         {
-            var device = CreateDevice("E84AFGHC", connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var description = AddIn.GetControlDescriptions(device).Single(d => d.Id == DiagnosisTab);
             var tab = (DiagnosisControl)AddIn.GetControl(description, device);
             try
@@ -96,7 +84,7 @@ namespace Lanrovel.Tests.Device8400
         [Fact]
         public void TheErrorDetailsSplitC165AndMaskC168 ()
         {
-            var device = CreateDevice("E84AFGHC", connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5002");
             using (var form = new ErrorDetailsForm())
             {
                 try
@@ -121,7 +109,7 @@ namespace Lanrovel.Tests.Device8400
         private static void InModal<TForm> (string button, Action<TForm> inside)
             where TForm : Form
         {
-            var device = CreateDevice("E84AFGHC", connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var description = AddIn.GetControlDescriptions(device).Single(d => d.Id == DiagnosisTab);
             using (var host = new Form())
             using (var tab = (DiagnosisControl)AddIn.GetControl(description, device))

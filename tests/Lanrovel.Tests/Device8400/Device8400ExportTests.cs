@@ -15,6 +15,7 @@ namespace Lanrovel.Tests.Device8400
     using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
     using Lanrovel.Gui.DataTransfer;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -26,11 +27,7 @@ namespace Lanrovel.Tests.Device8400
         [Fact]
         public void TheUploadOfAllDataReadsTheDrivesValuesAndTheKeptSafetyData ()
         {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGHC");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
+            var device = InsertedDevice.At("127.0.0.1:5002");
             try
             {
                 var parameters = SystemManager.GetService<IParameterManager>();
@@ -57,7 +54,7 @@ namespace Lanrovel.Tests.Device8400
             }
             finally
             {
-                connectionManager.Disconnect(device);
+                SystemManager.GetService<IConnectionManager>().Disconnect(device);
             }
         }
 

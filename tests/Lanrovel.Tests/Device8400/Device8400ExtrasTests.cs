@@ -20,6 +20,7 @@ namespace Lanrovel.Tests.Device8400
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -28,24 +29,10 @@ namespace Lanrovel.Tests.Device8400
     /// </summary>
     public class Device8400ExtrasTests
     {
-        private static IDevice CreateDevice (bool connect = false)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGHC");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
-            }
-
-            return device;
-        }
-
         [Fact]
         public void TheExtrasKeepTheEnteredPasswordsInTheSafetyManager ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5002");
             var safetyManager = SystemManager.GetService<ISafetyManager>();
             var viewModel = new Extras8400ViewModel(device);
 
@@ -60,7 +47,7 @@ namespace Lanrovel.Tests.Device8400
         [Fact]
         public void TheIoTerminalDialogShowsTheDigitalInputsOfTheDrive ()
         {
-            var device = CreateDevice(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5002");
             try
             {
                 using (var dialog = Diagnosis8400DialogMaker.GetDiagnosisDialog(device, DiagnosisOption.IOTerminal))
@@ -82,7 +69,7 @@ namespace Lanrovel.Tests.Device8400
         public void AChangingTerminalShowsTheVariantOfItsValueOrElseTheDefault ()
         {
             var parameters = SystemManager.GetService<IParameterManager>();
-            var parameter = parameters.GetParameter(CreateDevice(), new CodeId(115, 1));
+            var parameter = parameters.GetParameter(InsertedDevice.OfflineAt("127.0.0.1:5002"), new CodeId(115, 1));
             using (var holder = new ChangingControlsHolder { MappingName = "X5DI1DI2" })
             {
                 holder.Initialize(parameter);
@@ -101,7 +88,7 @@ namespace Lanrovel.Tests.Device8400
         {
             using (var form = new LogbookFormBaseline())
             {
-                form.InitLogbook(CreateDevice());
+                form.InitLogbook(InsertedDevice.OfflineAt("127.0.0.1:5002"));
 
                 Assert.Empty(form.LogReader.LogbookEntries);
                 Assert.Equal("0", form.Controls.Find("statusLabel", true).Single().Text);
@@ -116,7 +103,7 @@ namespace Lanrovel.Tests.Device8400
             record[5] = 3;
             BitConverter.GetBytes(0x04010005u).CopyTo(record, 8);
             BitConverter.GetBytes(3725u).CopyTo(record, 12);
-            var entry = new LogBookEntry8400BL(CreateDevice());
+            var entry = new LogBookEntry8400BL(InsertedDevice.OfflineAt("127.0.0.1:5002"));
 
             Assert.True(entry.Read(record));
             Assert.Equal("01.0001.00005", entry.ErrorNumberDecimal);
@@ -129,7 +116,7 @@ namespace Lanrovel.Tests.Device8400
         [Fact]
         public void EachSettingsPageOfTheProtecAndMotecTreesOpens ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5002");
             foreach (var overview in new[] { Defines.OverviewProtecHL(device), Defines.OverviewMotec(device) })
             {
                 using (var container = new ParameterDialogContainer())

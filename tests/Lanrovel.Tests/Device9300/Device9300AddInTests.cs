@@ -17,6 +17,7 @@ namespace Lanrovel.Tests.Device9300
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -34,19 +35,6 @@ namespace Lanrovel.Tests.Device9300
         private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
 
         private static IActionManager ActionManager => SystemManager.GetService<IActionManager>();
-
-        private static IDevice CreateDevice (string encodedType, bool connect = false)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5010")).HasError);
-            }
-            return device;
-        }
 
         private static DiagnosisControl OpenTab (IDevice device)
         {
@@ -127,16 +115,16 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void TheStartedAddInOffersTheDiagnosisTabForA9300AndNoneForAn8400 ()
         {
-            var device = CreateDevice("9300SV");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5010");
 
             Assert.Equal(1000, AddInManager.GetControlDescriptions(device).Single(d => d.Id == TabId).Order);
-            Assert.Null(AddIn.GetControlDescriptions(CreateDevice("E84AFGHC")));
+            Assert.Null(AddIn.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5002")));
         }
 
         [Fact]
         public void TheShownTabLightsTheLedsOfC150AndShowsC56AsTheDriveHoldsThem ()
         {
-            using (var tab = OpenTab(CreateDevice("9300SV", connect: true)))
+            using (var tab = OpenTab(InsertedDevice.At("127.0.0.1:5010")))
             {
                 tab.OnShowAddInControl();
                 try
@@ -158,7 +146,7 @@ namespace Lanrovel.Tests.Device9300
         public void TheLogbookOptionOpensTheLogbookWithC168OfTheDrive ()
         {
             using (var host = new Form())
-            using (var tab = OpenTab(CreateDevice("9300SV", connect: true)))
+            using (var tab = OpenTab(InsertedDevice.At("127.0.0.1:5010")))
             {
                 host.Controls.Add(tab);
                 host.Show();
@@ -174,7 +162,7 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void TheLogbookIsOffForADeviceThatIsNotConnected ()
         {
-            using (var tab = OpenTab(CreateDevice("9300SV")))
+            using (var tab = OpenTab(InsertedDevice.OfflineAt("127.0.0.1:5010")))
             {
                 Assert.False(LogbookButton(tab).Enabled);
             }
@@ -183,7 +171,7 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void DeleteAsExpertWritesOneToC167OfTheDrive ()
         {
-            var device = CreateDevice("9300SV", connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5010");
             WithLogbook(device, ActionManagerExecutionLevel.Expert, logBook =>
             {
                 try
@@ -201,7 +189,7 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void BelowExpertDeleteStaysDisabledWhenC170ReadsZero ()
         {
-            WithLogbook(CreateDevice("9300SV", connect: true), ActionManagerExecutionLevel.Default, logBook =>
+            WithLogbook(InsertedDevice.At("127.0.0.1:5010"), ActionManagerExecutionLevel.Default, logBook =>
             {
                 var notified = false;
                 var c170 = (ParameterValueComponent)typeof(LogBook9300).GetField("parameterValueComponent_0170_001", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(logBook);
@@ -215,7 +203,7 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void ARefusedWriteShowsTheErrorAndWritesNothing ()
         {
-            WithLogbook(CreateDevice("9300SV"), ActionManagerExecutionLevel.Expert, logBook =>
+            WithLogbook(InsertedDevice.OfflineAt("127.0.0.1:5010"), ActionManagerExecutionLevel.Expert, logBook =>
             {
                 string message = null, error = null;
 
@@ -234,7 +222,7 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void ReleasingTheTabDisposesIt ()
         {
-            var tab = OpenTab(CreateDevice("9300SV"));
+            var tab = OpenTab(InsertedDevice.OfflineAt("127.0.0.1:5010"));
 
             AddIn.ReleaseAddInControl(tab);
 

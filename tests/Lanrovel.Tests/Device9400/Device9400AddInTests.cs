@@ -19,6 +19,7 @@ namespace Lanrovel.Tests.Device9400
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -30,20 +31,6 @@ namespace Lanrovel.Tests.Device9400
         private static AddInManager AddInManager => (AddInManager)SystemManager.GetService<IAddInManager>();
 
         private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
-
-        private static IDevice CreateDevice (string encodedType, bool connect = false)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5020")).HasError);
-            }
-
-            return device;
-        }
 
         private static Control OpenTab (IDevice device, string id)
         {
@@ -58,16 +45,16 @@ namespace Lanrovel.Tests.Device9400
         [Fact]
         public void TheStartedAddInOffersDiagnosisAndSettingsForAn9400AndNothingForAn8400 ()
         {
-            var tabs = AddInManager.GetControlDescriptions(CreateDevice("E94AMHE")).Where(d => d.AddIn is Device9400AddIn).Select(d => d.Id);
+            var tabs = AddInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5020")).Where(d => d.AddIn is Device9400AddIn).Select(d => d.Id);
 
             Assert.Equal(new[] { "Lanrovel.9400.Diagnosis", "Lanrovel.9400.Settings", "Lanrovel.9400.Extras" }, tabs);
-            Assert.DoesNotContain(AddInManager.GetControlDescriptions(CreateDevice("E84AFGHC")), d => d.AddIn is Device9400AddIn);
+            Assert.DoesNotContain(AddInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5002")), d => d.AddIn is Device9400AddIn);
         }
 
         [Fact]
         public void TheSwitchOnInhibitLedFollowsC150OfTheDrive ()
         {
-            using (var tab = (DiagnosisControl)OpenTab(CreateDevice("E94AMHE", connect: true), "Lanrovel.9400.Diagnosis"))
+            using (var tab = (DiagnosisControl)OpenTab(InsertedDevice.At("127.0.0.1:5020"), "Lanrovel.9400.Diagnosis"))
             {
                 tab.OnShowAddInControl();
                 try
@@ -85,7 +72,7 @@ namespace Lanrovel.Tests.Device9400
         [Fact]
         public void TheErrorDetailsDecodeC168 ()
         {
-            var device = CreateDevice("E94AMHE", connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5020");
             using (var form = new ErrorDetailsForm())
             {
                 form.Initialize(device);
@@ -102,7 +89,7 @@ namespace Lanrovel.Tests.Device9400
         [Fact]
         public void TheOverviewsMechanicsLinkOpensThePageWhoseTypedValueReachesTheDrive ()
         {
-            var device = CreateDevice("E94AMHE", connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5020");
             using (var container = (ParameterDialogContainer)OpenTab(device, "Lanrovel.9400.Settings"))
             {
                 var overview = (OverviewControl)container.CurrentDialog;
@@ -121,7 +108,7 @@ namespace Lanrovel.Tests.Device9400
         [Fact]
         public void TheFieldbusButtonsDialogShowsTheCanStateOfTheDrive ()
         {
-            using (var dialog = Diagnosis9400DialogMaker.GetDiagnosisDialog(CreateDevice("E94AMHE", connect: true), DiagnosisOption.FieldBus))
+            using (var dialog = Diagnosis9400DialogMaker.GetDiagnosisDialog(InsertedDevice.At("127.0.0.1:5020"), DiagnosisOption.FieldBus))
             {
                 dialog.Show();
                 var status = Find<Control>(dialog, "parameterControlCanStatus");

@@ -11,6 +11,7 @@ namespace Lanrovel.Tests.Device9400
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -19,19 +20,10 @@ namespace Lanrovel.Tests.Device9400
     /// </summary>
     public class Extras9400Tests
     {
-        private static IDevice CreateDevice ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E94AMHE");
-            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-        }
-
         [Fact]
         public void AConnected9400GetsNoExtrasTab ()
         {
-            var device = CreateDevice();
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5020")).HasError);
+            var device = InsertedDevice.At("127.0.0.1:5020");
             try
             {
                 var tabs = ((AddInManager)SystemManager.GetService<IAddInManager>()).GetControlDescriptions(device).Where(d => d.AddIn is Device9400AddIn).Select(d => d.Id);
@@ -40,14 +32,14 @@ namespace Lanrovel.Tests.Device9400
             }
             finally
             {
-                connectionManager.Disconnect(device);
+                SystemManager.GetService<IConnectionManager>().Disconnect(device);
             }
         }
 
         [Fact]
         public void TheExtrasSaveAllParametersOrLeaveOutTheChosenGroups ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5020");
             var viewModel = new Extras9400ViewModel(device);
 
             Assert.True(viewModel.AllParameters);
@@ -64,7 +56,7 @@ namespace Lanrovel.Tests.Device9400
         [Fact]
         public void AnEnteredLoaderPasswordReachesTheSafetyManagerAsItsHash ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5020");
             var safetyManager = SystemManager.GetService<ISafetyManager>();
 
             new Extras9400ViewModel(device).LoaderPassword.Enter("9400");

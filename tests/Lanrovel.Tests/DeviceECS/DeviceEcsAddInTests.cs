@@ -19,6 +19,7 @@ namespace Lanrovel.Tests.DeviceECS
     using Lanrovel.Gui.Common.Dialogs;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -34,19 +35,6 @@ namespace Lanrovel.Tests.DeviceECS
         private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
 
         private static IActionManager ActionManager => SystemManager.GetService<IActionManager>();
-
-        private static IDevice CreateDevice (string encodedType, string address = null)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (address != null)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            }
-            return device;
-        }
 
         private static string Read (IDevice device, string id) => Parameters.Read(Parameters.GetParameter(device, ParameterId.FromIdString(id))).ParameterValue.ValueText;
 
@@ -77,7 +65,7 @@ namespace Lanrovel.Tests.DeviceECS
         /// </summary>
         private static void ShowTab (Action<MainForm, DiagnosisControl, IDevice> test)
         {
-            var device = CreateDevice(EcsAxis, "127.0.0.1:5009");
+            var device = InsertedDevice.At("127.0.0.1:5009");
             var projectManager = SystemManager.GetService<IProjectManager>();
             var context = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -86,7 +74,6 @@ namespace Lanrovel.Tests.DeviceECS
                 try
                 {
                     mainForm.ConnectServices();
-                    projectManager.AddProjectElement(device, projectManager.OnlineFolder);
                     mainForm.Show();
                     SystemManager.GetService<INavigator>().SelectElement(device);
                     mainForm.DeviceTabs.SelectedTab = mainForm.DeviceTabs.TabPages[TabId];
@@ -153,7 +140,7 @@ namespace Lanrovel.Tests.DeviceECS
         public void AnEcsAxisGetsTheDiagnosisTabAndAn8400None ()
         {
             var addInManager = (AddInManager)SystemManager.GetService<IAddInManager>();
-            var device = CreateDevice(EcsAxis);
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5009");
 
             var description = addInManager.GetControlDescriptions(device).Single(d => d.Id == TabId);
             Assert.Equal(1000, description.Order);
@@ -162,7 +149,7 @@ namespace Lanrovel.Tests.DeviceECS
                 Assert.Same(description, control.AddInControlDescription);
                 Assert.NotNull(control.HelpProvider);
             }
-            Assert.DoesNotContain(TabId, addInManager.GetControlDescriptions(CreateDevice("E84AFGHC")).Select(d => d.Id));
+            Assert.DoesNotContain(TabId, addInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5002")).Select(d => d.Id));
         }
 
         [Fact]
@@ -232,7 +219,7 @@ namespace Lanrovel.Tests.DeviceECS
         [Fact]
         public void TheLogbooksDeleteButtonWritesOneToC167 ()
         {
-            var device = CreateDevice(EcsAxis, "127.0.0.1:5009");
+            var device = InsertedDevice.At("127.0.0.1:5009");
             WithLogbook(device, ActionManagerExecutionLevel.Online, (logbook, delete) =>
             {
                 try
@@ -253,14 +240,14 @@ namespace Lanrovel.Tests.DeviceECS
         {
             StartedProgram.Start();
             WithLogbook(new Implementations.Device.Management.Device("no such type", "drive"), ActionManagerExecutionLevel.Online, (logbook, delete) => Assert.False(delete.Visible));
-            WithLogbook(CreateDevice(EcsAxis, "127.0.0.1:5009"), ActionManagerExecutionLevel.Default, (logbook, delete) => Assert.True(delete.Visible && !delete.Enabled));
+            WithLogbook(InsertedDevice.At("127.0.0.1:5009"), ActionManagerExecutionLevel.Default, (logbook, delete) => Assert.True(delete.Visible && !delete.Enabled));
         }
 
         [Fact]
         public void ADeleteThatTheDriveRefusesShowsTheLogbooksError ()
         {
             // The i550 at 127.0.0.1:5003 holds no C167.
-            var device = CreateDevice(EcsAxis, "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             WithLogbook(device, ActionManagerExecutionLevel.Online, (logbook, delete) =>
                 Assert.True(WhileOpen<ErrorForm>(delete.PerformClick, dialog => Find(dialog, "labelMessage").Text == "Message Delete Logbook Failed")));
         }

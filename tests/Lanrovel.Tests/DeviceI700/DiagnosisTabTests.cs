@@ -11,6 +11,7 @@ namespace Lanrovel.Tests.DeviceI700
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -18,16 +19,6 @@ namespace Lanrovel.Tests.DeviceI700
     /// </summary>
     public class DiagnosisTabTests
     {
-        private static IDevice Connect (string encodedType)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5004")).HasError);
-            return device;
-        }
-
         private static DiagnosisControl Tab (IDevice device)
         {
             var addIn = ((Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>()).AddIns.OfType<DeviceI700AddIn>().Single();
@@ -47,8 +38,8 @@ namespace Lanrovel.Tests.DeviceI700
         [Fact]
         public void ASingleAxisTabHoldsOnePanelADoubleAxisTabTwoTheSecondAtTheAxisOffset ()
         {
-            Assert.Single(Tab(Connect("69070001")).AxisControls);
-            var axes = Tab(Connect("69070002")).AxisControls;
+            Assert.Single(Tab(InsertedDevice.At("127.0.0.1:5004")).AxisControls);
+            var axes = Tab(InsertedDevice.At("127.0.0.1:5019")).AxisControls;
 
             Assert.Equal(2, axes.Count);
             Assert.Equal(0x800, Field<ParameterMonitorComponent>(axes[1], "parameterMonitorComponent").Offset);
@@ -57,7 +48,7 @@ namespace Lanrovel.Tests.DeviceI700
         [Fact]
         public void TheOperationEnabledLedFollowsTheStatusWordOfItsAxisUntilStopped ()
         {
-            var device = Connect("69070002");
+            var device = InsertedDevice.At("127.0.0.1:5019");
             Write(device, 0x6041, 0x0027);
             Write(device, 0x6841, 0x0040);
             var tab = Tab(device);
@@ -79,7 +70,7 @@ namespace Lanrovel.Tests.DeviceI700
         [InlineData(0x1234, "Unknown")]
         public void TheErrorCodeIsShownWithItsTextFromTheDescriptionsErrorList (int errorCode, string text)
         {
-            var device = Connect("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             Write(device, 0x603F, (ushort)errorCode);
             var tab = Tab(device);
             var textBox = Field<System.Windows.Forms.TextBox>(tab.AxisControls[0], "txtErrorDescription");

@@ -20,6 +20,7 @@ namespace Lanrovel.Tests.DeviceI750
     using Lanrovel.GuiToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -51,17 +52,7 @@ namespace Lanrovel.Tests.DeviceI750
     {
         private static AddInManager AddInManager => (AddInManager)SystemManager.GetService<IAddInManager>();
 
-        private static IDevice Connect (string encodedType, string address)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            return device;
-        }
-
-        private static IDevice I750 () => Connect("69075001", "127.0.0.1:5008");
+        private static IDevice I750 () => InsertedDevice.At("127.0.0.1:5008");
 
         private static T Field<T> (object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
@@ -97,7 +88,7 @@ namespace Lanrovel.Tests.DeviceI750
         public void TheAddInListsItsDiagnosisTabForAnI750AndNoneForAnI950 ()
         {
             var i750 = I750();
-            var i950 = Connect("i950", "127.0.0.1:5001");
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
 
             Assert.Contains(AddInManager.GetControlDescriptions(i750), d => d.Id == "Lanrovel.i750.Diagnosis" && d.AddIn is DeviceI750AddIn);
             Assert.DoesNotContain(AddInManager.GetControlDescriptions(i950), d => d.AddIn is DeviceI750AddIn);
@@ -176,7 +167,7 @@ namespace Lanrovel.Tests.DeviceI750
             Assert.Equal(1, document.Preview());
             var table = document.Body.OfType<Lanrovel.Gui.CustomPrintDialog.SectionTable>().Last();
             Assert.Equal(new[] { "I2000:2", "7500000123456" }, new[] { table.DataView[0]["Address"], table.DataView[0]["Value"] });
-            Assert.Null(new FunctionStrategyFactory().GetFunctionStrategy<IParameterListExtension>(Connect("i950", "127.0.0.1:5001")));
+            Assert.Null(new FunctionStrategyFactory().GetFunctionStrategy<IParameterListExtension>(InsertedDevice.At("127.0.0.1:5001")));
         }
     }
 }

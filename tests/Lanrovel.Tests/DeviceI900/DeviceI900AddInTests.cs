@@ -12,6 +12,7 @@ namespace Lanrovel.Tests.DeviceI900
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.FactorySettings.Contracts.FunctionExtensions;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -19,22 +20,12 @@ namespace Lanrovel.Tests.DeviceI900
     /// </summary>
     public class DeviceI900AddInTests
     {
-        private static IDevice Connect (string encodedType, string address)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            return device;
-        }
-
         [Fact]
         public void TheAddInListsItsTabsForAnI950AndNoneForAnI700 ()
         {
             var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
-            var i950 = Connect("i950", "127.0.0.1:5001");
-            var i700 = Connect("69070001", "127.0.0.1:5004");
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
+            var i700 = InsertedDevice.At("127.0.0.1:5004");
 
             Assert.Equal(
                 new[] { "Lanrovel.i900.Diagnosis", "Lanrovel.i900.SafetyDiagnosis", "Lanrovel.i900.Settings" },
@@ -46,7 +37,7 @@ namespace Lanrovel.Tests.DeviceI900
         public void TheDiagnosisTabAndItsIdentificationTimersAndSafetyFormsOpenOnTheDrive ()
         {
             var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
-            var i950 = Connect("i950", "127.0.0.1:5001");
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
             var description = addInManager.GetControlDescriptions(i950).Single(d => d.Id == "Lanrovel.i900.Diagnosis");
 
             var tab = Assert.IsType<DiagnosisControl>(description.AddIn.GetControl(description, i950));
@@ -66,7 +57,7 @@ namespace Lanrovel.Tests.DeviceI900
         public void TheDiagnosisTabsIoAndNetworkFormsOpenOnTheDrive ()
         {
             var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
-            var i950 = Connect("i950", "127.0.0.1:5001");
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
             var description = addInManager.GetControlDescriptions(i950).Single(d => d.Id == "Lanrovel.i900.Diagnosis");
 
             var tab = Assert.IsType<DiagnosisControl>(description.AddIn.GetControl(description, i950));
@@ -83,7 +74,7 @@ namespace Lanrovel.Tests.DeviceI900
         [Fact]
         public void TheTechnologyApplicationControlsInTheBuildShowTheirPicturesOnTheDrive ()
         {
-            var i950 = Connect("i950", "127.0.0.1:5001");
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
             using (var tablePositioning = new TATablePositioning())
             using (var syncAndCorrection = new TASyncAndCorrection())
             using (var acDriveProfile = new TAACDriveProfile())
@@ -101,7 +92,7 @@ namespace Lanrovel.Tests.DeviceI900
         [Fact]
         public void TheDeviceCommandEndsWhenTheDriveReadsZero ()
         {
-            var i950 = Connect("i950", "127.0.0.1:5001");
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
             var command = new I2022Command();
 
             Assert.True(command.Execute(i950, I2022Command.ClearLogEntriesCommand));
@@ -112,7 +103,7 @@ namespace Lanrovel.Tests.DeviceI900
         [Fact]
         public void TheFactoryResetRunsTheChosenCommandsOnline ()
         {
-            var i950 = Connect("i950", "127.0.0.1:5001");
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
             var extension = (FactorySettingsFunctionExtensioni900)SystemManager.FunctionStrategyManager.GetFunctionStrategy<IFactorySettingsFunctionExtension>(i950);
 
             Assert.True(extension.CanFactorySettings);

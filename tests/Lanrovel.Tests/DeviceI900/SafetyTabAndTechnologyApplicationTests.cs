@@ -18,6 +18,7 @@ namespace Lanrovel.Tests.DeviceI900
     using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -29,15 +30,7 @@ namespace Lanrovel.Tests.DeviceI900
     {
         private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
 
-        private static IDevice I950 ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i950");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5001")).HasError);
-            return device;
-        }
+        private static IDevice I950 () => InsertedDevice.At("127.0.0.1:5001");
 
         private static T Find<T> (Control control, string name) where T : Control => (T)control.Controls.Find(name, true).Single();
 

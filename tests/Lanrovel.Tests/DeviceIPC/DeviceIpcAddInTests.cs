@@ -25,6 +25,7 @@ namespace Lanrovel.Tests.DeviceIPC
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Implementations.Device.Management;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -38,19 +39,9 @@ namespace Lanrovel.Tests.DeviceIPC
 
         private static IActionManager ActionManager => SystemManager.GetService<IActionManager>();
 
-        private static IDevice CreateDevice (string encodedType, string address)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            return device;
-        }
-
         private static IDevice Controller ()
         {
-            var device = CreateDevice("c520", "127.0.0.1:5005");
+            var device = InsertedDevice.At("127.0.0.1:5005");
             var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
             var files = SystemManager.GetService<IDeviceFileServices>();
             using (var zip = new ZipFile())
@@ -101,10 +92,6 @@ namespace Lanrovel.Tests.DeviceIPC
                 try
                 {
                     mainForm.ConnectServices();
-                    foreach (var device in devices)
-                    {
-                        projectManager.AddProjectElement(device, projectManager.OnlineFolder);
-                    }
                     mainForm.Show();
                     SystemManager.GetService<INavigator>().SelectElement(devices[0]);
                     test(mainForm.DeviceTabs);
@@ -153,7 +140,7 @@ namespace Lanrovel.Tests.DeviceIPC
         [Fact]
         public void TheControllerGetsTheMotionTabsADriveNone ()
         {
-            var drive = CreateDevice("i550", "127.0.0.1:5006");
+            var drive = InsertedDevice.At("127.0.0.1:5006");
             ShowTabs(tabs =>
             {
                 Assert.NotNull(tabs.TabPages[DeviceIPCAddIn.DiagnosisId]);

@@ -27,6 +27,7 @@ namespace Lanrovel.Tests.Devicei500
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -35,16 +36,6 @@ namespace Lanrovel.Tests.Devicei500
     /// </summary>
     public class Devicei500AddInTests
     {
-        private static IDevice Create (string encodedType, bool connect = true)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.True(!connect || !connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
-            return device;
-        }
-
         private static Devicei500AddIn AddIn => ((AddInManager)SystemManager.GetService<IAddInManager>()).AddIns.OfType<Devicei500AddIn>().Single();
 
         private static string[] Tabs (IDevice device) => AddIn.GetControlDescriptions(device)?.Select(d => d.Id).ToArray();
@@ -101,21 +92,21 @@ namespace Lanrovel.Tests.Devicei500
         {
             var strategies = SystemManager.FunctionStrategyManager;
 
-            Assert.True(strategies.GetFunctionStrategy<IParameterListExtension>(Create("i500", false)).HasTreeMenu);
-            Assert.Null(strategies.GetFunctionStrategy<IParameterListExtension>(Create("i550", false)));
+            Assert.True(strategies.GetFunctionStrategy<IParameterListExtension>(InsertedDevice.OfflineAt("127.0.0.1:5003")).HasTreeMenu);
+            Assert.Null(strategies.GetFunctionStrategy<IParameterListExtension>(InsertedDevice.OfflineAt("127.0.0.1:5006")));
         }
 
         [Fact]
         public void AnI500GetsTheSettingsLogbookAndSafetyTabsAnotherDeviceNone ()
         {
-            Assert.Equal(new[] { "Lanrovel.i500.Diagnosis", "Lanrovel.i500.Settings", "Lanrovel.i500.Logbook", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(Create("i500")));
-            Assert.Null(Tabs(Create("i550", false)));
+            Assert.Equal(new[] { "Lanrovel.i500.Diagnosis", "Lanrovel.i500.Settings", "Lanrovel.i500.Logbook", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(InsertedDevice.At("127.0.0.1:5003")));
+            Assert.Null(Tabs(InsertedDevice.OfflineAt("127.0.0.1:5006")));
         }
 
         [Fact]
         public void WithoutObject0x2115Sub2NoSafetyTabIsOffered ()
         {
-            var device = Create("i500");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             Replacing<IIndexParameterManager>(
                 call => call.MethodName == "GetParameter" && Equals(call.Args[1], new IndexId(0x2115, 2)) ? DBNull.Value : null,
                 () => Assert.Equal(new[] { "Lanrovel.i500.Diagnosis", "Lanrovel.i500.Settings", "Lanrovel.i500.Logbook" }, Tabs(device)));
@@ -124,7 +115,7 @@ namespace Lanrovel.Tests.Devicei500
         [Fact]
         public void InAnotherFrameThanSoftwareNoLogbookIsOffered ()
         {
-            var device = Create("i500");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             Replacing<IApplicationController>(
                 call => call.MethodName == "get_ApplicationFrame" ? (object)ApplicationFrames.Expert : null,
                 () => Assert.Equal(new[] { "Lanrovel.i500.Diagnosis", "Lanrovel.i500.Settings", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(device)));
@@ -133,7 +124,7 @@ namespace Lanrovel.Tests.Devicei500
         [Fact]
         public void EachTabOpensAndReleasingItDisposesIt ()
         {
-            var device = Create("i500");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var controls = Tabs(device).Select(id => Open(device, id)).ToList();
 
             Assert.IsType<Lanrovel.Gui.Deviceixxx.DiagnosticDialogs.DiagnosisControl>(controls[0]);
@@ -147,7 +138,7 @@ namespace Lanrovel.Tests.Devicei500
         [Fact]
         public void TheSafetyTabShowsTheX832AssignmentAndLedsOfTheDrive ()
         {
-            var control = (SafetyDiagnosisControl)Open(Create("i500"), "Lanrovel.i500.SafetyDiagnosis");
+            var control = (SafetyDiagnosisControl)Open(InsertedDevice.At("127.0.0.1:5003"), "Lanrovel.i500.SafetyDiagnosis");
             Func<int, string> pin = n => Field<Label>(control, "Label_Pin" + n + "_Safe_InputTwo").Text;
 
             control.OnShowAddInControl();
@@ -163,7 +154,7 @@ namespace Lanrovel.Tests.Devicei500
         [Fact]
         public void The0x2118ValuesSwapThePinsOrFallBackToEveryAssignment ()
         {
-            var device = Create("i500");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var control = (SafetyDiagnosisControl)Open(device, "Lanrovel.i500.SafetyDiagnosis");
             Func<string> pins = () => Field<Label>(control, "Label_Pin1_Safe_InputTwo").Text + "|" + Field<Label>(control, "Label_Pin5_Safe_InputTwo").Text;
             control.OnShowAddInControl();
@@ -186,7 +177,7 @@ namespace Lanrovel.Tests.Devicei500
         [Fact]
         public void AFavouriteWrittenToTheDriveIsReadBack ()
         {
-            var device = Create("i500");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var extension = (ParameterListExtension)SystemManager.FunctionStrategyManager.GetFunctionStrategy<IParameterListExtension>(device);
             var name = SystemManager.GetService<IIndexParameterManager>().GetIndexParameter(device, 0x1008, 0);
             try
@@ -208,7 +199,7 @@ namespace Lanrovel.Tests.Devicei500
         [Fact]
         public void TheFavouritesDialogWritesTheSelectionAcceptedInTheParameterPicker ()
         {
-            var device = Create("i500");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var extension = (ParameterListExtension)SystemManager.FunctionStrategyManager.GetFunctionStrategy<IParameterListExtension>(device);
             var manager = SystemManager.GetService<IIndexParameterManager>();
             var original = extension.ReadAllFavorites(device);
@@ -237,7 +228,7 @@ namespace Lanrovel.Tests.Devicei500
         [Fact]
         public void TheLogbookListsTheDiagnosisHistoryNewestFirst ()
         {
-            var control = (LogbookEtherCATControl)Open(Create("i500"), "Lanrovel.i500.Logbook");
+            var control = (LogbookEtherCATControl)Open(InsertedDevice.At("127.0.0.1:5003"), "Lanrovel.i500.Logbook");
             control.OnShowAddInControl();
             var rows = Field<DataGridView>(control, "grid").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Type"].Value + " " + r.Cells["Text"].Value).ToArray();
 

@@ -20,6 +20,7 @@ namespace Lanrovel.Tests.Diagnosisi500
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -27,15 +28,7 @@ namespace Lanrovel.Tests.Diagnosisi500
     /// </summary>
     public class DiagnosisControlTests
     {
-        private static IDevice I500 ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i500");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
-            return device;
-        }
+        private static IDevice I500 () => InsertedDevice.At("127.0.0.1:5003");
 
         private static DiagnosisControl Tab (IDevice device)
         {

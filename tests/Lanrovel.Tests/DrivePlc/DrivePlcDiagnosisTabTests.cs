@@ -21,6 +21,7 @@ namespace Lanrovel.Tests.DrivePlc
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -32,19 +33,6 @@ namespace Lanrovel.Tests.DrivePlc
         private const string TabId = "Lanrovel.DrivePLC.Diagnosis";
 
         private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
-
-        private static IDevice CreateDevice (string encodedType, bool connect)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
-            }
-            return device;
-        }
 
         private static string Read (IDevice device, ParameterId id) => Parameters.Read(Parameters.GetParameter(device, id)).ParameterValue.ValueText;
 
@@ -67,7 +55,7 @@ namespace Lanrovel.Tests.DrivePlc
         /// </summary>
         private static void ShowTab (Action<MainForm, DiagnosisControl, IDevice> test)
         {
-            var device = CreateDevice("9391I_DRIVEPLC", true);
+            var device = InsertedDevice.At("127.0.0.1:5015");
             var projectManager = SystemManager.GetService<IProjectManager>();
             var context = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -76,7 +64,6 @@ namespace Lanrovel.Tests.DrivePlc
                 try
                 {
                     mainForm.ConnectServices();
-                    projectManager.AddProjectElement(device, projectManager.OnlineFolder);
                     mainForm.Show();
                     SystemManager.GetService<INavigator>().SelectElement(device);
                     mainForm.DeviceTabs.SelectedTab = mainForm.DeviceTabs.TabPages[TabId];
@@ -99,7 +86,7 @@ namespace Lanrovel.Tests.DrivePlc
         public void ADrivePlcGetsTheDiagnosisTabAndAn8400None ()
         {
             var addInManager = (AddInManager)SystemManager.GetService<IAddInManager>();
-            var device = CreateDevice("9391I_DRIVEPLC", false);
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5015");
 
             var description = addInManager.GetControlDescriptions(device).Single(d => d.Id == TabId);
             Assert.Equal(1000, description.Order);
@@ -107,7 +94,7 @@ namespace Lanrovel.Tests.DrivePlc
             {
                 Assert.Same(description, control.AddInControlDescription);
             }
-            Assert.DoesNotContain(TabId, addInManager.GetControlDescriptions(CreateDevice("E84AFGHC", false)).Select(d => d.Id));
+            Assert.DoesNotContain(TabId, addInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5002")).Select(d => d.Id));
         }
 
         [Fact]

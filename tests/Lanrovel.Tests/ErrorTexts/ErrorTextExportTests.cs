@@ -12,6 +12,7 @@ namespace Lanrovel.Tests.ErrorTexts
     using Lanrovel.Engineering.ErrorTextsExportManager.Contracts.Model;
     using Lanrovel.Engineering.ErrorTextsExportManager.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -42,7 +43,7 @@ namespace Lanrovel.Tests.ErrorTexts
         [Fact]
         public void OneFamilyIsWrittenToTheChosenFileBySection ()
         {
-            var controller = CreateDevice("c520", new Dictionary<string, List<ErrorTextData>>
+            var controller = CreateDevice("127.0.0.1:5005", new Dictionary<string, List<ErrorTextData>>
             {
                 ["0x2007:000"] = new List<ErrorTextData> { Text("1", "Fehler", "Error", "Erreur"), Text("10", "Zeit", "Timeout", "Délai") },
                 ["0x2009:000"] = new List<ErrorTextData> { Text("2", "Wert", "Value", "Valeur") },
@@ -66,7 +67,7 @@ namespace Lanrovel.Tests.ErrorTexts
             File.WriteAllText(existing, "kept");
             this.AnswerFolder();
 
-            Assert.True(Export.WriteExportErrorFile(new[] { CreateDevice("43005153", texts), CreateDevice("43005153", texts), CreateDevice("190SECURED", texts) }));
+            Assert.True(Export.WriteExportErrorFile(new[] { CreateDevice("127.0.0.1:5011", texts), CreateDevice("127.0.0.1:5011", texts), CreateDevice("127.0.0.1:5016", texts) }));
 
             Assert.Equal(new[] { "Safety controller_1_0.txt", "Safety controller_1_0~1.txt", "Secured drive_1_0.txt" }, Directory.GetFiles(this.folder).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
             Assert.Equal("kept", File.ReadAllText(existing));
@@ -76,7 +77,7 @@ namespace Lanrovel.Tests.ErrorTexts
         [Fact]
         public void A190DeviceGetsItsNotesAndASectionWithoutFrenchKeepsItsColumns ()
         {
-            var drive = CreateDevice("190SECURED", new Dictionary<string, List<ErrorTextData>>
+            var drive = CreateDevice("127.0.0.1:5016", new Dictionary<string, List<ErrorTextData>>
             {
                 ["0x603F:000"] = new List<ErrorTextData> { Text("12816", "Überstrom", "Overcurrent", string.Empty) },
             });
@@ -98,10 +99,10 @@ namespace Lanrovel.Tests.ErrorTexts
         [Fact]
         public void ADeviceWithoutTheStrategyIsSkipped ()
         {
-            var i550 = SystemManager.GetService<IDeviceManager>().CreateDevice(SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550"));
+            var i550 = InsertedDevice.OfflineAt("127.0.0.1:5006");
             this.AnswerFolder();
 
-            Assert.True(Export.WriteExportErrorFile(new[] { i550, CreateDevice("43005153", new Dictionary<string, List<ErrorTextData>> { ["0x2007:000"] = new List<ErrorTextData>() }) }));
+            Assert.True(Export.WriteExportErrorFile(new[] { i550, CreateDevice("127.0.0.1:5011", new Dictionary<string, List<ErrorTextData>> { ["0x2007:000"] = new List<ErrorTextData>() }) }));
 
             Assert.Equal(new[] { "Safety controller_1_0.txt" }, Directory.GetFiles(this.folder).Select(Path.GetFileName));
         }
@@ -116,10 +117,9 @@ namespace Lanrovel.Tests.ErrorTexts
         private static ErrorTextData Text (string number, string german, string english, string french) =>
             new ErrorTextData(number, "0x" + int.Parse(number).ToString("X"), german, english, french);
 
-        private static IDevice CreateDevice (string encodedType, Dictionary<string, List<ErrorTextData>> texts)
+        private static IDevice CreateDevice (string address, Dictionary<string, List<ErrorTextData>> texts)
         {
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
+            var device = InsertedDevice.OfflineAt(address);
             Texts[device] = texts;
             return device;
         }

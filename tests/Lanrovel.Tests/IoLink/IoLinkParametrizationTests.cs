@@ -18,6 +18,7 @@ namespace Lanrovel.Tests.IoLink
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Iodd;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -32,15 +33,8 @@ namespace Lanrovel.Tests.IoLink
 
         private static IDevice CreateDevice (bool online)
         {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (online)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5017")).HasError);
-            }
-            else
+            var device = online ? InsertedDevice.At("127.0.0.1:5017") : InsertedDevice.OfflineAt("127.0.0.1:5017");
+            if (!online)
             {
                 SystemManager.GetService<IProjectManager>().GetDataElement<IoLinkDeviceData>(device).IoddFiles[1] = Path.GetFullPath(IoddReaderTests.TestFile);
             }

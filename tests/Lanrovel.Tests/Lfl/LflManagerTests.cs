@@ -15,6 +15,7 @@ namespace Lanrovel.Tests.Lfl
     using Lanrovel.Engineering.ParameterFileManager.Contracts.Services;
     using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -32,22 +33,13 @@ namespace Lanrovel.Tests.Lfl
             }
         }
 
-        private static IDevice Create8400 ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "E84AFGHC");
-            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-        }
-
         /// <summary>
         /// Writes C2, C6 and C51:1 of the simulated 8400 (C2 set to 7 first) to an .lfl with a device password and a
         /// safety parameter set.
         /// </summary>
         private static FileInfo Export (out IParameterValue[] values)
         {
-            var device = Create8400();
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002")).HasError);
+            var device = InsertedDevice.At("127.0.0.1:5002");
             try
             {
                 var parameterManager = SystemManager.GetService<IParameterManager>();
@@ -66,7 +58,7 @@ namespace Lanrovel.Tests.Lfl
             }
             finally
             {
-                connectionManager.Disconnect(device);
+                SystemManager.GetService<IConnectionManager>().Disconnect(device);
             }
         }
 
@@ -120,10 +112,10 @@ namespace Lanrovel.Tests.Lfl
         public void PasswordsSetForADeviceAreReadBack ()
         {
             var manager = Manager;
-            var passwords = manager.GetPasswords(Create8400());
+            var passwords = manager.GetPasswords(InsertedDevice.OfflineAt("127.0.0.1:5002"));
             passwords.DevicePassword = "device";
             passwords.SafetyLoaderPassword = new byte[] { 9 };
-            var device = Create8400();
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5002");
 
             manager.SetPasswords(device, passwords);
 

@@ -16,6 +16,7 @@ namespace Lanrovel.Tests.LoadIdentification
     using LoadIdentificationAddIn;
     using LoadIdentificationAddIn.ContainerClasses;
     using LoadIdentificationAddIn.GUI;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -24,19 +25,6 @@ namespace Lanrovel.Tests.LoadIdentification
     /// </summary>
     public class IdentificationTabTests
     {
-        private static IDevice Device (string encodedType, bool connect = true)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            if (connect)
-            {
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5004")).HasError);
-            }
-            return device;
-        }
-
         private static IdentificationAddIn AddIn =>
             ((Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>()).AddIns.OfType<IdentificationAddIn>().Single();
 
@@ -73,14 +61,14 @@ namespace Lanrovel.Tests.LoadIdentification
         [Fact]
         public void AnI700GetsTheTabAnd8200None ()
         {
-            Assert.NotNull(AddIn.GetControlDescriptions(Device("69070001", false)));
-            Assert.Null(AddIn.GetControlDescriptions(Device("82EV", false)));
+            Assert.NotNull(AddIn.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5004")));
+            Assert.Null(AddIn.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5014")));
         }
 
         [Fact]
         public void TheFirstShowShowsTheI700PanelsAndOffersMultiFrequencyExcitationOnTheNewerFirmware ()
         {
-            var tab = Tab(Device("69070002"));
+            var tab = Tab(InsertedDevice.At("127.0.0.1:5019"));
 
             tab.OnShowAddInControl();
             tab.OnHideAddInControl();
@@ -95,7 +83,7 @@ namespace Lanrovel.Tests.LoadIdentification
         [Fact]
         public void StartIsEnabledOnlyWhileTheProcessDataStateReadsZero ()
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var tab = Tab(device);
             var start = Field<Button>(tab, "btIdentStart");
 
@@ -113,7 +101,7 @@ namespace Lanrovel.Tests.LoadIdentification
         [Fact]
         public void TheDefaultsComeBackAndAnAmplitudeOutOfItsLimitsKeepsStartDisabled ()
         {
-            var tab = Tab(Device("69070001"));
+            var tab = Tab(InsertedDevice.At("127.0.0.1:5004"));
             tab.OnShowAddInControl();
             tab.OnHideAddInControl();
             Field<TextBox>(Field<IdentificationControli700>(tab, "Controli700"), "txtPrbsAmplitudeDrz").Text = "12";
@@ -131,7 +119,7 @@ namespace Lanrovel.Tests.LoadIdentification
         [Fact]
         public void ARunAgainstTheSimulatedDriveEndsWithItsFailureAndStartEnabledAgain ()
         {
-            var tab = Tab(Device("69070001"));
+            var tab = Tab(InsertedDevice.At("127.0.0.1:5004"));
             tab.OnShowAddInControl();
             var status = Field<Label>(tab, "lblIdentStatus");
 
@@ -146,7 +134,7 @@ namespace Lanrovel.Tests.LoadIdentification
         [Fact]
         public void AMeasuredResponseGivesTheResetTimeAndGainForTheMarginAndCrossover ()
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var tab = Tab(device);
             tab.OnShowAddInControl();
             tab.OnHideAddInControl();
@@ -167,7 +155,7 @@ namespace Lanrovel.Tests.LoadIdentification
         {
             var data = Integrator();
             data.Frequencies = new[] { 1.0, 2.0, 5.0, 10.0 };
-            var tab = Tab(Device("69070001"));
+            var tab = Tab(InsertedDevice.At("127.0.0.1:5004"));
             tab.OnShowAddInControl();
             tab.OnHideAddInControl();
             var results = Field<ResultsControli700>(tab, "Resultsi700");
@@ -181,7 +169,7 @@ namespace Lanrovel.Tests.LoadIdentification
         [Fact]
         public void ApplyingWritesTheProposedGainAndResetTimeToTheDrive ()
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var tab = Tab(device);
             tab.OnShowAddInControl();
             tab.OnHideAddInControl();
@@ -197,7 +185,7 @@ namespace Lanrovel.Tests.LoadIdentification
         [Fact]
         public void TheFirstShowWritesTheAutosaveFileAndALaterTabReadsIt ()
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             File.Delete(IdentificationControl.GetIniFilePath);
 
             var first = Tab(device);
@@ -217,7 +205,7 @@ namespace Lanrovel.Tests.LoadIdentification
         [Fact]
         public void APanelsHelpButtonShowsItsPictureInAWindowOfItsOwn ()
         {
-            var tab = Tab(Device("69070001", false));
+            var tab = Tab(InsertedDevice.OfflineAt("127.0.0.1:5004"));
 
             Call(Field<IdentificationControli750>(tab, "Controli750"), "btHelpPRBS_Drz_Click", null, EventArgs.Empty);
             var forms = Application.OpenForms.OfType<ImageForm>().ToList();

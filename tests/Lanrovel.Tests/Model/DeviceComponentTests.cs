@@ -8,6 +8,7 @@ namespace Lanrovel.Tests.Model
     using Lanrovel.Engineering.Ldp;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -16,17 +17,10 @@ namespace Lanrovel.Tests.Model
     /// </summary>
     public class DeviceComponentTests
     {
-        private static IDevice CreateDevice (string encodedType = "i550")
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-        }
-
         [Fact]
         public void TheSTOStateIsUnknownWithoutAStrategyAndCachedOnceReported ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5006");
             var stoState = SystemManager.GetService<ISTOState>();
             STOStateEventArgs raised = null;
             stoState.STOStateChanged += (sender, e) => raised = e;
@@ -44,7 +38,7 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void AReportedDriveFaultReplacesTheAxisEntryInTheCache ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5006");
             var driveFault = SystemManager.GetService<IDriveFaultState>();
 
             driveFault.NotifyDriveFaultStateChanged(device, new AxisDriveFaultState(AxisSpecifier.Default, DriveFaultState.DriveFault));
@@ -57,7 +51,7 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void AProductCodeOtherThanTheFirstIsAMismatch ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5006");
             var productCode = SystemManager.GetService<IProductCode>();
             var changes = 0;
             productCode.ProductCodeChanged += (sender, e) => changes++;
@@ -76,7 +70,7 @@ namespace Lanrovel.Tests.Model
         public void AnErrorIsNotResetWithoutAStrategy ()
         {
             // The 8400's codes hold no CiA 402 control word: it gets no reset strategy.
-            var device = CreateDevice("E84AFGHC");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5002");
             var resetError = SystemManager.GetService<IResetError>();
 
             Assert.False(resetError.CanResetError(device));

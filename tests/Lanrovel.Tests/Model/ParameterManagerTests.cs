@@ -9,6 +9,7 @@ namespace Lanrovel.Tests.Model
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -17,23 +18,10 @@ namespace Lanrovel.Tests.Model
     /// </summary>
     public class ParameterManagerTests
     {
-        private static IDevice CreateDevice (string encodedType, string address = null)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (address != null)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            }
-            return device;
-        }
-
         [Fact]
         public void AParameterIsReadFromTheDrive ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var manager = SystemManager.GetService<IIndexParameterManager>();
 
             var result = manager.Read(manager.GetIndexParameter(device, 0x1008, 0));
@@ -46,7 +34,7 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void ACodeParameterIsReadFromIndex0x5FFFMinusItsCode ()
         {
-            var device = CreateDevice("E84AFGHC", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
 
             var result = SystemManager.GetService<IParameterManager>().Read(SystemManager.GetService<ICodeParameterManager>().GetCodeParameter(device, 51, 1));
 
@@ -56,7 +44,7 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void AWrittenValueIsReadBack ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var manager = SystemManager.GetService<IIndexParameterManager>();
             var parameter = manager.GetIndexParameter(device, 0x2915, 0);
 
@@ -69,7 +57,7 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void AReadOnlyParameterIsNotWritten ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var manager = SystemManager.GetService<IIndexParameterManager>();
             var parameter = manager.GetIndexParameter(device, 0x1008, 0);
 
@@ -79,7 +67,7 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void TextIsParsedInTheGivenCulture ()
         {
-            var device = CreateDevice("i500");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5003");
             var manager = SystemManager.GetService<IIndexParameterManager>();
             var parameter = manager.GetParameter(device, ParameterId.FromIdString("I2900:1"));
 
@@ -96,7 +84,7 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void ASubscriberIsNotifiedOfTheValue ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var manager = SystemManager.GetService<IParameterManager>();
             var subscriber = new Subscriber();
 
@@ -111,7 +99,7 @@ namespace Lanrovel.Tests.Model
         [Fact]
         public void AWindowThatDoesNotPumpIsSentOneCycleOfNotificationsAtATime ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var manager = SystemManager.GetService<IParameterManager>();
             var subscriber = new Subscriber();
 
@@ -129,14 +117,14 @@ namespace Lanrovel.Tests.Model
         {
             var manager = SystemManager.GetService<IParameterManager>();
 
-            Assert.Null(manager.GetParameter(CreateDevice("i500"), new IndexId(0x0001, 0)));
-            Assert.Null(SystemManager.GetService<ICodeParameterManager>().GetCodeParameter(CreateDevice("i500"), 99999, 0));
+            Assert.Null(manager.GetParameter(InsertedDevice.OfflineAt("127.0.0.1:5003"), new IndexId(0x0001, 0)));
+            Assert.Null(SystemManager.GetService<ICodeParameterManager>().GetCodeParameter(InsertedDevice.OfflineAt("127.0.0.1:5003"), 99999, 0));
         }
 
         [Fact]
         public void AValueOutOfTheLimitsIsNotWritten ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var manager = SystemManager.GetService<IIndexParameterManager>();
             // 0x2915:0 is an UInt16: 0 ... 65535.
             var parameter = manager.GetIndexParameter(device, 0x2915, 0);

@@ -14,6 +14,7 @@ namespace Lanrovel.Tests.Motion
     using Lanrovel.Gui.MotionControls.Common;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -33,10 +34,7 @@ namespace Lanrovel.Tests.Motion
             StartedProgram.Start();
             if (this.Device == null)
             {
-                var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "c520");
-                this.Device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(this.Device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5005")).HasError);
+                this.Device = InsertedDevice.At("127.0.0.1:5005");
             }
 
             var info = new MotionControlFactory().MotionSettingsTypeTable[nodeType].Single(i => i != null && i.GetControl().GetType().Name == pageType);

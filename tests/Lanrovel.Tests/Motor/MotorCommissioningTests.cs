@@ -12,6 +12,7 @@ namespace Lanrovel.Tests.Motor
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -20,19 +21,6 @@ namespace Lanrovel.Tests.Motor
     /// </summary>
     public class MotorCommissioningTests
     {
-        private static IDevice CreateDevice (string encodedType, string address = null)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (address != null)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            }
-            return device;
-        }
-
         private static IMotorCommissioning GetStrategy (IDevice device)
         {
             return SystemManager.GetService<IDeviceStrategyManager>().GetStrategy<IMotorCommissioning>(device);
@@ -53,15 +41,15 @@ namespace Lanrovel.Tests.Motor
         [Fact]
         public void TheI700AndI950GetTheirStrategyAndThe8400None ()
         {
-            Assert.IsType<Lanrovel.Engineering.DeviceStrategies.Strategies.Motor.MotorCommissioningi700>(GetStrategy(CreateDevice("69070001", "127.0.0.1:5004")));
-            Assert.IsType<Lanrovel.Engineering.DeviceStrategies.Strategies.Motor.MotorCommissioningI900>(GetStrategy(CreateDevice("i950", "127.0.0.1:5001")));
-            Assert.Null(GetStrategy(CreateDevice("E84AFGHC", "127.0.0.1:5002")));
+            Assert.IsType<Lanrovel.Engineering.DeviceStrategies.Strategies.Motor.MotorCommissioningi700>(GetStrategy(InsertedDevice.At("127.0.0.1:5004")));
+            Assert.IsType<Lanrovel.Engineering.DeviceStrategies.Strategies.Motor.MotorCommissioningI900>(GetStrategy(InsertedDevice.At("127.0.0.1:5001")));
+            Assert.Null(GetStrategy(InsertedDevice.At("127.0.0.1:5002")));
         }
 
         [Fact]
         public void ACatalogueMotorIsMappedToParameterValues ()
         {
-            var device = CreateDevice("69070001", "127.0.0.1:5004");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var strategy = GetStrategy(device);
             var motor = new Motor(
                 Partition("Allgemeine Daten", ("nN", "3000"), ("IN", "8"), ("UN", "400")),
@@ -82,7 +70,7 @@ namespace Lanrovel.Tests.Motor
         [Fact]
         public void AMotorDescriptionWithoutItsAdditionalDataIsRefused ()
         {
-            var device = CreateDevice("69070001", "127.0.0.1:5004");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var strategy = GetStrategy(device);
 
             var result = strategy.GetCommonMotorParameterization(device, 0, new Motor(Partition("Allgemeine Daten", ("nN", "3000"))), ReadInputs(device, strategy.GetInputParametersCommonMotorParameterization(device, 0)));
@@ -93,7 +81,7 @@ namespace Lanrovel.Tests.Motor
         [Fact]
         public void MonitoringSettingsFollowRatedSpeedInverterCurrentAndIsolationClass ()
         {
-            var device = CreateDevice("69070001", "127.0.0.1:5004");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var strategy = GetStrategy(device);
 
             var result = strategy.InitializeMonitoringSettings(device, 0, ReadInputs(device, strategy.GetInputParametersMonitoringSettingsInitialization(device, 0)), null, null);
@@ -107,7 +95,7 @@ namespace Lanrovel.Tests.Motor
         [Fact]
         public void MonitoringSettingsNeedAllTheirInputs ()
         {
-            var device = CreateDevice("69070001", "127.0.0.1:5004");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var inputs = ReadInputs(device, GetStrategy(device).GetInputParametersMonitoringSettingsInitialization(device, 0));
 
             var result = GetStrategy(device).InitializeMonitoringSettings(device, 0, inputs.Skip(1).ToList(), null, null);
@@ -118,7 +106,7 @@ namespace Lanrovel.Tests.Motor
         [Fact]
         public void TheSpeedFilterTimeIsLimitedToFour ()
         {
-            var device = CreateDevice("69070001");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5004");
             var manager = SystemManager.GetService<IIndexParameterManager>();
             IParameterValue Value (int index, int subIndex, int value) => manager.CreateParameterValue(manager.GetIndexParameter(device, index, subIndex), value);
 
@@ -132,7 +120,7 @@ namespace Lanrovel.Tests.Motor
         [Fact]
         public void TheI950sEstimationReportsTheMissingCalculationLibrary ()
         {
-            var device = CreateDevice("i950", "127.0.0.1:5001");
+            var device = InsertedDevice.At("127.0.0.1:5001");
             var strategy = GetStrategy(device);
             var manager = SystemManager.GetService<IParameterManager>();
             var inputs = strategy.GetInputParametersMotorParameterEstimation(device, 0).ResultObject.Values.Select(p => manager.CreateParameterValue(p, 1)).ToList();

@@ -21,6 +21,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
     using Lanrovel.ParameterDialogs.Devicei900.Basic.Motor;
     using Lanrovel.Tests.CommonDialogs;
     using MotorControl = Lanrovel.AddIn.I700MotorCommissioning.Motor.MotorControl;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -29,20 +30,6 @@ namespace Lanrovel.Tests.MotorCommissioningi700
     /// </summary>
     public class MotorCommissioningTabTests
     {
-        private static IDevice Device (string encodedType, bool online = true)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (online)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5004")).HasError);
-            }
-
-            return device;
-        }
-
         private static MotorCommissioningAddIn AddIn =>
             ((Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>()).AddIns.OfType<MotorCommissioningAddIn>().Single();
 
@@ -100,17 +87,17 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         [Fact]
         public void AnI700GetsTheTabWithItsThreePagesAnd8400None ()
         {
-            var tab = Tab(Device("69070001"));
+            var tab = Tab(InsertedDevice.At("127.0.0.1:5004"));
 
             Assert.Equal(3, Ui.Field<TabControl>(tab, "tabControlMain").TabPages.Count);
-            Assert.Equal(1300, AddIn.GetControlDescriptions(Device("69070001", false)).Single().Order);
-            Assert.Null(AddIn.GetControlDescriptions(Device("E84AFGHC", false)));
+            Assert.Equal(1300, AddIn.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5004")).Single().Order);
+            Assert.Null(AddIn.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5002")));
         }
 
         [Fact]
         public void AnOnlineI700sMotorPageOffersItsButtonsWhileNoActionRuns ()
         {
-            var page = MotorPage(Tab(Device("69070001")), "A");
+            var page = MotorPage(Tab(InsertedDevice.At("127.0.0.1:5004")), "A");
 
             page.OnShow();
 
@@ -121,7 +108,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         [Fact]
         public void TheSecondAxisOfADoubleAxisI700ReadsItsParameters0x800Higher ()
         {
-            var tab = Tab(Device("69070002"));
+            var tab = Tab(InsertedDevice.At("127.0.0.1:5019"));
 
             Assert.Equal(6, Ui.Field<TabControl>(tab, "tabControlMain").TabPages.Count);
             Assert.Equal(0x6041, Ui.Field<IIndexParameter>(MotorPage(tab, "A"), "driveStatusWordParameter").Index);
@@ -131,7 +118,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         [Fact]
         public void TheMotorSelectionAbortsWithItsMessageWhileTheControllerIsEnabled ()
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var page = MotorPage(Tab(device), "A");
             Write(device, 0x6041, 0, (ushort)0x0027);
             string message = null;
@@ -151,7 +138,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         [Fact]
         public void ACatalogueMotorAssignedWritesItsValuesToTheAxis ()
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var page = MotorPage(Tab(device), "A");
             var catalogue = SystemManager.GetService<IMotorDescriptionManager>();
             SystemManager.RegisterInstance<IMotorDescriptionManager>(new Catalogue());
@@ -193,7 +180,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         {
             var reports = new List<string>();
 
-            Run(MotorPage(Tab(Device("69070001")), "A"), "btnEstimateSM_Click", KeepReport(reports));
+            Run(MotorPage(Tab(InsertedDevice.At("127.0.0.1:5004")), "A"), "btnEstimateSM_Click", KeepReport(reports));
 
             Assert.Contains(@"Read\tab 0x2C01:4\tab I2C01:4", Assert.Single(reports));
         }
@@ -201,7 +188,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         [Fact]
         public void TheMonitoringInitializationWritesTheMonitoringSettings ()
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             Write(device, 0x2D44, 1, 0);
             var reports = new List<string>();
 
@@ -214,7 +201,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         [Fact]
         public void TheCurrentControllerInitializationAbortsWhileAnIdentificationRuns ()
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var page = Ui.Field<object>(Tab(device), "ctrlSettingsControlAxisA");
             Write(device, 0x2832, 0, 2);
             string message = null;
@@ -233,7 +220,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         [Fact]
         public void TheSelectedEncoderTypeIsWrittenToTheAxis ()
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var page = Ui.Field<object>(Tab(device), "feedbackControlAxisA");
 
             Run(page, "btnSelectEncoder_Click", form =>
@@ -252,7 +239,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         [InlineData("feedbackControlAxisA", "btnIdentifyPolePosition_Click")]
         public void AnIdentificationWizardAbortsWhenTheDriveIsNotSwitchOnDisabled (string pageName, string button)
         {
-            var device = Device("69070001");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             var page = Ui.Field<object>(Tab(device), pageName);
             Write(device, 0x6041, 0, (ushort)0x0027);
             WizardReport report = null;
@@ -273,7 +260,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         {
             WizardReport report = null;
 
-            Run(Ui.Field<object>(Tab(Device("69070001")), "feedbackControlAxisA"), "btnExecuteCableCheck_Click", form => (report = Ui.Field<WizardReport>(form, "wizardReport")).AbortedAfterErrors);
+            Run(Ui.Field<object>(Tab(InsertedDevice.At("127.0.0.1:5004")), "feedbackControlAxisA"), "btnExecuteCableCheck_Click", form => (report = Ui.Field<WizardReport>(form, "wizardReport")).AbortedAfterErrors);
 
             Assert.Contains(Lanrovel.AddIn.I700MotorCommissioning.Properties.Resources.DcBusVoltageError, report.RtfStringBuilderText);
         }

@@ -11,6 +11,7 @@ namespace Lanrovel.Tests.Pages022
     using Lanrovel.Model.Device;
     using Lanrovel.ParameterDialogs.Devicei900;
     using Lanrovel.ParameterDialogs.Devicei900.Overview;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -18,15 +19,7 @@ namespace Lanrovel.Tests.Pages022
     /// </summary>
     public class CoreSettingsTabTests
     {
-        internal static IDevice I950 ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i950");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5001")).HasError);
-            return device;
-        }
+        internal static IDevice I950 () => InsertedDevice.At("127.0.0.1:5001");
 
         internal static ParameterDialogContainer SettingsTab (IDevice device)
         {

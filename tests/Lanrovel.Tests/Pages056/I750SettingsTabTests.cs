@@ -21,6 +21,7 @@ namespace Lanrovel.Tests.Pages056
     using Lanrovel.ParameterDialogs.Devicei750.Basic.PowerSupply;
     using Lanrovel.ParameterDialogs.Devicei750.Communication;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -33,11 +34,7 @@ namespace Lanrovel.Tests.Pages056
 
         internal static IDevice I750 (bool connect = true)
         {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "69075001");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.True(!connect || !connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5008")).HasError);
+            var device = connect ? InsertedDevice.At("127.0.0.1:5008") : InsertedDevice.OfflineAt("127.0.0.1:5008");
             return device;
         }
 

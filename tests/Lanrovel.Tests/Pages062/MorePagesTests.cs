@@ -101,7 +101,6 @@ namespace Lanrovel.Tests.Pages062
             var projectManager = SystemManager.GetService<IProjectManager>();
             using (var tab = new SettingsTab())
             {
-                projectManager.AddProjectElement(tab.Device, projectManager.OnlineFolder);
                 navigator.SelectElement(tab.Device);
                 try
                 {

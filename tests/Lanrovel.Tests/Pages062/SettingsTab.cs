@@ -14,6 +14,7 @@ namespace Lanrovel.Tests.Pages062
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -26,11 +27,7 @@ namespace Lanrovel.Tests.Pages062
 
         public SettingsTab (bool connect = true)
         {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i500");
-            this.Device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.True(!connect || !connectionManager.Connect(this.Device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
+            this.Device = connect ? InsertedDevice.At("127.0.0.1:5003") : InsertedDevice.OfflineAt("127.0.0.1:5003");
             this.Container = (ParameterDialogContainer)AddIn.GetControl(AddIn.GetControlDescriptions(this.Device).Single(d => d.Id == "Lanrovel.i500.Settings"), this.Device);
             this.form = new Form { Width = 1200, Height = 900 };
             this.form.Controls.Add(this.Container);

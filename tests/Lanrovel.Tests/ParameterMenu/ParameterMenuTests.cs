@@ -12,6 +12,7 @@ namespace Lanrovel.Tests.ParameterMenu
     using Lanrovel.Engineering.ParameterMenu.Contracts.Model;
     using Lanrovel.Engineering.ParameterMenu.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -22,19 +23,9 @@ namespace Lanrovel.Tests.ParameterMenu
     {
         private static IParameterMenu Menu => SystemManager.GetService<IParameterMenu>();
 
-        private static IDevice CreateDevice (string encodedType, string address)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            return device;
-        }
-
         private static IDevice CreateI550WithModule ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var descriptionManager = SystemManager.GetService<IDescriptionManager>();
             var moduleDescription = descriptionManager.GetDeviceModuleDescriptions(descriptionManager.GetDescription(device)).Single();
             var moduleManager = SystemManager.GetService<IDeviceModuleManager>();
@@ -47,7 +38,7 @@ namespace Lanrovel.Tests.ParameterMenu
         [Fact]
         public void TheTreeFollowsTheMenusByIndexWithoutEmptyEntries ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
 
             var root = Menu.GetParameterMenu(device);
 
@@ -61,7 +52,7 @@ namespace Lanrovel.Tests.ParameterMenu
         [Fact]
         public void ANodeWithoutParametersGivesItsSubtreesEachOnce ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
 
             var diagnostics = Menu.GetParameterMenu(device).SubMenus.Single(m => m.Index == 4);
 
@@ -96,7 +87,7 @@ namespace Lanrovel.Tests.ParameterMenu
         [Fact]
         public void TheRootListsAllParametersInOrder ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             Extension.For(device, false, true, true);
 
             var allParameters = Menu.GetParameterMenu(device).SubMenus.Single();
@@ -109,7 +100,7 @@ namespace Lanrovel.Tests.ParameterMenu
         [Fact]
         public void FavoritesAreDecodedFromTheDrive ()
         {
-            var device = CreateDevice("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             Extension.For(device, true, false, true);
 
             var favorites = Menu.GetParameterMenu(device).SubMenus.First();
@@ -121,7 +112,7 @@ namespace Lanrovel.Tests.ParameterMenu
         public void NoFavoritesOnAReadError ()
         {
             // The i700 holds no 0x2464.
-            var device = CreateDevice("69070001", "127.0.0.1:5004");
+            var device = InsertedDevice.At("127.0.0.1:5004");
             Extension.For(device, true, false, true);
 
             var favorites = Menu.GetParameterMenu(device).SubMenus.Single();

@@ -22,6 +22,7 @@ namespace Lanrovel.Tests.ParameterSetChangeover
     using Lanrovel.Model.Device;
     using Lanrovel.Model.ProjectManager;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -274,11 +275,7 @@ namespace Lanrovel.Tests.ParameterSetChangeover
 
             public Page (bool connect = true)
             {
-                StartedProgram.Start();
-                var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i500");
-                this.Device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.True(!connect || !connectionManager.Connect(this.Device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
+                this.Device = connect ? InsertedDevice.At("127.0.0.1:5003") : InsertedDevice.OfflineAt("127.0.0.1:5003");
                 this.Container = (ParameterDialogContainer)AddIn.GetControl(AddIn.GetControlDescriptions(this.Device).Single(d => d.Id == "Lanrovel.i500.Settings"), this.Device);
                 this.Container.NavigateTo("PdIdMultipleParameterSetSetup");
                 this.Control = (ParameterSetChangeoverControl)this.Container.CurrentDialog;

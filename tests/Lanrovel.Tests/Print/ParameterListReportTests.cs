@@ -15,6 +15,7 @@ namespace Lanrovel.Tests.Print
     using Lanrovel.Gui.ParameterList;
     using Lanrovel.Gui.Print;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -23,16 +24,6 @@ namespace Lanrovel.Tests.Print
     /// </summary>
     public class ParameterListReportTests
     {
-        private static IDevice Connect (string encodedType, string address)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            return device;
-        }
-
         private static IParameterValue Read (IDevice device, string id)
         {
             var manager = SystemManager.GetService<IParameterManager>();
@@ -81,8 +72,8 @@ namespace Lanrovel.Tests.Print
         [Fact]
         public void TwoDrivesGiveAPageEachWithItsHeaderAndParameters ()
         {
-            var codeDevice = Connect("E84AFGHC", "127.0.0.1:5002");
-            var indexDevice = Connect("i550", "127.0.0.1:5003");
+            var codeDevice = InsertedDevice.At("127.0.0.1:5002");
+            var indexDevice = InsertedDevice.At("127.0.0.1:5003");
             var document = new PreviewedDocument { Title = "Parameter list" };
             document.Add(codeDevice, new[] { Read(codeDevice, "C51:1") });
             document.Add(indexDevice, new[] { Read(indexDevice, "I2915:0") });
@@ -121,7 +112,7 @@ namespace Lanrovel.Tests.Print
         [Fact]
         public void ATreeMenuStrategyBringsTheAddressAndDisplayCodeColumns ()
         {
-            var device = Connect("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             SystemManager.FunctionStrategyManager.RegisterFunctionStrategyFactory(new TreeMenuFactory { Device = device });
             var document = new PreviewedDocument();
             document.Add(device, new[] { Read(device, "I2915:0") });
@@ -137,7 +128,7 @@ namespace Lanrovel.Tests.Print
         [Fact]
         public void TheFooterCarriesThePageNumber ()
         {
-            var device = Connect("i550", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var document = new PreviewedDocument { Title = "Parameter list" };
             document.Add(device, new[] { Read(device, "I2915:0") });
 

@@ -23,6 +23,7 @@ namespace Lanrovel.Tests.SafetyController
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -38,19 +39,6 @@ namespace Lanrovel.Tests.SafetyController
 
         private static SafetyControllerAddIn AddIn => AddInManager.AddIns.OfType<SafetyControllerAddIn>().Single();
 
-        private static IDevice CreateDevice (string encodedType, string address = null)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (address != null)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            }
-            return device;
-        }
-
         private static DiagnosisMainControl OpenTab (IDevice device)
         {
             var description = AddInManager.GetControlDescriptions(device).Single(d => d.Id == TabId);
@@ -60,9 +48,9 @@ namespace Lanrovel.Tests.SafetyController
         /// <summary>
         /// Shows the main window with the connected device selected and its diagnosis tab.
         /// </summary>
-        private static void ShowTab (string encodedType, string address, Action<DiagnosisMainControl, IDevice> test)
+        private static void ShowTab (string address, Action<DiagnosisMainControl, IDevice> test)
         {
-            var device = CreateDevice(encodedType, address);
+            var device = InsertedDevice.At(address);
             var projectManager = SystemManager.GetService<IProjectManager>();
             var context = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -71,7 +59,6 @@ namespace Lanrovel.Tests.SafetyController
                 try
                 {
                     mainForm.ConnectServices();
-                    projectManager.AddProjectElement(device, projectManager.OnlineFolder);
                     mainForm.Show();
                     SystemManager.GetService<INavigator>().SelectElement(device);
                     mainForm.DeviceTabs.SelectedTab = mainForm.DeviceTabs.TabPages[TabId];
@@ -129,19 +116,19 @@ namespace Lanrovel.Tests.SafetyController
         [Fact]
         public void EachSafetyKindGetsTheDiagnosisTabWithItsControlAndAn8400None ()
         {
-            var controller = CreateDevice("43005153");
+            var controller = InsertedDevice.OfflineAt("127.0.0.1:5011");
 
             Assert.Equal(1000, AddInManager.GetControlDescriptions(controller).Single(d => d.Id == TabId).Order);
             Assert.IsType<DiagnosisControllerControl>(OpenTab(controller));
-            Assert.IsType<DiagnosisIOControl>(OpenTab(CreateDevice("43000402")));
-            Assert.IsType<DiagnosisIOControlVariant2>(OpenTab(CreateDevice("43001004")));
-            Assert.Null(AddIn.GetControlDescriptions(CreateDevice("E84AFGHC")));
+            Assert.IsType<DiagnosisIOControl>(OpenTab(InsertedDevice.OfflineAt("127.0.0.1:5012")));
+            Assert.IsType<DiagnosisIOControlVariant2>(OpenTab(InsertedDevice.OfflineAt("127.0.0.1:5013")));
+            Assert.Null(AddIn.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5002")));
         }
 
         [Fact]
         public void TheControllerTabFollowsTheCpuStateAndTheLedOfTheDrive ()
         {
-            ShowTab("43005153", "127.0.0.1:5011", (tab, device) =>
+            ShowTab("127.0.0.1:5011", (tab, device) =>
             {
                 var led = Find<LedParameterControl>(tab, "ledParameterControl0x2016Sub0");
                 try
@@ -162,7 +149,7 @@ namespace Lanrovel.Tests.SafetyController
         [Fact]
         public void AnInputLedOfTheIOTabFollowsItsBit ()
         {
-            ShowTab("43000402", "127.0.0.1:5012", (tab, device) =>
+            ShowTab("127.0.0.1:5012", (tab, device) =>
             {
                 try
                 {
@@ -180,14 +167,14 @@ namespace Lanrovel.Tests.SafetyController
         [Fact]
         public void TheIdentificationOptionShowsTheIdentityObject ()
         {
-            ShowTab("43000402", "127.0.0.1:5012", (tab, device) =>
+            ShowTab("127.0.0.1:5012", (tab, device) =>
                 Assert.Equal("1124074498", ShownByOption(tab, "tsDeviceIdentification", "parameter0x1018_2", "1124074498")));
         }
 
         [Fact]
         public void TheTimersAndCountersOptionShowsTheDrivesCounter ()
         {
-            ShowTab("43005153", "127.0.0.1:5011", (tab, device) =>
+            ShowTab("127.0.0.1:5011", (tab, device) =>
                 Assert.Equal("3600", ShownByOption(tab, "tsTimersAndCounters", "parameter0x200C", "3600")));
         }
 
@@ -195,7 +182,7 @@ namespace Lanrovel.Tests.SafetyController
         public void Part029WritesTheControllersErrorTextsByNumberInEachLanguage ()
         {
             var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".txt");
-            var controller = CreateDevice("43005153");
+            var controller = InsertedDevice.OfflineAt("127.0.0.1:5011");
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
@@ -224,24 +211,24 @@ namespace Lanrovel.Tests.SafetyController
         [Fact]
         public void AnIOModuleGivesItsLastErrorListsTooAndAModuleWithoutPackageNone ()
         {
-            var texts = SystemManager.FunctionStrategyManager.GetFunctionStrategy<IExportErrorTextFunctionExtension>(CreateDevice("43000402")).GetExportDataForErrorText();
+            var texts = SystemManager.FunctionStrategyManager.GetFunctionStrategy<IExportErrorTextFunctionExtension>(InsertedDevice.OfflineAt("127.0.0.1:5012")).GetExportDataForErrorText();
 
             Assert.Equal(new[] { "0x2007:000", "0x2009:000", "0x200A:000", "0x2017:000", "0x2019:000", "0x201A:000" }, texts.Keys);
-            Assert.Empty(SystemManager.FunctionStrategyManager.GetFunctionStrategy<IExportErrorTextFunctionExtension>(CreateDevice("43001004")).GetExportDataForErrorText());
-            Assert.Null(SystemManager.FunctionStrategyManager.GetFunctionStrategy<IExportErrorTextFunctionExtension>(CreateDevice("i550")));
+            Assert.Empty(SystemManager.FunctionStrategyManager.GetFunctionStrategy<IExportErrorTextFunctionExtension>(InsertedDevice.OfflineAt("127.0.0.1:5013")).GetExportDataForErrorText());
+            Assert.Null(SystemManager.FunctionStrategyManager.GetFunctionStrategy<IExportErrorTextFunctionExtension>(InsertedDevice.OfflineAt("127.0.0.1:5006")));
         }
 
         [Fact]
         public void EveryDeviceGetsTheIdentificationStrategyAndTheControllerRefusesDataTransfer ()
         {
             var strategies = SystemManager.FunctionStrategyManager;
-            var controller = CreateDevice("43005153", "127.0.0.1:5011");
+            var controller = InsertedDevice.At("127.0.0.1:5011");
 
             Assert.Equal(new Version(1, 2, 0), strategies.GetFunctionStrategy<IIdentificationObjectsFunctionExtension>(controller).ReadFirmwareVersion(ParameterValueDataSource.Device).ResultObject);
-            Assert.True(strategies.GetFunctionStrategy<IIdentificationObjectsFunctionExtension>(CreateDevice("i550")).ReadFirmwareVersion(ParameterValueDataSource.Device).HasError);
+            Assert.True(strategies.GetFunctionStrategy<IIdentificationObjectsFunctionExtension>(InsertedDevice.OfflineAt("127.0.0.1:5006")).ReadFirmwareVersion(ParameterValueDataSource.Device).HasError);
             Assert.False(strategies.GetFunctionStrategy<IExportDataFunctionExtension>(controller).SupportsExportAllData(controller));
             Assert.False(strategies.GetFunctionStrategy<IImportDataFunctionExtension>(controller).SupportsImportParameterset(controller));
-            Assert.Null(strategies.GetFunctionStrategy<IExportDataFunctionExtension>(CreateDevice("43000402")));
+            Assert.Null(strategies.GetFunctionStrategy<IExportDataFunctionExtension>(InsertedDevice.OfflineAt("127.0.0.1:5012")));
         }
 
         private static System.Collections.Generic.IEnumerable<Control> Controls (Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));

@@ -9,6 +9,7 @@ namespace Lanrovel.Tests.SafetyEditor
     using Lanrovel.Engineering.SafetyEditor.Contracts.Model;
     using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -18,16 +19,9 @@ namespace Lanrovel.Tests.SafetyEditor
     /// </summary>
     public class SafetyServicesTests
     {
-        private static IDevice CreateDevice (string encodedType)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-        }
-
         private static (IDevice Device, IDeviceModule Module) CreateDriveWithSafetyModule ()
         {
-            var device = CreateDevice("190SAFETY");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5018");
             var descriptionManager = SystemManager.GetService<IDescriptionManager>();
             var moduleManager = SystemManager.GetService<IDeviceModuleManager>();
             var module = moduleManager.InsertDeviceModule(descriptionManager.GetDeviceModuleDescriptions(descriptionManager.GetDescription(device)).Single(), moduleManager.GetSlot(device, "Slot_SafetyModule"));
@@ -47,7 +41,7 @@ namespace Lanrovel.Tests.SafetyEditor
         [Fact]
         public void ADeviceWithoutSafetyDescriptionsHasNoDriveMode ()
         {
-            var device = CreateDevice("i550");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5006");
             var safetyManager = SystemManager.GetService<ISafetyManager>();
 
             Assert.Equal(DriveMode.Undefined, safetyManager.GetDefaultDriveMode(device));
@@ -69,8 +63,8 @@ namespace Lanrovel.Tests.SafetyEditor
         [Fact]
         public void ALinkGoesBothWaysAndEndsWhenADeviceLeavesTheProject ()
         {
-            var online = CreateDevice("190SAFETY");
-            var offline = CreateDevice("190SAFETY");
+            var online = InsertedDevice.OfflineAt("127.0.0.1:5018");
+            var offline = InsertedDevice.OfflineAt("127.0.0.1:5018");
             var projectManager = SystemManager.GetService<IProjectManager>();
             projectManager.AddProjectElement(online, projectManager.CurrentProject);
             var links = SystemManager.GetService<IDeviceLinks>();

@@ -20,6 +20,7 @@ namespace Lanrovel.Tests.SafetyValidation
     using Lanrovel.Oscilloscope2.SafetyValidation.Views.ValidationWithoutOscilloscopeViews;
     using Lanrovel.Tests.Controls;
     using global::Oscilloscope2;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -32,11 +33,7 @@ namespace Lanrovel.Tests.SafetyValidation
 
         private static ToolBase Tool ()
         {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i950");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5001")).HasError);
+            var device = InsertedDevice.At("127.0.0.1:5001");
             string folder = Path.Combine(Path.GetTempPath(), "SafetyValidation" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return new ToolBase(device, "i950", folder);

@@ -19,30 +19,17 @@ namespace Lanrovel.Tests.Security
     using Lanrovel.Engineering.Security.Contracts.Strategies;
     using Lanrovel.Engineering.Security.Implementations;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
     /// Part 051's security service and user management as the program registers them, on the simulated 8400 drive
-    /// (127.0.0.1:5002), whose security objects (0x2000:32, 0x5905:*, 0x2022:52) SimulatedDrive.xml holds.
+    /// (127.0.0.1:5002) and the secured drive (127.0.0.1:5016), whose security objects (0x2000:32, 0x5905:*, 0x2022:52)
+    /// SimulatedDrive.xml holds.
     /// </summary>
     public class SecurityServiceTests
     {
         private static ISecurityService Security => SystemManager.GetService<ISecurityService>();
-
-        private static IDevice CreateDevice (bool connect = true, string encodedType = "E84AFGHC", UserIdentity user = null)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                var connection = connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5002");
-                connection.UserIdentity = user;
-                Assert.False(connectionManager.Connect(device, connection).HasError);
-            }
-            return device;
-        }
 
         private static void Set (IDevice device, int index, int subindex, object value)
         {
@@ -96,12 +83,12 @@ namespace Lanrovel.Tests.Security
         [Fact]
         public void TheSecurityLevelFollowsTheVersion ()
         {
-            var version1 = CreateDevice();
+            var version1 = InsertedDevice.At("127.0.0.1:5002");
             Set(version1, 0x2000, 32, "1.0");
             Set(version1, 0x5905, 10, 2u);
             Assert.Equal(SecurityLevel.ProMode, Security.GetCurrentSecurityLevel(version1));
 
-            var version2 = CreateDevice();
+            var version2 = InsertedDevice.At("127.0.0.1:5002");
             Set(version2, 0x2000, 32, "2.0");
             Assert.Equal(SecurityLevel.EcoMode, Security.GetCurrentSecurityLevel(version2));
             Set(version2, 0x2000, 32, "1.0");
@@ -110,9 +97,9 @@ namespace Lanrovel.Tests.Security
         [Fact]
         public void ALoginIsNeededWhenNoRightIsActive ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var connection = SignIn(device, 0);
-            var description = SystemManager.GetService<IDescriptionManager>().GetDescription(CreateDevice(connect: false, encodedType: "190SECURED"));
+            var description = SystemManager.GetService<IDescriptionManager>().GetDescription(InsertedDevice.OfflineAt("127.0.0.1:5016"));
 
             Set(device, 0x5905, 3, 0u);
             Assert.Equal(CheckIfDeviceAuthenticationIsRequiredResult.AuthenticationRequired, Security.DetermineWhetherDeviceAuthenticationIsRequired(connection, description, null, out Version securityVersion));
@@ -130,7 +117,7 @@ namespace Lanrovel.Tests.Security
         [Fact]
         public void TheLoginStatusOfTheDriveDecides ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.At("127.0.0.1:5002");
             Set(device, 0x5905, 3, 0x7Fu);
 
             Assert.Equal(DeviceAuthenticationResult.Success, Security.AuthenticateOnTheDevice(SignIn(device, 8)));
@@ -146,7 +133,7 @@ namespace Lanrovel.Tests.Security
         [Fact]
         public void ADriveLoggedInToOnConnectIsLoggedOff ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.At("127.0.0.1:5016");
             Set(device, 0x5905, 1, "");
             Set(device, 0x5905, 3, 0u);
             Set(device, 0x5905, 2, 8u);
@@ -161,7 +148,10 @@ namespace Lanrovel.Tests.Security
                 }
                 Set(device, 0x5905, 3, 0x7Fu);
             });
-            var secured = CreateDevice(encodedType: "190SECURED", user: new UserIdentity("Operator", "Secret12"));
+            var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
+            connection.UserIdentity = new UserIdentity("Operator", "Secret12");
+            var secured = InsertedDevice.At("127.0.0.1:5016");
+            connection.UserIdentity = null;
             Assert.True(drive.Wait(1000));
             Assert.Equal(DeviceAuthenticationResult.Success, SystemManager.GetService<IConnectionManager>().GetIdentificationResult(secured).DeviceSecurity.DeviceAuthenticationResult);
 
@@ -173,7 +163,7 @@ namespace Lanrovel.Tests.Security
         [Fact]
         public void TheResetWritesItsCommandAndTellsTheEnd ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.At("127.0.0.1:5002");
             Set(device, 0x2022, 52, 0);
             ResetDeviceEventArgs completed = null;
             var done = new ManualResetEventSlim();
@@ -211,9 +201,9 @@ namespace Lanrovel.Tests.Security
         [Fact]
         public void RightsAreAllActiveOfflineAndReadOnline ()
         {
-            Assert.True(Security.IsUserRightActive(CreateDevice(connect: false), UserRight.WriteAll));
+            Assert.True(Security.IsUserRightActive(InsertedDevice.OfflineAt("127.0.0.1:5002"), UserRight.WriteAll));
 
-            var device = CreateDevice();
+            var device = InsertedDevice.At("127.0.0.1:5002");
             Set(device, 0x5905, 3, (uint)UserRight.ReadAll);
             Assert.True(Security.IsUserRightActive(device, UserRight.ReadAll));
             Assert.False(Security.IsUserRightActive(device, UserRight.WriteAll));
@@ -223,7 +213,7 @@ namespace Lanrovel.Tests.Security
         [Fact]
         public void TheLevelChangesOnlyWithAStrategy ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.At("127.0.0.1:5002");
             Set(device, 0x2000, 32, "1.0");
             Set(device, 0x5905, 10, 1u);
             Assert.False(Security.CanChangeSecurityLevel(device));
@@ -242,7 +232,7 @@ namespace Lanrovel.Tests.Security
         [Fact]
         public void UserManagementIsRefusedAndThePolicyNeedsAStrategy ()
         {
-            var device = CreateDevice();
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var userManagement = SystemManager.GetService<IUserManagement>();
 
             Assert.Throws<SecurityException>(() => userManagement.ReadUsers(device));

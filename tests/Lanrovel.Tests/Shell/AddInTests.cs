@@ -34,19 +34,13 @@ namespace Lanrovel.Tests.Shell
             return AddInManager.AddIns.OfType<TabsAddIn>().Single();
         }
 
-        private static IDevice CreateDevice (string encodedType)
-        {
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-        }
-
         [Fact]
         public void TheLibrarysAddInIsStartedAndListsItsTabForADeviceAndNoneForAFolder ()
         {
             StartedProgram.Start();
 
             Assert.Single(AddInManager.AddIns.OfType<ParameterListAddIn>());
-            Assert.Equal(new[] { "Device - all parameters" }, AddInManager.GetControlDescriptions(CreateDevice("i550")).Select(d => d.Title));
+            Assert.Equal(new[] { "Device - all parameters" }, AddInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5006")).Select(d => d.Title));
             Assert.Empty(AddInManager.GetControlDescriptions(SystemManager.GetService<IProjectManager>().OnlineFolder));
         }
 
@@ -57,7 +51,7 @@ namespace Lanrovel.Tests.Shell
 
             Assert.True(addIn.Started);
             Assert.Same(AddInManager, addIn.AddInManager);
-            Assert.Equal(new[] { "Diagnosis", "Settings", "Tab Page Name Diagnosis", "Tab Page Name Safety Diagnosis", "Tab Page Name Settings", "Load Identification", "Device - all parameters" }, AddInManager.GetControlDescriptions(CreateDevice("i950")).Select(d => d.Title));
+            Assert.Equal(new[] { "Diagnosis", "Settings", "Tab Page Name Diagnosis", "Tab Page Name Safety Diagnosis", "Tab Page Name Settings", "Load Identification", "Device - all parameters" }, AddInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5001")).Select(d => d.Title));
         }
 
         [Fact]
@@ -65,13 +59,11 @@ namespace Lanrovel.Tests.Shell
         {
             var addIn = StartedAddIn();
             var projectManager = SystemManager.GetService<IProjectManager>();
-            var drive = CreateDevice("i950");
-            var other = CreateDevice("i550");
+            var drive = InsertedDevice.OfflineAt("127.0.0.1:5001");
+            var other = InsertedDevice.OfflineAt("127.0.0.1:5006");
             using (var mainForm = new MainForm())
             {
                 mainForm.ConnectServices();
-                projectManager.AddProjectElement(drive, projectManager.OnlineFolder);
-                projectManager.AddProjectElement(other, projectManager.OnlineFolder);
 
                 SystemManager.GetService<INavigator>().SelectElement(drive);
                 Assert.Equal(new[] { "Diagnosis", "Settings", "Tab Page Name Diagnosis", "Tab Page Name Safety Diagnosis", "Tab Page Name Settings", "Load Identification", "Device - all parameters" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));

@@ -29,7 +29,12 @@ namespace Lanrovel.Tests.Shell
                 control.ExecuteAction();
 
                 Assert.Equal(
-                    new[] { "i950 servo inverter", "8400 HighLine C", "i550 frequency inverter", "i700 servo inverter", "c520 motion controller", "i550 frequency inverter", "i550 frequency inverter", "i750 servo inverter", "ECS servo axis", "9300 servo inverter", "Safety controller", "Safety I/O module", "Safety I/O module SDI6 SDO4", "i550 frequency inverter", "9400 HighLine", "I/O system 1000 EtherCAT coupler" },
+                    new[]
+                    {
+                        "i950 servo inverter", "8400 HighLine C", "i500 inverter", "i700 servo inverter", "c520 motion controller", "i550 frequency inverter", "i550 frequency inverter",
+                        "i750 servo inverter", "ECS servo axis", "9300 servo inverter", "Safety controller", "Safety I/O module", "Safety I/O module SDI6 SDO4", "8200 vector", "Drive PLC",
+                        "Secured drive", "i550 frequency inverter", "Drive with safety module", "i700 servo inverter, double axis", "9400 HighLine", "8400 StateLine C", "I/O system 1000 EtherCAT coupler",
+                    },
                     control.FoundDevices.OrderBy(f => f.Connection.Id).Select(f => f.Description?.ProductName));
                 Assert.Equal(DialogState.Enabled, control.CurrentState.DialogState);
             }

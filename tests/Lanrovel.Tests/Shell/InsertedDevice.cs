@@ -2,6 +2,7 @@ namespace Lanrovel.Tests.Shell
 {
     using System.Linq;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Gui.DeviceInsertionControls.Online;
     using Lanrovel.Model.Device;
@@ -31,6 +32,16 @@ namespace Lanrovel.Tests.Shell
                 control.Insert();
                 return projectManager.GetChildren(projectManager.OnlineFolder).OfType<IDevice>().Except(before).Single();
             }
+        }
+
+        /// <summary>
+        /// Inserts the drive at the address and disconnects it as the program does: the device stays, offline.
+        /// </summary>
+        public static IDevice OfflineAt (string address)
+        {
+            var device = At(address);
+            SystemManager.GetService<IConnectionManager>().Disconnect(device);
+            return device;
         }
     }
 }

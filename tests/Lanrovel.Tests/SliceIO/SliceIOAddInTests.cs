@@ -9,6 +9,7 @@ namespace Lanrovel.Tests.SliceIO
     using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT;
     using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -19,19 +20,12 @@ namespace Lanrovel.Tests.SliceIO
     {
         private static AddInManager AddInManager => (AddInManager)SystemManager.GetService<IAddInManager>();
 
-        private static IDevice CreateDevice (string encodedType)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            return SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-        }
-
         /// <summary>
         /// Plugs the coupler's modules EPMS416 into slot 2 and EPMS415 into slot 1.
         /// </summary>
         private static IDevice CreateCoupler ()
         {
-            var device = CreateDevice("X130S");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5028");
             var descriptions = SystemManager.GetService<IDescriptionManager>();
             var modules = SystemManager.GetService<IDeviceModuleManager>();
             var moduleDescriptions = descriptions.GetDeviceModuleDescriptions(descriptions.GetDescription(device));
@@ -44,7 +38,7 @@ namespace Lanrovel.Tests.SliceIO
         public void ACouplerGetsTheModulesAndDiagnosisTabsADriveNone ()
         {
             var coupler = CreateCoupler();
-            var drive = CreateDevice("9300SV");
+            var drive = InsertedDevice.OfflineAt("127.0.0.1:5010");
             Assert.Equal(new[] { "Lanrovel.SliceIO.Modules", "Lanrovel.SliceIO.Diagnosis" }, AddInManager.GetControlDescriptions(coupler).Select(d => d.Id).Where(id => id.StartsWith("Lanrovel.SliceIO")));
             Assert.DoesNotContain(AddInManager.GetControlDescriptions(drive), d => d.Id.StartsWith("Lanrovel.SliceIO"));
         }
@@ -104,7 +98,7 @@ namespace Lanrovel.Tests.SliceIO
         [InlineData("640", typeof(EPMS6x0Control))]
         public void AModuleInSlot1GetsThePanelOfItsType (string encodedType, System.Type panelType)
         {
-            var device = CreateDevice("X130S");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5028");
             var descriptions = SystemManager.GetService<IDescriptionManager>();
             var modules = SystemManager.GetService<IDeviceModuleManager>();
             var module = modules.InsertDeviceModule(

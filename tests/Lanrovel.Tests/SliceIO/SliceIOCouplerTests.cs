@@ -17,6 +17,7 @@ namespace Lanrovel.Tests.SliceIO
     using Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -30,13 +31,12 @@ namespace Lanrovel.Tests.SliceIO
         private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
 
         /// <summary>
-        /// A connected coupler with the modules of the given encoded types in slots 1, 2 ... (null leaves a slot empty).
+        /// The inserted coupler with the modules of the given encoded types in slots 1, 2 ... (null leaves a slot empty).
         /// </summary>
         private static IDevice CreateCoupler (params string[] moduleTypes)
         {
-            StartedProgram.Start();
+            var device = InsertedDevice.At("127.0.0.1:5028");
             var descriptions = SystemManager.GetService<IDescriptionManager>();
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(descriptions.DeviceDescriptions.First(d => d.Identity.EncodedType == "X130S"));
             var modules = SystemManager.GetService<IDeviceModuleManager>();
             for (var slot = 1; slot <= moduleTypes.Length; slot++)
             {
@@ -48,8 +48,6 @@ namespace Lanrovel.Tests.SliceIO
                 }
             }
 
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5028")).HasError);
             return device;
         }
 

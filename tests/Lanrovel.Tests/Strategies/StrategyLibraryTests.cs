@@ -25,6 +25,7 @@ namespace Lanrovel.Tests.Strategies
     using Lanrovel.Engineering.UserMenu.Contracts.Strategies;
     using Lanrovel.Engineering.WebBrowser.Contracts.Strategies;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -33,16 +34,6 @@ namespace Lanrovel.Tests.Strategies
     /// </summary>
     public class StrategyLibraryTests
     {
-        private static IDevice CreateDevice (string encodedType, string address)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            return device;
-        }
-
         private static T GetStrategy<T> (IDevice device)
             where T : class
         {
@@ -52,7 +43,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void TheRegistrarsStrategiesAreHandedToTheDevice ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
 
             Assert.IsType<Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads.ProgramBinFileDownloadDefault>(GetStrategy<IProgramBinFileDownload>(device));
             Assert.True(SystemManager.GetService<Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.Services.IProgramBinFileDownload>().HasProgramBinFileDownload(device));
@@ -61,7 +52,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void TheDeviceNameIsReadAndWrittenAt0x2001 ()
         {
-            var deviceName = GetStrategy<IDeviceName>(CreateDevice("i500", "127.0.0.1:5003"));
+            var deviceName = GetStrategy<IDeviceName>(InsertedDevice.At("127.0.0.1:5003"));
 
             Assert.Equal("Drive A", deviceName.ReadDeviceName(null).ResultObject);
             Assert.True(deviceName.WriteDeviceName("Drive B").ResultObject);
@@ -72,7 +63,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ACurveFileIsRefusedWhenItsStartCrcDiffersFromC506 ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var file = Path.GetTempFileName();
             File.WriteAllLines(file, new[] { "1" }.Concat(Enumerable.Repeat("7", 1241)).Concat(new[] { "9" }));
 
@@ -83,7 +74,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ACurveFileIsWrittenValueByValueAndEndsWithItsCrcInC509 ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var file = Path.GetTempFileName();
             File.WriteAllLines(file, new[] { "4660" }.Concat(Enumerable.Range(1, 1241).Select(i => i.ToString())).Concat(new[] { "4661" }));
             var notification = new Notification();
@@ -99,7 +90,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void AProgramFileIsHandedOverAfterTheC514C515Handshake ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var file = Path.GetTempFileName();
             File.WriteAllBytes(file, new byte[] { 0xFF, 0x02, 0x10 });
             var notification = new Notification();
@@ -112,7 +103,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ABusyC515TimesOutAndTheChainIsAborted ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var notification = new Notification();
 
             Assert.False(GetStrategy<ILforceFilesDownload>(device).DownloadLforceProjectFiles(new ApplicationDataFile(), new DownloadParameter(), notification));
@@ -123,7 +114,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void AProjectIsWrittenIntoTheDrivesConfigurationPath ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var communication = SystemManager.GetService<IParameterCommunication>();
             var project = new ApplicationDataFile(CreateFile("project49", "\\App.bin", 1, 2, 3), CreateFile("project49", "\\ProjectExportList.xml", 4));
             communication.WriteUInt(device, new CodeId(515, 0), 0);
@@ -146,7 +137,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ThePlcExportIsWrittenToTheDrivesFtpServer ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var project = new ApplicationDataFile(CreateFile("plc49", "\\PlcDesignerExport\\Code\\App.bin", 5, 6));
             var plcDownload = SystemManager.GetStrategy<ILforceFilesDownload>("LforceFilesDownloadPlc");
             plcDownload.Device = device;
@@ -161,7 +152,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void AMotecPackageWithoutUserDataIsRefusedAfterTheDeviceFilesAreDeleted ()
         {
-            var device = CreateDevice("i500", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var files = SystemManager.GetService<IDeviceFileServices>();
             var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
             files.WriteFile(connection, "PLC_RETAIN_DATA", new byte[] { 1 });
@@ -178,7 +169,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void The9400UserMenuIsReadFromTheDrivesProjectDirectory ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var menu = "<UserMenu><Parameter Code=\"12\" Subcode=\"0\"/><Parameter Code=\"13\" Subcode=\"2\"/><Parameter Code=\"x\" Subcode=\"1\"/></UserMenu>";
             var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
             SystemManager.GetService<IDeviceFileServices>().WriteFile(connection, "Device:\\NVM\\Projects\\AP00001\\UserMenu.xml", System.Text.Encoding.UTF8.GetBytes(menu));
@@ -189,7 +180,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ASafetyCommandIsWrittenBehindItsKeyWhichStaysOnlyForTheStart ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var communication = SystemManager.GetService<IParameterCommunication>();
             var safety = new LforceSafetyDownloadHelper(device, communication);
 
@@ -203,7 +194,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void NoWebAddressIsGivenForAConnectionWhoseAddressPathIsNoBareIpAddress ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
 
             Assert.Equal(string.Empty, GetStrategy<IWebAccess>(device).GetHttpServerUrl());
         }

@@ -19,6 +19,7 @@ namespace Lanrovel.Tests.UserMenu
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -31,19 +32,6 @@ namespace Lanrovel.Tests.UserMenu
         private static readonly IndexId Frequency = new IndexId(0x2915, 0);
 
         private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
-
-        private static IDevice CreateDevice (string encodedType, string address = null)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (address != null)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            }
-            return device;
-        }
 
         /// <summary>
         /// Shows the main window with the device selected and its user menu tab, and waits until the menu is loaded.
@@ -58,7 +46,6 @@ namespace Lanrovel.Tests.UserMenu
                 try
                 {
                     mainForm.ConnectServices();
-                    projectManager.AddProjectElement(device, projectManager.OnlineFolder);
                     mainForm.Show();
                     SystemManager.GetService<INavigator>().SelectElement(device);
                     mainForm.DeviceTabs.SelectedTab = mainForm.DeviceTabs.TabPages["Lanrovel.UserMenu"];
@@ -103,14 +90,14 @@ namespace Lanrovel.Tests.UserMenu
         {
             var addInManager = (AddInManager)SystemManager.GetService<IAddInManager>();
 
-            Assert.Contains("Lanrovel.UserMenu", addInManager.GetControlDescriptions(CreateDevice("i500")).Select(d => d.Id));
-            Assert.DoesNotContain("Lanrovel.UserMenu", addInManager.GetControlDescriptions(CreateDevice("i550")).Select(d => d.Id));
+            Assert.Contains("Lanrovel.UserMenu", addInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5003")).Select(d => d.Id));
+            Assert.DoesNotContain("Lanrovel.UserMenu", addInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5006")).Select(d => d.Id));
         }
 
         [Fact]
         public void ShowingTheTabListsTheParametersOfTheDrivesUserMenu ()
         {
-            var device = CreateDevice("i500", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             ShowUserMenu(device, (mainForm, control) =>
             {
                 Assert.IsType<UserMenuAddInControl>(control);
@@ -123,7 +110,7 @@ namespace Lanrovel.Tests.UserMenu
         [Fact]
         public void TheValuesAreKeptCurrentOnlyWhileTheTabIsShown ()
         {
-            var device = CreateDevice("i500", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var original = Read(device, Frequency);
             ShowUserMenu(device, (mainForm, control) =>
             {
@@ -148,7 +135,7 @@ namespace Lanrovel.Tests.UserMenu
         [Fact]
         public void TheUserMenuIsReadAgainWhenTheTabIsShownAgain ()
         {
-            var device = CreateDevice("i500", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var communication = SystemManager.GetService<IParameterCommunication>();
             ShowUserMenu(device, (mainForm, control) =>
             {
@@ -172,7 +159,7 @@ namespace Lanrovel.Tests.UserMenu
         [Fact]
         public void ApplyFactorySettingWritesTheDefaultOfTheSelectedWritableParameters ()
         {
-            var device = CreateDevice("i500", "127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var original = Read(device, Frequency);
             ShowUserMenu(device, (mainForm, control) =>
             {
@@ -199,7 +186,7 @@ namespace Lanrovel.Tests.UserMenu
         [Fact]
         public void AnEmptyUserMenuShowsTheMessageInsteadOfTheList ()
         {
-            var device = CreateDevice("E94AMHE", "127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5002");
             var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
             SystemManager.GetService<IDeviceFileServices>().WriteFile(connection, "Device:\\NVM\\Projects\\AP00001\\UserMenu.xml", Encoding.UTF8.GetBytes("<UserMenu/>"));
 
