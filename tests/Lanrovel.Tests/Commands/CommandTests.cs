@@ -20,7 +20,7 @@ namespace Lanrovel.Tests.Commands
     using Xunit;
 
     /// <summary>
-    /// The main program's commands (part 001) as the main window holds them, on the simulated i550 (127.0.0.1:5003).
+    /// The main program's commands (part 001) as the main window holds them, on the simulated i500 (127.0.0.1:5003).
     /// </summary>
     public class CommandTests
     {

@@ -150,7 +150,7 @@ namespace Lanrovel.Tests.CommissioningSequence
                 finally
                 {
                     cableCheck.Deactivate();
-                    Write(0x6041, 0, 592);
+                    Write(0x6041, 0, 0x8250);
                     Write(0x2010, 5, 0);
                 }
             });

@@ -15,7 +15,7 @@ namespace Lanrovel.Tests.Controls
     using Xunit;
 
     /// <summary>
-    /// The simulated i550 of SimulatedDrive.xml, connected through the started program; its 0x2915:0 is a writable
+    /// The simulated i500 at 127.0.0.1:5003, inserted in the started program; its 0x2915:0 is a writable
     /// UInt16.
     /// </summary>
     internal static class Drive

@@ -6,6 +6,7 @@ namespace Lanrovel.Tests.Device8400
     using Lanrovel.AddIn.Device8400;
     using Lanrovel.AddIn.Device8400.Extras;
     using Lanrovel.AddIn.Device8400.IOTabControls;
+    using Lanrovel.AddIn.Device8400.Logbook;
     using Lanrovel.AddIn.Device8400.LogbookBaseline;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -20,6 +21,7 @@ namespace Lanrovel.Tests.Device8400
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Controls;
     using Lanrovel.Tests.Shell;
     using Xunit;
 
@@ -92,6 +94,25 @@ namespace Lanrovel.Tests.Device8400
 
                 Assert.Empty(form.LogReader.LogbookEntries);
                 Assert.Equal("0", form.Controls.Find("statusLabel", true).Single().Text);
+            }
+        }
+
+        [Fact]
+        public void TheLogbookListsTheEntriesThatTheDriveHolds ()
+        {
+            using (var form = new LogbookForm())
+            {
+                form.InitLogbook(InsertedDevice.At("127.0.0.1:5002"));
+                var reader = form.Controls.Find("logBookControl", true).Cast<LogBookControl>().Single().LogReader;
+                try
+                {
+                    Assert.True(Drive.Until(() => reader.LogbookEntries.Count == 2));
+                    Assert.Equal(new[] { "02.0025.00008", "01.0001.00005" }, reader.LogbookEntries.Select(e => e.ErrorNumberDecimal));
+                }
+                finally
+                {
+                    reader.Close(true);
+                }
             }
         }
 

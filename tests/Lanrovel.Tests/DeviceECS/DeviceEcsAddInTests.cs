@@ -246,7 +246,7 @@ namespace Lanrovel.Tests.DeviceECS
         [Fact]
         public void ADeleteThatTheDriveRefusesShowsTheLogbooksError ()
         {
-            // The i550 at 127.0.0.1:5003 holds no C167.
+            // The i500 at 127.0.0.1:5003 holds no C167.
             var device = InsertedDevice.At("127.0.0.1:5003");
             WithLogbook(device, ActionManagerExecutionLevel.Online, (logbook, delete) =>
                 Assert.True(WhileOpen<ErrorForm>(delete.PerformClick, dialog => Find(dialog, "labelMessage").Text == "Message Delete Logbook Failed")));

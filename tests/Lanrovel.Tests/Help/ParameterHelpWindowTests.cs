@@ -52,7 +52,7 @@ namespace Lanrovel.Tests.Help
                     Hints.ShowParameterHintHelp(Drive.Writable(device));
                     Hints.UpdateParameterHintHelp(Drive.Manager.GetParameter(device, ParameterId.FromIdString("I1008:0")));
                 },
-                () => Text.Contains("i550 frequency inverter") && !Text.Contains("I2915:0"));
+                () => Text.Contains("i500 inverter") && !Text.Contains("I2915:0"));
         }
 
         [Fact]

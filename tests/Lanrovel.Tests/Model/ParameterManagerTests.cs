@@ -27,7 +27,7 @@ namespace Lanrovel.Tests.Model
             var result = manager.Read(manager.GetIndexParameter(device, 0x1008, 0));
 
             Assert.False(result.HasError);
-            Assert.Equal("i550 frequency inverter", result.ParameterValue.ValueText);
+            Assert.Equal("i500 inverter", result.ParameterValue.ValueText);
             Assert.True(result.ParameterValue.IsVerified);
         }
 
@@ -93,7 +93,7 @@ namespace Lanrovel.Tests.Model
             manager.Unsubscribe(subscriber);
 
             Assert.True(notified);
-            Assert.Equal("i550 frequency inverter", subscriber.Result.ParameterValue.DeviceValue);
+            Assert.Equal("i500 inverter", subscriber.Result.ParameterValue.DeviceValue);
         }
 
         [Fact]

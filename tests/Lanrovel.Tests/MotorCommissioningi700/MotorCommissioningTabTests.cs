@@ -182,7 +182,9 @@ namespace Lanrovel.Tests.MotorCommissioningi700
 
             Run(MotorPage(Tab(InsertedDevice.At("127.0.0.1:5004")), "A"), "btnEstimateSM_Click", KeepReport(reports));
 
-            Assert.Contains(@"Read\tab 0x2C01:4\tab I2C01:4", Assert.Single(reports));
+            // All inputs are read (a failed read is reported as "Read <index> <parameter>"): the estimation goes on to its
+            // calculation library, which is not shipped.
+            Assert.DoesNotContain(@"Read\tab", Assert.Single(reports));
         }
 
         [Fact]

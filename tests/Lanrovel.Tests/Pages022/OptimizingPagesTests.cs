@@ -122,7 +122,7 @@ namespace Lanrovel.Tests.Pages022
                 {
                     actionManager.ExecutionLevel = level;
                     page.Container.WriteProtectionState = Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
-                    page.Write(0x6041, 0, 592);
+                    page.Write(0x6041, 0, 0x8250);
                 }
             }
         }

@@ -20,7 +20,7 @@ namespace Lanrovel.Tests.Pages062
     using Xunit;
 
     /// <summary>
-    /// Part 062's keypad, basic positioning, CANopen, profiles and commissioning pages in the simulated i550's Settings tab.
+    /// Part 062's keypad, basic positioning, CANopen, profiles and commissioning pages in the simulated i500's Settings tab.
     /// </summary>
     public class MorePagesTests
     {

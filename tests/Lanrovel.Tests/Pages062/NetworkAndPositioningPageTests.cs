@@ -10,7 +10,7 @@ namespace Lanrovel.Tests.Pages062
     using Xunit;
 
     /// <summary>
-    /// The WLAN, BACnet and homing pages of the simulated i550's Settings tab.
+    /// The WLAN, BACnet and homing pages of the simulated i500's Settings tab.
     /// </summary>
     public class NetworkAndPositioningPageTests
     {

@@ -18,7 +18,7 @@ namespace Lanrovel.Tests.Pages062
     using Xunit;
 
     /// <summary>
-    /// The Settings tab that part 067's add-in gives the simulated i550 at 127.0.0.1:5003 (part 062's page tree), shown
+    /// The Settings tab that part 067's add-in gives the simulated i500 at 127.0.0.1:5003 (part 062's page tree), shown
     /// shown in a form until disposed.
     /// </summary>
     internal sealed class SettingsTab : IDisposable

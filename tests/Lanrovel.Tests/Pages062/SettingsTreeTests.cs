@@ -12,7 +12,7 @@ namespace Lanrovel.Tests.Pages062
     using Xunit;
 
     /// <summary>
-    /// Part 062's page tree (Defines.ActuatingSpeedOverview) in the Settings tab of the simulated i550, and its links.
+    /// Part 062's page tree (Defines.ActuatingSpeedOverview) in the Settings tab of the simulated i500, and its links.
     /// </summary>
     public class SettingsTreeTests
     {

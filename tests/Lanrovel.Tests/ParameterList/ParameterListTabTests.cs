@@ -18,7 +18,7 @@ namespace Lanrovel.Tests.ParameterList
     using Xunit;
 
     /// <summary>
-    /// Part 068's "all parameters" tab for the simulated i550, opened through the add-in manager as the main window
+    /// Part 068's "all parameters" tab for the simulated i500 (127.0.0.1:5003), opened through the add-in manager as the main window
     /// opens it (the add-in's start and its tab's offer are tested in Shell/AddInTests).
     /// </summary>
     public class ParameterListTabTests

@@ -16,7 +16,7 @@ namespace Lanrovel.Tests.ParameterMenu
     using Xunit;
 
     /// <summary>
-    /// Part 036's parameter menu as the start registers it, for the simulated i550 (127.0.0.1:5003), whose menus,
+    /// Part 036's parameter menu as the start registers it, for the simulated i550 (127.0.0.1:5006), whose menus,
     /// slot and passive module the shipped Data/i550.lxd describes.
     /// </summary>
     public class ParameterMenuTests
@@ -25,7 +25,7 @@ namespace Lanrovel.Tests.ParameterMenu
 
         private static IDevice CreateI550WithModule ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5006");
             var descriptionManager = SystemManager.GetService<IDescriptionManager>();
             var moduleDescription = descriptionManager.GetDeviceModuleDescriptions(descriptionManager.GetDescription(device)).Single();
             var moduleManager = SystemManager.GetService<IDeviceModuleManager>();
@@ -38,7 +38,7 @@ namespace Lanrovel.Tests.ParameterMenu
         [Fact]
         public void TheTreeFollowsTheMenusByIndexWithoutEmptyEntries ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5006");
 
             var root = Menu.GetParameterMenu(device);
 
@@ -52,7 +52,7 @@ namespace Lanrovel.Tests.ParameterMenu
         [Fact]
         public void ANodeWithoutParametersGivesItsSubtreesEachOnce ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5006");
 
             var diagnostics = Menu.GetParameterMenu(device).SubMenus.Single(m => m.Index == 4);
 
@@ -87,7 +87,7 @@ namespace Lanrovel.Tests.ParameterMenu
         [Fact]
         public void TheRootListsAllParametersInOrder ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5003");
+            var device = InsertedDevice.At("127.0.0.1:5006");
             Extension.For(device, false, true, true);
 
             var allParameters = Menu.GetParameterMenu(device).SubMenus.Single();

@@ -73,7 +73,7 @@ namespace Lanrovel.Tests.Print
         public void TwoDrivesGiveAPageEachWithItsHeaderAndParameters ()
         {
             var codeDevice = InsertedDevice.At("127.0.0.1:5002");
-            var indexDevice = InsertedDevice.At("127.0.0.1:5003");
+            var indexDevice = InsertedDevice.At("127.0.0.1:5006");
             var document = new PreviewedDocument { Title = "Parameter list" };
             document.Add(codeDevice, new[] { Read(codeDevice, "C51:1") });
             document.Add(indexDevice, new[] { Read(indexDevice, "I2915:0") });

@@ -63,10 +63,9 @@ namespace Lanrovel.Tests.SafetyEditor
         [Fact]
         public void ALinkGoesBothWaysAndEndsWhenADeviceLeavesTheProject ()
         {
-            var online = InsertedDevice.OfflineAt("127.0.0.1:5018");
+            var online = InsertedDevice.At("127.0.0.1:5018");
             var offline = InsertedDevice.OfflineAt("127.0.0.1:5018");
             var projectManager = SystemManager.GetService<IProjectManager>();
-            projectManager.AddProjectElement(online, projectManager.CurrentProject);
             var links = SystemManager.GetService<IDeviceLinks>();
             DeviceLinksEventArgs removed = null;
             links.DeviceLinkRemoved += (sender, e) => removed = e;

@@ -30,7 +30,7 @@ namespace Lanrovel.Tests.Strategies
 
     /// <summary>
     /// The strategies of parts 058 and 069 as the started program registers them, on devices connected to the
-    /// simulated drives (the 9400 codes lie on the drive at 127.0.0.1:5002, the name 0x2001 on 127.0.0.1:5003).
+    /// simulated drives (the 9400 codes lie on the drive at 127.0.0.1:5020, the name 0x2001 on 127.0.0.1:5003).
     /// </summary>
     public class StrategyLibraryTests
     {
@@ -43,7 +43,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void TheRegistrarsStrategiesAreHandedToTheDevice ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
 
             Assert.IsType<Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads.ProgramBinFileDownloadDefault>(GetStrategy<IProgramBinFileDownload>(device));
             Assert.True(SystemManager.GetService<Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.Services.IProgramBinFileDownload>().HasProgramBinFileDownload(device));
@@ -63,7 +63,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ACurveFileIsRefusedWhenItsStartCrcDiffersFromC506 ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             var file = Path.GetTempFileName();
             File.WriteAllLines(file, new[] { "1" }.Concat(Enumerable.Repeat("7", 1241)).Concat(new[] { "9" }));
 
@@ -74,7 +74,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ACurveFileIsWrittenValueByValueAndEndsWithItsCrcInC509 ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             var file = Path.GetTempFileName();
             File.WriteAllLines(file, new[] { "4660" }.Concat(Enumerable.Range(1, 1241).Select(i => i.ToString())).Concat(new[] { "4661" }));
             var notification = new Notification();
@@ -90,7 +90,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void AProgramFileIsHandedOverAfterTheC514C515Handshake ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             var file = Path.GetTempFileName();
             File.WriteAllBytes(file, new byte[] { 0xFF, 0x02, 0x10 });
             var notification = new Notification();
@@ -103,7 +103,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ABusyC515TimesOutAndTheChainIsAborted ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             var notification = new Notification();
 
             Assert.False(GetStrategy<ILforceFilesDownload>(device).DownloadLforceProjectFiles(new ApplicationDataFile(), new DownloadParameter(), notification));
@@ -114,7 +114,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void AProjectIsWrittenIntoTheDrivesConfigurationPath ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             var communication = SystemManager.GetService<IParameterCommunication>();
             var project = new ApplicationDataFile(CreateFile("project49", "\\App.bin", 1, 2, 3), CreateFile("project49", "\\ProjectExportList.xml", 4));
             communication.WriteUInt(device, new CodeId(515, 0), 0);
@@ -137,13 +137,13 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ThePlcExportIsWrittenToTheDrivesFtpServer ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             var project = new ApplicationDataFile(CreateFile("plc49", "\\PlcDesignerExport\\Code\\App.bin", 5, 6));
             var plcDownload = SystemManager.GetStrategy<ILforceFilesDownload>("LforceFilesDownloadPlc");
             plcDownload.Device = device;
             var notification = new Notification();
 
-            Assert.True(plcDownload.DownloadLforceProjectFiles(project, new DownloadParameter { DownloadCommunication = NonBusServerCommunication.CommunicationFTP, Ip = "127.0.0.1:5002" }, notification));
+            Assert.True(plcDownload.DownloadLforceProjectFiles(project, new DownloadParameter { DownloadCommunication = NonBusServerCommunication.CommunicationFTP, Ip = "127.0.0.1:5020" }, notification));
             Assert.Empty(notification.Errors);
             var files = SystemManager.GetService<IDeviceFileServices>();
             Assert.Equal(new byte[] { 5, 6 }, files.ReadFile(SystemManager.GetService<IConnectionManager>().GetConnection(device), "/plc/Code/App.bin").ResultObject);
@@ -169,7 +169,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void The9400UserMenuIsReadFromTheDrivesProjectDirectory ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             var menu = "<UserMenu><Parameter Code=\"12\" Subcode=\"0\"/><Parameter Code=\"13\" Subcode=\"2\"/><Parameter Code=\"x\" Subcode=\"1\"/></UserMenu>";
             var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
             SystemManager.GetService<IDeviceFileServices>().WriteFile(connection, "Device:\\NVM\\Projects\\AP00001\\UserMenu.xml", System.Text.Encoding.UTF8.GetBytes(menu));
@@ -180,7 +180,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void ASafetyCommandIsWrittenBehindItsKeyWhichStaysOnlyForTheStart ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             var communication = SystemManager.GetService<IParameterCommunication>();
             var safety = new LforceSafetyDownloadHelper(device, communication);
 
@@ -194,7 +194,7 @@ namespace Lanrovel.Tests.Strategies
         [Fact]
         public void NoWebAddressIsGivenForAConnectionWhoseAddressPathIsNoBareIpAddress ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
 
             Assert.Equal(string.Empty, GetStrategy<IWebAccess>(device).GetHttpServerUrl());
         }

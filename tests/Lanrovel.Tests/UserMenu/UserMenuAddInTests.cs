@@ -25,7 +25,7 @@ namespace Lanrovel.Tests.UserMenu
     /// <summary>
     /// Part 048's user menu tab as the started program's add-in manager and main window show it, on the simulated
     /// i500 (its user menu at 0x261C on the drive at 127.0.0.1:5003) and the 9400 (UserMenu.xml on the drive at
-    /// 127.0.0.1:5002, read by FTP).
+    /// 127.0.0.1:5020, read by FTP).
     /// </summary>
     public class UserMenuAddInTests
     {
@@ -102,7 +102,7 @@ namespace Lanrovel.Tests.UserMenu
             {
                 Assert.IsType<UserMenuAddInControl>(control);
                 Assert.Equal(new[] { "0x2915:0", "0x1008:0", "0x2001:0" }, Column(control, "Address"));
-                Assert.Equal(new[] { Read(device, Frequency), "i550 frequency inverter", "Drive A" }, Column(control, "Value"));
+                Assert.Equal(new[] { Read(device, Frequency), "i500 inverter", "Drive A" }, Column(control, "Value"));
                 Assert.False(control.Controls["labelMessage"].Visible);
             });
         }
@@ -186,7 +186,7 @@ namespace Lanrovel.Tests.UserMenu
         [Fact]
         public void AnEmptyUserMenuShowsTheMessageInsteadOfTheList ()
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At("127.0.0.1:5020");
             var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
             SystemManager.GetService<IDeviceFileServices>().WriteFile(connection, "Device:\\NVM\\Projects\\AP00001\\UserMenu.xml", Encoding.UTF8.GetBytes("<UserMenu/>"));
 
