@@ -19,25 +19,14 @@ namespace Lanrovel.Tests.Commands
     using Lanrovel.Engineering.WpfDialogService.Contracts.Services;
     using Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
-    /// The main program's commands (part 001) as the main window holds them, on the simulated i550 (127.0.0.1:5003).
+    /// The main program's commands (part 001) as the main window holds them, on the simulated i500 (127.0.0.1:5003).
     /// </summary>
     public class CommandTests
     {
-        private static IDevice ConnectI550 ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            var projectManager = SystemManager.GetService<IProjectManager>();
-            projectManager.AddProjectElement(device, projectManager.OnlineFolder);
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
-            return device;
-        }
-
         private static object Read (IDevice device, int index)
         {
             var parameterManager = SystemManager.GetService<IParameterManager>();
@@ -49,7 +38,7 @@ namespace Lanrovel.Tests.Commands
         [Fact]
         public void ResetFaultWritesTheFaultResetBitOfTheControlWordAndIsDisabledWithNoDeviceSelected ()
         {
-            var device = ConnectI550();
+            var device = InsertedDevice.At("127.0.0.1:5003");
             using (var mainForm = new MainForm())
             {
                 mainForm.ConnectServices();
@@ -69,7 +58,7 @@ namespace Lanrovel.Tests.Commands
         [Fact]
         public void RunAndStopSetTheDrivesApplicationStateOnceConfirmedAndStopInhibitsTheController ()
         {
-            var device = ConnectI550();
+            var device = InsertedDevice.At("127.0.0.1:5003");
             var answers = new Answers();
             SystemManager.RegisterInstance<IDialogService>(answers);
             using (var mainForm = new MainForm())

@@ -17,6 +17,7 @@ namespace Lanrovel.Tests.ControllerPages
     using Lanrovel.ParameterDialogs.Devicec500.Basic;
     using Lanrovel.ParameterDialogs.Devicec500.Communication;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -25,20 +26,6 @@ namespace Lanrovel.Tests.ControllerPages
     public class ControllerPageTests
     {
         private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
-
-        private static IDevice Controller(bool connect)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "c520");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5005")).HasError);
-            }
-
-            return device;
-        }
 
         private static AddInManager AddIns => (AddInManager)SystemManager.GetService<IAddInManager>();
 
@@ -62,7 +49,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void TheTreeHoldsThePagesAndTheFirewallLinkShowsTheFirewallPage ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             using (var container = SettingsTab(device, "PdIdCommunication"))
             {
                 var communication = (CommunicationControl)container.CurrentDialog;
@@ -80,7 +67,7 @@ namespace Lanrovel.Tests.ControllerPages
         [InlineData(false)]
         public void TheSwitchRestartIsOfferedOnlyOnlineAndWritesOneTo2453Sub1 (bool online)
         {
-            var device = Controller(online);
+            var device = online ? InsertedDevice.At("127.0.0.1:5005") : InsertedDevice.OfflineAt("127.0.0.1:5005");
             if (online)
             {
                 Write(device, "I2453:1", 12);
@@ -111,7 +98,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void TheCreditWarningShowsWhileTheCreditIsBelowTheNeededCredit ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             Write(device, "I2012:2", 3);
             Write(device, "I2013:2", 5);
             using (var container = SettingsTab(device, "PdIdBasicSetup"))
@@ -134,7 +121,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void TheProfinetStopWritesFiveTo2380Sub0 ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             Write(device, "I2380:0", 12);
             using (var container = SettingsTab(device, "PdIdProfinet"))
             {
@@ -150,7 +137,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void AnActiveFirewallMarksAClientIpRangeWhoseEndIsBelowItsStart ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             Write(device, "I5910:4", "10.0.0.9");
             Write(device, "I5910:5", "10.0.0.1");
             using (var container = SettingsTab(device, "PdIdFirewall"))
@@ -172,7 +159,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void ClearingAllCountersOfTheMasterWritesThreeTo5850Sub2 ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             Write(device, "I5850:2", 12);
             using (var container = SettingsTab(device, "PdIdEtherCatMaster"))
             {
@@ -189,7 +176,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void NextShowsTheDiagnosisOfTheNextSlaveAndPreviousWrapsToTheLast ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             using (var container = SettingsTab(device, "PdIdEtherCatMaster"))
             {
                 var page = (EtherCatMasterControl)container.CurrentDialog;
@@ -208,7 +195,7 @@ namespace Lanrovel.Tests.ControllerPages
         [Fact]
         public void AClientPasswordIsWrittenTo2477Sub101 ()
         {
-            var device = Controller(connect: true);
+            var device = InsertedDevice.At("127.0.0.1:5005");
             using (var container = SettingsTab(device, "PdIdOpcUaClient"))
             {
                 var page = (OpcUaClientControl)container.CurrentDialog;

@@ -11,10 +11,11 @@ namespace Lanrovel.Tests.Controls
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
-    /// The simulated i550 of SimulatedDrive.xml, connected through the started program; its 0x2915:0 is a writable
+    /// The simulated i500 at 127.0.0.1:5003, inserted in the started program; its 0x2915:0 is a writable
     /// UInt16.
     /// </summary>
     internal static class Drive
@@ -23,15 +24,7 @@ namespace Lanrovel.Tests.Controls
 
         public static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
 
-        public static IDevice Connect ()
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5003")).HasError);
-            return device;
-        }
+        public static IDevice Connect () => InsertedDevice.At("127.0.0.1:5003");
 
         public static IParameter Writable (IDevice device) => Manager.GetParameter(device, ParameterId.FromIdString(WritableId));
 

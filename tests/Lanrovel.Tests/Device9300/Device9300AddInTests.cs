@@ -33,18 +33,6 @@ namespace Lanrovel.Tests.Device9300
 
         private static IParameterManager Parameters => SystemManager.GetService<IParameterManager>();
 
-        private static IDevice CreateDevice (string encodedType, bool connect = false)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            if (connect)
-            {
-                var connectionManager = SystemManager.GetService<IConnectionManager>();
-                Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == "127.0.0.1:5010")).HasError);
-            }
-            return device;
-        }
 
         private static DiagnosisControl OpenTab (IDevice device)
         {
@@ -119,16 +107,16 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void TheStartedAddInOffersTheDiagnosisTabForA9300AndNoneForAn8400 ()
         {
-            var device = CreateDevice("9300SV");
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5010");
 
             Assert.Equal(1000, AddInManager.GetControlDescriptions(device).Single(d => d.Id == TabId).Order);
-            Assert.Null(AddIn.GetControlDescriptions(CreateDevice("E84AFGHC")));
+            Assert.Null(AddIn.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5002")));
         }
 
         [Fact]
         public void TheShownTabLightsTheLedsOfC150AndShowsC56AsTheDriveHoldsThem ()
         {
-            using (var tab = OpenTab(CreateDevice("9300SV", connect: true)))
+            using (var tab = OpenTab(InsertedDevice.At("127.0.0.1:5010")))
             {
                 tab.OnShowAddInControl();
                 try
@@ -150,7 +138,7 @@ namespace Lanrovel.Tests.Device9300
         public void TheLogbookOptionOpensTheLogbookWithC168OfTheDrive ()
         {
             using (var host = new Form())
-            using (var tab = OpenTab(CreateDevice("9300SV", connect: true)))
+            using (var tab = OpenTab(InsertedDevice.At("127.0.0.1:5010")))
             {
                 host.Controls.Add(tab);
                 host.Show();
@@ -166,7 +154,7 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void TheLogbookIsOffForADeviceThatIsNotConnected ()
         {
-            using (var tab = OpenTab(CreateDevice("9300SV")))
+            using (var tab = OpenTab(InsertedDevice.OfflineAt("127.0.0.1:5010")))
             {
                 Assert.False(LogbookButton(tab).Enabled);
             }
@@ -197,7 +185,7 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void ARefusedWriteShowsTheErrorAndWritesNothing ()
         {
-            WithLogbook(CreateDevice("9300SV"), logBook =>
+            WithLogbook(InsertedDevice.OfflineAt("127.0.0.1:5010"), logBook =>
             {
                 string message = null, error = null;
 
@@ -216,7 +204,7 @@ namespace Lanrovel.Tests.Device9300
         [Fact]
         public void ReleasingTheTabDisposesIt ()
         {
-            var tab = OpenTab(CreateDevice("9300SV"));
+            var tab = OpenTab(InsertedDevice.OfflineAt("127.0.0.1:5010"));
 
             AddIn.ReleaseAddInControl(tab);
 

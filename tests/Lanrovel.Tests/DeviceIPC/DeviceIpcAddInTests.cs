@@ -36,17 +36,7 @@ namespace Lanrovel.Tests.DeviceIPC
     {
         private static readonly string DataDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceIPC");
 
-        private static IDevice CreateDevice (string encodedType, string address)
-        {
-            StartedProgram.Start();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == encodedType);
-            var device = SystemManager.GetService<IDeviceManager>().CreateDevice(description);
-            var connectionManager = SystemManager.GetService<IConnectionManager>();
-            Assert.False(connectionManager.Connect(device, connectionManager.Scan().Single(c => c.Id == address)).HasError);
-            return device;
-        }
-
-        private static IDevice Controller () => Package(CreateDevice("c520", "127.0.0.1:5005"));
+        private static IDevice Controller () => Package(InsertedDevice.At("127.0.0.1:5005"));
 
         private static IDevice Package (IDevice device)
         {
@@ -128,10 +118,6 @@ namespace Lanrovel.Tests.DeviceIPC
                 try
                 {
                     mainForm.ConnectServices();
-                    foreach (var device in devices.Where(d => projectManager.GetParent(d) == null))
-                    {
-                        projectManager.AddProjectElement(device, projectManager.OnlineFolder);
-                    }
                     mainForm.Show();
                     SystemManager.GetService<INavigator>().SelectElement(devices[0]);
                     test(mainForm.DeviceTabs);
@@ -177,7 +163,7 @@ namespace Lanrovel.Tests.DeviceIPC
         [Fact]
         public void TheControllerGetsTheMotionTabsADriveNone ()
         {
-            var drive = CreateDevice("i550", "127.0.0.1:5006");
+            var drive = InsertedDevice.At("127.0.0.1:5006");
             ShowTabs(tabs =>
             {
                 Assert.NotNull(tabs.TabPages[DeviceIPCAddIn.DiagnosisId]);
