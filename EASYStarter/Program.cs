@@ -13,6 +13,7 @@ namespace Lanrovel.EASYStarter
     using Lanrovel.Engineering.AddInManagement.Contracts.Services;
     using Lanrovel.Engineering.Customization;
     using Lanrovel.Engineering.Customization.Contracts.Services;
+    using Lanrovel.Engineering.PackageManagement.Contracts.Services;
     using Lanrovel.Engineering.WpfInfrastructure;
     using Lanrovel.GuiToolbox;
 
@@ -104,6 +105,22 @@ namespace Lanrovel.EASYStarter
             foreach (var registrarType in types.Where(t => typeof(IDeviceStrategiesRegistrar).IsAssignableFrom(t)))
             {
                 ((IDeviceStrategiesRegistrar)Activator.CreateInstance(registrarType)).RegisterDeviceStrategies();
+            }
+
+            InstallPackages();
+        }
+
+        /// <summary>
+        /// Installs the packages that ship in Setup/ beside the program (the example motor and encoder descriptions)
+        /// into the module repository, as the setup would; an installed package stays as it is.
+        /// </summary>
+        private static void InstallPackages ()
+        {
+            var folder = new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Setup"));
+            var repository = SystemManager.GetService<IModuleRepository>();
+            foreach (var file in folder.Exists ? folder.GetFiles("*.lpk") : new FileInfo[0])
+            {
+                repository.InstallPackage(file, "Setup");
             }
         }
 

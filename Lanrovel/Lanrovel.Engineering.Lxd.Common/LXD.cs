@@ -55,6 +55,11 @@ namespace Lanrovel.Engineering.Lxd.Common
         public Lanrovel.Engineering.Lxd.Motor.LXDMotor Motor { get; set; }
 
         /// <summary>
+        /// Gets or sets the encoder that the document describes, or null.
+        /// </summary>
+        public Lanrovel.Engineering.Lxd.Encoder.LXDEncoder Encoder { get; set; }
+
+        /// <summary>
         /// Gets or sets the information about the description, or null.
         /// </summary>
         public LXDDescriptionInfo DescriptionInformation { get; set; }

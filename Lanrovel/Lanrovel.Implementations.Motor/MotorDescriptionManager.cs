@@ -49,7 +49,12 @@ namespace Lanrovel.Implementations.Motor
             return motor == null ? null : new MotorDescription(entry.GetName(), motor, entry.LanrovelMotorIdC86);
         }
 
-        private static LXD ReadMainDocument (FileInfo file)
+        /// <summary>
+        /// Reads the first main document of a document package (null if it has none).
+        /// </summary>
+        /// <param name="file">The document package.</param>
+        /// <returns>The document, or null.</returns>
+        internal static LXD ReadMainDocument (FileInfo file)
         {
             var ldp = new LDP();
             ldp.Open(file.FullName, FileAccess.Read);

@@ -149,12 +149,10 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         }
 
         [Fact]
-        public void ACatalogueMotorAssignedWritesItsValuesToTheAxis ()
+        public void TheInstalledExampleMotorAssignedWritesItsValuesToTheAxis ()
         {
             var device = Device("69070001");
             var page = MotorPage(Tab(device), "A");
-            var catalogue = SystemManager.GetService<IMotorDescriptionManager>();
-            SystemManager.RegisterInstance<IMotorDescriptionManager>(new Catalogue());
             var reports = new List<string>();
             object ratedSpeed, ratedCurrent;
             try
@@ -164,7 +162,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
                     var list = form.Controls.OfType<ListBox>().FirstOrDefault();
                     if (list != null)
                     {
-                        list.SelectedIndex = 0;
+                        list.SelectedItem = list.Items.Cast<object>().Single(i => i.ToString() == "Example motor");
                         form.DialogResult = DialogResult.OK;
                         return true;
                     }
@@ -176,8 +174,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
             }
             finally
             {
-                // The simulated drive keeps its values, and the program its catalogue, for the other tests of the process.
-                SystemManager.RegisterInstance(catalogue);
+                // The simulated drive keeps its values for the other tests of the process.
                 Write(device, 0x2C01, 4, 3000);
                 Write(device, 0x6075, 0, 10);
             }
@@ -276,43 +273,6 @@ namespace Lanrovel.Tests.MotorCommissioningi700
             Run(Ui.Field<object>(Tab(Device("69070001")), "feedbackControlAxisA"), "btnExecuteCableCheck_Click", form => (report = Ui.Field<WizardReport>(form, "wizardReport")).AbortedAfterErrors);
 
             Assert.Contains(Lanrovel.AddIn.I700MotorCommissioning.Properties.Resources.DcBusVoltageError, report.RtfStringBuilderText);
-        }
-
-        private sealed class Catalogue : IMotorDescriptionManager, IMotorDescriptionIndex, IMotorDescriptionIndexEntry, IMotorDescription
-        {
-            public IMotorDescriptionIndex MotorDescriptionIndex => this;
-
-            public IList<IMotorDescriptionIndexEntry> Entries => new IMotorDescriptionIndexEntry[] { this };
-
-            public IDictionary<System.Globalization.CultureInfo, string> MotorNameList => new Dictionary<System.Globalization.CultureInfo, string> { { Lanrovel.Engineering.Lxd.Common.LXD.CiEnUs, "Test motor" } };
-
-            public int LanrovelMotorIdC86 => 1;
-
-            public string MotorName => "Test motor";
-
-            public LXDMotor LxdMotor => new LXDMotor
-            {
-                MotorIdentity = new Lanrovel.Engineering.Lxd.Common.LXDIdentity(),
-                MotorDataSet = new LXDMotorDataSet
-                {
-                    Partitions = new List<LXDMDSPartition>
-                    {
-                        Partition("Allgemeine Daten", ("nN", "4000"), ("IN", "8"), ("UN", "400")),
-                        Partition("Zusätzliche Motordaten", ("Motor Type", "ASM"), ("Iso.Cl.", "F")),
-                    },
-                },
-            };
-
-            public void LoadDescriptionIndex ()
-            {
-            }
-
-            public IMotorDescription GetMotorDescription (IMotorDescriptionIndexEntry motorDescriptionIndexEntry) => this;
-
-            public IResult<IMotorItem> GetMotorItem (string name) => null;
-
-            private static LXDMDSPartition Partition (string name, params (string Name, string Value)[] items) =>
-                new LXDMDSPartition { Name = name, Items = items.Select(i => new LXDMotorDataItem { Name = i.Name, Value = i.Value }).ToList() };
         }
     }
 }
