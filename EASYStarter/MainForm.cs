@@ -311,8 +311,22 @@ namespace Lanrovel.EASYStarter
             foreach (var command in deviceCommands)
             {
                 var action = this.CreateCommandAction(actionManager, command);
-                deviceMenu.DropDownItems.Add(this.CreateMenuItem(action));
+                var item = this.CreateMenuItem(action);
+                deviceMenu.DropDownItems.Add(item);
                 commandGroup.Actions.Add(action);
+
+                // Optical tracking's submenu: its times, the checked one the time that the command runs with.
+                foreach (var time in (command as OpticalTrackingCommand)?.TrackingTimes ?? Enumerable.Empty<OpticalTrackingTime>())
+                {
+                    var timeItem = new ToolStripMenuItem(time.Text) { Name = "opticalTracking" + time.Time, Checked = time.IsChecked };
+                    timeItem.Click += (sender, e) =>
+                    {
+                        time.IsChecked = true;
+                        command.Execute(null);
+                    };
+                    time.PropertyChanged += (sender, e) => timeItem.Checked = time.IsChecked;
+                    item.DropDownItems.Add(timeItem);
+                }
             }
             var toolsMenu = new ToolStripMenuItem("&Tools") { Name = "toolsMenu" };
             toolsMenu.DropDownItems.Add(this.CreateMenuItem(this.CreateCommandAction(actionManager, settingsCommand)));

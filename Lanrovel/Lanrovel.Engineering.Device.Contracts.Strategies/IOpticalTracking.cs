@@ -3,6 +3,7 @@ namespace Lanrovel.Engineering.Device.Contracts.Strategies
     /// <summary>
     /// The device strategy that identifies a device optically (its LEDs blink).
     /// </summary>
+    [Strategy]
     public interface IOpticalTracking
     {
         /// <summary>

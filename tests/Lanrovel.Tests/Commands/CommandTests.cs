@@ -44,6 +44,25 @@ namespace Lanrovel.Tests.Commands
         private static T Command<T> (MainForm mainForm) where T : CommandBase => mainForm.Commands.OfType<T>().Single();
 
         [Fact]
+        public void AnOpticalTrackingTimeOfTheSubmenuIsCheckedAndWritesTheTimeAndTheActivationToThe8400 ()
+        {
+            var device = Lanrovel.Tests.Shell.InsertedDevice.At("127.0.0.1:5002");
+            using (var mainForm = new MainForm())
+            {
+                mainForm.ConnectServices();
+                SystemManager.GetService<INavigator>().SelectElement(device);
+                var time = ((System.Windows.Forms.ToolStripMenuItem)((System.Windows.Forms.ToolStripMenuItem)((System.Windows.Forms.ToolStripMenuItem)mainForm.MainMenuStrip.Items["deviceMenu"]).DropDownItems["OpticalTrackingCommand"]).DropDownItems["opticalTracking60"]);
+
+                time.PerformClick();
+
+                Assert.True(time.Checked);
+                var parameterManager = SystemManager.GetService<IParameterManager>();
+                Assert.Equal(60, Convert.ToInt32(parameterManager.Read(parameterManager.GetParameter(device, new CodeId(181, 1))).ParameterValue.DeviceValue));
+                Assert.Equal(1, Convert.ToInt32(parameterManager.Read(parameterManager.GetParameter(device, new CodeId(2, 27))).ParameterValue.DeviceValue));
+            }
+        }
+
+        [Fact]
         public void ResetFaultWritesTheFaultResetBitOfTheControlWordAndIsDisabledWithNoDeviceSelected ()
         {
             var device = ConnectI550();
