@@ -42,7 +42,7 @@ namespace Lanrovel.EASYStarter
         private IProjectManager projectManager;
         private INavigator navigator;
         private AddInManager addInManager;
-        private IDevice shownDevice;
+        private IProjectElement shownDevice;
         private IAddInControl shownControl;
         private IActionGroup projectActionGroup;
         private IActionGroup commandActionGroup;
@@ -390,6 +390,14 @@ namespace Lanrovel.EASYStarter
                 var viewModel = this.CreateViewModel(device, parent is IOnlineFolder);
                 var node = new TreeNode(GetNodeText(viewModel)) { Name = device.Id.ToString(), Tag = viewModel };
                 parentNode.Nodes.Add(node);
+
+                // The device's modules, each in its slot, below it.
+                var moduleManager = SystemManager.GetService<IDeviceModuleManager>();
+                foreach (var module in moduleManager.GetDeviceModules(device))
+                {
+                    node.Nodes.Add(new TreeNode(moduleManager.GetSlot(module).DisplayName + ": " + module.DisplayName) { Name = module.Id.ToString(), Tag = module });
+                }
+                node.Expand();
                 parentNode.Expand();
             }
             else if (parent == this.projectManager.CurrentProject)
@@ -465,16 +473,16 @@ namespace Lanrovel.EASYStarter
                 var devices = this.navigator.SelectedDevices;
                 this.RemoveDevicesAction.Enabled = devices.Count > 0;
                 this.CompareParameterSetsAction.Enabled = devices.Count == 1;
-                this.ShowDevice(devices.Count == 1 ? devices[0] : null);
+                this.ShowDevice(devices.Count == 1 ? devices[0] : selected as IDeviceModule);
                 this.UpdateStatus();
             });
         }
 
         /// <summary>
-        /// Replaces the tabs by those that the add-ins give for the device: the shown control is hidden and the
-        /// controls created are released to their add-ins.
+        /// Replaces the tabs by those that the add-ins give for the device or module: the shown control is hidden and
+        /// the controls created are released to their add-ins.
         /// </summary>
-        private void ShowDevice (IDevice device)
+        private void ShowDevice (IProjectElement device)
         {
             if (device == this.shownDevice)
             {
@@ -547,8 +555,7 @@ namespace Lanrovel.EASYStarter
 
         private void UpdateStatus ()
         {
-            var device = this.shownDevice;
-            if (device == null)
+            if (!(this.shownDevice is IDevice device))
             {
                 this.StatusLabel.Text = string.Format("{0} online devices", this.projectManager.GetChildren(this.projectManager.OnlineFolder).Count());
                 return;

@@ -81,6 +81,16 @@ namespace Lanrovel.Engineering.ConnectionManager
                 this.states[device] = connected ? ConnectionState.Online : ConnectionState.Error;
             }
 
+            // The modules that the drive reports are plugged into their slots; a slot that holds a module keeps it.
+            var moduleManager = SystemManager.GetService<IDeviceModuleManager>();
+            foreach (var module in identificationResult?.IdentifiedDeviceModules ?? Enumerable.Empty<IDeviceModuleIdentificationResult>())
+            {
+                if (moduleManager.GetDeviceModule((ISlot)module.SlotDescription) == null)
+                {
+                    moduleManager.InsertDeviceModule(module.SelectedDescription, (ISlot)module.SlotDescription);
+                }
+            }
+
             this.ConnectionStateChanged?.Invoke(this, new DeviceEventArgs(device));
             return new Result<IDevice, bool>(device, connected, openResult?.ErrorObject);
         }
@@ -158,7 +168,31 @@ namespace Lanrovel.Engineering.ConnectionManager
                 deviceSecurity = new DeviceSecurity(checkResult, authenticationResult);
             }
 
-            return new IdentificationResult(description, deviceSecurity);
+            return new IdentificationResult(description, deviceSecurity, IdentifyModules(device, description, connection));
+        }
+
+        /// <summary>
+        /// Reads the modules that the drive reports in the slots of its description: the module ident of slot n in
+        /// 0xF050:n (the detected module list of the EtherCAT modular device profile), the module description
+        /// whose encoded type is that number; a slot that the drive does not answer or that holds none is left out.
+        /// </summary>
+        private static List<IDeviceModuleIdentificationResult> IdentifyModules (IDevice device, IDeviceDescription description, IConnection connection)
+        {
+            var modules = new List<IDeviceModuleIdentificationResult>();
+            var communication = SystemManager.GetService<ICommunication>();
+            var moduleDescriptions = description == null ? null : SystemManager.GetService<IDescriptionManager>().GetDeviceModuleDescriptions(description);
+            foreach (var slot in moduleDescriptions == null ? new ISlot[0] : SystemManager.GetService<IDeviceModuleManager>().GetSlots(device).ToArray())
+            {
+                var item = communication.CreateItemDefinitionByIndex(connection, 0xF050, slot.Offset, ItemDataType.Integer32, 0);
+                var ident = item.HasError ? null : communication.Read(connection.Channel, item.ResultObject);
+                var moduleDescription = ident == null || ident.HasError ? null : moduleDescriptions.FirstOrDefault(d => d.Identity?.EncodedType == Convert.ToString(ident.ResultObject, System.Globalization.CultureInfo.InvariantCulture));
+                if (moduleDescription != null && slot is ISlotDescription slotDescription)
+                {
+                    modules.Add(new DeviceModuleIdentificationResult(moduleDescription, slotDescription));
+                }
+            }
+
+            return modules;
         }
 
         /// <inheritdoc/>

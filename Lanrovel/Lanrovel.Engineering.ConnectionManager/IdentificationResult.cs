@@ -2,6 +2,7 @@ namespace Lanrovel.Engineering.ConnectionManager
 {
     using Lanrovel.Engineering.Device.Contracts.Services.Identification;
     using System;
+    using System.Collections.Generic;
     using Lanrovel.Model.Device;
     using Lanrovel.Model.Device.Identification;
 
@@ -13,8 +14,9 @@ namespace Lanrovel.Engineering.ConnectionManager
         /// <summary>
         /// Initializes a new instance of the <see cref="IdentificationResult"/> class for a device that answered.
         /// </summary>
-        public IdentificationResult (IDeviceDescription selectedDescription, IDeviceSecurity deviceSecurity)
+        public IdentificationResult (IDeviceDescription selectedDescription, IDeviceSecurity deviceSecurity, IList<IDeviceModuleIdentificationResult> identifiedDeviceModules = null)
         {
+            this.IdentifiedDeviceModules = new ReadOnlyCollection<IDeviceModuleIdentificationResult>(identifiedDeviceModules ?? new IDeviceModuleIdentificationResult[0]);
             this.SelectedDescription = selectedDescription;
             this.MatchingDescriptions = new ReadOnlyCollection<IDeviceDescription>(selectedDescription == null ? new IDeviceDescription[0] : new[] { selectedDescription });
             this.OnlineSoftwareVersion = selectedDescription?.Identity?.Version;
@@ -31,7 +33,7 @@ namespace Lanrovel.Engineering.ConnectionManager
         public ReadOnlyCollection<IDeviceDescription> MatchingDescriptions { get; }
 
         /// <inheritdoc/>
-        public ReadOnlyCollection<IDeviceModuleIdentificationResult> IdentifiedDeviceModules { get; } = new ReadOnlyCollection<IDeviceModuleIdentificationResult>(new IDeviceModuleIdentificationResult[0]);
+        public ReadOnlyCollection<IDeviceModuleIdentificationResult> IdentifiedDeviceModules { get; }
 
         /// <summary>
         /// Gets the version of the description that the device was connected as: the device's type names it.

@@ -1,11 +1,12 @@
 namespace Lanrovel.Implementations.Device.Management
 {
     using Lanrovel.Model.Device;
+    using Lanrovel.Model.Device.Identification;
 
     /// <summary>
     /// A slot of a device, as the device's description lists it.
     /// </summary>
-    public class Slot : ISlot
+    public class Slot : ISlot, ISlotDescription
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="Slot"/> class.
@@ -28,6 +29,9 @@ namespace Lanrovel.Implementations.Device.Management
 
         /// <inheritdoc />
         public string Type { get; }
+
+        /// <inheritdoc />
+        public string SlotType => this.Type;
 
         /// <inheritdoc />
         public string DisplayName => this.Id;

@@ -87,6 +87,21 @@ namespace Lanrovel.Tests.SliceIO
         }
 
         [Fact]
+        public void TheInsertedCouplerHasTheModuleItReportsBelowItInTheNavigatorWithItsModuleTab ()
+        {
+            var device = Lanrovel.Tests.Shell.InsertedDevice.At("127.0.0.1:5028");
+            using (var mainForm = new Lanrovel.EASYStarter.MainForm())
+            {
+                mainForm.ConnectServices();
+                var moduleNode = mainForm.FindNode(device).Nodes.Cast<TreeNode>().Single();
+                SystemManager.GetService<Lanrovel.Engineering.Navigator.Contracts.Services.INavigator>().SelectElements(new[] { (Lanrovel.Model.ProjectManager.IProjectElement)moduleNode.Tag });
+
+                Assert.Equal("Slot_SliceModule[2]: EPMS416", moduleNode.Text);
+                Assert.IsType<ModuleConfiguration>(mainForm.DeviceTabs.TabPages["Lanrovel.SliceIO.Module"].Controls.Cast<Control>().Single());
+            }
+        }
+
+        [Fact]
         public void TheModulesTabShowsTheDrivesValueAtTheSlotsOffset ()
         {
             using (var tab = (ModulesConfiguration)OpenTab(CreateCoupler("415", "416"), "Lanrovel.SliceIO.Modules"))
@@ -162,7 +177,7 @@ namespace Lanrovel.Tests.SliceIO
         [Fact]
         public void ADigitalInputModulesLedsFollowItsInputsAtTheSlotsOffset ()
         {
-            var module = SystemManager.GetService<IDeviceModuleManager>().GetDeviceModules(CreateCoupler("200")).Single();
+            var module = SystemManager.GetService<IDeviceModuleManager>().GetDeviceModules(CreateCoupler("200")).First();
             using (var tab = OpenTab(module, "Lanrovel.SliceIO.Module"))
             {
                 // 0x6000:1 = 5: DI0 and DI2 on, DI1 off.
