@@ -25,7 +25,8 @@ namespace Lanrovel.EASYStarter
         /// <summary>
         /// Starts the program: splash, tracing, main window, the registration of the library's services, modules
         /// and strategies, then the main window's message loop. "--iodd &lt;file&gt;" shows the IODD viewer (part 013)
-        /// on an IO-Link device description instead.
+        /// on an IO-Link device description instead, "--safety-validation &lt;address&gt;" part 060's safety validation views
+        /// on the drive at the address.
         /// </summary>
         [STAThread]
         private static int Main (string[] args)
@@ -43,6 +44,11 @@ namespace Lanrovel.EASYStarter
             // WinForms' synchronization context posts its work to the thread that makes it first: the main window's,
             // not the splash screen's (Mono).
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            if (args.Length == 2 && args[0] == "--safety-validation")
+            {
+                return ShowSafetyValidation(args[1]);
+            }
+
             SplashScreen.ShowSplash("EASY Starter V" + typeof(Program).Assembly.GetName().Version, string.Empty, null);
             TracingStartUp.InitializeTracing(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory));
 
@@ -66,6 +72,58 @@ namespace Lanrovel.EASYStarter
             addInManager.ShutDownAddIns();
             SystemManager.RemoveTemporaryDirectory();
             return (int)SystemManager.ExitCode;
+        }
+
+        /// <summary>
+        /// Does the part of the Oscilloscope2 tool (its stand-in, stubs/Oscilloscope2): starts the program's services,
+        /// inserts the drive at the address as Insert devices does, and shows part 060's safety validation views on it
+        /// (a tab each) through the library's view provider, in the tool's popup dialog.
+        /// </summary>
+        private static int ShowSafetyValidation (string address)
+        {
+            var form = new Form { Text = "Safety validation " + address, ClientSize = new System.Drawing.Size(1100, 750) };
+            Register(SystemManager.Initialize(form));
+            SystemManager.Startup();
+            var projectManager = SystemManager.GetService<Engineering.ProjectManager.Contracts.Services.IProjectManager>();
+            using (var search = new Lanrovel.Gui.DeviceInsertionControls.Online.SearchOnlineDevicesControl())
+            {
+                search.Search();
+                foreach (var found in search.FoundDevices)
+                {
+                    found.IsChosen = found.Connection.Id == address;
+                }
+                search.Insert();
+            }
+
+            form.Controls.Add(CreateSafetyValidationViews(projectManager.GetChildren(projectManager.OnlineFolder).OfType<Model.Device.IDevice>().Single()));
+            Application.Run(form);
+            return 0;
+        }
+
+        /// <summary>
+        /// Opens part 060's safety validation views on the device as the Oscilloscope2 tool does (the parameter upload,
+        /// then the safety device data, below a temporary output folder), each in a tab of the tab control returned.
+        /// </summary>
+        internal static TabControl CreateSafetyValidationViews (Model.Device.IDevice device)
+        {
+            var tool = new global::Oscilloscope2.ToolBase(device, device.DeviceType, Path.Combine(Path.GetTempPath(), "SafetyValidation"));
+            Directory.CreateDirectory(tool.SafetyValidation.SafetyValidationOutputFolderPath);
+            tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath = tool.SafetyValidation.SafetyValidationOutputFolderPath;
+            var deviceDataView = (Lanrovel.Oscilloscope2.SafetyValidation.Views.SafetyDeviceDataView)global::Oscilloscope2.Oscilloscope2Host.CreateView<Engineering.Oscilloscope.Contracts.View.ISafetyDeviceDataView>(tool);
+            deviceDataView.safetyParameterValueStorage = new Engineering.Oscilloscope.Contracts.Model.SafetyValidation.SafetyParameterValueStorage(tool);
+            var tabs = new TabControl { Dock = DockStyle.Fill };
+            foreach (var view in new Engineering.Oscilloscope.Contracts.View.IPopupDialogExtendedView[]
+            {
+                global::Oscilloscope2.Oscilloscope2Host.CreateView<Engineering.Oscilloscope.Contracts.View.IParameterUploadView>(tool),
+                deviceDataView,
+            })
+            {
+                var page = new TabPage(view.GetType().Name);
+                page.Controls.Add(new Panel { Dock = DockStyle.Fill, AutoScroll = true, Controls = { (Control)view } });
+                tabs.TabPages.Add(page);
+                global::Oscilloscope2.Oscilloscope2Host.Show(view);
+            }
+            return tabs;
         }
 
         /// <summary>

@@ -82,6 +82,18 @@ namespace Lanrovel.Tests.SafetyValidation
         };
 
         [Fact]
+        public void TheExampleStartOpensTheUploadThatCommitsAndTheDeviceDataOnTheInsertedDrive ()
+        {
+            using (var tabs = Lanrovel.EASYStarter.Program.CreateSafetyValidationViews(Lanrovel.Tests.Shell.InsertedDevice.At("127.0.0.1:5001")))
+            {
+                var upload = (IParameterUploadView)tabs.TabPages[0].Controls[0].Controls[0];
+
+                Assert.Equal(new[] { "ParameterUploadView", "SafetyDeviceDataView" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.True(Until(() => ((PopupDialog)upload.ParentDialog).IsCommitted));
+            }
+        }
+
+        [Fact]
         public void TheUploadWritesTheDeviceFolderWithItsParameterSetAndASecondUploadKeepsIt ()
         {
             var tool = Tool();
