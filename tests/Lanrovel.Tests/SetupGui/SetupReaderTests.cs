@@ -30,6 +30,20 @@ namespace Lanrovel.Tests.SetupGui
         }
 
         [Fact]
+        public void TheMockupControllerListsThePackageOfTheBundleThatShipsBesideTheProgram()
+        {
+            // The folder of SetupGui.exe (the runner loads a shadow copy of it from elsewhere).
+            var controller = new Lanrovel.Setup.Frame.Contracts.Mockup.MockupSetupController(System.AppDomain.CurrentDomain.BaseDirectory);
+            controller.Initialize();
+
+            var package = (Package)controller.Content.Packages.Single();
+            Assert.Equal("EASY Starter", package.DisplayName);
+            Assert.Equal(new[] { "MainProgram" }, package.Features.Select(f => f.FeatureId));
+            Assert.True(package.IsMainPackage());
+            Assert.Equal("Thank you for installing EASY Starter.", controller.Messages.GoodByeMessage);
+        }
+
+        [Fact]
         public void WxlFileIsReadIntoItsTranslations()
         {
             var content = new WxlTranslations("Setup.wxl", SetupData.Folder)[CultureInfo.InvariantCulture];
