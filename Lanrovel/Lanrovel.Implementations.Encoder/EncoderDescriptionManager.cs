@@ -1,11 +1,9 @@
 namespace Lanrovel.Implementations.Encoder
 {
-    using System;
     using System.Collections.Generic;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Encoder.Contracts.Model;
     using Lanrovel.Engineering.Encoder.Contracts.Services;
-    using Lanrovel.Engineering.PackageManagement.Contracts.Services;
     using Lanrovel.Implementations.Motor;
 
     /// <summary>
@@ -34,18 +32,12 @@ namespace Lanrovel.Implementations.Encoder
         /// <inheritdoc/>
         public void LoadDescriptionIndex ()
         {
-            var repository = SystemManager.GetService<IModuleRepository>();
             var descriptions = new List<IEncoderDescription>();
-            foreach (var package in repository.GetInstalledPackagesDictionary(true).PackageManifests)
+            foreach (var (file, lxd) in MotorDescriptionManager.ReadInstalledDocuments())
             {
-                foreach (var module in package.Modules)
+                if (lxd?.Encoder != null)
                 {
-                    var file = repository.GetModuleFile(package, module.Name);
-                    var lxd = file != null && string.Equals(file.Extension, ".ldp", StringComparison.OrdinalIgnoreCase) ? MotorDescriptionManager.ReadMainDocument(file) : null;
-                    if (lxd?.Encoder != null)
-                    {
-                        descriptions.Add(new EncoderDescription(file.Name, lxd.Encoder));
-                    }
+                    descriptions.Add(new EncoderDescription(file.Name, lxd.Encoder));
                 }
             }
 

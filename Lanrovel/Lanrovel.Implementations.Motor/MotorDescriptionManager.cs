@@ -23,22 +23,36 @@ namespace Lanrovel.Implementations.Motor
         /// <inheritdoc/>
         public void LoadDescriptionIndex ()
         {
-            var repository = SystemManager.GetService<IModuleRepository>();
             var entries = new List<IMotorDescriptionIndexEntry>();
+            foreach (var (file, lxd) in ReadInstalledDocuments())
+            {
+                if (lxd?.Motor != null)
+                {
+                    entries.Add(new MotorDescriptionIndexEntry(file, lxd.Motor));
+                }
+            }
+
+            this.MotorDescriptionIndex = new MotorDescriptionIndex(entries);
+        }
+
+        /// <summary>
+        /// Reads the first main document of each document package (.ldp) of the installed packages.
+        /// </summary>
+        /// <returns>Each document package with its document (null where it has none).</returns>
+        internal static IEnumerable<(FileInfo File, LXD Lxd)> ReadInstalledDocuments ()
+        {
+            var repository = SystemManager.GetService<IModuleRepository>();
             foreach (var package in repository.GetInstalledPackagesDictionary(true).PackageManifests)
             {
                 foreach (var module in package.Modules)
                 {
                     var file = repository.GetModuleFile(package, module.Name);
-                    var lxd = file != null && string.Equals(file.Extension, ".ldp", StringComparison.OrdinalIgnoreCase) ? ReadMainDocument(file) : null;
-                    if (lxd?.Motor != null)
+                    if (file != null && string.Equals(file.Extension, ".ldp", StringComparison.OrdinalIgnoreCase))
                     {
-                        entries.Add(new MotorDescriptionIndexEntry(file, lxd.Motor));
+                        yield return (file, ReadMainDocument(file));
                     }
                 }
             }
-
-            this.MotorDescriptionIndex = new MotorDescriptionIndex(entries);
         }
 
         /// <inheritdoc/>
@@ -49,12 +63,7 @@ namespace Lanrovel.Implementations.Motor
             return motor == null ? null : new MotorDescription(entry.GetName(), motor, entry.LanrovelMotorIdC86);
         }
 
-        /// <summary>
-        /// Reads the first main document of a document package (null if it has none).
-        /// </summary>
-        /// <param name="file">The document package.</param>
-        /// <returns>The document, or null.</returns>
-        internal static LXD ReadMainDocument (FileInfo file)
+        private static LXD ReadMainDocument (FileInfo file)
         {
             var ldp = new LDP();
             ldp.Open(file.FullName, FileAccess.Read);
