@@ -4,6 +4,7 @@ namespace Lanrovel.Tests.Pages022
     using System.Linq;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Encoder.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.ParameterDialogs.Devicei900;
@@ -64,9 +65,9 @@ namespace Lanrovel.Tests.Pages022
         private static WizardReport Report (Form form) => Ui.Field<WizardReport>(form, "wizardReport");
 
         [Fact]
-        public void TheEncoderWizardOpensOnTheDriveAndListsTheEncoderCatalogueWhichIsEmptyHere ()
+        public void TheEncoderWizardOpensOnTheDriveAndListsTheInstalledExampleEncoder ()
         {
-            using (var tab = new I750SettingsTabTests.Tab(I750SettingsTabTests.I750()))
+            using (var tab = new I750SettingsTabTests.Tab(Lanrovel.Tests.Shell.InsertedDevice.At("127.0.0.1:5008")))
             {
                 var page = tab.Open("PdIdMotorFeedback");
                 Dialog<SelectEncoderWizardForm2>(
@@ -75,8 +76,8 @@ namespace Lanrovel.Tests.Pages022
                     wizard => !Ui.Field<Label>(wizard, "lblPleaseWait").Visible,
                     wizard =>
                     {
-                        Assert.Null(Ui.Field<object>(wizard, "selectedEncoder"));
-                        Assert.False(Ui.Field<Button>(wizard, "buttonNext").Enabled);
+                        Assert.Equal("EXAMPLE-ENC-1024 (Example encoder)", SelectEncoderWizardForm2.GetEncoderTypeText(Ui.Field<IEncoderDescription>(wizard, "selectedEncoder")));
+                        Assert.True(Ui.Field<Button>(wizard, "buttonNext").Enabled);
                     });
             }
         }

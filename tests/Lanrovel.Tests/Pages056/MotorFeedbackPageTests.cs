@@ -1,7 +1,6 @@
 namespace Lanrovel.Tests.Pages056
 {
     using System;
-    using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
@@ -10,7 +9,6 @@ namespace Lanrovel.Tests.Pages056
     using Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback;
     using Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback;
     using Lanrovel.Tests.CommonDialogs;
-    using Lanrovel.Tests.Shell;
     using Xunit;
 
     /// <summary>
@@ -92,33 +90,6 @@ namespace Lanrovel.Tests.Pages056
                 Assert.True(Ui.Field<Button>(offlinePage, "buttonSelectEncoder").Enabled);
                 Assert.False(Ui.Field<Button>(offlinePage, "buttonIdentifyPolePosition").Enabled);
                 Assert.False(Ui.Field<Button>(offlinePage, "buttonExecuteCableCheck").Enabled);
-            }
-        }
-
-        [Fact]
-        public void SelectEncoderListsTheInstalledExampleEncoderAndOffersNext ()
-        {
-            using (var tab = new I750SettingsTabTests.Tab(InsertedDevice.At("127.0.0.1:5008")))
-            {
-                var page = tab.Open("PdIdMotorFeedback");
-                string selected = null;
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (sender, e) =>
-                {
-                    var wizard = Application.OpenForms.OfType<SelectEncoderWizardForm2>().FirstOrDefault();
-                    var encoders = wizard == null ? null : Ui.Field<SelectRotaryEncoderControl>(wizard, "selectRotaryEncoderControl");
-                    var rows = encoders == null ? null : Ui.Field<DataGridView>(encoders, "dgvRotaryEncoder").Rows;
-                    if (rows?.Count > 0 && (rows[0].Selected = true) && Ui.Field<Button>(wizard, "buttonNext").Enabled)
-                    {
-                        selected = SelectEncoderWizardForm2.GetEncoderTypeText(encoders.SelectedEncoderDescription);
-                        wizard.Close();
-                    }
-                };
-                timer.Start();
-                Ui.Click(page, "ButtonSelectEncoder_Click");
-                timer.Dispose();
-
-                Assert.Equal("EXAMPLE-ENC-1024 (Example encoder)", selected);
             }
         }
     }
