@@ -14,7 +14,7 @@ namespace Lanrovel.Implementations.Device.Management
 
     /// <summary>
     /// Gives each device its description from the data files beside the program: Data/DeviceDescriptions.csv
-    /// (the device types), Data/ParameterDescriptions.csv (the parameters, which every type holds) and the LXD
+    /// (the device types), Data/ParameterDescriptions.csv (the parameters, each with the device types that have it) and the LXD
     /// documents Data/*.lxd and the document packages Data/*.ldp.
     /// </summary>
     [Component]

@@ -25,7 +25,7 @@ namespace Lanrovel.Implementations.Device.Management
 
         /// <summary>
         /// Creates the description from a line of the data file, EncodedType;ProductName;VendorName;Version;Strategies,
-        /// where Strategies is "Name|Name".
+        /// where Strategies is "Name|Name", with the parameters that belong to its encoded type.
         /// </summary>
         public static DeviceDescription FromLine (string line, IEnumerable<ParameterDescription> parameters)
         {
@@ -35,7 +35,7 @@ namespace Lanrovel.Implementations.Device.Management
                 throw new FormatException("Device description needs 5 fields: " + line);
             }
             var identity = new DeviceIdentity(fields[0], Version.Parse(fields[3]), fields[1], fields[2]);
-            return new DeviceDescription(identity, fields[4].Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries), parameters);
+            return new DeviceDescription(identity, fields[4].Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries), parameters.Where(p => p.BelongsTo(identity.EncodedType)));
         }
 
         /// <inheritdoc />

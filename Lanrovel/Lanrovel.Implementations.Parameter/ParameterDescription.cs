@@ -3,6 +3,7 @@ namespace Lanrovel.Implementations.Parameter
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.Linq;
     using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
 
@@ -45,8 +46,9 @@ namespace Lanrovel.Implementations.Parameter
 
         /// <summary>
         /// Creates the description from a line of the data file:
-        /// Id;Name;DataType;Unit;Factor;Minimum;Maximum;Default;Attributes;Values, where DataType is an ItemDataType and Values is
-        /// "value=text|value=text", or for a bit field "bit0=text|bit1=text".
+        /// Id;Name;DataType;Unit;Factor;Minimum;Maximum;Default;Attributes;Values;Help;Devices, where DataType is an ItemDataType,
+        /// Values is "value=text|value=text", or for a bit field "bit0=text|bit1=text", and Devices is "prefix|prefix", the
+        /// beginnings of the encoded types of the devices that have the parameter.
         /// </summary>
         public static ParameterDescription FromLine (string line)
         {
@@ -69,6 +71,7 @@ namespace Lanrovel.Implementations.Parameter
                     ? ParameterAttributes.None
                     : (ParameterAttributes)Enum.Parse(typeof(ParameterAttributes), fields[8].Replace('|', ','), true),
                 HelpText = fields.Length > 10 ? fields[10] : string.Empty,
+                DeviceTypePrefixes = fields.Length > 11 ? fields[11].Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries) : new string[0],
             };
             // Without limits of its own a number keeps to the range of its data type.
             if (Ranges.TryGetValue(description.DeviceValueType, out var range))
@@ -146,6 +149,11 @@ namespace Lanrovel.Implementations.Parameter
         public string HelpText { get; private set; }
 
         /// <summary>
+        /// Gets the beginnings of the encoded types of the devices that have the parameter (the 12th field).
+        /// </summary>
+        public IList<string> DeviceTypePrefixes { get; private set; }
+
+        /// <summary>
         /// Gets the texts of the allowed device values; empty when the value is a number.
         /// </summary>
         public IDictionary<long, string> AllowedValues { get; } = new SortedDictionary<long, string>();
@@ -154,6 +162,14 @@ namespace Lanrovel.Implementations.Parameter
         /// Gets the texts of the bits of a bit field, by bit number; empty when the value is no bit field.
         /// </summary>
         public IDictionary<int, string> BitTexts { get; } = new SortedDictionary<int, string>();
+
+        /// <summary>
+        /// Returns whether devices of the encoded type have the parameter.
+        /// </summary>
+        public bool BelongsTo (string encodedType)
+        {
+            return this.DeviceTypePrefixes.Any(prefix => encodedType.StartsWith(prefix, StringComparison.OrdinalIgnoreCase));
+        }
 
         /// <summary>
         /// Gets a value indicating whether the device value is a number.

@@ -380,19 +380,16 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosticDialogs
       // Parameter 0x2630:10 takes precedence over the type code. Otherwise the ninth character of
       // EncodedType selects the form. The length check keeps a short code from indexing past its
       // end; such a code falls through to the last branch.
-      // The Motec I/O form (Devicei5xxmotecIoForm) is built, but its branch waits: here the parameter descriptions are
-      // one list for every device, so every i500 has 0x2630:10 and would take it (an i500 Motec is told by
-      // I500EncodedTypeEquator.Isi500Motec, which no description gives yet).
-      //if (this.parameter_0x2630_10_Exists)
-      //{
-      //  using (Devicei5xxmotecIoForm form = new Devicei5xxmotecIoForm())
-      //  {
-      //    FormLayout.InitializeCloseDialog(form);
-      //    form.Initialize(this.context);
-      //    form.ShowDialog(this);
-      //  }
-      //}
-      if (descriptino.Identity.EncodedType.Length > 8 && descriptino.Identity.EncodedType[8] == '3')
+      if (this.parameter_0x2630_10_Exists)
+      {
+        using (Devicei5xxmotecIoForm form = new Devicei5xxmotecIoForm())
+        {
+          FormLayout.InitializeCloseDialog(form);
+          form.Initialize(this.context);
+          form.ShowDialog(this);
+        }
+      }
+      else if (descriptino.Identity.EncodedType.Length > 8 && descriptino.Identity.EncodedType[8] == '3')
       {
         using (Devicei510IoForm form = new Devicei510IoForm())
         {
