@@ -21,6 +21,7 @@ namespace Lanrovel.Tests.Diagnosisi500
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Controls;
     using Xunit;
+    using X31 = Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.X31;
 
     /// <summary>
     /// Part 017's Diagnosis tab as part 067's i500 add-in gives it, on the simulated i500 at 127.0.0.1:5003.
@@ -112,12 +113,12 @@ namespace Lanrovel.Tests.Diagnosisi500
         }
 
         [Fact]
-        public void WithoutAVariantDigitInItsTypeCodeTheIoButtonOpensTheI550FormWithoutAnalogOutput ()
+        public void WithTheTerminalFunction0x2630Sub10InItsDescriptionsTheIoButtonOpensTheMotecForm ()
         {
             var tab = Tab(I500());
 
-            Assert.True(ClickAndWait<Devicei550IoForm>(tab, "tsIOdiagnosis",
-                form => form.Controls[0].Controls.OfType<ParameterControl>().Select(c => c.ParameterId).SequenceEqual(new[] { "I60FD:0", "I2DA4:1", "I2DA4:16", "I2DA5:1", "I2DA5:16" })));
+            Assert.True(ClickAndWait<Devicei5xxmotecIoForm>(tab, "tsIOdiagnosis",
+                form => Field<Panel>(form, typeof(Devicei5xxmotecIoForm), "panelX3_1").Controls.OfType<X31.Par2630Sub10Equals1Control>().Any()));
         }
 
         [Fact]

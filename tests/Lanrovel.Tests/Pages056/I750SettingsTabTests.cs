@@ -137,7 +137,7 @@ namespace Lanrovel.Tests.Pages056
             {
                 var page = Assert.IsType<MotorBrakeControl>(online.Open("PdIdMotorBrake"));
                 Assert.Equal("Operation enabled", Ui.Field<Control>(page, "parameterDialogLabel0x6041Sub0Bit2").Text);
-                Assert.True(Ui.Until(() => ValueText(page, "parameterControl0x2820Sub1") == "0"));
+                Assert.True(Ui.Until(() => ValueText(page, "parameterControl0x2820Sub1") == "Mode switch 0"));
                 try
                 {
                     Type(page, "parameterControl0x2820Sub1", "2");

@@ -184,7 +184,7 @@ namespace Lanrovel.Tests.ParameterList
                 List(tab).UpdateFilterType(FilterTypes.Monitor);
 
                 var ids = Grid(tab).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Id"].Value).ToList();
-                Assert.Contains("C51:1", ids);
+                Assert.Contains("I1008:0", ids);
                 Assert.DoesNotContain(Drive.WritableId, ids);
                 Assert.All(Grid(tab).Rows.Cast<DataGridViewRow>(), r => Assert.True(r.Cells["Value"].ReadOnly));
                 Assert.False(((ToolStripButton)Tool(tab, "settingsOnlyButton")).Checked);
