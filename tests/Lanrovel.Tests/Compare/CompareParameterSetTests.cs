@@ -109,7 +109,7 @@ namespace Lanrovel.Tests.Compare
         {
             Compare(0, (form, actual) =>
             {
-                var row = form.Grid.Rows.Cast<DataGridViewRow>().Single(r => Set(r).ActualValue.Parameter.Id.IdString == "I1008:0");
+                var row = form.Grid.Rows.Cast<DataGridViewRow>().Single(r => Set(r).ActualValue?.Parameter.Id.IdString == "I1008:0");
                 Assert.Equal(Kind.ThisIsAReadingParameter9, Set(row).DifferenceDescription);
                 Assert.False(Set(row).TakeoverShow);
                 Assert.True(row.Cells[0].ReadOnly);

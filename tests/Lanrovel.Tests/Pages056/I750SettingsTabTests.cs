@@ -59,6 +59,16 @@ namespace Lanrovel.Tests.Pages056
             typeof(ParameterControl).GetMethod("valueEditControl_ValueConfirmed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null, EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Chooses a value from the list of a page's parameter field, as a user does.
+        /// </summary>
+        private static void Choose (Control page, string name, string text)
+        {
+            var edit = Ui.Field<Control>(Ui.Field<ParameterControl>(page, name), "valueEditControl");
+            Ui.Field<ComboBox>(edit, "comboBox").SelectedItem = text;
+            edit.GetType().GetMethod("ComboBox_SelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edit, new object[] { null, EventArgs.Empty });
+        }
+
         private static void ClickLink (Control page, string link) =>
             page.GetType().GetMethod("linkLabel_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { Ui.Field<LinkLabel>(page, link), null });
 
@@ -140,7 +150,7 @@ namespace Lanrovel.Tests.Pages056
                 Assert.True(Ui.Until(() => ValueText(page, "parameterControl0x2820Sub1") == "Mode switch 0"));
                 try
                 {
-                    Type(page, "parameterControl0x2820Sub1", "2");
+                    Choose(page, "parameterControl0x2820Sub1", "Mode switch 2");
                     Assert.True(Ui.Until(() => Convert.ToInt32(Read(device, 0x2820, 1)) == 2));
                 }
                 finally
