@@ -306,9 +306,10 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.parameter = parameter;
             if (this.parameterNotFound)
             {
-                // Enabled again only where a parameter that was not found had disabled it.
+                // Enabled and shown again only where a parameter that was not found had disabled and hidden it.
                 this.parameterNotFound = false;
                 this.Enabled = true;
+                this.Visible = true;
             }
             if (this.TextRequired && string.IsNullOrEmpty(this.LabelText) && string.IsNullOrEmpty(this.Text) && parameter != null)
             {
@@ -326,7 +327,8 @@ namespace Lanrovel.Gui.ParameterToolbox
         }
 
         /// <summary>
-        /// Shows that the device has no such parameter: the LED is off and disabled.
+        /// Shows that the device has no such parameter: the LED is off, disabled and, where it names one, hidden (the pages
+        /// count the visible controls of a panel to tell whether the device has it).
         /// </summary>
         public void NotifyParameterNotFound()
         {
@@ -334,6 +336,10 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.LedState = false;
             this.parameterNotFound = true;
             this.Enabled = false;
+            if (!string.IsNullOrEmpty(this.ParameterId))
+            {
+                this.Visible = false;
+            }
         }
 
         /// <summary>

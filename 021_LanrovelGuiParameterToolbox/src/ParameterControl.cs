@@ -300,9 +300,10 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.parameter = parameter;
             if (this.parameterNotFound)
             {
-                // Enabled again only where a parameter that was not found had disabled it.
+                // Enabled and shown again only where a parameter that was not found had disabled and hidden it.
                 this.parameterNotFound = false;
                 this.Enabled = true;
+                this.Visible = true;
             }
             this.valueEditControl.Initialize(parameter, null);
             this.ApplyEditMode();
@@ -320,7 +321,8 @@ namespace Lanrovel.Gui.ParameterToolbox
         }
 
         /// <summary>
-        /// Shows that the device has no such parameter: the control is disabled and says so.
+        /// Shows that the device has no such parameter: the control is disabled, says so and, where it names one, is
+        /// hidden (the pages count the visible controls of a panel to tell whether the device has it).
         /// </summary>
         public void NotifyParameterNotFound()
         {
@@ -329,6 +331,10 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.valueEditControl.Text = string.Empty;
             this.parameterNotFound = true;
             this.Enabled = false;
+            if (!string.IsNullOrEmpty(this.ParameterId))
+            {
+                this.Visible = false;
+            }
             this.toolTip.SetToolTip(this.valueEditControl, string.Format(CultureInfo.CurrentCulture, "{0}: parameter not found.", this.ParameterId));
         }
 
