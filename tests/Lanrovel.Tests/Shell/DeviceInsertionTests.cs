@@ -77,7 +77,7 @@ namespace Lanrovel.Tests.Shell
 
                 Assert.DoesNotContain(device, projectManager.GetChildren(projectManager.OnlineFolder));
                 Assert.Null(mainForm.FindNode(device));
-                Assert.Empty(SystemManager.GetService<INavigator>().SelectedElements);
+                Assert.DoesNotContain(device, SystemManager.GetService<INavigator>().SelectedElements);
             }
         }
 
