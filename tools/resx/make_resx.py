@@ -180,19 +180,37 @@ def unquote(literal):
 PREFIXES = ['label', 'lbl', 'button', 'btn', 'check', 'box', 'chk', 'cb', 'cbx', 'radio', 'rb', 'rbtn', 'group',
             'gb', 'grp', 'tab', 'page', 'tp', 'text', 'txt', 'tb', 'link', 'll', 'tsb', 'tsmi', 'tsl', 'ts', 'tool',
             'strip', 'menu', 'item', 'column', 'col', 'header', 'ch', 'lb', 'picture', 'pb', 'panel', 'pnl',
-            'combo', 'cmb', 'list', 'lv', 'view', 'status', 'split', 'split']
+            'combo', 'cmb', 'list', 'lv', 'view', 'status', 'split', 'expandable']
 
 
 def words_of(name):
     return re.findall(r'0x[0-9A-Fa-f]+|[A-Z]+(?=[A-Z][a-z])|[A-Z]?[a-z]+|[A-Z]+|\d+', name)
 
 
+# Words that tell a name's role, not its content: dropped from the end of a text made from a name.
+ROLE_SUFFIXES = [('tool', 'tip'), ('tooltip',), ('form', 'title'), ('button', 'text'), ('text',), ('title',),
+                 ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',)]
+
+
 def text_from_name(name, drop_prefix=True):
-    """A readable text made from an identifier: 'labelMotorSpeed1' -> 'Motor Speed 1'."""
+    """A readable text made from an identifier, without the words of its role: 'labelMotorSpeed1' -> 'Motor Speed 1',
+    'TabPageNameDiagnosis' -> 'Diagnosis', 'RemoveToolTip' -> 'Remove', 'cNumber' -> 'Number'."""
     words = words_of(name)
+    if len(words) > 3 and [w.lower() for w in words[:3]] == ['tab', 'page', 'name']:
+        words = words[3:]
     if drop_prefix:
         while len(words) > 1 and words[0].lower() in PREFIXES:
             words = words[1:]
+    if len(words) > 1 and words[0] == 'c' and words[1][:1].isupper():
+        words = words[1:]
+    stripped = True
+    while stripped:
+        stripped = False
+        for suffix in ROLE_SUFFIXES:
+            if len(words) > len(suffix) and tuple(w.lower() for w in words[-len(suffix):]) == suffix:
+                words = words[:-len(suffix)]
+                stripped = True
+                break
     if not words:
         return name
     text = ' '.join(words)
@@ -291,6 +309,11 @@ def entry(name, kind, value):
         return ('  <data name="%s" type="System.Windows.Forms.ImageListStreamer, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089" '
                 'mimetype="application/x-microsoft.net.object.binary.base64">\n    <value>%s</value>\n  </data>\n') % (
                     name, image_list_stream(*value))
+    if kind == 'Dock':
+        return '  <data name="%s" type="System.Windows.Forms.DockStyle, System.Windows.Forms">\n    <value>%s</value>\n  </data>\n' % (name, value)
+    if kind == 'Padding':
+        return '  <data name="%s" type="System.Windows.Forms.Padding, System.Windows.Forms">\n    <value>%d, %d, %d, %d</value>\n  </data>\n' % (
+            (name,) + tuple(value))
     if kind == 'Null':
         return '  <data name="%s" type="System.Resources.ResXNullRef, System.Windows.Forms">\n    <value />\n  </data>\n' % name
     raise ValueError(kind)
@@ -317,6 +340,12 @@ FIXED_SIZES = {
     'WebBrowser': (300, 200), 'ZedGraphControl': (400, 250), 'ToolStrip': (200, 25), 'MenuStrip': (200, 24),
     'StatusStrip': (200, 22), 'HScrollBar': (150, 17), 'VScrollBar': (17, 100), 'Splitter': (3, 100),
 }
+# Kinds that fill the room left in their container, and type names that tell of a list, grid, tree or view.
+FILL_KINDS = {'ListView', 'DataGridView', 'TreeView', 'TabControl', 'ListBox', 'CheckedListBox', 'RichTextBox',
+              'PropertyGrid', 'ZedGraphControl', 'SplitContainer', 'Panel', 'WebBrowser', 'TableLayoutPanel',
+              'FlowLayoutPanel'}
+FILL_NAME = re.compile(r'(List|Grid|Tree|View|Selection)(Control)?$')
+HEADER_HEIGHT = 22
 COLUMN_HEIGHT = 600
 MARGIN = 8
 GAP = 6
@@ -340,6 +369,9 @@ class Designer:
         self.order = []
         self.key_names = {}      # image list name -> {index: the key that its designer names}
         self.image_sizes = {}    # image list name -> ImageSize the designer sets
+        self.dock = {}           # object name -> the DockStyle the code sets
+        self.rows = {}           # parameter control -> 2 where its LanrovelLayout puts the text above the value
+        self.height = {}         # control -> the height that the code gives it (Size, ExpandedHeight)
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -375,7 +407,7 @@ class Designer:
                 self.types[m.group(1)] = m.group(2)
                 if m.group(1) not in self.order:
                     self.order.append(m.group(1))
-            m = re.match(r'^((?:this\.|base\.)?(?:[\w]+\.)*?)Controls\.Add\(\s*([^,)]+)', s)
+            m = re.match(r'^((?:this\.|base\.)?(?:[\w]+\.)*?)Controls\.Add\(\s*((?:\(\s*[\w.]+\s*\)\s*)?[^,)]+)', s)
             if m:
                 self.add_child(m.group(1).rstrip('.'), m.group(2))
             m = re.match(r'^((?:this\.|base\.)?(?:[\w]+\.)*?)(?:Controls|Items|DropDownItems|Columns|TabPages)\.AddRange\(.*?\{(.*)\}', s)
@@ -398,6 +430,15 @@ class Designer:
             m = re.match(r'^(?:this\.|base\.)?((?:\w+\.)*?)(\w+)\s*=[^=]', s)
             if m:
                 self.sets.setdefault(m.group(1).rstrip('.'), set()).add(m.group(2))
+            m = re.match(r'^(?:this\.)?(\w+)\.Dock\s*=\s*[\w.]*DockStyle\.(\w+)', s)
+            if m:
+                self.dock[m.group(1)] = m.group(2)
+            m = re.match(r'^(?:this\.)?(?:\(\([\w.]+\)\s*\(?(?:this\.)?(\w+)\)?\)|(\w+))\.(?:ExpandedHeight\s*=\s*|Size\s*=\s*new\s+[\w.]*Size\(\s*\d+\s*,\s*)(\d+)', s)
+            if m:
+                self.height[m.group(1) or m.group(2)] = int(m.group(3))
+            m = re.match(r'^(?:this\.)?(\w+)\.LanrovelLayout\s*=\s*(\d+)$', s)
+            if m:
+                self.rows[m.group(1)] = 2 if int(m.group(2)) & 8 else 1
             for g in re.finditer(r'(?:\(\s*\(?([\w.]+)\)?\s*\)\s*)?\(?\s*\b%s\.(GetString|GetObject)\(\s*("(?:[^"\\]|\\.)*")' % re.escape(var), s):
                 self.gets.append((g.group(2), unquote(g.group(3)), g.group(1)))
 
@@ -423,13 +464,24 @@ def is_form(designer, class_name, namespace, bases):
 
 
 class Layout:
-    """Places each control apart: in designer order down a column, a new column past COLUMN_HEIGHT."""
+    """Places the controls of one class. In each container: tool strips, menus, status strips and headers docked
+    Top (status strips Bottom) at their natural height; the container's main list, grid, tree, tab control or
+    panel (the largest such child; a lone child that has children of its own) docked Fill in the room left; the
+    other controls in designer order down a column, a new column past COLUMN_HEIGHT, from the top-left, and the
+    container's Padding keeps the docked controls clear of them."""
 
-    def __init__(self, designer, texts):
+    def __init__(self, designer, texts, natural=lambda kind: None, base_top=0, form=False, base=False):
         self.d = designer
         self.texts = texts
+        self.natural = natural    # type name -> the size that a class of the code base gives itself, or None
+        self.base_top = base_top  # height of what the base class places on top of this control
+        self.form = form
+        self.base = base          # other classes derive from this one and add their controls to it
+        self.applied = {n for n, k in designer.applied}
         self.location = {}
         self.size = {}
+        self.dock = {}
+        self.padding = {}
 
     def kind(self, name):
         return simple(self.d.types.get(name))
@@ -447,7 +499,43 @@ class Layout:
             return (7 * longest + 30, max(21, 17 * lines + 4))
         if kind in FIXED_SIZES:
             return FIXED_SIZES[kind]
-        return (250, 30)
+        if self.edge(name):
+            return (200, 40 if 'ImageScalingSize' in self.d.sets.get(name, set()) else 25)
+        w, h = self.natural(kind) or ((400, 200) if FILL_NAME.search(kind) else (250, 30))
+        return (w, max(h, 40) if self.d.rows.get(name) == 2 else h)
+
+    def edge(self, name):
+        """Top or Bottom for a strip or header that docks at the container's edge, or a panel named so, else None."""
+        kind = self.kind(name)
+        if kind in NOT_CONTROLS:
+            return None
+        if kind in ('Panel', 'FlowLayoutPanel', 'TableLayoutPanel') and self.has_children(name):
+            words = [w.lower() for w in words_of(name)]
+            if 'bottom' in words or 'footer' in words:
+                return 'Bottom'
+            if 'top' in words:
+                return 'Top'
+        if kind.endswith('StatusStrip'):
+            return 'Bottom'
+        if kind.endswith(('ToolStrip', 'MenuStrip')) or kind.endswith('Header') and kind != 'ColumnHeader':
+            return 'Top'
+        return None
+
+    def generated(self, name):
+        return name in self.applied and not self.d.sets.get(name, set()) & {'Dock', 'Location', 'Size'}
+
+    def fills(self, name, alone):
+        kind = self.kind(name)
+        return self.generated(name) and (kind in FILL_KINDS or bool(FILL_NAME.search(kind)) or alone and (
+            self.has_children(name) or self.form and self.d.parent.get(name) == '' and self.natural(kind) is not None))
+
+    def has_children(self, name):
+        return any(self.kind(c) not in NOT_CONTROLS for c in self.d.children.get(name, [])) or \
+            self.kind(name) == 'SplitContainer'
+
+    def area(self, name):
+        w, h = self.measure(name)
+        return w * h
 
     def place(self, container):
         """Lays out the children of container; returns the size their content needs."""
@@ -455,36 +543,79 @@ class Layout:
         children.sort(key=self.d.designer_order)
         kind = self.kind(container)
         if kind == 'SplitContainer':
-            width, height = 0, 0
-            for panel in (container + '.Panel1', container + '.Panel2'):
-                w, h = self.place(panel)
-                width, height = width + w + 4, max(height, h)
-            return (width, height)
-        top = 20 if kind == 'GroupBox' else MARGIN
-        x, y, column_width = MARGIN, top, 0
-        right, bottom = MARGIN, top
-        for child in children:
-            if self.kind(child) == 'TabPage':
-                continue
+            # The splitter stays in the middle: each half as wide as the wider panel needs.
+            inner = [self.place(container + '.Panel1'), self.place(container + '.Panel2')]
+            return (2 * max(w for w, h in inner) + 4, max(h for w, h in inner))
+        pages = [c for c in children if self.kind(c) == 'TabPage']
+        others = [c for c in children if self.kind(c) != 'TabPage']
+        if kind.endswith('ExpandablePanel'):
+            top = HEADER_HEIGHT      # its own header, docked on top of what the designer adds
+        elif container == '':
+            top = self.base_top
+        else:
+            top = 20 if kind == 'GroupBox' else 0
+        flowing = kind in ('TableLayoutPanel', 'FlowLayoutPanel')
+        edges, free, fill = [], [], None
+        for child in others:
+            dock = self.d.dock.get(child) or (None if flowing or not self.generated(child) else self.edge(child))
+            if dock in ('Top', 'Bottom'):
+                edges.append((child, dock))
+            elif dock == 'Fill':
+                fill = child
+            else:
+                free.append(child)
+        padded = container in self.applied and 'Padding' not in self.d.sets.get(container, set())
+        if fill is None and not flowing and (top == 0 or kind == 'GroupBox') and not (container == '' and self.base):
+            candidates = [c for c in free if self.fills(c, len(free) == 1)]
+            if candidates and (len(free) == 1 or padded):
+                fill = max(candidates, key=self.area)
+                free.remove(fill)
+                self.dock[fill] = 'Fill'
+        docked_top = docked_bottom = edge_width = 0
+        for child, dock in edges:
             size = self.measure(child)
-            if y > top and y + size[1] > COLUMN_HEIGHT:
-                x, y, column_width = x + column_width + 2 * GAP, top, 0
+            if child not in self.d.dock:
+                self.dock[child] = dock
+            self.size[child] = size
+            edge_width = max(edge_width, size[0] if self.kind(child) in ('Panel', 'FlowLayoutPanel', 'TableLayoutPanel') else 0)
+            if dock == 'Top':
+                docked_top += size[1]
+            else:
+                docked_bottom += size[1]
+        # The free controls lie below the top strips, or above them when a filled control shares the container.
+        band = top + MARGIN + (0 if fill and free else docked_top)
+        x, y, column_width = MARGIN, band, 0
+        right, bottom = MARGIN, band - MARGIN
+        # A container whose height the code sets gets its columns within that height.
+        column_height = min(COLUMN_HEIGHT, self.d.height.get(container, COLUMN_HEIGHT) - docked_bottom - MARGIN)
+        for child in free:
+            size = self.measure(child)
+            if y > band and y + size[1] > column_height:
+                x, y, column_width = x + column_width + 2 * GAP, band, 0
             self.location[child] = (x, y)
             self.size[child] = size
             column_width = max(column_width, size[0])
             right, bottom = max(right, x + size[0]), max(bottom, y + size[1])
             y += size[1] + GAP
-        pages = [c for c in children if self.kind(c) == 'TabPage']
         if pages:
             inner = [self.place(p) for p in pages]
             right = max([MARGIN] + [w for w, h in inner]) + 8
             bottom = max([MARGIN] + [h for w, h in inner]) + 26
-        return (right + MARGIN, bottom + MARGIN)
+            return (right + MARGIN, bottom + MARGIN)
+        right = max(right + MARGIN, edge_width) - MARGIN
+        if fill is None:
+            return (right + MARGIN, max(bottom + MARGIN, top + docked_top) + docked_bottom)
+        if free:
+            self.padding[container] = bottom + GAP
+            top = bottom + GAP
+        size = self.measure(fill)
+        self.size[fill] = size
+        return (max(right + MARGIN, size[0]), top + docked_top + size[1] + docked_bottom)
 
     def measure(self, name):
-        has_children = any(self.kind(c) not in NOT_CONTROLS for c in self.d.children.get(name, [])) or \
-            self.kind(name) == 'SplitContainer'
-        if has_children:
+        if name in self.size:
+            return self.size[name]
+        if self.has_children(name):
             w, h = self.place(name)
             own = self.own_size(name) if self.kind(name) in FIXED_SIZES else (0, 0)
             return (max(w, own[0], 100), max(h, own[1], 40))
@@ -493,7 +624,8 @@ class Layout:
         return self.own_size(name)
 
 
-def form_entries(designer, class_name, form):
+def caption_texts(designer, class_name):
+    """The texts that the .resx gives: each captioned control's from its key, the class's from its name."""
     keys = {}
     for name, key in designer.applied:
         keys.setdefault(name, key)
@@ -502,12 +634,17 @@ def form_entries(designer, class_name, form):
         kind = simple(designer.types.get(name))
         if name == '':
             texts[name] = text_from_name(class_name, False)
-        elif kind in CAPTION_TYPES or kind in TOOLSTRIP_ITEMS or kind == 'ColumnHeader' or kind.startswith('DataGridView') and kind.endswith('Column'):
+        elif kind in CAPTION_TYPES or kind.endswith('ExpandablePanel') or kind in TOOLSTRIP_ITEMS or kind == 'ColumnHeader' or kind.startswith('DataGridView') and kind.endswith('Column'):
             texts[name] = text_from_name(keys[name])
     for name in designer.types:
         if name not in texts and simple(designer.types[name]) in CAPTION_TYPES:
             texts[name] = text_from_name(name)
-    layout = Layout(designer, texts)
+    return keys, texts
+
+
+def form_entries(designer, class_name, form, natural=lambda kind: None, base_top=0, base=False):
+    keys, texts = caption_texts(designer, class_name)
+    layout = Layout(designer, texts, natural, base_top, form, base)
     content = layout.place('')
     entries = []
     for name, key in designer.applied:
@@ -515,6 +652,8 @@ def form_entries(designer, class_name, form):
             continue
         kind = simple(designer.types.get(name))
         sets = designer.sets.get(name, set())
+        if name in layout.padding:
+            entries.append((key + '.Padding', 'Padding', (0, layout.padding[name], 0, 0)))
         if name == '':
             if 'Text' not in sets and form:
                 entries.append((key + '.Text', 'string', texts[name]))
@@ -529,9 +668,13 @@ def form_entries(designer, class_name, form):
             entries.append((key + '.' + prop, 'string', texts[name]))
         if kind in TOOLSTRIP_ITEMS or kind == 'ColumnHeader' or kind.startswith('DataGridView') and kind.endswith('Column'):
             continue
+        if name in layout.dock:
+            entries.append((key + '.Dock', 'Dock', layout.dock[name]))
         if name in layout.location and 'Location' not in sets:
             entries.append((key + '.Location', 'Point', layout.location[name]))
-        if name in layout.size and 'Size' not in sets:
+        if name in layout.dock and kind.endswith('Strip'):
+            pass
+        elif name in layout.size and 'Size' not in sets:
             entries.append((key + '.Size', 'Size', layout.size[name]))
         elif name not in layout.size and kind != 'TabPage' and 'Size' not in sets and name in designer.types:
             entries.append((key + '.Size', 'Size', layout.measure(name)))
@@ -570,7 +713,7 @@ def method_rank(blanked, pos):
     return int(number.group(1)) if number else 0
 
 
-def forms(files, bases, logical):
+def forms(files, bases, logical, own={}):
     """Writes a .resx per class that ComponentResourceManagers name: the methods that fill one class (its
     InitializeComponent split over several methods and files, or designers that name the same class) share it."""
     crm = re.compile(r'(?:var|[\w.:]*ComponentResourceManager)\s+(\w+)\s*=\s*new\s+(?:[\w.:]*\.)?ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.:]+)\s*\)\s*\)'
@@ -592,11 +735,76 @@ def forms(files, bases, logical):
             logical[resx] = name
             segment = ((method_rank(blanked, m.start()), path, m.start()), code, var, m.start(), end)
             classes.setdefault(resx, (class_name, namespace, []))[2].append(segment)
-    for resx, (class_name, namespace, segments) in classes.items():
-        designer = Designer([s[1:] for s in sorted(segments, key=lambda s: s[0])])
-        if resx not in KEEP:
-            write_resx(resx, form_entries(designer, class_name, is_form(designer, class_name, namespace, bases)))
+    designers = {resx: (class_name, namespace, Designer([s[1:] for s in sorted(segments, key=lambda s: s[0])]))
+                 for resx, (class_name, namespace, segments) in classes.items()}
+    by_class = {class_name: designer for class_name, namespace, designer in designers.values()}
+    forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
+    derived_from = {simple(base) for found in bases.values() for ns, base in found}
+    coded = code_sizes(dict(files, **own))
+    sizes = {}
+
+    def base_of(class_name):
+        for ns, base in bases.get(class_name, []):
+            if simple(base) in by_class and simple(base) != class_name:
+                return simple(base)
+        return None
+
+    def base_top(class_name):
+        base = base_of(class_name)
+        return (natural(base) or (0, 0))[1] if base else 0
+
+    def natural(kind):
+        """The size that a class of the code base gives itself: what its layout needs, at least what its code sets."""
+        if kind not in by_class:
+            return coded.get(kind) or (natural(base_of_any(kind)) if base_of_any(kind) else None)
+        if kind not in sizes:
+            sizes[kind] = None
+            w, h = Layout(by_class[kind], caption_texts(by_class[kind], kind)[1], natural, base_top(kind),
+                          forms_of[kind], kind in derived_from).place('')
+            sizes[kind] = (max(w, coded.get(kind, (0, 0))[0]), max(h, coded.get(kind, (0, 0))[1]))
+        return sizes[kind]
+
+    def base_of_any(kind):
+        for ns, base in bases.get(kind, []):
+            if (simple(base) in by_class or simple(base) in coded) and simple(base) != kind:
+                return simple(base)
+        return None
+
+    for resx, (class_name, namespace, designer) in designers.items():
+        entries = form_entries(designer, class_name, is_form(designer, class_name, namespace, bases), natural,
+                               base_top(class_name), class_name in derived_from)
+        if resx in KEEP:
+            keep_texts(resx, entries, {key + '.Size' for name, key in designer.applied if name and name not in designer.parent})
+        else:
+            write_resx(resx, entries)
     return len(classes)
+
+
+def code_sizes(files):
+    """Simple class name -> the Size or ClientSize that its own code gives it (this.Size = new Size(w, h))."""
+    sizes = {}
+    for path, (code, blanked) in files.items():
+        for m in re.finditer(r'\bclass\s+(\w+)', blanked):
+            s = re.search(r'\bthis\.(?:Client)?Size\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)\s*\)', code[m.end():])
+            if s:
+                sizes.setdefault(m.group(1), (int(s.group(1)), int(s.group(2))))
+    return sizes
+
+
+LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex')
+
+
+def keep_texts(path, entries, loose):
+    """Writes a file kept by hand again with the layout of entries; its own texts and other entries stay, and the
+    sizes it gives controls that no container holds (loose)."""
+    old = {m.group(1): m.group(0) for m in re.finditer(r'  <data name="([^"]*)".*?(?:</data>|/>)\r?\n', read(path), re.S)}
+    blocks = [old[e[0]] if e[0] in old and (e[0] in loose or not e[0].endswith(LAYOUT_PROPS)) else entry(*e)
+              for e in entries]
+    names = {e[0] for e in entries}
+    blocks += [b for n, b in old.items() if n not in names and not n.endswith(LAYOUT_PROPS)]
+    with open(path, 'w', encoding='utf-8', newline='\r\n') as f:
+        f.write(HEADER + ''.join(b.replace('\r\n', '\n') for b in blocks) + '</root>\n')
+
 
 # ---------------------------------------------------------------- strongly typed resource classes
 
@@ -679,9 +887,14 @@ def main():
                 if name.endswith('.cs'):
                     path = os.path.join(folder, name)
                     files[path] = strip_code(read(path))
-    bases = class_bases(files)
+    own = {}
+    for folder, _, names in os.walk(os.path.join(ROOT, 'Lanrovel')):
+        for name in names:
+            if name.endswith('.cs'):
+                own[os.path.join(folder, name)] = strip_code(read(os.path.join(folder, name)))
+    bases = class_bases(dict(files, **own))
     logical = {}
-    n_forms = forms(files, bases, logical)
+    n_forms = forms(files, bases, logical, own)
     n_typed = typed_classes(files, logical)
     write_props(logical)
     print('%d form/control .resx, %d resource class .resx, %d parts listed' % (
