@@ -188,6 +188,7 @@ def words_of(name):
 
 
 # Words that tell a name's role, not its content: dropped from the end of a text made from a name.
+ROLE_PREFIXES = [('tab', 'page', 'name'), ('button', 'text'), ('form', 'title')]
 ROLE_SUFFIXES = [('tool', 'tip'), ('tooltip',), ('form', 'title'), ('button', 'text'), ('text',), ('title',),
                  ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',)]
 
@@ -196,8 +197,9 @@ def text_from_name(name, drop_prefix=True):
     """A readable text made from an identifier, without the words of its role: 'labelMotorSpeed1' -> 'Motor Speed 1',
     'TabPageNameDiagnosis' -> 'Diagnosis', 'RemoveToolTip' -> 'Remove', 'cNumber' -> 'Number'."""
     words = words_of(name)
-    if len(words) > 3 and [w.lower() for w in words[:3]] == ['tab', 'page', 'name']:
-        words = words[3:]
+    for prefix in ROLE_PREFIXES:
+        if len(words) > len(prefix) and tuple(w.lower() for w in words[:len(prefix)]) == prefix:
+            words = words[len(prefix):]
     if drop_prefix:
         while len(words) > 1 and words[0].lower() in PREFIXES:
             words = words[1:]
@@ -215,6 +217,12 @@ def text_from_name(name, drop_prefix=True):
         return name
     text = ' '.join(words)
     return text[0].upper() + text[1:]
+
+
+def plain_text(name):
+    """The text that names were made into before role words were dropped: 'UploadFormTitle' -> 'Upload Form Title'."""
+    text = ' '.join(words_of(name))
+    return text[:1].upper() + text[1:]
 
 
 def png_bytes(width, height):
@@ -529,9 +537,14 @@ class Layout:
         return self.generated(name) and (kind in FILL_KINDS or bool(FILL_NAME.search(kind)) or alone and (
             self.has_children(name) or self.form and self.d.parent.get(name) == '' and self.natural(kind) is not None))
 
+    def control(self, name):
+        """Whether name is a control: not a component, tool strip item, list column or grid column."""
+        kind = self.kind(name)
+        return kind not in NOT_CONTROLS and not (kind.startswith('ToolStrip') and kind not in ('ToolStrip', 'ToolStripContainer')) and kind != 'ColumnHeader' and \
+            not (kind.startswith('DataGridView') and kind.endswith('Column'))
+
     def has_children(self, name):
-        return any(self.kind(c) not in NOT_CONTROLS for c in self.d.children.get(name, [])) or \
-            self.kind(name) == 'SplitContainer'
+        return any(self.control(c) for c in self.d.children.get(name, [])) or self.kind(name) == 'SplitContainer'
 
     def area(self, name):
         w, h = self.measure(name)
@@ -539,7 +552,7 @@ class Layout:
 
     def place(self, container):
         """Lays out the children of container; returns the size their content needs."""
-        children = [c for c in self.d.children.get(container, []) if self.kind(c) not in NOT_CONTROLS]
+        children = [c for c in self.d.children.get(container, []) if self.control(c)]
         children.sort(key=self.d.designer_order)
         kind = self.kind(container)
         if kind == 'SplitContainer':
@@ -840,7 +853,9 @@ def typed_classes(files, logical):
             doc, kind, key = e.group(1), simple(e.group(2)), unquote(e.group(5))
             if kind == 'string':
                 text = doc_text(doc)
-                entries.append((key, 'string', text if text is not None else text_from_name(key, False)))
+                if text is None or text == plain_text(key):
+                    text = text_from_name(key, False)  # none in the code, or one made from the name before
+                entries.append((key, 'string', text))
             elif kind in ('Bitmap', 'Image'):
                 entries.append((key, 'Bitmap', None))
             else:
@@ -851,6 +866,14 @@ def typed_classes(files, logical):
         logical[resx] = m.group(1) + '.resources'
         if resx not in KEEP:
             write_resx(resx, entries)
+        else:
+            # A file kept by hand keeps its texts; those it made from the name lose their role words too.
+            kept = read(resx)
+            for key, kind, text in entries:
+                kept = kept.replace('<data name="%s" xml:space="preserve">\n    <value>%s</value>' % (key, escape(plain_text(key))),
+                                    '<data name="%s" xml:space="preserve">\n    <value>%s</value>' % (key, escape(text_from_name(key, False))))
+            with open(resx, 'w', encoding='utf-8', newline='\r\n' if '\r\n' in open(resx, newline='').read() else '\n') as f:
+                f.write(kept)
         count += 1
     return count
 
