@@ -1,6 +1,7 @@
 namespace Lanrovel.Engineering.Gui.Common
 {
     using System;
+    using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
 
@@ -87,11 +88,20 @@ namespace Lanrovel.Engineering.Gui.Common
         /// </summary>
         private static Button[] AddButtons(Form form, params string[] texts)
         {
-            var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
-            var buttons = texts.Select(text => new Button { Text = text, Name = "button" + text }).ToArray();
+            // The buttons in a row at the bottom right of the form, which grows by the row: below the controls it
+            // places, and its padding keeps its docked controls above the row.
+            var buttons = texts.Select(text => new Button { Text = text, Name = "button" + text, Anchor = AnchorStyles.Bottom | AnchorStyles.Right }).ToArray();
             buttons[buttons.Length - 1].DialogResult = DialogResult.Cancel;
-            panel.Controls.AddRange(Enumerable.Reverse(buttons).ToArray());
-            form.Controls.Add(panel);
+            var row = buttons[0].Height + 12;
+            form.ClientSize = new Size(Math.Max(form.ClientSize.Width, buttons.Sum(b => b.Width + 6) + 6), form.ClientSize.Height + row);
+            form.Padding = new Padding(form.Padding.Left, form.Padding.Top, form.Padding.Right, form.Padding.Bottom + row);
+            var left = form.ClientSize.Width;
+            foreach (var button in Enumerable.Reverse(buttons))
+            {
+                left -= button.Width + 6;
+                button.Location = new Point(left, form.ClientSize.Height - row + 6);
+            }
+            form.Controls.AddRange(buttons);
             return buttons;
         }
     }

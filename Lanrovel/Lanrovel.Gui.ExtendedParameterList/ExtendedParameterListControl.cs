@@ -61,9 +61,17 @@ namespace Lanrovel.Gui.ExtendedParameterList
             this.grid.CellValidating += this.Grid_CellValidating;
             this.grid.SelectionChanged += (sender, e) => this.UpdateButtons();
             this.grid.Scroll += (sender, e) => this.UpdateMonitoredRows();
+            // Under Mono, paging, the scroll bar and the wheel raise no Scroll: a row drawn and not read updates the rows read.
+            this.grid.RowPostPaint += (sender, e) =>
+            {
+                if (!this.monitoredRows.Contains(this.grid.Rows[e.RowIndex].Tag as ParameterListRow))
+                {
+                    this.UpdateMonitoredRows();
+                }
+            };
             this.grid.SizeChanged += (sender, e) => this.UpdateMonitoredRows();
 
-            this.searchTextBox = new ToolStripTextBox { Name = "searchTextBox", ToolTipText = ResourcesStrings.SearchTextBoxDefaultText };
+            this.searchTextBox = new ToolStripTextBox { Name = "searchTextBox", ToolTipText = ResourcesStrings.SearchTextBoxDefaultText, AutoSize = false, Width = 150 };
             this.searchTextBox.TextChanged += (sender, e) => this.FillRows();
             this.settingsOnlyButton = new ToolStripButton(ResourcesStrings.SettingsOnly) { Name = "settingsOnlyButton", CheckOnClick = true };
             this.settingsOnlyButton.CheckedChanged += this.SettingsOnlyButton_CheckedChanged;
@@ -71,13 +79,17 @@ namespace Lanrovel.Gui.ExtendedParameterList
             this.writeToLinkedDeviceButton.Click += (sender, e) => this.CopySelectedValues(this.device, this.LinkedDevice);
             this.writeFromLinkedDeviceButton = new ToolStripButton { Name = "writeFromLinkedDeviceButton" };
             this.writeFromLinkedDeviceButton.Click += (sender, e) => this.CopySelectedValues(this.LinkedDevice, this.device);
-            this.toolStrip = new ToolStrip(
+            // The items are added to the strip made first: under Mono a strip made with its items is drawn blank.
+            this.toolStrip = new ToolStrip { Name = "toolStrip", GripStyle = ToolStripGripStyle.Hidden };
+            this.toolStrip.Items.AddRange(new ToolStripItem[]
+            {
                 new ToolStripLabel(ResourcesStrings.SearchFor),
                 this.searchTextBox,
                 this.settingsOnlyButton,
                 new ToolStripSeparator(),
                 this.writeToLinkedDeviceButton,
-                this.writeFromLinkedDeviceButton) { Name = "toolStrip", GripStyle = ToolStripGripStyle.Hidden };
+                this.writeFromLinkedDeviceButton
+            });
 
             this.Controls.Add(this.grid);
             this.Controls.Add(this.toolStrip);
