@@ -61,17 +61,10 @@ namespace Lanrovel.Gui.ExtendedParameterList
             this.grid.CellValidating += this.Grid_CellValidating;
             this.grid.SelectionChanged += (sender, e) => this.UpdateButtons();
             this.grid.Scroll += (sender, e) => this.UpdateMonitoredRows();
-            // Under Mono, paging, the scroll bar and the wheel raise no Scroll: a row drawn and not read updates the rows read.
-            this.grid.RowPostPaint += (sender, e) =>
-            {
-                if (!this.monitoredRows.Contains(this.grid.Rows[e.RowIndex].Tag as ParameterListRow))
-                {
-                    this.UpdateMonitoredRows();
-                }
-            };
             this.grid.SizeChanged += (sender, e) => this.UpdateMonitoredRows();
 
-            this.searchTextBox = new ToolStripTextBox { Name = "searchTextBox", ToolTipText = ResourcesStrings.SearchTextBoxDefaultText, AutoSize = false, Width = 150 };
+            this.searchTextBox = new ToolStripTextBox { Name = "searchTextBox", ToolTipText = ResourcesStrings.SearchTextBoxDefaultText };
+            this.searchTextBox.TextBox.MinimumSize = new Size(150, 0); // under Mono a strip gives its text box the width 0
             this.searchTextBox.TextChanged += (sender, e) => this.FillRows();
             this.settingsOnlyButton = new ToolStripButton(ResourcesStrings.SettingsOnly) { Name = "settingsOnlyButton", CheckOnClick = true };
             this.settingsOnlyButton.CheckedChanged += this.SettingsOnlyButton_CheckedChanged;
@@ -290,7 +283,8 @@ namespace Lanrovel.Gui.ExtendedParameterList
             {
                 return;
             }
-            var first = Math.Max(this.grid.FirstDisplayedScrollingRowIndex, 0);
+            // The row at the top of the rows' area: under Mono FirstDisplayedScrollingRowIndex stays 0 while the grid scrolls.
+            var first = Math.Max(this.grid.HitTest(1, this.grid.ColumnHeadersHeight + 1).RowIndex, 0);
             var count = Math.Max(this.grid.DisplayedRowCount(true), 1) + 1;
             var inView = this.grid.Rows.Cast<DataGridViewRow>().Skip(first).Take(count).Select(r => (ParameterListRow)r.Tag).ToList();
             foreach (var row in this.monitoredRows.Except(inView).ToList())

@@ -188,7 +188,7 @@ def words_of(name):
 
 
 # Words that tell a name's role, not its content: dropped from the end of a text made from a name.
-ROLE_PREFIXES = [('tab', 'page', 'name'), ('button', 'text'), ('form', 'title')]
+ROLE_PREFIXES = [('tab', 'page', 'name'), ('tab', 'page', 'text'), ('button', 'text'), ('form', 'title')]
 ROLE_SUFFIXES = [('tool', 'tip'), ('tooltip',), ('form', 'title'), ('button', 'text'), ('text',), ('title',),
                  ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',)]
 
@@ -308,6 +308,8 @@ def entry(name, kind, value):
     if kind == 'Point' or kind == 'Size':
         return '  <data name="%s" type="System.Drawing.%s, System.Drawing">\n    <value>%d, %d</value>\n  </data>\n' % (
             name, kind, value[0], value[1])
+    if kind == 'Boolean':
+        return '  <data name="%s" type="System.Boolean, mscorlib">\n    <value>%s</value>\n  </data>\n' % (name, 'True' if value else 'False')
     if kind == 'Int32':
         return '  <data name="%s" type="System.Int32, mscorlib">\n    <value>%d</value>\n  </data>\n' % (name, value)
     if kind == 'Bitmap':
@@ -354,6 +356,8 @@ FILL_KINDS = {'ListView', 'DataGridView', 'TreeView', 'TabControl', 'ListBox', '
               'FlowLayoutPanel'}
 FILL_NAME = re.compile(r'(List|Grid|Tree|View|Selection)(Control)?$')
 HEADER_HEIGHT = 22
+SCREEN_ROOM = (1100, 700)  # what a tab of the main window shows on a 1600 x 1000 screen
+CODE_CLASSES = set()  # the classes of the code base
 COLUMN_HEIGHT = 600
 MARGIN = 8
 GAP = 6
@@ -490,6 +494,7 @@ class Layout:
         self.size = {}
         self.dock = {}
         self.padding = {}
+        self.limit = {}           # container -> the height its parent's columns leave it
 
     def kind(self, name):
         return simple(self.d.types.get(name))
@@ -535,7 +540,8 @@ class Layout:
     def fills(self, name, alone):
         kind = self.kind(name)
         return self.generated(name) and (kind in FILL_KINDS or bool(FILL_NAME.search(kind)) or alone and (
-            self.has_children(name) or self.form and self.d.parent.get(name) == '' and self.natural(kind) is not None))
+            self.has_children(name) or self.form and self.d.parent.get(name) == '' and kind in CODE_CLASSES or
+            kind in CODE_CLASSES and min(self.natural(kind) or (0, 0)) >= 100))
 
     def control(self, name):
         """Whether name is a control: not a component, tool strip item, list column or grid column."""
@@ -600,7 +606,11 @@ class Layout:
         x, y, column_width = MARGIN, band, 0
         right, bottom = MARGIN, band - MARGIN
         # A container whose height the code sets gets its columns within that height.
-        column_height = min(COLUMN_HEIGHT, self.d.height.get(container, COLUMN_HEIGHT) - docked_bottom - MARGIN)
+        column_height = min(COLUMN_HEIGHT, self.d.height.get(container, COLUMN_HEIGHT) - docked_bottom - MARGIN,
+                            self.limit.get(container, COLUMN_HEIGHT))
+        if column_height < COLUMN_HEIGHT:
+            for child in free:
+                self.limit.setdefault(child, column_height - band)
         for child in free:
             size = self.measure(child)
             if y > band and y + size[1] > column_height:
@@ -622,6 +632,8 @@ class Layout:
             self.padding[container] = bottom + GAP
             top = bottom + GAP
         size = self.measure(fill)
+        if container == '' and self.form:
+            size = (max(size[0], 400), max(size[1], 300))  # room for what a filling control shows
         self.size[fill] = size
         return (max(right + MARGIN, size[0]), top + docked_top + size[1] + docked_bottom)
 
@@ -671,6 +683,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             if 'Text' not in sets and form:
                 entries.append((key + '.Text', 'string', texts[name]))
             size_prop = 'ClientSize' if form else 'Size'
+            if not form and (content[0] > SCREEN_ROOM[0] or content[1] > SCREEN_ROOM[1]) and 'AutoScroll' not in sets:
+                entries.append((key + '.AutoScroll', 'Boolean', True))  # more than a tab shows: it scrolls
             if not sets & {'Size', 'ClientSize'}:
                 entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), max(content[1], 100))))
             continue
@@ -683,6 +697,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             continue
         if name in layout.dock:
             entries.append((key + '.Dock', 'Dock', layout.dock[name]))
+        if kind in ('TabPage', 'Panel') and not layout.has_children(name) and 'AutoScroll' not in sets:
+            entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
         if name in layout.location and 'Location' not in sets:
             entries.append((key + '.Location', 'Point', layout.location[name]))
         if name in layout.dock and kind.endswith('Strip'):
@@ -774,8 +790,19 @@ def forms(files, bases, logical, own={}):
             sizes[kind] = None
             w, h = Layout(by_class[kind], caption_texts(by_class[kind], kind)[1], natural, base_top(kind),
                           forms_of[kind], kind in derived_from).place('')
-            sizes[kind] = (max(w, coded.get(kind, (0, 0))[0]), max(h, coded.get(kind, (0, 0))[1]))
+            # At least what its code (or its base's) sets, else as its own .resx sizes it: at least 200 x 100.
+            least = coded_of(kind) or (200, 100)
+            sizes[kind] = (max(w, least[0]), max(h, least[1]))
         return sizes[kind]
+
+    def coded_of(kind, seen=()):
+        """The size that the code of the class or of its nearest base that sets one gives it."""
+        if kind in coded or kind in seen:
+            return coded.get(kind)
+        for ns, base in bases.get(kind, []):
+            if coded_of(simple(base), seen + (kind,)):
+                return coded_of(simple(base), seen + (kind,))
+        return None
 
     def base_of_any(kind):
         for ns, base in bases.get(kind, []):
@@ -916,6 +943,7 @@ def main():
             if name.endswith('.cs'):
                 own[os.path.join(folder, name)] = strip_code(read(os.path.join(folder, name)))
     bases = class_bases(dict(files, **own))
+    CODE_CLASSES.update(bases)
     logical = {}
     n_forms = forms(files, bases, logical, own)
     n_typed = typed_classes(files, logical)

@@ -1,0 +1,114 @@
+namespace Lanrovel.Tests.Resources
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Lanrovel.GuiToolbox;
+    using Xunit;
+    using Xunit.Abstractions;
+
+    /// <summary>
+    /// Every form and user control of the library, as its constructor lays it out: each visible control lies inside
+    /// its parent's client area and under no visible sibling.
+    /// </summary>
+    public class LayoutTest
+    {
+        private readonly ITestOutputHelper output;
+
+        public LayoutTest(ITestOutputHelper output)
+        {
+            this.output = output;
+        }
+
+        [Fact]
+        public void EveryFormAndControlShowsItsControlsInsideTheirParentAndApart()
+        {
+            Type[] types;
+            try
+            {
+                types = typeof(SimpleExpandablePanelHeader).Assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                types = e.Types.Where(t => t != null).ToArray();
+            }
+
+            var faults = new List<string>();
+            var failed = new List<string>();
+            var views = types.Where(View).ToList();
+            foreach (var type in views)
+            {
+                Control view;
+                try
+                {
+                    view = (Control)Activator.CreateInstance(type);
+                }
+                catch (Exception e)
+                {
+                    failed.Add(type.FullName + ": " + (e.InnerException ?? e).GetType().Name);
+                    continue;
+                }
+
+                Check(view, type.FullName, faults); // not disposed: some views stop services they were never given
+
+            }
+
+            this.output.WriteLine("{0} forms and controls, {1} not created without a device or service:\n{2}", views.Count, failed.Count, string.Join("\n", failed));
+            Assert.True(faults.Count == 0, faults.Count + " controls out of place:\n" + string.Join("\n", faults));
+        }
+
+        /// <summary>Whether the type is a form or user control with a parameterless constructor, and loads.</summary>
+        private static bool View(Type type)
+        {
+            try
+            {
+                return !type.IsAbstract && !type.ContainsGenericParameters && (typeof(Form).IsAssignableFrom(type) || typeof(UserControl).IsAssignableFrom(type)) &&
+                       type.GetConstructor(Type.EmptyTypes) != null;
+            }
+            catch (Exception e) when (e is TypeLoadException || e is System.IO.FileNotFoundException)
+            {
+                return false; // it or a constructor holds a WPF type, absent under Mono
+            }
+        }
+
+        /// <summary>Whether the control is set visible itself (its parents are not shown here).</summary>
+        private static bool Shown(Control control)
+        {
+            var field = typeof(Control).GetField("is_visible", BindingFlags.Instance | BindingFlags.NonPublic);
+            return field != null ? (bool)field.GetValue(control)
+                : (bool)typeof(Control).GetMethod("GetState", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { 2 });
+        }
+
+        private static void Check(Control parent, string path, List<string> faults)
+        {
+            parent.PerformLayout();
+            var area = parent.ClientRectangle;
+            var children = parent.Controls.Cast<Control>().Where(Shown).ToList();
+            foreach (var child in children)
+            {
+                var bounds = child.Bounds;
+                var scrolls = parent is ScrollableControl scrollable && scrollable.AutoScroll;
+                if (bounds.Width > 0 && bounds.Height > 0 && (bounds.X < 0 || bounds.Y < 0 || !scrolls && (bounds.Right > area.Width || bounds.Bottom > area.Height)))
+                {
+                    faults.Add(string.Format("{0}.{1} {2} outside {3}", path, child.Name, bounds, area.Size));
+                }
+
+                var under = children.FirstOrDefault(o => o != child && !(o is TabPage) && parent.Controls.GetChildIndex(o) < parent.Controls.GetChildIndex(child) && o.Bounds.IntersectsWith(bounds));
+                if (under != null)
+                {
+                    faults.Add(string.Format("{0}.{1} {2} under {3} {4}", path, child.Name, bounds, under.Name, under.Bounds));
+                }
+
+                // Into the controls of the library and the plain containers, not into the insides of the framework's
+                // nor into a collapsed panel.
+                if ((child.GetType().Assembly != typeof(Control).Assembly || child is Panel || child is GroupBox || child is TabControl || child is SplitContainer) &&
+                    !(child is SimpleExpandablePanel expandable && !expandable.IsExpanded))
+                {
+                    Check(child, path + "." + child.Name, faults);
+                }
+            }
+        }
+    }
+}
