@@ -357,6 +357,7 @@ FILL_KINDS = {'ListView', 'DataGridView', 'TreeView', 'TabControl', 'ListBox', '
 FILL_NAME = re.compile(r'(List|Grid|Tree|View|Selection)(Control)?$')
 HEADER_HEIGHT = 22
 SCREEN_ROOM = (1100, 700)  # what a tab of the main window shows on a 1600 x 1000 screen
+FORM_ROOM = (1500, 900)    # the largest form on that screen
 CODE_CLASSES = set()  # the classes of the code base
 COLUMN_HEIGHT = 600
 MARGIN = 8
@@ -683,8 +684,11 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             if 'Text' not in sets and form:
                 entries.append((key + '.Text', 'string', texts[name]))
             size_prop = 'ClientSize' if form else 'Size'
-            if not form and (content[0] > SCREEN_ROOM[0] or content[1] > SCREEN_ROOM[1]) and 'AutoScroll' not in sets:
-                entries.append((key + '.AutoScroll', 'Boolean', True))  # more than a tab shows: it scrolls
+            room = FORM_ROOM if form else SCREEN_ROOM
+            if (content[0] > room[0] or content[1] > room[1]) and 'AutoScroll' not in sets:
+                entries.append((key + '.AutoScroll', 'Boolean', True))  # more than a tab or the screen shows: it scrolls
+                if form:
+                    content = (min(content[0], room[0]), min(content[1], room[1]))
             if not sets & {'Size', 'ClientSize'}:
                 entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), max(content[1], 100))))
             continue

@@ -51,7 +51,15 @@ namespace Lanrovel.Tests.Resources
                     continue;
                 }
 
-                Check(view, type.FullName, faults); // not disposed: some views stop services they were never given
+                Check(view, type.FullName, faults);
+                try
+                {
+                    view.Dispose(); // left alive, a view's monitors and timers would run on into the later tests
+                }
+                catch (NullReferenceException)
+                {
+                    // some views stop services they were never given
+                }
 
             }
 
