@@ -64,6 +64,7 @@ namespace Lanrovel.Gui.ExtendedParameterList
             this.grid.SizeChanged += (sender, e) => this.UpdateMonitoredRows();
 
             this.searchTextBox = new ToolStripTextBox { Name = "searchTextBox", ToolTipText = ResourcesStrings.SearchTextBoxDefaultText };
+            this.searchTextBox.TextBox.MinimumSize = new Size(150, 0); // under Mono a strip gives its text box the width 0
             this.searchTextBox.TextChanged += (sender, e) => this.FillRows();
             this.settingsOnlyButton = new ToolStripButton(ResourcesStrings.SettingsOnly) { Name = "settingsOnlyButton", CheckOnClick = true };
             this.settingsOnlyButton.CheckedChanged += this.SettingsOnlyButton_CheckedChanged;
@@ -71,13 +72,17 @@ namespace Lanrovel.Gui.ExtendedParameterList
             this.writeToLinkedDeviceButton.Click += (sender, e) => this.CopySelectedValues(this.device, this.LinkedDevice);
             this.writeFromLinkedDeviceButton = new ToolStripButton { Name = "writeFromLinkedDeviceButton" };
             this.writeFromLinkedDeviceButton.Click += (sender, e) => this.CopySelectedValues(this.LinkedDevice, this.device);
-            this.toolStrip = new ToolStrip(
+            // The items are added to the strip made first: under Mono a strip made with its items is drawn blank.
+            this.toolStrip = new ToolStrip { Name = "toolStrip", GripStyle = ToolStripGripStyle.Hidden };
+            this.toolStrip.Items.AddRange(new ToolStripItem[]
+            {
                 new ToolStripLabel(ResourcesStrings.SearchFor),
                 this.searchTextBox,
                 this.settingsOnlyButton,
                 new ToolStripSeparator(),
                 this.writeToLinkedDeviceButton,
-                this.writeFromLinkedDeviceButton) { Name = "toolStrip", GripStyle = ToolStripGripStyle.Hidden };
+                this.writeFromLinkedDeviceButton
+            });
 
             this.Controls.Add(this.grid);
             this.Controls.Add(this.toolStrip);
@@ -278,7 +283,8 @@ namespace Lanrovel.Gui.ExtendedParameterList
             {
                 return;
             }
-            var first = Math.Max(this.grid.FirstDisplayedScrollingRowIndex, 0);
+            // The row at the top of the rows' area: under Mono FirstDisplayedScrollingRowIndex stays 0 while the grid scrolls.
+            var first = Math.Max(this.grid.HitTest(1, this.grid.ColumnHeadersHeight + 1).RowIndex, 0);
             var count = Math.Max(this.grid.DisplayedRowCount(true), 1) + 1;
             var inView = this.grid.Rows.Cast<DataGridViewRow>().Skip(first).Take(count).Select(r => (ParameterListRow)r.Tag).ToList();
             foreach (var row in this.monitoredRows.Except(inView).ToList())
