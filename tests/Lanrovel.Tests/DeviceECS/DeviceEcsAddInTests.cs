@@ -233,8 +233,8 @@ namespace Lanrovel.Tests.DeviceECS
         [Fact]
         public void ADeleteThatTheDriveRefusesShowsTheLogbooksError ()
         {
-            // The i500 at 127.0.0.1:5003 holds no C167.
-            var device = InsertedDevice.At("127.0.0.1:5003");
+            // Not connected, the drive can't take the write.
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5009");
             WithLogbook(device, (logbook, delete) =>
                 Assert.True(WhileOpen<ErrorForm>(delete.PerformClick, dialog => Find(dialog, "labelMessage").Text == "Message Delete Logbook Failed")));
         }

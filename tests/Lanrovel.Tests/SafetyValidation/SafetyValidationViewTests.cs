@@ -62,7 +62,7 @@ namespace Lanrovel.Tests.SafetyValidation
         {
             var view = Oscilloscope2Host.CreateView<IParameterUploadView>(tool);
             var dialog = Oscilloscope2Host.Show(view);
-            Assert.True(Until(() => dialog.IsCommitted || tool.SafetyValidation.Errors.Count > 0));
+            Assert.True(Until(() => dialog.IsCommitted || tool.SafetyValidation.Errors.Count > 0), string.Join("; ", System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(f => f.Controls.Find("ErrorMessageListBox", true)).SelectMany(l => ((System.Windows.Forms.ListBox)l).Items.Cast<object>())));
             return dialog;
         }
 

@@ -51,7 +51,7 @@ namespace Lanrovel.Tests.Shell
 
             Assert.True(addIn.Started);
             Assert.Same(AddInManager, addIn.AddInManager);
-            Assert.Equal(new[] { "Diagnosis", "Settings", "Tab Page Name Diagnosis", "Tab Page Name Safety Diagnosis", "Tab Page Name Settings", "Load Identification", "Device - all parameters" }, AddInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5001")).Select(d => d.Title));
+            Assert.Equal(new[] { "Diagnosis", "Settings", "Diagnosis", "Safety Diagnosis", "Settings", "Load Identification", "Device - all parameters" }, AddInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5001")).Select(d => d.Title));
         }
 
         [Fact]
@@ -66,7 +66,7 @@ namespace Lanrovel.Tests.Shell
                 mainForm.ConnectServices();
 
                 SystemManager.GetService<INavigator>().SelectElement(drive);
-                Assert.Equal(new[] { "Diagnosis", "Settings", "Tab Page Name Diagnosis", "Tab Page Name Safety Diagnosis", "Tab Page Name Settings", "Load Identification", "Device - all parameters" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.Equal(new[] { "Diagnosis", "Settings", "Diagnosis", "Safety Diagnosis", "Settings", "Load Identification", "Device - all parameters" }, mainForm.DeviceTabs.TabPages.Cast<TabPage>().Select(p => p.Text));
                 var shown = addIn.Controls.Single();
                 Assert.Same(shown.AddInControl, mainForm.DeviceTabs.TabPages[0].Controls[0]);
                 Assert.True(shown.IsShown);
