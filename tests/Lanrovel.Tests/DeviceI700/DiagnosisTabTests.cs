@@ -72,6 +72,8 @@ namespace Lanrovel.Tests.DeviceI700
         [Fact]
         public void F1OnTheTorqueMultiplicationControlInTheMainWindowOpensTheHelpWindowOfItsParameter ()
         {
+            // A hint window that a test before left open would follow its own field.
+            SystemManager.GetService<IHelpManagerParameterHints>().CloseParameterHintHelp();
             var tab = Tab(InsertedDevice.At("127.0.0.1:5004"));
             using (var mainForm = new MainForm())
             {

@@ -143,7 +143,7 @@ namespace Lanrovel.Tests.Model
             var device = Shell.InsertedDevice.At("127.0.0.1:5005");
             var manager = SystemManager.GetService<IParameterManager>();
 
-            var parsed = manager.Parse(manager.GetParameter(device, ParameterId.FromIdString("I5001:172")), "1e40", CultureInfo.InvariantCulture);
+            var parsed = manager.Parse(manager.GetParameter(device, ParameterId.FromIdString("I5001:45")), "1e40", CultureInfo.InvariantCulture);
 
             Assert.False(parsed.Successful);
             Assert.NotNull(parsed.Message);

@@ -33,6 +33,11 @@ namespace Lanrovel.Tests.Packages
             Folder.Create();
             var repository = SystemManager.GetService<IModuleRepository>();
             ((ModuleRepository)repository).SetGlobalInstallationFolder(Folder);
+            // The packages that the program's start installed (its example motor and encoder) stay there for the later tests.
+            foreach (var file in new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Setup")).GetFiles("*.lpk"))
+            {
+                repository.InstallPackage(file, "Setup");
+            }
             return repository;
         });
 
