@@ -85,7 +85,7 @@ namespace Lanrovel.Tests.DeviceI700
                 var f1 = Message.Create(box.Handle, 0x100, (IntPtr)Keys.F1, IntPtr.Zero);
                 box.PreProcessMessage(ref f1);
 
-                Assert.True(Drive.Until(() => Application.OpenForms.OfType<ParameterHelpWindow>().Any(w => w.Controls.OfType<RichTextBox>().Single().Text.Contains("I6077:0"))));
+                Assert.True(Drive.Until(() => Application.OpenForms.OfType<ParameterHelpWindow>().Any(w => w.Controls.OfType<RichTextBox>().Single().Text.Contains("I6077:0"))), Control.ModifierKeys + ": " + string.Join(" | ", Application.OpenForms.OfType<ParameterHelpWindow>().Select(w => w.Controls.OfType<RichTextBox>().Single().Text)));
                 SystemManager.GetService<IHelpManagerParameterHints>().CloseParameterHintHelp();
                 tab.OnHideAddInControl();
             }
