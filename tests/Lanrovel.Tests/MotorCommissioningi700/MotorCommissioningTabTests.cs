@@ -139,6 +139,7 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         public void TheInstalledExampleMotorAssignedWritesItsValuesToTheAxis ()
         {
             var device = InsertedDevice.At("127.0.0.1:5004");
+            Packages.ModuleRepositoryTests.InstallSetupPackages();
             var page = MotorPage(Tab(device), "A");
             var reports = new List<string>();
             object ratedSpeed, ratedCurrent;

@@ -33,13 +33,21 @@ namespace Lanrovel.Tests.Packages
             Folder.Create();
             var repository = SystemManager.GetService<IModuleRepository>();
             ((ModuleRepository)repository).SetGlobalInstallationFolder(Folder);
-            // The packages that the program's start installed (its example motor and encoder) stay there for the later tests.
-            foreach (var file in new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Setup")).GetFiles("*.lpk"))
-            {
-                repository.InstallPackage(file, "Setup");
-            }
+            InstallSetupPackages();
             return repository;
         });
+
+        /// <summary>
+        /// Installs the packages that the program's start installs (Setup/ beside it: the example motor and encoder) into
+        /// the repository's folder as it stands; a package installed already stays.
+        /// </summary>
+        internal static void InstallSetupPackages ()
+        {
+            foreach (var file in new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Setup")).GetFiles("*.lpk"))
+            {
+                SystemManager.GetService<IModuleRepository>().InstallPackage(file, "Setup");
+            }
+        }
 
         private static IModuleRepository Repository => RepositoryInstance.Value;
 

@@ -67,7 +67,9 @@ namespace Lanrovel.Tests.Pages022
         [Fact]
         public void TheEncoderWizardOpensOnTheDriveAndListsTheInstalledExampleEncoder ()
         {
-            using (var tab = new I750SettingsTabTests.Tab(Lanrovel.Tests.Shell.InsertedDevice.At("127.0.0.1:5008")))
+            var device = Lanrovel.Tests.Shell.InsertedDevice.At("127.0.0.1:5008");
+            Packages.ModuleRepositoryTests.InstallSetupPackages();
+            using (var tab = new I750SettingsTabTests.Tab(device))
             {
                 var page = tab.Open("PdIdMotorFeedback");
                 Dialog<SelectEncoderWizardForm2>(
