@@ -89,6 +89,12 @@ namespace Lanrovel.Tests.Resources
                 : (bool)typeof(Control).GetMethod("GetState", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { 2 });
         }
 
+        private static bool Overlap(System.Drawing.Rectangle one, System.Drawing.Rectangle other)
+        {
+            var common = System.Drawing.Rectangle.Intersect(one, other);
+            return common.Width > 1 && common.Height > 1;
+        }
+
         private static void Check(Control parent, string path, List<string> faults)
         {
             parent.PerformLayout();
@@ -103,7 +109,8 @@ namespace Lanrovel.Tests.Resources
                     faults.Add(string.Format("{0}.{1} {2} outside {3}", path, child.Name, bounds, area.Size));
                 }
 
-                var under = children.FirstOrDefault(o => o != child && !(o is TabPage) && parent.Controls.GetChildIndex(o) < parent.Controls.GetChildIndex(child) && o.Bounds.IntersectsWith(bounds));
+                // Neighbours that share a border line (BitParameterControl's bit boxes, one pixel into each other) lie apart.
+                var under = children.FirstOrDefault(o => o != child && !(o is TabPage) && parent.Controls.GetChildIndex(o) < parent.Controls.GetChildIndex(child) && Overlap(o.Bounds, bounds));
                 if (under != null)
                 {
                     faults.Add(string.Format("{0}.{1} {2} under {3} {4}", path, child.Name, bounds, under.Name, under.Bounds));
