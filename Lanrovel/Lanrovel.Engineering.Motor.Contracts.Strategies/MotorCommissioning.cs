@@ -93,7 +93,7 @@ namespace Lanrovel.Engineering.Motor.Contracts.Strategies
         /// it holds an error when the device has no such parameter or the value doesn't fit it. Returns the value
         /// added, or null.
         /// </summary>
-        protected static IParameterValue AddValueStringToResultList (IDevice device, int parameterOffset, IParameterManager parameterManager, int index, int subIndex, string valueString, double factor, IDictionary<ParameterId, IResult<object, IParameterValue>> result)
+        protected internal static IParameterValue AddValueStringToResultList (IDevice device, int parameterOffset, IParameterManager parameterManager, int index, int subIndex, string valueString, double factor, IDictionary<ParameterId, IResult<object, IParameterValue>> result)
         {
             var indexId = new IndexId(index + parameterOffset, subIndex);
             var parameter = parameterManager.GetParameter(device, indexId);

@@ -1,52 +1,59 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using Lanrovel.Engineering;
+using Lanrovel.Engineering.Encoder.Contracts.Model;
+using Lanrovel.Engineering.Encoder.Contracts.Services;
 using Lanrovel.Engineering.Encoder.Contracts.Strategies;
-using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Model.Device;
+using Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback;
 
 namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
 {
     /// <summary>
-    /// Selects the encoder of an axis: shows the axis's encoder type (0x2C40 at the axis offset) and writes the type
-    /// that the user enters. The encoder commissioning strategy gives no encoder catalogue, so the type is entered
-    /// as the parameter's value.
+    /// Selects the encoder of an axis: lists the selectable encoders of the catalogue
+    /// (<see cref="IFeedbackCommissioningService.GetSelectableEncoders"/>, named as part 022's encoder wizard names
+    /// them); OK has the device's encoder commissioning strategy compute the chosen encoder's parameter values at the
+    /// axis offset and writes each of them, or shows the errors of those that fail.
     /// </summary>
     public class SelectEncoderWizardForm : Form
     {
-        private readonly Label labelEncoderType;
-        private readonly TextBox textBoxEncoderType;
+        private readonly ListBox listBoxEncoders;
         private readonly Label labelResult;
         private readonly Button buttonOk;
         private readonly Button buttonCancel;
 
         private IIndexParameterManager indexParameterManager;
-        private IIndexParameter encoderTypeParameter;
+        private IDevice device;
+        private int offset;
+        private IEncoderCommissioning encoderCommissioning;
+        private IList<IEncoderDescription> encoders = new List<IEncoderDescription>();
 
         /// <summary>
         /// Creates the form.
         /// </summary>
         public SelectEncoderWizardForm()
         {
-            this.labelEncoderType = new Label { Location = new Point(12, 15), Size = new Size(200, 21) };
-            this.textBoxEncoderType = new TextBox { Location = new Point(218, 12), Size = new Size(120, 23) };
-            this.labelResult = new Label { Location = new Point(12, 45), Size = new Size(326, 42) };
-            this.buttonOk = new Button { Text = "OK", Location = new Point(156, 94), Size = new Size(88, 23) };
-            this.buttonCancel = new Button { Text = "Cancel", Location = new Point(250, 94), Size = new Size(88, 23), DialogResult = DialogResult.Cancel };
+            this.listBoxEncoders = new ListBox { Location = new Point(12, 12), Size = new Size(326, 134) };
+            this.labelResult = new Label { Location = new Point(12, 152), Size = new Size(326, 42) };
+            this.buttonOk = new Button { Text = "OK", Location = new Point(156, 200), Size = new Size(88, 23), Enabled = false };
+            this.buttonCancel = new Button { Text = "Cancel", Location = new Point(250, 200), Size = new Size(88, 23), DialogResult = DialogResult.Cancel };
+            this.listBoxEncoders.SelectedIndexChanged += (sender, e) => this.buttonOk.Enabled = this.encoderCommissioning != null && this.listBoxEncoders.SelectedIndex >= 0;
             this.buttonOk.Click += this.buttonOk_Click;
-            this.Controls.AddRange(new Control[] { this.labelEncoderType, this.textBoxEncoderType, this.labelResult, this.buttonOk, this.buttonCancel });
+            this.Controls.AddRange(new Control[] { this.listBoxEncoders, this.labelResult, this.buttonOk, this.buttonCancel });
             this.AcceptButton = this.buttonOk;
             this.CancelButton = this.buttonCancel;
-            this.ClientSize = new Size(350, 129);
+            this.ClientSize = new Size(350, 235);
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Select encoder";
         }
 
         /// <summary>
-        /// Reads the axis's encoder type.
+        /// Lists the selectable encoders.
         /// </summary>
         /// <param name="device">The device.</param>
         /// <param name="offset">The axis's parameter offset.</param>
@@ -54,31 +61,37 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
         public void Initialize(IDevice device, int offset, IEncoderCommissioning encoderCommissioning)
         {
             this.indexParameterManager = SystemManager.GetService<IIndexParameterManager>();
-            this.encoderTypeParameter = this.indexParameterManager.GetIndexParameter(device, 0x2C40 + offset, 0);
-            this.buttonOk.Enabled = this.encoderTypeParameter != null;
-            if (this.encoderTypeParameter == null)
-            {
-                return;
-            }
-
-            this.labelEncoderType.Text = this.encoderTypeParameter.DisplayName;
-            IParameterResult result = this.indexParameterManager.Read(this.encoderTypeParameter);
-            this.textBoxEncoderType.Text = result.HasError ? string.Empty : result.ParameterValue.ValueText;
+            this.device = device;
+            this.offset = offset;
+            this.encoderCommissioning = encoderCommissioning;
+            var selectable = SystemManager.GetService<IFeedbackCommissioningService>()?.GetSelectableEncoders(device, new FeedbackConfigurationDataI900(FeedbackConfigurationDataI900.FeedbackRole.Motor));
+            this.encoders = selectable?.ResultObject?.ToList() ?? new List<IEncoderDescription>();
+            this.listBoxEncoders.Items.AddRange(this.encoders.Select(encoder => (object)SelectEncoderWizardForm2.GetEncoderTypeText(encoder)).ToArray());
         }
 
         private void buttonOk_Click(object sender, EventArgs e)
         {
-            IParseResult parseResult = this.indexParameterManager.Parse(this.encoderTypeParameter, this.textBoxEncoderType.Text, CultureInfo.CurrentCulture);
-            if (!parseResult.Successful)
+            var encoder = this.encoders[this.listBoxEncoders.SelectedIndex];
+            var result = this.encoderCommissioning.GetFeedbackParameterization(this.device, this.offset, null, encoder, new FeedbackConfigurationDataI900(FeedbackConfigurationDataI900.FeedbackRole.Motor));
+            if (result.HasError)
             {
-                this.labelResult.Text = string.Format(CultureInfo.CurrentCulture, "\"{0}\" is no value of {1}.", this.textBoxEncoderType.Text, this.encoderTypeParameter.DisplayName);
+                this.labelResult.Text = Convert.ToString(result.ErrorObject, CultureInfo.CurrentCulture);
                 return;
             }
 
-            IParameterResult result = this.indexParameterManager.Write(parseResult.Value);
-            if (result.HasError)
+            var errors = new List<string>();
+            foreach (var entry in result.ResultObject)
             {
-                this.labelResult.Text = Convert.ToString(result.Error, CultureInfo.CurrentCulture);
+                object error = entry.Value.HasError || entry.Value.ResultObject == null ? entry.Value.ErrorObject : this.indexParameterManager.Write(entry.Value.ResultObject).Error;
+                if (error != null)
+                {
+                    errors.Add(string.Format(CultureInfo.CurrentCulture, "{0}: {1}", entry.Key, error));
+                }
+            }
+
+            if (errors.Count > 0)
+            {
+                this.labelResult.Text = string.Join(Environment.NewLine, errors);
                 return;
             }
 

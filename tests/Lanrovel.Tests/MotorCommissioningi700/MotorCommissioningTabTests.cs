@@ -218,19 +218,31 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         }
 
         [Fact]
-        public void TheSelectedEncoderTypeIsWrittenToTheAxis ()
+        public void TheSelectedExampleEncodersIncrementsAreWrittenToTheAxis ()
         {
             var device = InsertedDevice.At("127.0.0.1:5004");
+            Packages.ModuleRepositoryTests.InstallSetupPackages();
             var page = Ui.Field<object>(Tab(device), "feedbackControlAxisA");
-
-            Run(page, "btnSelectEncoder_Click", form =>
+            object increments;
+            try
             {
-                form.Controls.OfType<TextBox>().Single().Text = "3";
-                ((Button)form.AcceptButton).PerformClick();
-                return false;
-            });
+                Run(page, "btnSelectEncoder_Click", form =>
+                {
+                    var list = form.Controls.OfType<ListBox>().Single();
+                    list.SelectedItem = list.Items.Cast<object>().Single(i => i.ToString() == "EXAMPLE-ENC-1024 (Example encoder)");
+                    ((Button)form.AcceptButton).PerformClick();
 
-            Assert.Equal(3, Read(device, 0x2C40, 0));
+                    // OK closes the form; where a value fails, the form shows why and is closed here.
+                    return form.Controls.OfType<Label>().Single().Text.Length > 0;
+                });
+                increments = Read(device, 0x2C42, 1);
+            }
+            finally
+            {
+                Write(device, 0x2C42, 1, 4096);
+            }
+
+            Assert.Equal(1024, increments);
         }
 
         [Theory]

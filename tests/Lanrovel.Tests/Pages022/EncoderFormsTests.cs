@@ -65,22 +65,43 @@ namespace Lanrovel.Tests.Pages022
         private static WizardReport Report (Form form) => Ui.Field<WizardReport>(form, "wizardReport");
 
         [Fact]
-        public void TheEncoderWizardOpensOnTheDriveAndListsTheInstalledExampleEncoder ()
+        public void TheEncoderWizardListsTheInstalledExampleEncoderAndWritesItsIncrementsToTheDrive ()
         {
             var device = Lanrovel.Tests.Shell.InsertedDevice.At("127.0.0.1:5008");
             Packages.ModuleRepositoryTests.InstallSetupPackages();
-            using (var tab = new I750SettingsTabTests.Tab(device))
+            var manager = SystemManager.GetService<IParameterManager>();
+            var increments = manager.GetParameter(device, new IndexId(0x2C42, 1));
+            string selected = null;
+            try
             {
-                var page = tab.Open("PdIdMotorFeedback");
-                Dialog<SelectEncoderWizardForm2>(
-                    page,
-                    "ButtonSelectEncoder_Click",
-                    wizard => !Ui.Field<Label>(wizard, "lblPleaseWait").Visible,
-                    wizard =>
-                    {
-                        Assert.Equal("EXAMPLE-ENC-1024 (Example encoder)", SelectEncoderWizardForm2.GetEncoderTypeText(Ui.Field<IEncoderDescription>(wizard, "selectedEncoder")));
-                        Assert.True(Ui.Field<Button>(wizard, "buttonNext").Enabled);
-                    });
+                using (var tab = new I750SettingsTabTests.Tab(device))
+                {
+                    var page = tab.Open("PdIdMotorFeedback");
+                    Dialog<SelectEncoderWizardForm2>(
+                        page,
+                        "ButtonSelectEncoder_Click",
+                        wizard =>
+                        {
+                            // Once the encoders are listed, the selected one is taken with Next; the wizard is read when it has
+                            // finished.
+                            if (selected == null && !Ui.Field<Label>(wizard, "lblPleaseWait").Visible && Ui.Field<Button>(wizard, "buttonNext").Enabled)
+                            {
+                                selected = SelectEncoderWizardForm2.GetEncoderTypeText(Ui.Field<IEncoderDescription>(wizard, "selectedEncoder"));
+                                Ui.Field<Button>(wizard, "buttonNext").PerformClick();
+                            }
+
+                            return Ui.Field<int>(wizard, "activeStep") == 2;
+                        },
+                        wizard => Assert.Equal(0, Report(wizard).OverallErrorsCount));
+                }
+
+                Assert.Equal("EXAMPLE-ENC-1024 (Example encoder)", selected);
+                Assert.Equal(1024, manager.Read(increments).ParameterValue.Value);
+            }
+            finally
+            {
+                // The other tests of the process compute from the drive's 3000 increments.
+                manager.Write(manager.CreateParameterValue(increments, null, 3000));
             }
         }
 
