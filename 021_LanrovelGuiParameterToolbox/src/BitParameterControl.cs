@@ -311,16 +311,11 @@ namespace Lanrovel.Gui.ParameterToolbox
             {
                 Label label = CreateBitControl();
 
-                int offset = 0;
-
-                if (i % 8 == 0 && i > 0)
-                {
-                    offset = bitSkip;
-                }
+                int offset = (i / 8) * bitSkip;
 
                 // Labels are 11 wide but placed every 10 pixels, so neighbouring borders overlap.
-                // The first label of each later byte moves bitSkip further right, e.g. i = 8 sits
-                // at 165 + 80 + 1 = 246.
+                // The labels of each later byte move bitSkip further right, e.g. i = 8 sits at
+                // 165 + 80 + 1 = 246 and i = 9 at 256.
                 label.Location = new Point(165 + (10 * i) + offset, 0);
 
                 Controls.Add(label);

@@ -49,6 +49,11 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         private readonly ToolTip toolTip;
 
+        /// <summary>
+        /// The height of the value row that the edit control asks for; a lower control gets its own height.
+        /// </summary>
+        private readonly int naturalRowHeight;
+
         private IParameterMonitor parameterMonitor;
 
         private IParameter parameter;
@@ -81,6 +86,7 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.valueEditControl = new ValueEditControl { Name = "valueEditControl", BorderStyle = BorderStyle.FixedSingle };
             this.valueEditControl.ValueConfirmed += this.valueEditControl_ValueConfirmed;
             this.valueEditControl.Leave += this.valueEditControl_Leave;
+            this.naturalRowHeight = this.valueEditControl.Height;
             this.Controls.Add(this.labelText);
             this.Controls.Add(this.valueEditControl);
             this.Controls.Add(this.labelUnit);
@@ -449,7 +455,7 @@ namespace Lanrovel.Gui.ParameterToolbox
             bool unitVisible = this.IsOn(LanrovelLayoutOption.UnitVisible);
             bool textAbove = textVisible && this.IsOn(LanrovelLayoutOption.TextAboveValue);
             bool editorVisible = this.IsOn(LanrovelLayoutOption.EditorVisible);
-            int rowHeight = this.valueEditControl.Height;
+            int rowHeight = Math.Min(this.naturalRowHeight, this.ClientSize.Height);
             int width = this.ClientSize.Width;
             int top = textAbove ? Math.Max(0, this.ClientSize.Height - rowHeight) : Math.Max(0, (this.ClientSize.Height - rowHeight) / 2);
             int unitWidth = unitVisible ? UnitWidth : 0;

@@ -49,6 +49,7 @@ namespace Lanrovel.Gui.ParameterDialogs
             this.splitContainer.Panel1.Controls.Add(this.treeView);
             this.splitContainer.Panel2.Controls.Add(this.pagePanel);
             this.splitContainer.Panel2.Controls.Add(this.toolStrip);
+            this.Size = this.splitContainer.Size;
             this.Controls.Add(this.splitContainer);
         }
 

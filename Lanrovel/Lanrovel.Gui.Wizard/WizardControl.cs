@@ -32,6 +32,7 @@ namespace Lanrovel.Gui.Wizard
             this.Controls.Add(this.navigationList);
             this.Controls.Add(this.buttonPanel);
             this.navigationList.Controls.Add(this.imageBox);
+            this.Size = new Size(640, 420);
             this.imageBox.Visible = false;
             this.startButton.Click += (s, e) => this.controller?.GotoStart();
             this.backButton.Click += (s, e) => this.controller?.Back();

@@ -359,6 +359,9 @@ HEADER_HEIGHT = 22
 SCREEN_ROOM = (1100, 700)  # what a tab of the main window shows on a 1600 x 1000 screen
 FORM_ROOM = (1500, 900)    # the largest form on that screen
 CODE_CLASSES = set()  # the classes of the code base
+# Classes whose code sets their width from their content at run time, here the widest it makes (BitParameterControl:
+# 32 bit boxes); their instances get no Size, their containers the room.
+RUN_WIDTHS = {'BitParameterControl': 489}
 COLUMN_HEIGHT = 600
 MARGIN = 8
 GAP = 6
@@ -385,6 +388,8 @@ class Designer:
         self.dock = {}           # object name -> the DockStyle the code sets
         self.rows = {}           # parameter control -> 2 where its LanrovelLayout puts the text above the value
         self.height = {}         # control -> the height that the code gives it (Size, ExpandedHeight)
+        self.cap = {}            # control -> the MaximumSize that the code gives it
+        self.late = set()        # controls whose height the code sets after their ApplyResources: it holds
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -441,7 +446,7 @@ class Designer:
             if m:
                 self.image_sizes[m.group(1)] = (int(m.group(2)), int(m.group(3)))
             m = re.match(r'^(?:this\.|base\.)?((?:\w+\.)*?)(\w+)\s*=[^=]', s)
-            if m:
+            if m and not re.search(r'\.Location\s*=\s*(?:this\.)?\w+\.Location$', s):  # a place copied at run time: the .resx gives one
                 self.sets.setdefault(m.group(1).rstrip('.'), set()).add(m.group(2))
             m = re.match(r'^(?:this\.)?(\w+)\.Dock\s*=\s*[\w.]*DockStyle\.(\w+)', s)
             if m:
@@ -449,6 +454,11 @@ class Designer:
             m = re.match(r'^(?:this\.)?(?:\(\([\w.]+\)\s*\(?(?:this\.)?(\w+)\)?\)|(\w+))\.(?:ExpandedHeight\s*=\s*|Size\s*=\s*new\s+[\w.]*Size\(\s*\d+\s*,\s*)(\d+)', s)
             if m:
                 self.height[m.group(1) or m.group(2)] = int(m.group(3))
+                if (m.group(1) or m.group(2)) in {n for n, k in self.applied}:
+                    self.late.add(m.group(1) or m.group(2))
+            m = re.match(r'^(?:this\.)?(?:(\w+)\.)?MaximumSize\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)', s)
+            if m:
+                self.cap[m.group(1) or ''] = (int(m.group(2)), int(m.group(3)))
             m = re.match(r'^(?:this\.)?(\w+)\.LanrovelLayout\s*=\s*(\d+)$', s)
             if m:
                 self.rows[m.group(1)] = 2 if int(m.group(2)) & 8 else 1
@@ -516,6 +526,7 @@ class Layout:
         if self.edge(name):
             return (200, 40 if 'ImageScalingSize' in self.d.sets.get(name, set()) else 25)
         w, h = self.natural(kind) or ((400, 200) if FILL_NAME.search(kind) else (250, 30))
+        w = RUN_WIDTHS.get(kind, w)
         return (w, max(h, 40) if self.d.rows.get(name) == 2 else h)
 
     def edge(self, name):
@@ -612,6 +623,27 @@ class Layout:
         if column_height < COLUMN_HEIGHT:
             for child in free:
                 self.limit.setdefault(child, column_height - band)
+        cap = self.d.cap.get(container)
+        if cap and free and fill is None and not pages and not edges:
+            # A control whose code caps its size (MaximumSize) gets its controls in rows from its top-left corner
+            # within the cap, one shortened to the room left in its row when that is at least 60, the rows lowered
+            # to an equal share of the height when they need more.
+            rows, x = [[]], 0
+            for child in free:
+                w, h = self.measure(child)
+                if x and x + w > cap[0] and cap[0] - x < 60:
+                    rows, x = rows + [[]], 0
+                rows[-1].append((child, x, min(w, cap[0] - x), h))
+                x += min(w, cap[0] - x) + GAP
+            heights = [max(h for c, x, w, h in r) for r in rows]
+            if sum(heights) + 3 * (len(rows) - 1) > cap[1]:
+                heights = [min(h, (cap[1] - 3 * (len(rows) - 1)) // len(rows)) for h in heights]
+            y = 0
+            for r, height in zip(rows, heights):
+                for child, x, w, h in r:
+                    self.location[child], self.size[child] = (x, y), (w, min(h, height))
+                y += height + 3
+            return cap
         for child in free:
             size = self.measure(child)
             if y > band and y + size[1] > column_height:
@@ -644,7 +676,7 @@ class Layout:
         if self.has_children(name):
             w, h = self.place(name)
             own = self.own_size(name) if self.kind(name) in FIXED_SIZES else (0, 0)
-            return (max(w, own[0], 100), max(h, own[1], 40))
+            return (max(w, own[0], 100), max(h, own[1], 40, self.d.height.get(name, 0) if name in self.d.late else 0))  # at least the height its code sets
         if self.kind(name) in ('Panel', 'GroupBox', 'TabControl', 'FlowLayoutPanel', 'TableLayoutPanel'):
             return (200, 100)
         return self.own_size(name)
@@ -705,7 +737,7 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
         if name in layout.location and 'Location' not in sets:
             entries.append((key + '.Location', 'Point', layout.location[name]))
-        if name in layout.dock and kind.endswith('Strip'):
+        if name in layout.dock and kind.endswith('Strip') or kind in RUN_WIDTHS:
             pass
         elif name in layout.size and 'Size' not in sets:
             entries.append((key + '.Size', 'Size', layout.size[name]))
@@ -752,6 +784,7 @@ def forms(files, bases, logical, own={}):
     crm = re.compile(r'(?:var|[\w.:]*ComponentResourceManager)\s+(\w+)\s*=\s*new\s+(?:[\w.:]*\.)?ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.:]+)\s*\)\s*\)'
                      r'|(\w+)\s*=\s*new\s+(?:[\w.:]*\.)?ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.:]+)\s*\)\s*\)')
     classes = {}
+    aliases = {}  # a class whose designer reads another class's resources -> that class
     for path, (code, blanked) in sorted(files.items()):
         matches = list(crm.finditer(code))
         for i, m in enumerate(matches):
@@ -759,6 +792,9 @@ def forms(files, bases, logical, own={}):
             type_arg = (m.group(2) or m.group(4)).replace('global::', '')
             end = matches[i + 1].start() if i + 1 < len(matches) else len(code)
             class_name = type_arg.split('.')[-1]
+            owner = re.findall(r'\bclass\s+(\w+)', blanked[:m.start()])
+            if owner and owner[-1] != class_name:
+                aliases.setdefault(owner[-1], class_name)
             namespace = '.'.join(type_arg.split('.')[:-1]) if '.' in type_arg else namespace_at(blanked, m.start())
             resx = os.path.join(os.path.dirname(path), class_name + '.resx')
             name = (namespace + '.' if namespace else '') + class_name + '.resources'
@@ -788,6 +824,7 @@ def forms(files, bases, logical, own={}):
 
     def natural(kind):
         """The size that a class of the code base gives itself: what its layout needs, at least what its code sets."""
+        kind = kind if kind in by_class else aliases.get(kind, kind)
         if kind not in by_class:
             return coded.get(kind) or (natural(base_of_any(kind)) if base_of_any(kind) else None)
         if kind not in sizes:
@@ -797,6 +834,8 @@ def forms(files, bases, logical, own={}):
             # At least what its code (or its base's) sets, else as its own .resx sizes it: at least 200 x 100.
             least = coded_of(kind) or (200, 100)
             sizes[kind] = (max(w, least[0]), max(h, least[1]))
+            cap = by_class[kind].cap.get('', sizes[kind])  # no more than its code lets it grow
+            sizes[kind] = (min(sizes[kind][0], cap[0]), min(sizes[kind][1], cap[1]))
         return sizes[kind]
 
     def coded_of(kind, seen=()):
@@ -808,10 +847,12 @@ def forms(files, bases, logical, own={}):
                 return coded_of(simple(base), seen + (kind,))
         return None
 
-    def base_of_any(kind):
+    def base_of_any(kind, seen=()):
         for ns, base in bases.get(kind, []):
             if (simple(base) in by_class or simple(base) in coded) and simple(base) != kind:
                 return simple(base)
+            if simple(base) in bases and simple(base) not in seen + (kind,):  # a base that sets nothing: its base
+                return base_of_any(simple(base), seen + (kind,))
         return None
 
     for resx, (class_name, namespace, designer) in designers.items():

@@ -30,6 +30,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic
             this.comboBoxVelocityMode.SelectedIndexChanged += (sender, e) => this.OnValuesChanged();
             this.textBoxSetVelocity.Validated += (sender, e) => this.OnValuesChanged();
             this.Controls.AddRange(new Control[] { this.comboBoxVelocityMode, this.textBoxSetVelocity });
+            this.Size = new Size(250, 29);
         }
 
         /// <summary>
