@@ -87,33 +87,38 @@ namespace LoadIdentificationAddIn.GUI
             // Control8400
             // 
             this.Control8400.Location = new System.Drawing.Point(3, 3);
+            this.Control8400.Visible = false;
             this.Control8400.Name = "Control8400";
             // 
             // Control9400
             // 
             this.Control9400.Location = new System.Drawing.Point(3, 3);
+            this.Control9400.Visible = false;
             this.Control9400.Name = "Control9400";
             // 
             // Controli700
             // 
             this.Controli700.Location = new System.Drawing.Point(3, 3);
+            this.Controli700.Visible = false;
             this.Controli700.Name = "Controli700";
             // 
             // Controli900
             // 
             this.Controli900.Location = new System.Drawing.Point(3, 3);
+            this.Controli900.Visible = false;
             this.Controli900.Name = "Controli900";
             // 
             // Controli750
             // 
             this.Controli750.Location = new System.Drawing.Point(3, 3);
+            this.Controli750.Visible = false;
             this.Controli750.Name = "Controli750";
             // 
             // grpAxis
             // 
             this.grpAxis.Controls.Add(this.auswahlAchseA);
             this.grpAxis.Controls.Add(this.auswahlAchseB);
-            this.grpAxis.Location = new System.Drawing.Point(3, 270);
+            this.grpAxis.Location = new System.Drawing.Point(3, 586);
             this.grpAxis.Size = new System.Drawing.Size(420, 45);
             this.grpAxis.Text = "Axis";
             this.grpAxis.Name = "grpAxis";
@@ -140,7 +145,7 @@ namespace LoadIdentificationAddIn.GUI
             this.grpPRBSSettings.Controls.Add(this.txtPrbsAmplitude);
             this.grpPRBSSettings.Controls.Add(this.label70);
             this.grpPRBSSettings.Controls.Add(this.btHelpPRBS);
-            this.grpPRBSSettings.Location = new System.Drawing.Point(3, 320);
+            this.grpPRBSSettings.Location = new System.Drawing.Point(3, 636);
             this.grpPRBSSettings.Size = new System.Drawing.Size(420, 55);
             this.grpPRBSSettings.Text = "Speed loop";
             this.grpPRBSSettings.Name = "grpPRBSSettings";
@@ -183,7 +188,7 @@ namespace LoadIdentificationAddIn.GUI
             this.grpStages.Controls.Add(this.cbUnitInertia);
             this.grpStages.Controls.Add(this.cbUnitCurrent);
             this.grpStages.Controls.Add(this.cbUnitStep);
-            this.grpStages.Location = new System.Drawing.Point(3, 380);
+            this.grpStages.Location = new System.Drawing.Point(3, 696);
             this.grpStages.Size = new System.Drawing.Size(420, 130);
             this.grpStages.Text = "Identification";
             this.grpStages.Name = "grpStages";
@@ -293,7 +298,7 @@ namespace LoadIdentificationAddIn.GUI
             // 
             // grpManJog
             // 
-            this.grpManJog.Location = new System.Drawing.Point(3, 515);
+            this.grpManJog.Location = new System.Drawing.Point(3, 831);
             this.grpManJog.Size = new System.Drawing.Size(420, 40);
             this.grpManJog.Text = "Manual jog";
             this.grpManJog.Name = "grpManJog";
@@ -302,7 +307,7 @@ namespace LoadIdentificationAddIn.GUI
             // 
             this.grpAutosave.Controls.Add(this.AutosavePfad);
             this.grpAutosave.Controls.Add(this.btAutosavePfad);
-            this.grpAutosave.Location = new System.Drawing.Point(3, 560);
+            this.grpAutosave.Location = new System.Drawing.Point(3, 876);
             this.grpAutosave.Size = new System.Drawing.Size(420, 50);
             this.grpAutosave.Text = "Autosave folder";
             this.grpAutosave.Name = "grpAutosave";
@@ -324,7 +329,7 @@ namespace LoadIdentificationAddIn.GUI
             // 
             // btIdentStart
             // 
-            this.btIdentStart.Location = new System.Drawing.Point(3, 618);
+            this.btIdentStart.Location = new System.Drawing.Point(3, 934);
             this.btIdentStart.Size = new System.Drawing.Size(100, 28);
             this.btIdentStart.Text = "Start";
             this.btIdentStart.Click += new System.EventHandler(this.btIdentStart_Click);
@@ -332,7 +337,7 @@ namespace LoadIdentificationAddIn.GUI
             // 
             // btReset
             // 
-            this.btReset.Location = new System.Drawing.Point(110, 618);
+            this.btReset.Location = new System.Drawing.Point(110, 934);
             this.btReset.Size = new System.Drawing.Size(100, 28);
             this.btReset.Text = "Reset";
             this.btReset.Click += new System.EventHandler(this.btReset_Click);
@@ -340,14 +345,14 @@ namespace LoadIdentificationAddIn.GUI
             // 
             // btnStepSave
             // 
-            this.btnStepSave.Location = new System.Drawing.Point(217, 618);
+            this.btnStepSave.Location = new System.Drawing.Point(217, 934);
             this.btnStepSave.Size = new System.Drawing.Size(100, 28);
             this.btnStepSave.Text = "Save step";
             this.btnStepSave.Name = "btnStepSave";
             // 
             // PdoCheckBox
             // 
-            this.PdoCheckBox.Location = new System.Drawing.Point(325, 622);
+            this.PdoCheckBox.Location = new System.Drawing.Point(325, 938);
             this.PdoCheckBox.Size = new System.Drawing.Size(70, 20);
             this.PdoCheckBox.Text = "PDO";
             this.PdoCheckBox.AutoCheck = false;
@@ -355,52 +360,57 @@ namespace LoadIdentificationAddIn.GUI
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Location = new System.Drawing.Point(398, 620);
+            this.pictureBox1.Location = new System.Drawing.Point(398, 936);
             this.pictureBox1.Size = new System.Drawing.Size(24, 24);
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox1.Name = "pictureBox1";
             // 
             // progressBarIdent
             // 
-            this.progressBarIdent.Location = new System.Drawing.Point(3, 652);
+            this.progressBarIdent.Location = new System.Drawing.Point(3, 968);
             this.progressBarIdent.Size = new System.Drawing.Size(420, 18);
             this.progressBarIdent.Name = "progressBarIdent";
             // 
             // lblIdentStatus
             // 
-            this.lblIdentStatus.Location = new System.Drawing.Point(3, 676);
+            this.lblIdentStatus.Location = new System.Drawing.Point(3, 992);
             this.lblIdentStatus.AutoSize = true;
             this.lblIdentStatus.Text = "";
             this.lblIdentStatus.Name = "lblIdentStatus";
             // 
             // Results8400
             // 
-            this.Results8400.Location = new System.Drawing.Point(430, 3);
+            this.Results8400.Location = new System.Drawing.Point(519, 3);
+            this.Results8400.Visible = false;
             this.Results8400.Name = "Results8400";
             // 
             // Results9400
             // 
-            this.Results9400.Location = new System.Drawing.Point(430, 3);
+            this.Results9400.Location = new System.Drawing.Point(519, 3);
+            this.Results9400.Visible = false;
             this.Results9400.Name = "Results9400";
             // 
             // Resultsi700
             // 
-            this.Resultsi700.Location = new System.Drawing.Point(430, 3);
+            this.Resultsi700.Location = new System.Drawing.Point(519, 3);
+            this.Resultsi700.Visible = false;
             this.Resultsi700.Name = "Resultsi700";
             // 
             // Resultsi900
             // 
-            this.Resultsi900.Location = new System.Drawing.Point(430, 3);
+            this.Resultsi900.Location = new System.Drawing.Point(519, 3);
+            this.Resultsi900.Visible = false;
             this.Resultsi900.Name = "Resultsi900";
             // 
             // Resultsi750
             // 
-            this.Resultsi750.Location = new System.Drawing.Point(430, 3);
+            this.Resultsi750.Location = new System.Drawing.Point(519, 3);
+            this.Resultsi750.Visible = false;
             this.Resultsi750.Name = "Resultsi750";
             // 
             // chartBodeDrz
             // 
-            this.chartBodeDrz.Location = new System.Drawing.Point(430, 300);
+            this.chartBodeDrz.Location = new System.Drawing.Point(519, 606);
             this.chartBodeDrz.Size = new System.Drawing.Size(660, 390);
             this.chartBodeDrz.Name = "chartBodeDrz";
             // 

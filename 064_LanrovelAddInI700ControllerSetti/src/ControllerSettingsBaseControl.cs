@@ -39,6 +39,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings
             this.AutoScroll = true;
             this.operationModeControl = new OperationModeControl();
             this.operationModeControl.Dock = DockStyle.Top;
+            this.operationModeControl.MinimumSize = this.operationModeControl.Size; // as wide as its fields: a narrow tab scrolls
             this.Controls.Add( this.operationModeControl );
         }
 

@@ -359,6 +359,9 @@ HEADER_HEIGHT = 22
 SCREEN_ROOM = (1100, 700)  # what a tab of the main window shows on a 1600 x 1000 screen
 FORM_ROOM = (1500, 900)    # the largest form on that screen
 CODE_CLASSES = set()  # the classes of the code base
+HOSTED = {}           # mapping name -> the controls that a ChangingControlsHolder shows for it, one at a time
+CODE_SIZED = {}       # classes without a .resx whose code sizes and scales them -> its AutoScaleDimensions: their instances keep it
+FONT_UNIT = (7, 14)   # the AutoScaleDimensions of the font that the program shows (the text widths above count 7 px a character)
 COLUMN_HEIGHT = 600
 MARGIN = 8
 GAP = 6
@@ -384,7 +387,9 @@ class Designer:
         self.image_sizes = {}    # image list name -> ImageSize the designer sets
         self.dock = {}           # object name -> the DockStyle the code sets
         self.rows = {}           # parameter control -> 2 where its LanrovelLayout puts the text above the value
+        self.mapping = {}        # changing controls holder -> the name of the mapping whose controls it shows
         self.height = {}         # control -> the height that the code gives it (Size, ExpandedHeight)
+        self.bounds = {}         # control ('' is $this) -> (MinimumSize, MaximumSize) that the code gives it
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -449,6 +454,15 @@ class Designer:
             m = re.match(r'^(?:this\.)?(?:\(\([\w.]+\)\s*\(?(?:this\.)?(\w+)\)?\)|(\w+))\.(?:ExpandedHeight\s*=\s*|Size\s*=\s*new\s+[\w.]*Size\(\s*\d+\s*,\s*)(\d+)', s)
             if m:
                 self.height[m.group(1) or m.group(2)] = int(m.group(3))
+            m = re.match(r'^(?:this\.)?(?:(\w+)\.)?(Minimum|Maximum)Size\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)\s*\)', s)
+            if m:
+                limits = self.bounds.setdefault(m.group(1) or '', [(0, 0), (10 ** 6, 10 ** 6)])
+                limits[m.group(2) == 'Maximum'] = (int(m.group(3)), int(m.group(4)))
+                if m.group(2) == 'Maximum' and not m.group(1):
+                    self.height.setdefault('', int(m.group(4)))  # its columns within the height it keeps
+            m = re.match(r'^(?:this\.)?(\w+)\.MappingName\s*=\s*"(\w+)"', s)
+            if m:
+                self.mapping[m.group(1)] = m.group(2)
             m = re.match(r'^(?:this\.)?(\w+)\.LanrovelLayout\s*=\s*(\d+)$', s)
             if m:
                 self.rows[m.group(1)] = 2 if int(m.group(2)) & 8 else 1
@@ -515,6 +529,9 @@ class Layout:
             return FIXED_SIZES[kind]
         if self.edge(name):
             return (200, 40 if 'ImageScalingSize' in self.d.sets.get(name, set()) else 25)
+        hosted = [self.natural(k) for k in HOSTED.get(self.d.mapping.get(name), [])]
+        if any(hosted):
+            return tuple(max(size[i] for size in hosted if size) for i in (0, 1))  # it takes the size of the one it shows
         w, h = self.natural(kind) or ((400, 200) if FILL_NAME.search(kind) else (250, 30))
         return (w, max(h, 40) if self.d.rows.get(name) == 2 else h)
 
@@ -576,12 +593,26 @@ class Layout:
             top = 20 if kind == 'GroupBox' else 0
         flowing = kind in ('TableLayoutPanel', 'FlowLayoutPanel')
         edges, free, fill = [], [], None
-        for child in others:
-            dock = self.d.dock.get(child) or (None if flowing or not self.generated(child) else self.edge(child))
+        # A Splitter that its code leaves undocked docks Left: the control added after it (docked before it) lies
+        # Left beside it, and the one added before it fills the room left.
+        added, beside = [c for c in self.d.children.get(container, []) if self.control(c)], {}
+        for i, child in enumerate(added):
+            if self.kind(child) == 'Splitter' and child not in self.d.dock and 0 < i < len(added) - 1:
+                beside.update({added[i + 1]: 'Left', child: 'Left', added[i - 1]: 'Fill'})
+        lefts = [c for c in others if beside.get(c) == 'Left']
+        for child in lefts:
+            self.size[child] = self.measure(child)
+            if self.kind(child) != 'Splitter':
+                self.dock[child] = 'Left'
+        left_width = sum(self.size[c][0] for c in lefts)
+        for child in [c for c in others if c not in lefts]:
+            dock = self.d.dock.get(child) or beside.get(child) or (None if flowing or not self.generated(child) else self.edge(child))
             if dock in ('Top', 'Bottom'):
                 edges.append((child, dock))
             elif dock == 'Fill':
                 fill = child
+                if child in beside:
+                    self.dock[child] = 'Fill'
             else:
                 free.append(child)
         padded = container in self.applied and 'Padding' not in self.d.sets.get(container, set())
@@ -636,11 +667,17 @@ class Layout:
         if container == '' and self.form:
             size = (max(size[0], 400), max(size[1], 300))  # room for what a filling control shows
         self.size[fill] = size
-        return (max(right + MARGIN, size[0]), top + docked_top + size[1] + docked_bottom)
+        return (max(right + MARGIN, size[0]) + left_width, top + docked_top + size[1] + docked_bottom)
 
     def measure(self, name):
+        """The size of name's content or its own, within the MinimumSize and MaximumSize its code gives it."""
         if name in self.size:
             return self.size[name]
+        (low_w, low_h), (high_w, high_h) = self.d.bounds.get(name, [(0, 0), (10 ** 6, 10 ** 6)])
+        w, h = self.content_size(name)
+        return (min(max(w, low_w), high_w), min(max(h, low_h), high_h))
+
+    def content_size(self, name):
         if self.has_children(name):
             w, h = self.place(name)
             own = self.own_size(name) if self.kind(name) in FIXED_SIZES else (0, 0)
@@ -701,13 +738,16 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             continue
         if name in layout.dock:
             entries.append((key + '.Dock', 'Dock', layout.dock[name]))
+        if form and content[1] > FORM_ROOM[1] and layout.dock.get(name) == 'Fill' and designer.parent.get(name) == '' and \
+                kind == 'Panel' and 'AutoScroll' not in sets:
+            entries.append((key + '.AutoScroll', 'Boolean', True))  # the room that a form cut to the screen leaves it is less
         if kind in ('TabPage', 'Panel') and not layout.has_children(name) and 'AutoScroll' not in sets:
             entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
         if name in layout.location and 'Location' not in sets:
             entries.append((key + '.Location', 'Point', layout.location[name]))
         if name in layout.dock and kind.endswith('Strip'):
             pass
-        elif name in layout.size and 'Size' not in sets:
+        elif name in layout.size and 'Size' not in sets and kind not in CODE_SIZED:
             entries.append((key + '.Size', 'Size', layout.size[name]))
         elif name not in layout.size and kind != 'TabPage' and 'Size' not in sets and name in designer.types:
             entries.append((key + '.Size', 'Size', layout.measure(name)))
@@ -774,6 +814,10 @@ def forms(files, bases, logical, own={}):
     forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
+    for path, (code, blanked) in dict(files, **own).items():
+        scale = re.search(r'\bAutoScaleDimensions\s*=\s*new\s+[\w.]*SizeF\(\s*([\d.]+)F?\s*,\s*([\d.]+)F?\s*\)', code)
+        CODE_SIZED.update((k, tuple(map(float, scale.groups()))) for k in re.findall(r'\bclass\s+(\w+)', blanked)
+                          if scale and k in coded and k not in by_class)
     sizes = {}
 
     def base_of(class_name):
@@ -788,6 +832,8 @@ def forms(files, bases, logical, own={}):
 
     def natural(kind):
         """The size that a class of the code base gives itself: what its layout needs, at least what its code sets."""
+        if kind in CODE_SIZED:  # as its code scales it to the font shown
+            return tuple(int(round(n * unit / declared)) for n, unit, declared in zip(coded[kind], FONT_UNIT, CODE_SIZED[kind]))
         if kind not in by_class:
             return coded.get(kind) or (natural(base_of_any(kind)) if base_of_any(kind) else None)
         if kind not in sizes:
@@ -796,6 +842,7 @@ def forms(files, bases, logical, own={}):
                           forms_of[kind], kind in derived_from).place('')
             # At least what its code (or its base's) sets, else as its own .resx sizes it: at least 200 x 100.
             least = coded_of(kind) or (200, 100)
+            least = tuple(map(max, least, by_class[kind].bounds.get('', [(0, 0)])[0]))
             sizes[kind] = (max(w, least[0]), max(h, least[1]))
         return sizes[kind]
 
@@ -948,6 +995,11 @@ def main():
                 own[os.path.join(folder, name)] = strip_code(read(os.path.join(folder, name)))
     bases = class_bases(dict(files, **own))
     CODE_CLASSES.update(bases)
+    for path, (code, blanked) in files.items():
+        fields = {m.group(1): [m.group(2)] + re.findall(r'"(\w+)"', m.group(3)) for m in re.finditer(
+            r'\bIMapping\s+(\w+)\s*=\s*new\s+Mapping\(\s*"(\w+)"\s*,\s*new\s+Dictionary<int,\s*string>\s*\{((?:[^{}]|\{[^{}]*\})*)\}', code)}
+        for m in re.finditer(r'\bIMapping\s+(\w+)\s*\{\s*get\s*\{\s*return\s+(\w+)\s*;', code):
+            HOSTED[m.group(1)] = fields.get(m.group(2), [])
     logical = {}
     n_forms = forms(files, bases, logical, own)
     n_typed = typed_classes(files, logical)

@@ -216,7 +216,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Common
             this.pictureBoxFrontLeft.Image = global::Lanrovel.ParameterDialogs.Devicec500.Properties.Resources.c550_front_left_70x140;
             this.pictureBoxFrontLeft.Location = new Point(0, 0);
             this.pictureBoxFrontLeft.Name = "pictureBoxFrontLeft";
-            this.pictureBoxFrontLeft.Size = new Size(30, 140);
+            this.pictureBoxFrontLeft.Size = new Size(28, 140);
             this.pictureBoxFrontLeft.TabIndex = 3;
             this.pictureBoxFrontLeft.TabStop = false;
             // 
@@ -225,7 +225,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Common
             this.pictureBoxFrontRight.Image = global::Lanrovel.ParameterDialogs.Devicec500.Properties.Resources.c550_front_right_70x140;
             this.pictureBoxFrontRight.Location = new Point(138, 0);
             this.pictureBoxFrontRight.Name = "pictureBoxFrontRight";
-            this.pictureBoxFrontRight.Size = new Size(25, 140);
+            this.pictureBoxFrontRight.Size = new Size(24, 140);
             this.pictureBoxFrontRight.TabIndex = 4;
             this.pictureBoxFrontRight.TabStop = false;
             // 

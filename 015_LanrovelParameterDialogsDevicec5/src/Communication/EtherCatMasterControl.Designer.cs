@@ -268,20 +268,19 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             this.panelMain.AutoScroll = true;
             this.panelMain.Location = new System.Drawing.Point(0, 0);
             this.panelMain.Name = "panelMain";
-            this.panelMain.Size = new System.Drawing.Size(820, 1100);
+            this.panelMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.panelMain);
             // 
             // deviceVisualizationControl
             // 
-            this.deviceVisualizationControl.Location = new System.Drawing.Point(640, 10);
+            this.deviceVisualizationControl.Location = new System.Drawing.Point(680, 10);
             this.deviceVisualizationControl.Name = "deviceVisualizationControl";
-            this.deviceVisualizationControl.Size = new System.Drawing.Size(162, 140);
             this.panelMain.Controls.Add(this.deviceVisualizationControl);
             // 
             // pictureBoxRj45
             // 
             this.pictureBoxRj45.TabStop = false;
-            this.pictureBoxRj45.Location = new System.Drawing.Point(640, 160);
+            this.pictureBoxRj45.Location = new System.Drawing.Point(680, 170);
             this.pictureBoxRj45.Name = "pictureBoxRj45";
             this.pictureBoxRj45.Size = new System.Drawing.Size(125, 125);
             this.panelMain.Controls.Add(this.pictureBoxRj45);
@@ -459,7 +458,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             this.thermometerControlx5851Sub30.ParameterMonitor = this.parameterMonitorComponent;
             this.thermometerControlx5851Sub30.Location = new System.Drawing.Point(350, 35);
             this.thermometerControlx5851Sub30.Name = "thermometerControlx5851Sub30";
-            this.thermometerControlx5851Sub30.Size = new System.Drawing.Size(250, 60);
+            this.thermometerControlx5851Sub30.Size = new System.Drawing.Size(316, 195);
             this.panelMain.Controls.Add(this.thermometerControlx5851Sub30);
             // 
             // label5

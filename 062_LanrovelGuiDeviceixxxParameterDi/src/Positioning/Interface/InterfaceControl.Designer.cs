@@ -194,7 +194,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             // label13
             // 
             this.label13.Text = "label13";
-            this.label13.Location = new System.Drawing.Point(890, 345);
+            this.label13.Location = new System.Drawing.Point(890, 415);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(200, 20);
             this.label13.TabIndex = 1;
@@ -202,7 +202,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             // label12
             // 
             this.label12.Text = "label12";
-            this.label12.Location = new System.Drawing.Point(450, 345);
+            this.label12.Location = new System.Drawing.Point(450, 415);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(200, 20);
             this.label12.TabIndex = 2;
@@ -213,7 +213,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub1Bit6.ParameterId = "I5030:1";
             this.bitCheckboxControl0x50xxSub1Bit6.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub1Bit6.Text = "Bit 6";
-            this.bitCheckboxControl0x50xxSub1Bit6.Location = new System.Drawing.Point(10, 502);
+            this.bitCheckboxControl0x50xxSub1Bit6.Location = new System.Drawing.Point(10, 572);
             this.bitCheckboxControl0x50xxSub1Bit6.Name = "bitCheckboxControl0x50xxSub1Bit6";
             this.bitCheckboxControl0x50xxSub1Bit6.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub1Bit6.TabIndex = 3;
@@ -224,7 +224,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub1Bit5.ParameterId = "I5030:1";
             this.bitCheckboxControl0x50xxSub1Bit5.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub1Bit5.Text = "Bit 5";
-            this.bitCheckboxControl0x50xxSub1Bit5.Location = new System.Drawing.Point(10, 480);
+            this.bitCheckboxControl0x50xxSub1Bit5.Location = new System.Drawing.Point(10, 550);
             this.bitCheckboxControl0x50xxSub1Bit5.Name = "bitCheckboxControl0x50xxSub1Bit5";
             this.bitCheckboxControl0x50xxSub1Bit5.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub1Bit5.TabIndex = 4;
@@ -235,7 +235,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub1Bit4.ParameterId = "I5030:1";
             this.bitCheckboxControl0x50xxSub1Bit4.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub1Bit4.Text = "Bit 4";
-            this.bitCheckboxControl0x50xxSub1Bit4.Location = new System.Drawing.Point(10, 458);
+            this.bitCheckboxControl0x50xxSub1Bit4.Location = new System.Drawing.Point(10, 528);
             this.bitCheckboxControl0x50xxSub1Bit4.Name = "bitCheckboxControl0x50xxSub1Bit4";
             this.bitCheckboxControl0x50xxSub1Bit4.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub1Bit4.TabIndex = 5;
@@ -246,7 +246,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub1Bit3.ParameterId = "I5030:1";
             this.bitCheckboxControl0x50xxSub1Bit3.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub1Bit3.Text = "Bit 3";
-            this.bitCheckboxControl0x50xxSub1Bit3.Location = new System.Drawing.Point(10, 436);
+            this.bitCheckboxControl0x50xxSub1Bit3.Location = new System.Drawing.Point(10, 506);
             this.bitCheckboxControl0x50xxSub1Bit3.Name = "bitCheckboxControl0x50xxSub1Bit3";
             this.bitCheckboxControl0x50xxSub1Bit3.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub1Bit3.TabIndex = 6;
@@ -257,7 +257,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub1Bit2.ParameterId = "I5030:1";
             this.bitCheckboxControl0x50xxSub1Bit2.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub1Bit2.Text = "Bit 2";
-            this.bitCheckboxControl0x50xxSub1Bit2.Location = new System.Drawing.Point(10, 414);
+            this.bitCheckboxControl0x50xxSub1Bit2.Location = new System.Drawing.Point(10, 484);
             this.bitCheckboxControl0x50xxSub1Bit2.Name = "bitCheckboxControl0x50xxSub1Bit2";
             this.bitCheckboxControl0x50xxSub1Bit2.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub1Bit2.TabIndex = 7;
@@ -378,7 +378,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit31.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit31.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit31.Text = "Bit 31";
-            this.bitCheckboxControl0x50xxSub110Bit31.Location = new System.Drawing.Point(450, 1212);
+            this.bitCheckboxControl0x50xxSub110Bit31.Location = new System.Drawing.Point(450, 1282);
             this.bitCheckboxControl0x50xxSub110Bit31.Name = "bitCheckboxControl0x50xxSub110Bit31";
             this.bitCheckboxControl0x50xxSub110Bit31.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit31.TabIndex = 19;
@@ -389,7 +389,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit30.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit30.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit30.Text = "Bit 30";
-            this.bitCheckboxControl0x50xxSub110Bit30.Location = new System.Drawing.Point(450, 1190);
+            this.bitCheckboxControl0x50xxSub110Bit30.Location = new System.Drawing.Point(450, 1260);
             this.bitCheckboxControl0x50xxSub110Bit30.Name = "bitCheckboxControl0x50xxSub110Bit30";
             this.bitCheckboxControl0x50xxSub110Bit30.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit30.TabIndex = 20;
@@ -400,7 +400,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit29.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit29.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit29.Text = "Bit 29";
-            this.bitCheckboxControl0x50xxSub110Bit29.Location = new System.Drawing.Point(450, 1168);
+            this.bitCheckboxControl0x50xxSub110Bit29.Location = new System.Drawing.Point(450, 1238);
             this.bitCheckboxControl0x50xxSub110Bit29.Name = "bitCheckboxControl0x50xxSub110Bit29";
             this.bitCheckboxControl0x50xxSub110Bit29.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit29.TabIndex = 21;
@@ -411,7 +411,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit28.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit28.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit28.Text = "Bit 28";
-            this.bitCheckboxControl0x50xxSub110Bit28.Location = new System.Drawing.Point(450, 1146);
+            this.bitCheckboxControl0x50xxSub110Bit28.Location = new System.Drawing.Point(450, 1216);
             this.bitCheckboxControl0x50xxSub110Bit28.Name = "bitCheckboxControl0x50xxSub110Bit28";
             this.bitCheckboxControl0x50xxSub110Bit28.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit28.TabIndex = 22;
@@ -422,7 +422,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit27.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit27.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit27.Text = "Bit 27";
-            this.bitCheckboxControl0x50xxSub110Bit27.Location = new System.Drawing.Point(450, 1124);
+            this.bitCheckboxControl0x50xxSub110Bit27.Location = new System.Drawing.Point(450, 1194);
             this.bitCheckboxControl0x50xxSub110Bit27.Name = "bitCheckboxControl0x50xxSub110Bit27";
             this.bitCheckboxControl0x50xxSub110Bit27.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit27.TabIndex = 23;
@@ -433,7 +433,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit26.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit26.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit26.Text = "Bit 26";
-            this.bitCheckboxControl0x50xxSub110Bit26.Location = new System.Drawing.Point(450, 1102);
+            this.bitCheckboxControl0x50xxSub110Bit26.Location = new System.Drawing.Point(450, 1172);
             this.bitCheckboxControl0x50xxSub110Bit26.Name = "bitCheckboxControl0x50xxSub110Bit26";
             this.bitCheckboxControl0x50xxSub110Bit26.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit26.TabIndex = 24;
@@ -444,7 +444,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit25.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit25.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit25.Text = "Bit 25";
-            this.bitCheckboxControl0x50xxSub110Bit25.Location = new System.Drawing.Point(450, 1080);
+            this.bitCheckboxControl0x50xxSub110Bit25.Location = new System.Drawing.Point(450, 1150);
             this.bitCheckboxControl0x50xxSub110Bit25.Name = "bitCheckboxControl0x50xxSub110Bit25";
             this.bitCheckboxControl0x50xxSub110Bit25.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit25.TabIndex = 25;
@@ -455,7 +455,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit24.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit24.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit24.Text = "Bit 24";
-            this.bitCheckboxControl0x50xxSub110Bit24.Location = new System.Drawing.Point(450, 1058);
+            this.bitCheckboxControl0x50xxSub110Bit24.Location = new System.Drawing.Point(450, 1128);
             this.bitCheckboxControl0x50xxSub110Bit24.Name = "bitCheckboxControl0x50xxSub110Bit24";
             this.bitCheckboxControl0x50xxSub110Bit24.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit24.TabIndex = 26;
@@ -466,7 +466,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit23.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit23.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit23.Text = "Bit 23";
-            this.bitCheckboxControl0x50xxSub110Bit23.Location = new System.Drawing.Point(450, 1036);
+            this.bitCheckboxControl0x50xxSub110Bit23.Location = new System.Drawing.Point(450, 1106);
             this.bitCheckboxControl0x50xxSub110Bit23.Name = "bitCheckboxControl0x50xxSub110Bit23";
             this.bitCheckboxControl0x50xxSub110Bit23.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit23.TabIndex = 27;
@@ -477,7 +477,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit22.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit22.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit22.Text = "Bit 22";
-            this.bitCheckboxControl0x50xxSub110Bit22.Location = new System.Drawing.Point(450, 1014);
+            this.bitCheckboxControl0x50xxSub110Bit22.Location = new System.Drawing.Point(450, 1084);
             this.bitCheckboxControl0x50xxSub110Bit22.Name = "bitCheckboxControl0x50xxSub110Bit22";
             this.bitCheckboxControl0x50xxSub110Bit22.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit22.TabIndex = 28;
@@ -488,7 +488,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit21.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit21.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit21.Text = "Bit 21";
-            this.bitCheckboxControl0x50xxSub110Bit21.Location = new System.Drawing.Point(450, 992);
+            this.bitCheckboxControl0x50xxSub110Bit21.Location = new System.Drawing.Point(450, 1062);
             this.bitCheckboxControl0x50xxSub110Bit21.Name = "bitCheckboxControl0x50xxSub110Bit21";
             this.bitCheckboxControl0x50xxSub110Bit21.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit21.TabIndex = 29;
@@ -499,7 +499,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit20.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit20.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit20.Text = "Bit 20";
-            this.bitCheckboxControl0x50xxSub110Bit20.Location = new System.Drawing.Point(450, 970);
+            this.bitCheckboxControl0x50xxSub110Bit20.Location = new System.Drawing.Point(450, 1040);
             this.bitCheckboxControl0x50xxSub110Bit20.Name = "bitCheckboxControl0x50xxSub110Bit20";
             this.bitCheckboxControl0x50xxSub110Bit20.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit20.TabIndex = 30;
@@ -510,7 +510,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit19.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit19.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit19.Text = "Bit 19";
-            this.bitCheckboxControl0x50xxSub110Bit19.Location = new System.Drawing.Point(450, 948);
+            this.bitCheckboxControl0x50xxSub110Bit19.Location = new System.Drawing.Point(450, 1018);
             this.bitCheckboxControl0x50xxSub110Bit19.Name = "bitCheckboxControl0x50xxSub110Bit19";
             this.bitCheckboxControl0x50xxSub110Bit19.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit19.TabIndex = 31;
@@ -521,7 +521,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit18.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit18.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit18.Text = "Bit 18";
-            this.bitCheckboxControl0x50xxSub110Bit18.Location = new System.Drawing.Point(450, 926);
+            this.bitCheckboxControl0x50xxSub110Bit18.Location = new System.Drawing.Point(450, 996);
             this.bitCheckboxControl0x50xxSub110Bit18.Name = "bitCheckboxControl0x50xxSub110Bit18";
             this.bitCheckboxControl0x50xxSub110Bit18.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit18.TabIndex = 32;
@@ -532,7 +532,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit17.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit17.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit17.Text = "Bit 17";
-            this.bitCheckboxControl0x50xxSub110Bit17.Location = new System.Drawing.Point(450, 904);
+            this.bitCheckboxControl0x50xxSub110Bit17.Location = new System.Drawing.Point(450, 974);
             this.bitCheckboxControl0x50xxSub110Bit17.Name = "bitCheckboxControl0x50xxSub110Bit17";
             this.bitCheckboxControl0x50xxSub110Bit17.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit17.TabIndex = 33;
@@ -543,7 +543,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit16.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit16.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit16.Text = "Bit 16";
-            this.bitCheckboxControl0x50xxSub110Bit16.Location = new System.Drawing.Point(450, 882);
+            this.bitCheckboxControl0x50xxSub110Bit16.Location = new System.Drawing.Point(450, 952);
             this.bitCheckboxControl0x50xxSub110Bit16.Name = "bitCheckboxControl0x50xxSub110Bit16";
             this.bitCheckboxControl0x50xxSub110Bit16.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit16.TabIndex = 34;
@@ -554,7 +554,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit15.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit15.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit15.Text = "Bit 15";
-            this.bitCheckboxControl0x50xxSub110Bit15.Location = new System.Drawing.Point(450, 860);
+            this.bitCheckboxControl0x50xxSub110Bit15.Location = new System.Drawing.Point(450, 930);
             this.bitCheckboxControl0x50xxSub110Bit15.Name = "bitCheckboxControl0x50xxSub110Bit15";
             this.bitCheckboxControl0x50xxSub110Bit15.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit15.TabIndex = 35;
@@ -565,7 +565,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit14.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit14.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit14.Text = "Bit 14";
-            this.bitCheckboxControl0x50xxSub110Bit14.Location = new System.Drawing.Point(450, 838);
+            this.bitCheckboxControl0x50xxSub110Bit14.Location = new System.Drawing.Point(450, 908);
             this.bitCheckboxControl0x50xxSub110Bit14.Name = "bitCheckboxControl0x50xxSub110Bit14";
             this.bitCheckboxControl0x50xxSub110Bit14.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit14.TabIndex = 36;
@@ -576,7 +576,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit13.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit13.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit13.Text = "Bit 13";
-            this.bitCheckboxControl0x50xxSub110Bit13.Location = new System.Drawing.Point(450, 816);
+            this.bitCheckboxControl0x50xxSub110Bit13.Location = new System.Drawing.Point(450, 886);
             this.bitCheckboxControl0x50xxSub110Bit13.Name = "bitCheckboxControl0x50xxSub110Bit13";
             this.bitCheckboxControl0x50xxSub110Bit13.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit13.TabIndex = 37;
@@ -587,7 +587,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit12.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit12.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit12.Text = "Bit 12";
-            this.bitCheckboxControl0x50xxSub110Bit12.Location = new System.Drawing.Point(450, 794);
+            this.bitCheckboxControl0x50xxSub110Bit12.Location = new System.Drawing.Point(450, 864);
             this.bitCheckboxControl0x50xxSub110Bit12.Name = "bitCheckboxControl0x50xxSub110Bit12";
             this.bitCheckboxControl0x50xxSub110Bit12.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit12.TabIndex = 38;
@@ -598,7 +598,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit11.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit11.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit11.Text = "Bit 11";
-            this.bitCheckboxControl0x50xxSub110Bit11.Location = new System.Drawing.Point(450, 772);
+            this.bitCheckboxControl0x50xxSub110Bit11.Location = new System.Drawing.Point(450, 842);
             this.bitCheckboxControl0x50xxSub110Bit11.Name = "bitCheckboxControl0x50xxSub110Bit11";
             this.bitCheckboxControl0x50xxSub110Bit11.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit11.TabIndex = 39;
@@ -609,7 +609,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit10.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit10.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit10.Text = "Bit 10";
-            this.bitCheckboxControl0x50xxSub110Bit10.Location = new System.Drawing.Point(450, 750);
+            this.bitCheckboxControl0x50xxSub110Bit10.Location = new System.Drawing.Point(450, 820);
             this.bitCheckboxControl0x50xxSub110Bit10.Name = "bitCheckboxControl0x50xxSub110Bit10";
             this.bitCheckboxControl0x50xxSub110Bit10.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit10.TabIndex = 40;
@@ -620,7 +620,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit9.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit9.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit9.Text = "Bit 9";
-            this.bitCheckboxControl0x50xxSub110Bit9.Location = new System.Drawing.Point(450, 728);
+            this.bitCheckboxControl0x50xxSub110Bit9.Location = new System.Drawing.Point(450, 798);
             this.bitCheckboxControl0x50xxSub110Bit9.Name = "bitCheckboxControl0x50xxSub110Bit9";
             this.bitCheckboxControl0x50xxSub110Bit9.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit9.TabIndex = 41;
@@ -631,7 +631,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit8.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit8.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit8.Text = "Bit 8";
-            this.bitCheckboxControl0x50xxSub110Bit8.Location = new System.Drawing.Point(450, 706);
+            this.bitCheckboxControl0x50xxSub110Bit8.Location = new System.Drawing.Point(450, 776);
             this.bitCheckboxControl0x50xxSub110Bit8.Name = "bitCheckboxControl0x50xxSub110Bit8";
             this.bitCheckboxControl0x50xxSub110Bit8.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit8.TabIndex = 42;
@@ -642,7 +642,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit7.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit7.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit7.Text = "Bit 7";
-            this.bitCheckboxControl0x50xxSub110Bit7.Location = new System.Drawing.Point(450, 684);
+            this.bitCheckboxControl0x50xxSub110Bit7.Location = new System.Drawing.Point(450, 754);
             this.bitCheckboxControl0x50xxSub110Bit7.Name = "bitCheckboxControl0x50xxSub110Bit7";
             this.bitCheckboxControl0x50xxSub110Bit7.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit7.TabIndex = 43;
@@ -653,7 +653,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit6.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit6.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit6.Text = "Bit 6";
-            this.bitCheckboxControl0x50xxSub110Bit6.Location = new System.Drawing.Point(450, 662);
+            this.bitCheckboxControl0x50xxSub110Bit6.Location = new System.Drawing.Point(450, 732);
             this.bitCheckboxControl0x50xxSub110Bit6.Name = "bitCheckboxControl0x50xxSub110Bit6";
             this.bitCheckboxControl0x50xxSub110Bit6.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit6.TabIndex = 44;
@@ -664,7 +664,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit5.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit5.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit5.Text = "Bit 5";
-            this.bitCheckboxControl0x50xxSub110Bit5.Location = new System.Drawing.Point(450, 640);
+            this.bitCheckboxControl0x50xxSub110Bit5.Location = new System.Drawing.Point(450, 710);
             this.bitCheckboxControl0x50xxSub110Bit5.Name = "bitCheckboxControl0x50xxSub110Bit5";
             this.bitCheckboxControl0x50xxSub110Bit5.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit5.TabIndex = 45;
@@ -675,7 +675,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit4.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit4.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit4.Text = "Bit 4";
-            this.bitCheckboxControl0x50xxSub110Bit4.Location = new System.Drawing.Point(450, 618);
+            this.bitCheckboxControl0x50xxSub110Bit4.Location = new System.Drawing.Point(450, 688);
             this.bitCheckboxControl0x50xxSub110Bit4.Name = "bitCheckboxControl0x50xxSub110Bit4";
             this.bitCheckboxControl0x50xxSub110Bit4.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit4.TabIndex = 46;
@@ -686,7 +686,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit3.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit3.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit3.Text = "Bit 3";
-            this.bitCheckboxControl0x50xxSub110Bit3.Location = new System.Drawing.Point(450, 596);
+            this.bitCheckboxControl0x50xxSub110Bit3.Location = new System.Drawing.Point(450, 666);
             this.bitCheckboxControl0x50xxSub110Bit3.Name = "bitCheckboxControl0x50xxSub110Bit3";
             this.bitCheckboxControl0x50xxSub110Bit3.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit3.TabIndex = 47;
@@ -697,7 +697,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub110Bit2.ParameterId = "I5030:110";
             this.bitCheckboxControl0x50xxSub110Bit2.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub110Bit2.Text = "Bit 2";
-            this.bitCheckboxControl0x50xxSub110Bit2.Location = new System.Drawing.Point(450, 574);
+            this.bitCheckboxControl0x50xxSub110Bit2.Location = new System.Drawing.Point(450, 644);
             this.bitCheckboxControl0x50xxSub110Bit2.Name = "bitCheckboxControl0x50xxSub110Bit2";
             this.bitCheckboxControl0x50xxSub110Bit2.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub110Bit2.TabIndex = 48;
@@ -708,7 +708,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x5030Sub110Bit1.ParameterId = "I5030:110";
             this.bitCheckboxControl0x5030Sub110Bit1.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x5030Sub110Bit1.Text = "Bit 1";
-            this.bitCheckboxControl0x5030Sub110Bit1.Location = new System.Drawing.Point(450, 552);
+            this.bitCheckboxControl0x5030Sub110Bit1.Location = new System.Drawing.Point(450, 622);
             this.bitCheckboxControl0x5030Sub110Bit1.Name = "bitCheckboxControl0x5030Sub110Bit1";
             this.bitCheckboxControl0x5030Sub110Bit1.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x5030Sub110Bit1.TabIndex = 49;
@@ -719,7 +719,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x5030Sub110Bit0.ParameterId = "I5030:110";
             this.bitCheckboxControl0x5030Sub110Bit0.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x5030Sub110Bit0.Text = "Bit 0";
-            this.bitCheckboxControl0x5030Sub110Bit0.Location = new System.Drawing.Point(450, 530);
+            this.bitCheckboxControl0x5030Sub110Bit0.Location = new System.Drawing.Point(450, 600);
             this.bitCheckboxControl0x5030Sub110Bit0.Name = "bitCheckboxControl0x5030Sub110Bit0";
             this.bitCheckboxControl0x5030Sub110Bit0.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x5030Sub110Bit0.TabIndex = 50;
@@ -730,7 +730,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit31.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit31.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit31.TextRequired = false;
-            this.ledControl0x50xxSub110Bit31.Location = new System.Drawing.Point(710, 1212);
+            this.ledControl0x50xxSub110Bit31.Location = new System.Drawing.Point(710, 1282);
             this.ledControl0x50xxSub110Bit31.Name = "ledControl0x50xxSub110Bit31";
             this.ledControl0x50xxSub110Bit31.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit31.TabIndex = 51;
@@ -741,7 +741,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit30.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit30.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit30.TextRequired = false;
-            this.ledControl0x50xxSub110Bit30.Location = new System.Drawing.Point(710, 1190);
+            this.ledControl0x50xxSub110Bit30.Location = new System.Drawing.Point(710, 1260);
             this.ledControl0x50xxSub110Bit30.Name = "ledControl0x50xxSub110Bit30";
             this.ledControl0x50xxSub110Bit30.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit30.TabIndex = 52;
@@ -752,7 +752,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit29.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit29.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit29.TextRequired = false;
-            this.ledControl0x50xxSub110Bit29.Location = new System.Drawing.Point(710, 1168);
+            this.ledControl0x50xxSub110Bit29.Location = new System.Drawing.Point(710, 1238);
             this.ledControl0x50xxSub110Bit29.Name = "ledControl0x50xxSub110Bit29";
             this.ledControl0x50xxSub110Bit29.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit29.TabIndex = 53;
@@ -763,7 +763,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit28.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit28.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit28.TextRequired = false;
-            this.ledControl0x50xxSub110Bit28.Location = new System.Drawing.Point(710, 1146);
+            this.ledControl0x50xxSub110Bit28.Location = new System.Drawing.Point(710, 1216);
             this.ledControl0x50xxSub110Bit28.Name = "ledControl0x50xxSub110Bit28";
             this.ledControl0x50xxSub110Bit28.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit28.TabIndex = 54;
@@ -774,7 +774,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit27.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit27.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit27.TextRequired = false;
-            this.ledControl0x50xxSub110Bit27.Location = new System.Drawing.Point(710, 1124);
+            this.ledControl0x50xxSub110Bit27.Location = new System.Drawing.Point(710, 1194);
             this.ledControl0x50xxSub110Bit27.Name = "ledControl0x50xxSub110Bit27";
             this.ledControl0x50xxSub110Bit27.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit27.TabIndex = 55;
@@ -785,7 +785,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit26.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit26.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit26.TextRequired = false;
-            this.ledControl0x50xxSub110Bit26.Location = new System.Drawing.Point(710, 1102);
+            this.ledControl0x50xxSub110Bit26.Location = new System.Drawing.Point(710, 1172);
             this.ledControl0x50xxSub110Bit26.Name = "ledControl0x50xxSub110Bit26";
             this.ledControl0x50xxSub110Bit26.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit26.TabIndex = 56;
@@ -796,7 +796,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit25.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit25.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit25.TextRequired = false;
-            this.ledControl0x50xxSub110Bit25.Location = new System.Drawing.Point(710, 1080);
+            this.ledControl0x50xxSub110Bit25.Location = new System.Drawing.Point(710, 1150);
             this.ledControl0x50xxSub110Bit25.Name = "ledControl0x50xxSub110Bit25";
             this.ledControl0x50xxSub110Bit25.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit25.TabIndex = 57;
@@ -807,7 +807,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit24.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit24.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit24.TextRequired = false;
-            this.ledControl0x50xxSub110Bit24.Location = new System.Drawing.Point(710, 1058);
+            this.ledControl0x50xxSub110Bit24.Location = new System.Drawing.Point(710, 1128);
             this.ledControl0x50xxSub110Bit24.Name = "ledControl0x50xxSub110Bit24";
             this.ledControl0x50xxSub110Bit24.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit24.TabIndex = 58;
@@ -818,7 +818,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit23.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit23.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit23.TextRequired = false;
-            this.ledControl0x50xxSub110Bit23.Location = new System.Drawing.Point(710, 1036);
+            this.ledControl0x50xxSub110Bit23.Location = new System.Drawing.Point(710, 1106);
             this.ledControl0x50xxSub110Bit23.Name = "ledControl0x50xxSub110Bit23";
             this.ledControl0x50xxSub110Bit23.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit23.TabIndex = 59;
@@ -829,7 +829,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit22.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit22.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit22.TextRequired = false;
-            this.ledControl0x50xxSub110Bit22.Location = new System.Drawing.Point(710, 1014);
+            this.ledControl0x50xxSub110Bit22.Location = new System.Drawing.Point(710, 1084);
             this.ledControl0x50xxSub110Bit22.Name = "ledControl0x50xxSub110Bit22";
             this.ledControl0x50xxSub110Bit22.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit22.TabIndex = 60;
@@ -840,7 +840,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit21.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit21.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit21.TextRequired = false;
-            this.ledControl0x50xxSub110Bit21.Location = new System.Drawing.Point(710, 992);
+            this.ledControl0x50xxSub110Bit21.Location = new System.Drawing.Point(710, 1062);
             this.ledControl0x50xxSub110Bit21.Name = "ledControl0x50xxSub110Bit21";
             this.ledControl0x50xxSub110Bit21.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit21.TabIndex = 61;
@@ -851,7 +851,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit20.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit20.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit20.TextRequired = false;
-            this.ledControl0x50xxSub110Bit20.Location = new System.Drawing.Point(710, 970);
+            this.ledControl0x50xxSub110Bit20.Location = new System.Drawing.Point(710, 1040);
             this.ledControl0x50xxSub110Bit20.Name = "ledControl0x50xxSub110Bit20";
             this.ledControl0x50xxSub110Bit20.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit20.TabIndex = 62;
@@ -862,7 +862,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit19.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit19.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit19.TextRequired = false;
-            this.ledControl0x50xxSub110Bit19.Location = new System.Drawing.Point(710, 948);
+            this.ledControl0x50xxSub110Bit19.Location = new System.Drawing.Point(710, 1018);
             this.ledControl0x50xxSub110Bit19.Name = "ledControl0x50xxSub110Bit19";
             this.ledControl0x50xxSub110Bit19.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit19.TabIndex = 63;
@@ -873,7 +873,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit18.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit18.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit18.TextRequired = false;
-            this.ledControl0x50xxSub110Bit18.Location = new System.Drawing.Point(710, 926);
+            this.ledControl0x50xxSub110Bit18.Location = new System.Drawing.Point(710, 996);
             this.ledControl0x50xxSub110Bit18.Name = "ledControl0x50xxSub110Bit18";
             this.ledControl0x50xxSub110Bit18.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit18.TabIndex = 64;
@@ -884,7 +884,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit17.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit17.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit17.TextRequired = false;
-            this.ledControl0x50xxSub110Bit17.Location = new System.Drawing.Point(710, 904);
+            this.ledControl0x50xxSub110Bit17.Location = new System.Drawing.Point(710, 974);
             this.ledControl0x50xxSub110Bit17.Name = "ledControl0x50xxSub110Bit17";
             this.ledControl0x50xxSub110Bit17.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit17.TabIndex = 65;
@@ -895,7 +895,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit16.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit16.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit16.TextRequired = false;
-            this.ledControl0x50xxSub110Bit16.Location = new System.Drawing.Point(710, 882);
+            this.ledControl0x50xxSub110Bit16.Location = new System.Drawing.Point(710, 952);
             this.ledControl0x50xxSub110Bit16.Name = "ledControl0x50xxSub110Bit16";
             this.ledControl0x50xxSub110Bit16.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit16.TabIndex = 66;
@@ -906,7 +906,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit15.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit15.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit15.TextRequired = false;
-            this.ledControl0x50xxSub110Bit15.Location = new System.Drawing.Point(710, 860);
+            this.ledControl0x50xxSub110Bit15.Location = new System.Drawing.Point(710, 930);
             this.ledControl0x50xxSub110Bit15.Name = "ledControl0x50xxSub110Bit15";
             this.ledControl0x50xxSub110Bit15.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit15.TabIndex = 67;
@@ -917,7 +917,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit14.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit14.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit14.TextRequired = false;
-            this.ledControl0x50xxSub110Bit14.Location = new System.Drawing.Point(710, 838);
+            this.ledControl0x50xxSub110Bit14.Location = new System.Drawing.Point(710, 908);
             this.ledControl0x50xxSub110Bit14.Name = "ledControl0x50xxSub110Bit14";
             this.ledControl0x50xxSub110Bit14.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit14.TabIndex = 68;
@@ -928,7 +928,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit13.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit13.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit13.TextRequired = false;
-            this.ledControl0x50xxSub110Bit13.Location = new System.Drawing.Point(710, 816);
+            this.ledControl0x50xxSub110Bit13.Location = new System.Drawing.Point(710, 886);
             this.ledControl0x50xxSub110Bit13.Name = "ledControl0x50xxSub110Bit13";
             this.ledControl0x50xxSub110Bit13.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit13.TabIndex = 69;
@@ -939,7 +939,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit12.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit12.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit12.TextRequired = false;
-            this.ledControl0x50xxSub110Bit12.Location = new System.Drawing.Point(710, 794);
+            this.ledControl0x50xxSub110Bit12.Location = new System.Drawing.Point(710, 864);
             this.ledControl0x50xxSub110Bit12.Name = "ledControl0x50xxSub110Bit12";
             this.ledControl0x50xxSub110Bit12.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit12.TabIndex = 70;
@@ -950,7 +950,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit11.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit11.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit11.TextRequired = false;
-            this.ledControl0x50xxSub110Bit11.Location = new System.Drawing.Point(710, 772);
+            this.ledControl0x50xxSub110Bit11.Location = new System.Drawing.Point(710, 842);
             this.ledControl0x50xxSub110Bit11.Name = "ledControl0x50xxSub110Bit11";
             this.ledControl0x50xxSub110Bit11.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit11.TabIndex = 71;
@@ -961,7 +961,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit10.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit10.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit10.TextRequired = false;
-            this.ledControl0x50xxSub110Bit10.Location = new System.Drawing.Point(710, 750);
+            this.ledControl0x50xxSub110Bit10.Location = new System.Drawing.Point(710, 820);
             this.ledControl0x50xxSub110Bit10.Name = "ledControl0x50xxSub110Bit10";
             this.ledControl0x50xxSub110Bit10.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit10.TabIndex = 72;
@@ -972,7 +972,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit9.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit9.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit9.TextRequired = false;
-            this.ledControl0x50xxSub110Bit9.Location = new System.Drawing.Point(710, 728);
+            this.ledControl0x50xxSub110Bit9.Location = new System.Drawing.Point(710, 798);
             this.ledControl0x50xxSub110Bit9.Name = "ledControl0x50xxSub110Bit9";
             this.ledControl0x50xxSub110Bit9.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit9.TabIndex = 73;
@@ -983,7 +983,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit8.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit8.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit8.TextRequired = false;
-            this.ledControl0x50xxSub110Bit8.Location = new System.Drawing.Point(710, 706);
+            this.ledControl0x50xxSub110Bit8.Location = new System.Drawing.Point(710, 776);
             this.ledControl0x50xxSub110Bit8.Name = "ledControl0x50xxSub110Bit8";
             this.ledControl0x50xxSub110Bit8.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit8.TabIndex = 74;
@@ -994,7 +994,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit7.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit7.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit7.TextRequired = false;
-            this.ledControl0x50xxSub110Bit7.Location = new System.Drawing.Point(710, 684);
+            this.ledControl0x50xxSub110Bit7.Location = new System.Drawing.Point(710, 754);
             this.ledControl0x50xxSub110Bit7.Name = "ledControl0x50xxSub110Bit7";
             this.ledControl0x50xxSub110Bit7.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit7.TabIndex = 75;
@@ -1005,7 +1005,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit6.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit6.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit6.TextRequired = false;
-            this.ledControl0x50xxSub110Bit6.Location = new System.Drawing.Point(710, 662);
+            this.ledControl0x50xxSub110Bit6.Location = new System.Drawing.Point(710, 732);
             this.ledControl0x50xxSub110Bit6.Name = "ledControl0x50xxSub110Bit6";
             this.ledControl0x50xxSub110Bit6.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit6.TabIndex = 76;
@@ -1016,7 +1016,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit5.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit5.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit5.TextRequired = false;
-            this.ledControl0x50xxSub110Bit5.Location = new System.Drawing.Point(710, 640);
+            this.ledControl0x50xxSub110Bit5.Location = new System.Drawing.Point(710, 710);
             this.ledControl0x50xxSub110Bit5.Name = "ledControl0x50xxSub110Bit5";
             this.ledControl0x50xxSub110Bit5.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit5.TabIndex = 77;
@@ -1027,7 +1027,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit4.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit4.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit4.TextRequired = false;
-            this.ledControl0x50xxSub110Bit4.Location = new System.Drawing.Point(710, 618);
+            this.ledControl0x50xxSub110Bit4.Location = new System.Drawing.Point(710, 688);
             this.ledControl0x50xxSub110Bit4.Name = "ledControl0x50xxSub110Bit4";
             this.ledControl0x50xxSub110Bit4.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit4.TabIndex = 78;
@@ -1038,7 +1038,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit3.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit3.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit3.TextRequired = false;
-            this.ledControl0x50xxSub110Bit3.Location = new System.Drawing.Point(710, 596);
+            this.ledControl0x50xxSub110Bit3.Location = new System.Drawing.Point(710, 666);
             this.ledControl0x50xxSub110Bit3.Name = "ledControl0x50xxSub110Bit3";
             this.ledControl0x50xxSub110Bit3.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit3.TabIndex = 79;
@@ -1049,7 +1049,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit2.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit2.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit2.TextRequired = false;
-            this.ledControl0x50xxSub110Bit2.Location = new System.Drawing.Point(710, 574);
+            this.ledControl0x50xxSub110Bit2.Location = new System.Drawing.Point(710, 644);
             this.ledControl0x50xxSub110Bit2.Name = "ledControl0x50xxSub110Bit2";
             this.ledControl0x50xxSub110Bit2.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit2.TabIndex = 80;
@@ -1060,7 +1060,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit1.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit1.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit1.TextRequired = false;
-            this.ledControl0x50xxSub110Bit1.Location = new System.Drawing.Point(710, 552);
+            this.ledControl0x50xxSub110Bit1.Location = new System.Drawing.Point(710, 622);
             this.ledControl0x50xxSub110Bit1.Name = "ledControl0x50xxSub110Bit1";
             this.ledControl0x50xxSub110Bit1.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit1.TabIndex = 81;
@@ -1071,7 +1071,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub110Bit0.ParameterId = "I5030:110";
             this.ledControl0x50xxSub110Bit0.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub110Bit0.TextRequired = false;
-            this.ledControl0x50xxSub110Bit0.Location = new System.Drawing.Point(710, 530);
+            this.ledControl0x50xxSub110Bit0.Location = new System.Drawing.Point(710, 600);
             this.ledControl0x50xxSub110Bit0.Name = "ledControl0x50xxSub110Bit0";
             this.ledControl0x50xxSub110Bit0.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub110Bit0.TabIndex = 82;
@@ -1082,7 +1082,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit31.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit31.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit31.Text = "Bit 31";
-            this.bitCheckboxControl0x50xxSub10Bit31.Location = new System.Drawing.Point(10, 1212);
+            this.bitCheckboxControl0x50xxSub10Bit31.Location = new System.Drawing.Point(10, 1282);
             this.bitCheckboxControl0x50xxSub10Bit31.Name = "bitCheckboxControl0x50xxSub10Bit31";
             this.bitCheckboxControl0x50xxSub10Bit31.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit31.TabIndex = 83;
@@ -1093,7 +1093,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit30.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit30.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit30.Text = "Bit 30";
-            this.bitCheckboxControl0x50xxSub10Bit30.Location = new System.Drawing.Point(10, 1190);
+            this.bitCheckboxControl0x50xxSub10Bit30.Location = new System.Drawing.Point(10, 1260);
             this.bitCheckboxControl0x50xxSub10Bit30.Name = "bitCheckboxControl0x50xxSub10Bit30";
             this.bitCheckboxControl0x50xxSub10Bit30.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit30.TabIndex = 84;
@@ -1104,7 +1104,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit29.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit29.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit29.Text = "Bit 29";
-            this.bitCheckboxControl0x50xxSub10Bit29.Location = new System.Drawing.Point(10, 1168);
+            this.bitCheckboxControl0x50xxSub10Bit29.Location = new System.Drawing.Point(10, 1238);
             this.bitCheckboxControl0x50xxSub10Bit29.Name = "bitCheckboxControl0x50xxSub10Bit29";
             this.bitCheckboxControl0x50xxSub10Bit29.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit29.TabIndex = 85;
@@ -1115,7 +1115,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit28.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit28.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit28.Text = "Bit 28";
-            this.bitCheckboxControl0x50xxSub10Bit28.Location = new System.Drawing.Point(10, 1146);
+            this.bitCheckboxControl0x50xxSub10Bit28.Location = new System.Drawing.Point(10, 1216);
             this.bitCheckboxControl0x50xxSub10Bit28.Name = "bitCheckboxControl0x50xxSub10Bit28";
             this.bitCheckboxControl0x50xxSub10Bit28.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit28.TabIndex = 86;
@@ -1126,7 +1126,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit27.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit27.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit27.Text = "Bit 27";
-            this.bitCheckboxControl0x50xxSub10Bit27.Location = new System.Drawing.Point(10, 1124);
+            this.bitCheckboxControl0x50xxSub10Bit27.Location = new System.Drawing.Point(10, 1194);
             this.bitCheckboxControl0x50xxSub10Bit27.Name = "bitCheckboxControl0x50xxSub10Bit27";
             this.bitCheckboxControl0x50xxSub10Bit27.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit27.TabIndex = 87;
@@ -1137,7 +1137,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit26.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit26.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit26.Text = "Bit 26";
-            this.bitCheckboxControl0x50xxSub10Bit26.Location = new System.Drawing.Point(10, 1102);
+            this.bitCheckboxControl0x50xxSub10Bit26.Location = new System.Drawing.Point(10, 1172);
             this.bitCheckboxControl0x50xxSub10Bit26.Name = "bitCheckboxControl0x50xxSub10Bit26";
             this.bitCheckboxControl0x50xxSub10Bit26.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit26.TabIndex = 88;
@@ -1148,7 +1148,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit25.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit25.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit25.Text = "Bit 25";
-            this.bitCheckboxControl0x50xxSub10Bit25.Location = new System.Drawing.Point(10, 1080);
+            this.bitCheckboxControl0x50xxSub10Bit25.Location = new System.Drawing.Point(10, 1150);
             this.bitCheckboxControl0x50xxSub10Bit25.Name = "bitCheckboxControl0x50xxSub10Bit25";
             this.bitCheckboxControl0x50xxSub10Bit25.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit25.TabIndex = 89;
@@ -1159,7 +1159,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit24.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit24.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit24.Text = "Bit 24";
-            this.bitCheckboxControl0x50xxSub10Bit24.Location = new System.Drawing.Point(10, 1058);
+            this.bitCheckboxControl0x50xxSub10Bit24.Location = new System.Drawing.Point(10, 1128);
             this.bitCheckboxControl0x50xxSub10Bit24.Name = "bitCheckboxControl0x50xxSub10Bit24";
             this.bitCheckboxControl0x50xxSub10Bit24.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit24.TabIndex = 90;
@@ -1170,7 +1170,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit23.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit23.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit23.Text = "Bit 23";
-            this.bitCheckboxControl0x50xxSub10Bit23.Location = new System.Drawing.Point(10, 1036);
+            this.bitCheckboxControl0x50xxSub10Bit23.Location = new System.Drawing.Point(10, 1106);
             this.bitCheckboxControl0x50xxSub10Bit23.Name = "bitCheckboxControl0x50xxSub10Bit23";
             this.bitCheckboxControl0x50xxSub10Bit23.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit23.TabIndex = 91;
@@ -1181,7 +1181,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit22.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit22.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit22.Text = "Bit 22";
-            this.bitCheckboxControl0x50xxSub10Bit22.Location = new System.Drawing.Point(10, 1014);
+            this.bitCheckboxControl0x50xxSub10Bit22.Location = new System.Drawing.Point(10, 1084);
             this.bitCheckboxControl0x50xxSub10Bit22.Name = "bitCheckboxControl0x50xxSub10Bit22";
             this.bitCheckboxControl0x50xxSub10Bit22.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit22.TabIndex = 92;
@@ -1192,7 +1192,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit21.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit21.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit21.Text = "Bit 21";
-            this.bitCheckboxControl0x50xxSub10Bit21.Location = new System.Drawing.Point(10, 992);
+            this.bitCheckboxControl0x50xxSub10Bit21.Location = new System.Drawing.Point(10, 1062);
             this.bitCheckboxControl0x50xxSub10Bit21.Name = "bitCheckboxControl0x50xxSub10Bit21";
             this.bitCheckboxControl0x50xxSub10Bit21.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit21.TabIndex = 93;
@@ -1203,7 +1203,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit20.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit20.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit20.Text = "Bit 20";
-            this.bitCheckboxControl0x50xxSub10Bit20.Location = new System.Drawing.Point(10, 970);
+            this.bitCheckboxControl0x50xxSub10Bit20.Location = new System.Drawing.Point(10, 1040);
             this.bitCheckboxControl0x50xxSub10Bit20.Name = "bitCheckboxControl0x50xxSub10Bit20";
             this.bitCheckboxControl0x50xxSub10Bit20.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit20.TabIndex = 94;
@@ -1214,7 +1214,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit19.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit19.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit19.Text = "Bit 19";
-            this.bitCheckboxControl0x50xxSub10Bit19.Location = new System.Drawing.Point(10, 948);
+            this.bitCheckboxControl0x50xxSub10Bit19.Location = new System.Drawing.Point(10, 1018);
             this.bitCheckboxControl0x50xxSub10Bit19.Name = "bitCheckboxControl0x50xxSub10Bit19";
             this.bitCheckboxControl0x50xxSub10Bit19.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit19.TabIndex = 95;
@@ -1225,7 +1225,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit18.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit18.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit18.Text = "Bit 18";
-            this.bitCheckboxControl0x50xxSub10Bit18.Location = new System.Drawing.Point(10, 926);
+            this.bitCheckboxControl0x50xxSub10Bit18.Location = new System.Drawing.Point(10, 996);
             this.bitCheckboxControl0x50xxSub10Bit18.Name = "bitCheckboxControl0x50xxSub10Bit18";
             this.bitCheckboxControl0x50xxSub10Bit18.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit18.TabIndex = 96;
@@ -1236,7 +1236,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit17.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit17.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit17.Text = "Bit 17";
-            this.bitCheckboxControl0x50xxSub10Bit17.Location = new System.Drawing.Point(10, 904);
+            this.bitCheckboxControl0x50xxSub10Bit17.Location = new System.Drawing.Point(10, 974);
             this.bitCheckboxControl0x50xxSub10Bit17.Name = "bitCheckboxControl0x50xxSub10Bit17";
             this.bitCheckboxControl0x50xxSub10Bit17.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit17.TabIndex = 97;
@@ -1247,7 +1247,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit16.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit16.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit16.Text = "Bit 16";
-            this.bitCheckboxControl0x50xxSub10Bit16.Location = new System.Drawing.Point(10, 882);
+            this.bitCheckboxControl0x50xxSub10Bit16.Location = new System.Drawing.Point(10, 952);
             this.bitCheckboxControl0x50xxSub10Bit16.Name = "bitCheckboxControl0x50xxSub10Bit16";
             this.bitCheckboxControl0x50xxSub10Bit16.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit16.TabIndex = 98;
@@ -1258,7 +1258,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit15.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit15.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit15.Text = "Bit 15";
-            this.bitCheckboxControl0x50xxSub10Bit15.Location = new System.Drawing.Point(10, 860);
+            this.bitCheckboxControl0x50xxSub10Bit15.Location = new System.Drawing.Point(10, 930);
             this.bitCheckboxControl0x50xxSub10Bit15.Name = "bitCheckboxControl0x50xxSub10Bit15";
             this.bitCheckboxControl0x50xxSub10Bit15.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit15.TabIndex = 99;
@@ -1269,7 +1269,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit14.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit14.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit14.Text = "Bit 14";
-            this.bitCheckboxControl0x50xxSub10Bit14.Location = new System.Drawing.Point(10, 838);
+            this.bitCheckboxControl0x50xxSub10Bit14.Location = new System.Drawing.Point(10, 908);
             this.bitCheckboxControl0x50xxSub10Bit14.Name = "bitCheckboxControl0x50xxSub10Bit14";
             this.bitCheckboxControl0x50xxSub10Bit14.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit14.TabIndex = 100;
@@ -1280,7 +1280,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit13.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit13.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit13.Text = "Bit 13";
-            this.bitCheckboxControl0x50xxSub10Bit13.Location = new System.Drawing.Point(10, 816);
+            this.bitCheckboxControl0x50xxSub10Bit13.Location = new System.Drawing.Point(10, 886);
             this.bitCheckboxControl0x50xxSub10Bit13.Name = "bitCheckboxControl0x50xxSub10Bit13";
             this.bitCheckboxControl0x50xxSub10Bit13.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit13.TabIndex = 101;
@@ -1291,7 +1291,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit12.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit12.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit12.Text = "Bit 12";
-            this.bitCheckboxControl0x50xxSub10Bit12.Location = new System.Drawing.Point(10, 794);
+            this.bitCheckboxControl0x50xxSub10Bit12.Location = new System.Drawing.Point(10, 864);
             this.bitCheckboxControl0x50xxSub10Bit12.Name = "bitCheckboxControl0x50xxSub10Bit12";
             this.bitCheckboxControl0x50xxSub10Bit12.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit12.TabIndex = 102;
@@ -1302,7 +1302,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit11.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit11.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit11.Text = "Bit 11";
-            this.bitCheckboxControl0x50xxSub10Bit11.Location = new System.Drawing.Point(10, 772);
+            this.bitCheckboxControl0x50xxSub10Bit11.Location = new System.Drawing.Point(10, 842);
             this.bitCheckboxControl0x50xxSub10Bit11.Name = "bitCheckboxControl0x50xxSub10Bit11";
             this.bitCheckboxControl0x50xxSub10Bit11.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit11.TabIndex = 103;
@@ -1313,7 +1313,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit10.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit10.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit10.Text = "Bit 10";
-            this.bitCheckboxControl0x50xxSub10Bit10.Location = new System.Drawing.Point(10, 750);
+            this.bitCheckboxControl0x50xxSub10Bit10.Location = new System.Drawing.Point(10, 820);
             this.bitCheckboxControl0x50xxSub10Bit10.Name = "bitCheckboxControl0x50xxSub10Bit10";
             this.bitCheckboxControl0x50xxSub10Bit10.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit10.TabIndex = 104;
@@ -1324,7 +1324,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit9.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit9.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit9.Text = "Bit 9";
-            this.bitCheckboxControl0x50xxSub10Bit9.Location = new System.Drawing.Point(10, 728);
+            this.bitCheckboxControl0x50xxSub10Bit9.Location = new System.Drawing.Point(10, 798);
             this.bitCheckboxControl0x50xxSub10Bit9.Name = "bitCheckboxControl0x50xxSub10Bit9";
             this.bitCheckboxControl0x50xxSub10Bit9.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit9.TabIndex = 105;
@@ -1335,7 +1335,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit8.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit8.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit8.Text = "Bit 8";
-            this.bitCheckboxControl0x50xxSub10Bit8.Location = new System.Drawing.Point(10, 706);
+            this.bitCheckboxControl0x50xxSub10Bit8.Location = new System.Drawing.Point(10, 776);
             this.bitCheckboxControl0x50xxSub10Bit8.Name = "bitCheckboxControl0x50xxSub10Bit8";
             this.bitCheckboxControl0x50xxSub10Bit8.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit8.TabIndex = 106;
@@ -1346,7 +1346,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit7.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit7.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit7.Text = "Bit 7";
-            this.bitCheckboxControl0x50xxSub10Bit7.Location = new System.Drawing.Point(10, 684);
+            this.bitCheckboxControl0x50xxSub10Bit7.Location = new System.Drawing.Point(10, 754);
             this.bitCheckboxControl0x50xxSub10Bit7.Name = "bitCheckboxControl0x50xxSub10Bit7";
             this.bitCheckboxControl0x50xxSub10Bit7.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit7.TabIndex = 107;
@@ -1357,7 +1357,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit6.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit6.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit6.Text = "Bit 6";
-            this.bitCheckboxControl0x50xxSub10Bit6.Location = new System.Drawing.Point(10, 662);
+            this.bitCheckboxControl0x50xxSub10Bit6.Location = new System.Drawing.Point(10, 732);
             this.bitCheckboxControl0x50xxSub10Bit6.Name = "bitCheckboxControl0x50xxSub10Bit6";
             this.bitCheckboxControl0x50xxSub10Bit6.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit6.TabIndex = 108;
@@ -1368,7 +1368,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit5.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit5.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit5.Text = "Bit 5";
-            this.bitCheckboxControl0x50xxSub10Bit5.Location = new System.Drawing.Point(10, 640);
+            this.bitCheckboxControl0x50xxSub10Bit5.Location = new System.Drawing.Point(10, 710);
             this.bitCheckboxControl0x50xxSub10Bit5.Name = "bitCheckboxControl0x50xxSub10Bit5";
             this.bitCheckboxControl0x50xxSub10Bit5.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit5.TabIndex = 109;
@@ -1379,7 +1379,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit4.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit4.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit4.Text = "Bit 4";
-            this.bitCheckboxControl0x50xxSub10Bit4.Location = new System.Drawing.Point(10, 618);
+            this.bitCheckboxControl0x50xxSub10Bit4.Location = new System.Drawing.Point(10, 688);
             this.bitCheckboxControl0x50xxSub10Bit4.Name = "bitCheckboxControl0x50xxSub10Bit4";
             this.bitCheckboxControl0x50xxSub10Bit4.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit4.TabIndex = 110;
@@ -1390,7 +1390,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit3.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit3.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit3.Text = "Bit 3";
-            this.bitCheckboxControl0x50xxSub10Bit3.Location = new System.Drawing.Point(10, 596);
+            this.bitCheckboxControl0x50xxSub10Bit3.Location = new System.Drawing.Point(10, 666);
             this.bitCheckboxControl0x50xxSub10Bit3.Name = "bitCheckboxControl0x50xxSub10Bit3";
             this.bitCheckboxControl0x50xxSub10Bit3.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit3.TabIndex = 111;
@@ -1401,7 +1401,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit2.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit2.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit2.Text = "Bit 2";
-            this.bitCheckboxControl0x50xxSub10Bit2.Location = new System.Drawing.Point(10, 574);
+            this.bitCheckboxControl0x50xxSub10Bit2.Location = new System.Drawing.Point(10, 644);
             this.bitCheckboxControl0x50xxSub10Bit2.Name = "bitCheckboxControl0x50xxSub10Bit2";
             this.bitCheckboxControl0x50xxSub10Bit2.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit2.TabIndex = 112;
@@ -1412,7 +1412,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit1.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit1.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit1.Text = "Bit 1";
-            this.bitCheckboxControl0x50xxSub10Bit1.Location = new System.Drawing.Point(10, 552);
+            this.bitCheckboxControl0x50xxSub10Bit1.Location = new System.Drawing.Point(10, 622);
             this.bitCheckboxControl0x50xxSub10Bit1.Name = "bitCheckboxControl0x50xxSub10Bit1";
             this.bitCheckboxControl0x50xxSub10Bit1.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit1.TabIndex = 113;
@@ -1423,7 +1423,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub10Bit0.ParameterId = "I5030:10";
             this.bitCheckboxControl0x50xxSub10Bit0.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub10Bit0.Text = "Bit 0";
-            this.bitCheckboxControl0x50xxSub10Bit0.Location = new System.Drawing.Point(10, 530);
+            this.bitCheckboxControl0x50xxSub10Bit0.Location = new System.Drawing.Point(10, 600);
             this.bitCheckboxControl0x50xxSub10Bit0.Name = "bitCheckboxControl0x50xxSub10Bit0";
             this.bitCheckboxControl0x50xxSub10Bit0.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub10Bit0.TabIndex = 114;
@@ -1434,7 +1434,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit31.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit31.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit31.TextRequired = false;
-            this.ledControl0x50xxSub10Bit31.Location = new System.Drawing.Point(270, 1212);
+            this.ledControl0x50xxSub10Bit31.Location = new System.Drawing.Point(270, 1282);
             this.ledControl0x50xxSub10Bit31.Name = "ledControl0x50xxSub10Bit31";
             this.ledControl0x50xxSub10Bit31.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit31.TabIndex = 115;
@@ -1445,7 +1445,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit30.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit30.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit30.TextRequired = false;
-            this.ledControl0x50xxSub10Bit30.Location = new System.Drawing.Point(270, 1190);
+            this.ledControl0x50xxSub10Bit30.Location = new System.Drawing.Point(270, 1260);
             this.ledControl0x50xxSub10Bit30.Name = "ledControl0x50xxSub10Bit30";
             this.ledControl0x50xxSub10Bit30.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit30.TabIndex = 116;
@@ -1456,7 +1456,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit29.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit29.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit29.TextRequired = false;
-            this.ledControl0x50xxSub10Bit29.Location = new System.Drawing.Point(270, 1168);
+            this.ledControl0x50xxSub10Bit29.Location = new System.Drawing.Point(270, 1238);
             this.ledControl0x50xxSub10Bit29.Name = "ledControl0x50xxSub10Bit29";
             this.ledControl0x50xxSub10Bit29.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit29.TabIndex = 117;
@@ -1467,7 +1467,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit28.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit28.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit28.TextRequired = false;
-            this.ledControl0x50xxSub10Bit28.Location = new System.Drawing.Point(270, 1146);
+            this.ledControl0x50xxSub10Bit28.Location = new System.Drawing.Point(270, 1216);
             this.ledControl0x50xxSub10Bit28.Name = "ledControl0x50xxSub10Bit28";
             this.ledControl0x50xxSub10Bit28.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit28.TabIndex = 118;
@@ -1478,7 +1478,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit27.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit27.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit27.TextRequired = false;
-            this.ledControl0x50xxSub10Bit27.Location = new System.Drawing.Point(270, 1124);
+            this.ledControl0x50xxSub10Bit27.Location = new System.Drawing.Point(270, 1194);
             this.ledControl0x50xxSub10Bit27.Name = "ledControl0x50xxSub10Bit27";
             this.ledControl0x50xxSub10Bit27.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit27.TabIndex = 119;
@@ -1489,7 +1489,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit26.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit26.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit26.TextRequired = false;
-            this.ledControl0x50xxSub10Bit26.Location = new System.Drawing.Point(270, 1102);
+            this.ledControl0x50xxSub10Bit26.Location = new System.Drawing.Point(270, 1172);
             this.ledControl0x50xxSub10Bit26.Name = "ledControl0x50xxSub10Bit26";
             this.ledControl0x50xxSub10Bit26.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit26.TabIndex = 120;
@@ -1500,7 +1500,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit25.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit25.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit25.TextRequired = false;
-            this.ledControl0x50xxSub10Bit25.Location = new System.Drawing.Point(270, 1080);
+            this.ledControl0x50xxSub10Bit25.Location = new System.Drawing.Point(270, 1150);
             this.ledControl0x50xxSub10Bit25.Name = "ledControl0x50xxSub10Bit25";
             this.ledControl0x50xxSub10Bit25.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit25.TabIndex = 121;
@@ -1511,7 +1511,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit24.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit24.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit24.TextRequired = false;
-            this.ledControl0x50xxSub10Bit24.Location = new System.Drawing.Point(270, 1058);
+            this.ledControl0x50xxSub10Bit24.Location = new System.Drawing.Point(270, 1128);
             this.ledControl0x50xxSub10Bit24.Name = "ledControl0x50xxSub10Bit24";
             this.ledControl0x50xxSub10Bit24.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit24.TabIndex = 122;
@@ -1522,7 +1522,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit23.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit23.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit23.TextRequired = false;
-            this.ledControl0x50xxSub10Bit23.Location = new System.Drawing.Point(270, 1036);
+            this.ledControl0x50xxSub10Bit23.Location = new System.Drawing.Point(270, 1106);
             this.ledControl0x50xxSub10Bit23.Name = "ledControl0x50xxSub10Bit23";
             this.ledControl0x50xxSub10Bit23.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit23.TabIndex = 123;
@@ -1533,7 +1533,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit22.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit22.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit22.TextRequired = false;
-            this.ledControl0x50xxSub10Bit22.Location = new System.Drawing.Point(270, 1014);
+            this.ledControl0x50xxSub10Bit22.Location = new System.Drawing.Point(270, 1084);
             this.ledControl0x50xxSub10Bit22.Name = "ledControl0x50xxSub10Bit22";
             this.ledControl0x50xxSub10Bit22.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit22.TabIndex = 124;
@@ -1544,7 +1544,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit21.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit21.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit21.TextRequired = false;
-            this.ledControl0x50xxSub10Bit21.Location = new System.Drawing.Point(270, 992);
+            this.ledControl0x50xxSub10Bit21.Location = new System.Drawing.Point(270, 1062);
             this.ledControl0x50xxSub10Bit21.Name = "ledControl0x50xxSub10Bit21";
             this.ledControl0x50xxSub10Bit21.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit21.TabIndex = 125;
@@ -1555,7 +1555,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit20.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit20.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit20.TextRequired = false;
-            this.ledControl0x50xxSub10Bit20.Location = new System.Drawing.Point(270, 970);
+            this.ledControl0x50xxSub10Bit20.Location = new System.Drawing.Point(270, 1040);
             this.ledControl0x50xxSub10Bit20.Name = "ledControl0x50xxSub10Bit20";
             this.ledControl0x50xxSub10Bit20.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit20.TabIndex = 126;
@@ -1566,7 +1566,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit19.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit19.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit19.TextRequired = false;
-            this.ledControl0x50xxSub10Bit19.Location = new System.Drawing.Point(270, 948);
+            this.ledControl0x50xxSub10Bit19.Location = new System.Drawing.Point(270, 1018);
             this.ledControl0x50xxSub10Bit19.Name = "ledControl0x50xxSub10Bit19";
             this.ledControl0x50xxSub10Bit19.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit19.TabIndex = 127;
@@ -1577,7 +1577,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit18.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit18.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit18.TextRequired = false;
-            this.ledControl0x50xxSub10Bit18.Location = new System.Drawing.Point(270, 926);
+            this.ledControl0x50xxSub10Bit18.Location = new System.Drawing.Point(270, 996);
             this.ledControl0x50xxSub10Bit18.Name = "ledControl0x50xxSub10Bit18";
             this.ledControl0x50xxSub10Bit18.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit18.TabIndex = 128;
@@ -1588,7 +1588,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit17.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit17.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit17.TextRequired = false;
-            this.ledControl0x50xxSub10Bit17.Location = new System.Drawing.Point(270, 904);
+            this.ledControl0x50xxSub10Bit17.Location = new System.Drawing.Point(270, 974);
             this.ledControl0x50xxSub10Bit17.Name = "ledControl0x50xxSub10Bit17";
             this.ledControl0x50xxSub10Bit17.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit17.TabIndex = 129;
@@ -1599,7 +1599,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit16.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit16.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit16.TextRequired = false;
-            this.ledControl0x50xxSub10Bit16.Location = new System.Drawing.Point(270, 882);
+            this.ledControl0x50xxSub10Bit16.Location = new System.Drawing.Point(270, 952);
             this.ledControl0x50xxSub10Bit16.Name = "ledControl0x50xxSub10Bit16";
             this.ledControl0x50xxSub10Bit16.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit16.TabIndex = 130;
@@ -1610,7 +1610,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit15.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit15.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit15.TextRequired = false;
-            this.ledControl0x50xxSub10Bit15.Location = new System.Drawing.Point(270, 860);
+            this.ledControl0x50xxSub10Bit15.Location = new System.Drawing.Point(270, 930);
             this.ledControl0x50xxSub10Bit15.Name = "ledControl0x50xxSub10Bit15";
             this.ledControl0x50xxSub10Bit15.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit15.TabIndex = 131;
@@ -1621,7 +1621,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit14.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit14.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit14.TextRequired = false;
-            this.ledControl0x50xxSub10Bit14.Location = new System.Drawing.Point(270, 838);
+            this.ledControl0x50xxSub10Bit14.Location = new System.Drawing.Point(270, 908);
             this.ledControl0x50xxSub10Bit14.Name = "ledControl0x50xxSub10Bit14";
             this.ledControl0x50xxSub10Bit14.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit14.TabIndex = 132;
@@ -1632,7 +1632,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit13.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit13.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit13.TextRequired = false;
-            this.ledControl0x50xxSub10Bit13.Location = new System.Drawing.Point(270, 816);
+            this.ledControl0x50xxSub10Bit13.Location = new System.Drawing.Point(270, 886);
             this.ledControl0x50xxSub10Bit13.Name = "ledControl0x50xxSub10Bit13";
             this.ledControl0x50xxSub10Bit13.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit13.TabIndex = 133;
@@ -1643,7 +1643,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit12.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit12.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit12.TextRequired = false;
-            this.ledControl0x50xxSub10Bit12.Location = new System.Drawing.Point(270, 794);
+            this.ledControl0x50xxSub10Bit12.Location = new System.Drawing.Point(270, 864);
             this.ledControl0x50xxSub10Bit12.Name = "ledControl0x50xxSub10Bit12";
             this.ledControl0x50xxSub10Bit12.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit12.TabIndex = 134;
@@ -1654,7 +1654,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit11.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit11.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit11.TextRequired = false;
-            this.ledControl0x50xxSub10Bit11.Location = new System.Drawing.Point(270, 772);
+            this.ledControl0x50xxSub10Bit11.Location = new System.Drawing.Point(270, 842);
             this.ledControl0x50xxSub10Bit11.Name = "ledControl0x50xxSub10Bit11";
             this.ledControl0x50xxSub10Bit11.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit11.TabIndex = 135;
@@ -1665,7 +1665,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit10.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit10.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit10.TextRequired = false;
-            this.ledControl0x50xxSub10Bit10.Location = new System.Drawing.Point(270, 750);
+            this.ledControl0x50xxSub10Bit10.Location = new System.Drawing.Point(270, 820);
             this.ledControl0x50xxSub10Bit10.Name = "ledControl0x50xxSub10Bit10";
             this.ledControl0x50xxSub10Bit10.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit10.TabIndex = 136;
@@ -1676,7 +1676,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit9.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit9.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit9.TextRequired = false;
-            this.ledControl0x50xxSub10Bit9.Location = new System.Drawing.Point(270, 728);
+            this.ledControl0x50xxSub10Bit9.Location = new System.Drawing.Point(270, 798);
             this.ledControl0x50xxSub10Bit9.Name = "ledControl0x50xxSub10Bit9";
             this.ledControl0x50xxSub10Bit9.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit9.TabIndex = 137;
@@ -1687,7 +1687,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit8.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit8.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit8.TextRequired = false;
-            this.ledControl0x50xxSub10Bit8.Location = new System.Drawing.Point(270, 706);
+            this.ledControl0x50xxSub10Bit8.Location = new System.Drawing.Point(270, 776);
             this.ledControl0x50xxSub10Bit8.Name = "ledControl0x50xxSub10Bit8";
             this.ledControl0x50xxSub10Bit8.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit8.TabIndex = 138;
@@ -1698,7 +1698,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit7.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit7.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit7.TextRequired = false;
-            this.ledControl0x50xxSub10Bit7.Location = new System.Drawing.Point(270, 684);
+            this.ledControl0x50xxSub10Bit7.Location = new System.Drawing.Point(270, 754);
             this.ledControl0x50xxSub10Bit7.Name = "ledControl0x50xxSub10Bit7";
             this.ledControl0x50xxSub10Bit7.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit7.TabIndex = 139;
@@ -1709,7 +1709,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit6.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit6.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit6.TextRequired = false;
-            this.ledControl0x50xxSub10Bit6.Location = new System.Drawing.Point(270, 662);
+            this.ledControl0x50xxSub10Bit6.Location = new System.Drawing.Point(270, 732);
             this.ledControl0x50xxSub10Bit6.Name = "ledControl0x50xxSub10Bit6";
             this.ledControl0x50xxSub10Bit6.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit6.TabIndex = 140;
@@ -1720,7 +1720,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit5.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit5.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit5.TextRequired = false;
-            this.ledControl0x50xxSub10Bit5.Location = new System.Drawing.Point(270, 640);
+            this.ledControl0x50xxSub10Bit5.Location = new System.Drawing.Point(270, 710);
             this.ledControl0x50xxSub10Bit5.Name = "ledControl0x50xxSub10Bit5";
             this.ledControl0x50xxSub10Bit5.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit5.TabIndex = 141;
@@ -1731,7 +1731,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit4.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit4.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit4.TextRequired = false;
-            this.ledControl0x50xxSub10Bit4.Location = new System.Drawing.Point(270, 618);
+            this.ledControl0x50xxSub10Bit4.Location = new System.Drawing.Point(270, 688);
             this.ledControl0x50xxSub10Bit4.Name = "ledControl0x50xxSub10Bit4";
             this.ledControl0x50xxSub10Bit4.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit4.TabIndex = 142;
@@ -1742,7 +1742,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit3.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit3.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit3.TextRequired = false;
-            this.ledControl0x50xxSub10Bit3.Location = new System.Drawing.Point(270, 596);
+            this.ledControl0x50xxSub10Bit3.Location = new System.Drawing.Point(270, 666);
             this.ledControl0x50xxSub10Bit3.Name = "ledControl0x50xxSub10Bit3";
             this.ledControl0x50xxSub10Bit3.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit3.TabIndex = 143;
@@ -1753,7 +1753,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit2.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit2.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit2.TextRequired = false;
-            this.ledControl0x50xxSub10Bit2.Location = new System.Drawing.Point(270, 574);
+            this.ledControl0x50xxSub10Bit2.Location = new System.Drawing.Point(270, 644);
             this.ledControl0x50xxSub10Bit2.Name = "ledControl0x50xxSub10Bit2";
             this.ledControl0x50xxSub10Bit2.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit2.TabIndex = 144;
@@ -1764,7 +1764,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit1.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit1.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit1.TextRequired = false;
-            this.ledControl0x50xxSub10Bit1.Location = new System.Drawing.Point(270, 552);
+            this.ledControl0x50xxSub10Bit1.Location = new System.Drawing.Point(270, 622);
             this.ledControl0x50xxSub10Bit1.Name = "ledControl0x50xxSub10Bit1";
             this.ledControl0x50xxSub10Bit1.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit1.TabIndex = 145;
@@ -1775,7 +1775,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.ledControl0x50xxSub10Bit0.ParameterId = "I5030:10";
             this.ledControl0x50xxSub10Bit0.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x50xxSub10Bit0.TextRequired = false;
-            this.ledControl0x50xxSub10Bit0.Location = new System.Drawing.Point(270, 530);
+            this.ledControl0x50xxSub10Bit0.Location = new System.Drawing.Point(270, 600);
             this.ledControl0x50xxSub10Bit0.Name = "ledControl0x50xxSub10Bit0";
             this.ledControl0x50xxSub10Bit0.Size = new System.Drawing.Size(20, 20);
             this.ledControl0x50xxSub10Bit0.TabIndex = 146;
@@ -1786,7 +1786,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x5030Sub101Bit0.ParameterId = "I5030:101";
             this.bitCheckboxControl0x5030Sub101Bit0.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x5030Sub101Bit0.Text = "Bit 0";
-            this.bitCheckboxControl0x5030Sub101Bit0.Location = new System.Drawing.Point(450, 370);
+            this.bitCheckboxControl0x5030Sub101Bit0.Location = new System.Drawing.Point(450, 440);
             this.bitCheckboxControl0x5030Sub101Bit0.Name = "bitCheckboxControl0x5030Sub101Bit0";
             this.bitCheckboxControl0x5030Sub101Bit0.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x5030Sub101Bit0.TabIndex = 147;
@@ -1817,7 +1817,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x5030Sub1Bit0.ParameterId = "I5030:1";
             this.bitCheckboxControl0x5030Sub1Bit0.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x5030Sub1Bit0.Text = "Bit 0";
-            this.bitCheckboxControl0x5030Sub1Bit0.Location = new System.Drawing.Point(10, 370);
+            this.bitCheckboxControl0x5030Sub1Bit0.Location = new System.Drawing.Point(10, 440);
             this.bitCheckboxControl0x5030Sub1Bit0.Name = "bitCheckboxControl0x5030Sub1Bit0";
             this.bitCheckboxControl0x5030Sub1Bit0.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x5030Sub1Bit0.TabIndex = 150;
@@ -1847,7 +1847,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             // label1
             // 
             this.label1.Text = "label1";
-            this.label1.Location = new System.Drawing.Point(10, 345);
+            this.label1.Location = new System.Drawing.Point(10, 415);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(200, 20);
             this.label1.TabIndex = 152;
@@ -1878,7 +1878,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.bitCheckboxControl0x50xxSub1Bit1.ParameterId = "I5030:1";
             this.bitCheckboxControl0x50xxSub1Bit1.ParameterMonitor = this.parameterMonitorComponent;
             this.bitCheckboxControl0x50xxSub1Bit1.Text = "Bit 1";
-            this.bitCheckboxControl0x50xxSub1Bit1.Location = new System.Drawing.Point(10, 392);
+            this.bitCheckboxControl0x50xxSub1Bit1.Location = new System.Drawing.Point(10, 462);
             this.bitCheckboxControl0x50xxSub1Bit1.Name = "bitCheckboxControl0x50xxSub1Bit1";
             this.bitCheckboxControl0x50xxSub1Bit1.Size = new System.Drawing.Size(250, 20);
             this.bitCheckboxControl0x50xxSub1Bit1.TabIndex = 155;
@@ -2076,7 +2076,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
             this.Controls.Add(this.parameterControl500ASub10);
             this.Controls.Add(this.parameterControl500ASub12);
             this.Name = "InterfaceControl";
-            this.Size = new System.Drawing.Size(800, 1250);
+            this.Size = new System.Drawing.Size(800, 1320);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxInterface)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSwitch126)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSwitch125)).EndInit();
