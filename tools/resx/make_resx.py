@@ -385,6 +385,7 @@ class Designer:
         self.dock = {}           # object name -> the DockStyle the code sets
         self.rows = {}           # parameter control -> 2 where its LanrovelLayout puts the text above the value
         self.height = {}         # control -> the height that the code gives it (Size, ExpandedHeight)
+        self.limits = {}         # 'Minimum', 'Maximum' -> the size limits that the class sets itself
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -449,6 +450,9 @@ class Designer:
             m = re.match(r'^(?:this\.)?(?:\(\([\w.]+\)\s*\(?(?:this\.)?(\w+)\)?\)|(\w+))\.(?:ExpandedHeight\s*=\s*|Size\s*=\s*new\s+[\w.]*Size\(\s*\d+\s*,\s*)(\d+)', s)
             if m:
                 self.height[m.group(1) or m.group(2)] = int(m.group(3))
+            m = re.match(r'^(?:this\.)?(Minimum|Maximum)Size\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)\s*\)', s)
+            if m:
+                self.limits[m.group(1)] = (int(m.group(2)), int(m.group(3)))
             m = re.match(r'^(?:this\.)?(\w+)\.LanrovelLayout\s*=\s*(\d+)$', s)
             if m:
                 self.rows[m.group(1)] = 2 if int(m.group(2)) & 8 else 1
@@ -496,6 +500,7 @@ class Layout:
         self.dock = {}
         self.padding = {}
         self.limit = {}           # container -> the height its parent's columns leave it
+        self.scroll = set()       # containers whose content is taller than the height their code gives them
 
     def kind(self, name):
         return simple(self.d.types.get(name))
@@ -586,7 +591,11 @@ class Layout:
                 free.append(child)
         padded = container in self.applied and 'Padding' not in self.d.sets.get(container, set())
         if fill is None and not flowing and (top == 0 or kind == 'GroupBox') and not (container == '' and self.base):
-            candidates = [c for c in free if self.fills(c, len(free) == 1)]
+            # Docking goes from the last control added to the first: a control added after a docked strip would
+            # fill the room before the strip takes its own.
+            order = self.d.children.get(container, [])
+            first_edge = min([order.index(c) for c, dock in edges if c in order] + [len(order)])
+            candidates = [c for c in free if self.fills(c, len(free) == 1) and order.index(c) < first_edge]
             if candidates and (len(free) == 1 or padded):
                 fill = max(candidates, key=self.area)
                 free.remove(fill)
@@ -641,13 +650,18 @@ class Layout:
     def measure(self, name):
         if name in self.size:
             return self.size[name]
+        # The height that the code gives it (ExpandedHeight, Size) is the height it has at run time.
+        height = self.d.height.get(name)
         if self.has_children(name):
             w, h = self.place(name)
             own = self.own_size(name) if self.kind(name) in FIXED_SIZES else (0, 0)
-            return (max(w, own[0], 100), max(h, own[1], 40))
+            if height and h > height:
+                self.scroll.add(name)
+            return (max(w, own[0], 100), height or max(h, own[1], 40))
         if self.kind(name) in ('Panel', 'GroupBox', 'TabControl', 'FlowLayoutPanel', 'TableLayoutPanel'):
-            return (200, 100)
-        return self.own_size(name)
+            return (200, height or 100)
+        w, h = self.own_size(name)
+        return (w, height or h)
 
 
 def caption_texts(designer, class_name):
@@ -688,6 +702,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             if (content[0] > room[0] or content[1] > room[1]) and 'AutoScroll' not in sets:
                 entries.append((key + '.AutoScroll', 'Boolean', True))  # more than a tab or the screen shows: it scrolls
                 if form:
+                    # Its docked controls keep the room they need in the area that scrolls.
+                    entries.append((key + '.AutoScrollMinSize', 'Size', content))
                     content = (min(content[0], room[0]), min(content[1], room[1]))
             if not sets & {'Size', 'ClientSize'}:
                 entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), max(content[1], 100))))
@@ -703,6 +719,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.Dock', 'Dock', layout.dock[name]))
         if kind in ('TabPage', 'Panel') and not layout.has_children(name) and 'AutoScroll' not in sets:
             entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
+        elif name in layout.scroll and 'AutoScroll' not in sets:
+            entries.append((key + '.AutoScroll', 'Boolean', True))  # more than the height its code gives it: it scrolls
         if name in layout.location and 'Location' not in sets:
             entries.append((key + '.Location', 'Point', layout.location[name]))
         if name in layout.dock and kind.endswith('Strip'):
@@ -796,7 +814,11 @@ def forms(files, bases, logical, own={}):
                           forms_of[kind], kind in derived_from).place('')
             # At least what its code (or its base's) sets, else as its own .resx sizes it: at least 200 x 100.
             least = coded_of(kind) or (200, 100)
+            w = max(w, (natural(base_of(kind)) or (0, 0))[0] if base_of(kind) else 0)  # as wide as its base's controls
             sizes[kind] = (max(w, least[0]), max(h, least[1]))
+            if len(by_class[kind].limits) == 2:  # its MinimumSize and MaximumSize hold it within them
+                low, high = by_class[kind].limits['Minimum'], by_class[kind].limits['Maximum']
+                sizes[kind] = tuple(min(max(v, low[i]), high[i] or v) for i, v in enumerate(sizes[kind]))
         return sizes[kind]
 
     def coded_of(kind, seen=()):
@@ -817,6 +839,9 @@ def forms(files, bases, logical, own={}):
     for resx, (class_name, namespace, designer) in designers.items():
         entries = form_entries(designer, class_name, is_form(designer, class_name, namespace, bases), natural,
                                base_top(class_name), class_name in derived_from)
+        if base_of(class_name):  # as wide as the controls that its base places
+            entries = [(k, t, (max(v[0], (natural(base_of(class_name)) or (0, 0))[0]), v[1]) if k in ('$this.Size', '$this.ClientSize') else v)
+                       for k, t, v in entries]
         if resx in KEEP:
             keep_texts(resx, entries, {key + '.Size' for name, key in designer.applied if name and name not in designer.parent})
         else:
