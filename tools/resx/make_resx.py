@@ -393,7 +393,6 @@ class Designer:
         self.mapping = {}        # changing controls holder -> the name of the mapping whose controls it shows
         self.height = {}         # control -> the height that the code gives it (Size, ExpandedHeight)
         self.cap = {}            # control -> the MaximumSize that the code gives it
-        self.late = set()        # controls whose height the code sets after their ApplyResources: it holds
         self.bounds = {}         # control ('' is $this) -> (MinimumSize, MaximumSize) that the code gives it
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
@@ -459,16 +458,14 @@ class Designer:
             m = re.match(r'^(?:this\.)?(?:\(\([\w.]+\)\s*\(?(?:this\.)?(\w+)\)?\)|(\w+))\.(?:ExpandedHeight\s*=\s*|Size\s*=\s*new\s+[\w.]*Size\(\s*\d+\s*,\s*)(\d+)', s)
             if m:
                 self.height[m.group(1) or m.group(2)] = int(m.group(3))
-                if (m.group(1) or m.group(2)) in {n for n, k in self.applied}:
-                    self.late.add(m.group(1) or m.group(2))
             m = re.match(r'^(?:this\.)?(?:(\w+)\.)?MaximumSize\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)', s)
             if m:
-                self.cap[m.group(1) or ''] = (int(m.group(2)), int(m.group(3)))
+                self.cap[m.group(1) or ''] = (int(m.group(2)) or 10 ** 6, int(m.group(3)) or 10 ** 6)  # 0: no limit
             m = re.match(r'^(?:this\.)?(?:(\w+)\.)?(Minimum|Maximum)Size\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)\s*\)', s)
             if m:
                 limits = self.bounds.setdefault(m.group(1) or '', [(0, 0), (10 ** 6, 10 ** 6)])
-                limits[m.group(2) == 'Maximum'] = (int(m.group(3)), int(m.group(4)))
-                if m.group(2) == 'Maximum' and not m.group(1):
+                limits[m.group(2) == 'Maximum'] = (int(m.group(3)) or 10 ** 6, int(m.group(4)) or 10 ** 6)
+                if m.group(2) == 'Maximum' and not m.group(1) and int(m.group(4)):
                     self.height.setdefault('', int(m.group(4)))  # its columns within the height it keeps
             m = re.match(r'^(?:this\.)?(\w+)\.MappingName\s*=\s*"(\w+)"', s)
             if m:
@@ -520,6 +517,7 @@ class Layout:
         self.dock = {}
         self.padding = {}
         self.limit = {}           # container -> the height its parent's columns leave it
+        self.scroll = set()       # containers whose content is taller than the height their code gives them
 
     def kind(self, name):
         return simple(self.d.types.get(name))
@@ -628,7 +626,11 @@ class Layout:
                 free.append(child)
         padded = container in self.applied and 'Padding' not in self.d.sets.get(container, set())
         if fill is None and not flowing and (top == 0 or kind == 'GroupBox') and not (container == '' and self.base):
-            candidates = [c for c in free if self.fills(c, len(free) == 1)]
+            # Docking goes from the last control added to the first: a control added after a docked strip would
+            # fill the room before the strip takes its own.
+            order = self.d.children.get(container, [])
+            first_edge = min([order.index(c) for c, dock in edges if c in order] + [len(order)])
+            candidates = [c for c in free if self.fills(c, len(free) == 1) and order.index(c) < first_edge]
             if candidates and (len(free) == 1 or padded):
                 fill = max(candidates, key=self.area)
                 free.remove(fill)
@@ -710,13 +712,18 @@ class Layout:
         return (min(max(w, low_w), high_w), min(max(h, low_h), high_h))
 
     def content_size(self, name):
+        # The height that the code gives it (ExpandedHeight, Size) is the height it has at run time.
+        height = self.d.height.get(name)
         if self.has_children(name):
             w, h = self.place(name)
             own = self.own_size(name) if self.kind(name) in FIXED_SIZES else (0, 0)
-            return (max(w, own[0], 100), max(h, own[1], 40, self.d.height.get(name, 0) if name in self.d.late else 0))  # at least the height its code sets
+            if height and h > height:
+                self.scroll.add(name)
+            return (max(w, own[0], 100), height or max(h, own[1], 40))
         if self.kind(name) in ('Panel', 'GroupBox', 'TabControl', 'FlowLayoutPanel', 'TableLayoutPanel'):
-            return (200, 100)
-        return self.own_size(name)
+            return (200, height or 100)
+        w, h = self.own_size(name)
+        return (w, height or h)
 
 
 def caption_texts(designer, class_name):
@@ -757,6 +764,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             if (content[0] > room[0] or content[1] > room[1]) and 'AutoScroll' not in sets:
                 entries.append((key + '.AutoScroll', 'Boolean', True))  # more than a tab or the screen shows: it scrolls
                 if form:
+                    # Its docked controls keep the room they need in the area that scrolls.
+                    entries.append((key + '.AutoScrollMinSize', 'Size', content))
                     content = (min(content[0], room[0]), min(content[1], room[1]))
             if not sets & {'Size', 'ClientSize'}:
                 entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), max(content[1], 100))))
@@ -775,6 +784,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.AutoScroll', 'Boolean', True))  # the room that a form cut to the screen leaves it is less
         if kind in ('TabPage', 'Panel') and not layout.has_children(name) and 'AutoScroll' not in sets:
             entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
+        elif name in layout.scroll and 'AutoScroll' not in sets:
+            entries.append((key + '.AutoScroll', 'Boolean', True))  # more than the height its code gives it: it scrolls
         if name in layout.location and 'Location' not in sets:
             entries.append((key + '.Location', 'Point', layout.location[name]))
         if name in layout.dock and kind.endswith('Strip') or kind in RUN_WIDTHS:
@@ -880,6 +891,7 @@ def forms(files, bases, logical, own={}):
             # At least what its code (or its base's) sets, else as its own .resx sizes it: at least 200 x 100.
             least = coded_of(kind) or (200, 100)
             least = tuple(map(max, least, by_class[kind].bounds.get('', [(0, 0)])[0]))
+            w = max(w, (natural(base_of(kind)) or (0, 0))[0] if base_of(kind) else 0)  # as wide as its base's controls
             sizes[kind] = (max(w, least[0]), max(h, least[1]))
             cap = by_class[kind].cap.get('', sizes[kind])  # no more than its code lets it grow
             sizes[kind] = (min(sizes[kind][0], cap[0]), min(sizes[kind][1], cap[1]))
@@ -905,6 +917,9 @@ def forms(files, bases, logical, own={}):
     for resx, (class_name, namespace, designer) in designers.items():
         entries = form_entries(designer, class_name, is_form(designer, class_name, namespace, bases), natural,
                                base_top(class_name), class_name in derived_from)
+        if base_of(class_name):  # as wide as the controls that its base places
+            entries = [(k, t, (max(v[0], (natural(base_of(class_name)) or (0, 0))[0]), v[1]) if k in ('$this.Size', '$this.ClientSize') else v)
+                       for k, t, v in entries]
         if resx in KEEP:
             keep_texts(resx, entries, {key + '.Size' for name, key in designer.applied if name and name not in designer.parent})
         else:
