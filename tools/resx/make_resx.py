@@ -188,9 +188,10 @@ def words_of(name):
 
 
 # Words that tell a name's role, not its content: dropped from the end of a text made from a name.
-ROLE_PREFIXES = [('tab', 'page', 'name'), ('tab', 'page', 'text'), ('button', 'text'), ('form', 'title')]
+ROLE_PREFIXES = [('tab', 'page', 'name'), ('tab', 'page', 'text'), ('button', 'text'), ('form', 'title'), ('str', 'tool', 'tip'),
+                 ('str', 'tooltip')]
 ROLE_SUFFIXES = [('tool', 'tip'), ('tooltip',), ('form', 'title'), ('button', 'text'), ('text',), ('title',),
-                 ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',)]
+                 ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',), ('heading',)]
 
 
 def text_from_name(name, drop_prefix=True):
@@ -205,6 +206,10 @@ def text_from_name(name, drop_prefix=True):
             words = words[1:]
     if len(words) > 1 and words[0] == 'c' and words[1][:1].isupper():
         words = words[1:]
+    for i in range(1, len(words) - 2):
+        if [w.lower() for w in words[i:i + 2]] == ['tool', 'tip']:  # 'RemoveToolTipFixOnlineDeviceList'
+            words = words[:i] + words[i + 2:]
+            break
     stripped = True
     while stripped:
         stripped = False
@@ -394,6 +399,7 @@ class Designer:
         self.height = {}         # control -> the height that the code gives it (Size, ExpandedHeight)
         self.cap = {}            # control -> the MaximumSize that the code gives it
         self.bounds = {}         # control ('' is $this) -> (MinimumSize, MaximumSize) that the code gives it
+        self.scaling = {}        # strip -> the height of its ImageScalingSize
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -467,6 +473,9 @@ class Designer:
                 limits[m.group(2) == 'Maximum'] = (int(m.group(3)) or 10 ** 6, int(m.group(4)) or 10 ** 6)
                 if m.group(2) == 'Maximum' and not m.group(1) and int(m.group(4)):
                     self.height.setdefault('', int(m.group(4)))  # its columns within the height it keeps
+            m = re.match(r'^(?:this\.)?(\w+)\.ImageScalingSize\s*=\s*new\s+[\w.]*Size\(\s*\d+\s*,\s*(\d+)', s)
+            if m:
+                self.scaling[m.group(1)] = int(m.group(2))
             m = re.match(r'^(?:this\.)?(\w+)\.MappingName\s*=\s*"(\w+)"', s)
             if m:
                 self.mapping[m.group(1)] = m.group(2)
@@ -518,6 +527,7 @@ class Layout:
         self.padding = {}
         self.limit = {}           # container -> the height its parent's columns leave it
         self.scroll = set()       # containers whose content is taller than the height their code gives them
+        self.edged = set()        # containers whose controls all dock at their edges: as high as those controls
 
     def kind(self, name):
         return simple(self.d.types.get(name))
@@ -533,10 +543,10 @@ class Layout:
             return (max(75, 7 * longest + 20), max(23, 17 * lines + 6))
         if kind in ('CheckBox', 'RadioButton'):
             return (7 * longest + 30, max(21, 17 * lines + 4))
-        if kind in FIXED_SIZES:
+        if kind in FIXED_SIZES and name not in self.d.scaling:
             return FIXED_SIZES[kind]
         if self.edge(name):
-            return (200, 40 if 'ImageScalingSize' in self.d.sets.get(name, set()) else 25)
+            return (200, max(25, self.d.scaling.get(name, 0) + 9))  # its items: image, their padding and margin
         hosted = [self.natural(k) for k in HOSTED.get(self.d.mapping.get(name), [])]
         if any(hosted):
             return tuple(max(size[i] for size in hosted if size) for i in (0, 1))  # it takes the size of the one it shows
@@ -692,6 +702,10 @@ class Layout:
             bottom = max([MARGIN] + [h for w, h in inner]) + 26
             return (right + MARGIN, bottom + MARGIN)
         right = max(right + MARGIN, edge_width) - MARGIN
+        if fill is None and edges and not free and container == '' and not self.form and not self.base and \
+                all(self.kind(c).endswith('Strip') for c, dock in edges):
+            self.edged.add(container)
+            return (right + MARGIN, top + docked_top + docked_bottom)
         if fill is None:
             return (right + MARGIN, max(bottom + MARGIN, top + docked_top) + docked_bottom)
         if free:
@@ -768,7 +782,7 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
                     entries.append((key + '.AutoScrollMinSize', 'Size', content))
                     content = (min(content[0], room[0]), min(content[1], room[1]))
             if not sets & {'Size', 'ClientSize'}:
-                entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), max(content[1], 100))))
+                entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), content[1] if name in layout.edged else max(content[1], 100))))
             continue
         if kind in NOT_CONTROLS:
             continue
@@ -788,8 +802,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.AutoScroll', 'Boolean', True))  # more than the height its code gives it: it scrolls
         if name in layout.location and 'Location' not in sets:
             entries.append((key + '.Location', 'Point', layout.location[name]))
-        if name in layout.dock and kind.endswith('Strip') or kind in RUN_WIDTHS:
-            pass
+        if name in layout.dock and kind.endswith('Strip') and name not in designer.scaling or kind in RUN_WIDTHS:
+            pass  # a strip sizes itself, but Mono's does not grow to its larger images
         elif name in layout.size and 'Size' not in sets and kind not in CODE_SIZED:
             entries.append((key + '.Size', 'Size', layout.size[name]))
         elif name not in layout.size and kind != 'TabPage' and 'Size' not in sets and name in designer.types:
@@ -886,10 +900,11 @@ def forms(files, bases, logical, own={}):
             return coded.get(kind) or (natural(base_of_any(kind)) if base_of_any(kind) else None)
         if kind not in sizes:
             sizes[kind] = None
-            w, h = Layout(by_class[kind], caption_texts(by_class[kind], kind)[1], natural, base_top(kind),
-                          forms_of[kind], kind in derived_from).place('')
+            layout = Layout(by_class[kind], caption_texts(by_class[kind], kind)[1], natural, base_top(kind),
+                            forms_of[kind], kind in derived_from)
+            w, h = layout.place('')
             # At least what its code (or its base's) sets, else as its own .resx sizes it: at least 200 x 100.
-            least = coded_of(kind) or (200, 100)
+            least = coded_of(kind) or (200, h if '' in layout.edged else 100)
             least = tuple(map(max, least, by_class[kind].bounds.get('', [(0, 0)])[0]))
             w = max(w, (natural(base_of(kind)) or (0, 0))[0] if base_of(kind) else 0)  # as wide as its base's controls
             sizes[kind] = (max(w, least[0]), max(h, least[1]))
@@ -988,7 +1003,8 @@ def typed_classes(files, logical):
             if kind == 'string':
                 text = doc_text(doc)
                 if text is None or text == plain_text(key):
-                    text = text_from_name(key, False)  # none in the code, or one made from the name before
+                    # none in the code, or one made from the name before; a control's name ('tsFieldBusText') loses its prefix
+                    text = text_from_name(key, bool(re.match(r'(ts|tsb|tsmi|tsl|lbl|btn)[A-Z]', key)))
                 entries.append((key, 'string', text))
             elif kind in ('Bitmap', 'Image'):
                 entries.append((key, 'Bitmap', None))
