@@ -188,7 +188,7 @@ def words_of(name):
 
 
 # Words that tell a name's role, not its content: dropped from the end of a text made from a name.
-ROLE_PREFIXES = [('tab', 'page', 'name'), ('tab', 'page', 'text'), ('button', 'text'), ('form', 'title')]
+ROLE_PREFIXES = [('tab', 'page', 'name'), ('tab', 'page', 'text'), ('button', 'text'), ('form', 'title'), ('action', 'button')]
 ROLE_SUFFIXES = [('tool', 'tip'), ('tooltip',), ('form', 'title'), ('button', 'text'), ('text',), ('title',),
                  ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',)]
 
@@ -336,7 +336,7 @@ def write_resx(path, entries):
 
 # ---------------------------------------------------------------- forms and controls
 
-CAPTION_TYPES = {'Label', 'LinkLabel', 'Button', 'CheckBox', 'RadioButton', 'GroupBox', 'TabPage'}
+CAPTION_TYPES = {'Label', 'LinkLabel', 'Button', 'CheckBox', 'RadioButton', 'GroupBox', 'TabPage', 'ActionButton'}  # an ActionButton without an action shows its Text
 TOOLSTRIP_ITEMS = {'ToolStripButton', 'ToolStripMenuItem', 'ToolStripLabel', 'ToolStripDropDownButton',
                    'ToolStripSplitButton', 'ToolStripStatusLabel'}
 NOT_CONTROLS = {'ToolTip', 'ImageList', 'Timer', 'ErrorProvider', 'HelpProvider', 'BindingSource', 'ContextMenuStrip',
@@ -866,6 +866,7 @@ def forms(files, bases, logical, own={}):
         CODE_SIZED.update((k, tuple(map(float, scale.groups()))) for k in re.findall(r'\bclass\s+(\w+)', blanked)
                           if scale and k in coded and k not in by_class)
     sizes = {}
+    placed = {}  # class -> the height of what its layout places
 
     def base_of(class_name):
         for ns, base in bases.get(class_name, []):
@@ -875,7 +876,8 @@ def forms(files, bases, logical, own={}):
 
     def base_top(class_name):
         base = base_of(class_name)
-        return (natural(base) or (0, 0))[1] if base else 0
+        # Below what the base places: its strips docked on top, not the least size it gets as a control of its own.
+        return placed.get(base, (natural(base) or (0, 0))[1]) if base and natural(base) else 0
 
     def natural(kind):
         """The size that a class of the code base gives itself: what its layout needs, at least what its code sets."""
@@ -888,6 +890,7 @@ def forms(files, bases, logical, own={}):
             sizes[kind] = None
             w, h = Layout(by_class[kind], caption_texts(by_class[kind], kind)[1], natural, base_top(kind),
                           forms_of[kind], kind in derived_from).place('')
+            placed[kind] = h
             # At least what its code (or its base's) sets, else as its own .resx sizes it: at least 200 x 100.
             least = coded_of(kind) or (200, 100)
             least = tuple(map(max, least, by_class[kind].bounds.get('', [(0, 0)])[0]))

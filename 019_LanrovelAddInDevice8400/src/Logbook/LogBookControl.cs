@@ -24,10 +24,11 @@ namespace Lanrovel.AddIn.Device8400.Logbook
         private IDevice device;
 
         /// <summary>
-        /// Creates the control: the grid of entries above the status line.
+        /// Creates the control: the grid of entries above the status line, wide enough for its five columns.
         /// </summary>
         public LogBookControl()
         {
+            this.Size = new System.Drawing.Size(600, 300);
             this.grid.Name = "grid";
             this.grid.Dock = DockStyle.Fill;
             this.grid.ReadOnly = true;
