@@ -362,6 +362,8 @@ CODE_CLASSES = set()  # the classes of the code base
 # Classes whose code sets their width from their content at run time, here the widest it makes (BitParameterControl:
 # 32 bit boxes); their instances get no Size, their containers the room.
 RUN_WIDTHS = {'BitParameterControl': 489}
+# Classes whose instances with a property so set show less than their code's size: an LED without its text.
+BARE_SIZES = {'LedControl': ('TextRequired', 'false', (20, 20))}
 HOSTED = {}           # mapping name -> the controls that a ChangingControlsHolder shows for it, one at a time
 CODE_SIZED = {}       # classes without a .resx whose code sizes and scales them -> its AutoScaleDimensions: their instances keep it
 FONT_UNIT = (7, 14)   # the AutoScaleDimensions of the font that the program shows (the text widths above count 7 px a character)
@@ -394,6 +396,8 @@ class Designer:
         self.height = {}         # control -> the height that the code gives it (Size, ExpandedHeight)
         self.cap = {}            # control -> the MaximumSize that the code gives it
         self.bounds = {}         # control ('' is $this) -> (MinimumSize, MaximumSize) that the code gives it
+        self.values = {}         # (control, property) -> the value that the code gives it
+        self.placed = {}         # control -> the Location that the class's code gives it at run time
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -452,6 +456,9 @@ class Designer:
             m = re.match(r'^(?:this\.|base\.)?((?:\w+\.)*?)(\w+)\s*=[^=]', s)
             if m and not re.search(r'\.Location\s*=\s*(?:this\.)?\w+\.Location$', s):  # a place copied at run time: the .resx gives one
                 self.sets.setdefault(m.group(1).rstrip('.'), set()).add(m.group(2))
+            m = re.match(r'^(?:this\.)?(\w+)\.(\w+)\s*=\s*([\w.]+)$', s)
+            if m:
+                self.values[(m.group(1), m.group(2))] = m.group(3)
             m = re.match(r'^(?:this\.)?(\w+)\.Dock\s*=\s*[\w.]*DockStyle\.(\w+)', s)
             if m:
                 self.dock[m.group(1)] = m.group(2)
@@ -540,6 +547,8 @@ class Layout:
         hosted = [self.natural(k) for k in HOSTED.get(self.d.mapping.get(name), [])]
         if any(hosted):
             return tuple(max(size[i] for size in hosted if size) for i in (0, 1))  # it takes the size of the one it shows
+        if kind in BARE_SIZES and self.d.values.get((name, BARE_SIZES[kind][0])) == BARE_SIZES[kind][1]:
+            return BARE_SIZES[kind][2]
         w, h = self.natural(kind) or ((400, 200) if FILL_NAME.search(kind) else (250, 30))
         w = RUN_WIDTHS.get(kind, w)
         return (w, max(h, 40) if self.d.rows.get(name) == 2 else h)
@@ -677,10 +686,33 @@ class Layout:
                     self.location[child], self.size[child] = (x, y), (w, min(h, height))
                 y += height + 3
             return cap
+        # The controls that the code places at run time keep that place; the column goes round them.
+        # Each is no wider and no taller than the room that the code leaves it up to the next one it places.
+        held = [c for c in free if c in self.d.placed]
+        for child in held:
+            free.remove(child)
+            (px, py), (w, h) = self.d.placed[child], self.measure(child)
+            for other in held:
+                (ox, oy), (ow, oh) = self.d.placed[other], self.measure(other)
+                if px < ox < px + w and py < oy + oh and oy < py + h:
+                    w = ox - px
+            for other in held:
+                (ox, oy), (ow, oh) = self.d.placed[other], self.measure(other)
+                if py < oy < py + h and px < ox + ow and ox < px + w:
+                    h = oy - py
+            self.location[child], self.size[child] = (px, py), (w, h)
+            right, bottom = max(right, px + w), max(bottom, py + h)
         for child in free:
             size = self.measure(child)
-            if y > band and y + size[1] > column_height:
-                x, y, column_width = x + column_width + 2 * GAP, band, 0
+            while True:
+                if y > band and y + size[1] > column_height:
+                    x, y, column_width = x + column_width + 2 * GAP, band, 0
+                below = [self.location[c][1] + self.size[c][1] + GAP for c in held if
+                         x < self.location[c][0] + self.size[c][0] + GAP and self.location[c][0] < x + size[0] + GAP and
+                         y < self.location[c][1] + self.size[c][1] + GAP and self.location[c][1] < y + size[1] + GAP]
+                if not below:
+                    break
+                y = max(below)
             self.location[child] = (x, y)
             self.size[child] = size
             column_width = max(column_width, size[0])
@@ -861,6 +893,9 @@ def forms(files, bases, logical, own={}):
     forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
+    for class_name, placed in run_places(dict(files, **own)).items():
+        if class_name in by_class:
+            by_class[class_name].placed.update((c, xy) for c, xy in placed.items() if c in by_class[class_name].types)
     for path, (code, blanked) in dict(files, **own).items():
         scale = re.search(r'\bAutoScaleDimensions\s*=\s*new\s+[\w.]*SizeF\(\s*([\d.]+)F?\s*,\s*([\d.]+)F?\s*\)', code)
         CODE_SIZED.update((k, tuple(map(float, scale.groups()))) for k in re.findall(r'\bclass\s+(\w+)', blanked)
@@ -936,6 +971,32 @@ def code_sizes(files):
             if s:
                 sizes.setdefault(m.group(1), (int(s.group(1)), int(s.group(2))))
     return sizes
+
+
+def run_places(files):
+    """Simple class name -> {control: the Location that the class's code, outside InitializeComponent, gives it
+    (x, y) in numbers or in a variable that it last sets to a number before}."""
+    places = {}
+    for path, (code, blanked) in files.items():
+        designed = []
+        for m in re.finditer(r'\bvoid\s+InitializeComponent\s*\(\s*\)\s*\{', blanked):
+            depth, i = 1, m.end()
+            while depth and i < len(blanked):
+                depth += {'{': 1, '}': -1}.get(blanked[i], 0)
+                i += 1
+            designed.append((m.start(), i))
+        classes = [(m.start(), m.group(1)) for m in re.finditer(r'\bclass\s+(\w+)', blanked)]
+        for m in re.finditer(r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+[\w.]*Point\(\s*(\w+)\s*,\s*(\w+)\s*\)\s*;', blanked):
+            if any(a <= m.start() < b for a, b in designed) or not classes or classes[0][0] > m.start():
+                continue
+            xy = []
+            for v in m.group(2, 3):
+                set_to = re.findall(r'\b%s\s*=\s*(\d+)\s*;' % re.escape(v), blanked[:m.start()])
+                xy.append(int(v) if v.isdigit() else int(set_to[-1]) if set_to else None)
+            if None not in xy:
+                owner = [name for at, name in classes if at < m.start()][-1]
+                places.setdefault(owner, {})[m.group(1)] = tuple(xy)
+    return places
 
 
 LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex')
