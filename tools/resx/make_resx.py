@@ -617,6 +617,10 @@ class Layout:
         for i, child in enumerate(added):
             if self.kind(child) == 'Splitter' and child not in self.d.dock and 0 < i < len(added) - 1:
                 beside.update({added[i + 1]: 'Left', child: 'Left', added[i - 1]: 'Fill'})
+            # A wizard's step list, a panel that its code fills with a row per step, docks Left.
+            if self.kind(child) == 'Panel' and not self.has_children(child) and self.generated(child) and \
+                    [w.lower() for w in words_of(child)][-2:] == ['step', 'list']:
+                beside[child] = 'Left'
         lefts = [c for c in others if beside.get(c) == 'Left']
         for child in lefts:
             self.size[child] = self.measure(child)
@@ -657,7 +661,7 @@ class Layout:
                 docked_bottom += size[1]
         # The free controls lie below the top strips, or above them when a filled control shares the container.
         band = top + MARGIN + (0 if fill and free else docked_top)
-        x, y, column_width = MARGIN, band, 0
+        x, y, column_width = left_width + MARGIN, band, 0
         right, bottom = MARGIN, band - MARGIN
         # A container whose height the code sets gets its columns within that height.
         column_height = min(COLUMN_HEIGHT, self.d.height.get(container, COLUMN_HEIGHT) - docked_bottom - MARGIN,
