@@ -89,6 +89,20 @@ namespace Lanrovel.Tests.Resources
                 : (bool)typeof(Control).GetMethod("GetState", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { 2 });
         }
 
+        /// <summary>
+        /// What the first commit's code lays over one another on purpose: (part of the control's path, start of the
+        /// sibling's name over it).
+        /// </summary>
+        private static readonly string[][] Meant =
+        {
+            new[] { ".commonControlTA", string.Empty }, // the technology applications' background, docked Fill under the values on it
+            new[] { ".taCommonControl", string.Empty },
+            new[] { ".parameterControl0x5032Sub64", "parameterControl0x5032Sub65" }, // one place, the code shows one of them (torque mode)
+            new[] { "Basic.BasicControl.panelQuickStop", "panelFastStop" }, // one place, the code shows one of them (quick or fast stop)
+            new[] { "MechanicData.pictureBox", "label" }, // the axes' legend on the kinematics picture
+            new[] { "MechanicData.label", "label" }, // the legend's lines 16 px apart, Mono's labels 18 px high
+        };
+
         private static bool Overlap(System.Drawing.Rectangle one, System.Drawing.Rectangle other)
         {
             var common = System.Drawing.Rectangle.Intersect(one, other);
@@ -111,7 +125,7 @@ namespace Lanrovel.Tests.Resources
 
                 // Neighbours that share a border line (BitParameterControl's bit boxes, one pixel into each other) lie apart.
                 var under = children.FirstOrDefault(o => o != child && !(o is TabPage) && parent.Controls.GetChildIndex(o) < parent.Controls.GetChildIndex(child) && Overlap(o.Bounds, bounds));
-                if (under != null)
+                if (under != null && !Meant.Any(m => (path + "." + child.Name).Contains(m[0]) && under.Name.StartsWith(m[1], StringComparison.Ordinal)))
                 {
                     faults.Add(string.Format("{0}.{1} {2} under {3} {4}", path, child.Name, bounds, under.Name, under.Bounds));
                 }
