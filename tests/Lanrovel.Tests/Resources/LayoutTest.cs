@@ -22,7 +22,7 @@ namespace Lanrovel.Tests.Resources
             this.output = output;
         }
 
-        [Fact(Skip = "768 controls still out of place, most of them laid out by their own code at run time (bit displays, signal-flow diagrams, device pictures, offline value boxes); issue 70 stays open")]
+        [Fact(Skip = "4 controls still out of place: 022's SelectEncoderWizardForm2 lblPleaseWait (added by its constructor at 72,195, 563 wide, in a 400-wide step panel, under the protocol panel) and 022's CanOpenConsumerHeartbeatTimeControl (scaled to Mono's font while Mono keeps its MinimumSize = MaximumSize 295x75); issue 70 stays open")]
         public void EveryFormAndControlShowsItsControlsInsideTheirParentAndApart()
         {
             Type[] types;
