@@ -399,13 +399,17 @@ class Designer:
         self.rows = {}           # parameter control -> 2 where its LanrovelLayout puts the text above the value
         self.mapping = {}        # changing controls holder -> the name of the mapping whose controls it shows
         self.height = {}         # control -> the height that the code gives it (Size, ExpandedHeight)
-        self.cap = {}            # control -> the MaximumSize that the code gives it
         self.bounds = {}         # control ('' is $this) -> (MinimumSize, MaximumSize) that the code gives it
         self.scaling = {}        # strip -> the height of its ImageScalingSize
         self.values = {}         # (control, property) -> the value that the code gives it
         self.placed = {}         # control -> the Location that the class's code gives it at run time
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
+
+    def cap(self, name):
+        """The MaximumSize that the code gives the control, or None."""
+        high = self.bounds.get(name, [None, None])[1]
+        return high if high and high != (10 ** 6, 10 ** 6) else None
 
     def designer_order(self, name):
         """Where the designer writes the control's block: its ApplyResources call, else its creation."""
@@ -471,13 +475,10 @@ class Designer:
             m = re.match(r'^(?:this\.)?(?:\(\([\w.]+\)\s*\(?(?:this\.)?(\w+)\)?\)|(\w+))\.(?:ExpandedHeight\s*=\s*|Size\s*=\s*new\s+[\w.]*Size\(\s*\d+\s*,\s*)(\d+)', s)
             if m:
                 self.height[m.group(1) or m.group(2)] = int(m.group(3))
-            m = re.match(r'^(?:this\.)?(?:(\w+)\.)?MaximumSize\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)', s)
-            if m:
-                self.cap[m.group(1) or ''] = (int(m.group(2)) or 10 ** 6, int(m.group(3)) or 10 ** 6)  # 0: no limit
             m = re.match(r'^(?:this\.)?(?:(\w+)\.)?(Minimum|Maximum)Size\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)\s*\)', s)
             if m:
                 limits = self.bounds.setdefault(m.group(1) or '', [(0, 0), (10 ** 6, 10 ** 6)])
-                limits[m.group(2) == 'Maximum'] = (int(m.group(3)) or 10 ** 6, int(m.group(4)) or 10 ** 6)
+                limits[m.group(2) == 'Maximum'] = (int(m.group(3)) or 10 ** 6, int(m.group(4)) or 10 ** 6)  # 0: no limit
                 if m.group(2) == 'Maximum' and not m.group(1) and int(m.group(4)):
                     self.height.setdefault('', int(m.group(4)))  # its columns within the height it keeps
             m = re.match(r'^(?:this\.)?(\w+)\.ImageScalingSize\s*=\s*new\s+[\w.]*Size\(\s*\d+\s*,\s*(\d+)', s)
@@ -679,7 +680,7 @@ class Layout:
         if column_height < COLUMN_HEIGHT:
             for child in free:
                 self.limit.setdefault(child, column_height - band)
-        cap = self.d.cap.get(container)
+        cap = self.d.cap(container)
         if cap and free and fill is None and not pages and not edges:
             # A control whose code caps its size (MaximumSize) gets its controls in rows from its top-left corner
             # within the cap, one shortened to the room left in its row when that is at least 60, the rows lowered
@@ -950,7 +951,7 @@ def forms(files, bases, logical, own={}):
             least = tuple(map(max, least, by_class[kind].bounds.get('', [(0, 0)])[0]))
             w = max(w, (natural(base_of(kind)) or (0, 0))[0] if base_of(kind) else 0)  # as wide as its base's controls
             sizes[kind] = (max(w, least[0]), max(h, least[1]))
-            cap = by_class[kind].cap.get('', sizes[kind])  # no more than its code lets it grow
+            cap = by_class[kind].cap('') or sizes[kind]  # no more than its code lets it grow
             sizes[kind] = (min(sizes[kind][0], cap[0]), min(sizes[kind][1], cap[1]))
         return sizes[kind]
 
