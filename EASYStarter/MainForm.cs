@@ -230,10 +230,12 @@ namespace Lanrovel.EASYStarter
 
             var help = new HelpEventArgs(MousePosition);
             var key = typeof(Control).GetField("HelpRequestedEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var raise = typeof(Control).GetMethod("OnHelpRequested", BindingFlags.Instance | BindingFlags.NonPublic);
+            var events = typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic);
             for (var control = FromChildHandle(msg.HWnd); control != null && !help.Handled; control = control.Parent)
             {
-                typeof(Control).GetMethod("OnHelpRequested", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { help });
-                help.Handled |= ((EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control))[key] != null;
+                raise.Invoke(control, new object[] { help });
+                help.Handled |= ((EventHandlerList)events.GetValue(control))[key] != null;
             }
             return true;
         }
