@@ -2,14 +2,19 @@
 // another on one thread, the thread of the started program's main window (StartedProgram).
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]
 [assembly: Xunit.TestFramework("Lanrovel.Tests.OneThreadTestFramework", "Lanrovel.Tests")]
+[assembly: Xunit.TestCollectionOrderer("Lanrovel.Tests.ByName", "Lanrovel.Tests")]
+[assembly: Xunit.TestCaseOrderer("Lanrovel.Tests.ByName", "Lanrovel.Tests")]
 
 namespace Lanrovel.Tests
 {
+    using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Reflection;
     using System.Threading;
     using System.Threading.Tasks;
     using System.Windows.Forms;
+    using Xunit;
     using Xunit.Abstractions;
     using Xunit.Sdk;
 
@@ -50,5 +55,21 @@ namespace Lanrovel.Tests
                 thread.Start();
             }
         }
+    }
+
+    /// <summary>
+    /// The test classes and their tests in the order of their names, the same on each machine (xunit's own order follows
+    /// the assembly's path), and the layout test last: it makes and drops every form and control of the library in the
+    /// started program, and those that subscribe to the program's services when made stay subscribed (they unsubscribe
+    /// when closed, as the program closes them).
+    /// </summary>
+    public class ByName : ITestCollectionOrderer, ITestCaseOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections (IEnumerable<ITestCollection> testCollections) =>
+            testCollections.OrderBy(c => c.DisplayName.EndsWith("." + nameof(Resources.LayoutTest))).ThenBy(c => c.DisplayName, StringComparer.Ordinal);
+
+        public IEnumerable<TTestCase> OrderTestCases<TTestCase> (IEnumerable<TTestCase> testCases)
+            where TTestCase : ITestCase =>
+            testCases.OrderBy(c => c.DisplayName, StringComparer.Ordinal);
     }
 }

@@ -912,9 +912,18 @@ def forms(files, bases, logical, own={}):
     forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
-    for class_name, placed in run_places(dict(files, **own)).items():
+    places, adds = run_places(dict(files, **own))
+    for class_name, placed in places.items():
         if class_name in by_class:
             by_class[class_name].placed.update((c, xy) for c, xy in placed.items() if c in by_class[class_name].types)
+    for class_name, added in adds.items():
+        # They keep their place and size, and their container the room for them.
+        d = by_class.get(class_name)
+        for c, (container, xy, size) in added.items() if d else ():
+            container = '' if container == 'this' else container
+            if (container in d.types or container == '') and c not in d.parent:
+                d.add_child(container, c)
+                d.placed[c], d.bounds[c] = xy, [size, size]
     for path, (code, blanked) in dict(files, **own).items():
         scale = re.search(r'\bAutoScaleDimensions\s*=\s*new\s+[\w.]*SizeF\(\s*([\d.]+)F?\s*,\s*([\d.]+)F?\s*\)', code)
         CODE_SIZED.update((k, tuple(map(float, scale.groups()))) for k in re.findall(r'\bclass\s+(\w+)', blanked)
@@ -998,8 +1007,9 @@ def code_sizes(files):
 
 def run_places(files):
     """Simple class name -> {control: the Location that the class's code, outside InitializeComponent, gives it
-    (x, y) in numbers or in a variable that it last sets to a number before}."""
-    places = {}
+    (x, y) in numbers or in a variable that it last sets to a number before}, and simple class name -> {control:
+    (container, place, size)} for the controls that it makes and adds to a container outside InitializeComponent."""
+    places, adds = {}, {}
     for path, (code, blanked) in files.items():
         designed = []
         for m in re.finditer(r'\bvoid\s+InitializeComponent\s*\(\s*\)\s*\{', blanked):
@@ -1019,7 +1029,15 @@ def run_places(files):
             if None not in xy:
                 owner = [name for at, name in classes if at < m.start()][-1]
                 places.setdefault(owner, {})[m.group(1)] = tuple(xy)
-    return places
+        # A control that the code makes with its place and size and adds to a container: (container, place, size).
+        for m in re.finditer(r'(?:this\.)?(\w+)\s*=\s*new\s+[\w.]+\s*(?:\(\s*\))?\s*\{([^{}]*)\}\s*;', blanked):
+            at = re.search(r'\bLocation\s*=\s*new\s+[\w.]*Point\(\s*(\d+)\s*,\s*(\d+)\s*\)', m.group(2))
+            size = re.search(r'\bSize\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)\s*\)', m.group(2))
+            added = re.search(r'(?:this\.)?(\w+)\.Controls\.Add\(\s*(?:this\.)?%s\s*\)' % m.group(1), blanked[m.end():])
+            if at and size and added and classes and classes[0][0] < m.start() and not any(a <= m.start() < b for a, b in designed):
+                owner = [name for at_, name in classes if at_ < m.start()][-1]
+                adds.setdefault(owner, {})[m.group(1)] = (added.group(1), tuple(map(int, at.groups())), tuple(map(int, size.groups())))
+    return places, adds
 
 
 LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex')

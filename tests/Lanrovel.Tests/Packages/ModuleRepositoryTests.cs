@@ -4,6 +4,7 @@ namespace Lanrovel.Tests.Packages
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
+    using System.Reflection;
     using System.Threading;
     using System.Xml;
     using System.Xml.Serialization;
@@ -14,6 +15,7 @@ namespace Lanrovel.Tests.Packages
     using Lanrovel.Engineering.Lxd.Common;
     using Lanrovel.Engineering.Lxd.Motor;
     using Lanrovel.Engineering.Motor.Contracts.Services;
+    using Lanrovel.Engineering.PackageDictionaries.Dictionary;
     using Lanrovel.Engineering.PackageManagement.Contracts.Model;
     using Lanrovel.Engineering.PackageManagement.Contracts.Services;
     using Lanrovel.Implementations.Packages;
@@ -33,6 +35,11 @@ namespace Lanrovel.Tests.Packages
             Folder.Create();
             var repository = SystemManager.GetService<IModuleRepository>();
             ((ModuleRepository)repository).SetGlobalInstallationFolder(Folder);
+            // The repository keeps what it read of the program's folder until its watcher sees a change: it reads the
+            // new folder's dictionary, empty yet (else the program's installed packages stay listed without their files).
+            PackageDictionaryWriter.Write(new PackageDictionary(), new FileInfo(Path.Combine(Folder.FullName, "packages.dictionary")));
+            var watcher = CommonDialogs.Ui.Field<object>(repository, "packageDictionaryWatcher");
+            watcher.GetType().GetField("readRequest", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(watcher, true);
             InstallSetupPackages();
             return repository;
         });

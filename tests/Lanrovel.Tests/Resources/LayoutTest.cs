@@ -22,9 +22,10 @@ namespace Lanrovel.Tests.Resources
             this.output = output;
         }
 
-        [Fact(Skip = "4 controls still out of place: 022's SelectEncoderWizardForm2 lblPleaseWait (added by its constructor at 72,195, 563 wide, in a 400-wide step panel, under the protocol panel) and 022's CanOpenConsumerHeartbeatTimeControl (scaled to Mono's font while Mono keeps its MinimumSize = MaximumSize 295x75); issue 70 stays open")]
+        [Fact]
         public void EveryFormAndControlShowsItsControlsInsideTheirParentAndApart()
         {
+            StartedProgram.Start(); // the views read the program's services, some in type initializers that run once
             Type[] types;
             try
             {

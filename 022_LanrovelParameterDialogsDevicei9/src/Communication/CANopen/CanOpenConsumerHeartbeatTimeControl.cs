@@ -250,6 +250,19 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// Scales the control with its MinimumSize and MaximumSize, as .NET does: Mono keeps them, and they would cut
+        /// the scaled controls.
+        /// </summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            Size minimum = this.MinimumSize, maximum = this.MaximumSize;
+            this.MinimumSize = this.MaximumSize = Size.Empty;
+            base.ScaleControl(factor, specified);
+            this.MaximumSize = Size.Round(new SizeF(maximum.Width * factor.Width, maximum.Height * factor.Height));
+            this.MinimumSize = Size.Round(new SizeF(minimum.Width * factor.Width, minimum.Height * factor.Height));
+        }
+
         private void InitializeComponent()
         {
             this.labelHeartbeatTimeUnit = new Label();
