@@ -403,6 +403,7 @@ class Designer:
         self.scaling = {}        # strip -> the height of its ImageScalingSize
         self.values = {}         # (control, property) -> the value that the code gives it
         self.placed = {}         # control -> the Location that the class's code gives it at run time
+        self.hidden = set()      # controls that the class's code only ever shows: they start hidden
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -837,6 +838,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
         elif name in layout.scroll and 'AutoScroll' not in sets:
             entries.append((key + '.AutoScroll', 'Boolean', True))  # more than the height its code gives it: it scrolls
+        if name in designer.hidden and 'Visible' not in sets and kind != 'TabPage':
+            entries.append((key + '.Visible', 'Boolean', False))
         if name in layout.location and 'Location' not in sets:
             entries.append((key + '.Location', 'Point', layout.location[name]))
         if name in layout.dock and kind.endswith('Strip') and name not in designer.scaling or kind in RUN_WIDTHS:
@@ -912,7 +915,10 @@ def forms(files, bases, logical, own={}):
     forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
-    places, adds = run_places(dict(files, **own))
+    places, adds, hidden = run_places(dict(files, **own))
+    for class_name, controls in hidden.items():
+        if class_name in by_class:
+            by_class[class_name].hidden.update(controls)
     for class_name, placed in places.items():
         if class_name in by_class:
             by_class[class_name].placed.update((c, xy) for c, xy in placed.items() if c in by_class[class_name].types)
@@ -1008,8 +1014,9 @@ def code_sizes(files):
 def run_places(files):
     """Simple class name -> {control: the Location that the class's code, outside InitializeComponent, gives it
     (x, y) in numbers or in a variable that it last sets to a number before}, and simple class name -> {control:
-    (container, place, size)} for the controls that it makes and adds to a container outside InitializeComponent."""
-    places, adds = {}, {}
+    (container, place, size)} for the controls that it makes and adds to a container outside InitializeComponent, and
+    simple class name -> the controls that it only ever shows."""
+    places, adds, shown = {}, {}, {}
     for path, (code, blanked) in files.items():
         designed = []
         for m in re.finditer(r'\bvoid\s+InitializeComponent\s*\(\s*\)\s*\{', blanked):
@@ -1037,7 +1044,12 @@ def run_places(files):
             if at and size and added and classes and classes[0][0] < m.start() and not any(a <= m.start() < b for a, b in designed):
                 owner = [name for at_, name in classes if at_ < m.start()][-1]
                 adds.setdefault(owner, {})[m.group(1)] = (added.group(1), tuple(map(int, at.groups())), tuple(map(int, size.groups())))
-    return places, adds
+        # A control that the code only ever shows (Visible = true, never another value) starts hidden.
+        for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*([^;=][^;]*);', blanked):
+            if classes and classes[0][0] < m.start() and not any(a <= m.start() < b for a, b in designed):
+                owner = [name for at, name in classes if at < m.start()][-1]
+                shown.setdefault(owner, {}).setdefault(m.group(1), set()).add(m.group(2).strip())
+    return places, adds, {owner: {c for c, values in controls.items() if values == {'true'}} for owner, controls in shown.items()}
 
 
 LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex')

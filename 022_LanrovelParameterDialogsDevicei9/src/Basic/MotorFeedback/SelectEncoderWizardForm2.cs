@@ -455,7 +455,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
                 // check.
                 this.buttonNext.Enabled = (this.selectedEncoder != null);
                 this.toolStripStatusLabelCurrentSelection.Text = (this.selectedEncoder != null)
-                    ? (Resource.CurrentlySelectedEncoder + SelectEncoderWizardForm2.GetEncoderTypeText(this.selectedEncoder))
+                    ? string.Format(CultureSettings.Language, Resource.CurrentlySelectedEncoder, SelectEncoderWizardForm2.GetEncoderTypeText(this.selectedEncoder))
                     : string.Empty;
             }
         }
