@@ -36,6 +36,7 @@ namespace Ld2.Server
         private readonly object sync = new object();
         private readonly Dictionary<int, Ld2ItemDefinition> definitions = new Dictionary<int, Ld2ItemDefinition>();
         private readonly Dictionary<int, Ld2ItemDefinition> items = new Dictionary<int, Ld2ItemDefinition>();
+        private readonly Dictionary<int, object> addedValues = new Dictionary<int, object>(); // item -> the value AddItems gave the client
         private readonly Dictionary<int, Ld2ItemGroup> groups = new Dictionary<int, Ld2ItemGroup>();
         private readonly Ld2Subscriptions<ItemDataChangeResponse> dataChanges = new Ld2Subscriptions<ItemDataChangeResponse>();
         private readonly Ld2Subscriptions<ChannelStateResponse> channelStates = new Ld2Subscriptions<ChannelStateResponse>();
@@ -229,7 +230,8 @@ namespace Ld2.Server
                 {
                     if (this.items.TryGetValue(handle.Value, out Ld2ItemDefinition definition))
                     {
-                        group.LastValues[handle.Value] = definition.Object?.Value;
+                        // A change after AddItems is reported, also one made before the item joins the group.
+                        group.LastValues[handle.Value] = this.addedValues.TryGetValue(handle.Value, out object added) ? added : definition.Object?.Value;
                     }
                 }
             }
@@ -316,6 +318,7 @@ namespace Ld2.Server
                     {
                         var itemHandle = new ItemHandle { Value = ++this.lastHandle };
                         this.items.Add(itemHandle.Value, definition);
+                        this.addedValues[itemHandle.Value] = definition.Object?.Value;
                         ItemReadResponse value = Read(definition, itemHandle);
                         pair = new ItemValueWithHandlePair { HandleItem = itemHandle, HandleDefintion = definitionHandle, Value = value.Value, DataType = value.DataType, Error = value.Error };
                     }
