@@ -69,12 +69,13 @@ namespace Lanrovel.Tests.DeviceI700
             Assert.True(on);
             Assert.True(stayed);
         }
-        [Fact(Skip = "passes alone; after other tests of the full run no hint window opens (the modifier keys are none), cause not found yet")]
-                public void F1OnTheTorqueMultiplicationControlInTheMainWindowOpensTheHelpWindowOfItsParameter ()
+        [Fact(Skip = "no hint window opens in the test, run alone as well (the modifier keys are none); cause not found yet")]
+        public void F1OnTheTorqueMultiplicationControlInTheMainWindowOpensTheHelpWindowOfItsParameter ()
         {
+            var device = InsertedDevice.At("127.0.0.1:5004");
             // A hint window that a test before left open would follow its own field.
             SystemManager.GetService<IHelpManagerParameterHints>().CloseParameterHintHelp();
-            var tab = Tab(InsertedDevice.At("127.0.0.1:5004"));
+            var tab = Tab(device);
             using (var mainForm = new MainForm())
             {
                 mainForm.Controls.Add(tab);
