@@ -340,6 +340,7 @@ namespace Ld2.Server
                 {
                     if (this.items.Remove(handle.Value))
                     {
+                        this.addedValues.Remove(handle.Value);
                         response.ItemHandles.Add(handle);
                     }
 

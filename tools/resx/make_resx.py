@@ -926,7 +926,7 @@ def forms(files, bases, logical, own={}):
         # They keep their place and size, and their container the room for them.
         d = by_class.get(class_name)
         for c, (container, xy, size) in added.items() if d else ():
-            container = '' if container == 'this' else container
+            container = Designer.name_of(container)
             if (container in d.types or container == '') and c not in d.parent:
                 d.add_child(container, c)
                 d.placed[c], d.bounds[c] = xy, [size, size]
@@ -1026,29 +1026,32 @@ def run_places(files):
                 i += 1
             designed.append((m.start(), i))
         classes = [(m.start(), m.group(1)) for m in re.finditer(r'\bclass\s+(\w+)', blanked)]
+
+        def owner_at(pos):
+            """The class whose code, outside InitializeComponent, holds pos, or None."""
+            inside = [name for at, name in classes if at < pos]
+            return None if not inside or any(a <= pos < b for a, b in designed) else inside[-1]
+
         for m in re.finditer(r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+[\w.]*Point\(\s*(\w+)\s*,\s*(\w+)\s*\)\s*;', blanked):
-            if any(a <= m.start() < b for a, b in designed) or not classes or classes[0][0] > m.start():
+            if not owner_at(m.start()):
                 continue
             xy = []
             for v in m.group(2, 3):
                 set_to = re.findall(r'\b%s\s*=\s*(\d+)\s*;' % re.escape(v), blanked[:m.start()])
                 xy.append(int(v) if v.isdigit() else int(set_to[-1]) if set_to else None)
             if None not in xy:
-                owner = [name for at, name in classes if at < m.start()][-1]
-                places.setdefault(owner, {})[m.group(1)] = tuple(xy)
+                places.setdefault(owner_at(m.start()), {})[m.group(1)] = tuple(xy)
         # A control that the code makes with its place and size and adds to a container: (container, place, size).
         for m in re.finditer(r'(?:this\.)?(\w+)\s*=\s*new\s+[\w.]+\s*(?:\(\s*\))?\s*\{([^{}]*)\}\s*;', blanked):
             at = re.search(r'\bLocation\s*=\s*new\s+[\w.]*Point\(\s*(\d+)\s*,\s*(\d+)\s*\)', m.group(2))
             size = re.search(r'\bSize\s*=\s*new\s+[\w.]*Size\(\s*(\d+)\s*,\s*(\d+)\s*\)', m.group(2))
             added = re.search(r'(?:this\.)?(\w+)\.Controls\.Add\(\s*(?:this\.)?%s\s*\)' % m.group(1), blanked[m.end():])
-            if at and size and added and classes and classes[0][0] < m.start() and not any(a <= m.start() < b for a, b in designed):
-                owner = [name for at_, name in classes if at_ < m.start()][-1]
-                adds.setdefault(owner, {})[m.group(1)] = (added.group(1), tuple(map(int, at.groups())), tuple(map(int, size.groups())))
+            if at and size and added and owner_at(m.start()):
+                adds.setdefault(owner_at(m.start()), {})[m.group(1)] = (added.group(1), tuple(map(int, at.groups())), tuple(map(int, size.groups())))
         # A control that the code only ever shows (Visible = true, never another value) starts hidden.
         for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*([^;=][^;]*);', blanked):
-            if classes and classes[0][0] < m.start() and not any(a <= m.start() < b for a, b in designed):
-                owner = [name for at, name in classes if at < m.start()][-1]
-                shown.setdefault(owner, {}).setdefault(m.group(1), set()).add(m.group(2).strip())
+            if owner_at(m.start()):
+                shown.setdefault(owner_at(m.start()), {}).setdefault(m.group(1), set()).add(m.group(2).strip())
     return places, adds, {owner: {c for c, values in controls.items() if values == {'true'}} for owner, controls in shown.items()}
 
 
