@@ -5,7 +5,9 @@ namespace SimulatedDrive
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.IO;
     using System.Linq;
+    using System.Xml.Linq;
 
     /// <summary>
     /// A simulated drive at an address on this machine.
@@ -18,6 +20,8 @@ namespace SimulatedDrive
         private readonly Dictionary<Tuple<int, int>, int[]> programmingSteps = new Dictionary<Tuple<int, int>, int[]>();
 
         private readonly Dictionary<Tuple<int, int>, int[]> clearing = new Dictionary<Tuple<int, int>, int[]>();
+
+        private readonly Dictionary<Tuple<int, int>, string> fileClearing = new Dictionary<Tuple<int, int>, string>();
 
         private readonly List<byte[]> logbookRecords = new List<byte[]>();
 
@@ -68,6 +72,14 @@ namespace SimulatedDrive
         }
 
         /// <summary>
+        /// Tells whether the dictionary holds the object.
+        /// </summary>
+        public bool Contains(int index, int subIndex)
+        {
+            return this.objects.ContainsKey(Tuple.Create(index, subIndex));
+        }
+
+        /// <summary>
         /// Makes an object the drive's internal programming of an uploaded firmware: a write of 1 starts it, and
         /// the reads that follow give its progress 20, 40, 60, 80, 100, then 0 when it is done. A device command
         /// (0x2022:n) gives the steps it runs through instead (1 running, then 0 done).
@@ -84,6 +96,15 @@ namespace SimulatedDrive
         public void AddClearing(int index, int subIndex, params int[] indexes)
         {
             this.clearing[Tuple.Create(index, subIndex)] = indexes;
+        }
+
+        /// <summary>
+        /// Makes an object a command that empties a controller's logbook file (an XML document): a write of 1 removes its
+        /// Entry elements.
+        /// </summary>
+        public void AddFileClearing(int index, int subIndex, string path)
+        {
+            this.fileClearing[Tuple.Create(index, subIndex)] = path;
         }
 
         /// <summary>
@@ -154,6 +175,15 @@ namespace SimulatedDrive
                 catch (Exception exception) when (exception is InvalidCastException || exception is FormatException || exception is OverflowException)
                 {
                     return new SimulatedDriveError(SimulatedDriveError.DataTypeMismatch, exception.Message);
+                }
+
+                if (this.fileClearing.TryGetValue(Tuple.Create(index, subIndex), out string path) && Convert.ToInt32(entry.Value, CultureInfo.InvariantCulture) == 1 && this.Files.Read(path) != null)
+                {
+                    XDocument logbook = XDocument.Load(new MemoryStream(this.Files.Read(path)));
+                    logbook.Descendants("Entry").Remove();
+                    MemoryStream content = new MemoryStream();
+                    logbook.Save(content);
+                    this.Files.Write(path, content.ToArray());
                 }
 
                 if (Tuple.Create(index, subIndex).Equals(this.logbookClearObject) && Convert.ToInt32(entry.Value, CultureInfo.InvariantCulture) == 1)

@@ -8,9 +8,14 @@ namespace SimulatedDrive
     using System.Globalization;
     using System.IO;
     using System.Linq;
+    using System.Text;
     using System.Xml.Linq;
     using Lanrovel.Adapters.Communication.GDD.Contracts;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using ParameterId = Lanrovel.Adapters.Communication.GDD.Contracts.ParameterId;
+    using Lanrovel.Implementations.Device.Management;
+    using Lanrovel.Implementations.Parameter;
 
     /// <summary>
     /// The driver of the simulated drives.
@@ -22,10 +27,14 @@ namespace SimulatedDrive
         /// </summary>
         public const string SettingsFileName = "SimulatedDrive.xml";
 
+        // The drives of each settings file, with their objects, files and FTP servers, are on while the process runs.
+        private static readonly Dictionary<string, Dictionary<string, SimulatedDevice>> Loaded = new Dictionary<string, Dictionary<string, SimulatedDevice>>(StringComparer.OrdinalIgnoreCase);
+
+        private static List<ParameterDescription> describedParameters;
+
         private readonly string settingsFile;
         private readonly HashSet<string> connected = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private Dictionary<string, SimulatedDevice> devices;
-        private List<SimulatedFtpServer> ftpServers = new List<SimulatedFtpServer>();
 
         /// <summary>
         /// Creates the driver with the settings file beside the assembly.
@@ -51,19 +60,25 @@ namespace SimulatedDrive
         /// <inheritdoc/>
         public void Initialize()
         {
-            this.devices = XDocument.Load(this.settingsFile).Root.Elements("Drive").Select(CreateDevice)
-                .ToDictionary(device => device.Address, StringComparer.OrdinalIgnoreCase);
+            lock (Loaded)
+            {
+                if (!Loaded.TryGetValue(Path.GetFullPath(this.settingsFile), out this.devices))
+                {
+                    this.devices = XDocument.Load(this.settingsFile).Root.Elements("Drive").Select(CreateDevice)
+                        .ToDictionary(device => device.Address, StringComparer.OrdinalIgnoreCase);
+                    Loaded.Add(Path.GetFullPath(this.settingsFile), this.devices);
 
-            // Each drive serves its files by FTP at its own address; an address already taken serves none.
-            this.ftpServers = this.devices.Values.Select(device => new SimulatedFtpServer(device.Files, device.Address)).Where(server => server.Start()).ToList();
+                    // Each drive serves its files by FTP at its own address; an address already taken serves none.
+                    this.devices.Values.ToList().ForEach(device => new SimulatedFtpServer(device.Files, device.Address).Start());
+                }
+            }
         }
 
         /// <inheritdoc/>
         public void ShutDown()
         {
+            // The drives stay on: a later channel finds them as they were left.
             this.connected.Clear();
-            this.devices = null;
-            this.ftpServers.ForEach(server => server.Stop());
         }
 
         /// <inheritdoc/>
@@ -204,10 +219,36 @@ namespace SimulatedDrive
                     device.AddProgramming(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")), 1, 0);
                 }
 
+                if (entry.Attribute("clearsFile") != null)
+                {
+                    device.AddFileClearing(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")), (string)entry.Attribute("clearsFile"));
+                }
+
                 if (entry.Attribute("clears") != null)
                 {
                     device.AddClearing(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("subIndex")), ((string)entry.Attribute("clears")).Split(' ').Select(ParseNumber).ToArray());
                 }
+            }
+
+            // The drive holds every object that the descriptions list for its type (Data/ParameterDescriptions.csv beside
+            // the program) but those it lacks (attribute lacks): the row's default, else zero or empty, read-only as the row says.
+            var lacks = ((string)drive.Attribute("lacks") ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(Lanrovel.Engineering.Parameter.Contracts.Model.ParameterId.FromIdString).ToArray();
+            foreach (ParameterDescription row in DescribedParameters((string)drive.Attribute("type")).Where(row => !lacks.Contains(row.Id)))
+            {
+                int index = row.Id is CodeId code ? CodeId.CodeBaseIndex - code.Code : ((IndexId)row.Id).Index;
+                int subIndex = row.Id is CodeId subCode ? subCode.SubCode : ((IndexId)row.Id).SubIndex;
+                Type dataType = row.DeviceValueType;
+                object value = dataType == typeof(byte[]) ? new byte[0] : dataType == typeof(string) ? row.DefaultText
+                    : Convert.ChangeType(row.DefaultText.Length == 0 ? 0 : double.Parse(row.DefaultText, CultureInfo.InvariantCulture), dataType, CultureInfo.InvariantCulture);
+                if (!device.Contains(index, subIndex))
+                {
+                    device.Add(index, subIndex, dataType, value, row.Attributes.HasFlag(ParameterAttributes.ReadOnly));
+                }
+            }
+
+            foreach (XElement file in drive.Elements("File"))
+            {
+                device.Files.Write((string)file.Attribute("path"), Encoding.UTF8.GetBytes(file.Value));
             }
 
             foreach (XElement logbook in drive.Elements("Logbook"))
@@ -223,6 +264,32 @@ namespace SimulatedDrive
             }
 
             return device;
+        }
+
+        /// <summary>
+        /// Returns the description rows of the device type whose product name (Data/DeviceDescriptions.csv) is the drive's
+        /// type or begins with it, as the insertion finds a drive's description; none where the program ships no data.
+        /// </summary>
+        private static IEnumerable<ParameterDescription> DescribedParameters(string productName)
+        {
+            string parametersFile = Path.Combine(DescriptionManager.DataDirectory, "ParameterDescriptions.csv");
+            string typesFile = Path.Combine(DescriptionManager.DataDirectory, "DeviceDescriptions.csv");
+            if (!File.Exists(parametersFile) || !File.Exists(typesFile))
+            {
+                return Enumerable.Empty<ParameterDescription>();
+            }
+
+            describedParameters = describedParameters ?? ReadRows(parametersFile).Select(ParameterDescription.FromLine).ToList();
+            List<string[]> types = ReadRows(typesFile).Select(line => line.Split(';')).ToList();
+            string encodedType = (types.FirstOrDefault(fields => string.Equals(fields[1], productName, StringComparison.OrdinalIgnoreCase))
+                ?? types.FirstOrDefault(fields => fields[1].StartsWith(productName, StringComparison.OrdinalIgnoreCase)))?[0];
+            return encodedType == null ? Enumerable.Empty<ParameterDescription>() : describedParameters.Where(row => row.BelongsTo(encodedType));
+        }
+
+        private static IEnumerable<string> ReadRows(string file)
+        {
+            // The first line names the columns; lines starting with '#' are comments.
+            return File.ReadAllLines(file).Skip(1).Where(line => line.Trim().Length > 0 && !line.StartsWith("#", StringComparison.Ordinal));
         }
 
         /// <summary>

@@ -130,6 +130,23 @@ namespace Lanrovel.Tests.Communication
         }
 
         [Fact]
+        public void AClosedChannelLeavesTheDrivesOnAndALaterChannelFindsWhatWasWritten ()
+        {
+            IConnection connection = Connect(new Device(), "127.0.0.1:5001");
+            var definition = Communication.CreateItemDefinitionByIndex(connection, 0x2910, 1, ItemDataType.Integer32, 0).ResultObject;
+            Communication.Write(connection.Channel, definition, 4321);
+            var files = SystemManager.GetService<IDeviceFileServices>();
+            Assert.False(files.WriteFile(connection, "Device:\\NVM\\kept.bin", new byte[] { 4, 3 }).HasError);
+
+            Communication.Close(connection);
+            Communication.Close(connection.Channel);
+            IConnection later = Connect(new Device(), "127.0.0.1:5001");
+
+            Assert.Equal(4321, Communication.Read(later.Channel, Communication.CreateItemDefinitionByIndex(later, 0x2910, 1, ItemDataType.Integer32, 0).ResultObject).ResultObject);
+            Assert.Equal(new byte[] { 4, 3 }, files.ReadFile(later, "Device:\\NVM\\kept.bin").ResultObject);
+        }
+
+        [Fact]
         public void DisconnectRaisesTheStateChange ()
         {
             var device = new Device();

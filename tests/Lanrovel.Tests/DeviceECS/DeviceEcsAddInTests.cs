@@ -215,6 +215,7 @@ namespace Lanrovel.Tests.DeviceECS
                     Assert.True(delete.Visible && delete.Enabled);
                     delete.PerformClick();
                     Assert.Equal("1", Read(device, "C167"));
+                    Assert.True(Until(() => Shown(logbook, "parameterControlC168_1") == "0"));
                 }
                 finally
                 {

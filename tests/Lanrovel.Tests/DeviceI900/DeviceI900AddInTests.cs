@@ -108,7 +108,7 @@ namespace Lanrovel.Tests.DeviceI900
 
             Assert.True(extension.CanFactorySettings);
             Assert.True(extension.Apply(new ResetOptionSelectioni900 { AppliedOnlineState = OnlineState.Online, LoadDefaultSetting = true, DeleteLogbook = true }));
-            Assert.False(extension.Apply(new ResetOptionSelectioni900 { AppliedOnlineState = OnlineState.Online, SaveUserData = true }));
+            Assert.True(extension.Apply(new ResetOptionSelectioni900 { AppliedOnlineState = OnlineState.Online, SaveUserData = true }));
         }
     }
 }

@@ -322,6 +322,34 @@ namespace Lanrovel.Tests.DeviceIPC
         }
 
         [Fact]
+        public void DeletingTheLogbookEmptiesItOnTheController ()
+        {
+            WithLogbook(logbook =>
+            {
+                var grid = (DataGridView)logbook.Controls.Find("grid", true).Single();
+                Assert.True(Until(() => grid.Rows.Count == 3));
+                var timer = new System.Windows.Forms.Timer { Interval = 300 };
+                timer.Tick += (sender, e) =>
+                {
+                    var question = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != logbook);
+                    if (question != null)
+                    {
+                        timer.Stop();
+                        question.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                ((Button)logbook.Controls.Find("buttonDelete", true).Single()).PerformClick();
+                timer.Dispose();
+
+                Assert.Equal(0, grid.Rows.Count);
+                var connection = SystemManager.GetService<IConnectionManager>().GetConnection(InsertedDevice.At("127.0.0.1:5005"));
+                var file = SystemManager.GetService<IDeviceFileServices>().ReadFile(connection, LogReader.LogbookFilePath).ResultObject;
+                Assert.DoesNotContain("<Entry ", System.Text.Encoding.UTF8.GetString(file));
+            });
+        }
+
+        [Fact]
         public void ClearingTheLogbookIsOfferedWhileNoActionRuns ()
         {
             WithLogbook(logbook => Assert.True(logbook.Controls.Find("buttonDelete", true).Single().Enabled));

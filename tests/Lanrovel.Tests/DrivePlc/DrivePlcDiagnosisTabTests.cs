@@ -130,6 +130,7 @@ namespace Lanrovel.Tests.DrivePlc
                 {
                     ((Button)Find(tab, "actionButtonDelete")).PerformClick();
                     Assert.Equal("1", Read(device, new CodeId(167, 0)));
+                    Assert.Equal("0", Read(device, new CodeId(168, 1)));
                 }
                 finally
                 {

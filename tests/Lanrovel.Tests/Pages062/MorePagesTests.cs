@@ -109,8 +109,9 @@ namespace Lanrovel.Tests.Pages062
 
                     Assert.True(Ui.Field<Control>(page, "expandablePanelMotor").Visible);
                     Assert.True(Ui.Field<Label>(page, "label_0x2D4BSub3").Visible);
-                    Assert.False(Ui.Field<Label>(page, "label_0x2D45Sub1").Visible);
-                    Assert.False(Ui.Field<Control>(page, "expandablePanelLoad").Visible);
+                    Assert.True(Ui.Field<Label>(page, "label_0x2D45Sub1").Visible);
+                    Assert.True(Ui.Field<Control>(page, "expandablePanelLoad").Visible);
+                    Assert.False(Ui.Field<ParameterControl>(page, "parameterControl_0x4006Sub1").Visible);
 
                     var control = Ui.Field<ParameterControl>(page, "parameterControl_0x2D4BSub3");
                     Ui.Field<Control>(control, "valueEditControl").Text = "3";

@@ -178,6 +178,14 @@ namespace Lanrovel.Tests.Strategies
         }
 
         [Fact]
+        public void The9400sOwnUserMenuFileGivesItsFavorites ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5020");
+
+            Assert.Equal(new ParameterId[] { new CodeId(11, 0), new CodeId(6, 0), new CodeId(7, 0) }, GetStrategy<IUserMenu>(device).ReadUserMenu());
+        }
+
+        [Fact]
         public void ASafetyCommandIsWrittenBehindItsKeyWhichStaysOnlyForTheStart ()
         {
             var device = InsertedDevice.At("127.0.0.1:5020");
