@@ -35,7 +35,8 @@ namespace Lanrovel.Tests.Shell
                     {
                         "i950 servo inverter", "8400 HighLine C", "i500 inverter", "i700 servo inverter", "c520 motion controller", "i550 frequency inverter", "i550 frequency inverter",
                         "i750 servo inverter", "ECS servo axis", "9300 servo inverter", "Safety controller", "Safety I/O module", "Safety I/O module SDI6 SDO4", "8200 vector", "Drive PLC",
-                        "Secured drive", "i550 frequency inverter", "Drive with safety module", "i700 servo inverter, double axis", "9400 HighLine", "8400 StateLine C", "I/O system 1000 EtherCAT coupler",
+                        "Secured drive", "i550 frequency inverter", "Drive with safety module", "i700 servo inverter, double axis", "9400 HighLine", "8400 StateLine C", "i500 inverter",
+                        "I/O system 1000 EtherCAT coupler",
                     },
                     control.FoundDevices.OrderBy(f => f.Connection.Id).Select(f => f.Description?.ProductName));
                 Assert.Equal(DialogState.Enabled, control.CurrentState.DialogState);
