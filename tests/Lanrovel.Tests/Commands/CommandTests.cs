@@ -111,7 +111,7 @@ namespace Lanrovel.Tests.Commands
             Assert.Equal(new[] { documents }, OpenFilesViewModel.GetFolderBrowserConfiguration(configuration).ConfiguredFolders);
             var directory = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "CommandTests" + Guid.NewGuid().ToString("N")));
             var offlineFrameFacade = SystemManager.GetService<IOfflineFrameFacade>();
-            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i550");
+            var description = SystemManager.GetService<IDescriptionManager>().DeviceDescriptions.First(d => d.Identity.EncodedType == "i50051");
             var file = new DeviceFile(new FileInfo(Path.Combine(directory.FullName, "drive.lda"))) { SelectedDeviceDescription = description };
             var device = ((IDeviceInsertionController)offlineFrameFacade).InsertDeviceFiles(new[] { file }, directory).Single();
             var parameterManager = SystemManager.GetService<IParameterManager>();
@@ -130,7 +130,7 @@ namespace Lanrovel.Tests.Commands
                 offlineFrameFacade.CloseOfflineData();
                 var reopened = ((IDeviceInsertionController)offlineFrameFacade).InsertDeviceFiles(offlineFrameFacade.GetDeviceFiles(directory, false), directory).Single();
                 Assert.NotSame(device, reopened);
-                Assert.Equal("i550", SystemManager.GetService<IDescriptionManager>().GetDescription(reopened).Identity.EncodedType);
+                Assert.Equal("i50051", SystemManager.GetService<IDescriptionManager>().GetDescription(reopened).Identity.EncodedType);
                 Assert.Equal(42, Convert.ToInt32(parameterManager.Read(parameterManager.GetParameter(reopened, new IndexId(0x2915, 0))).ParameterValue.DeviceValue));
                 offlineFrameFacade.CloseOfflineData();
             }

@@ -94,7 +94,7 @@ namespace Lanrovel.Tests.DataTransfer
 
                 var file = Upload(device, transfer => { });
 
-                Assert.Equal(4711, Convert.ToInt32(ReadBack(file, "i500", "I2915:0")));
+                Assert.Equal(4711, Convert.ToInt32(ReadBack(file, "i50000", "I2915:0")));
                 file.Delete();
             }
             finally
