@@ -18,16 +18,16 @@ namespace Lanrovel.Tests.Pages062
     using Xunit;
 
     /// <summary>
-    /// The Settings tab that part 067's add-in gives the simulated i500 at 127.0.0.1:5003 (part 062's page tree), shown
-    /// shown in a form until disposed.
+    /// The Settings tab that part 067's add-in gives the simulated i500 at 127.0.0.1:5003 or another drive of the i500
+    /// family (part 062's page tree), shown in a form until disposed.
     /// </summary>
     internal sealed class SettingsTab : IDisposable
     {
         private readonly Form form;
 
-        public SettingsTab (bool connect = true)
+        public SettingsTab (bool connect = true, string address = "127.0.0.1:5003")
         {
-            this.Device = connect ? InsertedDevice.At("127.0.0.1:5003") : InsertedDevice.OfflineAt("127.0.0.1:5003");
+            this.Device = connect ? InsertedDevice.At(address) : InsertedDevice.OfflineAt(address);
             this.Container = (ParameterDialogContainer)AddIn.GetControl(AddIn.GetControlDescriptions(this.Device).Single(d => d.Id == "Lanrovel.i500.Settings"), this.Device);
             this.form = new Form { Width = 1200, Height = 900 };
             this.form.Controls.Add(this.Container);
