@@ -20,7 +20,7 @@ namespace Engineering.IoLink.Gui.Parametrization.EditControls
 
         protected bool isComboBoxControl;
 
-        protected EditMode editMode;
+        protected EditMode editMode = EditMode.FromRuleSet;
 
         private IContainer components;
 

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Engineering.IoLink.Gui.Parametrization.Grid
@@ -10,6 +11,8 @@ namespace Engineering.IoLink.Gui.Parametrization.Grid
     /// </summary>
     public class ParameterListEntryValueCell : DataGridViewTextBoxCell
     {
+        private static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
+
         /// <summary>
         /// Declared as object so the cell can hold any value; GetFormattedValue falls back to
         /// ToString for anything that is not an entry value.
@@ -59,7 +62,11 @@ namespace Engineering.IoLink.Gui.Parametrization.Grid
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's text box cell puts its own text box in place of the edit type's control.
+            if (!OnMono)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            }
 
             // If the editing control is not a CellEditControl, or the row carries no entry, only
             // the base initialization applies.
@@ -78,7 +85,8 @@ namespace Engineering.IoLink.Gui.Parametrization.Grid
 
         /// <summary>
         /// Hands back the edited object unchanged, so no type converter runs when the edit is
-        /// committed.
+        /// committed. Mono's grid commits an edit through this method and raises no CellParsing
+        /// event (which the list control's new values come from): it is raised here for it.
         /// </summary>
         public override object ParseFormattedValue(
             object formattedValue, 
@@ -86,7 +94,14 @@ namespace Engineering.IoLink.Gui.Parametrization.Grid
             TypeConverter formattedValueTypeConverter, 
             TypeConverter valueTypeConverter)
         {
-            return formattedValue;
+            if (!OnMono)
+            {
+                return formattedValue;
+            }
+
+            var e = new DataGridViewCellParsingEventArgs(this.RowIndex, this.ColumnIndex, formattedValue, this.ValueType, cellStyle);
+            typeof(DataGridView).GetMethod("OnCellParsing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this.DataGridView, new object[] { e });
+            return e.ParsingApplied ? e.Value : formattedValue;
         }
     }
 }

@@ -69,9 +69,20 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.IoLinkOverview
                 }
                 else
                 {
-                    this.toolTip.Show(reason, this, e.Location.X, e.Location.Y + 18);
+                    this.toolTip.Show(reason, this, e.Location.X, e.Location.Y + 18, this.toolTip.AutoPopDelay);
                 }
             }
+        }
+
+        /// <summary>
+        /// Hides the tool tip when the mouse leaves the page.
+        /// </summary>
+        /// <param name="e">The event data.</param>
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            this.shownReason = null;
+            this.toolTip.Hide(this);
         }
 
         /// <summary>

@@ -7,6 +7,8 @@ namespace Lanrovel.Tests.IoLink
     using System.Linq;
     using System.Windows.Forms;
     using global::Engineering.IoLink.Gui.Parametrization;
+    using global::Engineering.IoLink.Gui.Parametrization.EditControls;
+    using global::Engineering.IoLink.Gui.Parametrization.Grid;
     using global::Iodd.Abstractions;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -149,6 +151,24 @@ namespace Lanrovel.Tests.IoLink
             });
 
             Edit(device, (form, control) => Assert.Equal(555UL, Values(control, "recentValues")[Setpoint].ParameterValue.GetValue()));
+        }
+
+        [Fact]
+        public void AValueTypedInTheGridBecomesANewValue ()
+        {
+            Edit(CreateDevice(true), (form, control) =>
+            {
+                var grid = Ui.Field<DataGridView>(Ui.Field<IolParametrizationListControl>(control, "iolParameterListControl"), "grid");
+                grid.CurrentCell = grid.Rows[0].Cells.OfType<ParameterListEntryValueCell>().Single();
+                grid.BeginEdit(true);
+                var box = Ui.Field<ValueEditControl>(grid.EditingControl, "valueEditControl").Controls.OfType<ValueTextBoxControl>().Single();
+                box.Text = "654";
+
+                typeof(ValueTextBoxControl).GetMethod("ConfirmEdit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, null);
+
+                Assert.Equal(654UL, Values(control, "newValues")[Setpoint].ParameterValue.GetValue());
+                Values(control, "newValues").Clear();
+            });
         }
 
         [Fact]
