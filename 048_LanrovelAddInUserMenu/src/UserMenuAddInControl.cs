@@ -29,12 +29,14 @@ namespace Lanrovel.AddIn.UserMenu
         bool isControlActive;
         private IUserMenu userMenu;
         private IGenericAction applyFactorySettingAction;
+        private IParameterListExtension parameterListExtension;
 
         private IContainer components = null;
         private ParameterListControl parameterListControl;
         private BackgroundWorker backgroundWorker;
         private Label labelLoading;
         private Label labelMessage;
+        private Button buttonConfigure;
 
         public UserMenuAddInControl()
         {
@@ -69,6 +71,10 @@ namespace Lanrovel.AddIn.UserMenu
             // Stays null if the action is missing or is not an IGenericAction; UpdateActions then
             // does nothing.
             applyFactorySettingAction = actionManager.Get("ApplyFactorySetting") as IGenericAction;
+
+            // The user menu is configured only where the device's parameter list extension has the dialog.
+            parameterListExtension = SystemManager.FunctionStrategyManager.GetFunctionStrategy<IParameterListExtension>(device);
+            buttonConfigure.Visible = parameterListExtension != null && parameterListExtension.HasUserMenuConfigurationDialog;
         }
 
         public Control AddInControl
@@ -189,6 +195,15 @@ namespace Lanrovel.AddIn.UserMenu
 
         }
 
+        private void buttonConfigure_Click(object sender, EventArgs e)
+        {
+            parameterListExtension.ShowUserMenuConfigurationDialog(this);
+
+            // The list is loaded again, so that it shows the user menu as the device now holds it.
+            userMenuList = null;
+            OnShowAddInControl();
+        }
+
         private void parameterListControl_SelectedParametersChanged(object sender, EventArgs e)
         {
             UpdateActions();
@@ -210,6 +225,7 @@ namespace Lanrovel.AddIn.UserMenu
             this.backgroundWorker = new BackgroundWorker();
             this.labelLoading = new Label();
             this.labelMessage = new Label();
+            this.buttonConfigure = new Button();
             this.SuspendLayout();
             // 
             // parameterListControl
@@ -234,6 +250,12 @@ namespace Lanrovel.AddIn.UserMenu
             resources.ApplyResources(this.labelMessage, "labelMessage");
             this.labelMessage.Name = "labelMessage";
             // 
+            // buttonConfigure
+            // 
+            resources.ApplyResources(this.buttonConfigure, "buttonConfigure");
+            this.buttonConfigure.Name = "buttonConfigure";
+            this.buttonConfigure.Click += new EventHandler(this.buttonConfigure_Click);
+            // 
             // UserMenuAddInControl
             // 
             resources.ApplyResources(this, "$this");
@@ -241,6 +263,7 @@ namespace Lanrovel.AddIn.UserMenu
             this.Controls.Add(this.labelMessage);
             this.Controls.Add(this.parameterListControl);
             this.Controls.Add(this.labelLoading);
+            this.Controls.Add(this.buttonConfigure);
             this.Name = "UserMenuAddInControl";
             this.ResumeLayout(false);
             this.PerformLayout();

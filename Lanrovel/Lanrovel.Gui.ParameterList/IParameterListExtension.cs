@@ -1,5 +1,6 @@
 namespace Lanrovel.Gui.ParameterList
 {
+    using System.Windows.Forms;
     using global::Engineering.ComponentModel.FunctionStrategies;
 
     /// <summary>
@@ -12,5 +13,16 @@ namespace Lanrovel.Gui.ParameterList
         /// display code.
         /// </summary>
         bool HasTreeMenu { get; }
+
+        /// <summary>
+        /// Gets a value indicating whether the device's user menu (its favourites) is configured in a dialog.
+        /// </summary>
+        bool HasUserMenuConfigurationDialog { get; }
+
+        /// <summary>
+        /// Shows the dialog that configures the device's user menu and writes the configuration on OK.
+        /// </summary>
+        /// <param name="owner">The owner of the dialog.</param>
+        void ShowUserMenuConfigurationDialog (IWin32Window owner);
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Windows.Forms;
 using Lanrovel.Gui.ParameterList;
 
 namespace Lanrovel.AddIn.DeviceI900.FunctionExtensions
@@ -19,6 +21,22 @@ namespace Lanrovel.AddIn.DeviceI900.FunctionExtensions
         public bool HasTreeMenu
         {
             get { return true; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether the user menu is configured in a dialog: never for i900 devices.
+        /// </summary>
+        public bool HasUserMenuConfigurationDialog
+        {
+            get { return false; }
+        }
+
+        /// <summary>
+        /// i900 devices have no user menu configuration dialog.
+        /// </summary>
+        public void ShowUserMenuConfigurationDialog(IWin32Window owner)
+        {
+            throw new NotSupportedException();
         }
     }
 }

@@ -96,6 +96,10 @@ namespace Lanrovel.Tests.Print
             public object Context { get; set; }
 
             public bool HasTreeMenu => true;
+
+            public bool HasUserMenuConfigurationDialog => false;
+
+            public void ShowUserMenuConfigurationDialog (System.Windows.Forms.IWin32Window owner) => throw new System.NotSupportedException();
         }
 
         private class TreeMenuFactory : IFunctionStrategyFactory

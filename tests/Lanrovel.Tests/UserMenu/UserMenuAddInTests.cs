@@ -18,7 +18,9 @@ namespace Lanrovel.Tests.UserMenu
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
+    using Lanrovel.Gui.ParameterList;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Shell;
     using Xunit;
 
@@ -184,6 +186,53 @@ namespace Lanrovel.Tests.UserMenu
         }
 
         [Fact]
+        public void ConfigureWritesTheParametersPickedToTheUserMenuAndTheTabListsThemAndCancelWritesNothing ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5003");
+            var communication = SystemManager.GetService<IParameterCommunication>();
+            var third = communication.ReadUInt(device, new IndexId(0x261C, 3)).ResultObject;
+            Action<Form, string> pick = (form, id) =>
+            {
+                var list = Ui.Field<ParameterSelectionControl>(form, "parameterSelection").DataGridViewParameterSelect;
+                list.ClearSelection();
+                list.Rows.Cast<DataGridViewRow>().Single(row => ((IParameter)row.Tag).Id.IdString == id).Selected = true;
+                Ui.Field<Button>(form, "buttonRight").PerformClick();
+            };
+            ShowUserMenu(device, (mainForm, control) =>
+            {
+                var configure = (Button)control.Controls["buttonConfigure"];
+                try
+                {
+                    // The drive's description gives the tab four slots: the third favourite is removed, two are picked.
+                    Ui.Answer(configure.PerformClick, form =>
+                    {
+                        var slots = Ui.Field<DataGridView>(form, "grid");
+                        slots.ClearSelection();
+                        slots.Rows[2].Selected = true;
+                        Ui.Field<Button>(form, "buttonLeft").PerformClick();
+                        pick(form, "I6040:0");
+                        pick(form, "I6041:0");
+                    });
+                    WaitFor(() => Column(control, "Address").Length == 4 && control.Controls["parameterListControl"].Visible);
+                    Assert.Equal(new[] { "0x2915:0", "0x1008:0", "0x6040:0", "0x6041:0" }, Column(control, "Address"));
+                    Assert.Equal(0x60410000u, communication.ReadUInt(device, new IndexId(0x261C, 4)).ResultObject);
+
+                    Ui.Answer(configure.PerformClick, form =>
+                    {
+                        pick(form, "I6042:0");
+                        form.AcceptButton = form.CancelButton;
+                    });
+                    Assert.Equal(0u, communication.ReadUInt(device, new IndexId(0x261C, 5)).ResultObject);
+                }
+                finally
+                {
+                    communication.WriteUInt(device, new IndexId(0x261C, 3), third);
+                    communication.WriteUInt(device, new IndexId(0x261C, 4), 0);
+                }
+            });
+        }
+
+        [Fact]
         public void AnEmptyUserMenuShowsTheMessageInsteadOfTheList ()
         {
             var device = InsertedDevice.At("127.0.0.1:5020");
@@ -194,6 +243,7 @@ namespace Lanrovel.Tests.UserMenu
             {
                 Assert.True(control.Controls["labelMessage"].Visible);
                 Assert.False(control.Controls["parameterListControl"].Visible);
+                Assert.False(control.Controls["buttonConfigure"].Visible);
             });
         }
     }
