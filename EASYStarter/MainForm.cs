@@ -330,7 +330,7 @@ namespace Lanrovel.EASYStarter
         private void CreateCommands (IActionManager actionManager, ToolStripMenuItem fileMenu)
         {
             var projectCommands = new CommandBase[] { new OpenCommand(), new SaveCommand(), new SaveAsCommand(), new SaveCopyAsCommand(), new RemoveProjectElementsCommand() };
-            var deviceCommands = new CommandBase[] { new SaveParametersetCommand(), new UploadCommand(), new ResetErrorCommand(), new ResetDeviceCommand(), new OpticalTrackingCommand(), new RunPlcCommand(), new StopPlcCommand(), CreateWhereItLoads(() => new ManualControlCommand()) }.Where(c => c != null);
+            var deviceCommands = new CommandBase[] { new SaveParametersetCommand(), new UploadCommand(), new ExportErrorTextsCommand(), new ResetErrorCommand(), new ResetDeviceCommand(), new OpticalTrackingCommand(), new RunPlcCommand(), new StopPlcCommand(), CreateWhereItLoads(() => new ManualControlCommand()) }.Where(c => c != null);
             var settingsCommand = new SettingsCommand();
             var commandGroup = this.commandActionGroup = actionManager.CreateGroup();
             var index = fileMenu.DropDownItems.Count - 2;

@@ -124,6 +124,24 @@ namespace Lanrovel.EASYStarter.Commands.Properties
         }
 
         /// <summary>
+        ///   Looks up a localized string similar to Export Error Texts.
+        /// </summary>
+        internal static string ExportErrorTexts {
+            get {
+                return ResourceManager.GetString("ExportErrorTexts", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Export Error Texts Tooltip.
+        /// </summary>
+        internal static string ExportErrorTextsTooltip {
+            get {
+                return ResourceManager.GetString("ExportErrorTextsTooltip", resourceCulture);
+            }
+        }
+
+        /// <summary>
         ///   Looks up a localized string similar to Inhibit Multiple Controller.
         /// </summary>
         internal static string InhibitMultipleController {

@@ -7,10 +7,12 @@ namespace Lanrovel.Tests.ErrorTexts
     using System.Reflection;
     using System.Windows.Forms;
     using global::Engineering.ComponentModel.FunctionStrategies;
+    using Lanrovel.EASYStarter;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.ErrorTextsExportManager.Contracts.Model;
     using Lanrovel.Engineering.ErrorTextsExportManager.Contracts.Services;
+    using Lanrovel.Engineering.Navigator.Contracts.Services;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Shell;
     using Xunit;
@@ -105,6 +107,32 @@ namespace Lanrovel.Tests.ErrorTexts
             Assert.True(Export.WriteExportErrorFile(new[] { i550, CreateDevice("127.0.0.1:5011", new Dictionary<string, List<ErrorTextData>> { ["0x2007:000"] = new List<ErrorTextData>() }) }));
 
             Assert.Equal(new[] { "Safety controller_1_0.txt" }, Directory.GetFiles(this.folder).Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void TheDeviceMenuExportsTheSelectedSafetyControllersErrorTextsAndIsNotOfferedForADeviceWithout ()
+        {
+            var controller = InsertedDevice.At("127.0.0.1:5011");
+            var i500 = InsertedDevice.At("127.0.0.1:5003");
+            var navigator = SystemManager.GetService<INavigator>();
+            using (var mainForm = new MainForm())
+            {
+                mainForm.ConnectServices();
+                var export = ((ToolStripMenuItem)mainForm.MainMenuStrip.Items["deviceMenu"]).DropDownItems["ExportErrorTextsCommand"];
+                navigator.SelectElement(i500);
+                Assert.False(export.Enabled);
+
+                navigator.SelectElement(controller);
+                var file = Path.Combine(this.folder, "controller.txt");
+                this.SaveAs(file);
+                export.PerformClick();
+
+                Assert.Equal("Safety controller_1_0", this.proposedName);
+                Assert.Equal(
+                    new[] { "[0x2007:000]", Header, "0\t0x0\tKein Fehler\tNo error\tAucune erreur", "2\t0x2\tKonfigurationsfehler\tConfiguration error\tErreur de configuration" },
+                    File.ReadLines(file).Take(4));
+                Assert.Contains("10\t0xA\tKommunikationsfehler\tCommunication error\tErreur de communication", File.ReadLines(file));
+            }
         }
 
         public void Dispose ()
