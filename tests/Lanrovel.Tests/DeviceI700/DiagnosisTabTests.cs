@@ -69,7 +69,8 @@ namespace Lanrovel.Tests.DeviceI700
             Assert.True(on);
             Assert.True(stayed);
         }
-        [Fact(Skip = "no hint window opens in the test, run alone as well (the modifier keys are none); cause not found yet")]
+
+        [Fact]
         public void F1OnTheTorqueMultiplicationControlInTheMainWindowOpensTheHelpWindowOfItsParameter ()
         {
             var device = InsertedDevice.At("127.0.0.1:5004");

@@ -93,14 +93,23 @@ namespace Lanrovel.Tests.Devicei500
             var strategies = SystemManager.FunctionStrategyManager;
 
             Assert.True(strategies.GetFunctionStrategy<IParameterListExtension>(InsertedDevice.OfflineAt("127.0.0.1:5003")).HasTreeMenu);
-            Assert.Null(strategies.GetFunctionStrategy<IParameterListExtension>(InsertedDevice.OfflineAt("127.0.0.1:5006")));
+            Assert.Null(strategies.GetFunctionStrategy<IParameterListExtension>(InsertedDevice.OfflineAt("127.0.0.1:5004")));
         }
 
         [Fact]
         public void AnI500GetsTheSettingsLogbookAndSafetyTabsAnotherDeviceNone ()
         {
             Assert.Equal(new[] { "Lanrovel.i500.Diagnosis", "Lanrovel.i500.Settings", "Lanrovel.i500.Logbook", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(InsertedDevice.At("127.0.0.1:5003")));
-            Assert.Null(Tabs(InsertedDevice.OfflineAt("127.0.0.1:5006")));
+            Assert.Null(Tabs(InsertedDevice.OfflineAt("127.0.0.1:5004")));
+        }
+
+        [Fact]
+        public void AnI550InsertedByScanIsAnI500OfItsOwnTypeAndGetsTheI500sTabs ()
+        {
+            var i550 = InsertedDevice.At("127.0.0.1:5006");
+
+            Assert.NotEqual(InsertedDevice.OfflineAt("127.0.0.1:5003").DeviceType, i550.DeviceType);
+            Assert.Equal(new[] { "Lanrovel.i500.Diagnosis", "Lanrovel.i500.Settings", "Lanrovel.i500.Logbook", "Lanrovel.i500.SafetyDiagnosis" }, Tabs(i550));
         }
 
         [Fact]

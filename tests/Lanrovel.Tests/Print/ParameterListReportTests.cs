@@ -73,10 +73,10 @@ namespace Lanrovel.Tests.Print
         public void TwoDrivesGiveAPageEachWithItsHeaderAndParameters ()
         {
             var codeDevice = InsertedDevice.At("127.0.0.1:5002");
-            var indexDevice = InsertedDevice.At("127.0.0.1:5006");
+            var indexDevice = InsertedDevice.At("127.0.0.1:5004");
             var document = new PreviewedDocument { Title = "Parameter list" };
             document.Add(codeDevice, new[] { Read(codeDevice, "C51:1") });
-            document.Add(indexDevice, new[] { Read(indexDevice, "I2915:0") });
+            document.Add(indexDevice, new[] { Read(indexDevice, "I1008:0") });
 
             Assert.Equal(2, document.Preview());
 
@@ -86,8 +86,8 @@ namespace Lanrovel.Tests.Print
             Assert.EndsWith("127.0.0.1:5002", (string)tables[0].DataView[1][3]);
             Assert.Equal("C00051", tables[1].DataView[0]["Code"]);
             Assert.Equal("8400 HighLine", tables[1].DataView[0]["Value"]);
-            Assert.Equal("i550 frequency inverter", tables[2].DataView[0][1]);
-            Assert.Equal("0x2915", tables[3].DataView[0]["Index"]);
+            Assert.Equal("i700 servo inverter", tables[2].DataView[0][1]);
+            Assert.Equal("0x1008", tables[3].DataView[0]["Index"]);
             Assert.Equal(new[] { "Code", "SubCode", "Name", "Value", "Unit" }, tables[1].Columns.Select(c => c.Field));
         }
 

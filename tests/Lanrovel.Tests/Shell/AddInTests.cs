@@ -40,7 +40,7 @@ namespace Lanrovel.Tests.Shell
             StartedProgram.Start();
 
             Assert.Single(AddInManager.AddIns.OfType<ParameterListAddIn>());
-            Assert.Equal(new[] { "Device - all parameters" }, AddInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5006")).Select(d => d.Title));
+            Assert.Equal(new[] { "Device - all parameters" }, AddInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5018")).Select(d => d.Title));
             Assert.Empty(AddInManager.GetControlDescriptions(SystemManager.GetService<IProjectManager>().OnlineFolder));
         }
 
@@ -60,7 +60,7 @@ namespace Lanrovel.Tests.Shell
             var addIn = StartedAddIn();
             var projectManager = SystemManager.GetService<IProjectManager>();
             var drive = InsertedDevice.OfflineAt("127.0.0.1:5001");
-            var other = InsertedDevice.OfflineAt("127.0.0.1:5006");
+            var other = InsertedDevice.OfflineAt("127.0.0.1:5018");
             using (var mainForm = new MainForm())
             {
                 mainForm.ConnectServices();

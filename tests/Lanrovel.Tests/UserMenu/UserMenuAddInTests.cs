@@ -91,7 +91,7 @@ namespace Lanrovel.Tests.UserMenu
             var addInManager = (AddInManager)SystemManager.GetService<IAddInManager>();
 
             Assert.Contains("Lanrovel.UserMenu", addInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5003")).Select(d => d.Id));
-            Assert.DoesNotContain("Lanrovel.UserMenu", addInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5006")).Select(d => d.Id));
+            Assert.DoesNotContain("Lanrovel.UserMenu", addInManager.GetControlDescriptions(InsertedDevice.OfflineAt("127.0.0.1:5004")).Select(d => d.Id));
         }
 
         [Fact]
