@@ -106,10 +106,10 @@ namespace Lanrovel.Tests.Device8400
         /// <summary>
         /// Clicks a tool-bar button of the connected 8400's Diagnosis tab and hands the modal dialog it opens to a test.
         /// </summary>
-        private static void InModal<TForm> (string button, Action<TForm> inside)
+        private static void InModal<TForm> (string button, Action<TForm> inside, string address = "127.0.0.1:5002")
             where TForm : Form
         {
-            var device = InsertedDevice.At("127.0.0.1:5002");
+            var device = InsertedDevice.At(address);
             var description = AddIn.GetControlDescriptions(device).Single(d => d.Id == DiagnosisTab);
             using (var host = new Form())
             using (var tab = (DiagnosisControl)AddIn.GetControl(description, device))
@@ -157,6 +157,23 @@ namespace Lanrovel.Tests.Device8400
             InModal<LogbookForm>("tsLogbook", logbook => reader = logbook.Controls.Find("logBookControl", true).Cast<LogBookControl>().Single().LogReader);
 
             Assert.NotNull(reader.LogbookSetting);
+        }
+
+        [Fact]
+        public void TheStateLineCsLogbookOpensEmpty ()
+        {
+            LogReader reader = null;
+            var read = false;
+
+            InModal<LogbookForm>("tsLogbook", logbook =>
+            {
+                reader = logbook.Controls.Find("logBookControl", true).Cast<LogBookControl>().Single().LogReader;
+                read = Drive.Until(() => reader.LogbookFullyRead);
+            }, "127.0.0.1:5021");
+
+            Assert.True(read);
+            Assert.Equal(14, reader.LogbookSetting.MaxRingBufferItems);
+            Assert.Empty(reader.LogbookEntries);
         }
 
         [Fact]
