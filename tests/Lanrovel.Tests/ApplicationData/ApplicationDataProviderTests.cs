@@ -135,7 +135,7 @@ namespace Lanrovel.Tests.ApplicationData
             File.WriteAllText(gdc, "x");
             try
             {
-                var device = InsertedDevice.OfflineAt("127.0.0.1:5021");
+                var device = InsertedDevice.OfflineAt("127.0.0.1:5014");
                 var set = Provider.CreateDataSet();
 
                 Assert.Equal(0, Provider.CheckDataDeviceCombination(device, set).Single().ResultObject);

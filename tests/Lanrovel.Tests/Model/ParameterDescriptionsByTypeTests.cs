@@ -24,6 +24,19 @@ namespace Lanrovel.Tests.Model
         }
 
         [Fact]
+        public void TheDriveWithSafetyModuleHasItsOwnRowsAndTheDoubleAxisAxisBsObjectsAreDescribedAsAxisAs ()
+        {
+            var safety = InsertedDevice.At("127.0.0.1:5018");
+            var secured = InsertedDevice.At("127.0.0.1:5016");
+            var doubleAxis = InsertedDevice.At("127.0.0.1:5019");
+
+            Assert.Equal("100", Manager.Read(Manager.GetParameter(safety, ParameterId.FromIdString("I2A00:2"))).ParameterValue.ValueText);
+            Assert.Null(Manager.GetParameter(safety, ParameterId.FromIdString("I5905:1")));
+            Assert.Null(Manager.GetParameter(secured, ParameterId.FromIdString("I2A00:2")));
+            Assert.Equal("Cyclic sync velocity mode", Manager.Read(Manager.GetParameter(doubleAxis, ParameterId.FromIdString("I6860:0"))).ParameterValue.ValueText);
+        }
+
+        [Fact]
         public void ALedBitFieldIsReadAsTheUnsignedValueThePageUnboxes ()
         {
             var i950 = InsertedDevice.At("127.0.0.1:5001");

@@ -78,6 +78,8 @@ namespace Lanrovel.Tests.Pages062
                 try
                 {
                     Func<string, bool> shown = name => Ui.Field<Control>(page, name).Visible;
+                    Assert.Equal("Fixed limit", Ui.Field<Label>(page, "labelNameLimitUp").Text);
+                    Assert.Equal("Network target torque", Ui.Field<Label>(page, "labelNetworkTargetTorqueBottom").Text);
                     Assert.True(Ui.Until(() => shown("parameterControl0x6072Sub0_Up") && !shown("parameterControl0x2DA4Sub4Up")));
 
                     tab.Write(0x2949, 1, 2);
