@@ -1,5 +1,6 @@
 namespace Lanrovel.Tests.Pages062
 {
+    using System.Linq;
     using System.Windows.Forms;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput;
@@ -32,6 +33,24 @@ namespace Lanrovel.Tests.Pages062
                 Assert.Equal("Test Vendor - Test Sensor", page.Controls["labelDeviceX3_1"].Text);
                 Assert.True(page.Controls["buttonParametersX3_1"].Enabled);
                 Assert.True(page.Controls["buttonEventsX3_1"].Enabled);
+            }
+        }
+
+        [Fact]
+        public void EventsListsTheSensorsEventByItsName ()
+        {
+            using (var tab = new SettingsTab(address: "127.0.0.1:5017"))
+            {
+                var page = OpenFromTheIoPage(tab);
+                string[] events = null;
+
+                Ui.Answer(() => ((Button)page.Controls["buttonEventsX3_1"]).PerformClick(), dialog =>
+                {
+                    events = Ui.Field<DataGridView>(dialog, "DataGridViewEventData").Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[5].Value).ToArray();
+                    dialog.AcceptButton = Ui.Field<Button>(dialog, "buttonClose");
+                });
+
+                Assert.Equal(new[] { "Temperature too high" }, events);
             }
         }
 
