@@ -1607,7 +1607,7 @@ namespace Lanrovel.Implementations.Firmware
 				var retVal = new List<IRawCodeDescription>
 				{
 					AddInfoCodeToSequence(productFamily, 200, 0, ItemDataType.VisibleString80, CodeDescriptionTag.TypeCode),
-					AddInfoCodeToSequence(productFamily, 99, 0, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion)
+					AddInfoCodeToSequence(productFamily, 99, 0, ItemDataType.VisibleString80, CodeDescriptionTag.FirmwareVersion)
 				};
 
 				// 9400 reads the platform version at sub-code 0, 8400 at sub-code 1.
@@ -1649,7 +1649,7 @@ namespace Lanrovel.Implementations.Firmware
 				{
 					AddInfoIndexToSequence(ProductFamilyi500, 8192, 5, ItemDataType.VisibleString80, CodeDescriptionTag.TypeCode),
 					AddIndexToSequence(ProductFamilyi500, 8192, 1, ItemDataType.VisibleString80, CodeDescriptionTag.DeviceWriteProtection),
-					AddInfoIndexToSequence(ProductFamilyi500, 8192, 4, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion),
+					AddInfoIndexToSequence(ProductFamilyi500, 8192, 4, ItemDataType.VisibleString80, CodeDescriptionTag.FirmwareVersion),
 					AddInfoIndexToSequence(ProductFamilyi500, 8193, 0, ItemDataType.VisibleString80, CodeDescriptionTag.PlatformVersion)
 				};
 
@@ -1694,7 +1694,7 @@ namespace Lanrovel.Implementations.Firmware
 				var retVal = new List<IRawCodeDescription>
 				{
 					AddInfoIndexToSequence(ProductFamilyi900, 4120, 2, ItemDataType.Integer32, CodeDescriptionTag.TypeCode),
-					AddInfoIndexToSequence(ProductFamilyi900, 4106, 0, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion),
+					AddInfoIndexToSequence(ProductFamilyi900, 4106, 0, ItemDataType.VisibleString80, CodeDescriptionTag.FirmwareVersion),
 					AddInfoIndexToSequence(ProductFamilyi900, 8193, 0, ItemDataType.VisibleString80, CodeDescriptionTag.PlatformVersion),
 					AddIndexToSequence(ProductFamilyi900, 8210, 1, ItemDataType.UnsignedInteger8, CodeDescriptionTag.SiliconSerialNumber)
 				};
@@ -1741,7 +1741,7 @@ namespace Lanrovel.Implementations.Firmware
 			{
 				return new ReadOnlyCollection<IRawCodeDescription>(new List<IRawCodeDescription>()
 				{
-					AddInfoCodeToSequence(ProductFamily8400, 99, 0, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion),
+					AddInfoCodeToSequence(ProductFamily8400, 99, 0, ItemDataType.VisibleString80, CodeDescriptionTag.FirmwareVersion),
 				});
 			}
 
@@ -1766,7 +1766,7 @@ namespace Lanrovel.Implementations.Firmware
 			{
 				return new ReadOnlyCollection<IRawCodeDescription>(new List<IRawCodeDescription>()
 				{
-					AddInfoIndexToSequence(ProductFamilyi500, 8192, 4, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion),
+					AddInfoIndexToSequence(ProductFamilyi500, 8192, 4, ItemDataType.VisibleString80, CodeDescriptionTag.FirmwareVersion),
 				});
 			}
 
@@ -1776,7 +1776,7 @@ namespace Lanrovel.Implementations.Firmware
 			{
 				return new ReadOnlyCollection<IRawCodeDescription>(new List<IRawCodeDescription>()
 				{
-					AddInfoIndexToSequence(ProductFamilyi900, 4106, 0, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion)
+					AddInfoIndexToSequence(ProductFamilyi900, 4106, 0, ItemDataType.VisibleString80, CodeDescriptionTag.FirmwareVersion)
 				});
 			}
 
@@ -1784,7 +1784,7 @@ namespace Lanrovel.Implementations.Firmware
 			{
 				return new ReadOnlyCollection<IRawCodeDescription>(new List<IRawCodeDescription>()
 					{
-						AddInfoIndexToSequence(ProductFamilyi500, 8192, 14, ItemDataType.VisibleString80, CodeDescriptionTag.ExtendedVersion)
+						AddInfoIndexToSequence(ProductFamilyi500, 8192, 14, ItemDataType.VisibleString80, CodeDescriptionTag.FirmwareVersion)
 					});
 			}
 

@@ -26,9 +26,6 @@ namespace Lanrovel.Engineering.Firmware.Contracts.Model
         /// <summary>The version of the Ethernet module.</summary>
         EthernetModuleVersion,
 
-        /// <summary>The extended version.</summary>
-        ExtendedVersion,
-
         /// <summary>The firmware version.</summary>
         FirmwareVersion,
 

@@ -61,11 +61,12 @@ namespace Lanrovel.Tests.OSLoader
             Assert.Null(result.Firmware);
         }
 
-        // Reads the codes from the simulated 8400 as the OS Loader's connect page does (keyed by their tags) and checks the firmware.
-        private Lanrovel.OSLoader.ConsistentCheckResult Check (IFirmware firmware, IRawCodeDescription[] codes, out Dictionary<CodeDescriptionTag, IResult<IItemDefinition, object>> reads)
+        // Reads the codes from the simulated drive (the 8400 unless given) as the OS Loader's connect page does (keyed by their
+        // tags) and checks the firmware.
+        private Lanrovel.OSLoader.ConsistentCheckResult Check (IFirmware firmware, IRawCodeDescription[] codes, out Dictionary<CodeDescriptionTag, IResult<IItemDefinition, object>> reads, string address = "127.0.0.1:5002")
         {
             var log = new Lanrovel.OSLoader.OldStyleLogFile(Path.Combine(this.folder, "log.txt"), false);
-            var sequence = Lanrovel.OSLoader.CommunicationHelper.EvalCodeSequence(new ReadOnlyCollection<string>(new[] { "Simulated drives" }), "127.0.0.1:5002", new ReadOnlyCollection<IRawCodeDescription>(codes), log);
+            var sequence = Lanrovel.OSLoader.CommunicationHelper.EvalCodeSequence(new ReadOnlyCollection<string>(new[] { "Simulated drives" }), address, new ReadOnlyCollection<IRawCodeDescription>(codes), log);
             Assert.True(sequence.Connected);
             reads = new Dictionary<CodeDescriptionTag, IResult<IItemDefinition, object>>();
             foreach (var read in sequence.ReadResults)
@@ -100,6 +101,25 @@ namespace Lanrovel.Tests.OSLoader
 
             Assert.Equal("E84AVHCE", reads[CodeDescriptionTag.TypeCode].ResultObject);
             Assert.True(check.IsConsistent, check.Error.ToString());
+        }
+
+        [Fact]
+        public void AFirmwareOfAnotherMajorVersionThanTheDrivesIsRefusedAndOneOfItsOwnSuitsIt ()
+        {
+            // 045's rule for a CX00 type key that no type key read matches (the 9400 at 5020 holds none): firmware and drive
+            // (its version C99 that 007's codes read, 1.30.0) both below major 2 or both at 2 or above.
+            var provider = SystemManager.GetService<IFirmwareProvider>();
+            foreach (var version in new[] { "02.00.00.00", "01.07.00.00" })
+            {
+                var file = TestLfw.Write(this.folder, "fw" + version, TargetType.Target9400, string.Empty, new byte[0], "<LfwConfig><Displaytext>9400</Displaytext></LfwConfig>", "CX00", version);
+                var firmware = provider.GetInterfaceForFirmwareFile(new[] { file }, AppDomain.CurrentDomain.BaseDirectory, null).Firmware;
+                var codes = provider.GetInfoCodeSequence(firmware, "FTP", SafetyConfiguration.VersionUsage.OnlySafetyVersion).Concat(provider.GetVersionCodeSequence(firmware, "FTP")).ToArray();
+
+                var check = this.Check(firmware, codes, out var reads, "127.0.0.1:5020");
+
+                Assert.Equal("1.30.0", reads[CodeDescriptionTag.FirmwareVersion].ResultObject);
+                Assert.Equal(version.StartsWith("01"), check.IsConsistent);
+            }
         }
     }
 }

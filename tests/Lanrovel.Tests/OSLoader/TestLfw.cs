@@ -38,9 +38,10 @@ namespace Lanrovel.Tests.OSLoader
         }
 
         /// <summary>
-        /// Writes name.lfw (type key E84AVSCE) and name.xml into the folder; returns the lfw file's path.
+        /// Writes name.lfw (type key E84AVSCE unless given, version 01.02.03.04 unless given) and name.xml into the folder;
+        /// returns the lfw file's path.
         /// </summary>
-        public static string Write (string folder, string name, TargetType target, string comment, byte[] bin, string xml)
+        public static string Write (string folder, string name, TargetType target, string comment, byte[] bin, string xml, string typeKey = "E84AVSCE", string version = "01.02.03.04")
         {
             var header = new MemoryStream();
             var writer = new BinaryWriter(header);
@@ -49,7 +50,7 @@ namespace Lanrovel.Tests.OSLoader
             writer.Write((uint)target);
             writer.Write(1);
             writer.Write(7);
-            foreach (var text in new[] { "E84AVS", "E8_EY_4", "E84AVSCE", "01.02", "01.02.03.04", "A", "B", "2024-01-01", comment })
+            foreach (var text in new[] { "E84AVS", "E8_EY_4", typeKey, "01.02", version, "A", "B", "2024-01-01", comment })
             {
                 writer.Write((ushort)Encoding.ASCII.GetByteCount(text));
                 writer.Write(Encoding.ASCII.GetBytes(text));
