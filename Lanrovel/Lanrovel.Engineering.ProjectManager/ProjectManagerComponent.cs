@@ -17,7 +17,7 @@ namespace Lanrovel.Engineering.ProjectManager
 
     /// <summary>
     /// The project manager: a project that holds the online folder from the start; offline folders and devices
-    /// are added under them. Adding or removing an element modifies its parent.
+    /// are added under them. Adding or removing an element modifies its parent; the project and the online folder stay.
     /// </summary>
     [Component]
     public class ProjectManagerComponent : IProjectManager
@@ -104,7 +104,8 @@ namespace Lanrovel.Engineering.ProjectManager
             var removed = new List<IProjectElement>();
             lock (this.treeLock)
             {
-                foreach (var projectElement in projectElements.ToList())
+                // The online folder stays, as the project does: its devices go.
+                foreach (var projectElement in projectElements.SelectMany(e => e == this.OnlineFolder ? this.children[e] : new List<IProjectElement> { e }).ToList())
                 {
                     // The project and an element removed before (or with its folder) are left alone.
                     if (!this.parents.TryGetValue(projectElement, out var parent))

@@ -122,5 +122,25 @@ namespace Lanrovel.Tests.Shell
             Assert.Null(projectManager.GetParent(device));
             Assert.Throws<System.ArgumentException>(() => projectManager.AddProjectElement(device, folder));
         }
+
+        [Fact]
+        public void RemovingTheOnlineFolderRemovesItsDevicesAndLeavesTheFolderToInsertInto ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5001");
+            var projectManager = SystemManager.GetService<IProjectManager>();
+            using (var mainForm = new MainForm())
+            {
+                mainForm.ConnectServices();
+                mainForm.NavigatorTree.SelectedNode = mainForm.FindNode(projectManager.OnlineFolder);
+
+                new EASYStarter.Commands.RemoveProjectElementsCommand().Execute(new IProjectElement[] { projectManager.OnlineFolder });
+
+                Assert.Same(projectManager.CurrentProject, projectManager.GetParent(projectManager.OnlineFolder));
+                Assert.Empty(projectManager.GetChildren(projectManager.OnlineFolder));
+                Assert.NotNull(mainForm.FindNode(projectManager.OnlineFolder));
+                Assert.Null(mainForm.FindNode(device));
+                Assert.Equal("i950", InsertedDevice.At("127.0.0.1:5001").DeviceType);
+            }
+        }
     }
 }
