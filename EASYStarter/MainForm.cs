@@ -25,6 +25,7 @@ namespace Lanrovel.EASYStarter
     using Lanrovel.Gui.DeviceInsertionControls;
     using Lanrovel.Gui.DeviceInsertionControls.DeviceInsertion;
     using Lanrovel.Gui.DeviceToolbox.DeviceViewModel;
+    using Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.View;
     using Lanrovel.Model.Device;
     using Lanrovel.Model.ProjectManager;
 
@@ -329,7 +330,7 @@ namespace Lanrovel.EASYStarter
         /// </summary>
         private void CreateCommands (IActionManager actionManager, ToolStripMenuItem fileMenu)
         {
-            var projectCommands = new CommandBase[] { new OpenCommand(), new SaveCommand(), new SaveAsCommand(), new SaveCopyAsCommand(), new RemoveProjectElementsCommand() };
+            var projectCommands = new CommandBase[] { CreateWhereItLoads(() => new OpenCommand(), () => typeof(OpenFilesControl)), new SaveCommand(), new SaveAsCommand(), new SaveCopyAsCommand(), new RemoveProjectElementsCommand() }.Where(c => c != null);
             var deviceCommands = new CommandBase[] { new SaveParametersetCommand(), new UploadCommand(), new ResetErrorCommand(), new ResetDeviceCommand(), new OpticalTrackingCommand(), new RunPlcCommand(), new StopPlcCommand(), CreateWhereItLoads(() => new ManualControlCommand()) }.Where(c => c != null);
             var settingsCommand = new SettingsCommand();
             var commandGroup = this.commandActionGroup = actionManager.CreateGroup();
@@ -367,15 +368,21 @@ namespace Lanrovel.EASYStarter
         }
 
         /// <summary>
-        /// Returns the command, or null where its type doesn't load: under Mono, a command built on WPF (manual control).
+        /// Returns the command, or null where its type or the WPF view that it opens doesn't load: under Mono, a command
+        /// built on WPF (manual control) or opening a WPF page (File → Open's page of part 037).
         /// </summary>
-        private static CommandBase CreateWhereItLoads (Func<CommandBase> create)
+        private static CommandBase CreateWhereItLoads (Func<CommandBase> create, Func<Type> view = null)
         {
             try
             {
+                view?.Invoke();
                 return create();
             }
             catch (TypeLoadException)
+            {
+                return null;
+            }
+            catch (System.IO.FileNotFoundException)
             {
                 return null;
             }

@@ -137,6 +137,21 @@ namespace Lanrovel.Tests.Commands
             directory.Delete(true);
         }
 
+        [Fact]
+        public void FileOpenIsOfferedOnlyWhereItsWpfPageLoadsAndNotUnderMono ()
+        {
+            StartedProgram.Start();
+            using (var mainForm = new MainForm())
+            {
+                mainForm.ConnectServices();
+                var fileMenu = (System.Windows.Forms.ToolStripMenuItem)mainForm.MainMenuStrip.Items["fileMenu"];
+
+                Assert.Empty(mainForm.Commands.OfType<OpenCommand>());
+                Assert.Null(fileMenu.DropDownItems["OpenCommand"]);
+                Assert.NotNull(fileMenu.DropDownItems["SaveCommand"]);
+            }
+        }
+
         private class Answers : IDialogService
         {
             public MessageBoxResult Answer { get; set; } = MessageBoxResult.Yes;
