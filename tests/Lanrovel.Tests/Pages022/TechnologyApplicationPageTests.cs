@@ -50,6 +50,39 @@ namespace Lanrovel.Tests.Pages022
         }
 
         [Fact]
+        public void TheSpeedControlsInterfacePageOpensAndPaintsItsGrids ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            WithApplication(i950, 10, () =>
+            {
+                using (var form = new Form { Size = new System.Drawing.Size(1200, 900) })
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    container.Dock = DockStyle.Fill;
+                    form.Controls.Add(container);
+                    form.Show();
+                    container.OnShowAddInControl();
+                    container.NavigateTo("PdIdSpeedInterface");
+                    var page = Assert.IsType<FlexibleControl>(container.CurrentDialog);
+                    var grids = page.Controls.Find("inputGrid", true).Concat(page.Controls.Find("outputGrid", true)).Cast<DataGridView>().ToList();
+                    Assert.Equal(2, grids.Count);
+                    foreach (var grid in grids)
+                    {
+                        using (var bitmap = new System.Drawing.Bitmap(grid.Width, grid.Height))
+                        {
+                            grid.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                        }
+
+                        Assert.True(grid.RowCount > 1);
+                        Assert.All(grid.Rows.Cast<DataGridViewRow>(), row => Assert.Equal(grid.ColumnCount, row.Cells.Count));
+                    }
+
+                    container.OnHideAddInControl();
+                }
+            });
+        }
+
+        [Fact]
         public void TheTreeHoldsThePagesOfTheDrivesApplicationOnly ()
         {
             var i950 = CoreSettingsTabTests.I950();

@@ -1011,7 +1011,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             // ParameterValueCell, but InitializeRow makes them read-only.
             for (var index = 1; index < inputGrid.RowCount; index++)
             {
-                inputGrid[_columnSourceOfInputGrid, index] = new ParameterValueCell();
+                ReplaceCell(inputGrid.Rows[index], _columnSourceOfInputGrid, new ParameterValueCell());
             }
 
             foreach (DataGridViewRow row in inputGrid.Rows)
@@ -1024,10 +1024,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             if (checkBoxHideNotConnectedFunctions.Checked)
             {
                 //Add trailing transparent display name cell at the end.
-                inputGrid[_columnFunctionOfInputGrid, inputGrid.RowCount - 1] = new DataGridViewTextBoxCell
+                ReplaceCell(inputGrid.Rows[inputGrid.RowCount - 1], _columnFunctionOfInputGrid, new DataGridViewTextBoxCell
                 {
                     Value = string.Empty
-                };
+                });
 
                 inputGrid.ShowFunctionsHidden = true;
             }
@@ -1095,7 +1095,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
             for (var index = 1; index < basicDriveGrid.RowCount; index++)
             {
-                basicDriveGrid[_columnSourceOfBasicGrid, index] = new ParameterValueCell();
+                ReplaceCell(basicDriveGrid.Rows[index], _columnSourceOfBasicGrid, new ParameterValueCell());
             }
 
             foreach (DataGridViewRow row in basicDriveGrid.Rows)
@@ -1106,10 +1106,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             if (checkBoxHideNotConnectedFunctions.Checked)
             {
                 //Add trailing transparent display name cell at the end.
-                basicDriveGrid[_columnFunctionOfBasicGrid, basicDriveGrid.RowCount - 1] = new DataGridViewTextBoxCell
+                ReplaceCell(basicDriveGrid.Rows[basicDriveGrid.RowCount - 1], _columnFunctionOfBasicGrid, new DataGridViewTextBoxCell
                 {
                     Value = string.Empty
-                };
+                });
                 basicDriveGrid.ShowFunctionsHidden = true;
             }
             else
@@ -1155,7 +1155,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
             for (var index = 1; index < outputGrid.RowCount; index++)
             {
-                outputGrid[_columnSourceOfOutputGrid, index] = new ParameterValueCell();
+                ReplaceCell(outputGrid.Rows[index], _columnSourceOfOutputGrid, new ParameterValueCell());
             }
 
             foreach (DataGridViewRow row in outputGrid.Rows)
@@ -1164,6 +1164,20 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             }
 
             ((ISupportInitialize)outputGrid).EndInit();
+        }
+
+        /// <summary>
+        /// Puts the cell into the row at the column in place of the one there. Mono's cell collection inserts a cell
+        /// that its indexer sets before the one there, which then stands one column too far.
+        /// </summary>
+        private static void ReplaceCell(DataGridViewRow row, int columnIndex, DataGridViewCell cell)
+        {
+            var count = row.Cells.Count;
+            row.Cells[columnIndex] = cell;
+            if (row.Cells.Count > count)
+            {
+                row.Cells.RemoveAt(columnIndex + 1);
+            }
         }
 
         /// <summary>
@@ -1321,10 +1335,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             // nothing clickable is drawn.
             if (string.IsNullOrWhiteSpace(rowInfo.Link))
             {
-                row.Cells[_columnFunctionOfInputGrid] = new DataGridViewTextBoxCell
+                ReplaceCell(row, _columnFunctionOfInputGrid, new DataGridViewTextBoxCell
                 {
                     Value = rowInfo.DisplayName
-                };
+                });
             }
             else
             {
@@ -1402,10 +1416,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
             if (string.IsNullOrWhiteSpace(rowInfo.Link))
             {
-                row.Cells[_columnFunctionOfBasicGrid] = new DataGridViewTextBoxCell
+                ReplaceCell(row, _columnFunctionOfBasicGrid, new DataGridViewTextBoxCell
                 {
                     Value = rowInfo.DisplayName
-                };
+                });
             }
             else
             {
@@ -1480,10 +1494,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
             if (string.IsNullOrWhiteSpace(rowInfo.Link))
             {
-                row.Cells[_columnFunctionOfOutputGrid] = new DataGridViewTextBoxCell
+                ReplaceCell(row, _columnFunctionOfOutputGrid, new DataGridViewTextBoxCell
                 {
                     Value = rowInfo.DisplayName
-                };
+                });
             }
             else
             {
