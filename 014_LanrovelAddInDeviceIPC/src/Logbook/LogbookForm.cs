@@ -162,10 +162,7 @@ namespace Lanrovel.AddIn.DeviceIPC.Logbook
                 if (resizeColumns)
                 {
                     // auto resize columns if the grid was empty before inserting new entries
-                    foreach (DataGridViewColumn column in this.grid.Columns)
-                    {
-                        column.Width = column.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true);
-                    }
+                    this.grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
                 }
             }
 

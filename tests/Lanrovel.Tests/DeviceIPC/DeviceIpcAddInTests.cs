@@ -306,6 +306,22 @@ namespace Lanrovel.Tests.DeviceIPC
         }
 
         [Fact]
+        public void TheLogbooksColumnsAreAsWideAsTheirContents ()
+        {
+            WithLogbook(logbook =>
+            {
+                var grid = (DataGridView)logbook.Controls.Find("grid", true).Single();
+                Assert.True(Until(() => grid.Rows.Count == 3));
+
+                foreach (DataGridViewColumn column in grid.Columns)
+                {
+                    var text = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column.Index].FormattedValue.ToString()).Concat(new[] { column.HeaderText }).OrderBy(t => t.Length).Last();
+                    Assert.True(column.Width >= TextRenderer.MeasureText(text, grid.Font).Width, column.Name + ": " + column.Width);
+                }
+            });
+        }
+
+        [Fact]
         public void TheLogbookIsExportedAsTextWithAHeader ()
         {
             var file = Path.GetTempFileName();
