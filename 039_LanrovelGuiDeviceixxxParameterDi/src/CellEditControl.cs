@@ -94,6 +94,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 		/// <inheritdoc />
 		public void PrepareEditingControlForEdit(bool selectAll)
 		{
+			// The grid of Mono focuses no editor of its own: the value's text box takes the keys.
+			this.valueEditControl.FocusValue(selectAll);
 		}
 
 		/// <inheritdoc />

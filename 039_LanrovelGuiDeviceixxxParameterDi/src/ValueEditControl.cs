@@ -115,5 +115,18 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
         {
             this.embeddedEditControl.CancelEdit();
         }
+
+        /// <summary>
+        /// Gives the value's text box the focus, its text selected when asked.
+        /// </summary>
+        /// <param name="selectAll"><c>true</c> to select the text.</param>
+        public void FocusValue(bool selectAll)
+        {
+            this.embeddedEditControl.Focus();
+            if (selectAll)
+            {
+                this.embeddedEditControl.SelectAll();
+            }
+        }
     }
 }

@@ -109,6 +109,30 @@ namespace Lanrovel.Tests.ParameterSetChangeover
         }
 
         [Fact]
+        public void AValueTypedOverACellsTextIsWrittenToItsSetOnEnter ()
+        {
+            var page = new Page();
+            try
+            {
+                page.Grid.CurrentCell = page.Grid[7, 2];
+                Assert.True(page.Grid.BeginEdit(true));
+                var text = Ui.Field<TextBox>(Ui.Field<ValueEditControl>(page.Grid.EditingControl, "valueEditControl"), "embeddedEditControl");
+                text.SelectedText = "57";
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(text, new object[] { new KeyEventArgs(Keys.Return) });
+
+                Assert.False(page.Grid.IsCurrentCellInEditMode);
+                Assert.True(Ui.Until(() => Read(page.Device, 0x4043, 3) == 57));
+            }
+            finally
+            {
+                var settle = System.Diagnostics.Stopwatch.StartNew();
+                Ui.Until(() => settle.ElapsedMilliseconds > 1000);
+                page.Dispose();
+                Write(page.Device, 0x4043, 3, 22);
+            }
+        }
+
+        [Fact]
         public void ABitFieldsSetValueIsEditedInTheBitListAndWritten ()
         {
             using (var page = new Page())
