@@ -164,12 +164,22 @@ namespace Lanrovel.Gui.Print
             // Otherwise dates and resource texts in the report could differ from the UI.
             Thread.CurrentThread.CurrentUICulture = CultureSettings.Language;
             Thread.CurrentThread.CurrentCulture = CultureSettings.RegionalSettings;
+
+            // The document prints on this worker: its controller shows no status form, which (Mono's, shown from
+            // this thread) would wait for the UI thread while that waits for the print.
+            this.Document.PrintController = new StandardPrintController();
             this.Document.Print();
         }
 
         private void backgroundWorkerPrint_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // This runs after DoWork returns or throws, so the dialog closes either way.
+            // A print that failed (e.g. no printer is installed) is reported. This runs after DoWork returns or
+            // throws, so the dialog closes either way.
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
             this.Close();
         }
     }

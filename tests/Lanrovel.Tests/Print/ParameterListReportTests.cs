@@ -70,6 +70,28 @@ namespace Lanrovel.Tests.Print
         }
 
         [Fact]
+        public void APrintedParameterListGoesToTheInstalledPrinterAndTheDialogCloses ()
+        {
+            // .ci/run installs a PDF printer (CUPS). A dialog that is still open after 30 s (an error's message) is closed.
+            var device = InsertedDevice.At("127.0.0.1:5006");
+            var document = new ParameterListDocument { Title = "Parameter list" };
+            document.Add(device, new[] { Read(device, "I2915:0") });
+            var printed = 0;
+            document.EndPrint += (sender, e) => printed++;
+            using (var watchdog = new System.Windows.Forms.Timer { Interval = 30000 })
+            using (var dialog = new CommonPrintDialog())
+            {
+                watchdog.Tick += (sender, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).Reverse().ToList().ForEach(f => f.Close());
+                watchdog.Start();
+                dialog.Initialize(document);
+                Lanrovel.Tests.CommonDialogs.Ui.Answer(() => dialog.ShowDialog(), form => { });
+            }
+
+            Assert.Contains(new PrinterSettings().PrinterName, PrinterSettings.InstalledPrinters.Cast<string>());
+            Assert.Equal(1, printed);
+        }
+
+        [Fact]
         public void TwoDrivesGiveAPageEachWithItsHeaderAndParameters ()
         {
             var codeDevice = InsertedDevice.At("127.0.0.1:5002");
