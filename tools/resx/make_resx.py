@@ -183,8 +183,20 @@ PREFIXES = ['label', 'lbl', 'button', 'btn', 'check', 'box', 'chk', 'cb', 'cbx',
             'combo', 'cmb', 'list', 'lv', 'view', 'status', 'split', 'expandable']
 
 
+WORD_COUNTS = {}  # word (lower case) -> how often the code's names hold it
+
+
 def words_of(name):
-    return re.findall(r'0x[0-9A-Fa-f]+|[A-Z]+(?=[A-Z][a-z])|[A-Z]?[a-z]+|[A-Z]+|\d+', name)
+    """The words of a name. A run of capitals before small letters gives its last capital to the next word
+    ('HTMLFile', 'IGain'), unless the code's names hold the small letters more often as a word of their own than with
+    it ('IOdiagnosis' -> 'IO', 'diagnosis')."""
+    words = re.findall(r'0x[0-9A-Fa-f]+|[A-Z]+(?=[A-Z][a-z])|[A-Z]?[a-z]+|[A-Z]+|\d+', name)
+    for i in range(len(words) - 1):
+        word, after = words[i], words[i + 1]
+        if word.isupper() and after[:1].isupper() and after[1:].islower() and len(after) > 3 and \
+                WORD_COUNTS.get(after[1:].lower(), 0) > WORD_COUNTS.get(after.lower(), 0):
+            words[i], words[i + 1] = word + after[0], after[1:]
+    return words
 
 
 # Words that tell a name's role, not its content: dropped from the end of a text made from a name.
@@ -827,6 +839,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
         if name in texts and not sets & {'Text', 'HeaderText'}:
             prop = 'HeaderText' if kind.startswith('DataGridView') else 'Text'
             entries.append((key + '.' + prop, 'string', texts[name]))
+        if name in designer.hidden and 'Visible' not in sets and kind in TOOLSTRIP_ITEMS:
+            entries.append((key + '.Visible', 'Boolean', False))
         if kind in TOOLSTRIP_ITEMS or kind == 'ColumnHeader' or kind.startswith('DataGridView') and kind.endswith('Column'):
             continue
         if name in layout.dock:
@@ -915,10 +929,14 @@ def forms(files, bases, logical, own={}):
     forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
-    places, adds, hidden = run_places(dict(files, **own))
+    places, adds, hidden, idle = run_places(dict(files, **own), bases)
     for class_name, controls in hidden.items():
         if class_name in by_class:
             by_class[class_name].hidden.update(controls)
+    for class_name, controls in idle.items():  # a button that opens nothing and that no code shows starts hidden
+        if class_name in by_class:
+            by_class[class_name].hidden.update(c for c in controls if simple(by_class[class_name].types.get(c)) in
+                                               ('Button', 'ToolStripButton', 'ToolStripMenuItem'))
     for class_name, placed in places.items():
         if class_name in by_class:
             by_class[class_name].placed.update((c, xy) for c, xy in placed.items() if c in by_class[class_name].types)
@@ -1011,12 +1029,13 @@ def code_sizes(files):
     return sizes
 
 
-def run_places(files):
+def run_places(files, bases):
     """Simple class name -> {control: the Location that the class's code, outside InitializeComponent, gives it
     (x, y) in numbers or in a variable that it last sets to a number before}, and simple class name -> {control:
     (container, place, size)} for the controls that it makes and adds to a container outside InitializeComponent, and
-    simple class name -> the controls that it only ever shows."""
-    places, adds, shown = {}, {}, {}
+    simple class name -> the controls that it only ever shows (itself or through a property of its own that the classes
+    derived from it set), and simple class name -> the buttons whose Click does nothing and whose Visible no code sets."""
+    places, adds, shown, forwards, idle = {}, {}, {}, {}, {}
     for path, (code, blanked) in files.items():
         designed = []
         for m in re.finditer(r'\bvoid\s+InitializeComponent\s*\(\s*\)\s*\{', blanked):
@@ -1052,7 +1071,35 @@ def run_places(files):
         for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*([^;=][^;]*);', blanked):
             if owner_at(m.start()):
                 shown.setdefault(owner_at(m.start()), {}).setdefault(m.group(1), set()).add(m.group(2).strip())
-    return places, adds, {owner: {c for c, values in controls.items() if values == {'true'}} for owner, controls in shown.items()}
+        # A property that passes its value on to a control's Visible (set { c.Visible = value; }).
+        for m in re.finditer(r'\bbool\s+(\w+)\s*\{((?:[^{}]|\{[^{}]*\})*)\}', blanked):
+            s = re.search(r'\bset\s*\{\s*(?:this\.)?(\w+)\.Visible\s*=\s*value\s*;\s*\}', m.group(2))
+            if s and owner_at(m.start()):
+                forwards[(owner_at(m.start()), m.group(1))] = s.group(1)
+        # A button whose Click does nothing (its handler is empty) opens nothing.
+        for m in re.finditer(r'(?:this\.)?(\w+)\.Click\s*\+=\s*(?:new\s+[\w.]+\(\s*)?(?:this\.)?(\w+)', blanked):
+            inside = [name for at, name in classes if at < m.start()]
+            if inside and re.search(r'\bvoid\s+%s\s*\([^)]*\)\s*\{\s*\}' % m.group(2), blanked):
+                idle.setdefault(inside[-1], set()).add(m.group(1))
+    # Such a property is followed to what the code of its class and of the classes derived from it sets it to: the
+    # control starts hidden when they set it only to true or to a condition, never to false.
+    def derives(name, base, seen=()):
+        return name == base or any(derives(simple(b), base, seen + (name,)) for ns, b in bases.get(name, [])
+                                   if simple(b) not in seen + (name,))
+    followed = set()
+    for path, (code, blanked) in files.items() if forwards else ():
+        classes = [(m.start(), m.group(1)) for m in re.finditer(r'\bclass\s+(\w+)', blanked)]
+        for m in re.finditer(r'(?<![\w.])(?:(?:this|base)\.)?(\w+)\s*=\s*([^;=][^;]*);', blanked):
+            inside = [name for at, name in classes if at < m.start()]
+            for owner, prop in [k for k in forwards if k[1] == m.group(1)] if inside else ():
+                if derives(inside[-1], owner):
+                    values = shown.setdefault(owner, {}).setdefault(forwards[(owner, prop)], set())
+                    values.discard('value')
+                    values.add(m.group(2).strip())
+                    followed.add((owner, forwards[(owner, prop)]))
+    hidden = {owner: {c for c, values in controls.items() if values == {'true'} or
+                      (owner, c) in followed and 'false' not in values} for owner, controls in shown.items()}
+    return places, adds, hidden, {owner: buttons - set(shown.get(owner, {})) for owner, buttons in idle.items()}
 
 
 LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex')
@@ -1170,6 +1217,9 @@ def main():
         for name in names:
             if name.endswith('.cs'):
                 own[os.path.join(folder, name)] = strip_code(read(os.path.join(folder, name)))
+    for code, blanked in files.values():
+        for word in re.findall(r'[A-Z]?[a-z]+', blanked):
+            WORD_COUNTS[word.lower()] = WORD_COUNTS.get(word.lower(), 0) + 1
     bases = class_bases(dict(files, **own))
     CODE_CLASSES.update(bases)
     for path, (code, blanked) in files.items():
