@@ -206,13 +206,27 @@ ROLE_SUFFIXES = [('tool', 'tip'), ('tooltip',), ('form', 'title'), ('button', 't
                  ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',), ('heading',)]
 
 
+# Words that tell a name's role: dropped from the start of a text made from a name.
+ROLE_STARTS = [('title',), ('tool', 'tip'), ('tooltip',), ('btn',), ('button',), ('label',), ('lbl',), ('caption',)]
+
+
 def text_from_name(name, drop_prefix=True):
-    """A readable text made from an identifier, without the words of its role: 'labelMotorSpeed1' -> 'Motor Speed 1',
-    'TabPageNameDiagnosis' -> 'Diagnosis', 'RemoveToolTip' -> 'Remove', 'cNumber' -> 'Number'."""
+    """A readable text made from an identifier, without the words of its role and without a number at its end that
+    only tells names apart: 'labelMotorSpeed1' -> 'Motor Speed 1', 'TabPageNameDiagnosis' -> 'Diagnosis',
+    'RemoveToolTip' -> 'Remove', 'cNumber' -> 'Number', 'ToolTipBtnSelectMotor' -> 'Select Motor',
+    'FactorySettingDoesNotExist1b' -> 'Factory Setting Does Not Exist'."""
     words = words_of(name)
     for prefix in ROLE_PREFIXES:
         if len(words) > len(prefix) and tuple(w.lower() for w in words[:len(prefix)]) == prefix:
             words = words[len(prefix):]
+    stripped = True
+    while stripped:
+        stripped = False
+        for start in ROLE_STARTS:
+            rest = words[len(start):]
+            if rest and tuple(w.lower() for w in words[:len(start)]) == start:
+                words, stripped = rest, True
+                break
     if drop_prefix:
         while len(words) > 1 and words[0].lower() in PREFIXES:
             words = words[1:]
@@ -230,6 +244,12 @@ def text_from_name(name, drop_prefix=True):
                 words = words[:-len(suffix)]
                 stripped = True
                 break
+    # A number at the end (and a letter after it) of a phrase of three words or more only tells names apart:
+    # 'Values Are Different 7' ('Digital Input 2' and a type's 'EPMS 210' keep it).
+    end = len(words) - (2 if len(words) > 1 and re.match(r'^[a-z]$', words[-1]) and words[-2].isdigit() else 1)
+    if words[end:end + 1] and words[end].isdigit() and end >= 3 and all(w.isalpha() for w in words[:end]) and \
+            re.search(r'[a-z]$', words[end - 1]) and len(words[end - 1]) > 1:
+        words = words[:end]
     if not words:
         return name
     text = ' '.join(words)
@@ -805,6 +825,9 @@ def caption_texts(designer, class_name):
     for name in designer.types:
         if name not in texts and simple(designer.types[name]) in CAPTION_TYPES:
             texts[name] = text_from_name(name)
+    for name, text in texts.items():  # a button whose name tells nothing ('button1') shows the result it gives
+        if text.isdigit() and (name, 'DialogResult') in designer.values:
+            texts[name] = designer.values[(name, 'DialogResult')].split('.')[-1]
     return keys, texts
 
 
