@@ -396,6 +396,8 @@ HEADER_HEIGHT = 22
 SCREEN_ROOM = (1100, 700)  # what a tab of the main window shows on a 1600 x 1000 screen
 FORM_ROOM = (1500, 900)    # the largest form on that screen
 CODE_CLASSES = set()  # the classes of the code base
+BASES = {}            # simple class name -> (namespace, base type) of each of its declarations
+SCROLLING = {'Panel', 'FlowLayoutPanel', 'TableLayoutPanel', 'UserControl', 'ScrollableControl', 'ContainerControl', 'Form'}
 # Classes whose code sets their width from their content at run time, here the widest it makes (BitParameterControl:
 # 32 bit boxes); their instances get no Size, their containers the room.
 RUN_WIDTHS = {'BitParameterControl': 489}
@@ -411,6 +413,12 @@ GAP = 6
 
 def simple(type_name):
     return (type_name or '').split('.')[-1].replace('global::', '')
+
+
+def scrolls(kind, seen=()):
+    """Whether a control of the kind can scroll (AutoScroll): a panel, a user control or a class derived from one."""
+    return kind in SCROLLING or any(scrolls(simple(b), seen + (kind,)) for ns, b in BASES.get(kind, [])
+                                    if simple(b) not in seen + (kind,))
 
 
 class Designer:
@@ -850,9 +858,9 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             room = FORM_ROOM if form else SCREEN_ROOM
             if (content[0] > room[0] or content[1] > room[1]) and 'AutoScroll' not in sets:
                 entries.append((key + '.AutoScroll', 'Boolean', True))  # more than a tab or the screen shows: it scrolls
+                # Its docked controls keep the room they need in the area that scrolls.
+                entries.append((key + '.AutoScrollMinSize', 'Size', content))
                 if form:
-                    # Its docked controls keep the room they need in the area that scrolls.
-                    entries.append((key + '.AutoScrollMinSize', 'Size', content))
                     content = (min(content[0], room[0]), min(content[1], room[1]))
             if not sets & {'Size', 'ClientSize'}:
                 entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), content[1] if name in layout.edged else max(content[1], 100))))
@@ -875,6 +883,10 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
         elif name in layout.scroll and 'AutoScroll' not in sets:
             entries.append((key + '.AutoScroll', 'Boolean', True))  # more than the height its code gives it: it scrolls
+        elif (layout.dock.get(name) or designer.dock.get(name, 'None')) != 'None' and 'AutoScroll' not in sets and \
+                scrolls(kind) and any(c in layout.location for c in designer.children.get(name, [])):
+            # Docked, it has the room that its container leaves it, which can be less than its placed controls need.
+            entries.append((key + '.AutoScroll', 'Boolean', True))
         if name in designer.hidden and 'Visible' not in sets and kind != 'TabPage':
             entries.append((key + '.Visible', 'Boolean', False))
         if name in layout.location and 'Location' not in sets:
@@ -1245,6 +1257,7 @@ def main():
             WORD_COUNTS[word.lower()] = WORD_COUNTS.get(word.lower(), 0) + 1
     bases = class_bases(dict(files, **own))
     CODE_CLASSES.update(bases)
+    BASES.update(bases)
     for path, (code, blanked) in files.items():
         fields = {m.group(1): [m.group(2)] + re.findall(r'"(\w+)"', m.group(3)) for m in re.finditer(
             r'\bIMapping\s+(\w+)\s*=\s*new\s+Mapping\(\s*"(\w+)"\s*,\s*new\s+Dictionary<int,\s*string>\s*\{((?:[^{}]|\{[^{}]*\})*)\}', code)}

@@ -10,8 +10,9 @@ namespace Lanrovel.Tests.Resources
     using Xunit.Abstractions;
 
     /// <summary>
-    /// Every form and user control of the library, as its constructor lays it out: each visible control lies inside
-    /// its parent's client area and under no visible sibling.
+    /// Every form and user control of the library, as its constructor lays it out in the room that the main window
+    /// gives it: each visible control lies inside its parent's client area, or its parent scrolls, and under no
+    /// visible sibling.
     /// </summary>
     public class LayoutTest
     {
@@ -52,6 +53,14 @@ namespace Lanrovel.Tests.Resources
                     continue;
                 }
 
+                // Shown in no more room than a tab of the main window at 1600 x 1000 (beside a Settings tree) or the screen
+                // gives it: what lies beyond it is cut off unless its container scrolls.
+                var room = view is Form ? new System.Drawing.Size(1500, 900) : new System.Drawing.Size(1100, 850);
+                if (!CodeLaid.Contains(type.Name))
+                {
+                    view.Size = new System.Drawing.Size(Math.Min(view.Width, room.Width), Math.Min(view.Height, room.Height));
+                }
+
                 Check(view, type.FullName, faults);
                 try
                 {
@@ -89,6 +98,11 @@ namespace Lanrovel.Tests.Resources
             return field != null ? (bool)field.GetValue(control)
                 : (bool)typeof(Control).GetMethod("GetState", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { 2 });
         }
+
+        /// <summary>
+        /// Views that their own code lays out and sizes (no .resx), wider or taller than a tab: left as their code has them.
+        /// </summary>
+        private static readonly string[] CodeLaid = { "AxesGroupPortal_2dofMechanicData", "AxesGroupPortal_5dof_xxMechanicData" };
 
         /// <summary>
         /// What the first commit's code lays over one another on purpose: (part of the control's path, start of the
