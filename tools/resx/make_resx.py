@@ -444,6 +444,8 @@ class Designer:
         self.values = {}         # (control, property) -> the value that the code gives it
         self.placed = {}         # control -> the Location that the class's code gives it at run time
         self.hidden = set()      # controls that the class's code only ever shows: they start hidden
+        self.switched = set()    # controls that the class's code shows or hides
+        self.hosts = {}          # panel -> the classes of the controls that the class's code adds to it docked Fill
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -689,6 +691,19 @@ class Layout:
                     self.dock[child] = 'Fill'
             else:
                 free.append(child)
+        # Panels that the code shows one at a time (a wizard's steps: all but one start hidden), all that the container
+        # holds, each fill it.
+        steps = [c for c in free if c in self.d.switched and self.kind(c) == 'Panel' and self.generated(c) and self.has_children(c)]
+        if fill is None and len(steps) > 1 and steps == [c for c in free if c not in self.d.placed] and not edges and \
+                not pages and top == 0 and len([c for c in steps if c not in self.d.hidden]) == 1:
+            for child in steps:
+                self.dock[child] = 'Fill'
+            for child in [c for c in free if c in self.d.placed]:  # what the code places keeps its place
+                self.location[child], self.size[child] = self.d.placed[child], self.measure(child)
+            sizes = [self.measure(c) for c in steps]
+            for child in steps:
+                self.size[child] = (max(w for w, h in sizes), max(h for w, h in sizes))
+            return (max(w for w, h in sizes) + left_width, top + max(h for w, h in sizes))
         padded = container in self.applied and 'Padding' not in self.d.sets.get(container, set())
         if fill is None and not flowing and (top == 0 or kind == 'GroupBox') and not (container == '' and self.base):
             # Docking goes from the last control added to the first: a control added after a docked strip would
@@ -813,7 +828,9 @@ class Layout:
                 self.scroll.add(name)
             return (max(w, own[0], 100), height or max(h, own[1], 40))
         if self.kind(name) in ('Panel', 'GroupBox', 'TabControl', 'FlowLayoutPanel', 'TableLayoutPanel'):
-            return (200, height or 100)
+            # As large as the largest control of the code base that the code fills it with.
+            hosted = [self.natural(k) for k in self.d.hosts.get(name, []) if self.natural(k)]
+            return tuple(max([n] + [size[i] for size in hosted]) for i, n in enumerate((200, height or 100)))
         w, h = self.own_size(name)
         return (w, height or h)
 
@@ -964,7 +981,13 @@ def forms(files, bases, logical, own={}):
     forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
-    places, adds, hidden, idle = run_places(dict(files, **own), bases)
+    places, adds, hidden, idle, shown, hosts = run_places(dict(files, **own), bases)
+    for class_name, hosted in hosts.items():
+        if class_name in by_class:
+            by_class[class_name].hosts.update(hosted)
+    for class_name, controls in shown.items():
+        if class_name in by_class:
+            by_class[class_name].switched.update(controls)
     for class_name, controls in hidden.items():
         if class_name in by_class:
             by_class[class_name].hidden.update(controls)
@@ -1069,8 +1092,10 @@ def run_places(files, bases):
     (x, y) in numbers or in a variable that it last sets to a number before}, and simple class name -> {control:
     (container, place, size)} for the controls that it makes and adds to a container outside InitializeComponent, and
     simple class name -> the controls that it only ever shows (itself or through a property of its own that the classes
-    derived from it set), and simple class name -> the buttons whose Click does nothing and whose Visible no code sets."""
-    places, adds, shown, forwards, idle = {}, {}, {}, {}, {}
+    derived from it set), and simple class name -> the buttons whose Click does nothing and whose Visible no code sets, and
+    simple class name -> {control: what its code sets its Visible to}, and simple class name -> {container: the classes
+    of the controls that it makes docked Fill and adds to it}."""
+    places, adds, shown, forwards, idle, hosts = {}, {}, {}, {}, {}, {}
     for path, (code, blanked) in files.items():
         designed = []
         for m in re.finditer(r'\bvoid\s+InitializeComponent\s*\(\s*\)\s*\{', blanked):
@@ -1102,6 +1127,10 @@ def run_places(files, bases):
             added = re.search(r'(?:this\.)?(\w+)\.Controls\.Add\(\s*(?:this\.)?%s\s*\)' % m.group(1), blanked[m.end():])
             if at and size and added and owner_at(m.start()):
                 adds.setdefault(owner_at(m.start()), {})[m.group(1)] = (added.group(1), tuple(map(int, at.groups())), tuple(map(int, size.groups())))
+            kind = re.match(r'(?:this\.)?\w+\s*=\s*new\s+([\w.]+)', m.group(0)).group(1)
+            if re.search(r'\bDock\s*=\s*[\w.]*DockStyle\.Fill', m.group(2)) and owner_at(m.start()):
+                for add in re.finditer(r'(?:this\.)?(\w+)\.Controls\.Add\(\s*(?:this\.)?%s\s*\)' % m.group(1), blanked):
+                    hosts.setdefault(owner_at(m.start()), {}).setdefault(add.group(1), []).append(simple(kind))
         # A control that the code only ever shows (Visible = true, never another value) starts hidden.
         for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*([^;=][^;]*);', blanked):
             if owner_at(m.start()):
@@ -1134,7 +1163,7 @@ def run_places(files, bases):
                     followed.add((owner, forwards[(owner, prop)]))
     hidden = {owner: {c for c, values in controls.items() if values == {'true'} or
                       (owner, c) in followed and 'false' not in values} for owner, controls in shown.items()}
-    return places, adds, hidden, {owner: buttons - set(shown.get(owner, {})) for owner, buttons in idle.items()}
+    return places, adds, hidden, {owner: buttons - set(shown.get(owner, {})) for owner, buttons in idle.items()}, shown, hosts
 
 
 LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex')

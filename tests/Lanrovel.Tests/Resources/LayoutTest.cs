@@ -116,6 +116,7 @@ namespace Lanrovel.Tests.Resources
             new[] { "Basic.BasicControl.panelQuickStop", "panelFastStop" }, // one place, the code shows one of them (quick or fast stop)
             new[] { "MechanicData.pictureBox", "label" }, // the axes' legend on the kinematics picture
             new[] { "MechanicData.label", "label" }, // the legend's lines 16 px apart, Mono's labels 18 px high
+            new[] { "SelectEncoderWizardForm2.panelForStepContent.lblPleaseWait", "panelSelectEncoder" }, // shown while the step loads, then hidden as the step shows
         };
 
         private static bool Overlap(System.Drawing.Rectangle one, System.Drawing.Rectangle other)
