@@ -183,8 +183,20 @@ PREFIXES = ['label', 'lbl', 'button', 'btn', 'check', 'box', 'chk', 'cb', 'cbx',
             'combo', 'cmb', 'list', 'lv', 'view', 'status', 'split', 'expandable']
 
 
+WORD_COUNTS = {}  # word (lower case) -> how often the code's names hold it
+
+
 def words_of(name):
-    return re.findall(r'0x[0-9A-Fa-f]+|[A-Z]+(?=[A-Z][a-z])|[A-Z]?[a-z]+|[A-Z]+|\d+', name)
+    """The words of a name. A run of capitals before small letters gives its last capital to the next word
+    ('HTMLFile', 'IGain'), unless the code's names hold the small letters more often as a word of their own than with
+    it ('IOdiagnosis' -> 'IO', 'diagnosis')."""
+    words = re.findall(r'0x[0-9A-Fa-f]+|[A-Z]+(?=[A-Z][a-z])|[A-Z]?[a-z]+|[A-Z]+|\d+', name)
+    for i in range(len(words) - 1):
+        word, after = words[i], words[i + 1]
+        if word.isupper() and after[:1].isupper() and after[1:].islower() and len(after) > 3 and \
+                WORD_COUNTS.get(after[1:].lower(), 0) > WORD_COUNTS.get(after.lower(), 0):
+            words[i], words[i + 1] = word + after[0], after[1:]
+    return words
 
 
 # Words that tell a name's role, not its content: dropped from the end of a text made from a name.
@@ -194,13 +206,27 @@ ROLE_SUFFIXES = [('tool', 'tip'), ('tooltip',), ('form', 'title'), ('button', 't
                  ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',), ('heading',)]
 
 
+# Words that tell a name's role: dropped from the start of a text made from a name.
+ROLE_STARTS = [('title',), ('tool', 'tip'), ('tooltip',), ('btn',), ('button',), ('label',), ('lbl',), ('caption',)]
+
+
 def text_from_name(name, drop_prefix=True):
-    """A readable text made from an identifier, without the words of its role: 'labelMotorSpeed1' -> 'Motor Speed 1',
-    'TabPageNameDiagnosis' -> 'Diagnosis', 'RemoveToolTip' -> 'Remove', 'cNumber' -> 'Number'."""
+    """A readable text made from an identifier, without the words of its role and without a number at its end that
+    only tells names apart: 'labelMotorSpeed1' -> 'Motor Speed 1', 'TabPageNameDiagnosis' -> 'Diagnosis',
+    'RemoveToolTip' -> 'Remove', 'cNumber' -> 'Number', 'ToolTipBtnSelectMotor' -> 'Select Motor',
+    'FactorySettingDoesNotExist1b' -> 'Factory Setting Does Not Exist'."""
     words = words_of(name)
     for prefix in ROLE_PREFIXES:
         if len(words) > len(prefix) and tuple(w.lower() for w in words[:len(prefix)]) == prefix:
             words = words[len(prefix):]
+    stripped = True
+    while stripped:
+        stripped = False
+        for start in ROLE_STARTS:
+            rest = words[len(start):]
+            if rest and tuple(w.lower() for w in words[:len(start)]) == start:
+                words, stripped = rest, True
+                break
     if drop_prefix:
         while len(words) > 1 and words[0].lower() in PREFIXES:
             words = words[1:]
@@ -218,6 +244,12 @@ def text_from_name(name, drop_prefix=True):
                 words = words[:-len(suffix)]
                 stripped = True
                 break
+    # A number at the end (and a letter after it) of a phrase of three words or more only tells names apart:
+    # 'Values Are Different 7' ('Digital Input 2' and a type's 'EPMS 210' keep it).
+    end = len(words) - (2 if len(words) > 1 and re.match(r'^[a-z]$', words[-1]) and words[-2].isdigit() else 1)
+    if words[end:end + 1] and words[end].isdigit() and end >= 3 and all(w.isalpha() for w in words[:end]) and \
+            re.search(r'[a-z]$', words[end - 1]) and len(words[end - 1]) > 1:
+        words = words[:end]
     if not words:
         return name
     text = ' '.join(words)
@@ -364,6 +396,8 @@ HEADER_HEIGHT = 22
 SCREEN_ROOM = (1100, 700)  # what a tab of the main window shows on a 1600 x 1000 screen
 FORM_ROOM = (1500, 900)    # the largest form on that screen
 CODE_CLASSES = set()  # the classes of the code base
+BASES = {}            # simple class name -> (namespace, base type) of each of its declarations
+SCROLLING = {'Panel', 'FlowLayoutPanel', 'TableLayoutPanel', 'UserControl', 'ScrollableControl', 'ContainerControl', 'Form'}
 # Classes whose code sets their width from their content at run time, here the widest it makes (BitParameterControl:
 # 32 bit boxes); their instances get no Size, their containers the room.
 RUN_WIDTHS = {'BitParameterControl': 489}
@@ -379,6 +413,12 @@ GAP = 6
 
 def simple(type_name):
     return (type_name or '').split('.')[-1].replace('global::', '')
+
+
+def scrolls(kind, seen=()):
+    """Whether a control of the kind can scroll (AutoScroll): a panel, a user control or a class derived from one."""
+    return kind in SCROLLING or any(scrolls(simple(b), seen + (kind,)) for ns, b in BASES.get(kind, [])
+                                    if simple(b) not in seen + (kind,))
 
 
 class Designer:
@@ -404,6 +444,8 @@ class Designer:
         self.values = {}         # (control, property) -> the value that the code gives it
         self.placed = {}         # control -> the Location that the class's code gives it at run time
         self.hidden = set()      # controls that the class's code only ever shows: they start hidden
+        self.switched = set()    # controls that the class's code shows or hides
+        self.hosts = {}          # panel -> the classes of the controls that the class's code adds to it docked Fill
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -649,6 +691,19 @@ class Layout:
                     self.dock[child] = 'Fill'
             else:
                 free.append(child)
+        # Panels that the code shows one at a time (a wizard's steps: all but one start hidden), all that the container
+        # holds, each fill it.
+        steps = [c for c in free if c in self.d.switched and self.kind(c) == 'Panel' and self.generated(c) and self.has_children(c)]
+        if fill is None and len(steps) > 1 and steps == [c for c in free if c not in self.d.placed] and not edges and \
+                not pages and top == 0 and len([c for c in steps if c not in self.d.hidden]) == 1:
+            for child in steps:
+                self.dock[child] = 'Fill'
+            for child in [c for c in free if c in self.d.placed]:  # what the code places keeps its place
+                self.location[child], self.size[child] = self.d.placed[child], self.measure(child)
+            sizes = [self.measure(c) for c in steps]
+            for child in steps:
+                self.size[child] = (max(w for w, h in sizes), max(h for w, h in sizes))
+            return (max(w for w, h in sizes) + left_width, top + max(h for w, h in sizes))
         padded = container in self.applied and 'Padding' not in self.d.sets.get(container, set())
         if fill is None and not flowing and (top == 0 or kind == 'GroupBox') and not (container == '' and self.base):
             # Docking goes from the last control added to the first: a control added after a docked strip would
@@ -773,7 +828,9 @@ class Layout:
                 self.scroll.add(name)
             return (max(w, own[0], 100), height or max(h, own[1], 40))
         if self.kind(name) in ('Panel', 'GroupBox', 'TabControl', 'FlowLayoutPanel', 'TableLayoutPanel'):
-            return (200, height or 100)
+            # As large as the largest control of the code base that the code fills it with.
+            hosted = [self.natural(k) for k in self.d.hosts.get(name, []) if self.natural(k)]
+            return tuple(max([n] + [size[i] for size in hosted]) for i, n in enumerate((200, height or 100)))
         w, h = self.own_size(name)
         return (w, height or h)
 
@@ -793,6 +850,9 @@ def caption_texts(designer, class_name):
     for name in designer.types:
         if name not in texts and simple(designer.types[name]) in CAPTION_TYPES:
             texts[name] = text_from_name(name)
+    for name, text in texts.items():  # a button whose name tells nothing ('button1') shows the result it gives
+        if text.isdigit() and (name, 'DialogResult') in designer.values:
+            texts[name] = designer.values[(name, 'DialogResult')].split('.')[-1]
     return keys, texts
 
 
@@ -815,9 +875,9 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             room = FORM_ROOM if form else SCREEN_ROOM
             if (content[0] > room[0] or content[1] > room[1]) and 'AutoScroll' not in sets:
                 entries.append((key + '.AutoScroll', 'Boolean', True))  # more than a tab or the screen shows: it scrolls
+                # Its docked controls keep the room they need in the area that scrolls.
+                entries.append((key + '.AutoScrollMinSize', 'Size', content))
                 if form:
-                    # Its docked controls keep the room they need in the area that scrolls.
-                    entries.append((key + '.AutoScrollMinSize', 'Size', content))
                     content = (min(content[0], room[0]), min(content[1], room[1]))
             if not sets & {'Size', 'ClientSize'}:
                 entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), content[1] if name in layout.edged else max(content[1], 100))))
@@ -827,6 +887,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
         if name in texts and not sets & {'Text', 'HeaderText'}:
             prop = 'HeaderText' if kind.startswith('DataGridView') else 'Text'
             entries.append((key + '.' + prop, 'string', texts[name]))
+        if name in designer.hidden and 'Visible' not in sets and kind in TOOLSTRIP_ITEMS:
+            entries.append((key + '.Visible', 'Boolean', False))
         if kind in TOOLSTRIP_ITEMS or kind == 'ColumnHeader' or kind.startswith('DataGridView') and kind.endswith('Column'):
             continue
         if name in layout.dock:
@@ -838,6 +900,10 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
         elif name in layout.scroll and 'AutoScroll' not in sets:
             entries.append((key + '.AutoScroll', 'Boolean', True))  # more than the height its code gives it: it scrolls
+        elif (layout.dock.get(name) or designer.dock.get(name, 'None')) != 'None' and 'AutoScroll' not in sets and \
+                scrolls(kind) and any(c in layout.location for c in designer.children.get(name, [])):
+            # Docked, it has the room that its container leaves it, which can be less than its placed controls need.
+            entries.append((key + '.AutoScroll', 'Boolean', True))
         if name in designer.hidden and 'Visible' not in sets and kind != 'TabPage':
             entries.append((key + '.Visible', 'Boolean', False))
         if name in layout.location and 'Location' not in sets:
@@ -915,10 +981,20 @@ def forms(files, bases, logical, own={}):
     forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
-    places, adds, hidden = run_places(dict(files, **own))
+    places, adds, hidden, idle, shown, hosts = run_places(dict(files, **own), bases)
+    for class_name, hosted in hosts.items():
+        if class_name in by_class:
+            by_class[class_name].hosts.update(hosted)
+    for class_name, controls in shown.items():
+        if class_name in by_class:
+            by_class[class_name].switched.update(controls)
     for class_name, controls in hidden.items():
         if class_name in by_class:
             by_class[class_name].hidden.update(controls)
+    for class_name, controls in idle.items():  # a button that opens nothing and that no code shows starts hidden
+        if class_name in by_class:
+            by_class[class_name].hidden.update(c for c in controls if simple(by_class[class_name].types.get(c)) in
+                                               ('Button', 'ToolStripButton', 'ToolStripMenuItem'))
     for class_name, placed in places.items():
         if class_name in by_class:
             by_class[class_name].placed.update((c, xy) for c, xy in placed.items() if c in by_class[class_name].types)
@@ -1011,12 +1087,15 @@ def code_sizes(files):
     return sizes
 
 
-def run_places(files):
+def run_places(files, bases):
     """Simple class name -> {control: the Location that the class's code, outside InitializeComponent, gives it
     (x, y) in numbers or in a variable that it last sets to a number before}, and simple class name -> {control:
     (container, place, size)} for the controls that it makes and adds to a container outside InitializeComponent, and
-    simple class name -> the controls that it only ever shows."""
-    places, adds, shown = {}, {}, {}
+    simple class name -> the controls that it only ever shows (itself or through a property of its own that the classes
+    derived from it set), and simple class name -> the buttons whose Click does nothing and whose Visible no code sets, and
+    simple class name -> {control: what its code sets its Visible to}, and simple class name -> {container: the classes
+    of the controls that it makes docked Fill and adds to it}."""
+    places, adds, shown, forwards, idle, hosts = {}, {}, {}, {}, {}, {}
     for path, (code, blanked) in files.items():
         designed = []
         for m in re.finditer(r'\bvoid\s+InitializeComponent\s*\(\s*\)\s*\{', blanked):
@@ -1048,11 +1127,43 @@ def run_places(files):
             added = re.search(r'(?:this\.)?(\w+)\.Controls\.Add\(\s*(?:this\.)?%s\s*\)' % m.group(1), blanked[m.end():])
             if at and size and added and owner_at(m.start()):
                 adds.setdefault(owner_at(m.start()), {})[m.group(1)] = (added.group(1), tuple(map(int, at.groups())), tuple(map(int, size.groups())))
+            kind = re.match(r'(?:this\.)?\w+\s*=\s*new\s+([\w.]+)', m.group(0)).group(1)
+            if re.search(r'\bDock\s*=\s*[\w.]*DockStyle\.Fill', m.group(2)) and owner_at(m.start()):
+                for add in re.finditer(r'(?:this\.)?(\w+)\.Controls\.Add\(\s*(?:this\.)?%s\s*\)' % m.group(1), blanked):
+                    hosts.setdefault(owner_at(m.start()), {}).setdefault(add.group(1), []).append(simple(kind))
         # A control that the code only ever shows (Visible = true, never another value) starts hidden.
         for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*([^;=][^;]*);', blanked):
             if owner_at(m.start()):
                 shown.setdefault(owner_at(m.start()), {}).setdefault(m.group(1), set()).add(m.group(2).strip())
-    return places, adds, {owner: {c for c, values in controls.items() if values == {'true'}} for owner, controls in shown.items()}
+        # A property that passes its value on to a control's Visible (set { c.Visible = value; }).
+        for m in re.finditer(r'\bbool\s+(\w+)\s*\{((?:[^{}]|\{[^{}]*\})*)\}', blanked):
+            s = re.search(r'\bset\s*\{\s*(?:this\.)?(\w+)\.Visible\s*=\s*value\s*;\s*\}', m.group(2))
+            if s and owner_at(m.start()):
+                forwards[(owner_at(m.start()), m.group(1))] = s.group(1)
+        # A button whose Click does nothing (its handler is empty) opens nothing.
+        for m in re.finditer(r'(?:this\.)?(\w+)\.Click\s*\+=\s*(?:new\s+[\w.]+\(\s*)?(?:this\.)?(\w+)', blanked):
+            inside = [name for at, name in classes if at < m.start()]
+            if inside and re.search(r'\bvoid\s+%s\s*\([^)]*\)\s*\{\s*\}' % m.group(2), blanked):
+                idle.setdefault(inside[-1], set()).add(m.group(1))
+    # Such a property is followed to what the code of its class and of the classes derived from it sets it to: the
+    # control starts hidden when they set it only to true or to a condition, never to false.
+    def derives(name, base, seen=()):
+        return name == base or any(derives(simple(b), base, seen + (name,)) for ns, b in bases.get(name, [])
+                                   if simple(b) not in seen + (name,))
+    followed = set()
+    for path, (code, blanked) in files.items() if forwards else ():
+        classes = [(m.start(), m.group(1)) for m in re.finditer(r'\bclass\s+(\w+)', blanked)]
+        for m in re.finditer(r'(?<![\w.])(?:(?:this|base)\.)?(\w+)\s*=\s*([^;=][^;]*);', blanked):
+            inside = [name for at, name in classes if at < m.start()]
+            for owner, prop in [k for k in forwards if k[1] == m.group(1)] if inside else ():
+                if derives(inside[-1], owner):
+                    values = shown.setdefault(owner, {}).setdefault(forwards[(owner, prop)], set())
+                    values.discard('value')
+                    values.add(m.group(2).strip())
+                    followed.add((owner, forwards[(owner, prop)]))
+    hidden = {owner: {c for c, values in controls.items() if values == {'true'} or
+                      (owner, c) in followed and 'false' not in values} for owner, controls in shown.items()}
+    return places, adds, hidden, {owner: buttons - set(shown.get(owner, {})) for owner, buttons in idle.items()}, shown, hosts
 
 
 LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex')
@@ -1170,8 +1281,12 @@ def main():
         for name in names:
             if name.endswith('.cs'):
                 own[os.path.join(folder, name)] = strip_code(read(os.path.join(folder, name)))
+    for code, blanked in files.values():
+        for word in re.findall(r'[A-Z]?[a-z]+', blanked):
+            WORD_COUNTS[word.lower()] = WORD_COUNTS.get(word.lower(), 0) + 1
     bases = class_bases(dict(files, **own))
     CODE_CLASSES.update(bases)
+    BASES.update(bases)
     for path, (code, blanked) in files.items():
         fields = {m.group(1): [m.group(2)] + re.findall(r'"(\w+)"', m.group(3)) for m in re.finditer(
             r'\bIMapping\s+(\w+)\s*=\s*new\s+Mapping\(\s*"(\w+)"\s*,\s*new\s+Dictionary<int,\s*string>\s*\{((?:[^{}]|\{[^{}]*\})*)\}', code)}

@@ -10,8 +10,9 @@ namespace Lanrovel.Tests.Resources
     using Xunit.Abstractions;
 
     /// <summary>
-    /// Every form and user control of the library, as its constructor lays it out: each visible control lies inside
-    /// its parent's client area and under no visible sibling.
+    /// Every form and user control of the library, as its constructor lays it out in the room that the main window
+    /// gives it: each visible control lies inside its parent's client area, or its parent scrolls, and under no
+    /// visible sibling.
     /// </summary>
     public class LayoutTest
     {
@@ -50,6 +51,14 @@ namespace Lanrovel.Tests.Resources
                 {
                     failed.Add(type.FullName + ": " + (e.InnerException ?? e).GetType().Name);
                     continue;
+                }
+
+                // Shown in no more room than a tab of the main window at 1600 x 1000 (beside a Settings tree) or the screen
+                // gives it: what lies beyond it is cut off unless its container scrolls.
+                var room = view is Form ? new System.Drawing.Size(1500, 900) : new System.Drawing.Size(1100, 850);
+                if (!CodeLaid.Contains(type.Name))
+                {
+                    view.Size = new System.Drawing.Size(Math.Min(view.Width, room.Width), Math.Min(view.Height, room.Height));
                 }
 
                 Check(view, type.FullName, faults);
@@ -91,6 +100,11 @@ namespace Lanrovel.Tests.Resources
         }
 
         /// <summary>
+        /// Views that their own code lays out and sizes (no .resx), wider or taller than a tab: left as their code has them.
+        /// </summary>
+        private static readonly string[] CodeLaid = { "AxesGroupPortal_2dofMechanicData", "AxesGroupPortal_5dof_xxMechanicData" };
+
+        /// <summary>
         /// What the first commit's code lays over one another on purpose: (part of the control's path, start of the
         /// sibling's name over it).
         /// </summary>
@@ -102,6 +116,7 @@ namespace Lanrovel.Tests.Resources
             new[] { "Basic.BasicControl.panelQuickStop", "panelFastStop" }, // one place, the code shows one of them (quick or fast stop)
             new[] { "MechanicData.pictureBox", "label" }, // the axes' legend on the kinematics picture
             new[] { "MechanicData.label", "label" }, // the legend's lines 16 px apart, Mono's labels 18 px high
+            new[] { "SelectEncoderWizardForm2.panelForStepContent.lblPleaseWait", "panelSelectEncoder" }, // shown while the step loads, then hidden as the step shows
         };
 
         private static bool Overlap(System.Drawing.Rectangle one, System.Drawing.Rectangle other)
