@@ -159,6 +159,28 @@ namespace Lanrovel.Tests.UserMenu
         }
 
         [Fact]
+        public void TheTabListsTheFavouritesPastTheFourthSlot ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5003");
+            var communication = SystemManager.GetService<IParameterCommunication>();
+            Assert.False(communication.WriteUInt(device, new IndexId(0x261C, 4), 0x10000000).HasError);
+            Assert.False(communication.WriteUInt(device, new IndexId(0x261C, 5), 0x10140000).HasError);
+            Assert.False(communication.WriteUInt(device, new IndexId(0x261C, 6), 0x10160100).HasError);
+            try
+            {
+                ShowUserMenu(device, (mainForm, control) =>
+                    Assert.Equal(new[] { "0x2915:0", "0x1008:0", "0x2001:0", "0x1000:0", "0x1014:0", "0x1016:1" }, Column(control, "Address")));
+            }
+            finally
+            {
+                for (int slot = 4; slot <= 6; slot++)
+                {
+                    communication.WriteUInt(device, new IndexId(0x261C, slot), 0);
+                }
+            }
+        }
+
+        [Fact]
         public void ApplyFactorySettingWritesTheDefaultOfTheSelectedWritableParameters ()
         {
             var device = InsertedDevice.At("127.0.0.1:5003");
@@ -203,7 +225,7 @@ namespace Lanrovel.Tests.UserMenu
                 var configure = (Button)control.Controls["buttonConfigure"];
                 try
                 {
-                    // The drive's description gives the tab four slots: the third favourite is removed, two are picked.
+                    // The third favourite is removed, two are picked into the free slots.
                     Ui.Answer(configure.PerformClick, form =>
                     {
                         var slots = Ui.Field<DataGridView>(form, "grid");
