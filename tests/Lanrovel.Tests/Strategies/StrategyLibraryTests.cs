@@ -170,19 +170,12 @@ namespace Lanrovel.Tests.Strategies
         public void The9400UserMenuIsReadFromTheDrivesProjectDirectory ()
         {
             var device = InsertedDevice.At("127.0.0.1:5020");
+            Assert.Equal(new ParameterId[] { new CodeId(11, 0), new CodeId(6, 0), new CodeId(7, 0) }, GetStrategy<IUserMenu>(device).ReadUserMenu());
             var menu = "<UserMenu><Parameter Code=\"12\" Subcode=\"0\"/><Parameter Code=\"13\" Subcode=\"2\"/><Parameter Code=\"x\" Subcode=\"1\"/></UserMenu>";
             var connection = SystemManager.GetService<IConnectionManager>().GetConnection(device);
             SystemManager.GetService<IDeviceFileServices>().WriteFile(connection, "Device:\\NVM\\Projects\\AP00001\\UserMenu.xml", System.Text.Encoding.UTF8.GetBytes(menu));
 
             Assert.Equal(new ParameterId[] { new CodeId(12, 0), new CodeId(13, 2) }, GetStrategy<IUserMenu>(device).ReadUserMenu());
-        }
-
-        [Fact]
-        public void The9400sOwnUserMenuFileGivesItsFavorites ()
-        {
-            var device = InsertedDevice.At("127.0.0.1:5020");
-
-            Assert.Equal(new ParameterId[] { new CodeId(11, 0), new CodeId(6, 0), new CodeId(7, 0) }, GetStrategy<IUserMenu>(device).ReadUserMenu());
         }
 
         [Fact]
