@@ -468,7 +468,8 @@ namespace Lanrovel.Gui.ParameterToolbox
             }
 
             this.labelText.Visible = textVisible;
-            this.labelText.Bounds = textAbove ? new Rectangle(0, 0, width, Math.Max(rowHeight, top)) : new Rectangle(0, top, textWidth, rowHeight);
+            // A text above stands one row high right over the value: Mono's LinkLabel cuts what it draws below its first row.
+            this.labelText.Bounds = textAbove ? new Rectangle(0, Math.Max(0, top - rowHeight), width, rowHeight) : new Rectangle(0, top, textWidth, rowHeight);
             int left = textAbove ? 0 : textWidth;
             this.valueEditControl.Bounds = new Rectangle(left, top, valueWidth, rowHeight);
             left += valueWidth;
