@@ -201,7 +201,7 @@ def words_of(name):
 
 # Words that tell a name's role, not its content: dropped from the end of a text made from a name.
 ROLE_PREFIXES = [('tab', 'page', 'name'), ('tab', 'page', 'text'), ('button', 'text'), ('form', 'title'), ('str', 'tool', 'tip'),
-                 ('str', 'tooltip'), ('action', 'button')]
+                 ('str', 'tooltip'), ('action', 'button'), ('pd', 'id')]
 ROLE_SUFFIXES = [('tool', 'tip'), ('tooltip',), ('form', 'title'), ('button', 'text'), ('text',), ('title',),
                  ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',), ('heading',)]
 
