@@ -126,7 +126,7 @@ namespace Lanrovel.Tests.Pages056
             {
                 var header = Ui.Field<Control>(tab.Container.CurrentDialog, "navigationControl1");
                 var pages = Ui.Field<ComboBox>(header, "comboBoxNodes");
-                Assert.Equal(new[] { "Pd Id Basic Setup", "Pd Id Communication" }, pages.Items.Cast<object>().Select(i => i.ToString()));
+                Assert.Equal(new[] { "Basic Setup", "Communication" }, pages.Items.Cast<object>().Select(i => i.ToString()));
 
                 pages.SelectedIndex = 1;
                 Assert.IsType<CommunicationControl>(tab.Container.CurrentDialog);
