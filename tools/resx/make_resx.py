@@ -4,8 +4,8 @@
 Run from the repository root: python3 tools/resx/make_resx.py
 - Each form or control whose designer builds a ComponentResourceManager gets <Class>.resx beside the designer
   file, with the entries its designer applies: Text where the code gives none (made from the control's name),
-  Location and Size (controls stacked in designer order inside their containers), TabIndex; and the entries
-  that its GetString/GetObject calls read.
+  Location and Size (controls stacked in designer order inside their containers, a caption beside the value it
+  captions), TabIndex; and the entries that its GetString/GetObject calls read.
 - Each strongly typed resource class (a class with `new ResourceManager("...")`) gets <File>.resx beside its
   Designer file: strings from its doc comments ("Looks up a localized string similar to ..."), otherwise
   made from the name; images are blank placeholders.
@@ -397,6 +397,7 @@ SCREEN_ROOM = (1100, 700)  # what a tab of the main window shows on a 1600 x 100
 FORM_ROOM = (1500, 900)    # the largest form on that screen
 CODE_CLASSES = set()  # the classes of the code base
 BASES = {}            # simple class name -> (namespace, base type) of each of its declarations
+VALUE_WORDS = ('Info', 'Result', 'Value', 'Text', 'Message')  # the last word of a label named as another that it captions or fills
 SCROLLING = {'Panel', 'FlowLayoutPanel', 'TableLayoutPanel', 'UserControl', 'ScrollableControl', 'ContainerControl', 'Form'}
 # Classes whose code sets their width from their content at run time, here the widest it makes (BitParameterControl:
 # 32 bit boxes); their instances get no Size, their containers the room.
@@ -446,6 +447,8 @@ class Designer:
         self.hidden = set()      # controls that the class's code only ever shows: they start hidden
         self.switched = set()    # controls that the class's code shows or hides
         self.hosts = {}          # panel -> the classes of the controls that the class's code adds to it docked Fill
+        self.captions = {}       # label -> the label of the value that it captions
+        self.docked = False      # whether code docks the class's instances Fill: they have the room their container leaves
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -588,8 +591,8 @@ class Layout:
         text = self.texts.get(name, '')
         longest = max([len(line) for line in text.split('\n')] + [0])
         lines = max(1, text.count('\n') + 1)
-        if kind in ('Label', 'LinkLabel'):
-            return (max(40, 7 * longest + 8), 17 * lines + 4)
+        if kind in ('Label', 'LinkLabel'):  # a value that a caption tells, as wide as a text box
+            return (max(40, 7 * longest + 8, FIXED_SIZES['TextBox'][0] if name in self.d.captions.values() else 0), 17 * lines + 4)
         if kind == 'Button':
             return (max(75, 7 * longest + 20), max(23, 17 * lines + 6))
         if kind in ('CheckBox', 'RadioButton'):
@@ -773,8 +776,20 @@ class Layout:
                     h = oy - py
             self.location[child], self.size[child] = (px, py), (w, h)
             right, bottom = max(right, px + w), max(bottom, py + h)
+        # A caption and the value it captions lie in one row, the captions as wide as the widest of the container.
+        pairs = {c: v for c, v in self.d.captions.items() if c in free and v in free}
+        partner = dict(pairs, **{v: c for c, v in pairs.items()})
+        caption_width = max([self.measure(c)[0] for c in pairs] + [0])
+        units = []
         for child in free:
+            if partner.get(child) not in units:
+                units.append(child)
+        for child in units:
+            caption = child if child in pairs else partner.get(child)
             size = self.measure(child)
+            if caption:
+                value = self.measure(pairs[caption])
+                size = (caption_width + GAP + value[0], max(self.measure(caption)[1], value[1]))
             while True:
                 if y > band and y + size[1] > column_height:
                     x, y, column_width = x + column_width + 2 * GAP, band, 0
@@ -784,8 +799,12 @@ class Layout:
                 if not below:
                     break
                 y = max(below)
-            self.location[child] = (x, y)
-            self.size[child] = size
+            if caption:
+                self.location[caption], self.size[caption] = (x, y), self.measure(caption)
+                self.location[pairs[caption]], self.size[pairs[caption]] = (x + caption_width + GAP, y), self.measure(pairs[caption])
+            else:
+                self.location[child] = (x, y)
+                self.size[child] = size
             column_width = max(column_width, size[0])
             right, bottom = max(right, x + size[0]), max(bottom, y + size[1])
             y += size[1] + GAP
@@ -850,9 +869,14 @@ def caption_texts(designer, class_name):
     for name in designer.types:
         if name not in texts and simple(designer.types[name]) in CAPTION_TYPES:
             texts[name] = text_from_name(name)
-    for name, text in texts.items():  # a button whose name tells nothing ('button1') shows the result it gives
-        if text.isdigit() and (name, 'DialogResult') in designer.values:
+    for caption, value in designer.captions.items():  # a caption reads as the shorter name of the two
+        texts[caption] = text_from_name(min(keys.get(caption, caption), keys.get(value, value), key=len))
+    for name, text in texts.items():
+        kind = simple(designer.types.get(name))
+        if text.isdigit() and (name, 'DialogResult') in designer.values:  # a button whose name tells nothing ('button1') shows the result it gives
             texts[name] = designer.values[(name, 'DialogResult')].split('.')[-1]
+        elif text.isdigit() and name and (kind == 'Label' or re.sub(r'\d+$', '', name).lower() == kind.lower()):
+            texts[name] = ''  # a label named by its role, a control by its kind, and a number ('label1', 'checkBox2') labels nothing
     return keys, texts
 
 
@@ -879,6 +903,9 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
                 entries.append((key + '.AutoScrollMinSize', 'Size', content))
                 if form:
                     content = (min(content[0], room[0]), min(content[1], room[1]))
+            elif designer.docked and 'AutoScroll' not in sets and scrolls(class_name) and \
+                    any(c in layout.location for c in designer.children.get('', [])):
+                entries.append((key + '.AutoScroll', 'Boolean', True))  # docked by code in a container whose room may be less
             if not sets & {'Size', 'ClientSize'}:
                 entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), content[1] if name in layout.edged else max(content[1], 100))))
             continue
@@ -981,13 +1008,24 @@ def forms(files, bases, logical, own={}):
     forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
-    places, adds, hidden, idle, shown, hosts = run_places(dict(files, **own), bases)
+    places, adds, hidden, idle, shown, hosts, docked, texted = run_places(dict(files, **own), bases)
     for class_name, hosted in hosts.items():
         if class_name in by_class:
             by_class[class_name].hosts.update(hosted)
     for class_name, controls in shown.items():
         if class_name in by_class:
             by_class[class_name].switched.update(controls)
+    for class_name, d in by_class.items():
+        d.docked = class_name in docked
+        # Of two labels in one container named alike but for a word of the value's role at the end ('labelBitrate',
+        # 'labelBitrateInfo'; 'lblGain', 'lblGainResult'), the one whose Text the code leaves captions the other.
+        labels = [n for n in d.parent if simple(d.types.get(n)) == 'Label']
+        for long in labels:
+            for short in labels:
+                if long.startswith(short) and long[len(short):] in VALUE_WORDS and d.parent[long] == d.parent[short] and \
+                        (long in texted.get(class_name, ())) != (short in texted.get(class_name, ())):
+                    caption, value = (short, long) if long in texted.get(class_name, ()) else (long, short)
+                    d.captions[caption] = value
     for class_name, controls in hidden.items():
         if class_name in by_class:
             by_class[class_name].hidden.update(controls)
@@ -1094,8 +1132,9 @@ def run_places(files, bases):
     simple class name -> the controls that it only ever shows (itself or through a property of its own that the classes
     derived from it set), and simple class name -> the buttons whose Click does nothing and whose Visible no code sets, and
     simple class name -> {control: what its code sets its Visible to}, and simple class name -> {container: the classes
-    of the controls that it makes docked Fill and adds to it}."""
-    places, adds, shown, forwards, idle, hosts = {}, {}, {}, {}, {}, {}
+    of the controls that it makes docked Fill and adds to it}, and the classes whose instances the code docks Fill, and
+    simple class name -> the controls whose Text its code sets."""
+    places, adds, shown, forwards, idle, hosts, docked, texted = {}, {}, {}, {}, {}, {}, set(), {}
     for path, (code, blanked) in files.items():
         designed = []
         for m in re.finditer(r'\bvoid\s+InitializeComponent\s*\(\s*\)\s*\{', blanked):
@@ -1131,6 +1170,14 @@ def run_places(files, bases):
             if re.search(r'\bDock\s*=\s*[\w.]*DockStyle\.Fill', m.group(2)) and owner_at(m.start()):
                 for add in re.finditer(r'(?:this\.)?(\w+)\.Controls\.Add\(\s*(?:this\.)?%s\s*\)' % m.group(1), blanked):
                     hosts.setdefault(owner_at(m.start()), {}).setdefault(add.group(1), []).append(simple(kind))
+                docked.add(simple(kind))
+        for m in re.finditer(r'\b(\w+)\s*=\s*new\s+([\w.]+)\s*\(\s*\)\s*;', blanked):
+            if owner_at(m.start()) and re.search(r'\b%s\.Dock\s*=\s*[\w.]*DockStyle\.Fill' % m.group(1), blanked[m.end():]):
+                docked.add(simple(m.group(2)))
+        # A control whose Text the code sets shows a value (a caption stays as the .resx gives it).
+        for m in re.finditer(r'(?<![\w.])(?:this\.)?(\w+)\.Text\s*=[^=]', blanked):
+            if owner_at(m.start()):
+                texted.setdefault(owner_at(m.start()), set()).add(m.group(1))
         # A control that the code only ever shows (Visible = true, never another value) starts hidden.
         for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*([^;=][^;]*);', blanked):
             if owner_at(m.start()):
@@ -1163,17 +1210,23 @@ def run_places(files, bases):
                     followed.add((owner, forwards[(owner, prop)]))
     hidden = {owner: {c for c, values in controls.items() if values == {'true'} or
                       (owner, c) in followed and 'false' not in values} for owner, controls in shown.items()}
-    return places, adds, hidden, {owner: buttons - set(shown.get(owner, {})) for owner, buttons in idle.items()}, shown, hosts
+    return places, adds, hidden, {owner: buttons - set(shown.get(owner, {})) for owner, buttons in idle.items()}, shown, hosts, \
+        docked, texted
 
 
-LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex')
+LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex', '.AutoScroll', '.AutoScrollMinSize')
 
 
 def keep_texts(path, entries, loose):
     """Writes a file kept by hand again with the layout of entries; its own texts and other entries stay, and the
     sizes it gives controls that no container holds (loose)."""
     old = {m.group(1): m.group(0) for m in re.finditer(r'  <data name="([^"]*)".*?(?:</data>|/>)\r?\n', read(path), re.S)}
-    blocks = [old[e[0]] if e[0] in old and (e[0] in loose or not e[0].endswith(LAYOUT_PROPS)) else entry(*e)
+
+    def made(key):
+        """Whether the file's text is the control's name: such a text follows the rule of the texts made here."""
+        value = re.search(r'<value>(.*?)</value>', old[key], re.S)
+        return key.endswith('.Text') and value and value.group(1) in (key[:-5], escape(plain_text(key[:-5])))
+    blocks = [old[e[0]] if e[0] in old and (e[0] in loose or not e[0].endswith(LAYOUT_PROPS)) and not made(e[0]) else entry(*e)
               for e in entries]
     names = {e[0] for e in entries}
     blocks += [b for n, b in old.items() if n not in names and not n.endswith(LAYOUT_PROPS)]

@@ -25,5 +25,25 @@ namespace Lanrovel.Tests.Iodd
 
             File.Delete(pafFile);
         }
+
+        [Fact]
+        public void ShowsEachCaptionBesideItsValueInAPaneThatScrolls()
+        {
+            using (var form = new IoddViewerForm())
+            {
+                form.Initialize(IoddReaderTests.TestFile);
+                var viewer = (IoddViewerControl)form.Controls.Find("IoddViewerControl", true)[0];
+                Assert.True(viewer.AutoScroll); // wider than the pane of the split form that holds it
+
+                foreach (var pair in new[] { new[] { "labelBitrateInfo", "labelBitrate", "Bitrate", "COM2" }, new[] { "labelXmlFileInfo", "labelXmlFile", "Xml File", "TestSensor-IODD1.1.xml" } })
+                {
+                    var caption = viewer.Controls.Find(pair[0], true)[0];
+                    var value = viewer.Controls.Find(pair[1], true)[0];
+                    Assert.Equal(new[] { pair[2], pair[3] }, new[] { caption.Text, value.Text });
+                    Assert.Equal(caption.Top, value.Top);
+                    Assert.True(caption.Right < value.Left);
+                }
+            }
+        }
     }
 }
