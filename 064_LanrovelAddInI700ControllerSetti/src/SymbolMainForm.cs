@@ -38,10 +38,11 @@ namespace Lanrovel.AddIn.I700ControllerSettings
                 this.applicationForm = symbolCtrl.ParentForm;
             }
 
+            Lanrovel.Engineering.Gui.Common.FormLayout.InitializeCloseDialog( this );
             if ( contentCtrl != null )
             {
-                // Sized before the control is added. Without a host form, AdaptSize keeps the
-                // designer size.
+                // Sized after the Close row and before the control is added. Without a host form,
+                // AdaptSize keeps the designer size.
                 this.AdaptSize( contentCtrl );
 
                 this.contentPanel.Controls.Add( contentCtrl );
@@ -49,7 +50,6 @@ namespace Lanrovel.AddIn.I700ControllerSettings
                 contentCtrl.Top = 0;
             }
 
-            Lanrovel.Engineering.Gui.Common.FormLayout.InitializeCloseDialog( this );
             // Callers may override this after Initialize. ControllerSettingsManager sets a fixed
             // border afterwards.
             this.FormBorderStyle = FormBorderStyle.Sizable;
@@ -62,8 +62,9 @@ namespace Lanrovel.AddIn.I700ControllerSettings
                 return;
             }
 
-            // Frame around the panel, measured as how much larger the form is than its content
-            // panel.
+            // Frame and Close row around the panel, measured as how much larger the form is than
+            // its content panel. Layout waits: the docked panel would take back the form's size.
+            this.SuspendLayout();
             int deltaWidth = this.Width - this.contentPanel.Width;
             int deltaHeight = this.Height - this.contentPanel.Height;
 
@@ -102,6 +103,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings
             // Equal minimum and maximum sizes pin the dialog to the computed size.
             this.MinimumSize = new Size( this.Width, this.Height );
             this.MaximumSize = new Size( this.Width, this.Height );
+            this.ResumeLayout();
         }
 
         private void SymbolMainForm_VisibleChanged( object sender

@@ -78,6 +78,39 @@ namespace Lanrovel.Tests.ControllerSettingsi700
         }
 
         [Fact]
+        public void AFlowSymbolsPopupOpensAtTheSizeOfItsContentWithinTheScreen ()
+        {
+            var tab = (Control)Tab(InsertedDevice.At("127.0.0.1:5004"));
+            var shown = new System.Collections.Generic.List<bool>();
+            using (var form = new Form { Width = 1200, Height = 900 })
+            using (var timer = new Timer { Interval = 200 })
+            {
+                form.Controls.Add(tab);
+                form.Show();
+                ((IAddInControl)tab).OnShowAddInControl();
+                timer.Tick += (sender, e) =>
+                {
+                    var popup = Application.OpenForms.OfType<SymbolMainForm>().SingleOrDefault();
+                    if (popup != null)
+                    {
+                        // Each side shows the content whole, or the popup reaches 97 % of the screen.
+                        var panel = popup.Controls["contentPanel"];
+                        var content = panel.Controls[0];
+                        var area = Screen.FromControl(popup).WorkingArea;
+                        shown.Add(panel.ClientSize.Width >= content.Width || popup.Width >= (int)(area.Width * 0.97));
+                        shown.Add(panel.ClientSize.Height >= content.Height || popup.Height >= (int)(area.Height * 0.97));
+                        popup.Close();
+                    }
+                };
+                timer.Start();
+                Lanrovel.Tests.CommonDialogs.Ui.Click(Flow(tab, "baseControl1"), "symbolControl12_Click"); // the speed controller, 890 x 638
+                ((IAddInControl)tab).OnHideAddInControl();
+            }
+
+            Assert.Equal(new[] { true, true }, shown);
+        }
+
+        [Fact]
         public void TheSecondAxisReadsItsModesAtTheOffsetWhenItsTabIsSelected ()
         {
             var tab = (ControllerSettingsDoubleAxis)Tab(Connect("127.0.0.1:5019"));
