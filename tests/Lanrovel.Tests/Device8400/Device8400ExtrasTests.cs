@@ -76,7 +76,9 @@ namespace Lanrovel.Tests.Device8400
                 dialog.Show();
                 var holder = dialog.Controls.Find("changingControlsHolderDI1_DI2", true).Single();
 
-                Assert.True(Ui.Until(() => holder.Controls[0].Controls.Find("ledDI1", true).Cast<LedControl>().Single().LedState));
+                // The value reaches the LED through the monitor's half-second cycle on the window's thread, which on a loaded
+                // machine was seen to take more than ten seconds.
+                Assert.True(Drive.Until(() => holder.Controls[0].Controls.Find("ledDI1", true).Cast<LedControl>().Single().LedState, 30000));
                 dialog.Close();
             }
         }
@@ -120,8 +122,8 @@ namespace Lanrovel.Tests.Device8400
                 var reader = form.Controls.Find("logBookControl", true).Cast<LogBookControl>().Single().LogReader;
                 try
                 {
-                    Assert.True(Drive.Until(() => reader.LogbookEntries.Count == 2));
-                    Assert.Equal(new[] { "02.0025.00008", "01.0001.00005" }, reader.LogbookEntries.Select(e => e.ErrorNumberDecimal));
+                    // The reader goes on reading on the timer's thread: the list is compared in copies.
+                    Assert.True(Drive.Until(() => reader.LogbookEntries.ToArray().Select(e => e.ErrorNumberDecimal).SequenceEqual(new[] { "02.0025.00008", "01.0001.00005" })));
                 }
                 finally
                 {
