@@ -32,14 +32,17 @@ namespace Lanrovel.Engineering.Gui.Common
         }
 
         /// <summary>
-        /// Gives a form the frame of a dialog and a Close button.
+        /// Gives a form the frame of a dialog and a Close button, unless its designer gives it one (its CancelButton).
         /// </summary>
         /// <param name="form">The form.</param>
         /// <param name="considerDpiChange">Whether the form scales with the screen's resolution.</param>
         public static void InitializeCloseDialog(Form form, bool considerDpiChange = false)
         {
             InitializeCommonDialog(form, false, considerDpiChange);
-            form.CancelButton = AddButtons(form, "Close")[0];
+            if (form.CancelButton == null)
+            {
+                form.CancelButton = AddButtons(form, "Close")[0];
+            }
         }
 
         /// <summary>

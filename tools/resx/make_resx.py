@@ -404,6 +404,7 @@ RUN_WIDTHS = {'BitParameterControl': 489}
 # Classes whose instances with a property so set show less than their code's size: an LED without its text.
 BARE_SIZES = {'LedControl': ('TextRequired', 'false', (20, 20))}
 HOSTED = {}           # mapping name -> the controls that a ChangingControlsHolder shows for it, one at a time
+PICKED = {}           # simple class name -> the controls that its code shows one at a time, each in a case of a switch
 CODE_SIZED = {}       # classes without a .resx whose code sizes and scales them -> its AutoScaleDimensions: their instances keep it
 FONT_UNIT = (7, 14)   # the AutoScaleDimensions of the font that the program shows (the text widths above count 7 px a character)
 COLUMN_HEIGHT = 600
@@ -446,6 +447,7 @@ class Designer:
         self.hidden = set()      # controls that the class's code only ever shows: they start hidden
         self.switched = set()    # controls that the class's code shows or hides
         self.hosts = {}          # panel -> the classes of the controls that the class's code adds to it docked Fill
+        self.picked = set()      # controls that the class's code shows one at a time: they start hidden, in one place
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -562,7 +564,8 @@ class Layout:
     Top (status strips Bottom) at their natural height; the container's main list, grid, tree, tab control or
     panel (the largest such child; a lone child that has children of its own) docked Fill in the room left; the
     other controls in designer order down a column, a new column past COLUMN_HEIGHT, from the top-left, and the
-    container's Padding keeps the docked controls clear of them."""
+    container's Padding keeps the docked controls clear of them. In the column, the controls that the code shows one
+    at a time share one place, bare lamps lie in a row with the label after them, and <stem>_<n> controls in a table."""
 
     def __init__(self, designer, texts, natural=lambda kind: None, base_top=0, form=False, base=False):
         self.d = designer
@@ -710,7 +713,7 @@ class Layout:
             # fill the room before the strip takes its own.
             order = self.d.children.get(container, [])
             first_edge = min([order.index(c) for c, dock in edges if c in order] + [len(order)])
-            candidates = [c for c in free if self.fills(c, len(free) == 1) and order.index(c) < first_edge]
+            candidates = [c for c in free if self.fills(c, len(free) == 1) and order.index(c) < first_edge and c not in self.d.picked]
             if candidates and (len(free) == 1 or padded):
                 fill = max(candidates, key=self.area)
                 free.remove(fill)
@@ -773,8 +776,20 @@ class Layout:
                     h = oy - py
             self.location[child], self.size[child] = (px, py), (w, h)
             right, bottom = max(right, px + w), max(bottom, py + h)
+        # The controls that the code shows one at a time lie in one place, as large as the largest of them.
+        picked = [c for c in free if c in self.d.picked]
+        slot = tuple(max(self.measure(c)[i] for c in picked) for i in (0, 1)) if len(picked) > 1 else None
+        blocks = self.rows(free)
+        cells, block = self.table(free)
+        if cells:
+            blocks[cells[0][0]] = (cells, block)
+        inside = {c for cells, size in blocks.values() for c, at in cells[1:]}
         for child in free:
-            size = self.measure(child)
+            size = slot if child in picked and slot else blocks[child][1] if child in blocks else self.measure(child)
+            if child in picked[1:] and slot or child in inside:
+                if child in picked:
+                    self.location[child], self.size[child] = self.location[picked[0]], size
+                continue
             while True:
                 if y > band and y + size[1] > column_height:
                     x, y, column_width = x + column_width + 2 * GAP, band, 0
@@ -786,6 +801,9 @@ class Layout:
                 y = max(below)
             self.location[child] = (x, y)
             self.size[child] = size
+            if child in blocks:
+                for cell, (cx, cy, cw, ch) in blocks[child][0]:
+                    self.location[cell], self.size[cell] = (x + cx, y + cy), (cw, ch)
             column_width = max(column_width, size[0])
             right, bottom = max(right, x + size[0]), max(bottom, y + size[1])
             y += size[1] + GAP
@@ -809,6 +827,63 @@ class Layout:
             size = (max(size[0], 400), max(size[1], 300))  # room for what a filling control shows
         self.size[fill] = size
         return (max(right + MARGIN, size[0]) + left_width, top + docked_top + size[1] + docked_bottom)
+
+    def rows(self, free):
+        """Lamps without text (bare) that the designer writes one after the other, and the label after them that
+        names them, in a row: {the first lamp: ([(control, (x, y, width, height) in the row)], the row's size)}; none
+        where a lamp and a label share the name they give after their role (ledControlError, labelError)."""
+        rows, run = {}, []
+        tails = {}
+        for c in free:
+            tail = re.sub(r'^[a-z]+(?:Control)?', '', c)
+            if tail:
+                tails.setdefault(tail, set()).add(self.kind(c) == 'Label')
+        if any(len(kinds) > 1 for kinds in tails.values()):
+            return rows
+        for c in free:
+            if self.kind(c) in BARE_SIZES and self.own_size(c) == BARE_SIZES[self.kind(c)][2]:
+                run.append(c)
+                continue
+            if run and self.kind(c) == 'Label':
+                at, x = [], 0
+                for lamp in run + [c]:
+                    w, h = self.measure(lamp)
+                    at.append((lamp, (x, 0, w, h)))
+                    x += w + GAP
+                rows[run[0]] = (at, (x - GAP, max(h for lamp, (x, y, w, h) in at)))
+            run = []
+        return rows
+
+    def table(self, free):
+        """The controls of one kind, no caption, named <stem>_<n> (a stem without '_') of two or more stems with the
+        same numbers, as a table: a row per number, a column per stem in name order, headed by the label that the
+        designer writes right after its first row's control. Returns ([(control, (x, y, width, height) in the
+        table)], its size) in designer order, or ([], None)."""
+        stems = {}
+        for c in free:
+            m = re.match(r'^([A-Za-z][A-Za-z0-9]*)_(\d+)$', c)
+            if m:
+                stems.setdefault(m.group(1), {})[int(m.group(2))] = c
+        stems = {k: v for k, v in stems.items() if len(v) > 1}
+        kinds = {self.kind(c) for v in stems.values() for c in v.values()}
+        if len(stems) < 2 or len({tuple(sorted(v)) for v in stems.values()}) != 1 or len(kinds) != 1 or kinds & CAPTION_TYPES:
+            return [], None
+        columns = sorted(stems, key=lambda k: [int(t) if t.isdigit() else t for t in re.split(r'(\d+)', k)])
+        numbers = sorted(stems[columns[0]])
+        heads = {k: free[free.index(stems[k][numbers[0]]) + 1] for k in columns
+                 if free.index(stems[k][numbers[0]]) + 1 < len(free) and self.kind(free[free.index(stems[k][numbers[0]]) + 1]) == 'Label'}
+        widths = [max([self.measure(stems[k][n])[0] for n in numbers] + [self.measure(heads[k])[0] if k in heads else 0]) for k in columns]
+        head = max([self.measure(h)[1] for h in heads.values()] + [0])
+        heights = [max(self.measure(stems[k][n])[1] for k in columns) for n in numbers]
+        at = {}
+        for j, k in enumerate(columns):
+            x = sum(widths[:j]) + GAP * j
+            if k in heads:
+                at[heads[k]] = (x, 0, widths[j], head)
+            for i, n in enumerate(numbers):
+                at[stems[k][n]] = (x, (head + GAP if head else 0) + sum(heights[:i]) + GAP * i, widths[j], heights[i])
+        cells = sorted(at.items(), key=lambda item: free.index(item[0]))
+        return cells, (sum(widths) + GAP * (len(widths) - 1), (head + GAP if head else 0) + sum(heights) + GAP * (len(heights) - 1))
 
     def measure(self, name):
         """The size of name's content or its own, within the MinimumSize and MaximumSize its code gives it."""
@@ -991,6 +1066,10 @@ def forms(files, bases, logical, own={}):
     for class_name, controls in hidden.items():
         if class_name in by_class:
             by_class[class_name].hidden.update(controls)
+    for class_name, controls in PICKED.items():  # the code shows the one it picks: each starts hidden
+        if class_name in by_class and len(controls) > 1:
+            by_class[class_name].hidden.update(controls)
+            by_class[class_name].picked.update(controls)
     for class_name, controls in idle.items():  # a button that opens nothing and that no code shows starts hidden
         if class_name in by_class:
             by_class[class_name].hidden.update(c for c in controls if simple(by_class[class_name].types.get(c)) in
@@ -1135,6 +1214,13 @@ def run_places(files, bases):
         for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*([^;=][^;]*);', blanked):
             if owner_at(m.start()):
                 shown.setdefault(owner_at(m.start()), {}).setdefault(m.group(1), set()).add(m.group(2).strip())
+        # Controls that the code shows one at a time: a switch each of whose cases shows one (Visible = true) and
+        # hides none (a panel per module type).
+        for m in re.finditer(r'\bswitch\s*\([^{]*\{((?:[^{}]|\{[^{}]*\})*)\}', blanked):
+            cases = re.split(r'\b(?:case\b[^:;]*|default\s*):', m.group(1))[1:]
+            shows = [re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*true\s*;', c) for c in cases]
+            if owner_at(m.start()) and len(cases) > 1 and all(len(c) == 1 for c in shows) and '.Visible = false' not in m.group(1):
+                PICKED.setdefault(owner_at(m.start()), set()).update(c[0] for c in shows)
         # A property that passes its value on to a control's Visible (set { c.Visible = value; }).
         for m in re.finditer(r'\bbool\s+(\w+)\s*\{((?:[^{}]|\{[^{}]*\})*)\}', blanked):
             s = re.search(r'\bset\s*\{\s*(?:this\.)?(\w+)\.Visible\s*=\s*value\s*;\s*\}', m.group(2))

@@ -183,6 +183,23 @@ namespace Lanrovel.Tests.Device9300
         }
 
         [Fact]
+        public void TheLogbookHasItsOwnCloseButtonOnlyAndHeadsEachColumnAboveItsFirstEntry ()
+        {
+            WithLogbook(InsertedDevice.At("127.0.0.1:5010"), logBook =>
+            {
+                Assert.Same(Find<Button>(logBook, "btnClose"), logBook.CancelButton);
+                Assert.Empty(logBook.Controls.Find("buttonClose", true));
+                foreach (var (label, code) in new[] { ("label1", "C168"), ("label2", "C169"), ("label3", "C170") })
+                {
+                    var head = Find<Label>(logBook, label);
+                    var first = Find<Control>(logBook, "parameterControl" + code + "_1");
+                    Assert.Contains(code, head.Text);
+                    Assert.True(head.Left == first.Left && head.Bottom <= first.Top);
+                }
+            });
+        }
+
+        [Fact]
         public void ARefusedWriteShowsTheErrorAndWritesNothing ()
         {
             WithLogbook(InsertedDevice.OfflineAt("127.0.0.1:5010"), logBook =>

@@ -199,6 +199,29 @@ namespace Lanrovel.Tests.SliceIO
         }
 
         [Fact]
+        public void TheDetailDiagnosisShowsTheModulesPanelAloneWithinTheFormItsLabelsBesideTheirLeds ()
+        {
+            using (var tab = OpenTab(CreateCoupler("415"), "Lanrovel.SliceIO.Diagnosis"))
+            {
+                var seen = ReadDialog(tab, "tsDetailDiagnosis_Click", dialog =>
+                {
+                    var panels = dialog.Controls.OfType<Panel>().Where(p => p.Name.StartsWith("panelEPMS")).ToArray();
+                    var panel = panels.Single(p => p.Name == "panelEPMS415");
+                    var inside = panel.Controls.Cast<Control>().ToArray();
+                    var label = Find<Label>(panel, "label86");
+                    return new object[]
+                    {
+                        string.Join(",", panels.Where(p => p.Visible).Select(p => p.Name)), dialog.ClientRectangle.Contains(panel.Bounds),
+                        inside.Any(a => inside.Any(b => a != b && a.Bounds.IntersectsWith(b.Bounds))),
+                        label.Top == Find<LedControl>(panel, "ledControl145").Top && label.Left > Find<LedControl>(panel, "ledControl146").Right,
+                    };
+                });
+
+                Assert.Equal(new object[] { "panelEPMS415", true, false, true }, seen);
+            }
+        }
+
+        [Fact]
         public void WithNoModuleInTheReportingSlotTheDetailDiagnosisNamesNone ()
         {
             using (var tab = OpenTab(CreateCoupler(null, "416"), "Lanrovel.SliceIO.Diagnosis"))
