@@ -142,6 +142,15 @@ namespace Lanrovel.Implementations.Parameter
         /// <inheritdoc />
         public override string ToString () => this.ValueText;
 
+        /// <summary>
+        /// Two values are equal when they are of one parameter and hold one device value (a value read again equals the
+        /// one read before).
+        /// </summary>
+        public override bool Equals (object obj) => obj is ParameterValue other && other.parameter == this.parameter && Equals(other.DeviceValue, this.DeviceValue);
+
+        /// <inheritdoc />
+        public override int GetHashCode () => this.DeviceValue?.GetHashCode() ?? 0;
+
         private static string Format (object value, NumberFormat format, ParameterDescription description, bool scaled)
         {
             if (value is byte[] bytes)

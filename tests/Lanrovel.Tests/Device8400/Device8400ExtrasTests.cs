@@ -76,9 +76,7 @@ namespace Lanrovel.Tests.Device8400
                 dialog.Show();
                 var holder = dialog.Controls.Find("changingControlsHolderDI1_DI2", true).Single();
 
-                // The value reaches the LED through the monitor's half-second cycle on the window's thread, which on a loaded
-                // machine was seen to take more than ten seconds.
-                Assert.True(Drive.Until(() => holder.Controls[0].Controls.Find("ledDI1", true).Cast<LedControl>().Single().LedState, 30000));
+                Assert.True(Ui.Until(() => holder.Controls[0].Controls.Find("ledDI1", true).Cast<LedControl>().Single().LedState));
                 dialog.Close();
             }
         }
@@ -98,6 +96,11 @@ namespace Lanrovel.Tests.Device8400
 
                 holder.Notify(new ParameterResult(parameter, parameters.CreateParameterValue(parameter, 7), null, ParameterValueDataSource.Device));
                 Assert.IsType<X5DI1DI2Default>(holder.Controls.Cast<Control>().Single());
+
+                // The same value read again keeps the shown control (and its monitoring).
+                var shown = holder.Controls[0];
+                holder.Notify(new ParameterResult(parameter, parameters.CreateParameterValue(parameter, 7), null, ParameterValueDataSource.Device));
+                Assert.Same(shown, holder.Controls.Cast<Control>().Single());
             }
         }
 
