@@ -449,6 +449,7 @@ class Designer:
         self.switched = set()    # controls that the class's code shows or hides
         self.hosts = {}          # panel -> the classes of the controls that the class's code adds to it docked Fill
         self.captions = {}       # label -> the label of the value that it captions
+        self.texted = set()      # controls whose Text the class's code sets at run time
         self.docked = False      # whether code docks the class's instances Fill: they have the room their container leaves
         self.picked = set()      # controls that the class's code shows one at a time: they start hidden, in one place
         for code, var, start, end in segments:
@@ -594,8 +595,8 @@ class Layout:
         text = self.texts.get(name, '')
         longest = max([len(line) for line in text.split('\n')] + [0])
         lines = max(1, text.count('\n') + 1)
-        if kind in ('Label', 'LinkLabel'):  # a value that a caption tells, as wide as a text box
-            return (max(40, 7 * longest + 8, FIXED_SIZES['TextBox'][0] if name in self.d.captions.values() else 0), 17 * lines + 4)
+        if kind in ('Label', 'LinkLabel'):  # a value that a caption tells, or a text its code sets, as wide as a text box
+            return (max(40, 7 * longest + 8, FIXED_SIZES['TextBox'][0] if name in self.d.captions.values() or name in self.d.texted else 0), 17 * lines + 4)
         if kind == 'Button':
             return (max(75, 7 * longest + 20), max(23, 17 * lines + 6))
         if kind in ('CheckBox', 'RadioButton'):
@@ -1092,6 +1093,7 @@ def forms(files, bases, logical, own={}):
             by_class[class_name].switched.update(controls)
     for class_name, d in by_class.items():
         d.docked = class_name in docked
+        d.texted = texted.get(class_name, set())
         # Of two labels in one container named alike but for a word of the value's role at the end ('labelBitrate',
         # 'labelBitrateInfo'; 'lblGain', 'lblGainResult'), the one whose Text the code leaves captions the other.
         labels = [n for n in d.parent if simple(d.types.get(n)) == 'Label']
