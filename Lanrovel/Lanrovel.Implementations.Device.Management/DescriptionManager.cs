@@ -104,9 +104,12 @@ namespace Lanrovel.Implementations.Device.Management
             (description as LxdDescription)?.ResolvePreview();
         }
 
-        private static IEnumerable<string> ReadLines (string fileName)
+        /// <summary>
+        /// Returns the lines of a data file of <see cref="DataDirectory"/>: the first line names the columns; lines starting
+        /// with '#' are comments.
+        /// </summary>
+        public static IEnumerable<string> ReadLines (string fileName)
         {
-            // The first line names the columns; lines starting with '#' are comments.
             return File.ReadAllLines(Path.Combine(DataDirectory, fileName)).Skip(1).Where(l => l.Trim().Length > 0 && !l.StartsWith("#", StringComparison.Ordinal));
         }
 

@@ -30,7 +30,8 @@ namespace SimulatedDrive
         // The drives of each settings file, with their objects, files and FTP servers, are on while the process runs.
         private static readonly Dictionary<string, Dictionary<string, SimulatedDevice>> Loaded = new Dictionary<string, Dictionary<string, SimulatedDevice>>(StringComparer.OrdinalIgnoreCase);
 
-        private static List<ParameterDescription> describedParameters;
+        // The device types of the program's data files, with their description rows, read at the first drive.
+        private static List<DeviceDescription> describedTypes;
 
         private readonly string settingsFile;
         private readonly HashSet<string> connected = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
@@ -272,24 +273,16 @@ namespace SimulatedDrive
         /// </summary>
         private static IEnumerable<ParameterDescription> DescribedParameters(string productName)
         {
-            string parametersFile = Path.Combine(DescriptionManager.DataDirectory, "ParameterDescriptions.csv");
-            string typesFile = Path.Combine(DescriptionManager.DataDirectory, "DeviceDescriptions.csv");
-            if (!File.Exists(parametersFile) || !File.Exists(typesFile))
+            if (describedTypes == null)
             {
-                return Enumerable.Empty<ParameterDescription>();
+                bool shipped = File.Exists(Path.Combine(DescriptionManager.DataDirectory, "ParameterDescriptions.csv")) && File.Exists(Path.Combine(DescriptionManager.DataDirectory, "DeviceDescriptions.csv"));
+                List<ParameterDescription> rows = shipped ? DescriptionManager.ReadLines("ParameterDescriptions.csv").Select(ParameterDescription.FromLine).ToList() : new List<ParameterDescription>();
+                describedTypes = shipped ? DescriptionManager.ReadLines("DeviceDescriptions.csv").Select(line => DeviceDescription.FromLine(line, rows)).ToList() : new List<DeviceDescription>();
             }
 
-            describedParameters = describedParameters ?? ReadRows(parametersFile).Select(ParameterDescription.FromLine).ToList();
-            List<string[]> types = ReadRows(typesFile).Select(line => line.Split(';')).ToList();
-            string encodedType = (types.FirstOrDefault(fields => string.Equals(fields[1], productName, StringComparison.OrdinalIgnoreCase))
-                ?? types.FirstOrDefault(fields => fields[1].StartsWith(productName, StringComparison.OrdinalIgnoreCase)))?[0];
-            return encodedType == null ? Enumerable.Empty<ParameterDescription>() : describedParameters.Where(row => row.BelongsTo(encodedType));
-        }
-
-        private static IEnumerable<string> ReadRows(string file)
-        {
-            // The first line names the columns; lines starting with '#' are comments.
-            return File.ReadAllLines(file).Skip(1).Where(line => line.Trim().Length > 0 && !line.StartsWith("#", StringComparison.Ordinal));
+            DeviceDescription type = describedTypes.FirstOrDefault(d => string.Equals(d.ProductName, productName, StringComparison.OrdinalIgnoreCase))
+                ?? describedTypes.FirstOrDefault(d => d.ProductName.StartsWith(productName, StringComparison.OrdinalIgnoreCase));
+            return type?.Parameters ?? Enumerable.Empty<ParameterDescription>();
         }
 
         /// <summary>
