@@ -1032,7 +1032,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs
                     return null;
                 }
 
-                if (terminalFunction.UsesIoLink)
+                if (terminalFunction.UsesIoLink && this.ioLinkFunctionStrategy != null)
                 {
                     List<IParameter> nonIoLinkSignalFlowParameters = new List<IParameter>();
                     this.ioLinkFunctionStrategy?.AddNonIoLinkSignalFlows(this.Device, terminalFunction);

@@ -6,7 +6,7 @@ namespace Lanrovel.Engineering.IoLink.Contracts.Services
 
     /// <summary>
     /// Identifies the functions of an IO-Link master's terminals. Written with the members that parts 017, 058, 061 and 062
-    /// name; no part implements it, so where no service is registered the callers fall back to their own reads.
+    /// name.
     /// </summary>
     [Service]
     public interface ITerminalFunctionIdentification

@@ -126,7 +126,7 @@ namespace Lanrovel.Gui.Deviceixxx
             this.terminalFunction = terminalFunction;
             this.idOfActiveProcessData = idOfActiveProcessData;
             this.UpdateSignalUsageTexts(connectionHelper);
-            this.Size = new Size(this.Width, System.Math.Max(initialPanelHeight, this.labelTerminal.Bottom + 3));
+            this.Size = new Size(System.Math.Max(this.Width, this.labelTerminal.Right + 3), System.Math.Max(initialPanelHeight, this.labelTerminal.Bottom + 3));
         }
 
         /// <summary>

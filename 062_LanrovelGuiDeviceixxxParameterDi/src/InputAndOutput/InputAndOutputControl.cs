@@ -562,7 +562,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                     return null;
                 }
 
-                if (terminalFunction.UsesIoLink)
+                if (terminalFunction.UsesIoLink && this.ioLinkFunctionStrategy != null)
                 {
                     var nonIoLinkSignalFlowParameters = new List<IParameter>();
 

@@ -6,6 +6,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.IoLinkOverview
     using global::Engineering.IoLink.Gui.Parametrization;
     using global::Iodd.Abstractions;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.IoLink.Contracts.Model;
     using Lanrovel.Engineering.IoLink.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
@@ -13,16 +14,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.IoLinkOverview
 
     /// <summary>
     /// The IO-Link overview page that the I/O page links to: for each terminal X3.n whose function selection
-    /// (0x2630:9+n) the device has, whether IO-Link is activated there (the values that the I/O page shows as IO-Link),
-    /// the IO-Link device connected (vendor and device id 0x24A0+n:11/12, named by its IO-Link device description),
+    /// (0x2630:9+n) the device has, whether IO-Link is activated there and the IO-Link device connected (vendor and
+    /// device id, named by its IO-Link device description), as the terminal function identification gives them,
     /// and the buttons that open part 033's parametrization and the event diagnosis of the terminal. A disabled button's
     /// tool tip says why.
     /// </summary>
     public class IoLinkOverviewControl : ParameterDialogBase
     {
-        /// <summary>The values of 0x2630:10-13 that activate IO-Link at X3.1 to X3.4.</summary>
-        private static readonly int[][] IoLinkFunctions = { new[] { 3, 34 }, new[] { 3, 18 }, new[] { 3, 18 }, new[] { 3 } };
-
         private readonly ToolTip toolTip = new ToolTip();
 
         private string shownReason;
@@ -41,12 +39,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.IoLinkOverview
             }
 
             int row = 0;
-            for (int terminal = 1; terminal <= IoLinkFunctions.Length; terminal++)
+            var identification = SystemManager.GetService<ITerminalFunctionIdentification>();
+            for (int terminal = 1; terminal <= 4; terminal++)
             {
-                long? function = this.Read(0x2630, 9 + terminal);
-                if (function != null)
+                var function = identification.IdentifyTerminalFunction(this.Device, terminal, new TerminalFunctionIdentificationOptions(false, true, false, true));
+                if (function != null || SystemManager.GetService<IParameterManager>().GetParameter(this.Device, new IndexId(0x2630, 9 + terminal)) != null)
                 {
-                    this.AddTerminal(terminal, Array.IndexOf(IoLinkFunctions[terminal - 1], (int)function) >= 0, 20 + (row++ * 30));
+                    this.AddTerminal(terminal, function, 20 + (row++ * 30));
                 }
             }
         }
@@ -99,11 +98,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.IoLinkOverview
             base.Dispose(disposing);
         }
 
-        private void AddTerminal(int terminal, bool ioLinkActivated, int top)
+        private void AddTerminal(int terminal, TerminalFunction function, int top)
         {
             int index = 0x24A0 + terminal;
-            long vendorId = ioLinkActivated ? this.Read(index, 11) ?? 0 : 0;
-            long deviceId = ioLinkActivated ? this.Read(index, 12) ?? 0 : 0;
+            bool ioLinkActivated = function != null;
+            long vendorId = function?.VendorId ?? 0;
+            long deviceId = function?.DeviceId ?? 0;
             string connectedDevice = vendorId == 0 ? string.Empty : string.Format("Vendor ID {0}, Device ID {1}", vendorId, deviceId);
             string reason = !ioLinkActivated ? Resource.OnlyAvailableIfIoLinkIsActivatedAtThisTerminal
                 : vendorId == 0 ? Resource.OnlyAvailableIfAnIoLinkDeviceIsConnected : null;
@@ -114,7 +114,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.IoLinkOverview
             }
             else if (reason == null)
             {
-                var description = SystemManager.GetService<IIoLinkDeviceDescriptionManager>()?.GetAssignedIodd(this.Device, terminal);
+                var description = function.IoLinkDeviceDescription;
                 if (description == null)
                 {
                     reason = Resource.OnlyAvailableIfIoLinkDeviceDescriptionIsKnown;
@@ -154,17 +154,6 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.IoLinkOverview
             var button = new Button { Name = name, Text = text, Location = new Point(left, top), Size = new Size(100, 26), Enabled = reason == null, Tag = reason };
             button.Click += (sender, e) => open();
             this.Controls.Add(button);
-        }
-
-        /// <summary>
-        /// Reads a value of the device: null when its description lacks the parameter or the read fails.
-        /// </summary>
-        private long? Read(int index, int subIndex)
-        {
-            var parameterManager = SystemManager.GetService<IParameterManager>();
-            IParameter parameter = parameterManager.GetParameter(this.Device, new IndexId(index, subIndex));
-            IParameterResult result = parameter == null ? null : parameterManager.Read(parameter);
-            return result == null || result.HasError || result.ParameterValue?.Value == null ? (long?)null : Convert.ToInt64(result.ParameterValue.Value);
         }
     }
 }

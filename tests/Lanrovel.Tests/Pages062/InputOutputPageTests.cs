@@ -19,8 +19,8 @@ namespace Lanrovel.Tests.Pages062
 
     /// <summary>
     /// Part 062's I/O pages in the Settings tab of the simulated i550 at 127.0.0.1:5003, whose terminal functions
-    /// 0x2630:10-13 are 1, 16, 0 and 0. No IO-Link function strategy or terminal function identification is
-    /// registered, so the page picks each terminal's panel by the values it reads.
+    /// 0x2630:10-13 are 1, 16, 0 and 0, none of them IO-Link, so the page picks each terminal's panel by the values it
+    /// reads; and of the i550 at 127.0.0.1:5017, with the IO-Link test sensor on X3.1.
     /// </summary>
     public class InputOutputPageTests
     {
@@ -37,6 +37,17 @@ namespace Lanrovel.Tests.Pages062
                 Assert.IsType<Par2630Sub11Equals16Control>(Panel(page, 2));
                 Assert.IsType<Par2630Sub12Equals0Control>(Panel(page, 3));
                 Assert.IsType<Par2630Sub13ElseCaseControl>(Panel(page, 4));
+            }
+        }
+
+        [Fact]
+        public void X31sPanelNamesTheIoLinkTestSensorAndItsProcessData ()
+        {
+            using (var tab = new SettingsTab(address: "127.0.0.1:5017"))
+            {
+                var page = tab.Open<InputAndOutputControl>("PdIdInputAndOutputConfiguration");
+
+                Assert.Contains("IO-Link: Test Vendor - Test Sensor\nP_Measurement", Panel(page, 1).Controls["labelTerminal"].Text.Replace("\r", string.Empty));
             }
         }
 
