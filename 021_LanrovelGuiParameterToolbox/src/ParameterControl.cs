@@ -50,9 +50,9 @@ namespace Lanrovel.Gui.ParameterToolbox
         private readonly ToolTip toolTip;
 
         /// <summary>
-        /// The height of the value row that the edit control asks for; a lower control gets its own height.
+        /// The height that the control was given; it shows no more than its rows need of it.
         /// </summary>
-        private readonly int naturalRowHeight;
+        private int givenHeight;
 
         private IParameterMonitor parameterMonitor;
 
@@ -86,7 +86,6 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.valueEditControl = new ValueEditControl { Name = "valueEditControl", BorderStyle = BorderStyle.FixedSingle };
             this.valueEditControl.ValueConfirmed += this.valueEditControl_ValueConfirmed;
             this.valueEditControl.Leave += this.valueEditControl_Leave;
-            this.naturalRowHeight = this.valueEditControl.Height;
             this.Controls.Add(this.labelText);
             this.Controls.Add(this.valueEditControl);
             this.Controls.Add(this.labelUnit);
@@ -312,6 +311,7 @@ namespace Lanrovel.Gui.ParameterToolbox
                 this.Visible = true;
             }
             this.valueEditControl.Initialize(parameter, null);
+            this.Height = this.givenHeight; // a list of values needs a higher row than a text
             this.ApplyEditMode();
             this.UpdateTexts();
         }
@@ -455,7 +455,7 @@ namespace Lanrovel.Gui.ParameterToolbox
             bool unitVisible = this.IsOn(LanrovelLayoutOption.UnitVisible);
             bool textAbove = textVisible && this.IsOn(LanrovelLayoutOption.TextAboveValue);
             bool editorVisible = this.IsOn(LanrovelLayoutOption.EditorVisible);
-            int rowHeight = Math.Min(this.naturalRowHeight, this.ClientSize.Height);
+            int rowHeight = Math.Min(this.valueEditControl.RowHeight, this.ClientSize.Height);
             int width = this.ClientSize.Width;
             int top = textAbove ? Math.Max(0, this.ClientSize.Height - rowHeight) : Math.Max(0, (this.ClientSize.Height - rowHeight) / 2);
             int unitWidth = unitVisible ? UnitWidth : 0;
@@ -478,6 +478,34 @@ namespace Lanrovel.Gui.ParameterToolbox
             left += editorWidth;
             this.labelUnit.Visible = unitVisible;
             this.labelUnit.Bounds = new Rectangle(left + 3, top, Math.Max(0, unitWidth - 3), rowHeight);
+        }
+
+        /// <summary>
+        /// Keeps the control no higher than its rows (two where the text stands above the value): the pages place fields
+        /// a row apart (25 px in the i700's signal flows), and a higher one lay over the next.
+        /// </summary>
+        /// <param name="x">The left.</param>
+        /// <param name="y">The top.</param>
+        /// <param name="width">The width.</param>
+        /// <param name="height">The height given.</param>
+        /// <param name="specified">The bounds that are set.</param>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            int rows = this.IsOn(LanrovelLayoutOption.TextVisible) && this.IsOn(LanrovelLayoutOption.TextAboveValue) ? 2 : 1;
+            this.givenHeight = (specified & BoundsSpecified.Height) != 0 ? height : this.givenHeight;
+            base.SetBoundsCore(x, y, width, this.valueEditControl == null ? height : Math.Min(height, rows * this.valueEditControl.RowHeight), specified);
+        }
+
+        /// <summary>
+        /// Scales the height given as well, in which a list of values gets its higher row later.
+        /// </summary>
+        /// <param name="factor">The factor.</param>
+        /// <param name="specified">The bounds that are scaled.</param>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            int given = this.givenHeight;
+            base.ScaleControl(factor, specified);
+            this.givenHeight = (specified & BoundsSpecified.Height) != 0 ? (int)Math.Round(given * factor.Height) : given;
         }
 
         /// <summary>

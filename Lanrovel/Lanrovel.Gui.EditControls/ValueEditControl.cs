@@ -45,7 +45,7 @@ namespace Lanrovel.Gui.EditControls
             this.comboBox.SelectionChangeCommitted += this.ComboBox_SelectionChangeCommitted;
             this.Controls.Add(this.comboBox);
             this.Controls.Add(this.textBox);
-            this.Height = this.textBox.PreferredHeight + 2;
+            this.Height = this.RowHeight;
         }
 
         /// <summary>
@@ -102,6 +102,16 @@ namespace Lanrovel.Gui.EditControls
                 var parseResult = this.Parse();
                 return parseResult != null && parseResult.Successful ? parseResult.Value : null;
             }
+        }
+
+        /// <summary>
+        /// Gets the height that the value needs with a border: that of the list where the parameter has allowed values,
+        /// else that of a line of text.
+        /// </summary>
+        [Browsable(false)]
+        public int RowHeight
+        {
+            get { return (this.comboBox.Items.Count > 0 ? this.comboBox.PreferredHeight : this.textBox.PreferredHeight) + 2; }
         }
 
         /// <summary>

@@ -77,6 +77,30 @@ namespace Lanrovel.Tests.Resources
             Assert.True(faults.Count == 0, faults.Count + " controls out of place:\n" + string.Join("\n", faults));
         }
 
+        /// <summary>
+        /// The i700's controller settings in cyclic sync position mode, laid out in a tab's room as a user sees them: the
+        /// operation mode's drop-down (I6060) shows whole, and the fields that the flow's code places 25 px apart (I6075,
+        /// I6073) lie apart. (The pictures that the generated layout puts where the code moves them are the generator's.)
+        /// </summary>
+        [Fact]
+        public void TheFieldsThatCodePlacesAndTheirDropDownsShowWhole()
+        {
+            var device = Lanrovel.Tests.Shell.InsertedDevice.At("127.0.0.1:5004");
+            var manager = Engineering.SystemManager.GetService<Engineering.Parameter.Contracts.Services.IParameterManager>();
+            Assert.False(manager.Write(manager.CreateParameterValue(manager.GetParameter(device, new Engineering.Parameter.Contracts.Model.IndexId(0x6060, 0)), null, 8)).HasError);
+            var addIn = ((Engineering.AddInManagement.AddInManager)Engineering.SystemManager.GetService<Engineering.AddInManagement.Contracts.Services.IAddInManager>()).AddIns.OfType<AddIn.I700ControllerSettings.I700ControllerSettingsAddIn>().Single();
+            var tab = addIn.GetControl(addIn.GetControlDescriptions(device).Single(d => d.Id == "Lanrovel.i700.ControllerSettings"), device);
+            var faults = new List<string>();
+
+            ((Control)tab).Size = new System.Drawing.Size(1100, 850);
+            tab.OnShowAddInControl();
+            Check((Control)tab, "i700", faults);
+            tab.OnHideAddInControl();
+
+            var cut = faults.Where(f => System.Text.RegularExpressions.Regex.IsMatch(f, @"\.(comboBox|parameterControl\w*) \S+ (outside|under parameterControl)")).ToList();
+            Assert.True(cut.Count == 0, string.Join("\n", cut));
+        }
+
         /// <summary>Whether the type is a form or user control with a parameterless constructor, and loads.</summary>
         private static bool View(Type type)
         {
@@ -140,8 +164,8 @@ namespace Lanrovel.Tests.Resources
                 }
 
                 // Neighbours that share a border line (BitParameterControl's bit boxes, one pixel into each other) lie apart.
-                var under = children.FirstOrDefault(o => o != child && !(o is TabPage) && parent.Controls.GetChildIndex(o) < parent.Controls.GetChildIndex(child) && Overlap(o.Bounds, bounds));
-                if (under != null && !Meant.Any(m => (path + "." + child.Name).Contains(m[0]) && under.Name.StartsWith(m[1], StringComparison.Ordinal)))
+                foreach (var under in children.Where(o => o != child && !(o is TabPage) && parent.Controls.GetChildIndex(o) < parent.Controls.GetChildIndex(child) && Overlap(o.Bounds, bounds) &&
+                                                           !Meant.Any(m => (path + "." + child.Name).Contains(m[0]) && o.Name.StartsWith(m[1], StringComparison.Ordinal))))
                 {
                     faults.Add(string.Format("{0}.{1} {2} under {3} {4}", path, child.Name, bounds, under.Name, under.Bounds));
                 }
