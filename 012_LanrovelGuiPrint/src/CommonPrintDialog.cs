@@ -143,7 +143,7 @@ namespace Lanrovel.Gui.Print
             {
                 // Switching to a page range prefills it as 1 to MaximumPage.
                 this.txtFrom.Value = decimal.One;
-                this.txtTo.Text = this.Document.PrinterSettings.MaximumPage.ToString(CultureSettings.RegionalSettings);
+                this.txtTo.Value = Math.Min(this.Document.PrinterSettings.MaximumPage, this.txtTo.Maximum);
             }
 
             this.txtFrom.Enabled = !this.rbAll.Checked;

@@ -2,6 +2,7 @@ namespace Lanrovel.Gui.CustomPrintDialog
 {
     using System.Collections.Generic;
     using System.Drawing;
+    using System.Drawing.Drawing2D;
     using System.Drawing.Printing;
     using System.Linq;
 
@@ -95,6 +96,15 @@ namespace Lanrovel.Gui.CustomPrintDialog
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
             base.OnPrintPage(e);
+
+            // Mono's GDI+ draws text on a printer page in points, the rest in the page's hundredths of an inch: in points
+            // scaled to hundredths both agree (and the preview's page stays as it is).
+            if (!this.PrintController.IsPreview)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+            }
+
             bool somePages = this.PrinterSettings.PrintRange == PrintRange.SomePages;
 
             // The pages before the range are laid out without being drawn.

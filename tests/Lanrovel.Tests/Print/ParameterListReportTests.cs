@@ -1,10 +1,13 @@
 namespace Lanrovel.Tests.Print
 {
     using System.Collections;
+    using System.Diagnostics;
+    using System.IO;
     using System.Drawing;
     using System.Reflection;
     using System.Drawing.Printing;
     using System.Linq;
+    using System.Windows.Forms;
     using global::Engineering.ComponentModel.FunctionStrategies;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
@@ -69,26 +72,85 @@ namespace Lanrovel.Tests.Print
             }
         }
 
-        [Fact]
-        public void APrintedParameterListGoesToTheInstalledPrinterAndTheDialogCloses ()
+        /// <summary>
+        /// Prints the document through part 012's dialog, answered as a user does. .ci/run installs a PDF printer (CUPS). A
+        /// dialog that is still open after 30 s (an error's message) is closed.
+        /// </summary>
+        private static void PrintThroughTheDialog (ParameterListDocument document, System.Action<Form> answer)
         {
-            // .ci/run installs a PDF printer (CUPS). A dialog that is still open after 30 s (an error's message) is closed.
+            using (var watchdog = new Timer { Interval = 30000 })
+            using (var dialog = new CommonPrintDialog())
+            {
+                watchdog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList().ForEach(f => f.Close());
+                watchdog.Start();
+                dialog.Initialize(document);
+                CommonDialogs.Ui.Answer(() => dialog.ShowDialog(), answer);
+            }
+        }
+
+        /// <summary>
+        /// Returns the text of a PDF that the CUPS PDF printer wrote since the time and that holds the words, waiting up to
+        /// 30 s for it: it writes into the home folder of the user whose job it is (root's when the tests run as root,
+        /// whatever HOME says).
+        /// </summary>
+        private static string PrintedText (System.DateTime since, string words)
+        {
+            string home = File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == System.Environment.UserName)[5];
+            var folder = new DirectoryInfo(Path.Combine(home, "PDF"));
+            for (int i = 0; i < 300; i++, System.Threading.Thread.Sleep(100))
+            {
+                foreach (var pdf in folder.Exists ? folder.GetFiles("*.pdf").Where(f => f.LastWriteTimeUtc >= since) : new FileInfo[0])
+                {
+                    using (var text = Process.Start(new ProcessStartInfo("pdftotext", $"\"{pdf.FullName}\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+                    {
+                        string output = text.StandardOutput.ReadToEnd();
+                        text.WaitForExit();
+                        if (output.Contains(words))
+                        {
+                            return output;
+                        }
+                    }
+                }
+            }
+
+            return string.Empty;
+        }
+
+        [Fact]
+        public void APrintedParameterListGoesToTheInstalledPrinterWithItsRowsAndFooterAndTheDialogCloses ()
+        {
             var device = InsertedDevice.At("127.0.0.1:5006");
             var document = new ParameterListDocument { Title = "Parameter list" };
             document.Add(device, new[] { Read(device, "I2915:0") });
             var printed = 0;
             document.EndPrint += (sender, e) => printed++;
-            using (var watchdog = new System.Windows.Forms.Timer { Interval = 30000 })
-            using (var dialog = new CommonPrintDialog())
-            {
-                watchdog.Tick += (sender, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).Reverse().ToList().ForEach(f => f.Close());
-                watchdog.Start();
-                dialog.Initialize(document);
-                Lanrovel.Tests.CommonDialogs.Ui.Answer(() => dialog.ShowDialog(), form => { });
-            }
+            var start = System.DateTime.UtcNow;
+            PrintThroughTheDialog(document, form => { });
 
             Assert.Contains(new PrinterSettings().PrinterName, PrinterSettings.InstalledPrinters.Cast<string>());
             Assert.Equal(1, printed);
+
+            // Mono's GDI+ drew no text into a layout rectangle on the printer's page, and text elsewhere 100/72 too far.
+            Assert.Contains("Page 1", PrintedText(start, "I2915:0"));
+        }
+
+        [Fact]
+        public void APageRangeTypedIntoTheDialogPrintsThosePagesOnly ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5006");
+            var manager = SystemManager.GetService<IParameterManager>();
+            var document = new ParameterListDocument { Title = "Parameter list" };
+            document.Add(device, manager.Read(manager.GetParameters(device)).Select(r => r.ParameterValue).ToList());
+            var pages = 0;
+            document.PrintPage += (sender, e) => pages++;
+            PrintThroughTheDialog(document, form =>
+            {
+                CommonDialogs.Ui.Field<RadioButton>(form, "rbPages").Checked = true;
+                CommonDialogs.Ui.Field<NumericUpDown>(form, "txtFrom").Controls.OfType<TextBox>().Single().Text = "2";
+                CommonDialogs.Ui.Field<NumericUpDown>(form, "txtTo").Controls.OfType<TextBox>().Single().Text = "3";
+            });
+
+            Assert.Equal(2, pages);
         }
 
         [Fact]
