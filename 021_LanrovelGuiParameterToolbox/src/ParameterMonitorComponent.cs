@@ -669,7 +669,7 @@ namespace Lanrovel.Gui.ParameterToolbox
         protected override void Dispose(bool disposing)
         {
             // cleanup old device
-            if (this.device != null)
+            if (disposing && this.device != null)
             {
                 // Clients release their parameters before the device reference is dropped.
                 this.ClearParameters();

@@ -2,6 +2,7 @@ namespace Lanrovel.Tests.Controls
 {
     using System;
     using System.Globalization;
+    using System.Reflection;
     using Lanrovel.Gui.Common;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ParameterToolbox;
@@ -80,6 +81,22 @@ namespace Lanrovel.Tests.Controls
             page.Initialize(device, null, null);
 
             Assert.False(page.Value.Enabled);
+        }
+
+        /// <summary>
+        /// At the program's end the runtime finalizes the monitors that their owners never disposed (062's BitmapSwitch
+        /// keeps one of its own): on the finalizer thread a monitor leaves its controls alone.
+        /// </summary>
+        [Fact]
+        public void AMonitorFinalizedAtTheEndLeavesItsControlsAlone ()
+        {
+            var page = new ValuePage();
+            page.Initialize(Drive.Connect(), null, null);
+            page.Value.Type("8");
+
+            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page.Value.ParameterMonitor, null);
+
+            Assert.Equal("8", page.Value.ValueText);
         }
 
         [Fact]
