@@ -55,14 +55,15 @@ namespace Lanrovel.GuiToolbox
     }
 
     /// <summary>
-    /// Gets or sets a value indicating whether the panel is expanded.
+    /// Gets or sets a value indicating whether the panel is expanded; assigning the state it has changes nothing (the
+    /// header raises its event on every assignment, and pages assign the state on each notification).
     /// </summary>
     [Category("Appearance")]
     [DefaultValue(true)]
     public bool IsExpanded
     {
       get { return this.header.IsExpanded; }
-      set { this.header.IsExpanded = value; }
+      set { if (this.header.IsExpanded != value) { this.header.IsExpanded = value; } }
     }
 
     /// <summary>

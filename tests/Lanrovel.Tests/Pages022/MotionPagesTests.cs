@@ -1,8 +1,10 @@
 namespace Lanrovel.Tests.Pages022
 {
+    using System.Linq;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
     using Lanrovel.ParameterDialogs.Devicei900.Motion;
     using Lanrovel.Tests.CommonDialogs;
+    using Lanrovel.Tests.Controls;
     using Xunit;
 
     /// <summary>
@@ -85,6 +87,29 @@ namespace Lanrovel.Tests.Pages022
                 finally
                 {
                     page.Write(0x500A, 181, 100);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The Profile Limits panel is assigned its state on each notification of 0x4000:0: its fields keep their values.
+        /// </summary>
+        [Fact]
+        public void TheProfileLimitsShowWhatIsTypedAndKeepIt ()
+        {
+            using (var page = new Motion022Page("PdIdLimits"))
+            {
+                var before = page.Read(0x500A, 47);
+                var field = Ui.Field<Lanrovel.Gui.ParameterToolbox.ParameterControl>(page.Page, "parameterControl0x500ASub47").Controls.Find("valueEditControl", true).Single();
+                try
+                {
+                    page.Type("parameterControl0x500ASub47", "250");
+                    Assert.True(Ui.Until(() => page.Read(0x500A, 47) == 250 && field.Text == "250"));
+                    Assert.False(Drive.Until(() => field.Text != "250", 2000));
+                }
+                finally
+                {
+                    page.Write(0x500A, 47, before);
                 }
             }
         }
