@@ -1,6 +1,7 @@
 namespace Lanrovel.AddIn.Device8400.Logbook
 {
     using System;
+    using System.Linq;
     using System.Windows.Forms;
 
     using Lanrovel.Engineering;
@@ -22,6 +23,12 @@ namespace Lanrovel.AddIn.Device8400.Logbook
         private LogReader logReader;
 
         private IDevice device;
+
+        /// <summary>
+        /// The entries that the grid shows: a copy of the reader's list, taken on the thread that changed it (its timer's
+        /// or the parameter manager's) when it tells of the change.
+        /// </summary>
+        private LogBookEntry8400[] entries = new LogBookEntry8400[0];
 
         /// <summary>
         /// Creates the control: the grid of entries above the status line, wide enough for its five columns.
@@ -64,7 +71,11 @@ namespace Lanrovel.AddIn.Device8400.Logbook
             this.device = device;
             this.logReader = new LogReader();
             SystemManager.InjectServices(this.logReader);
-            this.logReader.UpdateDataGrid += (sender, e) => this.OnUi(this.FillGrid);
+            this.logReader.UpdateDataGrid += (sender, e) =>
+            {
+                this.entries = ((LogReader)sender).LogbookEntries.ToArray();
+                this.OnUi(this.FillGrid);
+            };
             this.logReader.UpdateStatusLabel += (sender, e) => this.OnUi(this.ShowStatus);
             this.logReader.Init(device);
             this.FillGrid();
@@ -152,7 +163,7 @@ namespace Lanrovel.AddIn.Device8400.Logbook
             }
 
             this.grid.Rows.Clear();
-            foreach (LogBookEntry8400 entry in this.logReader.LogbookEntries)
+            foreach (LogBookEntry8400 entry in this.entries)
             {
                 int row = this.grid.Rows.Add(entry.TimeAsString, entry.ErrorTypeText, entry.ErrorNumberHex, entry.ErrorText, entry.Counter);
                 this.grid.Rows[row].Tag = entry;

@@ -159,6 +159,50 @@ namespace Lanrovel.Tests.Device8400
             Assert.NotNull(reader.LogbookSetting);
         }
 
+        /// <summary>
+        /// The logbook window made while its reader adds an entry (on the reader's threads) shows its entries.
+        /// </summary>
+        [Fact]
+        public void TheLogbookOpensWithItsEntriesWhileTheReaderAddsOne ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5002");
+            using (var logbook = new LogbookForm())
+            using (var firstAdded = new System.Threading.ManualResetEventSlim())
+            using (var filling = new System.Threading.ManualResetEventSlim())
+            using (var secondAdded = new System.Threading.ManualResetEventSlim())
+            {
+                try
+                {
+                    logbook.InitLogbook(device);
+                    var reader = logbook.Controls.Find("logBookControl", true).Cast<LogBookControl>().Single().LogReader;
+                    var grid = (DataGridView)logbook.Controls.Find("grid", true).Single();
+                    reader.LogbookEntriesAdded += (sender, e) =>
+                    {
+                        (firstAdded.IsSet ? secondAdded : firstAdded).Set();
+                        filling.Wait(5000);
+                    };
+                    grid.RowsAdded += (sender, e) =>
+                    {
+                        filling.Set();
+                        secondAdded.Wait(5000);
+                    };
+                    Assert.True(Until(() => firstAdded.IsSet));
+                    Exception thrown = null;
+                    System.Threading.ThreadExceptionEventHandler record = (sender, e) => thrown = e.Exception;
+                    Application.ThreadException += record;
+                    logbook.Show();
+                    Application.ThreadException -= record;
+
+                    Assert.Null(thrown);
+                    Assert.True(Until(() => grid.Rows.Count == 2));
+                }
+                finally
+                {
+                    SystemManager.GetService<IConnectionManager>().Disconnect(device);
+                }
+            }
+        }
+
         [Fact]
         public void TheStateLineCsLogbookOpensEmpty ()
         {
