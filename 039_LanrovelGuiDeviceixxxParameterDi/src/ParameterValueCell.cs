@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Gui.ParameterDialogs.Internal;
@@ -14,6 +15,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
     /// </summary>
     public class ParameterValueCell : DataGridViewCell
     {
+        private static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
+
         /// <inheritdoc />
         public override Type ValueType
         {
@@ -51,12 +54,36 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
         }
 
         /// <summary>
-        /// The edited value (an <see cref="IParameterValue"/>) is taken as it is.
+        /// The edited value (an <see cref="IParameterValue"/>) is taken as it is. Mono's grid commits an edit through
+        /// this method and raises no CellParsing event (from which a grid's handler may take the value): it is raised
+        /// here for it.
         /// </summary>
         /// <inheritdoc />
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            return formattedValue;
+            if (!OnMono)
+            {
+                return formattedValue;
+            }
+
+            var e = new DataGridViewCellParsingEventArgs(this.RowIndex, this.ColumnIndex, formattedValue, this.ValueType, cellStyle);
+            typeof(DataGridView).GetMethod("OnCellParsing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this.DataGridView, new object[] { e });
+            return e.ParsingApplied ? e.Value : formattedValue;
+        }
+
+        /// <summary>
+        /// Mono's grid leaves the editor of a cell that is not a text box cell shown and focused when an edit ends or
+        /// is cancelled: it is hidden here and the grid takes the focus.
+        /// </summary>
+        /// <inheritdoc />
+        public override void DetachEditingControl()
+        {
+            base.DetachEditingControl();
+            if (OnMono && this.DataGridView?.EditingControl != null)
+            {
+                this.DataGridView.EditingControl.Visible = false;
+                this.DataGridView.Focus();
+            }
         }
 
         /// <summary>

@@ -520,9 +520,17 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 				e.Handled = true;
 			}
 
-			// Enter is caught in KeyDown (Mono raises no PreviewKeyDown in a grid's editor). The
-			// flag keeps the OnLeave that may follow from cancelling the confirmed edit. Any other
-			// key clears it.
+			base.OnKeyDown(e);
+		}
+
+		/// <summary>
+		/// Raises the <see cref="System.Windows.Forms.TextBoxBase.PreviewKeyDown" /> event.
+		/// </summary>
+		/// <param name="e">A <see cref="PreviewKeyDownEventArgs" /> that contains the event data.</param>
+		protected override void OnPreviewKeyDown(PreviewKeyDownEventArgs e)
+		{
+			// Enter is caught in PreviewKeyDown. The flag keeps the OnLeave that may follow from
+			// cancelling the confirmed edit. Any other key clears it.
 			if (e.KeyCode == Keys.Return)
 			{
 				if (IsValueValid)
@@ -541,7 +549,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 				this.confirmEdit = false;
 			}
 
-			base.OnKeyDown(e);
+			base.OnPreviewKeyDown(e);
 		}
 
 		protected override void OnLeave(EventArgs e)

@@ -50,6 +50,16 @@ namespace Lanrovel.Tests.CommonDialogs
         }
 
         /// <summary>
+        /// Presses a key in a control as the message loop hands it on first: its preview, then the command and dialog
+        /// keys of the control and its parents (a grid takes Enter there from its cell's editor).
+        /// </summary>
+        public static void Press (Control control, Keys key)
+        {
+            var message = Message.Create(control.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            control.PreProcessControlMessage(ref message);
+        }
+
+        /// <summary>
         /// Pumps messages until a condition holds, up to ten seconds.
         /// </summary>
         public static bool Until (Func<bool> condition)

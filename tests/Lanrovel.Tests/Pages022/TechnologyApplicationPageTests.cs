@@ -10,9 +10,12 @@ namespace Lanrovel.Tests.Pages022
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
     using Lanrovel.ParameterDialogs.Devicei900;
+    using Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common;
     using Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed;
+    using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Controls;
     using Xunit;
+    using ValueEditControl = Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco.ValueEditControl;
 
     /// <summary>
     /// Part 022's technology application pages in part 011's Settings tab of the simulated i950 (127.0.0.1:5001),
@@ -78,6 +81,40 @@ namespace Lanrovel.Tests.Pages022
                     }
 
                     container.OnHideAddInControl();
+                }
+            });
+        }
+
+        [Fact]
+        public void AValueTypedIntoASourceCellOfTheInterfaceIsWrittenToTheDrive ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            WithApplication(i950, 10, () =>
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    container.OnShowAddInControl();
+                    container.NavigateTo("PdIdSpeedInterface");
+                    var grid = (DataGridView)container.CurrentDialog.Controls.Find("inputGrid", true).Single();
+                    var row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Tag is FlexibleIoGridRow);
+                    var source = ((FlexibleIoGridRow)row.Tag).SourceParameter;
+                    var before = Manager.Read(source).ParameterValue.DeviceValue;
+                    try
+                    {
+                        grid.CurrentCell = row.Cells.OfType<ParameterValueCell>().Single();
+                        Assert.True(grid.BeginEdit(true));
+                        var text = Ui.Field<TextBox>(Ui.Field<ValueEditControl>(grid.EditingControl, "valueEditControl"), "embeddedEditControl");
+                        text.SelectedText = "3";
+                        Ui.Press(text, Keys.Return);
+
+                        Assert.True(Drive.Until(() => Convert.ToInt32(Manager.Read(source).ParameterValue.DeviceValue) == 3));
+                    }
+                    finally
+                    {
+                        Drive.Pump(1000);
+                        Manager.Write(Manager.CreateParameterValue(source, null, before));
+                        container.OnHideAddInControl();
+                    }
                 }
             });
         }

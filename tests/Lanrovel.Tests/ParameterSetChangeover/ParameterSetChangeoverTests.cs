@@ -118,7 +118,7 @@ namespace Lanrovel.Tests.ParameterSetChangeover
                 Assert.True(page.Grid.BeginEdit(true));
                 var text = Ui.Field<TextBox>(Ui.Field<ValueEditControl>(page.Grid.EditingControl, "valueEditControl"), "embeddedEditControl");
                 text.SelectedText = "57";
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(text, new object[] { new KeyEventArgs(Keys.Return) });
+                Ui.Press(text, Keys.Return);
 
                 Assert.False(page.Grid.IsCurrentCellInEditMode);
                 Assert.True(Ui.Until(() => Read(page.Device, 0x4043, 3) == 57));
@@ -129,6 +129,35 @@ namespace Lanrovel.Tests.ParameterSetChangeover
                 Ui.Until(() => settle.ElapsedMilliseconds > 1000);
                 page.Dispose();
                 Write(page.Device, 0x4043, 3, 22);
+            }
+        }
+
+        [Fact]
+        public void ARefusedValueLeavesNoEditorOverItsCellAndTheNextValueIsWritten ()
+        {
+            var page = new Page();
+            Action<string> type = value =>
+            {
+                page.Grid.CurrentCell = page.Grid[8, 0];
+                Assert.True(page.Grid.BeginEdit(true));
+                var text = Ui.Field<TextBox>(Ui.Field<ValueEditControl>(page.Grid.EditingControl, "valueEditControl"), "embeddedEditControl");
+                text.SelectedText = value;
+                Ui.Press(text, Keys.Return);
+            };
+            try
+            {
+                type("xyz");
+                Assert.False(page.Grid.EditingControl.Visible);
+                type("61");
+
+                Assert.True(Ui.Until(() => Read(page.Device, 0x4044, 1) == 61));
+            }
+            finally
+            {
+                var settle = System.Diagnostics.Stopwatch.StartNew();
+                Ui.Until(() => settle.ElapsedMilliseconds > 1000);
+                page.Dispose();
+                Write(page.Device, 0x4044, 1, 65);
             }
         }
 

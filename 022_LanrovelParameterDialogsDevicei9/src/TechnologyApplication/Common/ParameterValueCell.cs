@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
@@ -8,26 +7,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 {
     /// <summary>
     /// The source cell of a flexible I/O grid row: it shows the value of the row's source parameter and edits it in
-    /// a <see cref="CellEditControl"/>, whose confirmed value the page writes.
+    /// a <see cref="CellEditControl"/>, whose confirmed value the page writes (not a text box cell, which would take
+    /// a text box as editor under Mono).
     /// </summary>
-    public class ParameterValueCell : DataGridViewTextBoxCell
+    public class ParameterValueCell : Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco.ParameterValueCell
     {
-        /// <summary>
-        /// Gets the type of the cell's value (a parameter value or null).
-        /// </summary>
-        public override Type ValueType
-        {
-            get { return typeof(object); }
-        }
-
-        /// <summary>
-        /// Gets the type of the control that edits the cell.
-        /// </summary>
-        public override Type EditType
-        {
-            get { return typeof(CellEditControl); }
-        }
-
         /// <summary>
         /// Binds the editing control to the source parameter of the row (a row without <see cref="FlexibleIoGridRow"/>
         /// keeps the base setup only).
@@ -43,14 +27,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 cellEdit.EditingControlDataGridView = this.DataGridView;
                 cellEdit.Initialize(row.SourceParameter, row.SourceParameter, this.GetValue(rowIndex) as IParameterValue);
             }
-        }
-
-        /// <summary>
-        /// Returns the edited value as it is: the parameter value that the editing control gives.
-        /// </summary>
-        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
-        {
-            return formattedValue;
         }
 
         /// <summary>
