@@ -186,7 +186,7 @@ namespace Lanrovel.Gui.ParameterList
         private void Grid_CellValidating (object sender, DataGridViewCellValidatingEventArgs e)
         {
             var cell = this.grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
-            if (cell.OwningColumn.Name != "Value" || !this.grid.IsCurrentCellDirty)
+            if (cell.OwningColumn.Name != "Value" || Equals(e.FormattedValue, cell.FormattedValue))
             {
                 return;
             }

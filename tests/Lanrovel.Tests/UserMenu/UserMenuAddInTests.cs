@@ -135,6 +135,36 @@ namespace Lanrovel.Tests.UserMenu
         }
 
         [Fact]
+        public void AValueTypedInTheListIsWrittenToTheDriveAndTextThatDoesNotParseIsRefused ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5003");
+            var original = Read(device, Frequency);
+            ShowUserMenu(device, (mainForm, control) =>
+            {
+                var grid = Grid(control);
+                Action<string> type = text =>
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells["Value"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = text;
+                    Ui.Press(grid.EditingControl, Keys.Return);
+                };
+                try
+                {
+                    type("abc");
+                    Assert.NotEmpty(grid.Rows[0].Cells["Value"].ErrorText);
+                    type("61");
+
+                    Assert.Equal("61", Read(device, Frequency));
+                }
+                finally
+                {
+                    Write(device, Frequency, ushort.Parse(original));
+                }
+            });
+        }
+
+        [Fact]
         public void TheUserMenuIsReadAgainWhenTheTabIsShownAgain ()
         {
             var device = InsertedDevice.At("127.0.0.1:5003");
