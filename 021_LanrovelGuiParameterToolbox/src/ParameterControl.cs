@@ -414,7 +414,7 @@ namespace Lanrovel.Gui.ParameterToolbox
             var parameterValue = this.valueEditControl.ParameterValue;
             if (parameterValue == null)
             {
-                this.valueEditControl.BackColor = Colors.EditInvalid;
+                this.valueEditControl.ForeColor = Colors.EditInvalid;
                 this.toolTip.SetToolTip(this.valueEditControl, this.valueEditControl.ParseMessage);
                 return;
             }
@@ -425,7 +425,7 @@ namespace Lanrovel.Gui.ParameterToolbox
                 return;
             }
 
-            this.valueEditControl.BackColor = Colors.EditChanged;
+            this.valueEditControl.ForeColor = Colors.EditChanged;
             parameterManager.StartWrite(this, parameterValue);
         }
 
@@ -524,6 +524,7 @@ namespace Lanrovel.Gui.ParameterToolbox
         private void UpdateBackColor(ParameterValueDataSource dataSource = ParameterValueDataSource.Device)
         {
             bool editable = ValueEditControl.IsEditable(this.valueEditControl.EditMode, this.parameter);
+            this.valueEditControl.ResetForeColor();
             if (dataSource == ParameterValueDataSource.Offline)
             {
                 this.valueEditControl.BackColor = editable ? Colors.OfflineValue : Colors.OfflineReadOnlyValue;

@@ -3,7 +3,8 @@ using System.Drawing;
 namespace Lanrovel.Gui.Common
 {
     /// <summary>
-    /// The background colors of parameter values on the pages, by where the value comes from and its state.
+    /// The background colors of parameter values on the pages, by where the value comes from and its state, and the
+    /// text colors of an edited value.
     /// </summary>
     public static class Colors
     {
@@ -56,19 +57,19 @@ namespace Lanrovel.Gui.Common
         }
 
         /// <summary>
-        /// Gets the background of an edited text that does not parse or lies out of the limits.
+        /// Gets the text color of an edited text that does not parse or lies out of the limits.
         /// </summary>
         public static Color EditInvalid
         {
-            get { return Color.FromArgb(255, 220, 220); }
+            get { return Color.Red; }
         }
 
         /// <summary>
-        /// Gets the background of an edited text that is not written yet.
+        /// Gets the text color of an edited text that is not written yet.
         /// </summary>
         public static Color EditChanged
         {
-            get { return Color.FromArgb(255, 255, 180); }
+            get { return Color.Blue; }
         }
     }
 }

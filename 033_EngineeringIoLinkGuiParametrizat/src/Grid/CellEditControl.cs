@@ -40,8 +40,9 @@ namespace Engineering.IoLink.Gui.Parametrization.Grid
         public object EditingControlFormattedValue
         { 
             get { return this.valueEditControl.ParameterListEntryValue; }
-            // The value must not be null. The getter returns the entry value, not this text.
-            set { this.valueEditControl.Text = value.ToString(); }
+            // The getter returns the entry value, not this text. Mono's grid hands the getter's value back, null for
+            // a text that does not parse: no text.
+            set { this.valueEditControl.Text = Convert.ToString(value); }
         }
 
         public int EditingControlRowIndex { get; set; }

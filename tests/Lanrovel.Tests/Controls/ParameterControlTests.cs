@@ -51,7 +51,7 @@ namespace Lanrovel.Tests.Controls
             page.Value.Type("seven");
             page.Value.Type("70000");
 
-            Assert.Equal(Colors.EditInvalid, page.Value.ValueBackColor);
+            Assert.Equal(Colors.EditInvalid, page.Value.ValueForeColor);
             Assert.Equal((ushort)7, Drive.Read(device));
         }
 
@@ -112,7 +112,7 @@ namespace Lanrovel.Tests.Controls
         /// </summary>
         internal sealed class TypingParameterControl : ParameterControl
         {
-            public System.Drawing.Color ValueBackColor => this.valueEditControl.BackColor;
+            public System.Drawing.Color ValueForeColor => this.valueEditControl.ForeColor;
 
             public string ValueText => this.valueEditControl.Text;
 

@@ -153,21 +153,63 @@ namespace Lanrovel.Tests.IoLink
             Edit(device, (form, control) => Assert.Equal(555UL, Values(control, "recentValues")[Setpoint].ParameterValue.GetValue()));
         }
 
+        /// <summary>
+        /// Types a text into the Setpoint's new value cell of the grid; gives the text box.
+        /// </summary>
+        private static ValueTextBoxControl TypeInGrid (IolParametrizationControl control, string text)
+        {
+            var grid = Ui.Field<DataGridView>(Ui.Field<IolParametrizationListControl>(control, "iolParameterListControl"), "grid");
+            grid.CurrentCell = grid.Rows[0].Cells.OfType<ParameterListEntryValueCell>().Single();
+            grid.BeginEdit(true);
+            var box = Ui.Field<ValueEditControl>(grid.EditingControl, "valueEditControl").Controls.OfType<ValueTextBoxControl>().Single();
+            box.Text = text;
+            return box;
+        }
+
         [Fact]
         public void AValueTypedInTheGridBecomesANewValue ()
         {
             Edit(CreateDevice(true), (form, control) =>
             {
-                var grid = Ui.Field<DataGridView>(Ui.Field<IolParametrizationListControl>(control, "iolParameterListControl"), "grid");
-                grid.CurrentCell = grid.Rows[0].Cells.OfType<ParameterListEntryValueCell>().Single();
-                grid.BeginEdit(true);
-                var box = Ui.Field<ValueEditControl>(grid.EditingControl, "valueEditControl").Controls.OfType<ValueTextBoxControl>().Single();
-                box.Text = "654";
+                var box = TypeInGrid(control, "654");
 
                 typeof(ValueTextBoxControl).GetMethod("ConfirmEdit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, null);
 
                 Assert.Equal(654UL, Values(control, "newValues")[Setpoint].ParameterValue.GetValue());
                 Values(control, "newValues").Clear();
+            });
+        }
+
+        [Fact]
+        public void TextThatDoesNotFitIsShownInvalidAndRefusedAndTheNextValueBecomesANewValue ()
+        {
+            Edit(CreateDevice(true), (form, control) =>
+            {
+                foreach (var text in new[] { "abc", "5000" })
+                {
+                    var box = TypeInGrid(control, text);
+                    Assert.Equal(Lanrovel.Gui.Common.Colors.EditInvalid, box.ForeColor);
+                    Ui.Press(box, Keys.Return);
+                    Assert.False(Values(control, "newValues").ContainsKey(Setpoint));
+                }
+
+                Ui.Press(TypeInGrid(control, "321"), Keys.Return);
+
+                Assert.Equal(321UL, Values(control, "newValues")[Setpoint].ParameterValue.GetValue());
+                Values(control, "newValues").Clear();
+            });
+        }
+
+        [Fact]
+        public void ATypedValueNotYetWrittenStandsOutFromItsBackground ()
+        {
+            Edit(CreateDevice(true), (form, control) =>
+            {
+                var box = TypeInGrid(control, "321");
+                Func<System.Drawing.Color, double> luminance = c => (0.2126 * c.R + 0.7152 * c.G + 0.0722 * c.B) / 255 + 0.05;
+                var contrast = luminance(box.BackColor) / luminance(box.ForeColor);
+
+                Assert.True(Math.Max(contrast, 1 / contrast) > 3, "contrast " + contrast);
             });
         }
 

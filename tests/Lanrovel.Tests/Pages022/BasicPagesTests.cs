@@ -76,7 +76,7 @@ namespace Lanrovel.Tests.Pages022
                 Lanrovel.Tests.Controls.Drive.Pump(500);
 
                 Assert.Equal("zz", editor.Text);
-                Assert.Equal(Lanrovel.Gui.Common.Colors.EditInvalid, editor.BackColor);
+                Assert.Equal(Lanrovel.Gui.Common.Colors.EditInvalid, editor.ForeColor);
                 container.OnHideAddInControl();
             }
         }

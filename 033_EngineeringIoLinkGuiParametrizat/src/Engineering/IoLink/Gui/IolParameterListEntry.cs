@@ -76,7 +76,8 @@ namespace Engineering.IoLink.Gui
         }
 
         /// <summary>
-        /// Parses a text in the user's culture (a single value also by its name).
+        /// Parses a text in the user's culture (a single value also by its name); null when it does not fit the
+        /// parameter's data type, ranges or single values.
         /// </summary>
         /// <param name="text">The text.</param>
         public IolParameterListEntryValue Parse(string text)
@@ -89,7 +90,8 @@ namespace Engineering.IoLink.Gui
                 }
             }
 
-            return new IolParameterListEntryValue(this, this.Parameter.Parse(IolParameterListEntryValue.ToInvariantText(this, text)));
+            var value = new IolParameterListEntryValue(this, this.Parameter.Parse(IolParameterListEntryValue.ToInvariantText(this, text)));
+            return value.IsValid ? value : null;
         }
     }
 }
