@@ -66,6 +66,7 @@ namespace Lanrovel.AddIn.Device9400
         {
             AddInControlDescription = controlDescription;
             Device = device;
+            this.IOTerminalVisible = false;
             this.parameterMonitorComponent.Initialize(device);
             ledControlC150B8_11.Initialize(GetParameter(ledControlC150B8_11.ParameterId));
             ledMemoryModule.Initialize(GetParameter(ledMemoryModule.ParameterId));

@@ -50,6 +50,29 @@ namespace Lanrovel.Tests.CommonDialogs
         }
 
         /// <summary>
+        /// Runs an action that opens a modal dialog, reads the open dialog and closes it.
+        /// </summary>
+        public static T Read<T> (Action open, Func<Form, T> read)
+        {
+            var result = default(T);
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    result = read(dialog);
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            return result;
+        }
+
+        /// <summary>
         /// Pumps messages until a condition holds, up to ten seconds.
         /// </summary>
         public static bool Until (Func<bool> condition)

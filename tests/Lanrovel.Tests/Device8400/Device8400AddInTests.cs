@@ -136,8 +136,10 @@ namespace Lanrovel.Tests.Device8400
                 };
                 try
                 {
+                    var item = tab.Controls.Find("toolStrip1", true).Cast<ToolStrip>().Single().Items[button];
+                    Assert.True(item.Available, button);
                     timer.Start();
-                    tab.Controls.Find("toolStrip1", true).Cast<ToolStrip>().Single().Items[button].PerformClick();
+                    item.PerformClick();
                 }
                 finally
                 {
@@ -187,13 +189,19 @@ namespace Lanrovel.Tests.Device8400
         }
 
         [Fact]
-        public void TheSafetyButtonOpensTheSafetyModulePanel ()
+        public void TheSafetyButtonOpensTheSafetyModulePanelWithItsCodes ()
         {
             Control panel = null;
+            var read = false;
 
-            InModal<DiagnosisExtensionForm>("tsSafetyDiagnosis", form => panel = form.Controls.Find("pnlContainer", true).Single().Controls.Cast<Control>().Single());
+            InModal<DiagnosisExtensionForm>("tsSafetyDiagnosis", form =>
+            {
+                panel = form.Controls.Find("pnlContainer", true).Single().Controls.Cast<Control>().Single();
+                read = Until(() => ValueText(form, "parameterControl_15402_000") == "0");
+            });
 
             Assert.IsType<Lanrovel.AddIn.Device8400.SafetyDiagnosis.MainControl>(panel);
+            Assert.True(read);
         }
     }
 }

@@ -106,6 +106,25 @@ namespace Lanrovel.Tests.Device9400
         }
 
         [Fact]
+        public void TheDiagnosisStripOffersTheFormsItOpensAndSafetyShowsTheModulesCodes ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5020");
+            using (var host = new Form())
+            using (var tab = (DiagnosisControl)OpenTab(device, "Lanrovel.9400.Diagnosis"))
+            {
+                host.Controls.Add(tab);
+                host.Show();
+                var items = Find<ToolStrip>(tab, "toolStrip1").Items;
+                var shown = items.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Name).ToArray();
+                var value = shown.Contains("tsSafetyDiagnosis") && Ui.Read(() => items["tsSafetyDiagnosis"].PerformClick(), form =>
+                    Ui.Until(() => ValueText(Find<Control>(form, "parameterControl_15040_000")) == "0"));
+
+                Assert.Equal(new[] { "tsLogbook", "tsFieldBus", "tsSafetyDiagnosis" }, shown);
+                Assert.True(value);
+            }
+        }
+
+        [Fact]
         public void TheFieldbusButtonsDialogShowsTheCanStateOfTheDrive ()
         {
             using (var dialog = Diagnosis9400DialogMaker.GetDiagnosisDialog(InsertedDevice.At("127.0.0.1:5020"), DiagnosisOption.FieldBus))

@@ -21,7 +21,7 @@ namespace Lanrovel.Tests.SliceIO
 
     /// <summary>
     /// Part 055 against the simulated I/O system 1000 coupler at 127.0.0.1:5028 (not an EPMS130): an EPMS416's settings
-    /// in slot 2 at 0x3101, the fieldbus state 0x4001:1 = 2, the module diagnosis 0x5005 (slot 1 reports, sub 11 = 0x80).
+    /// in slot 2 at 0x3101, the fieldbus state 0x4001:1 = 2, the module diagnosis 0x5005 (slot 2 reports, sub 11 = 0x80).
     /// </summary>
     public class SliceIOCouplerTests
     {
@@ -63,25 +63,8 @@ namespace Lanrovel.Tests.SliceIO
         /// <summary>
         /// Runs a handler of the diagnosis tab that opens a modal dialog, reads the open dialog and closes it.
         /// </summary>
-        private static T ReadDialog<T> (Control tab, string handler, Func<Form, T> read)
-        {
-            var result = default(T);
-            var timer = new Timer { Interval = 300 };
-            timer.Tick += (sender, e) =>
-            {
-                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (dialog != null)
-                {
-                    timer.Stop();
-                    result = read(dialog);
-                    dialog.Close();
-                }
-            };
-            timer.Start();
-            Ui.Click(Find<DiagnosticsControl>(tab, "diagnosticsControl1"), handler);
-            timer.Dispose();
-            return result;
-        }
+        private static T ReadDialog<T> (Control tab, string handler, Func<Form, T> read) =>
+            Ui.Read(() => Ui.Click(Find<DiagnosticsControl>(tab, "diagnosticsControl1"), handler), read);
 
         [Fact]
         public void TheInsertedCouplerHasTheModuleItReportsBelowItInTheNavigatorWithItsModuleTab ()
@@ -174,10 +157,10 @@ namespace Lanrovel.Tests.SliceIO
         [Fact]
         public void TheDiagnosisTabShowsTheSlotThatReportsWhileShown ()
         {
-            using (var tab = OpenTab(CreateCoupler("415"), "Lanrovel.SliceIO.Diagnosis"))
+            using (var tab = OpenTab(CreateCoupler(), "Lanrovel.SliceIO.Diagnosis"))
             {
                 ((DiagnosisBaseControl)tab).OnShowAddInControl();
-                Assert.True(Ui.Until(() => ValueText(Find<ParameterControl>(tab, "parameterControl0x5005_1")) == "1"));
+                Assert.True(Ui.Until(() => ValueText(Find<ParameterControl>(tab, "parameterControl0x5005_1")) == "2"));
                 ((DiagnosisBaseControl)tab).OnHideAddInControl();
             }
         }
@@ -185,7 +168,7 @@ namespace Lanrovel.Tests.SliceIO
         [Fact]
         public void TheDetailDiagnosisOfTheReportingModuleLightsTheLedsOf0x5005 ()
         {
-            using (var tab = OpenTab(CreateCoupler("415"), "Lanrovel.SliceIO.Diagnosis"))
+            using (var tab = OpenTab(CreateCoupler(null, "415"), "Lanrovel.SliceIO.Diagnosis"))
             {
                 var leds = ReadDialog(tab, "tsDetailDiagnosis_Click", dialog =>
                 {
@@ -201,7 +184,7 @@ namespace Lanrovel.Tests.SliceIO
         [Fact]
         public void TheDetailDiagnosisShowsTheModulesPanelAloneWithinTheFormItsLabelsBesideTheirLeds ()
         {
-            using (var tab = OpenTab(CreateCoupler("415"), "Lanrovel.SliceIO.Diagnosis"))
+            using (var tab = OpenTab(CreateCoupler(null, "415"), "Lanrovel.SliceIO.Diagnosis"))
             {
                 var seen = ReadDialog(tab, "tsDetailDiagnosis_Click", dialog =>
                 {
@@ -222,15 +205,19 @@ namespace Lanrovel.Tests.SliceIO
         }
 
         [Fact]
-        public void WithNoModuleInTheReportingSlotTheDetailDiagnosisNamesNone ()
+        public void TheDetailDiagnosisShowsThePanelAndLampsOfTheModuleThatTheCouplerReports ()
         {
-            using (var tab = OpenTab(CreateCoupler(null, "416"), "Lanrovel.SliceIO.Diagnosis"))
+            using (var tab = OpenTab(CreateCoupler(), "Lanrovel.SliceIO.Diagnosis"))
             {
-                var texts = ReadDialog(tab, "tsDetailDiagnosis_Click", dialog =>
-                    new[] { Find<TextBox>(dialog, "textBoxType").Text, Find<ParameterControl>(dialog, "parameterControl0x5005_1x").ParameterId });
+                var seen = ReadDialog(tab, "tsDetailDiagnosis_Click", dialog => new object[]
+                {
+                    Find<TextBox>(dialog, "textBoxType").Text, Find<Control>(dialog, "panelEPMS416").Visible,
+                    Find<Control>(dialog, "panelEPMS416").Controls.OfType<LedControl>().Count(l => l.Visible),
+                    Find<ParameterControl>(dialog, "parameterControl0x5005_1x").ParameterId,
+                });
 
-                // Not an EPMS130 coupler (0x1018:2 = 1310): its module diagnosis is 0x5005:19.
-                Assert.Equal(new[] { string.Empty, "I0x5005:19" }, texts);
+                // The EPMS416 that it reports in slot 2; not an EPMS130 coupler (0x1018:2 = 1310): 0x5005:19.
+                Assert.Equal(new object[] { "EPMS416", true, 6, "I0x5005:19" }, seen);
             }
         }
 
