@@ -447,7 +447,7 @@ class Designer:
         self.placed = {}         # control -> the Location that the class's code gives it at run time
         self.hidden = set()      # controls that the class's code only ever shows: they start hidden
         self.switched = set()    # controls that the class's code shows or hides
-        self.hosts = {}          # panel -> the classes of the controls that the class's code adds to it docked Fill
+        self.hosts = {}          # container -> what the class's code makes and adds to it: (class, [what it adds to that])
         self.captions = {}       # label -> the label of the value that it captions
         self.texted = set()      # controls whose Text the class's code sets at run time
         self.docked = False      # whether code docks the class's instances Fill: they have the room their container leaves
@@ -610,7 +610,7 @@ class Layout:
             return tuple(max(size[i] for size in hosted if size) for i in (0, 1))  # it takes the size of the one it shows
         if kind in BARE_SIZES and self.d.values.get((name, BARE_SIZES[kind][0])) == BARE_SIZES[kind][1]:
             return BARE_SIZES[kind][2]
-        w, h = self.natural(kind) or ((400, 200) if FILL_NAME.search(kind) else (250, 30))
+        w, h = self.natural(self.d.types.get(name) or kind) or ((400, 200) if FILL_NAME.search(kind) else (250, 30))
         w = RUN_WIDTHS.get(kind, w)
         return (w, max(h, 40) if self.d.rows.get(name) == 2 else h)
 
@@ -719,7 +719,8 @@ class Layout:
             first_edge = min([order.index(c) for c, dock in edges if c in order] + [len(order)])
             candidates = [c for c in free if self.fills(c, len(free) == 1) and order.index(c) < first_edge and c not in self.d.picked]
             if candidates and (len(free) == 1 or padded):
-                fill = max(candidates, key=self.area)
+                # A holder that the code fills with a list or grid is the container's list, before a larger panel.
+                fill = max(candidates, key=lambda c: (any(FILL_NAME.search(k or '') for k, inner in self.d.hosts.get(c, [])), self.area(c)))
                 free.remove(fill)
                 self.dock[fill] = 'Fill'
         docked_top = docked_bottom = edge_width = 0
@@ -924,10 +925,28 @@ class Layout:
             return (max(w, own[0], 100), height or max(h, own[1], 40))
         if self.kind(name) in ('Panel', 'GroupBox', 'TabControl', 'FlowLayoutPanel', 'TableLayoutPanel'):
             # As large as the largest control of the code base that the code fills it with.
-            hosted = [self.natural(k) for k in self.d.hosts.get(name, []) if self.natural(k)]
-            return tuple(max([n] + [size[i] for size in hosted]) for i, n in enumerate((200, height or 100)))
+            hosted = [size for size in (grown(t, self.natural) for t in self.d.hosts.get(name, [])) if size]
+            if self.kind(name) == 'TabControl':
+                hosted = [(w + 8, h + 26) for w, h in hosted]  # and its tabs
+            return (max(w for w, h in hosted), height or max(h for w, h in hosted)) if hosted else (200, height or 100)
         w, h = self.own_size(name)
         return (w, height or h)
+
+
+def grown(made, natural):
+    """The size of a control that the code makes (its class, what the code adds to it): its class's, else as large as
+    what is added to it (a tab control with room for its tabs), else the size of the framework's control it is (not a
+    picture's, which shows at the size its container has)."""
+    kind, inner = made
+    sizes = [size for size in (grown(t, natural) for t in inner) if size]
+    if kind and natural(kind):
+        return natural(kind)
+    if sizes:
+        w, h = (max(size[i] for size in sizes) for i in (0, 1))
+        return (w + 8, h + 26) if kind == 'TabControl' else (w, h)
+    while kind and kind not in FIXED_SIZES:
+        kind = next((simple(b) for ns, b in BASES.get(kind, [])), None)
+    return FIXED_SIZES.get(kind) if kind != 'PictureBox' else None
 
 
 def caption_texts(designer, class_name):
@@ -1131,6 +1150,8 @@ def forms(files, bases, logical, own={}):
                           if scale and k in coded and k not in by_class)
     sizes = {}
     placed = {}  # class -> the height of what its layout places
+    growing = set()  # classes whose size from what their code adds is being found
+    namespaces = {class_name: namespace for class_name, namespace, designer in designers.values()}
 
     def base_of(class_name):
         for ns, base in bases.get(class_name, []):
@@ -1144,12 +1165,24 @@ def forms(files, bases, logical, own={}):
         return placed.get(base, (natural(base) or (0, 0))[1]) if base and natural(base) else 0
 
     def natural(kind):
-        """The size that a class of the code base gives itself: what its layout needs, at least what its code sets."""
+        """The size that a class of the code base gives itself: what its layout needs, at least what its code sets. A
+        type named as a class of a .resx but in another namespace (the library's ValueEditControl, not 033's) is
+        another class."""
+        other = '.' in (kind or '') and simple(kind) in namespaces and \
+            not (namespaces[simple(kind)] + '.' + simple(kind)).endswith(kind.replace('global::', ''))
+        kind = simple(kind)
         kind = kind if kind in by_class else aliases.get(kind, kind)
-        if kind in CODE_SIZED:  # as its code scales it to the font shown
+        if kind in CODE_SIZED and not other:  # as its code scales it to the font shown
             return tuple(int(round(n * unit / declared)) for n, unit, declared in zip(coded[kind], FONT_UNIT, CODE_SIZED[kind]))
-        if kind not in by_class:
-            return coded.get(kind) or (natural(base_of_any(kind)) if base_of_any(kind) else None)
+        if kind not in by_class or other:
+            if kind in growing:
+                return None
+            # Else as large as what its code adds to it (a text box, a grid), or as its base.
+            growing.add(kind)
+            own = [size for size in (grown(t, natural) for t in hosts.get(kind, {}).get('', [])) if size]
+            growing.discard(kind)
+            return coded.get(kind) or (tuple(max(size[i] for size in own) for i in (0, 1)) if own else None) or \
+                (natural(base_of_any(kind)) if base_of_any(kind) else None)
         if kind not in sizes:
             sizes[kind] = None
             layout = Layout(by_class[kind], caption_texts(by_class[kind], kind)[1], natural, base_top(kind),
@@ -1212,8 +1245,8 @@ def run_places(files, bases):
     (container, place, size)} for the controls that it makes and adds to a container outside InitializeComponent, and
     simple class name -> the controls that it only ever shows (itself or through a property of its own that the classes
     derived from it set), and simple class name -> the buttons whose Click does nothing and whose Visible no code sets, and
-    simple class name -> {control: what its code sets its Visible to}, and simple class name -> {container: the classes
-    of the controls that it makes docked Fill and adds to it}, and the classes whose instances the code docks Fill, and
+    simple class name -> {control: what its code sets its Visible to}, and simple class name -> {container ('' itself):
+    what it makes and adds to it, (class, [what it adds to that])}, and the classes whose instances the code docks Fill, and
     simple class name -> the controls whose Text its code sets."""
     places, adds, shown, forwards, idle, hosts, docked, texted = {}, {}, {}, {}, {}, {}, set(), {}
     for path, (code, blanked) in files.items():
@@ -1226,9 +1259,20 @@ def run_places(files, bases):
             designed.append((m.start(), i))
         classes = [(m.start(), m.group(1)) for m in re.finditer(r'\bclass\s+(\w+)', blanked)]
 
+        bodies = []  # (start, end, name) of each class's body
+        for at, name in classes:
+            depth, i = 0, blanked.find('{', at)
+            start = i
+            while 0 <= i < len(blanked):
+                depth += {'{': 1, '}': -1}.get(blanked[i], 0)
+                i += 1
+                if not depth:
+                    break
+            bodies.append((start, i, name))
+
         def owner_at(pos):
-            """The class whose code, outside InitializeComponent, holds pos, or None."""
-            inside = [name for at, name in classes if at < pos]
+            """The innermost class whose code, outside InitializeComponent, holds pos, or None."""
+            inside = [name for a, b, name in bodies if a <= pos < b]
             return None if not inside or any(a <= pos < b for a, b in designed) else inside[-1]
 
         for m in re.finditer(r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+[\w.]*Point\(\s*(\w+)\s*,\s*(\w+)\s*\)\s*;', blanked):
@@ -1249,9 +1293,37 @@ def run_places(files, bases):
                 adds.setdefault(owner_at(m.start()), {})[m.group(1)] = (added.group(1), tuple(map(int, at.groups())), tuple(map(int, size.groups())))
             kind = re.match(r'(?:this\.)?\w+\s*=\s*new\s+([\w.]+)', m.group(0)).group(1)
             if re.search(r'\bDock\s*=\s*[\w.]*DockStyle\.Fill', m.group(2)) and owner_at(m.start()):
-                for add in re.finditer(r'(?:this\.)?(\w+)\.Controls\.Add\(\s*(?:this\.)?%s\s*\)' % m.group(1), blanked):
-                    hosts.setdefault(owner_at(m.start()), {}).setdefault(add.group(1), []).append(simple(kind))
                 docked.add(simple(kind))
+        # What the code makes (new, or CreateInstance of a type it is handed) and adds to a container (Controls.Add,
+        # TabPages.Add), followed into what it adds to that and through the parameters of the methods of the file that
+        # it hands them to: [(class, [what is added to it])].
+        made, alias, added, calls = {}, {}, {}, {}
+        for m in re.finditer(r'\b(\w+)\s*=\s*new\s+([\w.]+)\s*[({]', blanked):
+            made.setdefault(m.group(1), set()).add(simple(m.group(2)))
+        for m in re.finditer(r'(?<![\w.])(?:this\.)?(\w+)\s*\(([^()]*(?:\([^()]*\)[^()]*)*)\)\s*;', blanked):
+            calls.setdefault(m.group(1), []).append(m.group(2).split(','))
+        for m in re.finditer(r'\b(\w+)\s*\(([^()]*)\)\s*\{', blanked):
+            params = [p.split()[-1] for p in m.group(2).split(',') if len(p.split()) > 1]
+            for args in calls.get(m.group(1), []):
+                for p, a in zip(params, args):
+                    a = re.sub(r'^(?:this\.)', '', a.strip())
+                    if re.match(r'^(?:\w+|typeof\(\s*[\w.]+\s*\))$', a):
+                        alias.setdefault(p, set()).add(a)
+        for m in re.finditer(r'\b(\w+)\s*=\s*[^;=]*?\bCreateInstance\(\s*(\w+)', blanked):
+            made.setdefault(m.group(1), set()).update(simple(t) for a in alias.get(m.group(2), ()) for t in re.findall(r'typeof\(\s*([\w.]+)', a))
+        for m in re.finditer(r'(?<![\w.])(?:(?:this\.)?(\w+)\.)?(?:Controls|TabPages)\.Add\(\s*(?:this\.)?(\w+\s*\)|new\s+[\w.]+\s*[({])', blanked):
+            child = re.sub(r'\s*\)$', '', m.group(2))
+            if re.match(r'new\s', child):
+                child = re.sub(r'\s*[({]$', '', child)
+                made[child] = {simple(child.split()[-1])}
+            for container in alias.get(m.group(1)) or {m.group(1) or 'this'} if owner_at(m.start()) else ():
+                added.setdefault((owner_at(m.start()), '' if container == 'this' else container), []).append(child)
+
+        def trees(owner, name, seen=()):
+            inner = [t for c in added.get((owner, name), []) if c not in seen for t in trees(owner, c, seen + (name,))]
+            return [(kind, inner) for kind in made.get(name) or {None}]
+        for owner, container in added:
+            hosts.setdefault(owner, {}).setdefault(container, []).extend(t for c in added[(owner, container)] for t in trees(owner, c))
         for m in re.finditer(r'\b(\w+)\s*=\s*new\s+([\w.]+)\s*\(\s*\)\s*;', blanked):
             if owner_at(m.start()) and re.search(r'\b%s\.Dock\s*=\s*[\w.]*DockStyle\.Fill' % m.group(1), blanked[m.end():]):
                 docked.add(simple(m.group(2)))

@@ -624,7 +624,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
                 }
             }
 
-            var configurationControl = new PdoConfigurationControl { Location = new Point(0, 0), Size = new Size(450, 132) };
+            var configurationControl = new PdoConfigurationControl();
             configurationControl.ReloadDataStarted += this.PdoConfigurationControlOnReloadDataStarted;
             configurationControl.ReloadDataFinished += this.PdoConfigurationControlOnReloadDataFinished;
 

@@ -12,7 +12,7 @@ namespace Lanrovel.Tests.Resources
     /// <summary>
     /// Every form and user control of the library, as its constructor lays it out in the room that the main window
     /// gives it: each visible control lies inside its parent's client area, or its parent scrolls, and under no
-    /// visible sibling.
+    /// visible sibling; a holder that the code fills has the room of what it adds.
     /// </summary>
     public class LayoutTest
     {
@@ -105,6 +105,16 @@ namespace Lanrovel.Tests.Resources
         private static readonly string[] CodeLaid = { "AxesGroupPortal_2dofMechanicData", "AxesGroupPortal_5dof_xxMechanicData" };
 
         /// <summary>
+        /// Holders that no code fills (placeholders, panels that the code only shows or hides) or fills with what no file
+        /// sizes (the view of the module chosen in the coupler's list): they keep the generated size.
+        /// </summary>
+        private static readonly string[] Unfilled =
+        {
+            ".pnlButtonOuter", ".closeButtonPlaceHolderPanel", "ProfinetControl.flowLayoutPanel1", ".panelControllerModeValueElse",
+            "ModulesConfiguration.WorkbenchPanel", ".panelNoEthercat", ".panelEnsureCorrectScaling",
+        };
+
+        /// <summary>
         /// What the first commit's code lays over one another on purpose: (part of the control's path, start of the
         /// sibling's name over it).
         /// </summary>
@@ -144,6 +154,13 @@ namespace Lanrovel.Tests.Resources
                 if (under != null && !Meant.Any(m => (path + "." + child.Name).Contains(m[0]) && under.Name.StartsWith(m[1], StringComparison.Ordinal)))
                 {
                     faults.Add(string.Format("{0}.{1} {2} under {3} {4}", path, child.Name, bounds, under.Name, under.Bounds));
+                }
+
+                // A holder that the view's code fills has the room of what the code adds, not the generated 200 x 100.
+                if ((child is Panel || child is TabControl) && child.Controls.Count == 0 && bounds.Size == new System.Drawing.Size(200, 100) &&
+                    !Unfilled.Any(u => (path + "." + child.Name).EndsWith(u, StringComparison.Ordinal)))
+                {
+                    faults.Add(string.Format("{0}.{1} {2} holds less than its room {3}", path, child.Name, bounds, parent.DisplayRectangle.Size));
                 }
 
                 // Into the controls of the library and the plain containers, not into the insides of the framework's
