@@ -738,8 +738,9 @@ class Layout:
         band = top + MARGIN + (0 if fill and free else docked_top)
         x, y, column_width = left_width + MARGIN, band, 0
         right, bottom = MARGIN, band - MARGIN
-        # A container whose height the code sets gets its columns within that height.
-        column_height = min(COLUMN_HEIGHT, self.d.height.get(container, COLUMN_HEIGHT) - docked_bottom - MARGIN,
+        # A container whose height the code sets gets its columns within that height (one that it leaves grows with
+        # them: what docks at its bottom lies below them).
+        column_height = min(COLUMN_HEIGHT, self.d.height.get(container, COLUMN_HEIGHT + docked_bottom) - docked_bottom - MARGIN,
                             self.limit.get(container, COLUMN_HEIGHT))
         if column_height < COLUMN_HEIGHT:
             for child in free:
@@ -1039,7 +1040,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
         if 'TabIndex' not in sets and name in designer.parent:
             siblings = sorted(designer.children[designer.parent[name]], key=designer.designer_order)
             entries.append((key + '.TabIndex', 'Int32', siblings.index(name)))
-    seen = {e[0] for e in entries}
+    seen = set()
+    entries = [e for e in entries if not (e[0] in seen or seen.add(e[0]))]  # a property that two rules give, once
     for method, key, cast in designer.gets:
         if key in seen:
             continue
