@@ -1240,6 +1240,11 @@ def run_places(files, bases):
                 xy.append(int(v) if v.isdigit() else int(set_to[-1]) if set_to else None)
             if None not in xy:
                 places.setdefault(owner_at(m.start()), {})[m.group(1)] = tuple(xy)
+        # A Top or Left that it sets in numbers: that of the place, the other as the column starts.
+        for m in re.finditer(r'(?<![\w.])(?:this\.)?(\w+)\.(Top|Left)\s*=\s*(\d+)\s*;', blanked):
+            xy = places.setdefault(owner_at(m.start()), {}).get(m.group(1), (MARGIN, MARGIN)) if owner_at(m.start()) else None
+            if xy:
+                places[owner_at(m.start())][m.group(1)] = (xy[0], int(m.group(3))) if m.group(2) == 'Top' else (int(m.group(3)), xy[1])
         # A control that the code makes with its place and size and adds to a container: (container, place, size).
         for m in re.finditer(r'(?:this\.)?(\w+)\s*=\s*new\s+[\w.]+\s*(?:\(\s*\))?\s*\{([^{}]*)\}\s*;', blanked):
             at = re.search(r'\bLocation\s*=\s*new\s+[\w.]*Point\(\s*(\d+)\s*,\s*(\d+)\s*\)', m.group(2))

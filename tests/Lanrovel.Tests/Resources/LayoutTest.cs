@@ -80,7 +80,7 @@ namespace Lanrovel.Tests.Resources
         /// <summary>
         /// The i700's controller settings in cyclic sync position mode, laid out in a tab's room as a user sees them: the
         /// operation mode's drop-down (I6060) shows whole, and the fields that the flow's code places 25 px apart (I6075,
-        /// I6073) lie apart. (The pictures that the generated layout puts where the code moves them are the generator's.)
+        /// I6073) lie apart and under none of the flow's pictures.
         /// </summary>
         [Fact]
         public void TheFieldsThatCodePlacesAndTheirDropDownsShowWhole()
@@ -97,7 +97,7 @@ namespace Lanrovel.Tests.Resources
             Check((Control)tab, "i700", faults);
             tab.OnHideAddInControl();
 
-            var cut = faults.Where(f => System.Text.RegularExpressions.Regex.IsMatch(f, @"\.(comboBox|parameterControl\w*) \S+ (outside|under parameterControl)")).ToList();
+            var cut = faults.Where(f => System.Text.RegularExpressions.Regex.IsMatch(f, @"\.(comboBox|parameterControl\w*) \S+ (outside|under)")).ToList();
             Assert.True(cut.Count == 0, string.Join("\n", cut));
         }
 
