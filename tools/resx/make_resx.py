@@ -877,13 +877,13 @@ class Layout:
         return rows
 
     def table(self, free):
-        """The controls of one kind, no caption, named <stem>_<n> (a stem without '_') of two or more stems with the
+        """The controls of one kind, no caption, named <stem>_<n> (a stem without '_') or <code>S<n> of two or more stems with the
         same numbers, as a table: a row per number, a column per stem in name order, headed by the label that the
         designer writes right after its first row's control. Returns ([(control, (x, y, width, height) in the
         table)], its size) in designer order, or ([], None)."""
         stems = {}
         for c in free:
-            m = re.match(r'^([A-Za-z][A-Za-z0-9]*)_(\d+)$', c)
+            m = re.match(r'^([A-Za-z][A-Za-z0-9]*)_(\d+)$', c) or re.match(r'^([A-Za-z][A-Za-z0-9]*\d)S(\d+)$', c)  # or 'C168S1'
             if m:
                 stems.setdefault(m.group(1), {})[int(m.group(2))] = c
         stems = {k: v for k, v in stems.items() if len(v) > 1}
