@@ -180,7 +180,7 @@ def unquote(literal):
 PREFIXES = ['label', 'lbl', 'button', 'btn', 'check', 'box', 'chk', 'cb', 'cbx', 'radio', 'rb', 'rbtn', 'group',
             'gb', 'grp', 'tab', 'page', 'tp', 'text', 'txt', 'tb', 'link', 'll', 'tsb', 'tsmi', 'tsl', 'ts', 'tool',
             'strip', 'menu', 'item', 'column', 'col', 'header', 'ch', 'lb', 'picture', 'pb', 'panel', 'pnl',
-            'combo', 'cmb', 'list', 'lv', 'view', 'status', 'split', 'expandable']
+            'combo', 'cmb', 'list', 'lv', 'view', 'status', 'split', 'expandable', 'dgv']
 
 
 WORD_COUNTS = {}  # word (lower case) -> how often the code's names hold it
@@ -201,9 +201,10 @@ def words_of(name):
 
 # Words that tell a name's role, not its content: dropped from the end of a text made from a name.
 ROLE_PREFIXES = [('tab', 'page', 'name'), ('tab', 'page', 'text'), ('button', 'text'), ('form', 'title'), ('str', 'tool', 'tip'),
-                 ('str', 'tooltip'), ('action', 'button'), ('pd', 'id')]
+                 ('str', 'tooltip'), ('action', 'button'), ('pd', 'id'), ('step', 'text')]
 ROLE_SUFFIXES = [('tool', 'tip'), ('tooltip',), ('form', 'title'), ('button', 'text'), ('text',), ('title',),
                  ('caption',), ('button',), ('btn',), ('label',), ('lbl',), ('form',), ('heading',)]
+PAGE_IDS = set()  # page ids that are their page's class name ('PdIdIoLinkOverviewControl'): its Control is the class's role
 
 
 # Words that tell a name's role: dropped from the start of a text made from a name.
@@ -219,6 +220,8 @@ def text_from_name(name, drop_prefix=True):
     for prefix in ROLE_PREFIXES:
         if len(words) > len(prefix) and tuple(w.lower() for w in words[:len(prefix)]) == prefix:
             words = words[len(prefix):]
+    if name in PAGE_IDS and len(words) > 1 and words[-1] == 'Control':
+        words = words[:-1]
     stripped = True
     while stripped:
         stripped = False
@@ -244,6 +247,8 @@ def text_from_name(name, drop_prefix=True):
                 words = words[:-len(suffix)]
                 stripped = True
                 break
+    if drop_prefix and len(words) > 1 and words[-1] == 'Message':  # a control's name: it shows the message
+        words = words[:-1]
     # A number at the end (and a letter after it) of a phrase of three words or more only tells names apart:
     # 'Values Are Different 7' ('Digital Input 2' and a type's 'EPMS 210' keep it).
     end = len(words) - (2 if len(words) > 1 and re.match(r'^[a-z]$', words[-1]) and words[-2].isdigit() else 1)
@@ -452,6 +457,8 @@ class Designer:
         self.texted = set()      # controls whose Text the class's code sets at run time
         self.docked = False      # whether code docks the class's instances Fill: they have the room their container leaves
         self.picked = set()      # controls that the class's code shows one at a time: they start hidden, in one place
+        self.defaults = {}       # control -> the Text that a property of the class gives it by default ([DefaultValue])
+        self.items = {}          # list -> the texts that the class's code compares its selected item with, in order
         for code, var, start, end in segments:
             self.parse(code[start:end], code, var)
 
@@ -967,6 +974,7 @@ def caption_texts(designer, class_name):
             texts[name] = text_from_name(name)
     for caption, value in designer.captions.items():  # a caption reads as the shorter name of the two
         texts[caption] = text_from_name(min(keys.get(caption, caption), keys.get(value, value), key=len))
+    texts.update((name, text) for name, text in designer.defaults.items() if name in texts)
     for name, text in texts.items():
         kind = simple(designer.types.get(name))
         if text.isdigit() and (name, 'DialogResult') in designer.values:  # a button whose name tells nothing ('button1') shows the result it gives
@@ -1012,6 +1020,10 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.' + prop, 'string', texts[name]))
         if name in designer.hidden and 'Visible' not in sets and kind in TOOLSTRIP_ITEMS:
             entries.append((key + '.Visible', 'Boolean', False))
+        if kind == 'ColumnHeader' and 'Width' not in sets and name in designer.parent:
+            # Its list's width, less a scroll bar, shared with the columns beside it.
+            columns = designer.children[designer.parent[name]]
+            entries.append((key + '.Width', 'Int32', (layout.measure(designer.parent[name])[0] - 21) // len(columns)))
         if kind in TOOLSTRIP_ITEMS or kind == 'ColumnHeader' or kind.startswith('DataGridView') and kind.endswith('Column'):
             continue
         if name in layout.dock:
@@ -1048,8 +1060,10 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
         seen.add(key)
         if method == 'GetString':
             base, _, prop = key.rpartition('.')
-            if prop.startswith('Items'):
-                text = text_from_name(base) + ' ' + (prop[5:] or '0')
+            if prop.startswith('Items') and int(prop[5:] or 0) < len(designer.items.get(base, [])):
+                text = designer.items[base][int(prop[5:] or 0)]
+            elif prop.startswith('Items'):  # an item of a list named for its selected one ('cbxSelectedPdo')
+                text = re.sub(r'^Selected ', '', text_from_name(base)) + ' ' + (prop[5:] or '0')
             else:
                 text = text_from_name(base or key)
             entries.append((key, 'string', text))
@@ -1127,6 +1141,19 @@ def forms(files, bases, logical, own={}):
     for class_name, controls in hidden.items():
         if class_name in by_class:
             by_class[class_name].hidden.update(controls)
+    for path, (code, blanked) in dict(files, **own).items():
+        def owner(pos):
+            found = re.findall(r'\bclass\s+(\w+)', blanked[:pos])
+            return by_class.get(found[-1]) if found else None
+        # A property that shows a control's Text gives it the Text of its [DefaultValue] ('$DISPLAYNAME$').
+        for m in re.finditer(r'DefaultValue\(\s*"([^"]*)"\s*\)\]\s*public\s+string\s+\w+\s*\{\s*get\s*\{\s*return\s+(?:this\.)?(\w+)\.Text\s*;', code):
+            if owner(m.start()) and m.group(2) in owner(m.start()).types:
+                owner(m.start()).defaults[m.group(2)] = m.group(1)
+        # A list whose selected item's text the code compares with texts holds those texts ('RPDO1', 'TPDO1').
+        for m in re.finditer(r'(?:this\.)?(\w+)\.SelectedItem\.ToString\(\)\s*(?:==\s*"([^"]*)"|\)\s*\{)', code):
+            texts = [m.group(2)] if m.group(2) is not None else re.findall(r'\bcase\s+"([^"]*)"\s*:', code[m.end():code.find('default:', m.end())])
+            if owner(m.start()):
+                owner(m.start()).items.setdefault(m.group(1), []).extend(texts)
     for class_name, controls in PICKED.items():  # the code shows the one it picks: each starts hidden
         if class_name in by_class and len(controls) > 1:
             by_class[class_name].hidden.update(controls)
@@ -1504,6 +1531,9 @@ def main():
     for code, blanked in files.values():
         for word in re.findall(r'[A-Z]?[a-z]+', blanked):
             WORD_COUNTS[word.lower()] = WORD_COUNTS.get(word.lower(), 0) + 1
+        PAGE_IDS.update(m.group(1) for m in re.finditer(r'"(\w+Control)"[^;()]*?typeof\((?:[\w.]*\.)?(\w+)\)', code)
+                        if m.group(1).endswith(m.group(2)) and
+                        tuple(w.lower() for w in words_of(m.group(1)[:-len(m.group(2))])) in ROLE_PREFIXES)
     bases = class_bases(dict(files, **own))
     CODE_CLASSES.update(bases)
     BASES.update(bases)
