@@ -1141,6 +1141,7 @@ def forms(files, bases, logical, own={}):
     for class_name, controls in hidden.items():
         if class_name in by_class:
             by_class[class_name].hidden.update(controls)
+    grids = {}
     for path, (code, blanked) in dict(files, **own).items():
         def owner(pos):
             found = re.findall(r'\bclass\s+(\w+)', blanked[:pos])
@@ -1154,6 +1155,17 @@ def forms(files, bases, logical, own={}):
             texts = [m.group(2)] if m.group(2) is not None else re.findall(r'\bcase\s+"([^"]*)"\s*:', code[m.end():code.find('default:', m.end())])
             if owner(m.start()):
                 owner(m.start()).items.setdefault(m.group(1), []).extend(texts)
+        # A grid is as wide as the columns that its code adds: their Width, else their FillWeight (a column of the
+        # default weight, 100, has the default width, 100).
+        for m in re.finditer(r'\b(\w+)\s*=\s*new\s+DataGridView\w*Column\s*(?:\(\s*\))?\s*\{([^{}]*)\}', code):
+            width = re.search(r'\b(?:Width|FillWeight)\s*=\s*(\d+)', m.group(2))
+            grid = re.search(r'(?:this\.)?(\w+)\.Columns\.Add\(\s*%s\s*\)' % m.group(1), code[m.end():])
+            if grid and owner(m.start()) and grid.group(1) in owner(m.start()).types:
+                key = (owner(m.start()), grid.group(1))
+                grids[key] = grids.get(key, 0) + (int(width.group(1)) if width else 100)
+    for (d, grid), width in grids.items():
+        low, high = d.bounds.get(grid, [(0, 0), (10 ** 6, 10 ** 6)])
+        d.bounds[grid] = [(max(low[0], width), low[1]), high]
     for class_name, controls in PICKED.items():  # the code shows the one it picks: each starts hidden
         if class_name in by_class and len(controls) > 1:
             by_class[class_name].hidden.update(controls)
