@@ -1156,7 +1156,7 @@ def forms(files, bases, logical, own={}):
             if owner(m.start()):
                 owner(m.start()).items.setdefault(m.group(1), []).extend(texts)
         # A grid is as wide as the columns that its code adds: their Width, else their FillWeight (a column of the
-        # default weight, 100, has the default width, 100).
+        # default weight, 100, has the default width, 100), which count the designer's 6 px a character.
         for m in re.finditer(r'\b(\w+)\s*=\s*new\s+DataGridView\w*Column\s*(?:\(\s*\))?\s*\{([^{}]*)\}', code):
             width = re.search(r'\b(?:Width|FillWeight)\s*=\s*(\d+)', m.group(2))
             grid = re.search(r'(?:this\.)?(\w+)\.Columns\.Add\(\s*%s\s*\)' % m.group(1), code[m.end():])
@@ -1165,7 +1165,7 @@ def forms(files, bases, logical, own={}):
                 grids[key] = grids.get(key, 0) + (int(width.group(1)) if width else 100)
     for (d, grid), width in grids.items():
         low, high = d.bounds.get(grid, [(0, 0), (10 ** 6, 10 ** 6)])
-        d.bounds[grid] = [(max(low[0], width), low[1]), high]
+        d.bounds[grid] = [(max(low[0], width * FONT_UNIT[0] // 6), low[1]), high]
     for class_name, controls in PICKED.items():  # the code shows the one it picks: each starts hidden
         if class_name in by_class and len(controls) > 1:
             by_class[class_name].hidden.update(controls)

@@ -55,6 +55,27 @@ namespace Lanrovel.Tests.Pages062
         }
 
         [Fact]
+        public void EventsShowTheEventsNameWhole ()
+        {
+            using (var tab = new SettingsTab(address: "127.0.0.1:5017"))
+            {
+                var page = OpenFromTheIoPage(tab);
+                var width = 0;
+                var needed = 0;
+
+                Ui.Answer(() => ((Button)page.Controls["buttonEventsX3_1"]).PerformClick(), dialog =>
+                {
+                    var grid = Ui.Field<DataGridView>(dialog, "DataGridViewEventData");
+                    width = grid.Columns[5].Width;
+                    needed = TextRenderer.MeasureText((string)grid.Rows[0].Cells[5].Value, grid.Font).Width;
+                    dialog.AcceptButton = Ui.Field<Button>(dialog, "buttonClose");
+                });
+
+                Assert.True(width >= needed, width + " < " + needed);
+            }
+        }
+
+        [Fact]
         public void ATerminalWithoutDeviceHasItsButtonsDisabledWithTheReason ()
         {
             using (var tab = new SettingsTab(address: "127.0.0.1:5017"))
