@@ -54,6 +54,25 @@ namespace Lanrovel.Tests.Pages022
             }
         }
 
+        /// <summary>
+        /// The PDO list holds the names that the page's code tells the PDOs by: the fifth opens the first transmit PDO.
+        /// </summary>
+        [Fact]
+        public void ThePdoListOpensThePdoThatItNames ()
+        {
+            using (var container = CoreSettingsTabTests.SettingsTab(CoreSettingsTabTests.I950()))
+            {
+                var page = Open<CANopenControl>(container, "PdIdCanOpen");
+                var list = Ui.Field<System.Windows.Forms.ComboBox>(page, "cbxSelectedPdo");
+
+                list.SelectedIndex = 4;
+
+                Assert.Equal("TPDO1", list.Text);
+                Assert.Equal("TPDO1", Ui.Field<object>(Ui.Field<System.Windows.Forms.Panel>(page, "panelPdo").Controls[0], "pdoType").ToString());
+                container.OnHideAddInControl();
+            }
+        }
+
         [Fact]
         public void AConsumerHeartbeatIsWrittenAsNodeAddressInTheUpperAndTimeInTheLowerHalf ()
         {
