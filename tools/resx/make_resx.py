@@ -852,29 +852,59 @@ class Layout:
 
     def rows(self, free):
         """Lamps without text (bare) that the designer writes one after the other, and the label after them that
-        names them, in a row: {the first lamp: ([(control, (x, y, width, height) in the row)], the row's size)}; none
-        where a lamp and a label share the name they give after their role (ledControlError, labelError)."""
-        rows, run = {}, []
+        names them, in a row: {the first lamp: ([(control, (x, y, width, height) in the row)], the row's size)}; where
+        labels alone follow the last such row, k + 1 of them and the runs k lamps or a multiple of k with one run of 2k, the
+        first k head the lamps' columns and the last names that run's second k lamps (a channel's lamps under 'Ch2',
+        'Ch1', 'Ch0'). Where a lamp and a label share the name they give after their role (ledDO1, lblDO1), the label
+        and the controls named as it (invertBitControlDO1) lie in a row instead, at the label's place."""
+        rows, run, runs = {}, [], []
         tails = {}
         for c in free:
-            tail = re.sub(r'^[a-z]+(?:Control)?', '', c)
+            tail = re.sub(r'^[a-z]+(?:(?:[A-Z][a-z]+)*Control(?![a-z]))?', '', c)
             if tail:
-                tails.setdefault(tail, set()).add(self.kind(c) == 'Label')
-        if any(len(kinds) > 1 for kinds in tails.values()):
+                tails.setdefault(tail, []).append(c)
+        named = {t: cs for t, cs in tails.items() if len({self.kind(c) == 'Label' for c in cs}) > 1}
+        for cs in [cs for t, cs in named.items() if t[0].isalpha()] if any(self.kind(c) in BARE_SIZES for cs in named.values() for c in cs) else []:
+            label = next(c for c in cs if self.kind(c) == 'Label')
+            rows[label] = self.row([label] + [c for c in cs if c != label])
+        if named:
             return rows
         for c in free:
             if self.kind(c) in BARE_SIZES and self.own_size(c) == BARE_SIZES[self.kind(c)][2]:
                 run.append(c)
                 continue
             if run and self.kind(c) == 'Label':
-                at, x = [], 0
-                for lamp in run + [c]:
-                    w, h = self.measure(lamp)
-                    at.append((lamp, (x, 0, w, h)))
-                    x += w + GAP
-                rows[run[0]] = (at, (x - GAP, max(h for lamp, (x, y, w, h) in at)))
+                rows[run[0]] = self.row(run + [c])
+                runs.append((run, c))
             run = []
+        rest = free[free.index(runs[-1][1]) + 1:] if runs else []
+        k = len(rest) - 1
+        if k > 0 and all(self.kind(c) == 'Label' for c in rest) and all(len(r) % k == 0 for r, c in runs) and \
+                sum(len(r) // k - 1 for r, c in runs) == 1:
+            # A heading whose text the code sets (a channel's name) is as wide as a label's least width.
+            width = max([40 if h in self.d.texted else max(40, 7 * len(self.texts.get(h, '')) + 8) for h in rest[:k]] +
+                        [self.measure(c)[0] for r, label in runs for c in r])
+            head = max(self.measure(h)[1] for h in rest[:k])
+            at = [(h, (j * (width + GAP), 0, width, head)) for j, h in enumerate(rest[:k])]
+            y = head + GAP
+            for r, label in runs:
+                for i in range(0, len(r), k):
+                    name = label if i == 0 else rest[k]
+                    at += [(c, (j * (width + GAP), y) + self.measure(c)) for j, c in enumerate(r[i:i + k])]
+                    at.append((name, (k * (width + GAP), y) + self.measure(name)))
+                    y += max(self.measure(c)[1] for c in r[i:i + k] + [name]) + GAP
+            at.sort(key=lambda item: free.index(item[0]))
+            rows = {at[0][0]: (at, (k * (width + GAP) + max(self.measure(label)[0] for r, label in runs + [([], rest[k])]), y - GAP))}
         return rows
+
+    def row(self, controls):
+        """The controls side by side: ([(control, (x, y, width, height) in the row)], the row's size)."""
+        at, x = [], 0
+        for c in controls:
+            w, h = self.measure(c)
+            at.append((c, (x, 0, w, h)))
+            x += w + GAP
+        return at, (x - GAP, max(h for c, (x, y, w, h) in at))
 
     def table(self, free):
         """The controls of one kind, no caption, named <stem>_<n> (a stem without '_') or <code>S<n> of two or more stems with the
@@ -903,7 +933,9 @@ class Layout:
             if k in heads:
                 at[heads[k]] = (x, 0, widths[j], head)
             for i, n in enumerate(numbers):
-                at[stems[k][n]] = (x, (head + GAP if head else 0) + sum(heights[:i]) + GAP * i, widths[j], heights[i])
+                # A cell of one row lies level with the values of the row's cells whose text stands above their value.
+                low = heights[i] // 2 if self.d.rows.get(stems[k][n]) == 1 and 2 in [self.d.rows.get(stems[c][n]) for c in columns] else 0
+                at[stems[k][n]] = (x, (head + GAP if head else 0) + sum(heights[:i]) + GAP * i + low, widths[j], heights[i])
         cells = sorted(at.items(), key=lambda item: free.index(item[0]))
         return cells, (sum(widths) + GAP * (len(widths) - 1), (head + GAP if head else 0) + sum(heights) + GAP * (len(heights) - 1))
 
