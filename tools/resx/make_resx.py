@@ -855,8 +855,9 @@ class Layout:
         names them, in a row: {the first lamp: ([(control, (x, y, width, height) in the row)], the row's size)}; where
         labels alone follow the last such row, k + 1 of them and the runs k lamps or a multiple of k with one run of 2k, the
         first k head the lamps' columns and the last names that run's second k lamps (a channel's lamps under 'Ch2',
-        'Ch1', 'Ch0'). Where a lamp and a label share the name they give after their role (ledDO1, lblDO1), the label
-        and the controls named as it (invertBitControlDO1) lie in a row instead, at the label's place."""
+        'Ch1', 'Ch0'). Where a lamp and a label share the name they give after their role (ledDO1, lblDO1), the label,
+        its lamps and the controls named as it that the designer writes before it (invertBitControlDO1; not a parameter
+        field) lie in a row instead, at the label's place."""
         rows, run, runs = {}, [], []
         tails = {}
         for c in free:
@@ -864,9 +865,9 @@ class Layout:
             if tail:
                 tails.setdefault(tail, []).append(c)
         named = {t: cs for t, cs in tails.items() if len({self.kind(c) == 'Label' for c in cs}) > 1}
-        for cs in [cs for t, cs in named.items() if t[0].isalpha()] if any(self.kind(c) in BARE_SIZES for cs in named.values() for c in cs) else []:
+        for cs in [cs for t, cs in named.items() if t[0].isalpha() and any(self.kind(c) in BARE_SIZES for c in cs)]:
             label = next(c for c in cs if self.kind(c) == 'Label')
-            rows[label] = self.row([label] + [c for c in cs if c != label])
+            rows[label] = self.row([label] + [c for c in cs if c != label and c not in self.d.rows and (free.index(c) < free.index(label) or self.kind(c) in BARE_SIZES)])
         if named:
             return rows
         for c in free:
