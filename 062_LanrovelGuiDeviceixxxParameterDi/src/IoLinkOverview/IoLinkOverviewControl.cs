@@ -43,7 +43,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.IoLinkOverview
             for (int terminal = 1; terminal <= 4; terminal++)
             {
                 var function = identification.IdentifyTerminalFunction(this.Device, terminal, new TerminalFunctionIdentificationOptions(false, true, false, true));
-                if (function != null || SystemManager.GetService<IParameterManager>().GetParameter(this.Device, new IndexId(0x2630, 9 + terminal)) != null)
+                if (SystemManager.GetService<IParameterManager>().GetParameter(this.Device, new IndexId(0x2630, 9 + terminal)) != null)
                 {
                     this.AddTerminal(terminal, function, 20 + (row++ * 30));
                 }
