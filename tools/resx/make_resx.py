@@ -1171,6 +1171,19 @@ def forms(files, bases, logical, own={}):
                         (long in texted.get(class_name, ())) != (short in texted.get(class_name, ())):
                     caption, value = (short, long) if long in texted.get(class_name, ()) else (long, short)
                     d.captions[caption] = value
+    # A label named as a box of its container but for the words of their kinds ('labelSlot', 'textBoxSlot', not
+    # 'label1', 'textBox1') captions it (in each of the classes that share a name).
+    def stem(name):
+        words = words_of(name)
+        while len(words) > 1 and words[0].lower() in PREFIXES:
+            words = words[1:]
+        return ''.join(words)
+    for class_name, namespace, d in designers.values():
+        for label in [n for n in d.parent if simple(d.types.get(n)) == 'Label']:
+            boxes = [n for n in d.parent if d.parent[n] == d.parent[label] and stem(n) == stem(label) and re.search('[A-Za-z]', stem(n)) and
+                     simple(d.types.get(n)) in ('TextBox', 'MaskedTextBox', 'ComboBox', 'NumericUpDown')]
+            if len(boxes) == 1 and label not in d.captions and label not in d.captions.values() and boxes[0] not in d.captions.values():
+                d.captions[label] = boxes[0]
     for class_name, controls in hidden.items():
         if class_name in by_class:
             by_class[class_name].hidden.update(controls)

@@ -180,6 +180,13 @@ namespace Lanrovel.Tests.Resources
                     faults.Add(string.Format("{0}.{1} {2} under {3} {4}", path, child.Name, bounds, under.Name, under.Bounds));
                 }
 
+                // A label named as a text box beside it ('labelSlot', 'textBoxSlot', not 'label1') captions it in its row.
+                var box = child.Name.StartsWith("label", StringComparison.Ordinal) && child.Name.Skip(5).Any(char.IsLetter) ? children.FirstOrDefault(o => o is TextBox && o.Name == "textBox" + child.Name.Substring(5)) : null;
+                if (box != null && !(bounds.Top < box.Bottom && box.Top < bounds.Bottom && bounds.Right <= box.Left))
+                {
+                    faults.Add(string.Format("{0}.{1} {2} not beside {3} {4}", path, child.Name, bounds, box.Name, box.Bounds));
+                }
+
                 // A holder that the view's code fills has the room of what the code adds, not the generated 200 x 100.
                 if ((child is Panel || child is TabControl) && child.Controls.Count == 0 && bounds.Size == new System.Drawing.Size(200, 100) &&
                     !Unfilled.Any(u => (path + "." + child.Name).EndsWith(u, StringComparison.Ordinal)))
