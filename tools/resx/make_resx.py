@@ -725,9 +725,11 @@ class Layout:
             order = self.d.children.get(container, [])
             first_edge = min([order.index(c) for c, dock in edges if c in order] + [len(order)])
             candidates = [c for c in free if self.fills(c, len(free) == 1) and order.index(c) < first_edge and c not in self.d.picked]
-            if candidates and (len(free) == 1 or padded):
-                # A holder that the code fills with a list or grid is the container's list, before a larger panel.
-                fill = max(candidates, key=lambda c: (any(FILL_NAME.search(k or '') for k, inner in self.d.hosts.get(c, [])), self.area(c)))
+            # A holder that the code fills with a list or grid is the container's list, before a larger panel; of
+            # equal ones within a container (a row of alike panels) none fills.
+            rank = lambda c: (any(FILL_NAME.search(k or '') for k, inner in self.d.hosts.get(c, [])), self.area(c))
+            if candidates and (len(free) == 1 or padded) and (container == '' or [rank(c) for c in candidates].count(max(map(rank, candidates))) == 1):
+                fill = max(candidates, key=rank)
                 free.remove(fill)
                 self.dock[fill] = 'Fill'
         docked_top = docked_bottom = edge_width = 0
