@@ -1046,7 +1046,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
                     any(c in layout.location for c in designer.children.get('', [])):
                 entries.append((key + '.AutoScroll', 'Boolean', True))  # docked by code in a container whose room may be less
             if not sets & {'Size', 'ClientSize'}:
-                entries.append((key + '.' + size_prop, 'Size', (max(content[0], 200), content[1] if name in layout.edged else max(content[1], 100))))
+                entries.append((key + '.' + size_prop, 'Size', content if layout.has_children('') and not form and not base else
+                                (max(content[0], 200), content[1] if name in layout.edged else max(content[1], 100))))
             continue
         if kind in NOT_CONTROLS:
             continue
@@ -1278,8 +1279,9 @@ def forms(files, bases, logical, own={}):
                             forms_of[kind], kind in derived_from)
             w, h = layout.place('')
             placed[kind] = h
-            # At least what its code (or its base's) sets, else as its own .resx sizes it: at least 200 x 100.
-            least = coded_of(kind) or (200, h if '' in layout.edged else 100)
+            # At least what its code (or its base's) sets, else as its own .resx sizes it: a control with controls of
+            # its own as large as they need, an empty one, a form or a base at least 200 x 100.
+            least = coded_of(kind) or ((0, 0) if layout.has_children('') and not forms_of[kind] and kind not in derived_from else (200, h if '' in layout.edged else 100))
             least = tuple(map(max, least, by_class[kind].bounds.get('', [(0, 0)])[0]))
             w = max(w, (natural(base_of(kind)) or (0, 0))[0] if base_of(kind) else 0)  # as wide as its base's controls
             sizes[kind] = (max(w, least[0]), max(h, least[1]))
