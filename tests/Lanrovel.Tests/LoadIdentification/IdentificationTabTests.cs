@@ -81,6 +81,18 @@ namespace Lanrovel.Tests.LoadIdentification
         }
 
         [Fact]
+        public void TheFirstShowOfAnI750ReadsItsFirmwareAndShowsItsPanels ()
+        {
+            var tab = Tab(InsertedDevice.At("127.0.0.1:5008"));
+
+            tab.OnShowAddInControl();
+            tab.OnHideAddInControl();
+
+            Assert.True(Field<Control>(tab, "Controli750").Visible && Field<Control>(tab, "Resultsi750").Visible);
+            Assert.False(Field<Control>(tab, "Controli700").Visible);
+        }
+
+        [Fact]
         public void StartIsEnabledOnlyWhileTheProcessDataStateReadsZero ()
         {
             var device = InsertedDevice.At("127.0.0.1:5004");
