@@ -656,6 +656,13 @@ class Layout:
     def has_children(self, name):
         return any(self.control(c) for c in self.d.children.get(name, [])) or self.kind(name) == 'SplitContainer'
 
+    def least(self, size):
+        """The size of the class laid out for the room its controls need: a control with controls of its own as large
+        as they need, an empty one, a form or a base at least 200 x 100 (as high as its strips when they all dock)."""
+        if self.has_children('') and not self.form and not self.base:
+            return size
+        return (max(size[0], 200), size[1] if '' in self.edged else max(size[1], 100))
+
     def area(self, name):
         w, h = self.measure(name)
         return w * h
@@ -727,9 +734,9 @@ class Layout:
             candidates = [c for c in free if self.fills(c, len(free) == 1) and order.index(c) < first_edge and c not in self.d.picked]
             # A holder that the code fills with a list or grid is the container's list, before a larger panel; of
             # equal ones within a container (a row of alike panels) none fills.
-            rank = lambda c: (any(FILL_NAME.search(k or '') for k, inner in self.d.hosts.get(c, [])), self.area(c))
-            if candidates and (len(free) == 1 or padded) and (container == '' or [rank(c) for c in candidates].count(max(map(rank, candidates))) == 1):
-                fill = max(candidates, key=rank)
+            ranks = [(any(FILL_NAME.search(k or '') for k, inner in self.d.hosts.get(c, [])), self.area(c)) for c in candidates]
+            if candidates and (len(free) == 1 or padded) and (container == '' or ranks.count(max(ranks)) == 1):
+                fill = candidates[ranks.index(max(ranks))]
                 free.remove(fill)
                 self.dock[fill] = 'Fill'
         docked_top = docked_bottom = edge_width = 0
@@ -1046,8 +1053,7 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
                     any(c in layout.location for c in designer.children.get('', [])):
                 entries.append((key + '.AutoScroll', 'Boolean', True))  # docked by code in a container whose room may be less
             if not sets & {'Size', 'ClientSize'}:
-                entries.append((key + '.' + size_prop, 'Size', content if layout.has_children('') and not form and not base else
-                                (max(content[0], 200), content[1] if name in layout.edged else max(content[1], 100))))
+                entries.append((key + '.' + size_prop, 'Size', layout.least(content)))
             continue
         if kind in NOT_CONTROLS:
             continue
@@ -1279,9 +1285,8 @@ def forms(files, bases, logical, own={}):
                             forms_of[kind], kind in derived_from)
             w, h = layout.place('')
             placed[kind] = h
-            # At least what its code (or its base's) sets, else as its own .resx sizes it: a control with controls of
-            # its own as large as they need, an empty one, a form or a base at least 200 x 100.
-            least = coded_of(kind) or ((0, 0) if layout.has_children('') and not forms_of[kind] and kind not in derived_from else (200, h if '' in layout.edged else 100))
+            # At least what its code (or its base's) sets, else as its own .resx sizes it.
+            least = coded_of(kind) or layout.least((0, h))
             least = tuple(map(max, least, by_class[kind].bounds.get('', [(0, 0)])[0]))
             w = max(w, (natural(base_of(kind)) or (0, 0))[0] if base_of(kind) else 0)  # as wide as its base's controls
             sizes[kind] = (max(w, least[0]), max(h, least[1]))
