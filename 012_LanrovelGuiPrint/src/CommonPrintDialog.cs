@@ -89,6 +89,9 @@ namespace Lanrovel.Gui.Print
             this.UpdatePrinterSettings();
             using (PrintPreviewDialog printDialogPreview = new PrintPreviewDialog())
             {
+                // Mono's preview keeps the controller that an earlier preview left in the document, and the pages
+                // went there: each preview gets its own.
+                this.Document.PrintController = null;
                 printDialogPreview.Document = this.Document;
                 printDialogPreview.MouseWheel += this.printPreview_MouseWheel;
                 printDialogPreview.WindowState = FormWindowState.Maximized;

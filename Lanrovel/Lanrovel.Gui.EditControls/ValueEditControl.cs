@@ -43,6 +43,14 @@ namespace Lanrovel.Gui.EditControls
             this.textBox.KeyDown += this.TextBox_KeyDown;
             this.textBox.TextChanged += this.TextBox_TextChanged;
             this.comboBox.SelectionChangeCommitted += this.ComboBox_SelectionChangeCommitted;
+            this.comboBox.SizeChanged += (sender, e) => this.FitDropDownWidth();
+            // A tool tip set on this control shows over the text box and the list that cover it.
+            foreach (Control control in new Control[] { this.textBox, this.comboBox })
+            {
+                control.MouseEnter += (sender, e) => this.OnMouseEnter(e);
+                control.MouseLeave += (sender, e) => this.OnMouseLeave(e);
+            }
+
             this.Controls.Add(this.comboBox);
             this.Controls.Add(this.textBox);
             this.Height = this.RowHeight;
@@ -166,6 +174,24 @@ namespace Lanrovel.Gui.EditControls
         }
 
         /// <summary>
+        /// Gets or sets the colour of the value's text: under Mono the text box and the list don't take it from here.
+        /// </summary>
+        public override System.Drawing.Color ForeColor
+        {
+            get
+            {
+                return base.ForeColor;
+            }
+
+            set
+            {
+                base.ForeColor = value;
+                this.textBox.ForeColor = value;
+                this.comboBox.ForeColor = value;
+            }
+        }
+
+        /// <summary>
         /// Gets the parameter manager.
         /// </summary>
         private static IParameterManager ParameterManager
@@ -234,6 +260,14 @@ namespace Lanrovel.Gui.EditControls
         public void EndEdit()
         {
             this.isValueChanged = false;
+        }
+
+        /// <summary>
+        /// Gives the value's text its default colour again (Mono's reset passes <see cref="ForeColor"/> by).
+        /// </summary>
+        public override void ResetForeColor()
+        {
+            this.ForeColor = System.Drawing.Color.Empty;
         }
 
         /// <summary>
@@ -309,6 +343,16 @@ namespace Lanrovel.Gui.EditControls
 
             this.comboBox.Visible = this.comboBox.Items.Count > 0;
             this.textBox.Visible = !this.comboBox.Visible;
+            this.FitDropDownWidth();
+        }
+
+        /// <summary>
+        /// Makes the opened list as wide as the list or its longest entry: under Mono it is only as wide as the list.
+        /// </summary>
+        private void FitDropDownWidth()
+        {
+            int longest = this.comboBox.Items.Cast<string>().Select(text => TextRenderer.MeasureText(text, this.comboBox.Font).Width).DefaultIfEmpty(0).Max();
+            this.comboBox.DropDownWidth = Math.Max(this.comboBox.Width, longest + SystemInformation.VerticalScrollBarWidth);
         }
 
         private void ApplyEditMode()

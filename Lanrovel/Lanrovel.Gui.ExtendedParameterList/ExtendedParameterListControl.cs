@@ -225,6 +225,8 @@ namespace Lanrovel.Gui.ExtendedParameterList
                 this.parameterMonitor.Unregister(row);
             }
             this.monitoredRows.Clear();
+            // A refused value keeps its cell in edit: the edit is dropped, else Mono's editor stays over the new rows.
+            this.grid.CancelEdit();
             this.grid.Rows.Clear();
             if (this.device == null)
             {

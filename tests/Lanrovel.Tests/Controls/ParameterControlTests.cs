@@ -2,7 +2,9 @@ namespace Lanrovel.Tests.Controls
 {
     using System;
     using System.Globalization;
+    using System.Linq;
     using System.Reflection;
+    using System.Windows.Forms;
     using Lanrovel.Gui.Common;
     using Lanrovel.Gui.ParameterDialogs;
     using Lanrovel.Gui.ParameterToolbox;
@@ -54,6 +56,37 @@ namespace Lanrovel.Tests.Controls
 
             Assert.Equal(Colors.EditInvalid, page.Value.ValueForeColor);
             Assert.Equal((ushort)7, Drive.Read(device));
+        }
+
+        [Fact]
+        public void TheTextBoxShowsARefusedTextRedAndAWrittenOneInItsOwnColourAgain ()
+        {
+            var device = Drive.Connect();
+            var page = new ValuePage();
+            page.Initialize(device, null, null);
+            var textBox = page.Value.Controls["valueEditControl"].Controls["textBox"];
+
+            page.Value.Type("seven");
+            var refused = textBox.ForeColor;
+            page.Value.Type("9");
+
+            Assert.Equal(Colors.EditInvalid, refused);
+            Assert.True(Drive.Until(() => textBox.ForeColor == page.Value.ForeColor));
+        }
+
+        [Fact]
+        public void TheOpenedListIsAsWideAsItsLongestEntry ()
+        {
+            var device = Shell.InsertedDevice.At("127.0.0.1:5006");
+            var page = new ValuePage();
+            page.Value.ParameterId = "I2939:0";
+            page.Initialize(device, null, null);
+            var list = (ComboBox)page.Value.Controls["valueEditControl"].Controls["comboBox"];
+
+            var longest = list.Items.Cast<string>().Max(text => TextRenderer.MeasureText(text, list.Font).Width);
+
+            Assert.InRange(list.Width, 1, longest - 1);
+            Assert.InRange(list.DropDownWidth, longest, int.MaxValue);
         }
 
         [Fact]

@@ -156,6 +156,28 @@ namespace Lanrovel.Tests.ParameterList
         }
 
         [Fact]
+        public void ANewSearchUnderARefusedValueRefillsTheRowsWithoutTheTypedText ()
+        {
+            var device = Drive.Connect();
+            using (var tab = OpenTab(device))
+            using (var form = new Form { Controls = { tab } })
+            {
+                form.Show();
+                var search = (ToolStripTextBox)Tool(tab, "searchTextBox");
+                search.Text = Drive.WritableId;
+                Type(tab, Drive.WritableId, "abc");
+
+                // Typed as with the keyboard, one refill a key; then Enter.
+                search.Text = "I";
+                search.Text = "I1";
+                CommonDialogs.Ui.Press(Grid(tab).EditingControl ?? Grid(tab), Keys.Enter);
+
+                Assert.False(Grid(tab).IsCurrentCellInEditMode);
+                Assert.DoesNotContain(Grid(tab).Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells["Value"].EditedFormattedValue, "abc"));
+            }
+        }
+
+        [Fact]
         public void TheSearchBoxAndTheSettingsOnlyFilterNarrowTheRows ()
         {
             var device = Drive.Connect();

@@ -154,6 +154,29 @@ namespace Lanrovel.Tests.Print
         }
 
         [Fact]
+        public void ASecondPreviewInTheDialogShowsThePagesToo ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5006");
+            var document = new ParameterListDocument { Title = "Parameter list" };
+            document.Add(device, new[] { Read(device, "I2915:0") });
+            using (var dialog = new CommonPrintDialog())
+            {
+                dialog.Initialize(document);
+                dialog.Show();
+
+                // The pages that the preview's control drew (Mono's field).
+                var pages = new[] { 1, 2 }.Select(i => CommonDialogs.Ui.Read(() => CommonDialogs.Ui.Click(dialog, "buttonPreview_Click"), form =>
+                {
+                    var control = ((PrintPreviewDialog)form).PrintPreviewControl;
+                    CommonDialogs.Ui.Until(() => CommonDialogs.Ui.Field<PreviewPageInfo[]>(control, "page_infos") != null);
+                    return CommonDialogs.Ui.Field<PreviewPageInfo[]>(control, "page_infos").Length;
+                })).ToList();
+
+                Assert.Equal(new[] { 1, 1 }, pages);
+            }
+        }
+
+        [Fact]
         public void TwoDrivesGiveAPageEachWithItsHeaderAndParameters ()
         {
             var codeDevice = InsertedDevice.At("127.0.0.1:5002");
