@@ -452,6 +452,7 @@ class Designer:
         self.placed = {}         # control -> the Location that the class's code gives it at run time
         self.hidden = set()      # controls that the class's code only ever shows: they start hidden
         self.switched = set()    # controls that the class's code shows or hides
+        self.resized = set()     # controls whose height the class's code changes (ExpandedHeight, Height, Size, IsExpanded)
         self.hosts = {}          # container -> what the class's code makes and adds to it: (class, [what it adds to that])
         self.captions = {}       # label -> the label of the value that it captions
         self.texted = set()      # controls whose Text the class's code sets at run time
@@ -575,7 +576,8 @@ class Layout:
     Top (status strips Bottom) at their natural height; the container's main list, grid, tree, tab control or
     panel (the largest such child; a lone child that has children of its own) docked Fill in the room left; the
     other controls in designer order down a column, a new column past COLUMN_HEIGHT, from the top-left, and the
-    container's Padding keeps the docked controls clear of them. In the column, the controls that the code shows one
+    container's Padding keeps the docked controls clear of them; a column that holds a panel whose height the code
+    changes docks Top instead, control by control, and scrolls. In the column, the controls that the code shows one
     at a time share one place, bare lamps lie in a row with the label after them, and <stem>_<n> controls in a table."""
 
     def __init__(self, designer, texts, natural=lambda kind: None, base_top=0, form=False, base=False):
@@ -593,6 +595,7 @@ class Layout:
         self.limit = {}           # container -> the height its parent's columns leave it
         self.scroll = set()       # containers whose content is taller than the height their code gives them
         self.edged = set()        # containers whose controls all dock at their edges: as high as those controls
+        self.stacked = set()      # containers whose controls dock Top one below the other: they scroll
 
     def kind(self, name):
         return simple(self.d.types.get(name))
@@ -652,6 +655,11 @@ class Layout:
         kind = self.kind(name)
         return kind not in NOT_CONTROLS and not (kind.startswith('ToolStrip') and kind not in ('ToolStrip', 'ToolStripContainer')) and kind != 'ColumnHeader' and \
             not (kind.startswith('DataGridView') and kind.endswith('Column'))
+
+    def changes(self, name):
+        """Whether name is a panel whose height the class's code changes at run time: it makes it taller or collapses it."""
+        kind = self.kind(name)
+        return (self.has_children(name) or kind in ('Panel', 'GroupBox') or kind.endswith('ExpandablePanel')) and name in self.d.resized
 
     def has_children(self, name):
         return any(self.control(c) for c in self.d.children.get(name, [])) or self.kind(name) == 'SplitContainer'
@@ -725,6 +733,18 @@ class Layout:
             for child in steps:
                 self.size[child] = (max(w for w, h in sizes), max(h for w, h in sizes))
             return (max(w for w, h in sizes) + left_width, top + max(h for w, h in sizes))
+        # A column that holds a panel whose height the code changes (a terminal's panel that grows to its IO-Link view, an
+        # optional extension's panel that it collapses) docks Top, control by control in the container's docking order:
+        # what stands below such a panel follows it, and takes the place of one that the code hides; none fills the
+        # container and none starts a column of its own, and the container scrolls where the column is taller than its room.
+        if fill is None and not edges and not lefts and not pages and not flowing and (top == 0 or kind == 'GroupBox') and \
+                not (container == '' and self.base) and len(free) > 1 and any(self.changes(c) for c in free) and \
+                all(self.generated(c) and c not in self.d.placed and c not in self.d.picked and c not in self.d.captions and
+                    c not in self.d.captions.values() for c in free) and not self.rows(free) and not self.table(free)[0]:
+            for child in free:
+                self.dock[child], self.size[child] = 'Top', self.measure(child)
+            self.stacked.add(container)
+            return (max(self.size[c][0] for c in free), top + sum(self.size[c][1] for c in free))
         padded = container in self.applied and 'Padding' not in self.d.sets.get(container, set())
         if fill is None and not flowing and (top == 0 or kind == 'GroupBox') and not (container == '' and self.base):
             # Docking goes from the last control added to the first: a control added after a docked strip would
@@ -978,6 +998,10 @@ class Layout:
             hosted = [size for size in (grown(t, self.natural) for t in self.d.hosts.get(name, [])) if size]
             if self.kind(name) == 'TabControl':
                 hosted = [(w + 8, h + 26) for w, h in hosted]  # and its tabs
+            if self.kind(name) == 'Panel' and name in self.limit:
+                # Within the height that its container's code gives it (an expandable panel's ExpandedHeight): it scrolls
+                # what it holds, and the code that sizes the container by it (an IO-Link view) finds the room meant.
+                hosted = [(w, min(h, self.limit[name])) for w, h in hosted]
             return (max(w for w, h in hosted), height or max(h for w, h in hosted)) if hosted else (200, height or 100)
         w, h = self.own_size(name)
         return (w, height or h)
@@ -1052,6 +1076,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             elif designer.docked and 'AutoScroll' not in sets and scrolls(class_name) and \
                     any(c in layout.location for c in designer.children.get('', [])):
                 entries.append((key + '.AutoScroll', 'Boolean', True))  # docked by code in a container whose room may be less
+            elif '' in layout.stacked and 'AutoScroll' not in sets and scrolls(class_name):
+                entries.append((key + '.AutoScroll', 'Boolean', True))  # its column grows with its panels
             if not sets & {'Size', 'ClientSize'}:
                 entries.append((key + '.' + size_prop, 'Size', layout.least(content)))
             continue
@@ -1077,9 +1103,13 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
         elif name in layout.scroll and 'AutoScroll' not in sets:
             entries.append((key + '.AutoScroll', 'Boolean', True))  # more than the height its code gives it: it scrolls
+        elif name in layout.stacked and 'AutoScroll' not in sets and scrolls(kind):
+            entries.append((key + '.AutoScroll', 'Boolean', True))  # its column grows with its panels
         elif (layout.dock.get(name) or designer.dock.get(name, 'None')) != 'None' and 'AutoScroll' not in sets and \
-                scrolls(kind) and any(c in layout.location for c in designer.children.get(name, [])):
-            # Docked, it has the room that its container leaves it, which can be less than its placed controls need.
+                scrolls(kind) and any(c in layout.location for c in designer.children.get(name, [])) and \
+                designer.parent.get(name) not in layout.stacked:
+            # Docked, it has the room that its container leaves it, which can be less than its placed controls need (in a
+            # column that docks Top it has its own height, and a collapsed panel would show scroll arrows in its header).
             entries.append((key + '.AutoScroll', 'Boolean', True))
         if name in designer.hidden and 'Visible' not in sets and kind != 'TabPage':
             entries.append((key + '.Visible', 'Boolean', False))
@@ -1161,10 +1191,13 @@ def forms(files, bases, logical, own={}):
     forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
-    places, adds, hidden, idle, shown, hosts, docked, texted = run_places(dict(files, **own), bases)
+    places, adds, hidden, idle, shown, hosts, docked, texted, resized = run_places(dict(files, **own), bases)
     for class_name, hosted in hosts.items():
         if class_name in by_class:
             by_class[class_name].hosts.update(hosted)
+    for class_name, controls in resized.items():
+        if class_name in by_class:
+            by_class[class_name].resized.update(controls)
     for class_name, controls in shown.items():
         if class_name in by_class:
             by_class[class_name].switched.update(controls)
@@ -1343,8 +1376,9 @@ def run_places(files, bases):
     derived from it set), and simple class name -> the buttons whose Click does nothing and whose Visible no code sets, and
     simple class name -> {control: what its code sets its Visible to}, and simple class name -> {container ('' itself):
     what it makes and adds to it, (class, [what it adds to that])}, and the classes whose instances the code docks Fill, and
-    simple class name -> the controls whose Text its code sets."""
-    places, adds, shown, forwards, idle, hosts, docked, texted = {}, {}, {}, {}, {}, {}, set(), {}
+    simple class name -> the controls whose Text its code sets, and simple class name -> the controls whose height it
+    changes (ExpandedHeight, Height, Size, IsExpanded)."""
+    places, adds, shown, forwards, idle, hosts, docked, texted, resized = {}, {}, {}, {}, {}, {}, set(), {}, {}
     for path, (code, blanked) in files.items():
         designed = []
         for m in re.finditer(r'\bvoid\s+InitializeComponent\s*\(\s*\)\s*\{', blanked):
@@ -1432,6 +1466,10 @@ def run_places(files, bases):
         for m in re.finditer(r'(?<![\w.])(?:this\.)?(\w+)\.Text\s*=[^=]', blanked):
             if owner_at(m.start()):
                 texted.setdefault(owner_at(m.start()), set()).add(m.group(1))
+        # A control whose height the code changes: an expandable panel that it makes taller or collapses.
+        for m in re.finditer(r'(?<![\w.])(?:this\.)?(\w+)\.(?:ExpandedHeight|Height|Size|IsExpanded)\s*=[^=]', blanked):
+            if owner_at(m.start()):
+                resized.setdefault(owner_at(m.start()), set()).add(m.group(1))
         # A control that the code only ever shows (Visible = true, never another value) starts hidden.
         for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*([^;=][^;]*);', blanked):
             if owner_at(m.start()):
@@ -1472,7 +1510,7 @@ def run_places(files, bases):
     hidden = {owner: {c for c, values in controls.items() if values == {'true'} or
                       (owner, c) in followed and 'false' not in values} for owner, controls in shown.items()}
     return places, adds, hidden, {owner: buttons - set(shown.get(owner, {})) for owner, buttons in idle.items()}, shown, hosts, \
-        docked, texted
+        docked, texted, resized
 
 
 LAYOUT_PROPS = ('.Location', '.Size', '.ClientSize', '.Dock', '.Padding', '.Anchor', '.TabIndex', '.AutoScroll', '.AutoScrollMinSize')

@@ -1,6 +1,7 @@
 namespace Lanrovel.Tests.Pages062
 {
     using System;
+    using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
@@ -48,6 +49,20 @@ namespace Lanrovel.Tests.Pages062
                 var page = tab.Open<InputAndOutputControl>("PdIdInputAndOutputConfiguration");
 
                 Assert.Contains("IO-Link: Test Vendor - Test Sensor\nP_Measurement", Panel(page, 1).Controls["labelTerminal"].Text.Replace("\r", string.Empty));
+            }
+        }
+
+        [Fact]
+        public void NoPanelOfTheIoPageLiesOverAnotherOnceTheIoLinkViewsHaveFilledTheirTerminals ()
+        {
+            using (var tab = new SettingsTab(address: "127.0.0.1:5017"))
+            {
+                var page = tab.Open<InputAndOutputControl>("PdIdInputAndOutputConfiguration");
+                Assert.IsType<Gui.Deviceixxx.TerminalWithActivatedIoLinkControl>(Panel(page, 2));
+                var shown = page.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+
+                Assert.Empty(from one in shown from other in shown.Skip(shown.IndexOf(one) + 1) where one.Bounds.IntersectsWith(other.Bounds)
+                             select one.Name + " " + one.Bounds + " / " + other.Name + " " + other.Bounds);
             }
         }
 
