@@ -145,14 +145,9 @@ namespace Lanrovel.AddIn.Device8400.Logbook
                 return;
             }
 
-            if (this.InvokeRequired)
-            {
-                this.BeginInvoke(action);
-            }
-            else
-            {
-                action();
-            }
+            // Posted from every thread: Mono's InvokeRequired is false while the window is being made (it notes the window's
+            // thread after), and the reader's thread would fill the grid beside the UI thread.
+            this.BeginInvoke(action);
         }
 
         private void FillGrid()
