@@ -877,13 +877,20 @@ class Layout:
             return (right + MARGIN, top + docked_top + docked_bottom)
         if fill is None:
             return (right + MARGIN, max(bottom + MARGIN, top + docked_top) + docked_bottom)
-        if free:
-            self.padding[container] = bottom + GAP
+        # Free controls without text in a column no wider than 48 px and taller than wide (a device's picture, number
+        # marks) lie beside the filled control, on its left, not above it across its width.
+        aside = free and not edges and not lefts and right <= MARGIN + 48 < bottom - band and \
+            not any(self.kind(c) in CAPTION_TYPES for c in free)
+        if free and not aside:
+            self.padding[container] = (0, bottom + GAP)
             top = bottom + GAP
         size = self.measure(fill)
         if container == '' and self.form:
             size = (max(size[0], 400), max(size[1], 300))  # room for what a filling control shows
         self.size[fill] = size
+        if aside:
+            self.padding[container] = (right + GAP, 0)
+            return (right + GAP + size[0], max(bottom + MARGIN, top + size[1]))
         return (max(right + MARGIN, size[0]) + left_width, top + docked_top + size[1] + docked_bottom)
 
     def rows(self, free):
@@ -1015,6 +1022,7 @@ def grown(made, natural):
     sizes = [size for size in (grown(t, natural) for t in inner) if size]
     if kind and natural(kind):
         return natural(kind)
+    kind = simple(kind)
     if sizes:
         w, h = (max(size[i] for size in sizes) for i in (0, 1))
         return (w + 8, h + 26) if kind == 'TabControl' else (w, h)
@@ -1061,7 +1069,7 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
         kind = simple(designer.types.get(name))
         sets = designer.sets.get(name, set())
         if name in layout.padding:
-            entries.append((key + '.Padding', 'Padding', (0, layout.padding[name], 0, 0)))
+            entries.append((key + '.Padding', 'Padding', layout.padding[name] + (0, 0)))
         if name == '':
             if 'Text' not in sets and form:
                 entries.append((key + '.Text', 'string', texts[name]))
@@ -1188,7 +1196,7 @@ def forms(files, bases, logical, own={}):
     designers = {resx: (class_name, namespace, Designer([s[1:] for s in sorted(segments, key=lambda s: s[0])]))
                  for resx, (class_name, namespace, segments) in classes.items()}
     by_class = {class_name: designer for class_name, namespace, designer in designers.values()}
-    forms_of = {class_name: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
+    forms_of = {designer: is_form(designer, class_name, namespace, bases) for class_name, namespace, designer in designers.values()}
     derived_from = {simple(base) for found in bases.values() for ns, base in found}
     coded = code_sizes(dict(files, **own))
     places, adds, hidden, idle, shown, hosts, docked, texted, resized = run_places(dict(files, **own), bases)
@@ -1281,6 +1289,7 @@ def forms(files, bases, logical, own={}):
     placed = {}  # class -> the height of what its layout places
     growing = set()  # classes whose size from what their code adds is being found
     namespaces = {class_name: namespace for class_name, namespace, designer in designers.values()}
+    qualified = {namespace + '.' + class_name: designer for class_name, namespace, designer in designers.values()}
 
     def base_of(class_name):
         for ns, base in bases.get(class_name, []):
@@ -1296,14 +1305,15 @@ def forms(files, bases, logical, own={}):
     def natural(kind):
         """The size that a class of the code base gives itself: what its layout needs, at least what its code sets. A
         type named as a class of a .resx but in another namespace (the library's ValueEditControl, not 033's) is
-        another class."""
+        another class: the one of that namespace where a .resx has it (011's CanOpenControl, not 062's)."""
         other = '.' in (kind or '') and simple(kind) in namespaces and \
             not (namespaces[simple(kind)] + '.' + simple(kind)).endswith(kind.replace('global::', ''))
+        named = next((n for n in qualified if other and ('.' + n).endswith('.' + kind.replace('global::', ''))), None)
         kind = simple(kind)
         kind = kind if kind in by_class else aliases.get(kind, kind)
         if kind in CODE_SIZED and not other:  # as its code scales it to the font shown
             return tuple(int(round(n * unit / declared)) for n, unit, declared in zip(coded[kind], FONT_UNIT, CODE_SIZED[kind]))
-        if kind not in by_class or other:
+        if kind not in by_class or other and not named:
             if kind in growing:
                 return None
             # Else as large as what its code adds to it (a text box, a grid), or as its base.
@@ -1312,20 +1322,21 @@ def forms(files, bases, logical, own={}):
             growing.discard(kind)
             return coded.get(kind) or (tuple(max(size[i] for size in own) for i in (0, 1)) if own else None) or \
                 (natural(base_of_any(kind)) if base_of_any(kind) else None)
-        if kind not in sizes:
-            sizes[kind] = None
-            layout = Layout(by_class[kind], caption_texts(by_class[kind], kind)[1], natural, base_top(kind),
-                            forms_of[kind], kind in derived_from)
+        key, designer = (named, qualified[named]) if named else (kind, by_class[kind])
+        if key not in sizes:
+            sizes[key] = None
+            layout = Layout(designer, caption_texts(designer, kind)[1], natural, base_top(kind),
+                            forms_of[designer], kind in derived_from)
             w, h = layout.place('')
-            placed[kind] = h
+            placed[key] = h
             # At least what its code (or its base's) sets, else as its own .resx sizes it.
             least = coded_of(kind) or layout.least((0, h))
-            least = tuple(map(max, least, by_class[kind].bounds.get('', [(0, 0)])[0]))
+            least = tuple(map(max, least, designer.bounds.get('', [(0, 0)])[0]))
             w = max(w, (natural(base_of(kind)) or (0, 0))[0] if base_of(kind) else 0)  # as wide as its base's controls
-            sizes[kind] = (max(w, least[0]), max(h, least[1]))
-            cap = by_class[kind].cap('') or sizes[kind]  # no more than its code lets it grow
-            sizes[kind] = (min(sizes[kind][0], cap[0]), min(sizes[kind][1], cap[1]))
-        return sizes[kind]
+            sizes[key] = (max(w, least[0]), max(h, least[1]))
+            cap = designer.cap('') or sizes[key]  # no more than its code lets it grow
+            sizes[key] = (min(sizes[key][0], cap[0]), min(sizes[key][1], cap[1]))
+        return sizes[key]
 
     def coded_of(kind, seen=()):
         """The size that the code of the class or of its nearest base that sets one gives it."""
@@ -1434,7 +1445,7 @@ def run_places(files, bases):
         # it hands them to: [(class, [what is added to it])].
         made, alias, added, calls = {}, {}, {}, {}
         for m in re.finditer(r'\b(\w+)\s*=\s*new\s+([\w.]+)\s*[({]', blanked):
-            made.setdefault(m.group(1), set()).add(simple(m.group(2)))
+            made.setdefault(m.group(1), set()).add(m.group(2))  # as the code names it: with its namespace, that one's
         for m in re.finditer(r'(?<![\w.])(?:this\.)?(\w+)\s*\(([^()]*(?:\([^()]*\)[^()]*)*)\)\s*;', blanked):
             calls.setdefault(m.group(1), []).append(m.group(2).split(','))
         for m in re.finditer(r'\b(\w+)\s*\(([^()]*)\)\s*\{', blanked):
@@ -1450,7 +1461,7 @@ def run_places(files, bases):
             child = re.sub(r'\s*\)$', '', m.group(2))
             if re.match(r'new\s', child):
                 child = re.sub(r'\s*[({]$', '', child)
-                made[child] = {simple(child.split()[-1])}
+                made[child] = {child.split()[-1]}
             for container in alias.get(m.group(1)) or {m.group(1) or 'this'} if owner_at(m.start()) else ():
                 added.setdefault((owner_at(m.start()), '' if container == 'this' else container), []).append(child)
 

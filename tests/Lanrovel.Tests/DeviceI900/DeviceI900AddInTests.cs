@@ -1,6 +1,8 @@
 namespace Lanrovel.Tests.DeviceI900
 {
+    using System;
     using System.Linq;
+    using System.Reflection;
     using Lanrovel.AddIn.DeviceI900;
     using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs;
     using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagnosisControls;
@@ -11,7 +13,9 @@ namespace Lanrovel.Tests.DeviceI900
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.FactorySettings.Contracts.FunctionExtensions;
+    using Lanrovel.Gui.DiagnosisControl;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Shell;
     using Xunit;
 
@@ -69,6 +73,27 @@ namespace Lanrovel.Tests.DeviceI900
             }
 
             description.AddIn.ReleaseAddInControl(tab);
+        }
+
+        [Fact]
+        public void TheNetworkDiagnosisShowsTheSystemBusValuesOnItsFirstScreenWhenItShowsNoFieldbusControl ()
+        {
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
+            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
+            var description = addInManager.GetControlDescriptions(i950).Single(d => d.Id == "Lanrovel.i900.Diagnosis");
+            var tab = Assert.IsType<DiagnosisControl>(description.AddIn.GetControl(description, i950));
+            var fieldBus = typeof(DiagnosisMainControl).GetMethod("OnFieldBusButtonClick", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            // The simulated i950 reports no known fieldbus: the form hides its fieldbus holder.
+            var seen = Ui.Read(() => fieldBus.Invoke(tab, new object[] { null, EventArgs.Empty }), dialog => new object[]
+            {
+                dialog.Controls.Find("panelFieldbusControl", true).Single().Visible,
+                string.Join(",", new[] { "0x2378Sub0", "0x2379Sub0", "0x2372Sub6", "0x2372Sub9" }.Select(id => dialog.Controls.Find("parameterControl" + id, true).Single())
+                    .Where(c => c.Visible && dialog.ClientRectangle.Contains(dialog.RectangleToClient(c.RectangleToScreen(c.ClientRectangle)))).Select(c => c.Name)),
+            });
+            description.AddIn.ReleaseAddInControl(tab);
+
+            Assert.Equal(new object[] { false, "parameterControl0x2378Sub0,parameterControl0x2379Sub0,parameterControl0x2372Sub6,parameterControl0x2372Sub9" }, seen);
         }
 
         [Fact]
