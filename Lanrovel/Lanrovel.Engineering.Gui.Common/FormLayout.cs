@@ -92,7 +92,18 @@ namespace Lanrovel.Engineering.Gui.Common
         private static Button[] AddButtons(Form form, params string[] texts)
         {
             // The buttons in a row at the bottom right of the form, which grows by the row: below the controls it
-            // places, and its padding keeps its docked controls above the row.
+            // places, and its padding keeps its docked controls above the row. A form that scrolls moves all that it
+            // holds, the row too: its controls scroll in a panel of their own instead, which fills the room above the row.
+            if (form.AutoScroll)
+            {
+                var area = new Panel { AutoScroll = true, AutoScrollMinSize = form.AutoScrollMinSize, Padding = form.Padding, Size = form.ClientSize };
+                area.Controls.AddRange(form.Controls.Cast<Control>().ToArray());
+                form.AutoScroll = false;
+                form.Padding = Padding.Empty;
+                form.Controls.Add(area);
+                area.Dock = DockStyle.Fill;
+            }
+
             var buttons = texts.Select(text => new Button { Text = text, Name = "button" + text, Anchor = AnchorStyles.Bottom | AnchorStyles.Right }).ToArray();
             buttons[buttons.Length - 1].DialogResult = DialogResult.Cancel;
             var row = buttons[0].Height + 12;

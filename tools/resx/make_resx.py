@@ -363,6 +363,8 @@ def entry(name, kind, value):
                     name, image_list_stream(*value))
     if kind == 'Dock':
         return '  <data name="%s" type="System.Windows.Forms.DockStyle, System.Windows.Forms">\n    <value>%s</value>\n  </data>\n' % (name, value)
+    if kind == 'AutoSizeMode':
+        return '  <data name="%s" type="System.Windows.Forms.AutoSizeMode, System.Windows.Forms">\n    <value>%s</value>\n  </data>\n' % (name, value)
     if kind == 'Padding':
         return '  <data name="%s" type="System.Windows.Forms.Padding, System.Windows.Forms">\n    <value>%d, %d, %d, %d</value>\n  </data>\n' % (
             (name,) + tuple(value))
@@ -760,10 +762,16 @@ class Layout:
                 free.remove(fill)
                 self.dock[fill] = 'Fill'
         docked_top = docked_bottom = edge_width = 0
+        lowered = False
         for child, dock in edges:
             size = self.measure(child)
             if child not in self.d.dock:
                 self.dock[child] = dock
+            # A bottom panel whose column the code collapses or hides docks Top below the container's other controls
+            # instead (its padding keeps it clear of them): Mono leaves a panel docked at the bottom of a container that
+            # scrolls where it was when it shrinks.
+            if dock == 'Bottom' and child in self.stacked and child not in self.d.dock:
+                self.dock[child], lowered = 'Top', True
             self.size[child] = size
             edge_width = max(edge_width, size[0] if self.kind(child) in ('Panel', 'FlowLayoutPanel', 'TableLayoutPanel') else 0)
             if dock == 'Top':
@@ -875,6 +883,8 @@ class Layout:
                 all(self.kind(c).endswith('Strip') for c, dock in edges):
             self.edged.add(container)
             return (right + MARGIN, top + docked_top + docked_bottom)
+        if lowered and free:
+            self.padding[container] = bottom + GAP
         if fill is None:
             return (right + MARGIN, max(bottom + MARGIN, top + docked_top) + docked_bottom)
         if free:
@@ -1069,8 +1079,11 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             room = FORM_ROOM if form else SCREEN_ROOM
             if (content[0] > room[0] or content[1] > room[1]) and 'AutoScroll' not in sets:
                 entries.append((key + '.AutoScroll', 'Boolean', True))  # more than a tab or the screen shows: it scrolls
-                # Its docked controls keep the room they need in the area that scrolls.
-                entries.append((key + '.AutoScrollMinSize', 'Size', content))
+                # Its docked controls keep the room they need in the area that scrolls; a panel that fills a form and
+                # scrolls itself (below) needs none: a fixed size would keep the room of panels that the code hides.
+                if not (form and content[1] > FORM_ROOM[1] and any(layout.dock.get(c) == 'Fill' and simple(designer.types.get(c)) == 'Panel' and
+                                                                    'AutoScroll' not in designer.sets.get(c, set()) for c in designer.children.get('', []))):
+                    entries.append((key + '.AutoScrollMinSize', 'Size', content))
                 if form:
                     content = (min(content[0], room[0]), min(content[1], room[1]))
             elif designer.docked and 'AutoScroll' not in sets and scrolls(class_name) and \
@@ -1096,9 +1109,14 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             continue
         if name in layout.dock:
             entries.append((key + '.Dock', 'Dock', layout.dock[name]))
+        if name in layout.stacked and layout.dock.get(name) == 'Top' and 'AutoSize' not in sets:
+            # A column docked Top is as high as the panels that the code leaves shown and expanded.
+            entries += [(key + '.AutoSize', 'Boolean', True), (key + '.AutoSizeMode', 'AutoSizeMode', 'GrowAndShrink')]
         if form and content[1] > FORM_ROOM[1] and layout.dock.get(name) == 'Fill' and designer.parent.get(name) == '' and \
                 kind == 'Panel' and 'AutoScroll' not in sets:
             entries.append((key + '.AutoScroll', 'Boolean', True))  # the room that a form cut to the screen leaves it is less
+            # It keeps its width: what docks in it would lose a scroll bar's width.
+            entries.append((key + '.AutoScrollMinSize', 'Size', (layout.size[name][0], 0)))
         if kind in ('TabPage', 'Panel') and not layout.has_children(name) and 'AutoScroll' not in sets:
             entries.append((key + '.AutoScroll', 'Boolean', True))  # a holder of what the code adds scrolls
         elif name in layout.scroll and 'AutoScroll' not in sets:

@@ -1,6 +1,8 @@
 namespace Lanrovel.Tests.DeviceI900
 {
+    using System.Drawing;
     using System.Linq;
+    using System.Windows.Forms;
     using Lanrovel.AddIn.DeviceI900;
     using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs;
     using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagnosisControls;
@@ -11,6 +13,7 @@ namespace Lanrovel.Tests.DeviceI900
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.FactorySettings.Contracts.FunctionExtensions;
+    using Lanrovel.Engineering.Gui.Common;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Shell;
     using Xunit;
@@ -69,6 +72,29 @@ namespace Lanrovel.Tests.DeviceI900
             }
 
             description.AddIn.ReleaseAddInControl(tab);
+        }
+
+        /// <summary>
+        /// The i950's IO diagnosis, taller than the screen, opened as the Diagnosis tab opens it: the Close button that
+        /// FormLayout gives it lies in the form's visible area, clear of the scroll bars, with nothing over it.
+        /// </summary>
+        [Fact]
+        public void TheIoDiagnosisShowsItsCloseButtonInSight ()
+        {
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
+            using (var io = new IoDiagnosisForm())
+            {
+                io.Initialize(i950);
+                FormLayout.InitializeCloseDialog(io);
+                io.Show();
+                var close = (Button)io.CancelButton;
+                var bounds = io.RectangleToClient(close.RectangleToScreen(close.ClientRectangle));
+                var seen = new Rectangle(Point.Empty, io.ClientSize - new Size(io.VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0, io.HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0));
+                var over = io.GetChildAtPoint(new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2));
+                io.Close();
+
+                Assert.True(seen.Contains(bounds) && over == close, string.Format("Close {0} in the visible {1}, under {2}", bounds, seen, over?.Name));
+            }
         }
 
         [Fact]
