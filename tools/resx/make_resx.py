@@ -659,9 +659,11 @@ class Layout:
             not (kind.startswith('DataGridView') and kind.endswith('Column'))
 
     def changes(self, name):
-        """Whether name is a panel whose height the class's code changes at run time: it makes it taller or collapses it."""
+        """Whether name is a panel whose height the class's code changes at run time: it makes it taller or collapses it,
+        or it shows or hides a holder that it fills."""
         kind = self.kind(name)
-        return (self.has_children(name) or kind in ('Panel', 'GroupBox') or kind.endswith('ExpandablePanel')) and name in self.d.resized
+        return (self.has_children(name) or kind in ('Panel', 'GroupBox') or kind.endswith('ExpandablePanel')) and \
+            (name in self.d.resized or name in self.d.hosts and name in self.d.switched)
 
     def has_children(self, name):
         return any(self.control(c) for c in self.d.children.get(name, [])) or self.kind(name) == 'SplitContainer'
