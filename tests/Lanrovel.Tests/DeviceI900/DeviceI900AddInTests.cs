@@ -30,8 +30,8 @@ namespace Lanrovel.Tests.DeviceI900
         [Fact]
         public void TheAddInListsItsTabsForAnI950AndNoneForAnI700 ()
         {
-            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
             var i950 = InsertedDevice.At("127.0.0.1:5001");
+            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
             var i700 = InsertedDevice.At("127.0.0.1:5004");
 
             Assert.Equal(
@@ -43,8 +43,8 @@ namespace Lanrovel.Tests.DeviceI900
         [Fact]
         public void TheDiagnosisTabAndItsIdentificationTimersAndSafetyFormsOpenOnTheDrive ()
         {
-            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
             var i950 = InsertedDevice.At("127.0.0.1:5001");
+            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
             var description = addInManager.GetControlDescriptions(i950).Single(d => d.Id == "Lanrovel.i900.Diagnosis");
 
             var tab = Assert.IsType<DiagnosisControl>(description.AddIn.GetControl(description, i950));
@@ -63,8 +63,8 @@ namespace Lanrovel.Tests.DeviceI900
         [Fact]
         public void TheDiagnosisTabsIoAndNetworkFormsOpenOnTheDrive ()
         {
-            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
             var i950 = InsertedDevice.At("127.0.0.1:5001");
+            var addInManager = (Lanrovel.Engineering.AddInManagement.AddInManager)SystemManager.GetService<IAddInManager>();
             var description = addInManager.GetControlDescriptions(i950).Single(d => d.Id == "Lanrovel.i900.Diagnosis");
 
             var tab = Assert.IsType<DiagnosisControl>(description.AddIn.GetControl(description, i950));

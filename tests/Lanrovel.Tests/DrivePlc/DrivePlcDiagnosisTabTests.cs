@@ -85,8 +85,8 @@ namespace Lanrovel.Tests.DrivePlc
         [Fact]
         public void ADrivePlcGetsTheDiagnosisTabAndAn8400None ()
         {
-            var addInManager = (AddInManager)SystemManager.GetService<IAddInManager>();
             var device = InsertedDevice.OfflineAt("127.0.0.1:5015");
+            var addInManager = (AddInManager)SystemManager.GetService<IAddInManager>();
 
             var description = addInManager.GetControlDescriptions(device).Single(d => d.Id == TabId);
             Assert.Equal(1000, description.Order);
