@@ -1075,6 +1075,13 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
     layout = Layout(designer, texts, natural, base_top, form, base)
     content = layout.place('')
     entries = []
+    tall = form and content[1] > FORM_ROOM[1]  # a form cut to the screen
+
+    def scrolling_fill(name):
+        """A panel that fills a form cut to the screen: it scrolls itself."""
+        return tall and layout.dock.get(name) == 'Fill' and designer.parent.get(name) == '' and \
+            simple(designer.types.get(name)) == 'Panel' and 'AutoScroll' not in designer.sets.get(name, set())
+
     for name, key in designer.applied:
         if keys.get(name) != key:
             continue
@@ -1091,8 +1098,7 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
                 entries.append((key + '.AutoScroll', 'Boolean', True))  # more than a tab or the screen shows: it scrolls
                 # Its docked controls keep the room they need in the area that scrolls; a panel that fills a form and
                 # scrolls itself (below) needs none: a fixed size would keep the room of panels that the code hides.
-                if not (form and content[1] > FORM_ROOM[1] and any(layout.dock.get(c) == 'Fill' and simple(designer.types.get(c)) == 'Panel' and
-                                                                    'AutoScroll' not in designer.sets.get(c, set()) for c in designer.children.get('', []))):
+                if not any(scrolling_fill(c) for c in designer.children.get('', [])):
                     entries.append((key + '.AutoScrollMinSize', 'Size', content))
                 if form:
                     content = (min(content[0], room[0]), min(content[1], room[1]))
@@ -1122,8 +1128,7 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
         if name in layout.stacked and layout.dock.get(name) == 'Top' and 'AutoSize' not in sets:
             # A column docked Top is as high as the panels that the code leaves shown and expanded.
             entries += [(key + '.AutoSize', 'Boolean', True), (key + '.AutoSizeMode', 'AutoSizeMode', 'GrowAndShrink')]
-        if form and content[1] > FORM_ROOM[1] and layout.dock.get(name) == 'Fill' and designer.parent.get(name) == '' and \
-                kind == 'Panel' and 'AutoScroll' not in sets:
+        if scrolling_fill(name):
             entries.append((key + '.AutoScroll', 'Boolean', True))  # the room that a form cut to the screen leaves it is less
             # It keeps its width: what docks in it would lose a scroll bar's width.
             entries.append((key + '.AutoScrollMinSize', 'Size', (layout.size[name][0], 0)))
@@ -1328,7 +1333,7 @@ def forms(files, bases, logical, own={}):
         another class: the one of that namespace where a .resx has it (011's CanOpenControl, not 062's)."""
         other = '.' in (kind or '') and simple(kind) in namespaces and \
             not (namespaces[simple(kind)] + '.' + simple(kind)).endswith(kind.replace('global::', ''))
-        named = next((n for n in qualified if other and ('.' + n).endswith('.' + kind.replace('global::', ''))), None)
+        named = next((n for n in qualified if ('.' + n).endswith('.' + kind.replace('global::', ''))), None) if other else None
         kind = simple(kind)
         kind = kind if kind in by_class else aliases.get(kind, kind)
         if kind in CODE_SIZED and not other:  # as its code scales it to the font shown
