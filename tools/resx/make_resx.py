@@ -659,11 +659,17 @@ class Layout:
             not (kind.startswith('DataGridView') and kind.endswith('Column'))
 
     def changes(self, name):
-        """Whether name is a panel whose height the class's code changes at run time: it makes it taller or collapses it,
-        or it shows or hides a holder that it fills."""
+        """Whether name is a panel whose height changes at run time: an expandable panel (its header collapses it), or
+        one whose height the class's code changes: it makes it taller or collapses it, or it shows or hides a holder
+        that it fills."""
         kind = self.kind(name)
-        return (self.has_children(name) or kind in ('Panel', 'GroupBox') or kind.endswith('ExpandablePanel')) and \
+        return kind.endswith('ExpandablePanel') or (self.has_children(name) or kind in ('Panel', 'GroupBox')) and \
             (name in self.d.resized or name in self.d.hosts and name in self.d.switched)
+
+    def section(self, name):
+        """Whether name is a section: an expandable panel, or a panel or group box with controls of its own."""
+        kind = self.kind(name)
+        return (kind in ('Panel', 'GroupBox') or kind.endswith('ExpandablePanel')) and self.has_children(name)
 
     def has_children(self, name):
         return any(self.control(c) for c in self.d.children.get(name, [])) or self.kind(name) == 'SplitContainer'
@@ -741,10 +747,14 @@ class Layout:
         # optional extension's panel that it collapses) docks Top, control by control in the container's docking order:
         # what stands below such a panel follows it, and takes the place of one that the code hides; none fills the
         # container and none starts a column of its own, and the container scrolls where the column is taller than its room.
-        if fill is None and not edges and not lefts and not pages and not flowing and (top == 0 or kind == 'GroupBox') and \
+        # A panel docked at the container's top that the designer adds after them (docked before them) stays above them.
+        order = self.d.children.get(container, [])
+        if fill is None and not lefts and not pages and not flowing and (top == 0 or kind == 'GroupBox') and \
                 not (container == '' and self.base) and len(free) > 1 and any(self.changes(c) for c in free) and \
+                all(dock == 'Top' and order.index(c) > max(order.index(f) for f in free) for c, dock in edges) and \
                 all(self.generated(c) and c not in self.d.placed and c not in self.d.picked and c not in self.d.captions and
                     c not in self.d.captions.values() for c in free) and not self.rows(free) and not self.table(free)[0]:
+            free += [c for c, dock in edges]
             for child in free:
                 self.dock[child], self.size[child] = 'Top', self.measure(child)
             self.stacked.add(container)
@@ -855,7 +865,8 @@ class Layout:
                     self.location[child], self.size[child] = self.location[picked[0]], size
                 continue
             while True:
-                if y > band and y + size[1] > column_height:
+                # In a page (a form keeps to the screen's room), a section goes below the one before, in its column.
+                if y > band and y + size[1] > column_height and (self.form or not self.section(child)):
                     x, y, column_width = x + column_width + 2 * GAP, band, 0
                 below = [self.location[c][1] + self.size[c][1] + GAP for c in held if
                          x < self.location[c][0] + self.size[c][0] + GAP and self.location[c][0] < x + size[0] + GAP and
@@ -1150,6 +1161,8 @@ def form_entries(designer, class_name, form, natural=lambda kind: None, base_top
             entries.append((key + '.Location', 'Point', layout.location[name]))
         if name in layout.dock and kind.endswith('Strip') and name not in designer.scaling or kind in RUN_WIDTHS:
             pass  # a strip sizes itself, but Mono's does not grow to its larger images
+        elif name in layout.stacked and layout.dock.get(name) == 'Fill':
+            pass  # its column docks when it is filled: Mono lays out a panel only when its size changes
         elif name in layout.size and 'Size' not in sets and kind not in CODE_SIZED:
             entries.append((key + '.Size', 'Size', layout.size[name]))
         elif name not in layout.size and kind != 'TabPage' and 'Size' not in sets and name in designer.types:

@@ -1,11 +1,13 @@
 namespace Lanrovel.Tests.Pages056
 {
     using System;
+    using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
+    using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback;
     using Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback;
     using Lanrovel.Tests.CommonDialogs;
@@ -30,6 +32,25 @@ namespace Lanrovel.Tests.Pages056
             (T)typeof(EncoderMovementCalculationControlPanel).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
 
         private static int Suggestion (EncoderMovementCalculationControlPanel panel) => Field<int>(panel, "suggestedvalueForEncoderIncrements");
+
+        [Fact]
+        public void ItsSectionsStandOneBelowAnotherInOneColumnNoWiderThanItsTab ()
+        {
+            using (var tab = new I750SettingsTabTests.Tab(I750SettingsTabTests.I750()))
+            {
+                var page = tab.Open("PdIdMotorFeedback");
+                var sections = page.Controls.OfType<ExpandablePanel>().Where(p => p.Visible).OrderBy(p => p.Top).ToList();
+
+                Assert.True(sections.Count > 1);
+                for (var i = 1; i < sections.Count; i++)
+                {
+                    Assert.Equal(sections[0].Left, sections[i].Left);
+                    Assert.True(sections[i].Top >= sections[i - 1].Bottom);
+                }
+
+                Assert.True(page.DisplayRectangle.Width <= tab.Container.ClientSize.Width, page.DisplayRectangle.Width + " px wide");
+            }
+        }
 
         [Fact]
         public void TheEnDatPanelSuggestsTheIncrementsOfTheEncodersResolutionAndWritesThemTo0x608FSub1 ()
