@@ -412,7 +412,7 @@ RUN_WIDTHS = {'BitParameterControl': 489}
 # Classes whose instances with a property so set show less than their code's size: an LED without its text.
 BARE_SIZES = {'LedControl': ('TextRequired', 'false', (20, 20))}
 HOSTED = {}           # mapping name -> the controls that a ChangingControlsHolder shows for it, one at a time
-PICKED = {}           # simple class name -> the controls that its code shows one at a time, each in a case of a switch
+PICKED = {}           # simple class name -> groups of controls that its code shows one at a time, each in a case of a switch
 CODE_SIZED = {}       # classes without a .resx whose code sizes and scales them -> its AutoScaleDimensions: their instances keep it
 FONT_UNIT = (7, 14)   # the AutoScaleDimensions of the font that the program shows (the text widths above count 7 px a character)
 COLUMN_HEIGHT = 600
@@ -459,7 +459,7 @@ class Designer:
         self.captions = {}       # label -> the label of the value that it captions
         self.texted = set()      # controls whose Text the class's code sets at run time
         self.docked = False      # whether code docks the class's instances Fill: they have the room their container leaves
-        self.picked = set()      # controls that the class's code shows one at a time: they start hidden, in one place
+        self.picked = {}         # control -> those that the class's code shows one at a time with it: they start hidden, in one place
         self.defaults = {}       # control -> the Text that a property of the class gives it by default ([DefaultValue])
         self.items = {}          # list -> the texts that the class's code compares its selected item with, in order
         for code, var, start, end in segments:
@@ -833,8 +833,8 @@ class Layout:
         partner = dict(pairs, **{v: c for c, v in pairs.items()})
         caption_width = max([self.measure(c)[0] for c in pairs] + [0])
         # The controls that the code shows one at a time lie in one place, as large as the largest of them.
-        picked = [c for c in free if c in self.d.picked]
-        slot = tuple(max(self.measure(c)[i] for c in picked) for i in (0, 1)) if len(picked) > 1 else None
+        picked = {c: [o for o in free if o in self.d.picked[c]] for c in free if c in self.d.picked}
+        slot = {c: tuple(max(self.measure(o)[i] for o in group) for i in (0, 1)) for c, group in picked.items() if len(group) > 1}
         blocks = self.rows(free)
         cells, block = self.table(free)
         if cells:
@@ -846,13 +846,13 @@ class Layout:
                 units.append(child)
         for child in units:
             caption = child if child in pairs else partner.get(child)
-            size = slot if child in picked and slot else blocks[child][1] if child in blocks else self.measure(child)
+            size = slot[child] if child in slot else blocks[child][1] if child in blocks else self.measure(child)
             if caption:
                 value = self.measure(pairs[caption])
                 size = (caption_width + GAP + value[0], max(self.measure(caption)[1], value[1]))
-            elif child in picked[1:] and slot or child in inside:
-                if child in picked:
-                    self.location[child], self.size[child] = self.location[picked[0]], size
+            elif child in slot and child != picked[child][0] or child in inside:
+                if child in slot:
+                    self.location[child], self.size[child] = self.location[picked[child][0]], size
                 continue
             while True:
                 if y > band and y + size[1] > column_height:
@@ -1287,10 +1287,10 @@ def forms(files, bases, logical, own={}):
     for (d, grid), width in grids.items():
         low, high = d.bounds.get(grid, [(0, 0), (10 ** 6, 10 ** 6)])
         d.bounds[grid] = [(max(low[0], width * FONT_UNIT[0] // 6), low[1]), high]
-    for class_name, controls in PICKED.items():  # the code shows the one it picks: each starts hidden
-        if class_name in by_class and len(controls) > 1:
+    for class_name, groups in PICKED.items():  # the code shows the one it picks: each starts hidden
+        for controls in [g for g in groups if class_name in by_class and len(set(g)) > 1]:
             by_class[class_name].hidden.update(controls)
-            by_class[class_name].picked.update(controls)
+            by_class[class_name].picked.update(dict.fromkeys(controls, tuple(controls)))
     for class_name, controls in idle.items():  # a button that opens nothing and that no code shows starts hidden
         if class_name in by_class:
             by_class[class_name].hidden.update(c for c in controls if simple(by_class[class_name].types.get(c)) in
@@ -1516,7 +1516,25 @@ def run_places(files, bases):
             cases = re.split(r'\b(?:case\b[^:;]*|default\s*):', m.group(1))[1:]
             shows = [re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*true\s*;', c) for c in cases]
             if owner_at(m.start()) and len(cases) > 1 and all(len(c) == 1 for c in shows) and '.Visible = false' not in m.group(1):
-                PICKED.setdefault(owner_at(m.start()), set()).update(c[0] for c in shows)
+                PICKED.setdefault(owner_at(m.start()), []).append([c[0] for c in shows])
+            # So do one whose cases show equally many, none shown in two cases, and hide only those, each that they do
+            # not show unless the method hid them all before the switch: the first shown of each case are one group, the
+            # second another (a panel per mode in each of two sections).
+            hides = [set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\s*;', c)) for c in cases]
+            method = list(re.finditer(r'\bvoid\s+\w+\s*\([^)]*\)\s*\{', blanked[:m.start()]))[-1:]
+            before = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\s*;', blanked[method[0].end():m.start()] if method else ''))
+            members = [c for s in shows for c in s]
+            if owner_at(m.start()) and len([s for s in shows if s]) > 1 and len(set(map(len, shows)) - {0}) == 1 and \
+                    len(set(members)) == len(members) and all(h <= set(members) and set(members) - set(s) <= h | before
+                                                               for s, h in zip(shows, hides)):
+                PICKED.setdefault(owner_at(m.start()), []).extend(zip(*[s for s in shows if s]))
+        # So does a loop that shows, of an array or dictionary that the class fills with them, the one whose index is a
+        # value (panels[i].Visible = type == i + 1), and the control that the method shows for a value beyond its Length.
+        for m in re.finditer(r'(?<![\w.])(\w+)\[(\w+)\]\.Visible\s*=\s*(?:[\w.]+\s*==\s*\2(?:\s*\+\s*\d+)?|\2(?:\s*\+\s*\d+)?\s*==\s*[\w.]+)\s*;', blanked):
+            filled = list(re.finditer(r'\b%s\s*=\s*(?:new\b[^{;]*)?\{((?:[^{}]|\{[^{}]*\})*)\}' % m.group(1), blanked[:m.start()]))[-1:]
+            rest = re.findall(r'(?:this\.)?(\w+)\.Visible\s*=[^;]*\b%s\.Length\b' % m.group(1), re.split(r'\bvoid\s', blanked[m.end():])[0])
+            if owner_at(m.start()) and filled:
+                PICKED.setdefault(owner_at(m.start()), []).append(re.findall(r'(?:this\.)?([A-Za-z_]\w*)', filled[0].group(1)) + rest)
         # A property that passes its value on to a control's Visible (set { c.Visible = value; }).
         for m in re.finditer(r'\bbool\s+(\w+)\s*\{((?:[^{}]|\{[^{}]*\})*)\}', blanked):
             s = re.search(r'\bset\s*\{\s*(?:this\.)?(\w+)\.Visible\s*=\s*value\s*;\s*\}', m.group(2))

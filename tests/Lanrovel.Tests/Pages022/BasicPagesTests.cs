@@ -1,6 +1,7 @@
 namespace Lanrovel.Tests.Pages022
 {
     using System;
+    using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
@@ -57,6 +58,25 @@ namespace Lanrovel.Tests.Pages022
             finally
             {
                 Write(i950, "I2900:2", before);
+            }
+        }
+
+        /// <summary>
+        /// Of the three panels below I2C01:10's choice the code shows one (HandlePanelSectionsBasedOnX): they share one
+        /// place, so the next section begins within the 700 px that a tab shows at 1600 x 1000.
+        /// </summary>
+        [Fact]
+        public void ThePanelsOfWhichTheControlSettingsShowOneShareOnePlaceAndTheNextSectionBeginsOnTheFirstScreen ()
+        {
+            using (var container = CoreSettingsTabTests.SettingsTab(CoreSettingsTabTests.I950()))
+            {
+                container.OnShowAddInControl();
+                container.NavigateTo("PdIdControlSettingsControl");
+                var page = container.CurrentDialog;
+
+                Assert.Single(new[] { "panelXSub90Value0", "panelXSub90Value1", "panelXSub90ValueElse" }.Select(n => Ui.Field<Control>(page, n).Location).Distinct());
+                Assert.InRange(Ui.Field<Control>(page, "expandablePanelPwm").Top, 0, 700);
+                container.OnHideAddInControl();
             }
         }
 
