@@ -497,6 +497,7 @@ class Designer:
             self.types.setdefault(m.group(2), m.group(1))
         for stmt in body.split(';'):
             s = ' '.join(stmt.split())
+            s = re.sub(r'^\(\(\s*[\w.]+\s*\)\s*((?:this\.)?\w+)\s*\)\.', r'\1.', s)  # one on a control cast to its base, ((Control)panel).Controls.Add, is the control's
             m = re.match(r'^(?:this\.|base\.)?([\w.]+)\s*=\s*new\s+([\w.:]+)\s*[(\[{]', s)
             if m:
                 self.types[m.group(1)] = m.group(2)
