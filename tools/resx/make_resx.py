@@ -724,11 +724,11 @@ class Layout:
                     self.dock[child] = 'Fill'
             else:
                 free.append(child)
-        # Panels that the code shows one at a time (a wizard's steps: all but one start hidden), all that the container
-        # holds, each fill it.
+        # Panels that the code shows one at a time (a wizard's steps: all, or all but one, start hidden), all that the
+        # container holds, each fill it.
         steps = [c for c in free if c in self.d.switched and self.kind(c) == 'Panel' and self.generated(c) and self.has_children(c)]
         if fill is None and len(steps) > 1 and steps == [c for c in free if c not in self.d.placed] and not edges and \
-                not pages and top == 0 and len([c for c in steps if c not in self.d.hidden]) == 1:
+                not pages and top == 0 and len([c for c in steps if c not in self.d.hidden]) <= 1:
             for child in steps:
                 self.dock[child] = 'Fill'
             for child in [c for c in free if c in self.d.placed]:  # what the code places keeps its place
@@ -1259,9 +1259,13 @@ def forms(files, bases, logical, own={}):
                      simple(d.types.get(n)) in ('TextBox', 'MaskedTextBox', 'ComboBox', 'NumericUpDown')]
             if len(boxes) == 1 and label not in d.captions and label not in d.captions.values() and boxes[0] not in d.captions.values():
                 d.captions[label] = boxes[0]
-    for class_name, controls in hidden.items():
-        if class_name in by_class:
-            by_class[class_name].hidden.update(controls)
+    for resx, (class_name, namespace, d) in designers.items():  # each class of the name, as the code beside it sets it
+        beside = ''.join(b for path, (c, b) in files.items() if os.path.dirname(path) == os.path.dirname(resx))
+        d.hidden.update(c for c in hidden.get(class_name, ()) if re.search(r'\b%s\.Visible\s*=[^=]' % c, beside))
+        # Panels of one container named alike but for a number, some of which start hidden (a wizard's steps), all do.
+        d.hidden.update(p for p in d.types if simple(d.types[p]) == 'Panel' and re.search(r'\D\d+$', p) and any(
+            re.fullmatch(re.sub(r'\d+$', r'\\d+', p), q) and d.parent.get(q) == d.parent.get(p) and
+            simple(d.types.get(q)) == 'Panel' for q in hidden.get(class_name, ())))
     grids = {}
     for path, (code, blanked) in dict(files, **own).items():
         def owner(pos):
@@ -1409,12 +1413,13 @@ def run_places(files, bases):
     (x, y) in numbers or in a variable that it last sets to a number before}, and simple class name -> {control:
     (container, place, size)} for the controls that it makes and adds to a container outside InitializeComponent, and
     simple class name -> the controls that it only ever shows (itself or through a property of its own that the classes
-    derived from it set), and simple class name -> the buttons whose Click does nothing and whose Visible no code sets, and
+    derived from it set) or shows at a wizard's step, and simple class name -> the buttons whose Click does nothing and
+    whose Visible no code sets, and
     simple class name -> {control: what its code sets its Visible to}, and simple class name -> {container ('' itself):
     what it makes and adds to it, (class, [what it adds to that])}, and the classes whose instances the code docks Fill, and
     simple class name -> the controls whose Text its code sets, and simple class name -> the controls whose height it
     changes (ExpandedHeight, Height, Size, IsExpanded)."""
-    places, adds, shown, forwards, idle, hosts, docked, texted, resized = {}, {}, {}, {}, {}, {}, set(), {}, {}
+    places, adds, shown, forwards, idle, hosts, docked, texted, resized, stepped = {}, {}, {}, {}, {}, {}, set(), {}, {}, set()
     for path, (code, blanked) in files.items():
         designed = []
         for m in re.finditer(r'\bvoid\s+InitializeComponent\s*\(\s*\)\s*\{', blanked):
@@ -1510,6 +1515,13 @@ def run_places(files, bases):
         for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*([^;=][^;]*);', blanked):
             if owner_at(m.start()):
                 shown.setdefault(owner_at(m.start()), {}).setdefault(m.group(1), set()).add(m.group(2).strip())
+        # So does one that a form shows when a background task ends (in a RunWorkerCompleted handler: a wizard's next
+        # step), though it hides it again when the step is answered.
+        heads = [(h.end(), h.group(1)) for h in re.finditer(r'\bvoid\s+\w+\s*\(([^()]*)\)\s*\{', blanked)]
+        for m in re.finditer(r'(?:this\.)?(\w+)\.Visible\s*=\s*true\s*;', blanked):
+            params = [p for end, p in heads if end < m.start()]
+            if owner_at(m.start()) and params and re.search(r'\bRunWorkerCompletedEventArgs\b', params[-1]):
+                stepped.add((owner_at(m.start()), m.group(1)))
         # Controls that the code shows one at a time: a switch each of whose cases shows one (Visible = true) and
         # hides none (a panel per module type).
         for m in re.finditer(r'\bswitch\s*\([^{]*\{((?:[^{}]|\{[^{}]*\})*)\}', blanked):
@@ -1544,7 +1556,8 @@ def run_places(files, bases):
                     values.add(m.group(2).strip())
                     followed.add((owner, forwards[(owner, prop)]))
     hidden = {owner: {c for c, values in controls.items() if values == {'true'} or
-                      (owner, c) in followed and 'false' not in values} for owner, controls in shown.items()}
+                      (owner, c) in followed and 'false' not in values or
+                      (owner, c) in stepped and derives(owner, 'Form')} for owner, controls in shown.items()}
     return places, adds, hidden, {owner: buttons - set(shown.get(owner, {})) for owner, buttons in idle.items()}, shown, hosts, \
         docked, texted, resized
 

@@ -151,6 +151,20 @@ namespace Lanrovel.Tests.Pages022
         }
 
         [Fact]
+        public void ThePolePositionIdentificationShowsTheStepItIsAtAloneAndNoDeveloperPanelToAStandardUser ()
+        {
+            using (var tab = new I750SettingsTabTests.Tab(I750SettingsTabTests.I750()))
+            {
+                var panels = new[] { "panelDeveloper", "panelInteraction1", "panelInteraction2", "panelInteraction3", "panelInteraction4", "panelInteraction5", "panelInteraction7" };
+                Dialog<PpiForm>(
+                    tab.Open("PdIdMotorFeedback"),
+                    "ButtonIdentifyPolePosition_Click",
+                    form => Report(form).RtfStringBuilderText.Contains(Resource.BrakeWasDetected) && Ui.Field<Panel>(form, "panelInteraction2").Visible,
+                    form => Assert.Equal(new[] { "panelInteraction2" }, panels.Where(name => Ui.Field<Panel>(form, name).Visible)));
+            }
+        }
+
+        [Fact]
         public void TheCableCheckIsAbortedWhileStoIsActive ()
         {
             using (var tab = new I750SettingsTabTests.Tab(I750SettingsTabTests.I750()))
