@@ -768,9 +768,11 @@ class Layout:
             first_edge = min([order.index(c) for c, dock in edges if c in order] + [len(order)])
             candidates = [c for c in free if self.fills(c, len(free) == 1) and order.index(c) < first_edge and c not in self.d.picked]
             # A holder that the code fills with a list or grid is the container's list, before a larger panel; of
-            # equal ones within a container (a row of alike panels) none fills.
+            # equal ones within a container (a row of alike panels) none fills. Nor does one that would lie below other
+            # free controls beside a control docked Left (a wizard's step list): the padding that keeps it clear of them
+            # would lower the list too.
             ranks = [(any(FILL_NAME.search(k or '') for k, inner in self.d.hosts.get(c, [])), self.area(c)) for c in candidates]
-            if candidates and (len(free) == 1 or padded) and (container == '' or ranks.count(max(ranks)) == 1):
+            if candidates and (len(free) == 1 or padded and not lefts) and (container == '' or ranks.count(max(ranks)) == 1):
                 fill = candidates[ranks.index(max(ranks))]
                 free.remove(fill)
                 self.dock[fill] = 'Fill'
