@@ -764,7 +764,6 @@ class Layout:
         if fill is None and not flowing and (top == 0 or kind == 'GroupBox') and not (container == '' and self.base):
             # Docking goes from the last control added to the first: a control added after a docked strip would
             # fill the room before the strip takes its own.
-            order = self.d.children.get(container, [])
             first_edge = min([order.index(c) for c, dock in edges if c in order] + [len(order)])
             candidates = [c for c in free if self.fills(c, len(free) == 1) and order.index(c) < first_edge and c not in self.d.picked]
             # A holder that the code fills with a list or grid is the container's list, before a larger panel; of
@@ -1275,8 +1274,11 @@ def forms(files, bases, logical, own={}):
                      simple(d.types.get(n)) in ('TextBox', 'MaskedTextBox', 'ComboBox', 'NumericUpDown')]
             if len(boxes) == 1 and label not in d.captions and label not in d.captions.values() and boxes[0] not in d.captions.values():
                 d.captions[label] = boxes[0]
+    folders = {}  # folder -> the code of its files
+    for path, (code, blanked) in files.items():
+        folders[os.path.dirname(path)] = folders.get(os.path.dirname(path), '') + blanked
     for resx, (class_name, namespace, d) in designers.items():  # each class of the name, as the code beside it sets it
-        beside = ''.join(b for path, (c, b) in files.items() if os.path.dirname(path) == os.path.dirname(resx))
+        beside = folders.get(os.path.dirname(resx), '')
         d.hidden.update(c for c in hidden.get(class_name, ()) if re.search(r'\b%s\.Visible\s*=[^=]' % c, beside))
         # Panels of one container named alike but for a number, some of which start hidden (a wizard's steps), all do.
         d.hidden.update(p for p in d.types if simple(d.types[p]) == 'Panel' and re.search(r'\D\d+$', p) and any(
@@ -1549,8 +1551,8 @@ def run_places(files, bases):
             # not show unless the method hid them all before the switch: the first shown of each case are one group, the
             # second another (a panel per mode in each of two sections).
             hides = [set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\s*;', c)) for c in cases]
-            method = list(re.finditer(r'\bvoid\s+\w+\s*\([^)]*\)\s*\{', blanked[:m.start()]))[-1:]
-            before = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\s*;', blanked[method[0].end():m.start()] if method else ''))
+            method = [end for end, p in heads if end < m.start()][-1:]
+            before = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\s*;', blanked[method[0]:m.start()] if method else ''))
             members = [c for s in shows for c in s]
             if owner_at(m.start()) and len([s for s in shows if s]) > 1 and len(set(map(len, shows)) - {0}) == 1 and \
                     len(set(members)) == len(members) and all(h <= set(members) and set(members) - set(s) <= h | before
