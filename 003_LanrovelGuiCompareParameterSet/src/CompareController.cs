@@ -438,9 +438,9 @@ namespace Lanrovel.Gui.CompareParameterSet
 
             foreach (CompareParameterSet param in this.CompareParameterValues)
             {
-                // A selected set must carry both an actual and a reference value, since both are
-                // dereferenced below.
-                if (param.TakeoverSelected)
+                // A selected set is written only when it carries both an actual and a reference
+                // value, since both are dereferenced below.
+                if (param.TakeoverSelected && param.ActualValue != null && param.ReferenceValue != null)
                 {
                     // The new value targets the actual device's parameter but takes its value and
                     // device value from the reference.
