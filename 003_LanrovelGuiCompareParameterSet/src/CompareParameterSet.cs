@@ -156,9 +156,9 @@ namespace Lanrovel.Gui.CompareParameterSet
             set
             {
                 viewOnly = value;
-                // Recomputes right away rather than on the next read, so the view-only override at
-                // the end of Compare takes effect immediately.
-                Compare();
+                // Forces a fresh comparison on the next read, so the view-only override at the end
+                // of Compare takes effect once the values are set.
+                init = false;
             }
         }
 
