@@ -22,6 +22,7 @@ namespace Lanrovel.AddIn.Device9400.ApplicationUpload
     public WriteApplicationFileOptionsForm()
     {
       InitializeComponent();
+      rbExcludeParameters_CheckedChanged(this, EventArgs.Empty);
       // OK starts disabled and Initialize decides whether it may be enabled.
       buttonOk = FormLayout.InitializeOkCancelDialog(this);
       buttonOk.Enabled = false;
