@@ -96,7 +96,7 @@ namespace Lanrovel.AddIn.Device9400.FieldBus {
             this.ledControlDataExchange.BitIndex = 4;
             resources.ApplyResources(this.ledControlDataExchange, "ledControlDataExchange");
             this.ledControlDataExchange.Name = "ledControlDataExchange";
-            this.ledControlDataExchange.ParameterId = "13861:0";
+            this.ledControlDataExchange.ParameterId = "C13861:0";
             this.ledControlDataExchange.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControlDataExchange.TabStop = false;
             // 
