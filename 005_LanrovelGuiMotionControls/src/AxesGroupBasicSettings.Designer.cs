@@ -541,14 +541,14 @@ namespace Lanrovel.Gui.MotionControls
             resources.ApplyResources(this.parameterControlSub38Offset0, "parameterControlSub38Offset0");
             this.parameterControlSub38Offset0.Name = "parameterControlSub38Offset0";
             this.parameterControlSub38Offset0.ParameterId = "Sub38Offset0";
-            this.parameterControlSub38Offset0.ParameterMonitor = this.parameterMonitorComponentPathPlanning;
+            this.parameterControlSub38Offset0.ParameterMonitor = this.parameterMonitorComponentPathContinuity;
             // 
             // parameterControlSub37Offset0
             // 
             resources.ApplyResources(this.parameterControlSub37Offset0, "parameterControlSub37Offset0");
             this.parameterControlSub37Offset0.Name = "parameterControlSub37Offset0";
             this.parameterControlSub37Offset0.ParameterId = "Sub37Offset0";
-            this.parameterControlSub37Offset0.ParameterMonitor = this.parameterMonitorComponentPathPlanning;
+            this.parameterControlSub37Offset0.ParameterMonitor = this.parameterMonitorComponentPathContinuity;
             // 
             // parameterValueComponentSub36Offset0
             // 
