@@ -486,7 +486,7 @@ namespace Lanrovel.Gui.MotionControls
             resources.ApplyResources(this.pcAux2, "pcAux2");
             this.pcAux2.Name = "pcAux2";
             this.pcAux2.ParameterId = "Sub58Offset0";
-            this.pcAux2.ParameterMonitor = this.parameterMonitorComponentBase;
+            this.pcAux2.ParameterMonitor = this.parameterMonitorComponentAUXAxes;
             // 
             // pcAux4
             // 
