@@ -261,6 +261,7 @@ namespace Lanrovel.Gui.MotionControls
             resources.ApplyResources(this.expPanelIdent, "expPanelIdent");
             this.expPanelIdent.ExpandedHeight = 100;
             this.expPanelIdent.Name = "expPanelIdent";
+            this.expPanelIdent.ExpandedChanged += new System.EventHandler(this.expPanelIdent_ExpandedChanged);
             // 
             // pcGroupType
             // 
@@ -307,6 +308,7 @@ namespace Lanrovel.Gui.MotionControls
             resources.ApplyResources(this.expPanelState, "expPanelState");
             this.expPanelState.ExpandedHeight = 358;
             this.expPanelState.Name = "expPanelState";
+            this.expPanelState.ExpandedChanged += new System.EventHandler(this.expandablePanelStatus_ExpandedChanged);
             // 
             // pcSetPathAcc
             // 
