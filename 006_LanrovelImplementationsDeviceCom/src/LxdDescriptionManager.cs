@@ -206,7 +206,7 @@ namespace Lanrovel.Implementations.Device.Components
 
             IList<string> exportedDataFileNames = null;
             LxdDeviceDescription lxdDeviceDescription = DescriptionManager.GetDescription(device) as LxdDeviceDescription;
-            if (lxdDeviceDescription != null)
+            if (lxdDeviceDescription?.EnclosingDocumentPackageFile != null)
             {
                 this.tracing.Debug("Opening LDP file {0} ...", lxdDeviceDescription.EnclosingDocumentPackageFile.FullName);
                 LDP ldp = new LDP();
