@@ -20,7 +20,7 @@ namespace Lanrovel.Implementations.Firmware
         /// <summary>
         /// member object from InIFile
         /// </summary>
-        private static InIFile _iniFile;
+        private InIFile _iniFile;
 
         /// <summary>
         /// static Tracing Device for class Firmware
@@ -68,7 +68,7 @@ namespace Lanrovel.Implementations.Firmware
         /// </summary>
         public override string ReadConfig(string path, string fileName)
         {
-            // _iniFile is static, so this replaces the INI file for every instance.
+            // This replaces the INI file of this instance.
             _iniFile = new InIFile(path, fileName);
             if (_iniFile != null)
             {
@@ -102,7 +102,7 @@ namespace Lanrovel.Implementations.Firmware
 
         public override string ReadConfigXml(string fullFileNameXmlConfig, string xmlSchema)
         {
-            // This clears the shared INI file for all instances, so GetPossibleText4Version and
+            // This clears the INI file of this instance, so GetPossibleText4Version and
             // GetDisplayText need a later ReadConfig before they can be used.
             _iniFile = null;
 
@@ -421,7 +421,15 @@ namespace Lanrovel.Implementations.Firmware
                     return false;
                 }
 
-                str.Write(BinaryData.ToArray(), 0, (int)SizeBin);
+                try
+                {
+                    str.Write(BinaryData.ToArray(), 0, (int)SizeBin);
+                }
+                catch (Exception)
+                {
+                    str.Close();
+                    return false;
+                }
                 str.Close();
 
                 try
@@ -463,7 +471,15 @@ namespace Lanrovel.Implementations.Firmware
                 return null;
             }
 
-            str.Write(BinaryData.ToArray(), 0, (int)SizeBin);
+            try
+            {
+                str.Write(BinaryData.ToArray(), 0, (int)SizeBin);
+            }
+            catch (Exception)
+            {
+                str.Close();
+                return null;
+            }
             str.Close();
 
             FileInfo fi = new FileInfo(FullFileName);
