@@ -134,6 +134,7 @@ namespace Lanrovel.Implementations.Firmware
             // Without a schema no element name is known, so nothing is read.
             if (childNamesAndTypes == null)
             {
+                fileStreamXmlConfig.Close();
                 return;
             }
 
@@ -145,6 +146,7 @@ namespace Lanrovel.Implementations.Firmware
             }
             catch (Exception)
             {
+                fileStreamXmlConfig.Close();
                 return;
             }
 
@@ -153,12 +155,14 @@ namespace Lanrovel.Implementations.Firmware
             // The document is an not an "LfwConfig" file which means that we cannot decode the.
             if (documentElement == null)
             {
+                fileStreamXmlConfig.Close();
                 return;
             }
 
             // The root name is compared case-insensitively.
             if (string.Compare(documentElement.Name, "LfwConfig", StringComparison.OrdinalIgnoreCase) != 0)
             {
+                fileStreamXmlConfig.Close();
                 return;
             }
 
