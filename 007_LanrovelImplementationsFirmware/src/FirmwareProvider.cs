@@ -502,7 +502,7 @@ namespace Lanrovel.Implementations.Firmware
 							fw.Version = fwFromFile.FwVersion;
 							if (fw.Version.StartsWith("X", StringComparison.Ordinal))
 							{
-								string[] str = binFile.FullVersion.Split('.');
+								string[] str = fwFromFile.FullVersion.Split('.');
 								int compilation;
 								if (str.Length == 4 && int.TryParse(str[0], out compilation))
 								{
@@ -522,6 +522,11 @@ namespace Lanrovel.Implementations.Firmware
 							fw.BuildDate = fwFromFile.BuildDate;
 							fw.TargetSystem = (uint)fwFromFile.TargetSystem;
 							fw.Comment = fwFromFile.CommentExtended;
+						}
+
+						if (fw == null)
+						{
+							continue;
 						}
 
 						// Package from module access
@@ -2140,7 +2145,7 @@ namespace Lanrovel.Implementations.Firmware
 						var statusProg = AddIndexToSequence(ProductFamilyi500, 9278, 1, ItemDataType.UnsignedInteger8, CodeDescriptionTag.RawData);
 						codeSequence.Add("StatusProcess", statusProg);
 
-						var statusReset = AddCodeToSequence(ProductFamily8400Module, 9276, 2, ItemDataType.UnsignedInteger8, CodeDescriptionTag.RawData);
+						var statusReset = AddIndexToSequence(ProductFamilyi500, 9276, 2, ItemDataType.UnsignedInteger8, CodeDescriptionTag.RawData);
 						codeSequence.Add("StatusReset", statusReset);
 					}
 
@@ -2646,6 +2651,7 @@ namespace Lanrovel.Implementations.Firmware
 								{
 									machineControl1Ok = false;
 									// Otherwise there can't be anything else done. 	
+									break;
 								}
 								try
 								{
