@@ -391,13 +391,14 @@ namespace Lanrovel.Implementations.Firmware
 
                                     // The size and the list entry are added only after the whole
                                     // archive has been listed. If reading fails midway, the catch
-                                    // leaves this archive out of both, but its checksum still
-                                    // counts below.
+                                    // leaves this archive out of both and counts its check as
+                                    // failed below.
                                     this.TotalDataSize += totalSize;
                                     lisItems.Add(new IxFirmwareExternalFile(item.Key, partialChecksCheck, new ReadOnlyCollection<ExternalArchiveFile>(listOfFiles), totalSize));
                                 }
                                 catch (Exception)
                                 {
+                                    partialChecksCheck = false;
                                 }
                             }
                             else
