@@ -266,7 +266,7 @@ namespace Lanrovel.Implementations.Firmware
 
                     this.BootLoaderOptionUnitIdentMinVersion = configReader.GetFirmwareConfigElement("BootloaderOptionUnitIdentMinVersion").Value;
 
-                    // take default values only if the attributes do not exist or the parsing crashes
+                    // take default values only if the attributes do not exist
                     this.ClearFlashTimeout = 50000;
 
                     stringVal = configReader.GetFirmwareConfigElement("ClearFlashTimeout").Value;
@@ -274,9 +274,9 @@ namespace Lanrovel.Implementations.Firmware
                     {
                         // Each setting first gets its default and is overwritten only when its
                         // attribute has text. Text that is not a number throws FormatException,
-                        // which ends the whole block. The failing setting keeps its default, and
-                        // every later setting keeps its previous value. A negative or too large
-                        // number raises OverflowException instead, which is not caught here.
+                        // which ends the whole block and makes ReadConfigXml return null. A
+                        // negative or too large number raises OverflowException instead, which is
+                        // not caught here.
                         this.ClearFlashTimeout = Convert.ToUInt32(stringVal, provider);
                     }
 
@@ -386,6 +386,7 @@ namespace Lanrovel.Implementations.Firmware
                 }
                 catch (FormatException)
                 {
+                    return null;
                 }
             }
             else
@@ -393,7 +394,7 @@ namespace Lanrovel.Implementations.Firmware
                 return null;
             }
 
-            // Unlike a missing config, a parse error still returns DisplayText, not null.
+            // Like a missing config, a parse error returns null; only a successful read returns DisplayText.
             return this.DisplayText;
         }
 
