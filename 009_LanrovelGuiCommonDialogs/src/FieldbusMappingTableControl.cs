@@ -182,7 +182,7 @@ namespace Lanrovel.Gui.CommonDialogs
                 if (!result.HasError && result.ParameterValue != null)
                 {
                     var paramCount = Convert.ToInt32(result.ParameterValue.Value);
-                    this.CurrentMappedParameterCount = paramCount;
+                    this.CurrentMappedParameterCount = Math.Min(paramCount, this.MappingParameterCount);
                 }
             }
 
@@ -271,8 +271,8 @@ namespace Lanrovel.Gui.CommonDialogs
 
             set
             {
-                // Any exception ends the write silently. Values already written by then stay on
-                // the device.
+                // Any exception ends the write and is reported to the user. Values already written
+                // by then stay on the device.
                 try
                 {
                     var indexParameterManager = SystemManager.GetService<IIndexParameterManager>();
@@ -314,12 +314,12 @@ namespace Lanrovel.Gui.CommonDialogs
                         }
                     }
 
-                    // The count parameter itself is written only if the device value differs from
-                    // the number of entries in the dictionary.
+                    // The count parameter is kept at zero while the entries are written. It is
+                    // queued only if the device value is not zero.
                     var countParam = indexParameterManager.GetParameter(this.Device, this.MappingParameter);
-                    if (Convert.ToInt32(indexParameterManager.Read(countParam).ParameterValue.Value) != value.Count)
+                    if (Convert.ToInt32(indexParameterManager.Read(countParam).ParameterValue.Value) != 0)
                     {
-                        values.Add(indexParameterManager.CreateParameterValue(countParam, (uint)value.Count, null));
+                        values.Add(indexParameterManager.CreateParameterValue(countParam, 0u, null));
                     }
 
                     indexParameterManager.Write(values);
@@ -327,8 +327,9 @@ namespace Lanrovel.Gui.CommonDialogs
                     var setIndex = indexParameterManager.Parse(indexParameter, activeParams.ToString(CultureInfo.InvariantCulture));
                     indexParameterManager.Write(setIndex.Value);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, this.title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -345,7 +346,7 @@ namespace Lanrovel.Gui.CommonDialogs
                 this.readOnlyMode = value;
                 // Setting this takes effect on the button at once. The full set of conditions is
                 // applied again when the next load completes.
-                this.buttonEdit.Enabled = (!this.readOnlyMode);
+                this.buttonEdit.Enabled = !this.readOnlyMode && !this.backgroundWorker1.IsBusy && (this.WriteAccessProtectionManager == null || !this.WriteAccessProtectionManager.IsWriteProtected(this.Device));
             }
         }
 
@@ -698,7 +699,11 @@ namespace Lanrovel.Gui.CommonDialogs
                 if (this.components != null)
                 {
                     // The event is detached here as well, because OnHide may never have run.
-                    this.WriteAccessProtectionManager.WriteAccessProtectionStateChanged -= this.WriteAccessProtectionManagerOnWriteAccessProtectionStateChanged;
+                    if (this.WriteAccessProtectionManager != null)
+                    {
+                        this.WriteAccessProtectionManager.WriteAccessProtectionStateChanged -= this.WriteAccessProtectionManagerOnWriteAccessProtectionStateChanged;
+                    }
+
                     if (this.parameterMonitorComponent != null)
                     {
                         this.parameterMonitorComponent.Stop();
