@@ -882,7 +882,7 @@ namespace Lanrovel.Gui.CommonDialogs
                                 }
                                 else
                                 {
-                                    unknownParameters.Add(paramId.IdString);
+                                    unknownParameters.Add(paramId != null ? paramId.IdString : Convert.ToString(param, CultureInfo.InvariantCulture));
                                 }
                             }
                         }
@@ -1090,13 +1090,13 @@ namespace Lanrovel.Gui.CommonDialogs
                     }
                 }
 
-                // Write failures are only written to the console, and no message is shown to the
-                // user.
+                // Write failures are written to the console and shown to the user.
                 doc.Save(this.saveFileDialog.FileName);
             }
             catch (Exception exception)
             {
                 Console.WriteLine(exception);
+                MessageBox.Show(this, exception.Message, Strings.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
