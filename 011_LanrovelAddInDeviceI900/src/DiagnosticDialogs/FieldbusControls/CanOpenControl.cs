@@ -29,6 +29,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // register for connection events
             connectionManager = Engineering.SystemManager.GetService<IConnectionManager>();
             connectionManager.ConnectionStateChanged += connectionManager_ConnectionStateChanged;
+            Disposed += (s, e) => connectionManager.ConnectionStateChanged -= connectionManager_ConnectionStateChanged;
         }
 
         #endregion
