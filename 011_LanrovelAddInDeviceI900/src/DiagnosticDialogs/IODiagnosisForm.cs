@@ -263,6 +263,34 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             // The absence of this object is required for the HTL panel below.
             IIndexParameter indexParameter22546 = IndexParameterManager.GetIndexParameter(device, 22546, 1);
 
+            if (terminalExtension1 != null)
+            {
+                IParameterResult result1 = IndexParameterManager.Read(terminalExtension1);
+                if (result1 != null && result1.ParameterValue?.Value != null &&
+                    result1.HasError == false)
+                {
+                    try
+                    {
+                        ext1Value = Convert.ToInt32(result1.ParameterValue.Value);
+                    }
+                    catch { }
+                }
+            }
+
+            if (terminalExtension2 != null)
+            {
+                IParameterResult result1 = IndexParameterManager.Read(terminalExtension2);
+                if (result1 != null && result1.ParameterValue?.Value != null &&
+                    result1.HasError == false)
+                {
+                    try
+                    {
+                        ext2Value = Convert.ToInt32(result1.ParameterValue.Value);
+                    }
+                    catch { }
+                }
+            }
+
             #region ... check for optional EXT IO
 
             if(indexParameter22546 != null
@@ -312,35 +340,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
                 this.expandablePanel_HTL_IO_Ext.Visible = false;
             }
 
-            if (terminalExtension1 != null)
-            {
-                IParameterResult result1 = IndexParameterManager.Read(terminalExtension1);
-                if (result1 != null && result1.ParameterValue?.Value != null ||
-                    result1.HasError == false)
-                {
-                    try
-                    {
-                        ext1Value = Convert.ToInt32(result1.ParameterValue.Value);
-                    }
-                    catch { }
-                }
-            }
-
-            if (terminalExtension2 != null)
-            {
-                IParameterResult result1 = IndexParameterManager.Read(terminalExtension2);
-                if (result1 != null && result1.ParameterValue?.Value != null ||
-                    result1.HasError == false)
-                {
-                    try
-                    {
-                        ext2Value = Convert.ToInt32(result1.ParameterValue.Value);
-                    }
-                    catch { }
-                }
-            }
-
-            // Expansion follows the two values read just above. An extension parameter that is
+            // Expansion follows the two values read earlier. An extension parameter that is
             // absent leaves its value at 0, and that collapses the panel.
             if (ext1Value == 7 || ext2Value == 7)
             {
