@@ -343,8 +343,11 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
         /// </summary>
         private void parameterValueComponent0x500ASub33_ParameterResultNotified(object sender, ParameterResultEventArgs e)
         {
-            // This block runs before the null checks below, so it expects e and e.ParameterResult
-            // to be non-null.
+            if((e == null) || (e.ParameterResult == null))
+            {
+                return;
+            }
+
             if(e.ParameterResult.HasError)
             {
                 // Clearing here is not final. A later I500B update calls CalculateTransmission,
