@@ -353,14 +353,16 @@ namespace Lanrovel.AddIn.DeviceI900
                     //  Exception: Read the file again if retry is enabled
                     if (parameterValue0x2010Sub7Previous == parameterValue0x2010Sub7 && !retryFileRead)
                     {
-                        return;
+                        this.ShowDataEventMonitor();
                     }
+                    else
+                    {
+                        // Updated before the upload. If the upload fails, only retryFileRead makes the
+                        // next notification with the same value try again.
+                        this.parameterValue0x2010Sub7Previous = parameterValue0x2010Sub7;
 
-                    // Updated before the upload. If the upload fails, only retryFileRead makes the
-                    // next notification with the same value try again.
-                    this.parameterValue0x2010Sub7Previous = parameterValue0x2010Sub7;
-
-                    this.GetDeviceEventMonitor();
+                        this.GetDeviceEventMonitor();
+                    }
 
                     string errorText = null;
 
@@ -441,6 +443,17 @@ namespace Lanrovel.AddIn.DeviceI900
             }
             DataEventMonitor = errorReader.DataEventMonitor;
 
+            this.ShowDataEventMonitor();
+            // Reached only when the upload, read and checksum all succeeded and the text boxes are
+            // filled.
+            retryFileRead = false;
+        }
+
+        /// <summary>
+        /// Fills the event text boxes from the record of the last successful read.
+        /// </summary>
+        private void ShowDataEventMonitor()
+        {
             // The event number is shown as eight hex digits, so 4660 gives "0x00001234". Type,
             // location and status are shown as the value name of 0x2010:2, 1 and 3, followed by
             // the raw number in brackets, such as "name [2]".
@@ -456,9 +469,6 @@ namespace Lanrovel.AddIn.DeviceI900
             this.textBoxEventType.Text = o_EventTypeString + " [" + DataEventMonitor.EventType.ToString() + "]";
             this.textBoxEventLocation.Text = o_EventLocationString + " [" + DataEventMonitor.EventLocation.ToString() + "]";
             this.textBoxEventStatus.Text = o_EventStatusString + " [" + DataEventMonitor.EventStatus.ToString() + "]";
-            // Reached only when the upload, read and checksum all succeeded and the text boxes are
-            // filled.
-            retryFileRead = false;
         }
 
         #endregion UI Events
