@@ -89,23 +89,21 @@ namespace Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings
                     // count leaves hasPin false.
                     if (pinResults.Count == 2)
                     {
-                        if (pinResults[0] == null || pinResults[0].HasError || pinResults[0].ParameterValue == null ||
-                            pinResults[1] == null || pinResults[1].HasError || pinResults[1].ParameterValue == null)
+                        if (!(pinResults[0] == null || pinResults[0].HasError || pinResults[0].ParameterValue == null ||
+                            pinResults[1] == null || pinResults[1].HasError || pinResults[1].ParameterValue == null))
                         {
-                            return;
-                        }
+                            int currentPin1 = Convert.ToInt32(pinResults[0].ParameterValue.Value);
+                            int currentPin2 = Convert.ToInt32(pinResults[1].ParameterValue.Value);
 
-                        int currentPin1 = Convert.ToInt32(pinResults[0].ParameterValue.Value);
-                        int currentPin2 = Convert.ToInt32(pinResults[1].ParameterValue.Value);
-
-                        // Any nonzero pin counts as set. For example, 0 and 1234 give hasPin true,
-                        // while 0 and 0 leave it false.
-                        if (currentPin1 != 0 || currentPin2 != 0)
-                        {
-                            // Follows the radio as it stands now. The stored choices applied below
-                            // can still change it through the radio handler.
-                            checkBoxResetPin.Checked = this.radioButtonLoadDefaultSettings.Checked;
-                            hasPin = true;
+                            // Any nonzero pin counts as set. For example, 0 and 1234 give hasPin true,
+                            // while 0 and 0 leave it false.
+                            if (currentPin1 != 0 || currentPin2 != 0)
+                            {
+                                // Follows the radio as it stands now. The stored choices applied below
+                                // can still change it through the radio handler.
+                                checkBoxResetPin.Checked = this.radioButtonLoadDefaultSettings.Checked;
+                                hasPin = true;
+                            }
                         }
                     }
                 }
