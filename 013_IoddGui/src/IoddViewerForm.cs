@@ -49,7 +49,7 @@ namespace Iodd.Gui
 			}
 
 			// On an integrity failure, nothing is shown apart from the error. The title is reset
-			// and the export menu keeps its previous state.
+			// and the export menu is disabled.
 			if (IoLinkDescriptionBase.RefuseReason.IntegrityCheck == myIoLinkDeviceDescription.ReasonForRefuse)
 			{
 				MessageBox.Show(this, string.IsNullOrEmpty(myIoLinkDeviceDescription.NameOfFirstInvalidFile)
@@ -60,6 +60,7 @@ namespace Iodd.Gui
 						MessageBoxIcon.Error);
 
 				Text = defaultTitle;
+				tempToolStripMenuItem.Enabled = false;
 				return;
 			}
 
