@@ -592,7 +592,7 @@ namespace Lanrovel.Implementations.Packages
             String exportTempDirectoryName = SystemManager.TemporaryDirectory.Combine(ZipExportTempDirectory).FullName;
             if (Directory.Exists(exportTempDirectoryName))
             {
-                Directory.Delete(exportTempDirectoryName);
+                Directory.Delete(exportTempDirectoryName, true);
             }
             DirectoryInfo exportTempDirectoryInfo = Directory.CreateDirectory(exportTempDirectoryName);
 
@@ -1764,6 +1764,7 @@ namespace Lanrovel.Implementations.Packages
                         if (DictionaryFile.Exists)
                         {
                             PackageDictionaryReader.Read(packageDictionary, DictionaryFile);
+                            publicPackageDictionary = null;
                         }
 
                         // The flag is cleared only after the read, while the lock is still held.
