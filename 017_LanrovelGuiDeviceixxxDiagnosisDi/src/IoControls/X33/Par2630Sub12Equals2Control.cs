@@ -68,7 +68,7 @@ using IControlWithMonitorComponent = Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.Di
                // The tooltip keeps the full first entry because the label uses AutoEllipsis and
                // may cut its text.
                this.toolTip.SetToolTip(this.labelText1_16, this.connectionList16[0] + ", ...");
-               this.labelText1_16.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput.ConnectionHelper.GetSortText(this.connectionList16[0]));
+               this.labelText1_16.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList16[0]));
             }
             else
             {
