@@ -191,7 +191,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosticDialogs
 
       // The thermometer displays 0x2D84:1, and its threshold comes from the neighbouring subindex
       // 0x2D84:2.
-      IParameter threshold = paramManager.GetParameter(device, new IndexId(0x2D84, 2));
+      IParameter threshold = paramManager?.GetParameter(device, new IndexId(0x2D84, 2));
       this.thermometer_0x2D84_1.AssignThresholdParameter(threshold, null);
       
       this.IOTerminalVisible = true;
@@ -545,7 +545,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosticDialogs
           this.textBoxState.Text = Strings.FaultActive;
         }
         // Status word = "xxx0xxxx0xx01111" --> fault reaction active
-        else if ((statusWord & 0x4F) == 0x4F)
+        else if ((statusWord & 0x4F) == 0x0F)
         {
           this.ledDeviceState.LedColor = LedColorStyle.Red;
           this.textBoxState.Text = Strings.FaultReactionActive;
