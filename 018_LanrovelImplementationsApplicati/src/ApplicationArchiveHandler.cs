@@ -119,9 +119,9 @@ namespace Lanrovel.Implementations.ApplicationData
                                 break;
                             }
 
-                            Ident = ParseIdent(rootElement.ChildNodes);
                             try
                             {
+                                Ident = ParseIdent(rootElement.ChildNodes);
                                 CurveData = ParseCurveData(rootElement.ChildNodes);
                                 FileListInfo = ParseFileListInfo(rootElement.ChildNodes);
                                 ParamSet = ParseParamSet(rootElement.ChildNodes);
@@ -322,9 +322,9 @@ namespace Lanrovel.Implementations.ApplicationData
                             break;
                         }
 
-                        Ident = ParseIdent(rootElement.ChildNodes);
                         try
                         {
+                            Ident = ParseIdent(rootElement.ChildNodes);
                             CurveData = ParseCurveData(rootElement.ChildNodes);
                             FileListInfo = ParseFileListInfo(rootElement.ChildNodes);
                             ParamSet = ParseParamSet(rootElement.ChildNodes);
@@ -410,9 +410,9 @@ namespace Lanrovel.Implementations.ApplicationData
             {
                 case ".lfl":
                     {
-                        // Both passwords must pass CheckZipPasswort. That method returns false
-                        // only when an entry rejects the password as wrong, so an archive is
-                        // turned away as soon as either password is refused.
+                        // Both checks must pass. CheckZipPasswort refuses only a zip error other
+                        // than a wrong password, so an archive encrypted with either password
+                        // passes, as the program saves them, and a damaged one is turned away.
                         if (!CheckZipPasswort(lflArchive, LforceLoaderApplicationData.OldPassword) ||
                             !CheckZipPasswort(lflArchive, LforceLoaderApplicationData.NewPassword))
                         {
@@ -473,9 +473,10 @@ namespace Lanrovel.Implementations.ApplicationData
 
         /// <summary>
         /// Tests a password by extracting every entry into a MemoryFolder, so the cost grows with
-        /// the archive size. It returns false only for InvalidDecryptionPasswordException. Any
-        /// other ZipException counts as accepted, and exceptions that are not ZipException reach
-        /// the caller. The password is left set as the archive's DefaultDecryptionPassword.
+        /// the archive size. It returns false only for a ZipException other than
+        /// InvalidDecryptionPasswordException: a wrong password counts as accepted, and exceptions
+        /// that are not ZipException reach the caller. The password is left set as the archive's
+        /// DefaultDecryptionPassword.
         /// </summary>
         private bool CheckZipPasswort(ZipArchive zip, string password)
         {
