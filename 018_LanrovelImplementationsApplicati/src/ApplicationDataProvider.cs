@@ -211,6 +211,11 @@ namespace Lanrovel.Implementations.ApplicationData
                         IResult<int> safetyVersionCheck = VerifySafetyVersion(device, data);
                         if (safetyVersionCheck.HasError)
                         {
+                            if (applicationResults == null)
+                            {
+                                applicationResults = new List<IResult<int>>();
+                            }
+
                             applicationResults.Add(safetyVersionCheck);
                         }
 
@@ -998,7 +1003,7 @@ namespace Lanrovel.Implementations.ApplicationData
 
             foreach (var d in descriptionManager.DeviceDescriptions)
             {
-                var lxd = lxdDescriptionManager.GetLxd(d).Device;
+                var lxd = lxdDescriptionManager.GetLxd(d)?.Device;
                 var identity = lxd?.Identity;
                 if (identity != null)
                 {
