@@ -140,6 +140,10 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
             // example, 7 without a key 7 shows DefaultControlName.
             int value = Convert.ToInt32(parameterResult.ParameterValue.Value, CultureSettings.InvariantSettings);
             changingControl = FetchChangingControl(value, !currentMapping.ControlMaps.Keys.ToList().Contains(value));
+            if (changingControl == null)
+            {
+                return;
+            }
 
             // The old child stops monitoring before InsertNewControl disposes it.
             StopExistingControl();
@@ -192,6 +196,7 @@ namespace Lanrovel.AddIn.Device8400.IOTabControls
                 currentMapping = mapping;
                 changingControl = FetchChangingControl(-1, true);
                 InsertNewControl(changingControl);
+                storedParameterValue = null;
             }
         }
 
