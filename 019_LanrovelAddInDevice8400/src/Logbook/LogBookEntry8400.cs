@@ -737,7 +737,7 @@ namespace Lanrovel.AddIn.Device8400.Logbook
             {
                 if (Math.Abs(this.LogEntryId - entry.LogEntryId) > 128)
                 {
-                    return -1;
+                    return this.LogEntryId < entry.LogEntryId ? -1 : 1;
                 }
 
                 if (this.LogEntryId > entry.LogEntryId)
