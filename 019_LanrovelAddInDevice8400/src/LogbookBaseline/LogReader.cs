@@ -330,6 +330,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
                 if (parameterValue == null)
                 {
                   tracing.Debug("Parameter {0} contains null value!", parameterLogEntryData.DisplayName);
+                  step = Step.Init;
                 }
                 else
                 {
@@ -344,6 +345,7 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
             {
               currentLogEntry = new LogBookEntry8400BL(deviceLanrovel);
               errors++;
+              step = Step.Init;
             }
             CalculateStatemachine();
           }
@@ -554,6 +556,10 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
       else
       {
         this.SetStatus(Status.Error, false);
+        lock (lockObject)
+        {
+          step = Step.Init;
+        }
         this.SetOnline(this.parameterLogEntryData);
         this.SetOnline(this.parameterLogEntryIndex);
         this.SetOnline(this.parameterCommand);
@@ -672,7 +678,6 @@ namespace Lanrovel.AddIn.Device8400.LogbookBaseline
               {
                 StartReadLogEntry();
                 NotifyUpdateBackColor();
-                step = Step.WaitForLogIndexWritten;
               }
               break;
             }
