@@ -295,9 +295,9 @@ namespace Lanrovel.AddIn.Device8400.Overview
             }
 
             // check if the current device is password-protected
-            if (e.ProtectionState == ProtectionState.ProtectedWithPassword)
+            if (passwordManager.IsProtected(Device))
             {
-                // Only ProtectedWithPassword locks the wizard. Every other protection state
+                // Only a protected device locks the wizard. Every other protection state
                 // unlocks it.
                 deviceIsPasswordProtected = true;
             }
