@@ -83,12 +83,13 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
         }
 
         /// <summary>
-        /// Starts only the header monitor. Tab children are started only by
-        /// tabControl1_SelectedIndexChanged.
+        /// Starts the header monitor and, through tabControl1_SelectedIndexChanged, the child of
+        /// the selected tab.
         /// </summary>
         public void StartControl()
         {
             parameterMonitorComponent.Start();
+            tabControl1_SelectedIndexChanged(tabControl1, EventArgs.Empty);
         }
 
         /// <summary>
@@ -186,6 +187,10 @@ namespace Lanrovel.AddIn.Device8400.SafetyDiagnosis
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && connectionManager != null)
+            {
+                connectionManager.ConnectionStateChanged -= ConnectionManagerOnConnectionStateChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
