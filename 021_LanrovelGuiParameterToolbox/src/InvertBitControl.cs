@@ -377,6 +377,11 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                this.ParameterMonitor = null;
+            }
+
             if (disposing && components != null)
             {
                 components.Dispose();
