@@ -182,10 +182,10 @@ namespace Lanrovel.Gui.ParameterToolbox
             // range stays as set in the designer.
             if (linearValue != null)
             {
-                // The factor is AfterCommaDigits times ten, not a power of ten: one digit gives
-                // 10, two digits give 20. Limits 0 to 5.5 with one digit become Minimum 0 and
+                // The factor is ten to the power of AfterCommaDigits: one digit gives 10, two
+                // digits give 100. Limits 0 to 5.5 with one digit become Minimum 0 and
                 // Maximum 55.
-                this.factor = linearValue.AfterCommaDigits > 0 ? (linearValue.AfterCommaDigits * 10) : 1;
+                this.factor = linearValue.AfterCommaDigits > 0 ? (int)Math.Pow(10, linearValue.AfterCommaDigits) : 1;
                 // Convert.ToInt32 rounds half to even, so a limit of 2.25 with factor 10 becomes
                 // 22.
                 this.trackBar.Minimum = Convert.ToInt32(Convert.ToDouble(linearValue.LowLimit.Value) * this.factor);
@@ -360,7 +360,7 @@ namespace Lanrovel.Gui.ParameterToolbox
         {
             get
             {
-                // Example: factor 20 and track bar value 25 give 1.25.
+                // Example: factor 100 and track bar value 125 give 1.25.
                 return (double)this.trackBar.Value / this.factor;
             }
         }
