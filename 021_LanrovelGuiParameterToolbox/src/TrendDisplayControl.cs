@@ -432,6 +432,7 @@ namespace Lanrovel.Gui.ParameterToolbox
 			if (this.values.Count == 0)
 			{
 				// Nothing to display.
+				g.Dispose();
 				return image;
 			}
 
@@ -484,6 +485,7 @@ namespace Lanrovel.Gui.ParameterToolbox
 				}
 			}
 
+			g.Dispose();
 			return image;
 		}
 
@@ -493,8 +495,19 @@ namespace Lanrovel.Gui.ParameterToolbox
 		/// </summary>
 		private void UpdateBackgroundImage()
 		{
+			// A bitmap cannot be created for an empty client area.
+			if (this.ClientSize.Width <= 0 || this.ClientSize.Height <= 0)
+			{
+				return;
+			}
+
 			// Set the new background image.
+			Image oldImage = this.BackgroundImage;
 			this.BackgroundImage = this.GenerateImage();
+			if (oldImage != null)
+			{
+				oldImage.Dispose();
+			}
 		}
 
 
