@@ -96,20 +96,24 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.AccessProtection
         }
 
         /// <summary>
-        /// Runs on every text change. OK is enabled only when both PINs are non-empty, not "0",
-        /// equal to their repeat and different from each other, all compared as text.
+        /// Runs on every text change. OK is enabled only when both PINs are non-empty, readable as
+        /// 16-bit values, not zero, equal to their repeat as text and different from each other as numbers.
         /// </summary>
         private void CheckPinRepeat()
         {
+            short pin1;
+            short pin2;
             if (!String.IsNullOrEmpty(this.textBoxPin1.Text)//Textbox1 not empty
-                && this.textBoxPin1.Text != "0"             //Textbox1 not zero
-                && this.textBoxPin2.Text != "0"             //Textbox2 not zero
+                && Int16.TryParse(this.textBoxPin1.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pin1)
+                && pin1 != 0                                //Textbox1 not zero
+                && Int16.TryParse(this.textBoxPin2.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pin2)
+                && pin2 != 0                                //Textbox2 not zero
                 && !String.IsNullOrEmpty(this.textBoxPin1Repeat.Text)
                 && this.textBoxPin1.Text == this.textBoxPin1Repeat.Text //Check the two passwords in the two textboxes are the same
                 && !String.IsNullOrEmpty(this.textBoxPin2.Text)
                 && !String.IsNullOrEmpty(this.textBoxPin2Repeat.Text)
                 && this.textBoxPin2.Text == this.textBoxPin2Repeat.Text
-                && this.textBoxPin1.Text!=this.textBoxPin2.Text)
+                && pin1 != pin2)
             {
                 this.buttonOk.Enabled = true;
             }
