@@ -545,6 +545,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
             Cursor.Current = Cursors.WaitCursor;
             Thread progressThread = null;
             ProgressBarDialog dialog = null;
+            object progressLock = new object();
+            bool progressDone = false;
 
             try
             {
@@ -564,8 +566,15 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
                     // process open if it is never closed.
                     progressThread = new Thread(() =>
                     {
-                        dialog = new ProgressBarDialog();
-                        WindowInteropProvider.SetOwnerFromMainForm(dialog);
+                        lock (progressLock)
+                        {
+                            if (progressDone)
+                            {
+                                return;
+                            }
+                            dialog = new ProgressBarDialog();
+                            WindowInteropProvider.SetOwnerFromMainForm(dialog);
+                        }
                         dialog?.ShowDialog();
                     });
                     progressThread.SetApartmentState(ApartmentState.STA);
@@ -599,9 +608,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
                 finally
                 {
                     // The dialog is closed on its own thread's dispatcher, because a window may
-                    // only be touched from the thread that created it. If the dialog or dispatcher
-                    // does not exist yet, nothing is closed here.
-                    if (progressThread != null && progressThread.IsAlive && progressThread.ThreadState != ThreadState.Stopped)
+                    // only be touched from the thread that created it. If the dialog does not
+                    // exist yet, it is never created or shown.
+                    lock (progressLock)
+                    {
+                        progressDone = true;
+                    }
+                    if (progressThread != null && dialog != null && progressThread.IsAlive && progressThread.ThreadState != ThreadState.Stopped)
                     {
                         Dispatcher dispatcher = Dispatcher.FromThread(progressThread);
                         dispatcher?.Invoke(() =>
