@@ -247,11 +247,17 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
                     return false;
                 }
 
-                // No deadline applies here. The loop ends only on status "0", which moves on to
-                // confirmation, or on a value outside 1, 2 and 20 to 99, which returns false. A
-                // read with an error just retries after the next 100 ms sleep.
+                // The same 30 second deadline as the confirmation below applies here. The loop ends
+                // on status "0", which moves on to confirmation, on a value outside 1, 2 and 20 to
+                // 99, or on the deadline, which both return false. A read with an error shows the
+                // error and retries after the next 100 ms sleep.
+                DateTime statusTimeoutTime = System.DateTime.Now.AddSeconds(30.0);
                 while (true)
                 {
+                    if (System.DateTime.Now >= statusTimeoutTime)
+                    {
+                        return false;
+                    }
                     System.Threading.Thread.Sleep(100);
                     IParameterResult parameterResultI200B = this.ParameterManager.Read(parameterI200B);
                     if (!parameterResultI200B.HasError)
@@ -276,6 +282,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
                         {
                             return false;
                         }
+                    }
+                    else
+                    {
+                        statusLabel.Text = parameterResultI200B.Error.ToString();
                     }
                 }
 
