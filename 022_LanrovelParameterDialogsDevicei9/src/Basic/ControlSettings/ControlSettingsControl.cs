@@ -61,13 +61,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings
                     isc300A = Convert.ToInt32(result300A.ParameterValue.Value);
             }
 
-            // A missing or unreadable 0x4000 value gives null, and null != 0 is true, so that case
+            // A missing or unreadable 0x4000 value gives null, and that case
             // falls through to 0x500A.
             if (isc300A == 1)
             {
                 this.parameterIndex = 0x500D;
             }
-            else if (isc300A != 0)
+            else
             {
                 this.parameterIndex = 0x500A;
             }
