@@ -100,7 +100,12 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.IoTerminals
                 {
                     // Reads the device every time instead of using the cached values, so the
                     // result does not depend on Refresh.
-                    var dValue = Convert.ToInt32(ParameterManager.Read(parameter).ParameterValue.DeviceValue);
+                    var readResult = ParameterManager.Read(parameter);
+                    if (readResult.HasError || readResult.ParameterValue == null)
+                    {
+                        continue;
+                    }
+                    var dValue = Convert.ToInt32(readResult.ParameterValue.DeviceValue);
                     if (dValue >= val1 && dValue <= val2)
                     {
                         sim = false;
