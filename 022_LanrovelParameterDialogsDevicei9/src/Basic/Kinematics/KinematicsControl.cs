@@ -1610,6 +1610,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Kinematics
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.connectionManager != null)
+            {
+                this.connectionManager.ConnectionStateChanged -= this.ConnectionManager_ConnectionStateChanged;
+            }
+
             if (disposing && this.components != null)
             {
                 this.components.Dispose();
