@@ -1114,10 +1114,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             }
             catch
             {
-                calculatedParameterValue500ESub34 = CreateParameterValue(parameter500ESub34, double.NaN);
-                calculatedParameterValue500ESub33 = CreateParameterValue(parameter500ESub33, double.NaN);
-                calculatedParameterValue500ESub32 = CreateParameterValue(parameter500ESub32, double.NaN);
-                calculatedParameterValue2C52Sub12 = CreateParameterValue(parameter2C52Sub12, double.NaN);
+                calculatedParameterValue500ESub34 = parameterManager.CreateParameterValue(parameter500ESub34, double.NaN, null);
+                calculatedParameterValue500ESub33 = parameterManager.CreateParameterValue(parameter500ESub33, double.NaN, null);
+                calculatedParameterValue500ESub32 = parameterManager.CreateParameterValue(parameter500ESub32, double.NaN, null);
+                calculatedParameterValue2C52Sub12 = parameterManager.CreateParameterValue(parameter2C52Sub12, double.NaN, null);
                 transmissionSuggestedValue = double.NaN;
             }
 
