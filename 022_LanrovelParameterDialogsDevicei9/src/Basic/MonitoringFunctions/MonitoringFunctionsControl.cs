@@ -71,7 +71,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MonitoringFunctions
                 sender != null)
             {
                 var result = e.ParameterResult;
-                foreach (var control in this.parameterMonitorComponent.GetParameterControls(e.ParameterResult.Parameter))
+                foreach (var control in this.parameterMonitorComponentReadonly.GetParameterControls(e.ParameterResult.Parameter))
                 {
                     try
                     {
