@@ -34,6 +34,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
             // becomes empty. The scheme prefix makes the shell open the address in Microsoft Edge.
             linkTarget = "\"microsoft-edge:https://www.manufacturer.example/de-de/product-information/?context=" + Uri.EscapeDataString( motorSerialNumber ?? string.Empty ) + "&ctype=matNR\"";
 
+            if( productInfoHubEntry != null )
             foreach( ExtendedOperatingPoint operatingPoint in productInfoHubEntry.ExtendedOperatingPointList )
             {
                 EdsDeveloperOperatingPointControl control = new EdsDeveloperOperatingPointControl();
