@@ -92,8 +92,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
         private CultureInfo myCurrentUiCulture = null;
 
         /// <summary>
-        /// Set only once identification has ended; it stays 0 when post-processing is reached from
-        /// an earlier step.
+        /// Set once identification has ended or the preparation step has failed after a write; it
+        /// stays 0 when post-processing is reached by a user refusal.
         /// </summary>
         private int countOfErrorsBeforePostProcessing = 0;
 
@@ -688,6 +688,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
             {
                 wizardReport.ReportNewStep(Resource.StepTextPostProcessing);
                 ActiveStep = StepIndexPostProcessing;
+                countOfErrorsBeforePostProcessing = wizardReport.OverallErrorsCount;
                 backgroundWorker5.RunWorkerAsync();
             }
             else
