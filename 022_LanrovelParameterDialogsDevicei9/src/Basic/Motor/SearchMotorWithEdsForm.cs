@@ -336,7 +336,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
           if (entry.LanrovelMotorIdC86 == operatingPoint.C86)
           {
             var voltageItem = entry.GetMotorItem("RatedVoltage");
-            if (uint.TryParse(voltageItem.ResultObject.Value, out var voltageInDescriptionIndex) && voltageInDescriptionIndex == operatingPoint.Voltage)
+            if (uint.TryParse(voltageItem?.ResultObject?.Value, out var voltageInDescriptionIndex) && voltageInDescriptionIndex == operatingPoint.Voltage)
             {
               voltageItem = entry.GetMotorItem("RatedFrequency");
               if (uint.TryParse(voltageItem.ResultObject.Value, out var frequencyInDescriptionIndex) && frequencyInDescriptionIndex == operatingPoint.Frequency)
@@ -381,6 +381,12 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
     /// </summary>
     private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+      if (e.Error != null)
+      {
+        this.ShowStepPanel(this.panelStepObtainingDataFailed);
+        this.labelErrorReasonStepObtainingDataFailed.Text = EdsResources.ObtainingDataFromLanrovelServerFailed;
+        return;
+      }
       // Consumes the serial-number placeholder of the label. The later Format in
       // ObtainingDataCompleted then finds no placeholder and leaves the text as it is. The EDS
       // path uses a fixed text instead.
