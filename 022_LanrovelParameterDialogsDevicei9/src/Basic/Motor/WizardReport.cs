@@ -23,9 +23,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
             Bold = 1,
             Italic = 1 << 1,
             /// <summary>
-            /// Value 3, the union of Bold and Italic.
+            /// Value 4, a bit of its own, separate from Bold and Italic.
             /// </summary>
-            Underlined = Bold | Italic
+            Underlined = 1 << 2
         }
 
     #endregion Enums
