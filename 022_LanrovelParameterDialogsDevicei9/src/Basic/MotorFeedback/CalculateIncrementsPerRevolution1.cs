@@ -196,13 +196,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
                 // cannot overflow even for uint.MaxValue.
                 calculatedIncrementsPerRevolution = (LinearMotorPolePitchValue * 1000000ul) / parameterValue0x2C42Sub13;
                 textBoxParCtrl0x2C42Sub1SuggestedValue.Text = calculatedIncrementsPerRevolution.ToString();
+                calculatedParameterValue2C42sub1 = CreateParameterValue(parameter2C42Sub1, calculatedIncrementsPerRevolution);
             }
             else
             {
                 textBoxParCtrl0x2C42Sub1SuggestedValue.Text = string.Empty;
+                calculatedParameterValue2C42sub1 = null;
             }
-
-            calculatedParameterValue2C42sub1 = CreateParameterValue(parameter2C42Sub1, calculatedIncrementsPerRevolution);
         
             SetTransferButtonState();
         
