@@ -167,12 +167,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
         {
             // Get min and max values from parameter 11330, the bit number 25 (required for calling CheckMinMax) is not checked here. It's only done by calling parameterManager.Write(...)
 
-            ILinearValue ParameterOption = parameter2C42Sub1.Option as ILinearValue;
+            ILinearValue ParameterOption = parameter2C42Sub1?.Option as ILinearValue;
 
             // Every check below only disables the button. The button is enabled only when the
             // value is within the limits, access is granted, the IsOnline switch is not set, and
             // the cached value is verified.
-            if ((this.calculatedIncrementsPerRevolution > Convert.ToDouble(ParameterOption.HighLimit.Value)) ||
+            if (ParameterOption == null ||
+                (this.calculatedIncrementsPerRevolution > Convert.ToDouble(ParameterOption.HighLimit.Value)) ||
                 (this.calculatedIncrementsPerRevolution < Convert.ToDouble(ParameterOption.LowLimit.Value)))
             {
                 this.buttonTransferSettings.Enabled = false;
@@ -220,6 +221,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
             else
             {
                 this.textBoxParCtrl0x2C42Sub1SuggestedValue.Text = string.Empty;
+                this.calculatedParameterValue2C42sub1 = null;
+                SetTransferButtonState();
+                return;
             }
 
             // Update cached parameter valaue
@@ -236,6 +240,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
         private IParameterValue CreateParameterValue(IParameter parameter, double doubleValue)
         {
             // Get code and data type of parameter
+            if (parameter == null)
+            {
+                return null;
+            }
             ILinearValue ParameterOption = parameter.Option as ILinearValue;
             if (ParameterOption == null)
             {
