@@ -576,6 +576,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
       {
         wizardReport.ReportNewStep(Resource.StepTextPostProcessing);
         this.ActiveStep = this.stepIndexPostProcessing;
+        this.countOfErrorsBeforePostProcessing = this.wizardReport.OverallErrorsCount;
         this.backgroundWorker5.RunWorkerAsync();
       }
       else
