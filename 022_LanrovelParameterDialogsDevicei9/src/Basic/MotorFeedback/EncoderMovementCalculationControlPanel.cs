@@ -256,6 +256,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
 
             suggestedValueForEncoderIncrementList = allowedValuesOrderedList.ToList();
 
+            suggestedvalueForEncoderIncrements = -1;
+
             // -1 marks that no resolution was calculated, so no suggestion is searched.
             if (reachedIncrements == -1)
             {
@@ -279,9 +281,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
                     }
 
                 }
-                // The suggestion is a field kept between calculations and starts at -1; the
-                // largest allowed value is taken only when it holds 0 here.
-                if (suggestedvalueForEncoderIncrements == 0)
+                // The suggestion is reset to -1 for each calculation; the largest allowed value
+                // is taken when no allowed value covers the reached increments.
+                if (suggestedvalueForEncoderIncrements == -1 && suggestedValueForEncoderIncrementList.Count > 0)
 
                 {
 
