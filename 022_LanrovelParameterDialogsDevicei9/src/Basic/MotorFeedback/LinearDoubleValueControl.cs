@@ -272,6 +272,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
 
             // The confirmed value becomes the value Escape and invalid input return to.
             this.initialValue = this.CurrentValue;
+            this.initialText = this.textBox.Text;
 
             this.textIsChanged = false;
             this.SetForeColor();
