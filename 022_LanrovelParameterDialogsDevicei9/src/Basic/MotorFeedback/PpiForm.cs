@@ -1012,10 +1012,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
                         wizardReport.ReportError(Resource.ErrorWhileWritingParameter, result.Error);
                 }
             }
-            else
+            else if (polePositionBefore != null)
             {
                 // Also taken after a user abort, an undefined result, or an error before the
-                // identification ran.
+                // identification ran, once the old value has been read.
                 wizardReport.ReportParameterAccess(Resource.Write, polePositionParameter, polePositionBefore);
                 result = Write(tracing, indexParameterManager, polePositionBefore);
                 if (result.HasError)
