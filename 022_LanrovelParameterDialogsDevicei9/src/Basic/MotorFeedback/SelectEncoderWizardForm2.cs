@@ -347,6 +347,18 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
         /// </summary>
         private void BackgroundWorkerGetEncoder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || this.selectableEncoders == null || this.selectableEncoders.HasError)
+            {
+                if (e.Error != null)
+                {
+                    this.tracing.Exception(e.Error);
+                }
+
+                this.buttonNext.Enabled = false;
+                this.lblPleaseWait.Visible = false;
+                this.panelSelectEncoder.Visible = true;
+                return;
+            }
             this.selectRotaryEncoderControl = new SelectRotaryEncoderControl { Dock = System.Windows.Forms.DockStyle.Fill };
             this.selectRotaryEncoderControl.Initialize(this.selectableEncoders.ResultObject);
             this.selectRotaryEncoderControl.EncoderSelectionChanged += this.EncoderSelectionChanged;
@@ -561,13 +573,17 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
         /// </summary>
         private void BackgroundWorkerSetParameter_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.tracing.Exception(e.Error);
+            }
             this.wizardReport.FinishStep(WizardReportResult.Finished);
 
             this.wizardReport.ReportNewStep(Resource.StepTextFinish);
             this.ActiveStep = StepIndexFinish;
 
-            // Success needs both no reported errors and no abort by the user.
-            if ((this.wizardReport.OverallErrorsCount == 0) && (!this.wizardReport.AbortedByUserRequest))
+            // Success needs no worker exception, no reported errors and no abort by the user.
+            if ((e.Error == null) && (this.wizardReport.OverallErrorsCount == 0) && (!this.wizardReport.AbortedByUserRequest))
             {
                 this.pictureBoxInteraction.Image = ControlsResource.ImageInfo;
                 this.labelInteraction.Text = Resource.OperationCompletedSuccessfully;
