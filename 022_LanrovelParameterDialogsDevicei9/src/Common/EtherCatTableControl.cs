@@ -332,14 +332,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Common
                         var sortedResult =
                             ParameterManager.Read(parameterResultsIteration).OrderBy(p => p.Parameter.Id.IdString).ToList();
                         indexParameterValues.AddRange(sortedResult);
-                        // This is called directly, not through ReportProgress. The progress value
+                        // This is run on the UI thread, not through ReportProgress. The progress value
                         // carries the 1-based row number and UserState carries the total; for 3
                         // slaves the reports are 1/3, 2/3 and 3/3.
-                        backgroundWorker1_ProgressChanged(this, new ProgressChangedEventArgs(slot + 1, configuredSlaves));
+                        RunOnUiThread(() => backgroundWorker1_ProgressChanged(this, new ProgressChangedEventArgs(slot + 1, configuredSlaves)));
                     }
                     // Rows are built only after every slot has been read, so indexParameterValues
                     // is complete when CreateRows indexes it.
-                    InsertRows();
+                    RunOnUiThread(InsertRows);
                     // Subscribing comes last, so notifications can match only the rows just
                     // inserted.
                     CreateParameterValueComponent(parametersVariable);
@@ -693,9 +693,22 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Common
         /// <param name="e"></param>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
+            ReadParameters();
+        }
+
+        /// <summary>
+        /// Runs the given action on the thread owning the grid.
+        /// </summary>
+        /// <param name="action"></param>
+        private void RunOnUiThread(MethodInvoker action)
+        {
             if (grid.InvokeRequired)
             {
-                grid.Invoke((MethodInvoker)ReadParameters);
+                grid.Invoke(action);
+            }
+            else
+            {
+                action();
             }
         }
 
