@@ -214,7 +214,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
 
         private void UpdateEditState()
         {
-            if (this.hasWriteProtection)
+            if (this.hasWriteProtection || !this.allowEdit)
             {
                 this.valueTextBoxControlNodeAddressX.IsEditable = false;
                 this.valueTextBoxControlHeartbeatTimeX.IsEditable = false;
