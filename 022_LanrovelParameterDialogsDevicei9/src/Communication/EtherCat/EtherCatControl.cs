@@ -107,6 +107,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             this.connectionState = this.connectionManager.GetConnectionState(base.Device);
             this.RefreshControls();
             this.connectionManager.ConnectionStateChanged += new EventHandler<DeviceEventArgs>(this.connectionManager_ConnectionStateChanged);
+            this.ActionManager.ExecutionLevelChanged -= new EventHandler<ActionManagerEventArgs>(this.ActionManager_ExecutionLevelChanged);
             this.ActionManager.ExecutionLevelChanged += new EventHandler<ActionManagerEventArgs>(this.ActionManager_ExecutionLevelChanged);
             CheckVisibilityAndDisplayOfSafetyPanel();
         }
