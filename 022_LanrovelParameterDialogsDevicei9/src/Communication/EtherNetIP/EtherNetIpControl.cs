@@ -249,25 +249,31 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             return new Result<IParameterValue>(parameterResult.ParameterValue, parameterResult.Error);
         }
 
+        private void ShowWriteError(IResult<IParameterValue> result) {
+            if (result.HasError) {
+                MessageBox.Show(this, Convert.ToString(result.ErrorObject));
+            }
+        }
+
         private void buttonRestartCurrentValues_Click(object sender, EventArgs e) {
             // This guards against a click arriving before Initialize has set the manager.
             if (this.indexParameterManager == null) { return; }
             var ParameterI9120 = indexParameterManager.GetIndexParameter(Device, 9120, 0); //Parameter I9120[0]
             // Value 1 is the same value whose name was used as this button's text in Initialize.
             // The same pairing applies to 2 and 5 below.
-            this.WriteParameterValue(ParameterI9120, "1");
+            this.ShowWriteError(this.WriteParameterValue(ParameterI9120, "1"));
         }
 
         private void buttonRestartDefaultValues_Click(object sender, EventArgs e) {
             if (this.indexParameterManager == null) { return; }
             var ParameterI9120 = indexParameterManager.GetIndexParameter(Device, 9120, 0); //Parameter I9120[0]
-            this.WriteParameterValue(ParameterI9120, "2");
+            this.ShowWriteError(this.WriteParameterValue(ParameterI9120, "2"));
         }
 
         private void buttonStopCommunication_Click(object sender, EventArgs e) {
             if (this.indexParameterManager == null) { return; }
             var ParameterI9120 = indexParameterManager.GetIndexParameter(Device, 9120, 0); //Parameter I9120[0]
-            this.WriteParameterValue(ParameterI9120, "5");
+            this.ShowWriteError(this.WriteParameterValue(ParameterI9120, "5"));
         }
 
         /// <summary>
