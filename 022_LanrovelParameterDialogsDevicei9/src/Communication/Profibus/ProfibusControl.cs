@@ -215,7 +215,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
                 this.buttonStopCommunication.Enabled = false;
             }
 
-            // Only Limited changes LedState. Offline and the other states just reset BackColor, so
+            // Error and Offline switch LedState off. The other states just reset BackColor, so
             // the lit state set by the 0x2348:1 handler is left as it was.
             if (connectionState == ConnectionState.Error)
             {
@@ -223,6 +223,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
             }
             else if (connectionState == ConnectionState.Offline)
             {
+                this.ledControlBusStatus.LedState = false;
                 this.ledControlBusStatus.BackColor = System.Drawing.SystemColors.Control;
             }
             else
