@@ -195,7 +195,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.Basic
                 this.programaticChange = false;
                 // The stored value is read back from the formatted text, so it holds the displayed
                 // rounding. With two digits, 1.256 is stored as 1.26.
-                this.value = Convert.ToDecimal(this.Text);
+                this.value = Convert.ToDecimal(this.Text, CultureSettings.RegionalSettings);
                 // Only the valid flag, font and colour are refreshed. isValueChanged is left as it
                 // was.
                 this.ValidateInput();
@@ -260,7 +260,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.Basic
             decimal tmpValue;
             // Both bounds are inclusive. They default to 0, so only 0 is valid until MinValue and
             // MaxValue are set.
-            if (decimal.TryParse(this.Text, out tmpValue) && (double)tmpValue >= this.MinValue && (double)tmpValue <= this.MaxValue)
+            if (decimal.TryParse(this.Text, System.Globalization.NumberStyles.Number, CultureSettings.RegionalSettings, out tmpValue) && (double)tmpValue >= this.MinValue && (double)tmpValue <= this.MaxValue)
             {
                 this.IsValueValid = true;
             }
@@ -379,7 +379,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.Basic
         {
             // The Value setter reformats and re-validates first, so ValueConfirmed handlers see
             // the rounded value. They still see IsValueChanged as true.
-            this.Value = Convert.ToDecimal(this.Text);
+            this.Value = Convert.ToDecimal(this.Text, CultureSettings.RegionalSettings);
             this.ValueConfirmed?.Invoke(this, new EventArgs());
             this.isValueChanged = false;
             this.SetForeColor();
@@ -443,7 +443,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion.Basic
         /// </summary>
         public void ShowLastValue()
         {
-            this.Text = this.Value.ToString();
+            this.Text = this.Value.ToString(CultureSettings.RegionalSettings);
             this.SetBackColor();
         }
 
