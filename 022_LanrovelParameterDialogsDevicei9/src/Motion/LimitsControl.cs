@@ -248,6 +248,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Motion {
         }
 
         private void parameterValueComponent0x500ASub5_ParameterResultNotified(object sender, ParameterResultEventArgs e) {
+            if ((e == null) || (e.ParameterResult == null)) {
+                return;
+            }
             if (e.ParameterResult.HasError) {
                 this.textBoxRatedTorqueLoadSite.BackColor = Colors.ReadError;
                 this.textBoxRatedTorqueLoadSite.Text = string.Empty;
