@@ -771,7 +771,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning
             // Suggestions are written automatically only when all three targets read 0.
             // GetParameterResult also returns 0 for an unreadable or unparsable value, so a failed
             // read counts as zero here.
-            if (GetParameterResult(parameterXSub171.Id) == 0 && GetParameterResult(parameterXSub172.Id) == 0 && GetParameterResult(parameterXSub173.Id) == 0)
+            bool applicationControllerRUN = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.FreezeConfiguration) ?? false;
+            bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked &&
+                                         !applicationControllerRUN;
+            if (parameterWriteEnabled && GetParameterResult(parameterXSub171.Id) == 0 && GetParameterResult(parameterXSub172.Id) == 0 && GetParameterResult(parameterXSub173.Id) == 0)
             {
                 CommitAutoTuneValues();
             }
