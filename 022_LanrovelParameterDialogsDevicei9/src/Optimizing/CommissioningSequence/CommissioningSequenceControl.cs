@@ -305,7 +305,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence
 
         /// <summary>
         /// Returns true only for devices whose encoded type ends in "#1" and whose application
-        /// state is read without error as TargetApplicationRunning. A missing service, description
+        /// state is read without error as other than TargetApplicationRunning. A missing service, description
         /// or result returns false and lets the sequence start.
         /// </summary>
         private bool TaIsNotRunningButIsExpectedToDo()
@@ -321,7 +321,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence
             IApplicationStateResult applicationStateResult = applicationStateService?.GetApplicationState(Device, false);
             // A default ApplicationState is treated the same as no answer.
             if (applicationStateResult == null || applicationStateResult.Result == default(ApplicationState) || applicationStateResult.HasError) return false;
-            if (applicationStateResult.Result == ApplicationState.TargetApplicationRunning) return true;
+            if (applicationStateResult.Result != ApplicationState.TargetApplicationRunning) return true;
 
             return false;
         }
@@ -524,6 +524,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence
             }
 
             pbxFaultUndervoltageSto.Visible = lblFaultUndervoltageSto.Visible = faultActive || underVoltage || stoActive;
+
+            ledCtrlControllerEnabled.LedState = !controllerDisabled;
+            pbxControllerEnabled.Visible = lblControllerEnabled.Visible = !controllerDisabled;
 
             EnableStartButton();
         }
