@@ -59,7 +59,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
 
         private void parameterValueComponent0C60C2Sub1_ParameterResultNotified(object sender, ParameterResultEventArgs e)
         {
-            this.Index60c2_1HasError = e.ParameterResult.HasError;
+            this.Index60c2_1HasError = e.ParameterResult != null && e.ParameterResult.HasError;
 
             // An error on either subindex clears the result, because the time needs both parts.
             // The other subindex's last stored value is reused, so it stays 0 until its first
@@ -85,7 +85,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
 
         private void parameterValueComponent0x60C2Sub2_ParameterResultNotified(object sender, ParameterResultEventArgs e)
         {
-            this.Index60c2_2HasError = e.ParameterResult.HasError;
+            this.Index60c2_2HasError = e.ParameterResult != null && e.ParameterResult.HasError;
 
             if(e.ParameterResult == null || e.ParameterResult.ParameterValue == null || e.ParameterResult.ParameterValue.Value == null || this.Index60c2_1HasError || this.Index60c2_2HasError)
             {
