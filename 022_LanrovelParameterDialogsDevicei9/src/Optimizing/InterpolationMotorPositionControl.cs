@@ -66,7 +66,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
     private void parameterValueComponent0C60C2Sub1_ParameterResultNotified(object sender, Engineering.Parameter.Contracts.Model.ParameterResultEventArgs e)
     {
       // The flag is stored before the checks so that an error on either sub-index blanks the text.
-      this.Index60c2_1HasError = e.ParameterResult.HasError;
+      this.Index60c2_1HasError = e.ParameterResult?.HasError == true;
 
 
       if (e.ParameterResult is null || e.ParameterResult.ParameterValue is null || e.ParameterResult.ParameterValue.Value is null || this.Index60c2_1HasError == true || this.Index60c2_2HasError == true)
@@ -89,7 +89,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
 
     private void parameterValueComponent0x60C2Sub2_ParameterResultNotified(object sender, Engineering.Parameter.Contracts.Model.ParameterResultEventArgs e)
     {
-      this.Index60c2_2HasError = e.ParameterResult.HasError;
+      this.Index60c2_2HasError = e.ParameterResult?.HasError == true;
 
       if (e.ParameterResult is null || e.ParameterResult.ParameterValue is null || e.ParameterResult.ParameterValue.Value is null || this.Index60c2_1HasError == true || this.Index60c2_2HasError == true)
       {
