@@ -72,7 +72,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
 
         private void parameterValueComponent0C60C2Sub1_ParameterResultNotified(object sender, ParameterResultEventArgs e)
         {
-            Index60c2_1HasError = e.ParameterResult.HasError;
+            Index60c2_1HasError = e.ParameterResult != null && e.ParameterResult.HasError;
 
             // Either subindex having an error blanks the result, and the other subindex's last
             // stored value stays for the next update.
@@ -96,7 +96,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
 
         private void parameterValueComponent0x60C2Sub2_ParameterResultNotified(object sender, ParameterResultEventArgs e)
         {
-            Index60c2_2HasError = e.ParameterResult.HasError;
+            Index60c2_2HasError = e.ParameterResult != null && e.ParameterResult.HasError;
 
             if (e.ParameterResult == null || e.ParameterResult.ParameterValue == null || e.ParameterResult.ParameterValue.Value == null || Index60c2_1HasError || Index60c2_2HasError)
             {
