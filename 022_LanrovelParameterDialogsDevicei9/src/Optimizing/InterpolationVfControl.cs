@@ -64,7 +64,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
     {
       // The error flag is stored before the checks so the text box stays blank while either
       // sub-index reports an error.
-      this.Index60c2_1HasError = e.ParameterResult.HasError;
+      this.Index60c2_1HasError = e.ParameterResult != null && e.ParameterResult.HasError;
       if (e.ParameterResult == null || e.ParameterResult.ParameterValue == null || e.ParameterResult.ParameterValue.Value == null || Index60c2_1HasError || Index60c2_2HasError)
       {
         this.textBox1.Text = string.Empty;
@@ -82,7 +82,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
 
     private void parameterValueComponent0x60C2Sub2_ParameterResultNotified(object sender, ParameterResultEventArgs e)
     {
-      this.Index60c2_2HasError = e.ParameterResult.HasError;
+      this.Index60c2_2HasError = e.ParameterResult != null && e.ParameterResult.HasError;
       if (e.ParameterResult == null || e.ParameterResult.ParameterValue == null || e.ParameterResult.ParameterValue.Value == null || Index60c2_1HasError || Index60c2_2HasError)
       {
         this.textBox1.Text = string.Empty;
