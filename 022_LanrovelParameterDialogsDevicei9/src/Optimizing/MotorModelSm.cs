@@ -138,6 +138,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (this.connectionManager != null))
+            {
+                this.connectionManager.ConnectionStateChanged -= ConnectionManager_ConnectionStateChanged;
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
