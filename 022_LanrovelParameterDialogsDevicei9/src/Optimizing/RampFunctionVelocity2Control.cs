@@ -170,7 +170,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
         {
             // The error flag is stored before the other checks so that SetTextBox1Color sees the
             // latest error state even when the text is cleared.
-            this.index6048S1HasError = e.ParameterResult.HasError;
+            this.index6048S1HasError = e != null && e.ParameterResult != null && e.ParameterResult.HasError;
 
             // The result depends on both subindexes of I6048. An error on either one clears the
             // box, even if this notification itself is valid.
@@ -203,7 +203,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
         /// </summary>
         private void parameterValueComponent0x6048Sub2_ParameterResultNotified(object sender, Lanrovel.Engineering.Parameter.Contracts.Model.ParameterResultEventArgs e)
         {
-            this.index6048S2HasError = e.ParameterResult.HasError;
+            this.index6048S2HasError = e != null && e.ParameterResult != null && e.ParameterResult.HasError;
 
             if (e == null ||
                e.ParameterResult == null ||
@@ -229,7 +229,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
         /// </summary>
         private void parameterValueComponent0x6049Sub1_ParameterResultNotified(object sender, Lanrovel.Engineering.Parameter.Contracts.Model.ParameterResultEventArgs e)
         {
-            this.index6049S1HasError = e.ParameterResult.HasError;
+            this.index6049S1HasError = e != null && e.ParameterResult != null && e.ParameterResult.HasError;
 
             if (e == null ||
                 e.ParameterResult == null ||
@@ -255,7 +255,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
         /// </summary>
         private void parameterValueComponent0x6049Sub2_ParameterResultNotified(object sender, Lanrovel.Engineering.Parameter.Contracts.Model.ParameterResultEventArgs e)
         {
-            this.index6049S2HasError = e.ParameterResult.HasError;
+            this.index6049S2HasError = e != null && e.ParameterResult != null && e.ParameterResult.HasError;
 
             if (e == null ||
                 e.ParameterResult == null ||
