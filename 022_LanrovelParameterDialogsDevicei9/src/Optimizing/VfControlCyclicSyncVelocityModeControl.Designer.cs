@@ -552,7 +552,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             this.ledControl0x2830Sub0Bit6.LedColor = Gui.ParameterToolbox.LedColorStyle.Blue;
             resources.ApplyResources(this.ledControl0x2830Sub0Bit6, "ledControl0x2830Sub0Bit6");
             this.ledControl0x2830Sub0Bit6.Name = "ledControl0x2830Sub0Bit6";
-            this.ledControl0x2830Sub0Bit6.ParameterId = "I2831:0";
+            this.ledControl0x2830Sub0Bit6.ParameterId = "I2830:0";
             this.ledControl0x2830Sub0Bit6.ParameterMonitor = this.parameterMonitorComponent;
             // 
             // ledControl0x2831Sub0Bit8
