@@ -125,7 +125,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             this.parameterControl0x231FSub2.LanrovelLayout = 3;
             resources.ApplyResources(this.parameterControl0x231FSub2, "parameterControl0x231FSub2");
             this.parameterControl0x231FSub2.Name = "parameterControl0x231FSub2";
-            this.parameterControl0x231FSub2.ParameterId = "I23F1:2";
+            this.parameterControl0x231FSub2.ParameterId = "I231F:2";
             this.parameterControl0x231FSub2.ParameterMonitor = this.parameterMonitorComponent;
             // 
             // linkLabelIoTerminals
@@ -138,7 +138,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Overview {
             // ledControl0x60FDSub0Bit16
             // 
             this.ledControl0x60FDSub0Bit16.BitExpression = null;
-            this.ledControl0x60FDSub0Bit16.BitIndex = ((ushort)(8));
+            this.ledControl0x60FDSub0Bit16.BitIndex = ((ushort)(16));
             resources.ApplyResources(this.ledControl0x60FDSub0Bit16, "ledControl0x60FDSub0Bit16");
             this.ledControl0x60FDSub0Bit16.Name = "ledControl0x60FDSub0Bit16";
             this.ledControl0x60FDSub0Bit16.ParameterId = "I2DA4:16";
