@@ -485,7 +485,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             AddSourceOutputRow(0x5020, 33, 0x2635, 4, 0x282C, 2, 18, "DO3");
             AddSourceOutputRow(0x5020, 34, 0x2635, 5, 0x282C, 2, 19, "DO4");
             AddSourceOutputRow(0x5020, 35, 0x2635, 6, 0x282C, 2, 20, "DO5");
-            AddSourceOutputRow(0x5020, 36, 0x2635, 6, 0x282C, 2, 21, "DO6");
+            AddSourceOutputRow(0x5020, 36, 0x2635, 7, 0x282C, 2, 21, "DO6");
             // Basic rows have no invert parameter, and their last argument becomes the Link that
             // the function column navigates to.
             AddSourceBasicRow(0x5023,1,0x5025,10,0,"PdIdHoming");
