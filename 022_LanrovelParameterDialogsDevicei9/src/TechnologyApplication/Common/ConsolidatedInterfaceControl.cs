@@ -546,12 +546,12 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
             // Control word 2 opens only when bit 0 is also set, so bit 1 alone still shows closed
             // and locks Sub11. With two bools, & gives the same result as && here. Sub11's edit
-            // state follows the two bits alone; neither connection state nor write protection is
-            // consulted on this line.
+            // state follows the two bits, the connection state and write protection.
             if (bit1 & bit0)
             {
                 pictureBoxControlWord2Switch.Image = Resource.Interface_switch_R_open_70x50;
-                parameterControl0x5045Sub11.AllowEdit = true;
+                parameterControl0x5045Sub11.AllowEdit = connectionState == ConnectionState.Online &&
+                    ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
             }
             else
             {
