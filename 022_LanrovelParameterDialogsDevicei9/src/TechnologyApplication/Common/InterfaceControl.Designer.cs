@@ -161,9 +161,15 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                     connectionManager_ConnectionStateChanged);
         }
 
+        private Engineering.Parameter.Contracts.Model.ParameterResultEventArgs lastResult0x50xxSub1;
+        private Engineering.Parameter.Contracts.Model.ParameterResultEventArgs lastResult0x50xxSub101;
+
         private void connectionManager_ConnectionStateChanged(object sender, Model.Device.DeviceEventArgs e)
         {
             this.connectionState = this.connectionManager.GetConnectionState(this.Device);
+            this.SetGlobalSwitchesEnabled(this.connectionState == ConnectionState.Online);
+            this.parameterValueComponent0x50xxSub1_ParameterResultNotified(this, this.lastResult0x50xxSub1);
+            this.parameterValueComponent0x50xxSub101_ParameterResultNotified(this, this.lastResult0x50xxSub101);
         }
 
         private void parameterValueComponent0x50xxSub1_ParameterResultNotified(object sender,
@@ -191,6 +197,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 BitConverter.GetBytes(
                     Convert.ToUInt32(e.ParameterResult.ParameterValue.Value)));
 
+            this.lastResult0x50xxSub1 = e;
             var inActive = flags.Get(0);
             if (inActive)
             {
@@ -369,6 +376,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
                 BitConverter.GetBytes(
                     Convert.ToUInt32(e.ParameterResult.ParameterValue.Value)));
 
+            this.lastResult0x50xxSub101 = e;
             if (flags.Get(0))
             {
                 pictureBoxSwitch3.Image = Resource.Interface_switch_R_open_70x50;
