@@ -29,6 +29,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
         private IConnectionManager connectionManager = null;
         private ConnectionState connectionState;
+        private bool pathInEnabled = false;
+        private bool pathOutEnabled = false;
 
         #endregion Private Fields
 
@@ -96,15 +98,15 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
 
 
         /// <summary>
-        /// A change in write protection re-applies all three groups from the connection state held
-        /// in the field.
+        /// A change in write protection re-applies all three groups from the connection state and
+        /// the last received path bits held in the fields.
         /// </summary>
         public override void OnUpdateWriteProtectionState()
         {
             base.OnUpdateWriteProtectionState();
 
-            this.SetInEnabled(connectionState == ConnectionState.Online);
-            this.SetOutEnabled(connectionState == ConnectionState.Online);
+            this.SetInEnabled(pathInEnabled && connectionState == ConnectionState.Online);
+            this.SetOutEnabled(pathOutEnabled && connectionState == ConnectionState.Online);
             this.SetGlobalSwitchesEnabled(connectionState == ConnectionState.Online);
         }
 
@@ -173,6 +175,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             BitArray bitArray = new BitArray(BitConverter.GetBytes(Convert.ToUInt32(e.ParameterResult.ParameterValue.Value)));
             bool enabledIn = bitArray.Get(0);
             bool enabledOut = bitArray.Get(1);
+            this.pathInEnabled = enabledIn;
             if (enabledIn)
             {
                 pictureBoxSwitch2.Image = Resource.Interface_switch_R_open_70x50;
@@ -213,6 +216,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             BitArray bitArray = new BitArray(BitConverter.GetBytes(Convert.ToUInt32(e.ParameterResult.ParameterValue.Value)));
             // Bit 0 of sub 101 alone drives the output path switch and the output controls.
             bool enabledOut = bitArray.Get(0);
+            this.pathOutEnabled = enabledOut;
             if (enabledOut)
             {
                 pictureBoxSwitch3.Image = Resource.Interface_switch_R_open_70x50;
