@@ -288,6 +288,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             // The box colour follows the mode parameter's result. A read error shows the error
             // colour and clears the text. A device value shows the read-only colour and keeps the
             // text. Any other source clears the text.
+            if ((e == null) || (e.ParameterResult == null))
+            {
+                return;
+            }
+
             if (e.ParameterResult.HasError)
             {
                 this.textBoxStretchFactor.BackColor = Lanrovel.Gui.Common.Colors.ReadError;
