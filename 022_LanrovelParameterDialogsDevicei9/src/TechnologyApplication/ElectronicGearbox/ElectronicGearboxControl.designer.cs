@@ -205,7 +205,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             this.parameter0x5020Sub14.LanrovelLayout = 9;
             resources.ApplyResources(this.parameter0x5020Sub14, "parameter0x5020Sub14");
             this.parameter0x5020Sub14.Name = "parameter0x5020Sub14";
-            this.parameter0x5020Sub14.ParameterId = "I0x5020:14";
+            this.parameter0x5020Sub14.ParameterId = "I5020:14";
             this.parameter0x5020Sub14.ParameterMonitor = this.parameterMonitorComponent;
 
             //
