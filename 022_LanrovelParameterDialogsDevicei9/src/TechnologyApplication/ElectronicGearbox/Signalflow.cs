@@ -48,7 +48,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             this.linkLabelClutching.Text = Defines.GetDisplayName("PdIdElectronicGearboxClutching");
             this.linkLabelClutching.Tag = "PdIdElectronicGearboxClutching";
 
-            this.linkLabelVirtualMaster.Tag = "PdIdElectronicGearboxInterface";
+            this.linkLabelVirtualMaster.Tag = "PdIdElectronicGearboxVirtualMaster";
             this.linkLabelVirtualMaster.Text = Defines.GetDisplayName("PdIdElectronicGearboxVirtualMaster");
 
             this.linkLabelTrimming.Tag = "PdIdElectronicGearboxTrimming_VelOffset";
