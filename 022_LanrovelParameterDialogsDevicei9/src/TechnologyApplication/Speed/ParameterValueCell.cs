@@ -63,7 +63,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
         {
             get
             {
-                return typeof(IParameterValue);
+                return typeof(string);
             }
         }
 
