@@ -330,7 +330,15 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.TablePositi
         /// </summary>
         private void parameterValueComponent0x5030Sub110_ParameterResultNotified(object sender, Engineering.Parameter.Contracts.Model.ParameterResultEventArgs e)
         {
-            // Results with an error, or that are not verified, keep the previous stored value.
+            // Null results, or results with an error or that are not verified, keep the previous stored value.
+            if (e == null ||
+                e.ParameterResult == null ||
+                e.ParameterResult.ParameterValue == null ||
+                e.ParameterResult.ParameterValue.Value == null)
+            {
+                return;
+            }
+
             if (e.ParameterResult.HasError)
             {
                 return;
