@@ -24,6 +24,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
         /// </summary>
         private double parameterValue5051Sub118 = 0;
 
+        private bool parameterValue5051Sub118Usable = false;
+
         public IdentificationOfMomentOfInertia() {
             this.InitializeComponent();
         }
@@ -72,6 +74,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
             }
 
             this.parameterValue5051Sub118 = Convert.ToDouble( e.ParameterResult.ParameterValue.Value );
+            this.parameterValue5051Sub118Usable = e.ParameterResult.ParameterValue.IsVerified && this.parameterValue5051Sub118 != 0;
             // An unverified or zero reading disables both buttons, so a zero is not copied from
             // this state.
             if( e.ParameterResult.ParameterValue.IsVerified && this.parameterValue5051Sub118 != 0 ) {
@@ -83,7 +86,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder {
 
         public override void OnUpdateWriteProtectionState() {
             base.OnUpdateWriteProtectionState();
-            this.EnableDisableButtons( true );
+            this.EnableDisableButtons( this.parameterValue5051Sub118Usable );
         }
 
         private void EnableDisableButtons( bool enabled ) {
