@@ -54,7 +54,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
                 IParameterResult result = parameterManager.Read(analogInputModeParameter);
                 // This reads DeviceValue, while the handlers read Value. Convert.ToByte turns a
                 // null value into 0 and throws OverflowException above 255.
-                analogInputModeParameterValue = Convert.ToByte(result.ParameterValue.DeviceValue);
+                if (result != null && !result.HasError && result.ParameterValue != null)
+                    analogInputModeParameterValue = Convert.ToByte(result.ParameterValue.DeviceValue);
             }
 
             // The panel stays visible, as laid out in the designer, only when the mode was read as
