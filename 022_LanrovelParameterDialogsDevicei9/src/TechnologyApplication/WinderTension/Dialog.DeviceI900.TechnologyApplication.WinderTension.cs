@@ -639,7 +639,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             this.ledControl0x5050Sub10Bit18Panel4.BitIndex = 18;
             resources.ApplyResources(this.ledControl0x5050Sub10Bit18Panel4, "ledControl0x5050Sub10Bit18Panel4");
             this.ledControl0x5050Sub10Bit18Panel4.Name = "ledControl0x5050Sub10Bit18Panel4";
-            this.ledControl0x5050Sub10Bit18Panel4.ParameterId = "I5050:10";
+            this.ledControl0x5050Sub10Bit18Panel4.ParameterId = "I5050:110";
             this.ledControl0x5050Sub10Bit18Panel4.ParameterMonitor = this.parameterMonitorComponent;
             // 
             // panelLandingCal3
