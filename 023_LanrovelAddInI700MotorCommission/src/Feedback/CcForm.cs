@@ -145,8 +145,8 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
 
         private void CcForm_Load(object sender, EventArgs e)
         {
-            // Only backgroundWorker4_RunWorkerCompleted overwrites this. Every other path to step
-            // 6 keeps this zero.
+            // backgroundWorker3_RunWorkerCompleted and backgroundWorker4_RunWorkerCompleted
+            // overwrite this before post-processing. The refused-start path keeps this zero.
             countOfErrorsBeforePostProcessing = 0;
 
             backgroundWorker1.RunWorkerAsync();
@@ -559,6 +559,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             {
                 wizardReport.ReportNewStep(Resources.StepTextPostProcessing);
                 this.ActiveStep = stepIndexPostProcessing;
+                countOfErrorsBeforePostProcessing = wizardReport.OverallErrorsCount;
                 backgroundWorker5.RunWorkerAsync();
                 return;
             }
@@ -812,16 +813,8 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
 
         private void backgroundWorker4_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Cancel by user?
-            if (e.Cancelled)
-            {
-                // were closed by user?
-                if (userWantsToCloseTheForm)
-                {
-                    CloseThisForm();
-                    return;
-                }
-            }
+            // A cancel by the user, also when closing the form, still runs post-processing to take
+            // the drive out of operation; its completion closes the form.
 
             // Reset before post-processing so later progress reports refresh the protocol again.
             waitingForCableCheckFinished = false;
@@ -864,8 +857,8 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             backgroundWorker5.ReportProgress(0, wizardReport);
             if (backgroundWorker5.CancellationPending)
             {
+                // Continue below so the drive mode selection is still restored
                 e.Cancel = true;
-                return;
             }
 
             // Reset original value of the drive mode selection if it was modified
@@ -892,10 +885,10 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
         private void backgroundWorker5_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Cancel by user?
-            if (e.Cancelled)
+            if (e.Cancelled || userWantsToCloseTheForm)
             {
-                // were closed by user?
-                if (userWantsToCloseTheForm)
+                // were closed by user? The cyclic control question is still asked if needed.
+                if (userWantsToCloseTheForm && !cyclicControlActivationWasModified)
                 {
                     CloseThisForm();
                     return;
