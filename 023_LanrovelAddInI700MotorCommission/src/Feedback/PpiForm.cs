@@ -756,6 +756,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
                 wizardReport.ReportNewStep(Resources.StepTextPostProcessing);
                 ActiveStep = stepIndexPostProcessing;
 
+                this.countOfErrorsBeforePostProcessing = wizardReport.OverallErrorsCount;
                 this.backgroundWorker5.RunWorkerAsync();
             }
             else
@@ -1165,15 +1166,18 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             }
             else
             {
-                // polePositionBefore is set only once worker 3 has read it. This is why worker 3
-                // refuses a null value: null would be written back here.
-                wizardReport.ReportParameterAccess(Resources.Write, polePositionParameter, polePositionBefore);
-                result = Write(tracing, indexParameterManager, polePositionBefore);
-                if (result.HasError)
+                // polePositionBefore is set only once worker 3 has read it. If worker 3 stopped
+                // before that read, there is no old value to write back here.
+                if (polePositionBefore != null)
                 {
-                    wizardReport.ReportError(
-                        Resources.ErrorWhileWritingParameter,
-                        result.Error);
+                    wizardReport.ReportParameterAccess(Resources.Write, polePositionParameter, polePositionBefore);
+                    result = Write(tracing, indexParameterManager, polePositionBefore);
+                    if (result.HasError)
+                    {
+                        wizardReport.ReportError(
+                            Resources.ErrorWhileWritingParameter,
+                            result.Error);
+                    }
                 }
             }
 
