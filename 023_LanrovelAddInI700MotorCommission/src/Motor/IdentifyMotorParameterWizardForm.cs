@@ -616,6 +616,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
         {
           wizardReport.ReportNewStep(Resources.StepTextPostProcessing);
           this.ActiveStep = StepIndexPostProcessing;
+          this.countOfErrorsBeforePostProcessing = wizardReport.OverallErrorsCount;
           this.backgroundWorker5.RunWorkerAsync();
         }
         else
