@@ -190,7 +190,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Motor
       this.motorDesignationParameter = this.indexParameterManager.GetIndexParameter(this.myDevice, 0x2C01 + this.myOffset, 10);
 
       // Selecting motor related parameters
-      this.inertiaMomentOfLoadParameter = this.indexParameterManager.GetIndexParameter(this.myDevice, 0x2910, 2);
+      this.inertiaMomentOfLoadParameter = this.indexParameterManager.GetIndexParameter(this.myDevice, 0x2910 + this.myOffset, 2);
 
       // Init parameter monitors.
       IIndexParameter iEmk = this.indexParameterManager.GetIndexParameter(this.myDevice, 0x2C03 + this.myOffset, 1);
