@@ -113,6 +113,7 @@ namespace Lanrovel.Gui.HelpControls
             this.RtfText = inRtfText;
             this.Device = inDevice;
             this.Parameter = inParameter;
+            this.parameterValue = null;
 
             if (this.Parameter != null)
                 this.ParameterManager.Subscribe(this, new IParameter[] { this.Parameter });
@@ -136,14 +137,14 @@ namespace Lanrovel.Gui.HelpControls
 
             // Prefers a live read from the device and falls back to the parameter's default when
             // the read returns nothing.
-            var parameterResult = this.ParameterManager.Read(this.Parameter);
+            var parameterResult = this.Parameter != null ? this.ParameterManager.Read(this.Parameter) : null;
             if (parameterResult != null)
             {
                 this.parameterValue = parameterResult.ParameterValue;
             }
             else
             {
-                this.parameterValue = this.Parameter.DefaultValue;
+                this.parameterValue = this.Parameter?.DefaultValue;
             }
 
             this.RtfText = e.RtfHelpText;
