@@ -36,6 +36,7 @@ namespace Lanrovel.Gui.Action
 
         public ActionBarControl()
         {
+            ActionGroupName = "Toolbar";
             InitializeComponent();
         }
 
@@ -191,7 +192,7 @@ namespace Lanrovel.Gui.Action
                 var genAction = compositeAction as IGenericCompositeAction;
                 // A generic composite with no implementation is given one that opens its menu. Tag
                 // holds the item so ExecuteGenericComposite can find it.
-                if (genAction != null && genAction.ExecuteImplementation == null)
+                if (genAction != null && (genAction.ExecuteImplementation == null || genAction.ExecuteImplementation == ExecuteGenericComposite))
                 {
                     genAction.ExecuteImplementation = ExecuteGenericComposite;
                     genAction.Tag = toolStripItem;
