@@ -744,8 +744,8 @@ namespace LoadIdentificationAddIn.GUI
         }
 
         /// <summary>
-        /// Stops every family's control monitor, not only the active one, and the general monitor
-        /// too.
+        /// Stops every family's control and results monitors, not only the active one's, and the
+        /// general monitor too.
         /// </summary>
         public void OnHideAddInControl()
         {
@@ -754,6 +754,11 @@ namespace LoadIdentificationAddIn.GUI
             Controli700.ParamMonitor.Stop();
             Controli900.ParamMonitor.Stop();
             Controli750.ParamMonitor.Stop();
+            Results8400.ParameterMonitor.Stop();
+            Results9400.ParameterMonitor.Stop();
+            Resultsi700.ParameterMonitor.Stop();
+            Resultsi900.ParameterMonitor.Stop();
+            Resultsi750.ParameterMonitor.Stop();
             parameterMonitor.Stop();
         }
 
