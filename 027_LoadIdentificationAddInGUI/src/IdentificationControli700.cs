@@ -99,22 +99,22 @@ namespace LoadIdentificationAddIn.GUI
 
         public void InfoAchseB(Boolean OnOff)
         {
-            // The ids are assigned on every call, including when hiding. They replace the B-side
+            // The ids are assigned on every call, including when hiding. They match the B-side
             // ids set in InitializeComponent. label1 is shown and hidden together with the four B
             // controls.
             this.label1.Visible = OnOff;
 
             this.pcNennmomentB.Visible = OnOff;
-            this.pcNennmomentB.ParameterId = "0x6076";
+            this.pcNennmomentB.ParameterId = "I0x6876";
 
             this.pcMaximalmomentB.Visible = OnOff;
-            this.pcMaximalmomentB.ParameterId = "0x6072";
+            this.pcMaximalmomentB.ParameterId = "I0x6872";
 
             this.pcRatedCurrentB.Visible = OnOff;
-            this.pcRatedCurrentB.ParameterId = "0x6075";
+            this.pcRatedCurrentB.ParameterId = "I0x6875";
 
             this.pcMaxCurrentB.Visible = OnOff;
-            this.pcMaxCurrentB.ParameterId = "0x6073";
+            this.pcMaxCurrentB.ParameterId = "I0x6873";
 
         }
         #endregion
