@@ -384,8 +384,9 @@ namespace LoadIdentificationAddIn.Evol_Algo
             //Eine zufällige Mutation eines beliebeigen Parameters aus dem Individuum
             rndMutate_ParaId = (int)(ICtrlManager.deltarand(0, Population[Index_Vorfahre].GetAnzParameter() - 1) + 0.5);
             // Grenzen_par holds the lower bound at 2k and the upper bound at 2k+1 for parameter k.
-            // Only the chosen parameter of the offspring slot is written, and the others keep what
-            // that slot held before.
+            // The offspring slot starts as a copy of the parent, and only the chosen parameter is
+            // then replaced.
+            Population[Index_Nachkomme].gleichoperator(ref Population[Index_Vorfahre]);
             Population[Index_Nachkomme].SetParameter(rndMutate_ParaId, (ICtrlManager.deltarand(Grenzen_par[2 * rndMutate_ParaId], Grenzen_par[2 * rndMutate_ParaId + 1])));
             ++Index_Nachkomme;
         }
@@ -407,6 +408,7 @@ namespace LoadIdentificationAddIn.Evol_Algo
             // The step goes toward the upper or lower bound and is scaled by r^3, where r is drawn
             // from [0, 1-t]. Example: t=0.5 allows at most 0.125 of the distance to the bound, so
             // steps shrink as generations advance.
+            Population[Index_Nachkomme].gleichoperator(ref Population[Index_Vorfahre]);
             if (ICtrlManager.rand.Next(0, 2) == 1)
                 Population[Index_Nachkomme].SetParameter(rndMutate_ParaId, (Population[Index_Vorfahre].get_Parameter(rndMutate_ParaId) + ((Grenzen_par[2 * rndMutate_ParaId + 1] - Population[Index_Vorfahre].get_Parameter(rndMutate_ParaId)) * Math.Pow((ICtrlManager.deltarand(0, 1 - prozentualePosAbGen)), 3.0))));
             else
