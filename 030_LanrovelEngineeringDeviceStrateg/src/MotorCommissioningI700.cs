@@ -2508,7 +2508,11 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
             // The native function writes its results back into paramStorage through the ref
             // parameter. The same structure is then read by
             // EvaluateDataStructureControllerSettingsExtern.
-            InitializeControllerSettingsExtern(ref paramStorage, initializationFlags, out errorMessage);
+            var calculationResult = InitializeControllerSettingsExtern(ref paramStorage, initializationFlags, out errorMessage);
+            if (0 != calculationResult && string.IsNullOrEmpty(errorMessage))
+            {
+                errorMessage = string.Format(CultureInfo.InvariantCulture, "Controller settings calculation failed with code {0}.", calculationResult);
+            }
 
             // The output dump is taken before the error check, so a failed call still leaves both
             // an input file and an output file to compare.
@@ -2929,7 +2933,11 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
                 Export(paramStorage, "EstimateMotorParametersInput.xml");
             }
 
-            CallEstimation(ref paramStorage, out errorMessage);
+            var estimationResult = CallEstimation(ref paramStorage, out errorMessage);
+            if (0 != estimationResult && string.IsNullOrEmpty(errorMessage))
+            {
+                errorMessage = string.Format(CultureInfo.InvariantCulture, "Motor parameter estimation failed with code {0}.", estimationResult);
+            }
 
             if (tracing != null && tracing.IsDebugEnabled)
             {
