@@ -513,7 +513,7 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
             {
                 // The name goes to 11265:10 when the device has that parameter. Otherwise it goes
                 // to 25608:0.
-                IIndexParameter indexParameter = this.parameterManager.GetIndexParameter(device, 11265 + parameterOffset, 10);
+                IIndexParameter indexParameter = this.ParameterManager.GetIndexParameter(device, 11265 + parameterOffset, 10);
                 if (null != indexParameter)
                 {
                     AddValueStringToResultList(device, parameterOffset, ParameterManager, 11265, 10, motorDescription.MotorName, 1.0, outputParameterValueList);
@@ -528,7 +528,7 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
             if (!String.IsNullOrEmpty(motorDescription.LxdMotor?.MotorIdentity?.VendorName))
 
             {
-                IIndexParameter indexParameter = this.parameterManager.GetIndexParameter(device, 25604 + parameterOffset, 0);
+                IIndexParameter indexParameter = this.ParameterManager.GetIndexParameter(device, 25604 + parameterOffset, 0);
                 if (null != indexParameter)
                 {
                     AddValueStringToResultList(device,parameterOffset, ParameterManager, 25604, 0, motorDescription.LxdMotor.MotorIdentity.VendorName, 1.0, outputParameterValueList);
@@ -1172,7 +1172,7 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
             {
 				//k_Ld_red
                 item = crossSaturationFactorPartition.GetItem("k_Ld_red");
-                if ((item.Value != null) && (!String.IsNullOrEmpty(item.Value)))
+                if ((item?.Value != null) && (!String.IsNullOrEmpty(item.Value)))
                 {
                     AddValueStringToResultList(device, parameterOffset, ParameterManager, 11268, 19, item.Value, 1.0, outputParameterValueList);
                 }
@@ -2930,7 +2930,7 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
 
             if (0 != (initializationFlags & InitializationFlags.SlvcController))
             {
-                indexIdList = GetIndexIdListWithOffset(MotorCommissioningI900.InputIndexIdListSlvcController, parameterOffset);
+                indexIdList = GetIndexIdListWithOffset(MotorCommissioningI900.InputIndexIdListSlvcController, 0);
                 indexIdList = ReduceIndexIdListByUsingOutputsOfPreviousSteps(indexIdList, outputIndexIdListOfPreviousSteps);
                 notFoundParameters += GetParameterFromIndexIdList(device, ParameterManager, indexIdList, parameters);
                 outputIndexIdListOfPreviousSteps.AddRange(GetIndexIdListWithOffset(OutputIndexIdListSpeedController, parameterOffset));
@@ -3064,7 +3064,10 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
 				// the fixed file names mean each run overwrites the previous files.
 				Export(paramStorage, @"InitializeControllerSettingsInput.xml");
 			}
-			InitializeControllerSettingsExtern(ref paramStorage, initializationFlags, out message);
+			if ((0 != InitializeControllerSettingsExtern(ref paramStorage, initializationFlags, out message)) && String.IsNullOrEmpty(message))
+			{
+				message = "Error in controller settings calculation of calculation Dll.";
+			}
 		    if ((null != tracing) && (tracing.IsDebugEnabled))
 		    {
 		        Export(paramStorage, @"InitializeControllerSettingsOutput.xml");
@@ -3463,7 +3466,10 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
             {
 				Export(paramStorage, @"EstimateMotorParametersInput.xml");
 			}
-			CallEstimation(ref paramStorage, out errorMessage);
+			if ((0 != CallEstimation(ref paramStorage, out errorMessage)) && String.IsNullOrEmpty(errorMessage))
+			{
+				errorMessage = "Error in motor parameter estimation of calculation Dll.";
+			}
 		    if ((null != tracing) && (tracing.IsDebugEnabled))
 		    {
 		        Export(paramStorage, @"EstimateMotorParametersOutput.xml");
