@@ -55,10 +55,11 @@ namespace Engineering.IoLink.Gui.Parametrization.EditControls
             FillItems(editedParameterListEntry);
             // The drop-down is as wide as the widest item text plus 5 pixels. For example, a
             // widest text of 120 px gives 125.
-            DropDownWidth =
-                (from ComboBoxParameterValue x in Items
-                 select TextRenderer.MeasureText(x.GetValueText, Font).Width).Max()
-                + 5;
+            if (Items.Count > 0)
+                DropDownWidth =
+                    (from ComboBoxParameterValue x in Items
+                     select TextRenderer.MeasureText(x.GetValueText, Font).Width).Max()
+                    + 5;
 
             // Selection must follow filling, because SelectItem matches against the current Items.
             SelectItem(initialComboBoxParameterValue);
@@ -271,7 +272,7 @@ namespace Engineering.IoLink.Gui.Parametrization.EditControls
         protected override void OnKeyDown(KeyEventArgs e)
         {
             //Selection with numeric keys should lead to changes
-            if (!IsAnyModifierKeyPressed(e))
+            if (!IsAnyModifierKeyPressed(e) && e.KeyCode != Keys.Return)
             {
                 selectedByKey = true;
             }
@@ -282,6 +283,12 @@ namespace Engineering.IoLink.Gui.Parametrization.EditControls
                 e.Handled = true;
             }
             base.OnKeyDown(e);
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            selectedByKey = false;
+            base.OnKeyUp(e);
         }
 
         private static bool IsAnyModifierKeyPressed(KeyEventArgs e)
