@@ -39,8 +39,11 @@ namespace Engineering.IoLink.Gui.Parametrization.EditControls
             // GetEditControl also sets isComboBoxControl, which UpdateReadOnlyControlVisibility
             // depends on.
             IEditControl editControl = GetEditControl(parameterListEntry, out embeddedEditControlReadOnly);
-            editControl.Initialize(parameterListEntry, initialParameterListEntryValue);
-            InsertEditControl(editControl);
+            if (editControl != null)
+            {
+                editControl.Initialize(parameterListEntry, initialParameterListEntryValue);
+                InsertEditControl(editControl);
+            }
 
             // After setup the host shows the read-only view; it switches to the combo only when
             // EditStarted arrives.
