@@ -80,14 +80,14 @@ namespace Engineering.IoLink.Gui.Parametrization.EditControls
         public void CancelEdit()
         {
             // The initial text is restored only when one exists; otherwise the typed text stays.
-            // Flags, colour and font are reset either way.
+            // The changed flag, colour and font are reset either way; validity follows the text.
             if (InitialParameterListEntryValue != null)
             {
                 ShowValue(InitialParameterListEntryValue);
             }
 
             this.isValueChanged = false;
-            this.IsValueValid = true;
+            this.IsValueValid = InitialParameterListEntryValue != null || editedParameterListEntry.Parse(this.Text) != null;
             SetForeColor();
             SetFont();
             IsBeingEdited = false;
