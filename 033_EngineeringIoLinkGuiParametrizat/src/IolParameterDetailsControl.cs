@@ -89,8 +89,8 @@ namespace Engineering.IoLink.Gui.Parametrization
 
 			this.InitializeGradientAndOffset(parameterListEntry);
 			this.InitializeValueRanges(parameterListEntry);
-			// Allowed single values are listed only when the parameter also has value ranges.
-			if (parameterListEntry.Parameter.ValueRanges is not null && 0 < parameterListEntry.Parameter.ValueRanges.Count)
+			// Allowed single values are listed whenever the parameter defines any.
+			if (parameterListEntry.Parameter.AllowedValueList is not null && 0 < parameterListEntry.Parameter.AllowedValueList.Count)
 			{
 				this.InitializeSingleValues(parameterListEntry);
 			}
