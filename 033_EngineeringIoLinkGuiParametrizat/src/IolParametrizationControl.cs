@@ -1357,6 +1357,10 @@ namespace Engineering.IoLink.Gui.Parametrization
                 {
                 components.Dispose();
                 }
+            if (disposing && null != ConnectionManager)
+                {
+                ConnectionManager.ConnectionStateChanged -= ConnectionManager_ConnectionStateChanged;
+                }
             base.Dispose(disposing);
             }
 
