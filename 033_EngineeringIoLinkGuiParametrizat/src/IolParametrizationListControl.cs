@@ -621,13 +621,23 @@ namespace Engineering.IoLink.Gui.Parametrization
         private void SaveRecentlySelectedRowAndUpdateInfoText(DataGridViewRow row)
         {
             recentlySelectedRow = row;
-            panelDetails.Controls.Clear();
+            ClearDetailsPanel();
             if (row == null)
             {
                 return;
             }
 
             RefreshDetails(row);
+        }
+
+        private void ClearDetailsPanel()
+        {
+            var oldControls = panelDetails.Controls.Cast<Control>().ToList();
+            panelDetails.Controls.Clear();
+            foreach (Control oldControl in oldControls)
+            {
+                oldControl.Dispose();
+            }
         }
 
         private void RefreshDetails(DataGridViewRow row)
@@ -652,7 +662,7 @@ namespace Engineering.IoLink.Gui.Parametrization
                 newValue = null;
             }
 
-            panelDetails.Controls.Clear();
+            ClearDetailsPanel();
             var user = new IolParameterDetailsControl();
             user.Initialize(parameterListEntry, RecentValueColumn.Name, recentValue, NewValueColumn.Name, newValue);
             user.Dock = DockStyle.Fill;
