@@ -406,7 +406,7 @@ public partial class IolParametrizationMenuControl : UserControl
                 if (entry.IoLinkParameter != null
                     && entry.AccessRightRestriction != VariableDescription.AccessRights.WriteOnly)
                 {
-                    currentMenu.RefersToNewValues = newValues.ContainsKey(entry.IoLinkParameter.Address);
+                    currentMenu.RefersToNewValues = newValues != null && newValues.ContainsKey(entry.IoLinkParameter.Address);
                     if (currentMenu.RefersToNewValues)
                     {
                         break;
