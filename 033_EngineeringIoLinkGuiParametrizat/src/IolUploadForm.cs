@@ -229,8 +229,8 @@ namespace Engineering.IoLink.Gui.Parametrization
 
         /// <summary>
         /// Builds UploadResults from the read list. An entry with neither value nor error adds
-        /// nothing and leaves its address absent. Whenever an error is present, the error-only
-        /// result is the one stored.
+        /// nothing and leaves its address absent. An error without a value stores the error-only
+        /// result.
         /// </summary>
         private void EvaluateReadBlockResult()
         {
@@ -270,7 +270,7 @@ namespace Engineering.IoLink.Gui.Parametrization
                 }
 
                 // only error?
-                if (parameterReadResult.ParameterReadError != null)
+                else if (parameterReadResult.ParameterReadError != null)
                 {
                     // store read result
                     result = new IoLinkParameterResult(parameterReadResult.Parameter, parameterReadResult.ParameterReadError.GetText());
