@@ -150,7 +150,7 @@ namespace Lanrovel.Implementations.ParameterMenu
             // Example: a range of 10 to 20 with an Offset of 1000 matches codes 1010 to 1020.
             if (
               codeParameter.Code >= range.MinCodeNumber + Offset && codeParameter.Code <= range.MaxCodeNumber + Offset &&
-              !parameters.Contains(codeParameter))
+              !parameters.Contains(codeParameter) && !sortedMenues.ContainsKey(codeParameter.Id))
             {
               sortedMenues.Add(codeParameter.Id, codeParameter);
             }
@@ -186,7 +186,7 @@ namespace Lanrovel.Implementations.ParameterMenu
             // Only the index is compared, so every subindex of an index in range is included.
             if (
               indexParameter.Index >= range.MinIndex && indexParameter.Index <= range.MaxIndex &&
-              !parameters.Contains(indexParameter))
+              !parameters.Contains(indexParameter) && !sortedMenues.ContainsKey(indexParameter.Id))
             {
               sortedMenues.Add(indexParameter.Id, indexParameter);
             }
