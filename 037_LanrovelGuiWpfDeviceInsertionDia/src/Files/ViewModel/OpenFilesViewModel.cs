@@ -164,8 +164,8 @@ namespace Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel
             }
 
             // Moving away from the last folder while offline data is open asks to close that data.
-            // Declining restores the previous folder. That re-enters this method, but the folder
-            // then matches LastSelectedFolder, so there is no second prompt.
+            // Declining restores the previous folder without re-entering this method, so the
+            // passwords stay as they are.
             if (this.OfflineFrameFacade.OfflineFolderRoot != null && this.selectedFolder != this.folderBrowserConfiguration.LastSelectedFolder)
             {
                 var customization = SystemManager.GetService<ICustomization>();
@@ -175,7 +175,8 @@ namespace Lanrovel.Gui.Wpf.DeviceInsertionDialogs.Files.ViewModel
                 }
                 else
                 {
-                    this.SelectedFolder = this.folderBrowserConfiguration.LastSelectedFolder;
+                    this.selectedFolder = this.folderBrowserConfiguration.LastSelectedFolder;
+                    this.OnPropertyChanged(nameof(this.SelectedFolder));
                     return;
                 }
             }
