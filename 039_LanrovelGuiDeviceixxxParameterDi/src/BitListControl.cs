@@ -306,6 +306,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
                 }
                 else
                 {
+                    this.isProgramaticChange = false;
                     return;
                 }
                 
@@ -362,6 +363,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 
         private void grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+
             DataGridViewCell cell = this.grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
 
             if (cell == null)
