@@ -545,8 +545,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
                 // changed.
                 paraManager.Write(parameterValuesToWrite);
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                MessageBox.Show(
+                    this, exception.Message, Resources.Error, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
             }
         }
 
