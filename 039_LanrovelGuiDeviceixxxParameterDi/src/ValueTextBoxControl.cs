@@ -212,6 +212,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 				// Parsed against the parameter record, then converted to the data type of the
 				// edited value. The result is built for editedParameterValue, not editedParameter.
 				var parseResult = this.parameterManager.Parse(this.editedParameter, valueAndStyle, CultureSettings.RegionalSettings);
+				if (!parseResult.Successful || parseResult.Value == null)
+				{
+					return null;
+				}
+
 				object obj = Convert.ChangeType(parseResult.Value.DeviceValue, this.editedParameterValue.ValueDataType, CultureInfo.InvariantCulture);
 				return this.parameterManager.CreateParameterValue(this.editedParameterValue, null, obj);
 			}
