@@ -125,8 +125,8 @@ namespace Lanrovel.Gui.DeviceToolbox.DeviceViewModel
         }
 
         /// <summary>
-        /// A new display info changes Text, DeviceType and DisplayMode together, so all three are
-        /// announced.
+        /// A new display info changes Text, DeviceType, DisplayMode, HasName and ShowDeviceType
+        /// together, so all of them are announced.
         /// </summary>
         public void UpdateDisplayMode(DeviceDisplayInfo displayInfo)
         {
@@ -134,6 +134,8 @@ namespace Lanrovel.Gui.DeviceToolbox.DeviceViewModel
             OnPropertyChanged("DisplayMode");
             OnPropertyChanged("Text");
             OnPropertyChanged("DeviceType");
+            OnPropertyChanged("HasName");
+            OnPropertyChanged("ShowDeviceType");
         }
 
         /// <summary>
