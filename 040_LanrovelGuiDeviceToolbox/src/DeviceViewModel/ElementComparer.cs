@@ -77,7 +77,7 @@ namespace Lanrovel.Gui.DeviceToolbox.DeviceViewModel
         {
             if (element1 is UnidentifiedDevice)
             {
-                return 1;
+                return element2 is UnidentifiedDevice ? 0 : 1;
             }
 
             if (element2 is UnidentifiedDevice)
