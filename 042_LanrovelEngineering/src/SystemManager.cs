@@ -568,7 +568,7 @@ namespace Lanrovel.Engineering
                     tracing.Debug("Component found. Analyzing interfaces ...");
 
                     // Analyze interfaces of component
-                    Type strategyInterfaceType = null;
+                    var strategyInterfaceTypes = new List<Type>();
                     foreach (var interfaceType in type.GetInterfaces())
                     {
                         // Analyze attributes of interface
@@ -577,12 +577,12 @@ namespace Lanrovel.Engineering
                             if (interfaceAttribute is StrategyAttribute)
                             {
                                 tracing.Debug("Strategy interface found: {0}", interfaceType.FullName);
-                                strategyInterfaceType = interfaceType;
+                                strategyInterfaceTypes.Add(interfaceType);
                                 break;
                             }
                         }
                     }
-                    if (strategyInterfaceType == null)
+                    if (strategyInterfaceTypes.Count == 0)
                     {
                         tracing.Debug("No strategy interface found.");
                         // Skips only this attribute. Other StrategyComponent attributes on the
@@ -595,11 +595,14 @@ namespace Lanrovel.Engineering
                     // Only null falls back to the class name. An empty Name is kept as given.
                     string name = strategyComponentAttribute.Name ?? type.Name;
 
-                    string key = GetKey(name, strategyInterfaceType);
-                    tracing.Debug("Registering type {0} <-> {1} ...", key, type.FullName);
-                    // The indexer overwrites, so the last registration for a name and interface
-                    // wins.
-                    strategyComponents[key] = type;
+                    foreach (var strategyInterfaceType in strategyInterfaceTypes)
+                    {
+                        string key = GetKey(name, strategyInterfaceType);
+                        tracing.Debug("Registering type {0} <-> {1} ...", key, type.FullName);
+                        // The indexer overwrites, so the last registration for a name and interface
+                        // wins.
+                        strategyComponents[key] = type;
+                    }
                 }
             }
 
