@@ -1047,6 +1047,10 @@ namespace CommissioningSequence.Steps
             //max and min torque
             var res_MaximalMoment = Read(IndexId6072Sub0);
             maxMoment = Convert.ToDouble(res_MaximalMoment.ResultObject.ParameterValue.Value);
+            var res_MaximumTorque = Read(IndexId500DSub128);
+            var res_MaximumNegativeTorque = Read(IndexId500DSub129);
+            obereGrenze = Convert.ToDouble(res_MaximumTorque.ResultObject.ParameterValue.Value);
+            untereGrenze = Convert.ToDouble(res_MaximumNegativeTorque.ResultObject.ParameterValue.Value);
             if (maxMoment < 100)
             {
                 Write(IndexId6072Sub0, 100d);
