@@ -289,6 +289,7 @@ namespace CommissioningSequence.Steps
         /// <param name="progress">The progress.</param>
         private void ExecuteCableCheck(IProgress<Status> progress)
         {
+            var exceptionOccurred = false;
             try
             {
                 this.Result = new StepResult(ResultValue.NotInitialized);
@@ -345,8 +346,8 @@ namespace CommissioningSequence.Steps
                 var currentSpeedController = Convert.ToUInt32(Read(IndexId2825Sub0).ResultObject.ParameterValue.Value);
                 var uncheckedRead = Convert.ToUInt32(uncheckedReadSpeedController.ResultObject.ParameterValue.Value);
 
-                // The original value is written once. The loop then re-reads every 500 ms and
-                // gives up with a warning on the fifth read, about 2.5 s.
+                // The original value is written, then re-read every 500 ms and written again while
+                // it differs. The loop gives up with a warning on the fifth read, about 2.5 s.
                 Write(uncheckedReadSpeedController.ResultObject.ParameterValue);
 
                 do
@@ -362,6 +363,11 @@ namespace CommissioningSequence.Steps
                             .Level(LogLevel.Warn)
                             .Text("Not possible to switch back to former drive mode.")
                             .Write();
+                    }
+
+                    if (currentSpeedController != uncheckedRead && !error)
+                    {
+                        Write(uncheckedReadSpeedController.ResultObject.ParameterValue);
                     }
 
                 } while (currentSpeedController != uncheckedRead && !error);
@@ -390,7 +396,8 @@ namespace CommissioningSequence.Steps
             catch (Exception ex)
             {
                 // An exception ends the sequence at the failing step, and later restore writes are
-                // not made. Only the message is logged.
+                // not made. The message is logged and the step is marked as failed.
+                exceptionOccurred = true;
                 this.Log?.Create()
                     .Level(LogLevel.Warn)
                     .Text(ex.Message)
@@ -398,12 +405,12 @@ namespace CommissioningSequence.Steps
             }
             finally
             {
-                // Always set, even after an exception. A non-check fault seen later by the handler
+                // Set unless an exception occurred. A non-check fault seen later by the handler
                 // clears it again.
-                this.CableCheckPassed = true;
-                // The outcome depends only on DriveFault. A timeout or warn state 2 without a
-                // drive fault still gives Successful.
-                this.Result = !this.DriveFault ? new StepResult(ResultValue.Successful) : new StepResult(ResultValue.Failed);
+                this.CableCheckPassed = !exceptionOccurred;
+                // The outcome depends on DriveFault and on whether an exception occurred. A timeout
+                // or warn state 2 without a drive fault still gives Successful.
+                this.Result = !this.DriveFault && !exceptionOccurred ? new StepResult(ResultValue.Successful) : new StepResult(ResultValue.Failed);
                 progress?.Report(Status.NotRunning);
             }
         }
