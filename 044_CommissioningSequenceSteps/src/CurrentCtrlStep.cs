@@ -1919,7 +1919,8 @@ public class CurrentCtrlStep : Step
    /// <summary>
    /// Scans the fitted model from 1 Hz to 1000 Hz and returns a gain. Vp0x2941 comes back unchanged
    /// when the peak magnitude lies within ±0.5 dB. Otherwise a scaled gain comes back, or -1 when
-   /// the interpolation gives a nonpositive a or b, and callers treat any negative result as "no
+   /// the phase never falls below -45° within 1000 Hz or the interpolation gives a nonpositive a
+   /// or b, and callers treat any negative result as "no
    /// better gain". Tn is in seconds, since callers convert from ms. With increasingAllowed false,
    /// only reductions happen.
    /// </summary>
@@ -2035,6 +2036,11 @@ public class CurrentCtrlStep : Step
          // Each vector equals Vp0(1 + jωTn)/(jωTn) · (1/G0 − 1) at its frequency. This removes the
          // PI term from the sampled model value.
          var vecF = temp1 / (G0_180 * temp2) - temp1 / (temp2);
+
+         if (start45 == 0)
+         {
+            return -1;
+         }
 
          double wz2 = 2 * Math.PI * start45;
          temp1 = new Complex(Vp0, Vp0 * Tn * wz2);
