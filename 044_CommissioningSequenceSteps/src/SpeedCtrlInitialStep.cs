@@ -235,6 +235,8 @@ namespace CommissioningSequence.Steps
                 if (WriteRampsAndLimits().HasError)
                 {
                     Result = new StepResult(ResultValue.Failed, PredefinedError.CommunicationFault);
+                    RestoreRampsAndLimits();
+                    Write(indexId2824Sub0ValueBackup.ResultObject.ParameterValue);
                     return;
                 }
 
@@ -602,10 +604,12 @@ namespace CommissioningSequence.Steps
 
             // Read back Tn and Tf values
             IResult<IParameterResult> resultRestoreTnTv = Read(IndexId2900Sub2);
-            Sequence.DrzTnDetermination = Convert.ToDouble(resultRestoreTnTv.ResultObject.ParameterValue.Value);
+            if (!resultRestoreTnTv.HasError)
+                Sequence.DrzTnDetermination = Convert.ToDouble(resultRestoreTnTv.ResultObject.ParameterValue.Value);
 
             resultRestoreTnTv = Read(IndexId2904Sub0);
-            Sequence.DrzTfDetermination = Convert.ToDouble(resultRestoreTnTv.ResultObject.ParameterValue.Value);
+            if (!resultRestoreTnTv.HasError)
+                Sequence.DrzTfDetermination = Convert.ToDouble(resultRestoreTnTv.ResultObject.ParameterValue.Value);
 
             // Restore tolerance values
             Write(resultIndexId2944sub3.ResultObject.ParameterValue);
