@@ -522,7 +522,7 @@ namespace Lanrovel.OSLoader
         {
             int code = 0;
             int position = id.IndexOf("par_", StringComparison.OrdinalIgnoreCase);
-            if (0 < position)
+            if (0 <= position)
             {
                 try
                 {
@@ -551,7 +551,7 @@ namespace Lanrovel.OSLoader
             // The pari form is checked after the par_ form and overwrites its result when both
             // occur.
             position = id.IndexOf("pari", StringComparison.OrdinalIgnoreCase);
-            if (0 < position)
+            if (0 <= position)
             {
                 try
                 {
@@ -600,7 +600,7 @@ namespace Lanrovel.OSLoader
         {
             int subCode = 0;
             int position = id.IndexOf("par_", StringComparison.OrdinalIgnoreCase);
-            if (0 < position)
+            if (0 <= position)
             {
                 try
                 {
@@ -616,7 +616,7 @@ namespace Lanrovel.OSLoader
                 }
             }
             position = id.IndexOf("pari", StringComparison.OrdinalIgnoreCase);
-            if (0 < position)
+            if (0 <= position)
             {
                 try
                 {
@@ -661,6 +661,10 @@ namespace Lanrovel.OSLoader
                         actual = Convert.ToInt32(result, CultureInfo.InvariantCulture);
                     }
                     catch (InvalidCastException)
+                    {
+                        return false;
+                    }
+                    catch (FormatException)
                     {
                         return false;
                     }
@@ -1018,7 +1022,7 @@ namespace Lanrovel.OSLoader
                 int written = 0;
                 do
                 {
-                    if (written + chunkSize <= content.Length)
+                    if (chunkSize > 0 && written + chunkSize <= content.Length)
                     {
                         requestStream.Write(content, written, chunkSize);
                         written += chunkSize;
@@ -2067,7 +2071,7 @@ namespace Lanrovel.OSLoader
                 IResult<IItemDefinition, object> readResult;
                 if (readResults.TryGetValue(CodeDescriptionTag.BootLoaderVersion, out readResult))
                 {
-                    Version deviceBootLoaderVersion = GetVersion(readResult?.ToString());
+                    Version deviceBootLoaderVersion = GetVersion(readResult?.ResultObject?.ToString());
                     if (deviceBootLoaderVersion != null && 0 < firmwareBootLoaderVersion.CompareTo(deviceBootLoaderVersion))
                     {
                         result = new ConsistentCheckResult(CodeCheckErrors.SafetyVersion, deviceBootLoaderVersion.ToString(), firmwareBootLoaderVersion.ToString());
@@ -2098,7 +2102,7 @@ namespace Lanrovel.OSLoader
                 IResult<IItemDefinition, object> readResult;
                 if (firmwareSafetyVersion != null && readResults.TryGetValue(CodeDescriptionTag.SafetyVersion, out readResult))
                 {
-                    Version deviceSafetyVersion = GetVersion(readResult?.ToString());
+                    Version deviceSafetyVersion = GetVersion(readResult?.ResultObject?.ToString());
                     if (deviceSafetyVersion != null && firmwareSafetyVersion.CompareTo(deviceSafetyVersion) != 0)
                     {
                         result = new ConsistentCheckResult(CodeCheckErrors.SafetyVersion, deviceSafetyVersion.ToString(), firmwareSafetyVersion.ToString());
@@ -2111,7 +2115,7 @@ namespace Lanrovel.OSLoader
                 IResult<IItemDefinition, object> readResult;
                 if (firmwareSafetyVersionPu != null && readResults.TryGetValue(CodeDescriptionTag.SafetyVersionPu, out readResult))
                 {
-                    Version deviceSafetyVersionPu = GetVersion(readResult?.ToString());
+                    Version deviceSafetyVersionPu = GetVersion(readResult?.ResultObject?.ToString());
                     if (deviceSafetyVersionPu != null && deviceSafetyVersionPu.CompareTo(firmwareSafetyVersionPu) != 0)
                     {
                         if (result.IsConsistent)
