@@ -266,6 +266,9 @@ namespace Lanrovel.OSLoader.LocalBatchValidationStrategies
                     if (int.TryParse(resetTimeout, NumberStyles.Integer, CultureInfo.InvariantCulture, out resetTimeoutInt))
                     {
                       this.ResetTimeout = resetTimeoutInt;
+                      UserIdentity = new Engineering.Communication.Contracts.Model.UserIdentity();
+                      argumentsvalid = true;
+                      break;
                     }
                     else
                     {
@@ -274,7 +277,7 @@ namespace Lanrovel.OSLoader.LocalBatchValidationStrategies
                   } 
                 }
                 
-                // A non-empty value is also kept as the credentials user. An empty one selects an
+                // Otherwise a non-empty value is kept as the credentials user. An empty one selects an
                 // empty identity and completes the line.
                 try
                 {
