@@ -325,6 +325,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
             bool resetPending = false;
             bool resetFinished = false;
             bool resetFirstLoop = true;
+            DateTime resetDeadline = DateTime.MaxValue;
             // Starts at 0x99 so the first status read is logged unless it equals that value.
             byte lastDeviceError = 0x99;
 
@@ -348,8 +349,8 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                 {
                     if (resetPending)
                     {
-                        // The wait happens only before the first reconnect attempt. Later attempts
-                        // repeat with no delay and no count limit until OpenConnection succeeds.
+                        // The long wait happens only before the first reconnect attempt. Later attempts
+                        // repeat with a short pause until OpenConnection succeeds or the deadline passes.
                         if (resetFirstLoop)
                         {
                             //give the slave a little bit time
@@ -360,6 +361,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             }
                             Thread.Sleep(resetFpgaTimeout);
                             resetFirstLoop = false;
+                            resetDeadline = DateTime.Now.AddMilliseconds(25000);
                         }
 
                         // Try to reopen connection after reset
@@ -372,6 +374,17 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         {
                             resetFinished = true;
                             ProgressLimitsChanged?.Invoke(0, 100, string.Empty);
+                        }
+                        else if (DateTime.Now > resetDeadline)
+                        {
+                            FirmwareLoaderStartUp.LogFile.WriteLogLineInternalError(12, "Error resetting device", -398);
+                            LastError = -398;
+                            retResult = false;
+                            downloadFinished = true;
+                        }
+                        else
+                        {
+                            Thread.Sleep(200);
                         }
                         continue;
                     }
