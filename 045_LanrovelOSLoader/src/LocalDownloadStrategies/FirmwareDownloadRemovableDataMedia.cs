@@ -174,12 +174,13 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             catch (System.Exception)
                             {
                                 destination.Close();
-                                return true;
+                                throw;
                             }
                         }
                         catch (UnauthorizedAccessException)
                         {
                             LastError = (int)Error.E_COMMUNICATION_INPUT_INVALID;
+                            return false;
                         }
                         catch (ItemAlreadyExistsException)
                         {
