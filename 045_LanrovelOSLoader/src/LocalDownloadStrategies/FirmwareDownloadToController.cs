@@ -187,6 +187,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
             //-Variables ---------------------------------------------------
             var blockedDownload = true;
             var transferResult = false;
+            var transferFailed = false;
             var fileName = firmware.FileName;
             var fullFilePath = firmware.FullFileName;
             // Source precedence for external firmware: raw binary, then raw archive (if it is
@@ -287,11 +288,11 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
 
                             transferResult = TransferData(TransferType, this.AddressObject, extFile.MemoryDataStream, string.Empty, filename, userIdentity);
 
-                            // Stops only this archive's loop. The outer loop goes on with the next
-                            // external file, and transferResult then holds the outcome of the last
-                            // transfer made.
+                            // Stops this archive's loop; the outer loop then stops as well, so
+                            // transferResult keeps the failure.
                             if (!transferResult)
                             {
+                                transferFailed = true;
                                 break;
                             }
                         }
@@ -305,6 +306,12 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         var remoteAddress = string.Format(CultureInfo.InvariantCulture, "ftp://{0}{1}", targetId, filePath);
                         transferResult = CommunicationHelper.WriteFiletoFtpServer(new Uri(remoteAddress), file.File.FullName, User, Password, 5000, FirmwareLoaderStartUp.LogFile);
                         SetMessage(new MessageHandler(50, MessageQualityTypes.Info, string.Format(CultureInfo.InvariantCulture, "Write file: {0}", remoteAddress), 99, remoteAddress));
+                        transferFailed = !transferResult;
+                    }
+
+                    if (transferFailed)
+                    {
+                        break;
                     }
                 }
             }
@@ -312,6 +319,8 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
             // result becomes the overall result.
             if (transferResult)
             {
+                if (ConfigData != null)
+                    ConfigData.Position = 0;
                 transferResult = TransferData(TransferType, AddressObject, ConfigData, string.Empty, "FwDlConfig_new.cfrm", userIdentity);
                 SetMessage(new MessageHandler(51, MessageQualityTypes.Info,
                         string.Format(CultureInfo.InvariantCulture, "Write file: {0}", "FwDlConfig_new.cfrm"), 99, "FwDlConfig_new.cfrm"));
