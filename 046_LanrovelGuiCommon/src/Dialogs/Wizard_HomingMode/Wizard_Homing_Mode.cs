@@ -224,6 +224,13 @@ namespace Lanrovel.Gui.Common.Dialogs.Wizard_HomingMode
                 this.WithoutMovement3.Checked = rowWithout.WithoutMovement == EnumWithoutMovement.OffestAnyState;
                 this.WithoutMovement4.Checked = rowWithout.WithoutMovement == EnumWithoutMovement.ReferencePosition;
             }
+            else
+            {
+                this.UncheckRadioButtons(this.panelStartMovement);
+                this.UncheckRadioButtons(this.panelReversalDirection);
+                this.UncheckRadioButtons(this.panelReferencePosition);
+                this.UncheckRadioButtons(this.panelWithoutMovement);
+            }
 
             bool showAxisSelector = this.dualAxisModes.Contains(value);
             this.panelBitmap.Visible = showAxisSelector;
@@ -544,7 +551,7 @@ namespace Lanrovel.Gui.Common.Dialogs.Wizard_HomingMode
 
             var matching = this.parameterManager
                 .GetFilteredAllowedValues(this.ParameterXSub70)
-                .Keys
+                ?.Keys
                 .FirstOrDefault(paramValue =>
                     Convert.ToString(paramValue.Value, CultureInfo.InvariantCulture)
                     == desiredRaw);
