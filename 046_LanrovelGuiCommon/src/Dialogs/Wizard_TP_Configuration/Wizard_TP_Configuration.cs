@@ -64,6 +64,9 @@ namespace Lanrovel.Gui.Common.Dialogs.Wizard_TP_Configuration
         private IParameter tab3Parameter;
         private Button buttonOk;
         private bool suppressSelectionChanged;
+        private bool tab1Ok;
+        private bool tab2Ok;
+        private bool tab3Ok;
 
         #region Constructor/Disposing
 
@@ -76,6 +79,7 @@ namespace Lanrovel.Gui.Common.Dialogs.Wizard_TP_Configuration
             // write.
             buttonOk = FormLayout.InitializeOkCancelDialog(this);
             buttonOk.Click += new EventHandler(this.BtnOkClick);
+            tabControl1.SelectedIndexChanged += (s, e) => UpdateOkButton();
         }
 
         #endregion
@@ -147,6 +151,16 @@ namespace Lanrovel.Gui.Common.Dialogs.Wizard_TP_Configuration
             {
                 tabControl1.SelectedTab = tabTouchProbeConfiguration2;
             }
+
+            UpdateOkButton();
+        }
+
+        private void UpdateOkButton()
+        {
+            buttonOk.Enabled = tabControl1.SelectedTab == tabTPConfiguration ? tab1Ok
+                : tabControl1.SelectedTab == tabTouchProbeConfiguration1 ? tab2Ok
+                : tabControl1.SelectedTab == tabTouchProbeConfiguration2 ? tab3Ok
+                : buttonOk.Enabled;
         }
 
         private void AutoSelectFromDeviceValue()
@@ -627,9 +641,10 @@ namespace Lanrovel.Gui.Common.Dialogs.Wizard_TP_Configuration
             // only warning 1 is shown then.
             panelWarning2Tab1.Visible = (newConfiguration == CommonResources.OutOfDeviceDescription);
 
-            // The OK button is shared by all tabs. This sets it from tab 1 alone, and whichever
-            // handler ran last decides.
-            buttonOk.Enabled = panelWarning1Tab1.Visible == false && panelWarning2Tab1.Visible == false;
+            // The OK button is shared by all tabs. This records tab 1's state, and the button
+            // follows the tab currently shown.
+            tab1Ok = newConfiguration != CommonResources.OutOfDeviceDescription && !(newValue is int shown1 && manualValueNames.ContainsKey(shown1) && WizardHelper.GetParameterValueName(Device, new IndexId(0x500A, 0x50), shown1) == "???");
+            UpdateOkButton();
 
             // Runs after the warning panels are set, because the tab icon also reflects warnings 1
             // and 2.
@@ -789,7 +804,8 @@ namespace Lanrovel.Gui.Common.Dialogs.Wizard_TP_Configuration
 
             panelWarning2Tab2.Visible = (newConfiguration == CommonResources.OutOfDeviceDescription);
 
-            buttonOk.Enabled = panelWarning1Tab2.Visible == false && panelWarning2Tab2.Visible == false;
+            tab2Ok = newConfiguration != CommonResources.OutOfDeviceDescription && !(newValue is int shown2 && manualValueNames.ContainsKey(shown2) && WizardHelper.GetParameterValueName(Device, new IndexId(0x5020, 0x0B), shown2) == "???");
+            UpdateOkButton();
 
             UpdatePictureBoxVisibility();
         }
@@ -935,7 +951,8 @@ namespace Lanrovel.Gui.Common.Dialogs.Wizard_TP_Configuration
 
             panelWarning2Tab3.Visible = (newConfiguration == CommonResources.OutOfDeviceDescription);
 
-            buttonOk.Enabled = panelWarning1Tab3.Visible == false && panelWarning2Tab3.Visible == false;
+            tab3Ok = newConfiguration != CommonResources.OutOfDeviceDescription && !(newValue is int shown3 && manualValueNames.ContainsKey(shown3) && WizardHelper.GetParameterValueName(Device, new IndexId(0x5020, 0x0C), shown3) == "???");
+            UpdateOkButton();
 
             UpdatePictureBoxVisibility();
         }
