@@ -160,6 +160,7 @@ namespace ElviLia
                 // as an invalid zip.
                 if (m.ReadLDAArchive() == false)
                 {
+                    m.Dispose();
                     return new LDAResult<LDA>(false, null, Resources.LDAErrorInvalidZip);
                 }
 
@@ -167,6 +168,7 @@ namespace ElviLia
                 // and 3.0 is rejected.
                 if (m.LDAArchive.ArchiveInformation.ArchiveFormat.Major > 2)
                 {
+                    m.Dispose();
                     return new LDAResult<LDA>(false, null, Resources.LDAUnsupportedVersion);
                 }
 
