@@ -128,8 +128,18 @@ namespace ElviLia
             Stream stream = null;
             try
             {
-                stream = ldaFile.OpenWrite();
-                this.Write(document, stream);
+                stream = ldaFile.Open(FileMode.Create, FileAccess.Write, FileShare.None);
+                XmlWriter writer = XmlWriter.Create(stream, this.defaultXmlWriterSettings);
+
+                try
+                {
+                    document.Write(writer, culture);
+                }
+                finally
+                {
+                    writer.Flush();
+                    writer.Close();
+                }
             }
             finally
             {
