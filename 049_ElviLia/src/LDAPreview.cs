@@ -235,7 +235,7 @@ namespace ElviLia
                 }
 
                 // Same format limit as LDA.Open: major versions above 2 are rejected.
-                if (m.LDAArchive.ArchiveInformation.ArchiveFormat.Major > 2)
+                if (m.LDAArchive.ArchiveInformation == null || m.LDAArchive.ArchiveInformation.ArchiveFormat.Major > 2)
                 {
                     return new LDAResult<LDAPreview>(false, null, Resources.LDAUnsupportedVersion);
                 }
