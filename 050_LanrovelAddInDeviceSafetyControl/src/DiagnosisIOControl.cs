@@ -467,8 +467,9 @@ namespace Lanrovel.AddIn.DeviceSafetyController
         {
             var param = ParameterManager.GetParameter(device, new IndexId(parameterIndex, 0));
             // The label keeps the display name up to its first colon, so "CPU 0: State" becomes
-            // "CPU 0". A name without a colon makes IndexOf return -1, and Substring then throws.
-            label.Text = param.DisplayName.Substring(0, param.DisplayName.IndexOf(':'));
+            // "CPU 0". A name without a colon is shown whole.
+            int colonIndex = param.DisplayName.IndexOf(':');
+            label.Text = colonIndex < 0 ? param.DisplayName : param.DisplayName.Substring(0, colonIndex);
         }
 
         private void parameterValueComponent0x2016Sub0_ParameterResultNotified(object sender, ParameterResultEventArgs e)
