@@ -249,7 +249,7 @@ namespace Lanrovel.Engineering.Gui.DataTransfer
                     {
                         var fileInfo = GetNotExistingFile(new DirectoryInfo(saveFilesForm.SelectedFolder), device, selectedPSWriter.FileExtension);
                         
-                        ParameterFileManager.WriteParameterFile(selectedPSWriter, fileInfo, device, axis, parameterSetWriteMode, parameters);
+                        ParameterFileManager.WriteParameterFile(selectedPSWriter, fileInfo, device, axis, parameterSetWriteMode, filterParameters != null ? filterParameters(parameters) : parameters);
                         ++savedParameterFiles;
                     }
                 }
