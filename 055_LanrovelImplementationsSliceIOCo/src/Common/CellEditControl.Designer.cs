@@ -38,6 +38,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.Common
             // 
             // CellEditControl
             // 
+            this.Controls.Add(this.valueEditControl);
             this.Name = "CellEditControl";
             this.ResumeLayout(false);
         }
