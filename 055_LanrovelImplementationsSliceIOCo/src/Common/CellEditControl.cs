@@ -108,9 +108,10 @@ namespace Lanrovel.Implementations.SliceIO.Controls.Common
         /// <returns></returns>
         public bool EditingControlWantsInputKey(Keys keyData, bool dataGridViewWantsInputKey)
         {
-            // Every key is claimed as input, so arrows, Home, End and paging keys go to the edit
-            // control instead of moving the grid's current cell.
-            return true;
+            // Every key except Tab and Enter is claimed as input, so arrows, Home, End and paging keys
+            // go to the edit control instead of moving the grid's current cell.
+            Keys keyCode = keyData & Keys.KeyCode;
+            return keyCode != Keys.Tab && keyCode != Keys.Enter;
         }
 
         /// <summary>
