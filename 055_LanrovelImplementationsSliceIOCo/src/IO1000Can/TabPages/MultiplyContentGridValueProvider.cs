@@ -1,6 +1,7 @@
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.Parameter.Contracts.Model;
 using System;
+using System.Globalization;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -242,7 +243,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000Can.TabPages
 
             if (!string.IsNullOrEmpty(counterTextBox.Text))
             {
-                double newCellValue = Convert.ToDouble(counterTextBox.Text);
+                double newCellValue = Convert.ToDouble(counterTextBox.Text, CultureInfo.InvariantCulture);
                 if ((newCellValue < minCellValue) || (newCellValue > maxCellValue))
                 {
                     return false;
@@ -271,7 +272,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000Can.TabPages
                 // rounds that to a whole number. A result below zero or above UInt32.MaxValue
                 // throws and ends up in the catch below. The number is then converted to the
                 // parameter's own data type.
-                object convertedCellValue = Convert.ChangeType(Convert.ToUInt32(Math.Round(Convert.ToDouble(Cell.Value) / valueToBeMultiplied, 1)), ParameterValue.Parameter.ValueDataType);
+                object convertedCellValue = Convert.ChangeType(Convert.ToUInt32(Math.Round(Convert.ToDouble(Cell.Value, CultureInfo.InvariantCulture) / valueToBeMultiplied, 1)), ParameterValue.Parameter.ValueDataType);
                 IParameterValue parameterValue = ParameterManager.CreateParameterValue(ParameterValue.Parameter, convertedCellValue);
                 // The local value is set before the device write starts, so the cell shows the new
                 // number without waiting for the result.
