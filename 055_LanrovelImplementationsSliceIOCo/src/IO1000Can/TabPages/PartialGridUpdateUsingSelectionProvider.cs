@@ -265,6 +265,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000Can.TabPages
             {
                 string selectedValue = Convert.ToString(control.SelectedItem);
                 cell.Value = selectedValue;
+                previousSelection = selectedValue;
                 SetRowsVisibility(selectedValue);
                 Cell.DataGridView.EndEdit();
             }
