@@ -125,28 +125,28 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000Can.TabPages
                 {
                     return;
                 }
-                if (paramValue.Parameter == parameter1Bytes[0])
+                if (parameter1Bytes[0] != null && paramValue.Parameter == parameter1Bytes[0].Parameter)
                 {
                     parameter1Bytes[0] = paramValue;
                     return;
                 }
-                if (paramValue.Parameter == parameter1Bytes[1])
+                if (parameter1Bytes[1] != null && paramValue.Parameter == parameter1Bytes[1].Parameter)
                 {
                     parameter1Bytes[1] = paramValue;
                     return;
                 }
-                if (paramValue.Parameter == parameter1Bytes[2])
+                if (parameter1Bytes[2] != null && paramValue.Parameter == parameter1Bytes[2].Parameter)
                 {
                     parameter1Bytes[2] = paramValue;
                     return;
                 }
-                if (paramValue.Parameter == parameter1Bytes[3])
+                if (parameter1Bytes[3] != null && paramValue.Parameter == parameter1Bytes[3].Parameter)
                 {
                     parameter1Bytes[3] = paramValue;
                     return;
                 }
 
-                if (paramValue.Parameter == parameter2)
+                if (parameter2 != null && paramValue.Parameter == parameter2.Parameter)
                 {
                     parameter2 = paramValue;
                     return;
