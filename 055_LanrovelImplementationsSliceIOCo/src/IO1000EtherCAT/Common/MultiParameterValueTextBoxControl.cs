@@ -38,7 +38,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Common
 
         private Color defaultForeColor = Color.Empty;
 
-        private IDictionary<int, IParameter> editParameters;
+        private IDictionary<int, IParameter> editParameters = new Dictionary<int, IParameter>();
 
         private bool isEditable = true;
         /// <summary>
