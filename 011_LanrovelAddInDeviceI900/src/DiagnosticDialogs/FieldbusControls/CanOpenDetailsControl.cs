@@ -45,6 +45,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
     
             // Evento que captura el cambio del estado cuando se conecta o desconecta
             connectionManager.ConnectionStateChanged += connectionManager_ConnectionStateChanged;
+            Disposed += (s, e) => connectionManager.ConnectionStateChanged -= connectionManager_ConnectionStateChanged;
 
 
             /***********************************************************************************************************
