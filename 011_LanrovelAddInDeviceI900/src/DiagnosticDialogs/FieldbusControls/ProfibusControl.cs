@@ -36,6 +36,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             // connection state.
             this.connectionManager = Engineering.SystemManager.GetService<IConnectionManager>();
             this.connectionManager.ConnectionStateChanged += connectionManager_ConnectionStateChanged;
+            this.Disposed += (s, e) => this.connectionManager.ConnectionStateChanged -= connectionManager_ConnectionStateChanged;
         }
 
         /// <summary>
