@@ -357,6 +357,10 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             {
                 this.components.Dispose();
             }
+            if (disposing && this.actionManager != null)
+            {
+                this.actionManager.ExecutionLevelChanged -= this.ActionManager_ExecutionLevelChanged;
+            }
 
             base.Dispose(disposing);
         }
