@@ -518,6 +518,10 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             {
                 components.Dispose();
             }
+            if (disposing && this.actionManager != null)
+            {
+                this.actionManager.ExecutionLevelChanged -= this.ActionManager_ExecutionLevelChanged;
+            }
             base.Dispose(disposing);
         }
 
