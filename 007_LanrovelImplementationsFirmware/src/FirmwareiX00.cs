@@ -397,6 +397,7 @@ namespace Lanrovel.Implementations.Firmware
                                     }
                                     catch (Exception)
                                     {
+                                        localChecksumOk = false;
                                     }
                                 }
                                 else
