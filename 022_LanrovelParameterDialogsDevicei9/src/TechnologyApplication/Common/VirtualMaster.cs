@@ -196,7 +196,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Common
             if (enabledIn && enabledOut)
             {
                 pictureBoxSwitch5.Image = Resource.Interface_switch_R_open_70x50;
-                parameterControl0x5045Sub11.AllowEdit = true;
+                parameterControl0x5045Sub11.AllowEdit = connectionState == ConnectionState.Online &&
+                    base.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked;
             }
             else
             {
