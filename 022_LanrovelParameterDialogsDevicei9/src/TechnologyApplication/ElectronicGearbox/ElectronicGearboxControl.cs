@@ -65,7 +65,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ElectronicG
             linkLabelFeedback.Tag = "PdIdApplicationFeedback";
 
             linkLabelVirtualMaster.Text = Defines.GetDisplayName("PdIdElectronicGearboxVirtualMaster");
-            linkLabelVirtualMaster.Tag = "PdIdElectronicGearboxInterface";
+            linkLabelVirtualMaster.Tag = "PdIdElectronicGearboxVirtualMaster";
 
             linkLabelOffset.Tag = "PdIdElectronicGearboxTrimming_VelOffset";
 
