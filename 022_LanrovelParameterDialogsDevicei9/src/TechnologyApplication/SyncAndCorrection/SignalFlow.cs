@@ -60,8 +60,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.SyncAndCorr
             linkLabelMasterCorrection.Text = Defines.GetDisplayName("PdIdSynchronizeAndCorrectionMasterValue");
             linkLabelMasterCorrection.Tag = "PdIdSynchronizeAndCorrectionMasterValue";
 
-            // This link navigates to the interface page, while its text names the virtual master.
-            linkLabelVirtualMaster.Tag = "PdIdSynchronizeAndCorrectionInterface";
+            linkLabelVirtualMaster.Tag = "PdIdSynchronizeAndCorrectionVirtualMaster";
             linkLabelVirtualMaster.Text = Defines.GetDisplayName("PdIdSynchronizeAndCorrectionVirtualMaster");
 
             linkLabelClutching.Tag = "PdIdSynchronizeAndCorrectionClutching";
