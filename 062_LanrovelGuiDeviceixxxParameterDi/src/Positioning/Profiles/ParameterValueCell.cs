@@ -41,7 +41,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Profiles
         {
             get
             {
-                return typeof(IParameterValue);
+                return typeof(string);
             }
         }
 
