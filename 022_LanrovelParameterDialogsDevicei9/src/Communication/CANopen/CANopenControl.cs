@@ -409,9 +409,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
             }
 
             var indexParameter = this.indexParameterManager.GetIndexParameter(this.Device, 8960, 0);
-            // The returned result is discarded. The outcome of the command shows only through the
+            // A failed write is shown at once. The outcome of the command itself shows through the
             // status LEDs that poll 0x2300:0.
-            this.WriteParameterValue(indexParameter, "1");
+            this.ShowWriteError(this.WriteParameterValue(indexParameter, "1"));
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
             }
 
             var indexParameter = this.indexParameterManager.GetIndexParameter(this.Device, 8960, 0);
-            this.WriteParameterValue(indexParameter, "2");
+            this.ShowWriteError(this.WriteParameterValue(indexParameter, "2"));
         }
 
         /// <summary>
@@ -443,7 +443,15 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
             }
 
             var indexParameter = this.indexParameterManager.GetIndexParameter(this.Device, 8960, 0);
-            this.WriteParameterValue(indexParameter, "5");
+            this.ShowWriteError(this.WriteParameterValue(indexParameter, "5"));
+        }
+
+        private void ShowWriteError(Engineering.IResult<IParameterValue> result)
+        {
+            if (result.HasError)
+            {
+                MessageBox.Show(this, Convert.ToString(result.ErrorObject));
+            }
         }
 
         /// <summary>
