@@ -248,8 +248,16 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherCat
             // 9056 is 0x2360, the same parameter whose state drives the LEDs ("I2360:0" in the
             // designer).
             IIndexParameter parameter = indexParameterManager.GetIndexParameter(this.Device, 9056, 0); // 	Restart current values ENUM UINT16	0 - RW - N	CU
-            // Writes value 1, the value whose name labels the button. The result is not checked.
-            WriteParameterValue(parameter, "1");           
+            // Writes value 1, the value whose name labels the button. A failed write is shown.
+            ShowWriteError(WriteParameterValue(parameter, "1"));
+        }
+
+        private void ShowWriteError(IResult<IParameterValue> result)
+        {
+            if (result.HasError)
+            {
+                MessageBox.Show(this, Convert.ToString(result.ErrorObject));
+            }
         }
 
         private void parameterValueComponent0x2128Sub0_ParameterResultNotified(object sender, ParameterResultEventArgs e)
