@@ -166,7 +166,7 @@ namespace ElviLia
 
                 // Only archive format major versions up to 2 are accepted. For example 2.5 opens
                 // and 3.0 is rejected.
-                if (m.LDAArchive.ArchiveInformation.ArchiveFormat.Major > 2)
+                if (m.LDAArchive.ArchiveInformation == null || m.LDAArchive.ArchiveInformation.ArchiveFormat.Major > 2)
                 {
                     m.Dispose();
                     return new LDAResult<LDA>(false, null, Resources.LDAUnsupportedVersion);
