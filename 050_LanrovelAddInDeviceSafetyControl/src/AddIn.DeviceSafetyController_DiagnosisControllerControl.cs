@@ -57,15 +57,16 @@ namespace Lanrovel.AddIn.DeviceSafetyController
 
         /// <summary>
         /// The label gets the parameter's display name up to its first colon, so "CPU 1: state"
-        /// gives "CPU 1". The name must contain a colon. An unknown parameter leaves the designer
-        /// text.
+        /// gives "CPU 1". A name without a colon is shown whole. An unknown parameter leaves the
+        /// designer text.
         /// </summary>
         private void SetLabelText(Label label, int index, int subIndex)
         {
             var parameter = this.ParameterManager.GetParameter(this.device, new IndexId(index, subIndex));
             if (parameter != null)
             {
-                label.Text = parameter.DisplayName.Substring(0, parameter.DisplayName.IndexOf(':'));
+                int colonIndex = parameter.DisplayName.IndexOf(':');
+                label.Text = colonIndex < 0 ? parameter.DisplayName : parameter.DisplayName.Substring(0, colonIndex);
             }
         }
 
