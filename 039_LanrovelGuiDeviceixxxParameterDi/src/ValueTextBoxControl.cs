@@ -98,8 +98,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 		/// </summary>
 		public void CancelEdit()
 		{
-			// With no initial value the typed text stays, but flags, colour and font are still
-			// reset.
+			// With no initial value the typed text stays, and its validity follows that text. The
+			// changed flag, colour and font are reset either way.
 			if (InitialValue != null)
 			{
 				ShowValue(InitialValue);
@@ -107,6 +107,10 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 
 			isValueChanged = false;
 			IsValueValid = true;
+			if (InitialValue == null)
+			{
+				ValidateInput();
+			}
 			this.SetForeColor();
 			this.SetFont();
 			if (EditCanceled != null)
