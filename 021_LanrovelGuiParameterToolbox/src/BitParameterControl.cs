@@ -387,6 +387,11 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                ParameterMonitor = null;
+            }
+
             if (disposing && components != null)
             {
                 components.Dispose();
