@@ -261,6 +261,7 @@ namespace Lanrovel.Gui.ParameterToolbox
 		{
 			if (disposing)
 			{
+				this.ParameterMonitor = null;
 				if (components != null)
 				{
 					components.Dispose();
