@@ -241,6 +241,7 @@ namespace Lanrovel.Gui.ParameterToolbox
 
 			if (disposing)
 			{
+				this.ParameterMonitor = null;
 				if (components != null)
 				{
 					components.Dispose();
