@@ -24,8 +24,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Protection
         #region public methods
 
         /// <summary>
-        /// Returns 0 for an empty box. Convert.ToInt16 throws OverflowException above 32767, e.g.
-        /// for "40000".
+        /// Returns 0 for an empty box. OK is enabled only for values that fit 16 bits.
         /// </summary>
         public int Pin1
         {
@@ -98,20 +97,22 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Protection
         }
 
         /// <summary>
-        /// OK requires each PIN to be nonempty, not "0", equal to its repeat, and different from
-        /// the other PIN.
+        /// OK requires each PIN to be nonempty, a nonzero 16-bit value, equal to its repeat, and
+        /// different in value from the other PIN.
         /// </summary>
         private void CheckPinRepeat()
         {
+            short pin1;
+            short pin2;
             if (string.IsNullOrEmpty(this.textBoxPin1.Text) == false &&
-                this.textBoxPin1.Text != "0" &&
-                this.textBoxPin2.Text != "0" &&
+                short.TryParse(this.textBoxPin1.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pin1) && pin1 != 0 &&
+                short.TryParse(this.textBoxPin2.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pin2) && pin2 != 0 &&
                 string.IsNullOrEmpty(this.textBoxPin1Repeat.Text) == false &&
                 this.textBoxPin1.Text == this.textBoxPin1Repeat.Text &&
                 string.IsNullOrEmpty(this.textBoxPin2.Text) == false &&
                 string.IsNullOrEmpty(this.textBoxPin2Repeat.Text) == false &&
                 this.textBoxPin2.Text == this.textBoxPin2Repeat.Text &&
-                this.textBoxPin1.Text != this.textBoxPin2.Text)
+                pin1 != pin2)
             {
                 this.buttonOk.Enabled = true;
             }
