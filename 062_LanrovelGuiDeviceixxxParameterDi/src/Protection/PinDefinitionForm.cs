@@ -60,8 +60,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Protection
         #region public methods
 
         /// <summary>
-        /// Returns 0 for an empty box. Values above 32767 make Convert.ToInt16 throw
-        /// OverflowException.
+        /// Returns 0 for an empty box. OK is enabled only for values that fit 16 bits.
         /// </summary>
         public int Pin
         {
@@ -111,12 +110,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Protection
         }
 
         /// <summary>
-        /// Enables OK only for a nonempty PIN other than "0" that equals its repeat.
+        /// Enables OK only for a nonempty, nonzero 16-bit PIN that equals its repeat.
         /// </summary>
         private void CheckPinRepeat()
         {
+            short pin;
             if (string.IsNullOrEmpty(this.textBoxPin.Text) == false &&
-                this.textBoxPin.Text != "0" &&
+                short.TryParse(this.textBoxPin.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pin) && pin != 0 &&
                 string.IsNullOrEmpty(this.textBoxPinRepeat.Text) == false &&
                 this.textBoxPin.Text == this.textBoxPinRepeat.Text)
             {
