@@ -113,12 +113,15 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.AccessProtection
         }
 
         /// <summary>
-        /// OK is enabled only when the PIN is non-empty, not "0" and equal as text to its repeat.
+        /// OK is enabled only when the PIN is non-empty, readable as a 16-bit value, not zero and
+        /// equal as text to its repeat.
         /// </summary>
         private void CheckPinRepeat()
         {
+            short pin;
             if (!String.IsNullOrEmpty(this.textBoxPin.Text)
-                && this.textBoxPin.Text != "0"
+                && Int16.TryParse(this.textBoxPin.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pin)
+                && pin != 0
                 && !String.IsNullOrEmpty(this.textBoxPinRepeat.Text)
                 && this.textBoxPin.Text == this.textBoxPinRepeat.Text)
             {
