@@ -91,6 +91,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.PowerSupply
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.connectionManager != null)
+            {
+                this.connectionManager.ConnectionStateChanged -= this.ConnectionManager_ConnectionStateChanged;
+            }
+
             if (disposing && (components != null))
             {
                 components.Dispose();
