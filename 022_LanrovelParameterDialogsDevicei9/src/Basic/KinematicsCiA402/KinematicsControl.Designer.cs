@@ -6,6 +6,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiA402
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && connectionManager != null)
+            {
+                connectionManager.ConnectionStateChanged -= ConnectionManager_ConnectionStateChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
