@@ -13,6 +13,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && connectionManager != null)
+            {
+                connectionManager.ConnectionStateChanged -= ConnectionManager_ConnectionStateChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
