@@ -221,6 +221,25 @@ namespace Lanrovel.Tests.Packages
             Assert.Empty(Repository.GetInstallablePackages(result.Packages));
         }
 
+        /// <summary>
+        /// A zip export that was left unfinished (the program ended after a package was written to the shared export
+        /// folder) does not keep the next one from starting.
+        /// </summary>
+        [Fact]
+        public void AZipExportStartsAfterOneLeftUnfinished ()
+        {
+            var id = Guid.NewGuid();
+            Assert.Null(Repository.InstallPackage(MakePackage(id, "1.0"), "test"));
+            var package = Installed(id);
+            var left = Repository.PrepareZipPackageExport(Repository.InstalledPackagesDictionary, new[] { package });
+            Repository.ExportZipPackage(package, left.GetPackageFileInfo(package), null);
+
+            var list = Repository.PrepareZipPackageExport(Repository.InstalledPackagesDictionary, new[] { package });
+
+            Assert.False(list.GetPackageFileInfo(package).Exists);
+            Repository.FinishZipExport(null, true, list);
+        }
+
         [Fact]
         public void AFolderImportListsThePackagesAndTheFilesThatAreNone ()
         {
