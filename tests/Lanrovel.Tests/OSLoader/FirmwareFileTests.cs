@@ -61,6 +61,17 @@ namespace Lanrovel.Tests.OSLoader
             Assert.Null(result.Firmware);
         }
 
+        [Fact]
+        public void AnIsMLfwInBinaryFormGivesNoFirmware ()
+        {
+            // Part 007 builds an IS-M firmware only from the XML form of the lfw.
+            var file = TestLfw.Write(this.folder, "fwism", TargetType.TargetIS_M, string.Empty, new byte[] { 1, 2 }, "<LfwConfig><Displaytext>IS-M</Displaytext></LfwConfig>");
+
+            var result = SystemManager.GetService<IFirmwareProvider>().GetInterfaceForFirmwareFile(new[] { file }, AppDomain.CurrentDomain.BaseDirectory, null);
+
+            Assert.Null(result.Firmware);
+        }
+
         // Reads the codes from the simulated drive (the 8400 unless given) as the OS Loader's connect page does (keyed by their
         // tags) and checks the firmware.
         private Lanrovel.OSLoader.ConsistentCheckResult Check (IFirmware firmware, IRawCodeDescription[] codes, out Dictionary<CodeDescriptionTag, IResult<IItemDefinition, object>> reads, string address = "127.0.0.1:5002")
