@@ -72,6 +72,21 @@ namespace Lanrovel.Tests.OSLoader
             Assert.Null(result.Firmware);
         }
 
+        [Theory]
+        [InlineData(TargetType.TargetcX00, "C52AE1")]
+        public void APackageWithADamagedArchiveIsNotUsable (TargetType target, string encodedType)
+        {
+            TestLfw.WriteContentArchive(Path.Combine(this.folder, "content.tar.gz"));
+            File.WriteAllBytes(Path.Combine(this.folder, "damaged.tar.gz"), new byte[] { 1, 2, 3 });
+            var provider = SystemManager.GetService<IFirmwareProvider>();
+
+            var whole = (IExternalBin)provider.GetInterfaceForFirmwareFile(new[] { TestLfw.WritePackage(this.folder, "whole", target, encodedType, "content.tar.gz") }, AppDomain.CurrentDomain.BaseDirectory, null).Firmware;
+            var damaged = (IExternalBin)provider.GetInterfaceForFirmwareFile(new[] { TestLfw.WritePackage(this.folder, "damaged", target, encodedType, "content.tar.gz", "damaged.tar.gz") }, AppDomain.CurrentDomain.BaseDirectory, null).Firmware;
+
+            Assert.True(whole.ExternalFilesUsable);
+            Assert.False(damaged.ExternalFilesUsable);
+        }
+
         // Reads the codes from the simulated drive (the 8400 unless given) as the OS Loader's connect page does (keyed by their
         // tags) and checks the firmware.
         private Lanrovel.OSLoader.ConsistentCheckResult Check (IFirmware firmware, IRawCodeDescription[] codes, out Dictionary<CodeDescriptionTag, IResult<IItemDefinition, object>> reads, string address = "127.0.0.1:5002")

@@ -2,8 +2,10 @@ namespace Lanrovel.Tests.OSLoader
 {
     using System;
     using System.IO;
+    using System.IO.Compression;
     using System.Text;
     using Lanrovel.Engineering.Firmware.Contracts.Model;
+    using Lanrovel.Implementations.Firmware;
 
     /// <summary>
     /// Writes test lfw files (binary form, see part 007's LfwFile) with their description beside them.
@@ -35,6 +37,46 @@ namespace Lanrovel.Tests.OSLoader
             writer.Write(6);
             writer.Write(Encoding.ASCII.GetBytes("fw.bin"));
             return Write(folder, name, TargetType.TargetiX00, string.Empty, bin.ToArray(), "<LfwConfig><LanrovelSoftwareIdentification EncodedType=\"I90AE1\" /><Displaytext>i950</Displaytext></LfwConfig>");
+        }
+
+        /// <summary>
+        /// Writes a package of the target into the folder: name.lfw, which names the files (already beside it) with their
+        /// checksums, and name.xml of the encoded type.
+        /// </summary>
+        public static string WritePackage (string folder, string name, TargetType target, string encodedType, params string[] files)
+        {
+            var bin = new MemoryStream();
+            var writer = new BinaryWriter(bin);
+            writer.Write(Encoding.ASCII.GetBytes("767FA800-6EB5-46CB-A30B-DC30DE9F39B5"));
+            writer.Write(files.Length);
+            foreach (var file in files)
+            {
+                using (var stream = File.OpenRead(Path.Combine(folder, file)))
+                {
+                    writer.Write(new ChecksumCrc16(stream, (ushort)stream.Length).Crc16);
+                }
+
+                writer.Write(file.Length);
+                writer.Write(Encoding.ASCII.GetBytes(file));
+            }
+
+            return Write(folder, name, target, string.Empty, bin.ToArray(), "<LfwConfig><LanrovelSoftwareIdentification EncodedType=\"" + encodedType + "\" /><Displaytext>" + name + "</Displaytext></LfwConfig>");
+        }
+
+        /// <summary>
+        /// Writes a .tar.gz that holds the content entry Firmware/UpDownGrade/FWPacketPartition (bytes 1, 2, 3).
+        /// </summary>
+        public static void WriteContentArchive (string file)
+        {
+            var tar = new byte[512 * 4];
+            Encoding.ASCII.GetBytes("Firmware/UpDownGrade/FWPacketPartition").CopyTo(tar, 0);
+            Encoding.ASCII.GetBytes("00000000003").CopyTo(tar, 124);
+            tar[156] = (byte)'0';
+            new byte[] { 1, 2, 3 }.CopyTo(tar, 512);
+            using (var gzip = new GZipStream(File.Create(file), CompressionMode.Compress))
+            {
+                gzip.Write(tar, 0, tar.Length);
+            }
         }
 
         /// <summary>
