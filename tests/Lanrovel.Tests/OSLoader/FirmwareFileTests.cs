@@ -74,6 +74,7 @@ namespace Lanrovel.Tests.OSLoader
 
         [Theory]
         [InlineData(TargetType.TargetcX00, "C52AE1")]
+        [InlineData(TargetType.TargetiX00, "I70AE1")]
         public void APackageWithADamagedArchiveIsNotUsable (TargetType target, string encodedType)
         {
             TestLfw.WriteContentArchive(Path.Combine(this.folder, "content.tar.gz"));
