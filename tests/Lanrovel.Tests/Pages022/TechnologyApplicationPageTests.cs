@@ -5,6 +5,7 @@ namespace Lanrovel.Tests.Pages022
     using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.ParameterToolbox;
@@ -166,6 +167,30 @@ namespace Lanrovel.Tests.Pages022
                 {
                     Assert.Null(Defines.GetFirstTechnologyApplication(i950));
                     Assert.DoesNotContain(container.GetDescription("PdIdOverview").SubElements, page => page.Id.StartsWith("PdIdTechnologyApplication", StringComparison.Ordinal));
+                }
+            });
+        }
+
+        [Fact]
+        public void TheDancerPositionPageOpensWhileTheDriveIsOffline ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            WithApplication(i950, 50, () =>
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    var connections = SystemManager.GetService<IConnectionManager>();
+                    var connection = connections.GetConnection(i950);
+                    connections.Disconnect(i950);
+                    try
+                    {
+                        container.NavigateTo("PdIdWinderDancerPosition");
+                        Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDancer.DancerPositionEvaluation>(container.CurrentDialog);
+                    }
+                    finally
+                    {
+                        connections.Connect(i950, connection);
+                    }
                 }
             });
         }
