@@ -195,6 +195,33 @@ namespace Lanrovel.Tests.Pages022
             });
         }
 
+        [Fact]
+        public void SwitchingTheWriteProtectionOffLeavesTheInertiaCopyButtonsLockedWithoutAnIdentifiedValue ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            WithApplication(i950, 51, () =>
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    container.OnShowAddInControl();
+                    container.NavigateTo("PdIdWinderInertia");
+                    var page = Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Winder.IdentificationOfMomentOfInertia>(container.CurrentDialog);
+                    try
+                    {
+                        container.WriteProtectionState = Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Locked;
+                        container.WriteProtectionState = Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
+                        Assert.False(Ui.Field<Button>(page, "buttonCommit").Enabled);
+                        Assert.False(Ui.Field<Button>(page, "button1").Enabled);
+                    }
+                    finally
+                    {
+                        container.WriteProtectionState = Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
+                        container.OnHideAddInControl();
+                    }
+                }
+            });
+        }
+
         private static void WithApplication (IDevice device, int application, Action test)
         {
             var parameter = Manager.GetParameter(device, new IndexId(0x4000, 0));
