@@ -61,6 +61,33 @@ namespace Lanrovel.Tests.Pages022
         }
 
         [Fact]
+        public void TheAutoTuningPageWritesNoSuggestedLimitsToAWriteProtectedDrive ()
+        {
+            using (var page = new Motion022Page("PdIdOptimizing"))
+            {
+                var limits = new[] { page.Read(0x500A, 171), page.Read(0x500A, 172), page.Read(0x500A, 173) };
+                try
+                {
+                    page.Write(0x500A, 171, 0);
+                    page.Write(0x500A, 172, 0);
+                    page.Write(0x500A, 173, 0);
+                    page.Container.WriteProtectionState = Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Locked;
+                    page.Container.NavigateTo("PdIdAutoTuning");
+
+                    Assert.IsType<AutoTuningControl>(page.Page);
+                    Assert.Equal(new[] { 0, 0, 0 }, new[] { page.Read(0x500A, 171), page.Read(0x500A, 172), page.Read(0x500A, 173) });
+                }
+                finally
+                {
+                    page.Container.WriteProtectionState = Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
+                    page.Write(0x500A, 171, limits[0]);
+                    page.Write(0x500A, 172, limits[1]);
+                    page.Write(0x500A, 173, limits[2]);
+                }
+            }
+        }
+
+        [Fact]
         public void TheStartButtonOfTheCommissioningSequencePageOpensTheSequence ()
         {
             using (var page = new Motion022Page("PdIdCommissioningSequence"))
