@@ -2,6 +2,7 @@ namespace Lanrovel.Tests.CommissioningSequence
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.IO;
     using System.Linq;
     using System.Threading;
@@ -219,6 +220,44 @@ namespace Lanrovel.Tests.CommissioningSequence
                     Write(0x2942, 1, 2.5);
                 }
             });
+        }
+
+        [Fact]
+        public void AnImportWhosePhaseStaysAboveMinus45DegreesUpTo1000HzKeepsTheCurrentControllersGain ()
+        {
+            // The V07 protocol with its Bode points replaced by the loop's model for T1 = 30 µs, T2 = 120 µs and
+            // Tz = 10 µs: 6.5 dB at 1000 Hz, where the phase is only -27°.
+            var lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CommissioningSequence", "CurrentLoop_V07.txt"));
+            var file = Path.GetTempFileName();
+            File.WriteAllLines(file, lines.Select((line, index) => index < 36 || index > 291 ? line : ModelPoint(double.Parse(line.Split('\t')[0], CultureInfo.InvariantCulture))));
+            WithDialog(form =>
+            {
+                var currentControl = Step<CurrentCtrlStep>(form);
+                currentControl.Option = CurrentCtrlStep.CurrentCtrlOption.RobustAndSilent;
+                try
+                {
+                    currentControl.Import(file, null);
+
+                    Assert.True(currentControl.FittingSuccessful);
+                    Assert.Equal(new StepResult(ResultValue.Successful, PredefinedError.ParameterNotVerifiable).ToString(), currentControl.Result.ToString());
+                    Assert.Equal(2.5, Convert.ToDouble(Read(0x2942, 1)), 6);
+                }
+                finally
+                {
+                    Write(0x2942, 1, 2.5);
+                }
+            });
+            File.Delete(file);
+        }
+
+        private static string ModelPoint (double frequency)
+        {
+            var omega = 2 * Math.PI * frequency;
+            var real = 1 - omega * omega * 120e-6 * 120e-6;
+            var imaginary = omega * 30e-6;
+            var decibel = -10 * Math.Log10(real * real + imaginary * imaginary);
+            var degree = -(Math.Atan2(imaginary, real) + omega * 10e-6) * 180 / Math.PI;
+            return string.Format(CultureInfo.InvariantCulture, "{0,12:F7}\t{1,12:F7}\t{2,12:F7}", frequency, decibel, degree);
         }
 
         [Fact]
