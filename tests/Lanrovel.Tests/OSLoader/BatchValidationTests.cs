@@ -21,6 +21,7 @@ namespace Lanrovel.Tests.OSLoader
         [Theory]
         [InlineData("/I900BATCH fw.lfw 127.0.0.1 log.txt", 0)]
         [InlineData("/I900BATCH fw.lfw TargetDir=media log.txt extra", 2)]
+        [InlineData("/I900BATCH fw.lfw 127.0.0.1 log.txt 300", 0)]
         [InlineData("/I900BATCH ?", 1)]
         [InlineData("/I300BATCH fw.lfw 127.0.0.1 user password log.txt", 0)]
         [InlineData("/I300BATCH fw.lfw USB 9600 115200 log.txt", 3)]
