@@ -68,6 +68,22 @@ namespace Lanrovel.Tests.Motor
         }
 
         [Fact]
+        public void AnI950MotorWhoseCrossSaturationPartitionLacksKLdRedIsStillMapped ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5001");
+            var strategy = GetStrategy(device);
+            var motor = new Motor(
+                Partition("Allgemeine Daten", ("nN", "3000"), ("IN", "8"), ("UN", "400")),
+                Partition("Zusätzliche Motordaten", ("Motor Type", "ASM"), ("Iso.Cl.", "F")),
+                Partition("Kreuzsättigungsfaktor"));
+
+            var result = strategy.GetCommonMotorParameterization(device, 0, motor, ReadInputs(device, strategy.GetInputParametersCommonMotorParameterization(device, 0)));
+
+            Assert.False(result.HasError);
+            Assert.DoesNotContain(new IndexId(11268, 19), result.ResultObject.Keys);
+        }
+
+        [Fact]
         public void AMotorDescriptionWithoutItsAdditionalDataIsRefused ()
         {
             var device = InsertedDevice.At("127.0.0.1:5004");
