@@ -181,6 +181,39 @@ namespace Lanrovel.Tests.ParameterSetChangeover
         }
 
         [Fact]
+        public void AMistypedBitListValueIsCorrectedAndWritten ()
+        {
+            using (var page = new Page())
+            {
+                try
+                {
+                    Exception thrown = null;
+                    page.Grid.CurrentCell = page.Grid[6, 4];
+                    Ui.Answer(() => page.Grid.BeginEdit(false), form =>
+                    {
+                        var value = Ui.Field<TextBox>(form, "valueDec");
+                        try
+                        {
+                            value.Text = "2x";
+                            value.Text = "2";
+                        }
+                        catch (Exception e)
+                        {
+                            thrown = e;
+                        }
+                    });
+
+                    Assert.Null(thrown);
+                    Assert.True(Ui.Until(() => Read(page.Device, 0x4042, 5) == 2));
+                }
+                finally
+                {
+                    Write(page.Device, 0x4042, 5, 1);
+                }
+            }
+        }
+
+        [Fact]
         public void CopyingTheActiveValuesPastAnEmptySlotGivesEachSlotItsOwn ()
         {
             using (var page = new Page())
