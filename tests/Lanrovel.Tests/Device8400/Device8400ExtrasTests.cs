@@ -105,6 +105,24 @@ namespace Lanrovel.Tests.Device8400
         }
 
         [Fact]
+        public void AChangingTerminalInitializedAgainShowsTheVariantOfTheValueReadAgain ()
+        {
+            var parameters = SystemManager.GetService<IParameterManager>();
+            var parameter = parameters.GetParameter(InsertedDevice.OfflineAt("127.0.0.1:5002"), new CodeId(115, 1));
+            using (var holder = new ChangingControlsHolder { MappingName = "X5DI1DI2" })
+            {
+                holder.Initialize(parameter);
+                holder.Notify(new ParameterResult(parameter, parameters.CreateParameterValue(parameter, 3), null, ParameterValueDataSource.Device));
+
+                // Initialized again (the panel shown again), the holder starts on the default and the same value read again
+                // shows its variant again.
+                holder.Initialize(parameter);
+                holder.Notify(new ParameterResult(parameter, parameters.CreateParameterValue(parameter, 3), null, ParameterValueDataSource.Device));
+                Assert.IsType<X5DI1DI22>(holder.Controls.Cast<Control>().Single());
+            }
+        }
+
+        [Fact]
         public void TheBaselineLogbookOfAnOfflineDeviceListsNoEntries ()
         {
             using (var form = new LogbookFormBaseline())
