@@ -107,8 +107,9 @@ namespace Lanrovel.Tests.Device8400
         [Fact]
         public void AChangingTerminalInitializedAgainShowsTheVariantOfTheValueReadAgain ()
         {
+            var device = InsertedDevice.OfflineAt("127.0.0.1:5002");
             var parameters = SystemManager.GetService<IParameterManager>();
-            var parameter = parameters.GetParameter(InsertedDevice.OfflineAt("127.0.0.1:5002"), new CodeId(115, 1));
+            var parameter = parameters.GetParameter(device, new CodeId(115, 1));
             using (var holder = new ChangingControlsHolder { MappingName = "X5DI1DI2" })
             {
                 holder.Initialize(parameter);
