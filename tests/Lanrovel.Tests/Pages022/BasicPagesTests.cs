@@ -62,6 +62,39 @@ namespace Lanrovel.Tests.Pages022
         }
 
         /// <summary>
+        /// With the CiA 402 application (I4000:0 = 0) the page's controller choice (sub 90) is the one of I500A, as it is
+        /// for every application other than CiA 402 with advanced feed constant.
+        /// </summary>
+        [Fact]
+        public void TheControlSettingsOfTheCiA402ApplicationWriteTheControllerChoiceToI500A ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            var application = Read(i950, "I4000:0");
+            var before = Read(i950, "I500A:90");
+            try
+            {
+                Write(i950, "I4000:0", 0);
+                Write(i950, "I500A:90", 0);
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    container.OnShowAddInControl();
+                    container.NavigateTo("PdIdControlSettingsControl");
+                    var page = Assert.IsType<ControlSettingsControl>(container.CurrentDialog);
+
+                    Type(Ui.Field<ParameterControl>(page, "parameterControlXSub90"), "1");
+
+                    Assert.True(Ui.Until(() => Equals(Read(i950, "I500A:90"), 1)));
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I500A:90", before);
+                Write(i950, "I4000:0", application);
+            }
+        }
+
+        /// <summary>
         /// Of the three panels below I2C01:10's choice the code shows one (HandlePanelSectionsBasedOnX): they share one
         /// place, so the next section begins within the 700 px that a tab shows at 1600 x 1000.
         /// </summary>
