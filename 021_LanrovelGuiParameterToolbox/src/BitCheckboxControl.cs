@@ -330,15 +330,5 @@ namespace Lanrovel.Gui.ParameterToolbox
             object typed = Convert.ChangeType(unchecked((long)deviceValue), this.lastValue.DeviceValue?.GetType() ?? typeof(long), CultureInfo.InvariantCulture);
             parameterManager.StartWrite(this, parameterManager.CreateParameterValue(this.parameter, null, typed));
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                this.ParameterMonitor = null;
-            }
-
-            base.Dispose(disposing);
-        }
     }
 }

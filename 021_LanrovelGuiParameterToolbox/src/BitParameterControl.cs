@@ -387,11 +387,6 @@ namespace Lanrovel.Gui.ParameterToolbox
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing)
-            {
-                ParameterMonitor = null;
-            }
-
             if (disposing && components != null)
             {
                 components.Dispose();

@@ -208,6 +208,14 @@ namespace Lanrovel.Gui.ParameterToolbox
                 // twice throws ArgumentException.
                 this.parameters.Add(parameterMonitorClient, null);
             }
+
+            // A client that is a component leaves the monitor when it is disposed, so a disposed
+            // control is neither kept alive nor notified.
+            var component = parameterMonitorClient as System.ComponentModel.IComponent;
+            if (component != null)
+            {
+                component.Disposed += (sender, e) => this.Unregister(parameterMonitorClient);
+            }
         }
 
         /// <summary>

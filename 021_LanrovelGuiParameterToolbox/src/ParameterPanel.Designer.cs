@@ -13,11 +13,6 @@ namespace Lanrovel.Gui.ParameterToolbox
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing)
-            {
-                ParameterMonitor = null;
-            }
-
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -38,11 +38,6 @@ namespace Lanrovel.Gui.ParameterToolbox
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing)
-            {
-                this.ParameterMonitor = null;
-            }
-
             if (disposing && this.components != null)
             {
                 this.components.Dispose();

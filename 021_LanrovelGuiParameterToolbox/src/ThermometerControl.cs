@@ -246,7 +246,6 @@ namespace Lanrovel.Gui.ParameterToolbox
 		{
 			if (disposing)
 			{
-				this.ParameterMonitor = null;
 				if (components != null)
 				{
 					components.Dispose();

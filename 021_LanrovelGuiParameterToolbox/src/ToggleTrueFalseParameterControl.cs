@@ -261,7 +261,6 @@ namespace Lanrovel.Gui.ParameterToolbox
 		{
 			if (disposing)
 			{
-				this.ParameterMonitor = null;
 				if (components != null)
 				{
 					components.Dispose();
