@@ -251,13 +251,20 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning
             RefreshControls();
         }
 
+        /// <summary>
+        /// While the application controller holds the frozen configuration switch, writes are
+        /// disabled even if write protection allows them.
+        /// </summary>
+        private bool IsParameterWriteEnabled()
+        {
+            bool applicationControllerRUN = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.FreezeConfiguration) ?? false;
+            return base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked &&
+                   !applicationControllerRUN;
+        }
+
         private void RefreshControls()
         {
-            // While the application controller holds the frozen configuration switch, writes are
-            // disabled even if write protection allows them.
-            bool applicationControllerRUN = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.FreezeConfiguration) ?? false;
-            bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked &&
-                                         !applicationControllerRUN;
+            bool parameterWriteEnabled = IsParameterWriteEnabled();
 
             HandleValueCombobox();
 
@@ -272,9 +279,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning
 
         private void HandleValueCombobox()
         {
-            bool applicationControllerRUN = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.FreezeConfiguration) ?? false;
-            bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked;
-            
             if (parameter0x500XSub170Value == int.MinValue)
             {
                 parameter0x500XSub170Value = GetParameterValue(parameterIndexIdpar0x500x170);
@@ -282,7 +286,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning
 
             // The goal selector is locked while the state value is 2, the same value that locks
             // the strategy controls.
-            if ((parameter0x500XSub170Value == 2) || applicationControllerRUN || !parameterWriteEnabled)
+            if ((parameter0x500XSub170Value == 2) || !IsParameterWriteEnabled())
             {
                 valueComboBoxontrol.Enabled = false;
             }
@@ -771,10 +775,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning
             // Suggestions are written automatically only when all three targets read 0.
             // GetParameterResult also returns 0 for an unreadable or unparsable value, so a failed
             // read counts as zero here.
-            bool applicationControllerRUN = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.FreezeConfiguration) ?? false;
-            bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked &&
-                                         !applicationControllerRUN;
-            if (parameterWriteEnabled && GetParameterResult(parameterXSub171.Id) == 0 && GetParameterResult(parameterXSub172.Id) == 0 && GetParameterResult(parameterXSub173.Id) == 0)
+            if (IsParameterWriteEnabled() && GetParameterResult(parameterXSub171.Id) == 0 && GetParameterResult(parameterXSub172.Id) == 0 && GetParameterResult(parameterXSub173.Id) == 0)
             {
                 CommitAutoTuneValues();
             }
@@ -1064,11 +1065,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.AutoTuning
                 }
                 else
                 {
-                    bool applicationControllerRUN = applicationControllerManager?.IsSwitchSet(ApplicationSwitches.FreezeConfiguration) ?? false;
-                    bool parameterWriteEnabled = base.ParameterDialogContainer.WriteProtectionState == Lanrovel.Engineering.WriteAccessProtection.Contracts.Model.WriteProtectionState.Unlocked &&
-                                                 !applicationControllerRUN;
-
-                    buttonStart.Enabled = parameterWriteEnabled;
+                    buttonStart.Enabled = IsParameterWriteEnabled();
                 }
             }
             else
