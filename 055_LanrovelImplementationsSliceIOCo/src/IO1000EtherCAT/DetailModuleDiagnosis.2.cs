@@ -417,7 +417,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             this.ledControl7.LedColor = ((Lanrovel.Gui.ParameterToolbox.LedColorStyle)(2));
             resources.ApplyResources(this.ledControl7, "ledControl7");
             this.ledControl7.Name = "ledControl7";
-            this.ledControl7.ParameterId = "I0x5005:3";
+            this.ledControl7.ParameterId = "I0x5005:10";
             this.ledControl7.ParameterMonitor = this.parameterMonitor;
             this.ledControl7.TextRequired = false;
             // 
