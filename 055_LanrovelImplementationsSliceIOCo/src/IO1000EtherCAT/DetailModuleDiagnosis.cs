@@ -382,6 +382,10 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && ConnectionManager != null)
+            {
+                ConnectionManager.ConnectionStateChanged -= ConnectionManager_ConnectionStateChanged;
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
