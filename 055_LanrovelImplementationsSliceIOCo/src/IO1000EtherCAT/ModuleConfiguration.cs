@@ -54,7 +54,13 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
             moduleContainer.Initialize(device);
 
             this.SetCurrentViewOffline();
+            Control[] previousControls = new Control[this.WorkbenchPanel.Controls.Count];
+            this.WorkbenchPanel.Controls.CopyTo(previousControls, 0);
             this.WorkbenchPanel.Controls.Clear();
+            foreach (Control previousControl in previousControls)
+            {
+                previousControl.Dispose();
+            }
             this.WorkbenchPanel.Controls.Add(moduleContainer);
         }
 
