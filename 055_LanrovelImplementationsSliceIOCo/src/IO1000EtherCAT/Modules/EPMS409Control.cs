@@ -159,8 +159,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 // is cached.
                 int value = this.ParseValue(parameterResult.Parameter, "0x7FFF");
                 this.parameterValue3100Sub7 = System.Convert.ToInt32(parameterResultValue);
-                this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub7 != value;
-                this.label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub7 == value;
+                this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 != value;
+                this.label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 == value;
                 // When the limit matches, the text box is not rewritten and keeps its previous
                 // figure while hidden.
                 if (this.parameterValue3100Sub7 != value)
@@ -172,8 +172,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 int value = this.ParseValue(parameterResult.Parameter, "0x8000");
                 this.parameterValue3100Sub8 = System.Convert.ToInt32(parameterResultValue);
-                this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub8 != value;
-                this.label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub8 == value;
+                this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 != value;
+                this.label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 == value;
                 if (this.parameterValue3100Sub8 != value)
                 {
                     CalculateAndUpdateResult(this.textBox0x3100Sub8Dependent, this.parameterValue3100Sub5, this.parameterValue3100Sub8);
@@ -183,8 +183,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 int value = this.ParseValue(parameterResult.Parameter, "0x7FFF");
                 this.parameterValue3100Sub11 = System.Convert.ToInt32(parameterResultValue);
-                this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub11 != value;
-                this.label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub11 == value;
+                this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 != value;
+                this.label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 == value;
                 if (this.parameterValue3100Sub11 != value)
                 {
                     CalculateAndUpdateResult(this.textBox0x3100Sub11Dependent, this.parameterValue3100Sub9, this.parameterValue3100Sub11);
@@ -194,8 +194,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 int value = this.ParseValue(parameterResult.Parameter, "0x8000");
                 this.parameterValue3100Sub12 = System.Convert.ToInt32(parameterResultValue);
-                this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub12 != value;
-                this.label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub12 == value;
+                this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 != value;
+                this.label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 == value;
                 if (this.parameterValue3100Sub12 != value)
                 {
                     CalculateAndUpdateResult(this.textBox0x3100Sub12Dependent, this.parameterValue3100Sub9, this.parameterValue3100Sub12);
