@@ -287,12 +287,17 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                     HandleParameterChange31xxSub1ForEPMS400(visible, parameter31xxValue.Value, param60xxSub1Value);
                     break;
                 case EPMS401:
+                case EPMS412:
                     HandleParameterChange31xxSub1ForEPMS401(visible, parameter31xxValue.Value, param60xxSub1Value);
                     break;
                 case EPMS402:
+                case EPMS409:
+                case EPMS410:
+                case EPMS411:
                     HandleParameterChange31xxSub1ForEPMS402(visible, parameter31xxValue.Value, param60xxSub1Value);
                     break;
                 case EPMS403:
+                case EPMS413:
                     HandleParameterChange31xxSub1ForEPMS403(visible, parameter31xxValue.Value, param60xxSub1Value);
                     break;
             }
@@ -448,12 +453,17 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                     HandleParameterChange31xxSub2ForEPMS400(visible, parameter31xxValue.Value, param60xxSub2Value);
                     break;
                 case EPMS401:
+                case EPMS412:
                     HandleParameterChange31xxSub2ForEPMS401(visible, parameter31xxValue.Value, param60xxSub2Value);
                     break;
                 case EPMS402:
+                case EPMS409:
+                case EPMS410:
+                case EPMS411:
                     HandleParameterChange31xxSub2ForEPMS402(visible, parameter31xxValue.Value, param60xxSub2Value);
                     break;
                 case EPMS403:
+                case EPMS413:
                     HandleParameterChange31xxSub2ForEPMS403(visible, parameter31xxValue.Value, param60xxSub2Value);
                     break;
             }
@@ -587,6 +597,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             switch (currentModuleType)
             {
                     case EPMS401:
+                    case EPMS412:
                         if (GetParameter("I6000:3") != null)
                         {
                             int? param60xxSub3Value = GetIntParameterValue("I6000:3");
@@ -594,6 +605,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                         }
                         break;
                     case EPMS403:
+                    case EPMS413:
                         if (GetParameter("I6000:3") != null)
                         {
                             int? param60xxSub3Value = GetIntParameterValue("I6000:3");
@@ -615,6 +627,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                         }
                         break;
                     case EPMS502:
+                    case EPMS504:
+                    case EPMS505:
                         if (GetParameter("I7000:1") != null)
                         {
                             int? paramValue = GetIntParameterValue("I7000:1");
@@ -846,6 +860,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             switch (currentModuleType)
             {
                 case EPMS401:
+                case EPMS412:
                     if (GetParameter("I6000:4") != null)
                     {
                         int? param60xxSub4Value = GetIntParameterValue("I6000:4");
@@ -853,6 +868,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                     }
                     break;
                 case EPMS403:
+                case EPMS413:
                     if (GetParameter("I6000:4") != null)
                     {
                         int? param60xxSub4Value = GetIntParameterValue("I6000:4");
@@ -874,6 +890,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                     }
                     break;
                 case EPMS502:
+                case EPMS504:
+                case EPMS505:
                     if (GetParameter("I7000:2") != null)
                     {
                         int? paramValue = GetIntParameterValue("I7000:2");
