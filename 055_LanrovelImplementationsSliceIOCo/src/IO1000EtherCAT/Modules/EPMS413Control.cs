@@ -173,9 +173,9 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
                 parameterValue3100Sub7 = Convert.ToInt32(parameterResultValue);
 
-                panel0x3100Sub7Dependent1.Visible = parameterValue3100Sub7 != value;
+                panel0x3100Sub7Dependent1.Visible = parameterValue3100Sub5 != 255 && parameterValue3100Sub7 != value;
 
-                label0x3100Sub7Dependent2.Visible = parameterValue3100Sub7 == value;
+                label0x3100Sub7Dependent2.Visible = parameterValue3100Sub5 != 255 && parameterValue3100Sub7 == value;
 
                 // When the limit equals the compared value, the text box is not recalculated and
                 // keeps its old text. Its panel is hidden in that case, so the old text is not
@@ -191,9 +191,9 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
                 parameterValue3100Sub8 = Convert.ToInt32(parameterResultValue);
 
-                panel0x3100Sub8Dependent1.Visible = parameterValue3100Sub8 != value;
+                panel0x3100Sub8Dependent1.Visible = parameterValue3100Sub5 != 255 && parameterValue3100Sub8 != value;
 
-                label0x3100Sub8Dependent2.Visible = parameterValue3100Sub8 == value;
+                label0x3100Sub8Dependent2.Visible = parameterValue3100Sub5 != 255 && parameterValue3100Sub8 == value;
 
                 if (parameterValue3100Sub8 != value)
                 {
@@ -237,9 +237,9 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
                 parameterValue3100Sub11 = Convert.ToInt32(parameterResultValue);
 
-                panel0x3100Sub11Dependent1.Visible = parameterValue3100Sub11 != value;
+                panel0x3100Sub11Dependent1.Visible = parameterValue3100Sub9 != 255 && parameterValue3100Sub11 != value;
 
-                label0x3100Sub11Dependent2.Visible = parameterValue3100Sub11 == value;
+                label0x3100Sub11Dependent2.Visible = parameterValue3100Sub9 != 255 && parameterValue3100Sub11 == value;
 
                 if (parameterValue3100Sub11 != value)
                 {
@@ -252,9 +252,9 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
                 parameterValue3100Sub12 = Convert.ToInt32(parameterResultValue);
 
-                panel0x3100Sub12Dependent1.Visible = parameterValue3100Sub12 != value;
+                panel0x3100Sub12Dependent1.Visible = parameterValue3100Sub9 != 255 && parameterValue3100Sub12 != value;
 
-                label0x3100Sub12Dependent2.Visible = parameterValue3100Sub12 == value;
+                label0x3100Sub12Dependent2.Visible = parameterValue3100Sub9 != 255 && parameterValue3100Sub12 == value;
 
                 if (parameterValue3100Sub12 != value)
                 {
@@ -297,9 +297,9 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
                 parameterValue3100Sub15 = Convert.ToInt32(parameterResultValue);
 
-                panel0x3100Sub15Dependent1.Visible = parameterValue3100Sub15 != value;
+                panel0x3100Sub15Dependent1.Visible = parameterValue3100Sub13 != 255 && parameterValue3100Sub15 != value;
 
-                label0x3100Sub15Dependent2.Visible = parameterValue3100Sub15 == value;
+                label0x3100Sub15Dependent2.Visible = parameterValue3100Sub13 != 255 && parameterValue3100Sub15 == value;
 
                 if (parameterValue3100Sub15 != value)
                 {
@@ -312,9 +312,9 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
                 parameterValue3100Sub16 = Convert.ToInt32(parameterResultValue);
 
-                panel0x3100Sub16Dependent1.Visible = parameterValue3100Sub16 != value;
+                panel0x3100Sub16Dependent1.Visible = parameterValue3100Sub13 != 255 && parameterValue3100Sub16 != value;
 
-                label0x3100Sub16Dependent2.Visible = parameterValue3100Sub16 == value;
+                label0x3100Sub16Dependent2.Visible = parameterValue3100Sub13 != 255 && parameterValue3100Sub16 == value;
 
                 if (parameterValue3100Sub16 != value)
                 {
@@ -358,9 +358,9 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
                 parameterValue3100Sub19 = Convert.ToInt32(parameterResultValue);
 
-                panel0x3100Sub19Dependent1.Visible = parameterValue3100Sub19 != value;
+                panel0x3100Sub19Dependent1.Visible = parameterValue3100Sub17 != 255 && parameterValue3100Sub19 != value;
 
-                label0x3100Sub19Dependent2.Visible = parameterValue3100Sub19 == value;
+                label0x3100Sub19Dependent2.Visible = parameterValue3100Sub17 != 255 && parameterValue3100Sub19 == value;
 
                 if (parameterValue3100Sub19 != value)
                 {
@@ -373,9 +373,9 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
 
                 parameterValue3100Sub20 = Convert.ToInt32(parameterResultValue);
 
-                panel0x3100Sub20Dependent1.Visible = parameterValue3100Sub20 != value;
+                panel0x3100Sub20Dependent1.Visible = parameterValue3100Sub17 != 255 && parameterValue3100Sub20 != value;
 
-                label0x3100Sub20Dependent2.Visible = parameterValue3100Sub20 == value;
+                label0x3100Sub20Dependent2.Visible = parameterValue3100Sub17 != 255 && parameterValue3100Sub20 == value;
 
                 if (parameterValue3100Sub20 != value)
                 {
