@@ -961,7 +961,8 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorBrake
             this.ledControl0x2874Sub0.BitExpression = null;
             resources.ApplyResources(this.ledControl0x2874Sub0, "ledControl0x2874Sub0");
             this.ledControl0x2874Sub0.Name = "ledControl0x2874Sub0";
-            this.ledControl0x2874Sub0.ParameterId = null;
+            this.ledControl0x2874Sub0.ParameterId = "I2874:0";
+            this.ledControl0x2874Sub0.ParameterMonitor = this.parameterMonitorComponent;
             this.ledControl0x2874Sub0.TextRequired = false;
             // 
             // parameterControl0x28E5Sub0
