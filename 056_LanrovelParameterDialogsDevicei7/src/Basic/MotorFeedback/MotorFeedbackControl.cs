@@ -478,8 +478,12 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
 
         private void buttonTransferSuggestedValueForEnDat_Click(object sender, EventArgs e)
         {
-            // The result of the write is not inspected here.
-            WriteParameterValue(parameter0x608FxSub1, this.suggestedvalueForEncoderIncrementsforEndatPanel.ToString());
+            // A failed write is reported to the user.
+            var writeResult = WriteParameterValue(parameter0x608FxSub1, this.suggestedvalueForEncoderIncrementsforEndatPanel.ToString());
+            if (writeResult.HasError)
+            {
+                MessageBox.Show(this, Convert.ToString(writeResult.ErrorObject, CultureInfo.CurrentCulture));
+            }
         }
 
         private void UpdateEnDat3AndHiperfaceDslExpansionState()
