@@ -17,8 +17,8 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
     public class CurveLC7FileDownloadDefault : ICurveLC7FileDownload
     {
         /// <summary>
-        /// Abort sets this flag and nothing clears it, so once set, this instance stops every later
-        /// download at the first data value.
+        /// Abort sets this flag and each new download clears it; while set, the running download
+        /// stops at the next data value.
         /// </summary>
         private bool aborted;
         private const uint DataSize = 1241;
@@ -73,6 +73,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
         public bool DownloadCurveLC7File(string curveLC7File, ICurveLC7FileTransferNotification notification)
         {
             bool checksumOk = false;
+            this.aborted = false;
             List<string> dataList = new List<string>();
             try
             {
@@ -159,6 +160,10 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 {
                     return false;
                 }
+            }
+            else
+            {
+                return false;
             }
 
             return true;
