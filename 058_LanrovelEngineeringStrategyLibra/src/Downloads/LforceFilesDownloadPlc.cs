@@ -203,7 +203,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
 
                 if (plc1.Count == 0)
                 {
-                    return true;
+                    goto plcDone;
                 }
 
                 // Upload progress is measured in bytes: each reported value is the running byte
@@ -258,7 +258,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                     // which is the file size cast to int.
                     var content = new Byte[singleApp.Size];
                     var stream = singleApp.File.OpenRead();
-                    stream.Read(content, 0, content.Length);
+                    ReadAll(stream, content);
                     stream.Close();
                     // A failed upload ends the whole download with false, and files already
                     // written remain on the device.
@@ -273,6 +273,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 }
             }
 
+            plcDone:
             if (this.abort)
             {
                 notification.NotifyError(string.Format(CultureInfo.InvariantCulture, "User abort"));
@@ -400,7 +401,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
 
                     var content = new Byte[singleApp.Size];
                     var stream = singleApp.File.OpenRead();
-                    stream.Read(content, 0, content.Length);
+                    ReadAll(stream, content);
                     stream.Close();
                     if (!this.ftpHandler.WriteDataToFtpServer(singleApp.Uri, content))
                     {
@@ -555,6 +556,20 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 }
             }
             return directoryList;
+        }
+
+        private static void ReadAll(Stream stream, byte[] buffer)
+        {
+            int offset = 0;
+            while (offset < buffer.Length)
+            {
+                int read = stream.Read(buffer, offset, buffer.Length - offset);
+                if (read <= 0)
+                {
+                    break;
+                }
+                offset += read;
+            }
         }
 
         private static int GetTotalSize(IEnumerable<ApplicationDataStruct> appData)
