@@ -129,6 +129,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
             // Every service is resolved again for each download. A missing service fails the
             // download before the PLC is touched or any file is changed.
             Notification = notification;
+            Aborted = false;
             ConnectionManager = SystemManager.GetService<IConnectionManager>();
             if (ConnectionManager == null)
             {
@@ -856,6 +857,10 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                     }
 
                     var terminalCapabilities = deviceCapabilities?.GetTerminalCapabilities(terminalNumber);
+                    if (terminalCapabilities == null)
+                    {
+                        continue;
+                    }
                     ParameterizeSingleIoLinkDevice(
                         terminalCapabilities,
                         ioLinkParameterFileData,
