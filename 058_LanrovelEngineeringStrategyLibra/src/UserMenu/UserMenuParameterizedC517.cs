@@ -146,8 +146,8 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.UserMenu
                 return null;
             }
 
-            int codeId = Convert.ToInt32(parameterValue);
-            // Convert.ToInt32 rounds rather than truncates, which absorbs floating-point error:
+            int codeId = (int)Math.Floor(parameterValue);
+            // The code is the whole part; rounding the subcode absorbs floating-point error:
             // 120.005 gives code 120, and 4.99999… rounds to subcode 5.
             int subCodeId = Convert.ToInt32((parameterValue - codeId) * 1000.0);
 
