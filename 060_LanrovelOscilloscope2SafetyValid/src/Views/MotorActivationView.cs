@@ -647,6 +647,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
                 this.contrlActivationController.Unsubscribe();
             }
 
+            this.ParameterManager.Unsubscribe(this, this._listOfParametersSubscribedForHints);
             this.parameterMonitorComponent.Stop();
             this.parameterMonitorComponent.Dispose();
             // Receives the same once-set flag that chooses between RestorControl and Unsubscribe
@@ -1167,9 +1168,9 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
                 this.MaxPermittedAccDec = this.param_0x500ASub46_value;
             }
 
-            // The comparison uses the signed value, so a negative (CCW) velocity is bounded only
-            // by the linear low limit.
-            if (((parameter.Id == new IndexId(0x2921, 3)) && (Convert.ToDouble(parameterValue.Value) > this.maxPermittedVelocity)) ||
+            // The velocity comparison uses the magnitude, so a negative (CCW) velocity is bounded
+            // by the same maximum.
+            if (((parameter.Id == new IndexId(0x2921, 3)) && (Math.Abs(Convert.ToDouble(parameterValue.Value)) > this.maxPermittedVelocity)) ||
                 ((parameter.Id == new IndexId(0x2921, 4)) && (Convert.ToDouble(parameterValue.Value) > this.MaxPermittedAccDec)))
             {
                 return true;
@@ -1359,7 +1360,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
             {
                 // no new method for getting control word bit information
                 // read control word and set respective bits
-                var cw = new BitArray(BitConverter.GetBytes(Convert.ToDouble(this.ParameterManager.Read(parameter).ParameterValue.Value)));
+                var cw = new BitArray(BitConverter.GetBytes(Convert.ToInt64(this.ParameterManager.Read(parameter).ParameterValue.Value)));
 
                 // set bit for selected safety function
                 cw.Set(bitIndex, true);
