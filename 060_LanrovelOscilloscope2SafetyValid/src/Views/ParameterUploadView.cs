@@ -355,13 +355,13 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
                     }
                     else
                     {
-                        ErrorMessageListBox.Items.Add(string.Format("{0} {1}", Resources.ParameterRreadError, parameter));
+                        InvokeOnUiThread(() => ErrorMessageListBox.Items.Add(string.Format("{0} {1}", Resources.ParameterRreadError, parameter)));
 
                         // Cancelling and switching the button to Close makes DoWork stop after
                         // this phase. The user's next click then dismisses the dialog instead of
                         // aborting.
                         _tokenSource?.Cancel();
-                        this.AbortButton.Text = Resources.Close;
+                        InvokeOnUiThread(() => this.AbortButton.Text = Resources.Close);
                         return;
                     }
                 }
@@ -423,10 +423,10 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
                         }
                         else
                         {
-                            ErrorMessageListBox.Items.Add(string.Format("{0} {1}", Resources.ParameterRreadError, item));
+                            InvokeOnUiThread(() => ErrorMessageListBox.Items.Add(string.Format("{0} {1}", Resources.ParameterRreadError, item)));
 
                             _tokenSource?.Cancel();
-                            this.AbortButton.Text = Resources.Close;
+                            InvokeOnUiThread(() => this.AbortButton.Text = Resources.Close);
                             break;
                         }
                     }
@@ -470,7 +470,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
             var parameter = indexParameterManager.GetParameter(device, new IndexId(0xE901, 0x02)); //Read Device Label
             var devicelabel = indexParameterManager.Read(parameter).ParameterValue;
             ReportProgress(Convert.ToInt32((processCompleted++ * 100) / totalProcess));
-            labelProgressValue.Text = string.Format("{0}%", this.progressBar.Value);
+            InvokeOnUiThread(() => labelProgressValue.Text = string.Format("{0}%", this.progressBar.Value));
 
             string folderName = string.Format("{0}_{1}", deviceName, devicelabel);
             var previousDeviceFolderPath = ToolBase.FrameSafetyValidationFactory.CreateSafetyValidation().ActiveDeviceSafetyValidationOutputFolderPath;
@@ -712,6 +712,22 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
 
             return hasParameterChanged;
 
+        }
+
+        /// <summary>
+        /// Runs the action on the thread that owns the view's controls.
+        /// </summary>
+        /// <param name="action">The action that touches the controls.</param>
+        private void InvokeOnUiThread(Action action)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(action);
+            }
+            else
+            {
+                action();
+            }
         }
 
         /// <summary>
