@@ -26,8 +26,9 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
 		#region Private Methods
 		/// <summary>
 		/// The _lastValid fields hold the last committed value that Escape and invalid input revert
-		/// to. They start at the same defaults as the matching _txtbox fields and change only on
-		/// Leave or Return in their own box.
+		/// to. They start at the same defaults as the matching _txtbox fields, are synced to them
+		/// once Initialize has loaded the values, and otherwise change only on Leave or Return in
+		/// their own box.
 		/// </summary>
 		private double _lastValidTotalTransForCiaAdv = 1.0;
 		private double parameterValue0x500ASub25;
@@ -105,6 +106,10 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
 			{
 				InitializeDeviceDataTextBoxesWithDefaultValues();
 			}
+			_lastValidTotalTransForCiaAdv = _txtboxTotalTransForCiaAdv;
+			_lastValidFeedConstForCiaAdv = _txtboxFeedConstForCiaAdv;
+			_lastValidMaxPermittedVelocity = _txtboxMaxPermittedVelocity;
+			_lastValidMaxPermittedAccDec = _txtboxMaxPermittedAccDec;
 			isi750Device = ToolBase.TargetPlatformName == "i750" ? true : false;
 			// UI looks strange when forecolor is set to Color.Black - instead reset it to empty to get rid of this issue.
 			textBoxTotalTransmissionForCiaAdv.ForeColor = Color.Empty;
@@ -732,7 +737,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
 			parameterMonitorComponent.Start();
 		}
 
-		IToolBase IView.ToolBase { get; }
+		IToolBase IView.ToolBase { get { return ToolBase; } }
 
 		public Engineering.Oscilloscope.Contracts.Presenter.IPresenter Presenter { get; set; }
 
