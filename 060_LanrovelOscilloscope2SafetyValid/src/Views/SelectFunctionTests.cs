@@ -218,7 +218,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
             // "...\Dev1\Run". The full path is still shown in the tooltip.
             int last = folderPath.LastIndexOf(Path.DirectorySeparatorChar);
             int prev = last > 0 ? folderPath.LastIndexOf(Path.DirectorySeparatorChar, last - 1) : -1;
-            folderPathLinkLabel.Text = "..." + folderPath.Substring(prev);
+            folderPathLinkLabel.Text = "..." + folderPath.Substring(Math.Max(prev, 0));
 
             PathToolTip.SetToolTip(folderPathLinkLabel, folderPath);
         }
@@ -308,7 +308,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
         private Image GetImage(string imageFileName)
         {
             Image image = null;
-            if (string.IsNullOrEmpty(imageFileName))
+            if (string.IsNullOrEmpty(imageFileName) || package == null)
             {
                 return image;
             }
@@ -323,7 +323,10 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
                     Stream stream = imageFile.OpenRead();
                     try
                     {
-                        image = Image.FromStream(stream);
+                        using (Image loaded = Image.FromStream(stream))
+                        {
+                            image = new Bitmap(loaded);
+                        }
                     }
                     catch (ArgumentException)
                     {
