@@ -167,7 +167,8 @@ namespace Lanrovel.Gui.DataTransfer
             }
 
             // The user-defined parameter dialog is offered for a single device only; otherwise
-            // SelectedParameter keeps its previous value.
+            // SelectedParameter stays null.
+            SelectedParameter = null;
             if (Selection.IsParameterUpload && 
                 Selection.IsUserDefinedSelected && 
                 deviceList.Count == 1)
@@ -847,7 +848,7 @@ namespace Lanrovel.Gui.DataTransfer
             else
             {
                 // A transfer of another type yields false without a message.
-                if (!(transfers[0] is IServiceDataUploadTransfer uploadTransfer)) return false;
+                if (transfers.Count == 0 || !(transfers[0] is IServiceDataUploadTransfer uploadTransfer)) return false;
 
                 string fileName;
                 using (SaveFileDialog dialog = new SaveFileDialog())
