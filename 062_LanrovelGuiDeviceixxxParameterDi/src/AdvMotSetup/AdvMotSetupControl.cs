@@ -851,6 +851,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             this.btnInitializeSpeedSCASM.Enabled = areButtonsEnabled;
             this.btnInitializeSpeedSLPSM.Enabled = areButtonsEnabled;
             this.btnInitializeSpeedSLVC.Enabled = areButtonsEnabled;
+            this.btnSpeedInitializeSLSMPSM.Enabled = areButtonsEnabled;
         }
         #endregion GUI Ornamente
 
