@@ -1151,6 +1151,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup
             // loop leads on to the running step.
             if (WizardReportResult.Finished != wizardReport.RecentStepResult)
             {
+                if (calibrationStartedVia2822Sub31)
+                {
+                    parameterCommunication.WriteByte(myDevice, new IndexId(0x2822, 31), 0);
+                }
+
                 ShowPanelCompletedWithoutSuccess();
                 RefreshRtfBox();
                 return;
