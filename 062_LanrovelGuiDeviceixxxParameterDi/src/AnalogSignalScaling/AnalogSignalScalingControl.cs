@@ -564,7 +564,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling
         {
             IParameter parameter = parameterManager.GetParameter(Device, new IndexId(index, subIndex));
 
-            bool isParameterreadOnly = !((parameter.Attributes & ParameterAttributes.ReadOnly) == ParameterAttributes.ReadOnly);
+            bool isParameterreadOnly = (parameter.Attributes & ParameterAttributes.ReadOnly) == ParameterAttributes.ReadOnly;
             var readResult = parameterManager.Read(parameter);
 
             // Any earlier Click handler is removed first, so repeated refreshes leave at most one
