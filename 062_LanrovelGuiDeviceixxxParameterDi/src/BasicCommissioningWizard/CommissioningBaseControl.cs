@@ -94,7 +94,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
                 // stored 1 writes nothing.
                 IParameterResult readRes = indexParameterManager.Read(parameter);
                 var parseResult = indexParameterManager.Parse(parameter, valueString, CultureInfo.InvariantCulture);
-                if (Convert.ToDouble(readRes.ParameterValue.Value) == Convert.ToDouble(parseResult.Value.Value))
+                if (parseResult.Successful && readRes.ParameterValue != null
+                    && Convert.ToDouble(readRes.ParameterValue.Value) == Convert.ToDouble(parseResult.Value.Value))
                 {
                     return true;
                 }
