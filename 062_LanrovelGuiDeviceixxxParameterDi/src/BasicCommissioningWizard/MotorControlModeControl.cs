@@ -181,7 +181,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
 
                 // With heavy load checked, 2.5 is written only if the boost is 0, so a non-zero
                 // boost stays as it is. Unchecking always writes 0.
-                double loadBoostCheck = Convert.ToInt32(ReadParameterValue(0x2B12, 1).ParameterValue.Value);
+                IParameterResult r4 = ReadParameterValue(0x2B12, 1);
+                if (r4 == null || r4.ParameterValue?.Value == null)
+                {
+                    return false;
+                }
+                double loadBoostCheck = Convert.ToDouble(r4.ParameterValue.Value);
                 IIndexParameter _2B12_SUB1 = indexParameterManager.GetIndexParameter(device, 0x2B12, 1);
                 if (checkBoxHeavyLoad.Checked)
                 {
