@@ -573,7 +573,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCyclicDataExchange
             // parameterValueComponent_2631_037
             //         
             this.parameterValueComponent_2631_037.ParameterId = "I2631:37";
-            this.parameterValueComponent_2631_037.ParameterMonitor = null;
+            this.parameterValueComponent_2631_037.ParameterMonitor = this.parameterMonitorComponent;
             this.parameterValueComponent_2631_037.ParameterResultNotified += new System.EventHandler<Lanrovel.Engineering.Parameter.Contracts.Model.ParameterResultEventArgs>(this.parameterValueComponent_2631_037_ParameterResultNotified);
             // 
             // BasicCyclicDataExchangeControl
