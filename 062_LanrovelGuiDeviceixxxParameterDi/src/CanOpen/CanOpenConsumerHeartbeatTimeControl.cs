@@ -227,8 +227,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen
         /// </summary>
         private void UpdateEditState()
         {
-            // Both fields always share one editable state, taken from the write-protection flag.
-            if (this.hasWriteProtection)
+            // Both fields always share one editable state, taken from the write-protection flag and AllowEdit.
+            if (this.hasWriteProtection || !this.allowEdit)
             {
                 valueTextBoxControlNodeAddressX.IsEditable = false;
                 valueTextBoxControlHeartbeatTimeX.IsEditable = false;
