@@ -203,6 +203,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman
                         p.Image = _pic;
                         return;
                     }
+                    Controls.Clear();
          
                 }
                 // The size of this control is copied once, when the PictureBox is created.
