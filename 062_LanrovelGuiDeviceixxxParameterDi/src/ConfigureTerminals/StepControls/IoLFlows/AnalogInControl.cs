@@ -223,6 +223,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
         //##########
         private void ButtonScaling_Click(object sender, EventArgs e)
         {
+            if (null == InputSignalFlow?.SignalPool)
+                return;
+
             var form = new ScalingForm();
             form.Initialize(_device, InputSignalFlowData);
             // On OK, eight scaling values are copied back from the form into the signal pool. On
