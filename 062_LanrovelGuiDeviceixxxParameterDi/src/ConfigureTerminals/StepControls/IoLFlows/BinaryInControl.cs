@@ -219,7 +219,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
         private void UpdateButtonImage()
         {
             // When there is no flow or no inversion value, the button shows no image.
-            if (this.InputSignalFlow?.SignalPool.Inversion == null)
+            if (this.InputSignalFlow?.SignalPool?.Inversion == null)
             {
                 buttonInvert.Image = null;
                 return;
