@@ -162,6 +162,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
 
         private void ButtonInvert_Click(object sender, EventArgs e)
         {
+            if (this.OutputSignalFlowData?.OutputSignalFlow?.SignalPool?.Inversion == null)
+            {
+                return;
+            }
+
             // 0 becomes 1, and any non-zero value becomes 0.
             this.OutputSignalFlow.SignalPool.Inversion.DeviceValue =
                 (this.OutputSignalFlow.SignalPool.Inversion.DeviceValue == 0)
