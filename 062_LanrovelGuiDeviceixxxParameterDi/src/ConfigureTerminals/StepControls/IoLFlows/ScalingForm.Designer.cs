@@ -97,12 +97,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
         {
             //Initialize input value range
             this.inputValueRange = new MinMaxValueRange();
-            inputValueRange.InitializeValueRange(inputType.DeviceValue, inputValidBits.DeviceValue, minInputValue.DeviceValue, maxInputValue.DeviceValue);
+            inputValueRange.InitializeValueRange(inputType.DeviceValue, inputValidBits.DeviceValue, minInputValue.LowLimit, maxInputValue.HighLimit);
             textBox_MaxInputValRange.Text = string.Format("{0} ... {1}", inputValueRange.LowerLimitForMinimumText, inputValueRange.UpperLimitForMaximumText);
 
             //Initialize output value range
             this.outputValueRange = new MinMaxValueRange();
-            outputValueRange.InitializeValueRange(outputType.DeviceValue, outputValidBits.DeviceValue, minOutputValue.DeviceValue, maxOutputValue.DeviceValue);
+            outputValueRange.InitializeValueRange(outputType.DeviceValue, outputValidBits.DeviceValue, minOutputValue.LowLimit, maxOutputValue.HighLimit);
             textBox_MaxOutputValRange.Text = string.Format("{0} ... {1}", outputValueRange.LowerLimitForMinimumText, outputValueRange.UpperLimitForMaximumText);
 
             //Initialize Controls
@@ -275,12 +275,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
                 }
             }
 
-            if (lvcMinInputValue.ConfigurationSettingLinearValue.DeviceValue < inputValueRange.LowerLimitForMinimum)
+            double minInput = InputValue(lvcMinInputValue);
+            double maxInput = InputValue(lvcMaxInputValue);
+            if (minInput < inputValueRange.LowerLimitForMinimum)
             {
                 errorIcon_A1minInputValue.Visible = true;
                 toolTip1.SetToolTip(errorIcon_A1minInputValue, Gui.Deviceixxx.ParameterDialogs.Resource.ValueTooSmall);
             }
-            else if (lvcMinInputValue.ConfigurationSettingLinearValue.DeviceValue >= lvcMaxInputValue.ConfigurationSettingLinearValue.DeviceValue)
+            else if (minInput >= maxInput)
             {
                 errorIcon_A1minInputValue.Visible = true;
                 toolTip1.SetToolTip(errorIcon_A1minInputValue, Gui.Deviceixxx.ParameterDialogs.Resource.ValueTooLarge);
@@ -290,12 +292,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
                 errorIcon_A1minInputValue.Visible = false;
             }
 
-            if (lvcMaxInputValue.ConfigurationSettingLinearValue.DeviceValue > inputValueRange.UpperLimitForMaximum)
+            if (maxInput > inputValueRange.UpperLimitForMaximum)
             {
                 errorIcon_A2maxInputValue.Visible = true;
                 toolTip1.SetToolTip(errorIcon_A2maxInputValue, Gui.Deviceixxx.ParameterDialogs.Resource.ValueTooLarge);
             }
-            else if (lvcMaxInputValue.ConfigurationSettingLinearValue.DeviceValue <= lvcMinInputValue.ConfigurationSettingLinearValue.DeviceValue)
+            else if (maxInput <= minInput)
             {
                 errorIcon_A2maxInputValue.Visible = true;
                 toolTip1.SetToolTip(errorIcon_A2maxInputValue, Gui.Deviceixxx.ParameterDialogs.Resource.ValueTooSmall);
@@ -349,6 +351,15 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
 
         }
 
+        private double InputValue(LinearValueControl control)
+        {
+            if (2 == avcInputType.ConfigurationSettingAllowedValue.DeviceValue)
+            {
+                return BitConverter.ToSingle(BitConverter.GetBytes((int)control.ConfigurationSettingLinearValue.DeviceValue), 0);
+            }
+            return control.ConfigurationSettingLinearValue.DeviceValue;
+        }
+
         private void PictureBox_Click(object sender, EventArgs e)
         {
             pictureBox.Focus();
@@ -375,7 +386,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
         {
             this.programmaticChange = true;
 
-            int bitLength = bitLengthOfInputSignal;
+            int bitLength = Int32.MaxValue == bitLengthOfInputSignal ? (int)lvcCountOfInputBits.ConfigurationSettingLinearValue.DeviceValue : bitLengthOfInputSignal;
             if (2 == avcInputType.ConfigurationSettingAllowedValue.DeviceValue)
             {
                 bitLength = 32;
