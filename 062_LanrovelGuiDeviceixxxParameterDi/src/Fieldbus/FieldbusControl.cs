@@ -107,14 +107,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Fieldbus
                 }
             }
 
-            this.linkLabelModbus.Text = Defines.GetDisplayName("PdIdModbusTcp");
-            this.linkLabelModbus.Tag = "PdIdModbusTcp";
-            if (!fieldBusType.Equals(FieldbusTypes.ModbusTcp))
+            if (fieldBusType.Equals(FieldbusTypes.ModbusTcp))
             {
-                this.linkLabelModbus.Enabled = false; // fieldbus not supported
-            }
-            else
-            {
+                this.linkLabelModbus.Text = Defines.GetDisplayName("PdIdModbusTcp");
+                this.linkLabelModbus.Tag = "PdIdModbusTcp";
+                this.linkLabelModbus.Enabled = true;
                 if (Defines.Isi550(device))
                 {
                     this.labelText1i510i550.Text = Resource.FieldbusModbusTcp; // set text for i550 only
