@@ -15,6 +15,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
 	{
         #region Private data members
         private System.ComponentModel.IContainer components;
+        private System.Collections.Generic.List<int> exampleIds = new System.Collections.Generic.List<int>();
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl_2824_000;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl_2631_001;
         private Lanrovel.Gui.ParameterToolbox.ParameterControl parameterControl_2631_002;
@@ -216,24 +217,30 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
 
 
             //Fill in stop methods into combo-box items
+            exampleIds.Add(0);
             comboBoxExample.Items.Add(String.Format(Resource.TriggerForTextOfTwoValues, enableFixValueName, enableRunningFixValueName));
+            exampleIds.Add(1);
             comboBoxExample.Items.Add(String.Format(Resource.TriggerForTextOfTwoValues, enableRunningFixValueName, invertRotationDynValueName));
             // The run forward/reverse example is added only when both 0x2631:8 and 0x2631:9 exist.
             // Both flags are already computed, so the non-short-circuit & gives the same result as
             // &&.
             if (existDigOut2 & existDigOut3)
             {
+                exampleIds.Add(2);
                 comboBoxExample.Items.Add(String.Format(Resource.TriggerForTextOfThreeValues, enableRunningFixValueName, runFwdDynValueName, runReverseDynValueName));
             }
             if (existPFkeyF3 & existPFkeyF4)
             {
+                exampleIds.Add(3);
                 comboBoxExample.Items.Add(String.Format(Resource.TriggerForTextOfThreeValues, enableRunningFixValueName, startFwdDynValueName, startReverseDynValueName));
             }
             // Both items below depend on 0x2631:8 alone, so they appear even when 0x2631:9 is
             // absent.
             if (existDigOut2)
             {
+                exampleIds.Add(4);
                 comboBoxExample.Items.Add(String.Format(Resource.TriggerForTextOfThreeValues, enableRunningFixValueName, runFwdDynValueName, quickStopFixValueName));
+                exampleIds.Add(5);
                 // Four arguments go through the params object[] overload of String.Format.
                 comboBoxExample.Items.Add(String.Format(Resource.TriggerForTextOfFourValues, new object[]{enableRunningFixValueName, runFwdDynValueName, jogFwdDynValueName, jogReverseDynValueName}));
             }
@@ -267,10 +274,10 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InhibitStartStop
         /// </summary>
         private void comboBoxExample_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The case numbers follow the order in which Initialize adds the combo-box items. Any
-            // change to which items are added, or in what order, must be made in both places so
-            // each index still shows its matching diagram.
-            switch (this.comboBoxExample.SelectedIndex)
+            // The case numbers are the example ids that Initialize records in exampleIds next to
+            // each combo-box item. Any new item must record its id there so it still shows its
+            // matching diagram.
+            switch (this.comboBoxExample.SelectedIndex >= 0 && this.comboBoxExample.SelectedIndex < this.exampleIds.Count ? this.exampleIds[this.comboBoxExample.SelectedIndex] : -1)
             {
                 case 0: //"Enable" - "Enable running" 
                     pictureBoxDiagramm.Visible = true;
