@@ -251,7 +251,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                     // Consumers that were current but not written above are reset to "0". If "0"
                     // does not parse to a valid value, the parameter's DefaultValue is written
                     // instead.
-                    foreach (IParameter parameter in _currentSignalConsumer) // Parameters with initial check box marked but not anymore
+                    foreach (IParameter parameter in _currentSignalConsumer ?? new List<IParameter>()) // Parameters with initial check box marked but not anymore
                     {
                         if (!writtenParameter.Contains(parameter)) // no write action yet
                         {
