@@ -210,9 +210,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
 
             if (form.ShowDialog(this) == DialogResult.OK)
             {
-                // The mapping write sits between writing 0 and 1 to the activation parameter. An
-                // exception in any step skips the steps after it, and the label is still refreshed
-                // below.
+                // The mapping write sits between writing 0 and 1 to the activation parameter. Once 0
+                // is written, 1 is written even if the mapping write throws, and the label is still
+                // refreshed below.
                 try
                 {
                     // If the selection is not an IIndexParameter, this stays 0 and 0 is written as
@@ -243,7 +243,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                     }
 
                     // Deactivate signal scaling for write operation
-                    IIndexParameter statusParameter = _parameterManager?.GetIndexParameter(_device, _signalBlock.ActivationAddress.Index, _signalBlock.ActivationAddress.SubIndex);
+                    IIndexParameter statusParameter = _signalBlock.ActivationAddress == null ? null : _parameterManager?.GetIndexParameter(_device, _signalBlock.ActivationAddress.Index, _signalBlock.ActivationAddress.SubIndex);
                     if (statusParameter != null)
                     {
                         IParseResult result = _parameterManager?.Parse(statusParameter, "0");
@@ -251,17 +251,22 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                             _parameterManager.Write(result.Value);
                     }
 
-                    // Set the selected parameter as signal source
-                    IParameterValue sourceValue = _parameterManager?.CreateParameterValue(inputMappingParameter, null, mappingParameter);
-                    if (sourceValue != null)
-                        _parameterManager.Write(sourceValue);
-
-                    // Activate signal scaling (again)
-                    if (statusParameter != null)
+                    try
                     {
-                        IParseResult result = _parameterManager?.Parse(statusParameter, "1");
-                        if (result?.Value != null && result.Successful)
-                            _parameterManager.Write(result.Value);
+                        // Set the selected parameter as signal source
+                        IParameterValue sourceValue = _parameterManager?.CreateParameterValue(inputMappingParameter, null, mappingParameter);
+                        if (sourceValue != null)
+                            _parameterManager.Write(sourceValue);
+                    }
+                    finally
+                    {
+                        // Activate signal scaling (again)
+                        if (statusParameter != null)
+                        {
+                            IParseResult result = _parameterManager?.Parse(statusParameter, "1");
+                            if (result?.Value != null && result.Successful)
+                                _parameterManager.Write(result.Value);
+                        }
                     }
                 }
                 catch
