@@ -173,7 +173,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                     }
 
                     // Reset no longer selected signal destinations
-                    foreach (IParameter consumer in _currentSignalConsumer)
+                    foreach (IParameter consumer in _currentSignalConsumer ?? new List<IParameter>())
                     {
                         if (!selectedParameters.Contains(consumer))
                         {
