@@ -416,11 +416,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                 // Add callback after initialization
                 if (this.connectionManager != null)
                 {
+                    this.connectionManager.ConnectionStateChanged -= this.OnConnectionStateChanged;
                     this.connectionManager.ConnectionStateChanged += this.OnConnectionStateChanged;
                 }
 
                 if (this.controllerStateService != null)
                 {
+                    this.controllerStateService.ControllerStateChanged -=
+                        ControllerState_ControllerStateChanged;
                     this.controllerStateService.ControllerStateChanged +=
                         ControllerState_ControllerStateChanged;
                 }
