@@ -524,8 +524,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
       bool isOnline = !(SystemManager.GetService<IApplicationController>()?.IsSwitchSet( ApplicationSwitches.IsViewOnlyModeActive ) ?? false)
                       && this.connectionState == ConnectionState.Online;
       pictureBox_iIcon.Visible = label_T4.Visible = isOnline;
-      this.buttonActivate.Enabled = this.buttonDeactivate.Enabled = isOnline;
       this.isOfflineMode = !isOnline;
+      this.RefreshAllowEditPropertyOfControls();
+      this.RefreshVisibilityOfActivateAndDeactivateButtons();
     }
 
 
@@ -534,6 +535,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
     /// </summary>
     private void ScalingForm_FormClosed(object sender, FormClosedEventArgs e) {
       this.connectionManager.ConnectionStateChanged -= this.ConnectionManager_ConnectionStateChanged;
+      if (this.wapManager != null) {
+        this.wapManager.WriteAccessProtectionStateChanged -= WapManagerOnWriteAccessProtectionStateChanged;
+      }
       this.parameterMonitorComponent.Stop();
     }
 
@@ -821,11 +825,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
     /// and maximum light both icons. The first matching condition decides the tooltip text.
     /// </summary>
     private void RefreshInputValueErrorIcons() {
-      if (this.valueOf_X_7_plus_15n < inputValueRange.LowerLimitForMinimum) {
+      double minInput = GetInputLimitValue(this.valueOf_X_7_plus_15n);
+      double maxInput = GetInputLimitValue(this.valueOf_X_8_plus_15n);
+      if (minInput < inputValueRange.LowerLimitForMinimum) {
         this.errorIcon_A1minInputValue.Visible = true;
         toolTip1.SetToolTip(this.errorIcon_A1minInputValue, Resource.ValueTooSmall);
       }
-      else if (this.valueOf_X_7_plus_15n >= this.valueOf_X_8_plus_15n) {
+      else if (minInput >= maxInput) {
         this.errorIcon_A1minInputValue.Visible = true;
         toolTip1.SetToolTip(this.errorIcon_A1minInputValue, Resource.ValueTooLarge);
       }
@@ -833,11 +839,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
         this.errorIcon_A1minInputValue.Visible = false;
       }
 
-      if (this.valueOf_X_8_plus_15n > inputValueRange.UpperLimitForMaximum) {
+      if (maxInput > inputValueRange.UpperLimitForMaximum) {
         this.errorIcon_A2maxInputValue.Visible = true;
         toolTip1.SetToolTip(this.errorIcon_A2maxInputValue, Resource.ValueTooLarge);
       }
-      else if (this.valueOf_X_8_plus_15n <= this.valueOf_X_7_plus_15n) {
+      else if (maxInput <= minInput) {
         this.errorIcon_A2maxInputValue.Visible = true;
         toolTip1.SetToolTip(this.errorIcon_A2maxInputValue, Resource.ValueTooSmall);
       }
@@ -848,6 +854,13 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
       // Must run after the icons are set, because any visible error icon keeps the activate button
       // disabled.
       this.RefreshVisibilityOfActivateAndDeactivateButtons();
+    }
+
+    private double GetInputLimitValue(int rawValue) {
+      if (this.valueOf_X_5_plus_15n == 2) {
+        return BitConverter.ToSingle(BitConverter.GetBytes(rawValue), 0);
+      }
+      return rawValue;
     }
 
     /// <summary>
