@@ -41,6 +41,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
             const ParameterAttributes requiredParameterAttributes = ParameterAttributes.WriteRemanent;
 
             this.checkedListBox.Items.Clear();
+            this.parameterList.Clear();
             var checkItemIndices = new List<int>();
             foreach (var possibleSignal in possibleSignalConsumer)
             {
