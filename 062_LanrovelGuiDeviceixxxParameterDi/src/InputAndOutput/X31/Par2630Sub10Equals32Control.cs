@@ -97,7 +97,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
                 {
                     this.buttonDigitalConnectionListPin4Di1.Visible = true;
                     // Invariant culture keeps the ", ..." text independent of the user's locale.
-                    this.labelText1_11.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(this.connectionList11[0]));
+                    this.labelText1_11.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList11[0]));
                 }
                 else
                 {
