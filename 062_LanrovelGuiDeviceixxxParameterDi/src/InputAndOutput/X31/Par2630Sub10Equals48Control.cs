@@ -71,7 +71,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
                 if (connectionList11.Count > 1)
                 {
                     buttonDigitalConnectionListPin4Di1.Visible = true;
-                    labelText1_11.Text = String.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(connectionList11[0]));
+                    labelText1_11.Text = String.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(connectionList11[0]));
                 }
                 else
                 {
