@@ -71,7 +71,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X32
                 if (connectionList13.Count > 1)
                 {
                     this.buttonDigitalConnectionListPin4Di3.Visible = true;
-                    this.labelText1_13.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(this.connectionList13[0]));
+                    this.labelText1_13.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList13[0]));
                 }
                 else
                 {
