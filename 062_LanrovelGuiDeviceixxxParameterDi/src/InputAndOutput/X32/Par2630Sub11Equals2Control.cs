@@ -80,7 +80,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X32
 				if(connectionList14.Count > 1)
 				{
 					buttonDigitalConnectionList1.Visible = true;
-					labelText1_14.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(connectionList14[0]));
+					labelText1_14.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(connectionList14[0]));
 				}
 				else
 				{
