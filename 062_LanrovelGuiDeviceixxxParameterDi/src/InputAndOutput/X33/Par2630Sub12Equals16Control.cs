@@ -47,7 +47,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 				if (connectionList15.Count > 1)
 				{
 					this.buttonDigitalConnectionListPin4Di5.Visible = true;
-					this.labelText1_15.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(connectionList15[0]));
+					this.labelText1_15.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(connectionList15[0]));
 				}
 				else
 				{
