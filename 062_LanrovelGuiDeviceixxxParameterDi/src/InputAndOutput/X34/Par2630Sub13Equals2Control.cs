@@ -69,7 +69,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X34
                 if (connectionList18.Count > 1)
                 {
                     buttonDigitalConnectionListPin2Di8.Visible = true;
-                    labelText1_18.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(connectionList18[0]));
+                    labelText1_18.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(connectionList18[0]));
                 }
                 else
                 {
