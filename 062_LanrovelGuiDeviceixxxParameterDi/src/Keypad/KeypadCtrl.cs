@@ -67,7 +67,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 			}
 
 			// receive min and max speed for calculating factor
-			ILinearValue option = this.parameterManager.GetIndexParameter(this.parameterMonitorComponent.Device, 0x2DDD, 0).Option as ILinearValue;
+			IIndexParameter parameter0x2DDD = this.parameterManager.GetIndexParameter(this.parameterMonitorComponent.Device, 0x2DDD, 0);
+			ILinearValue option = parameter0x2DDD != null ? parameter0x2DDD.Option as ILinearValue : null;
 			// If the option is not a linear value, minSpeed and maxSpeed stay 0, and both factor
 			// boxes show 0.
 			if (option != null) {
@@ -237,7 +238,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 					defaultValue0x2684 = defaultValue0x2684 * 256 * 256 + 0 * 256;
 					defaultValue0x2684 += 0;
 					uint parameterValue = defaultValue0x2684;
-					if ((uint)this.parameterValue0x2684 != parameterValue) {
+					// The default is written only when leaving actual-frequency mode, so an address
+					// already selected on the device is kept.
+					if (this.parameterValue0x2684 == 0) {
 						this.buttonSelect.Enabled = true;
 						IParameterValue parameterValue0x2684 = this.parameterManager.CreateParameterValue(parameter0x2684, parameterValue, null);
 						this.parameterManager.Write(parameterValue0x2684);
