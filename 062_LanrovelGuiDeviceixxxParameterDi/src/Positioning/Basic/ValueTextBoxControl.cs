@@ -216,7 +216,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic
                 // so 2.6 becomes "3".
                 this.Text = string.Format(CultureSettings.RegionalSettings, formatString, value);
                 this.programaticChange = false;
-                this.value = Convert.ToDecimal(this.Text);
+                this.value = Convert.ToDecimal(this.Text, CultureSettings.RegionalSettings);
                 // A value set from code can still show as invalid when it is outside MinValue and
                 // MaxValue.
                 this.ValidateInput();
