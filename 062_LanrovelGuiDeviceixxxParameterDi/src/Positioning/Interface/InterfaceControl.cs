@@ -352,9 +352,15 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Interface {
         /// <param name="sender">Delegate method sender parameter.</param>
         /// <param name="e">Data transferred when calling the current method.</param>
         private void connectionManager_ConnectionStateChanged(object sender, DeviceEventArgs e) {
-            // Only the cached state is refreshed here. No control's edit rights change until the
-            // next OnShow or parameter notification reads this field.
+            // The cached state is refreshed and the global switches follow it at once. When the
+            // connection is lost the input and output blocks are locked; they are unlocked again
+            // by the next parameter notification.
             connectionState = connectionManager.GetConnectionState(Device);
+            SetGlobalSwitchesEnabled(connectionState == ConnectionState.Online);
+            if (connectionState != ConnectionState.Online) {
+                SetInEnabled(false);
+                SetOutEnabled(false);
+            }
         }
 
         /// <summary>
