@@ -297,6 +297,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Kinematics
             // The A-side result boxes follow the state of 0x500A:29. They get the error colour on
             // error and the device colour for values from the device. Otherwise they get the plain
             // control colour and their text is cleared.
+            if ((e == null) || (e.ParameterResult == null))
+                return;
+
             if (e.ParameterResult.HasError)
             {
                 this.textBoxOnMotorSide.BackColor = Colors.ReadError;
@@ -328,7 +331,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Kinematics
                 this.textBoxTransmissionA.Text = string.Empty;
             }
 
-            // The colouring above runs for every notification. The lock state below changes only
+            // The colouring above runs for every notification with a result. The lock state below changes only
             // for a verified, error-free value.
             if ((e == null) || (e.ParameterResult == null) || (e.ParameterResult.ParameterValue == null) || (e.ParameterResult.ParameterValue.Value == null))
                 return;
