@@ -111,6 +111,10 @@ namespace Lanrovel.AddIn.I700ControllerSettings
         {
             // Live values run only while the dialog is visible. The content control is expected at
             // index 0.
+            if ( contentPanel.Controls.Count == 0 )
+            {
+                return;
+            }
             if ( this.Visible )
             {
                 if ( contentPanel.Controls[ 0 ] is II700Control )
