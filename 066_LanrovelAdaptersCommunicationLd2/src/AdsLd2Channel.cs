@@ -235,7 +235,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
             
             List<ChannelInfo> channelList = new List<ChannelInfo>();
             string requestId = Guid.NewGuid().ToString("N");
-            tracing.WriteIf(LogCategories.LD2.Name, "Generated RequestId for SearchAvailableChannels: " + requestId);
+            tracing?.WriteIf(LogCategories.LD2.Name, "Generated RequestId for SearchAvailableChannels: " + requestId);
             var availableChannelRequest = new AvailableChannelsRequest()
             {
                 Client = Process.GetCurrentProcess().Id
@@ -257,7 +257,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
                 }
                 catch (Exception exception)
                 {
-                    tracing.Exception("Exception occurred in SearchAvailableChannels for the Id " + requestId + ", exception is :  ", exception);
+                    tracing?.Exception("Exception occurred in SearchAvailableChannels for the Id " + requestId + ", exception is :  ", exception);
                     searchChannelTcs.SetException(exception);
                 }
             });
@@ -2643,7 +2643,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
                         result = Convert.ToString(value.StringValue);
                         break;
                     case ItemDataType.DateTime:
-                        result = Convert.ToDateTime(value.DateTime);
+                        result = value.DateTime.ToDateTime();
                         break;
                     case ItemDataType.Byte:
                         result = Convert.ToByte(value.NumberIntValue);
