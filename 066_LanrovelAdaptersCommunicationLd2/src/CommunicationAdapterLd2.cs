@@ -450,7 +450,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
             // overall result false.
             Result<IEnumerable<IResult<IChannel, IConnection>>, bool> result =
                 new Result<IEnumerable<IResult<IChannel, IConnection>>, bool>(
-                    connections, isResultOk, isResultOk);
+                    connections, isResultOk, isResultOk ? null : (object)false);
             tracing.EnterMethod(result,isResultOk);
             return result;
         }
@@ -471,8 +471,8 @@ namespace Lanrovel.Adapters.Communication.Ld2
             tracing.EnterMethod();
             bool isResultOk = true;
             List<IResult<IConnection, bool>> results = new List<IResult<IConnection, bool>>();
-            // Each connection gets its own result. One exception or error result makes the overall
-            // value false, even when other connections opened.
+            // Each connection gets its own result. The overall value is false only when every
+            // connection failed.
             foreach (IConnection connection in connections)
             {
                 IResult<IConnection, bool> result;
@@ -491,8 +491,9 @@ namespace Lanrovel.Adapters.Communication.Ld2
                     isResultOk = false;
                 }
             }
+            isResultOk = isResultOk || results.Any(openResult => !openResult.HasError);
             Result<IEnumerable<IResult<IConnection, bool>>, bool> succeedResult =
-            new Result<IEnumerable<IResult<IConnection, bool>>, bool>(results, isResultOk, isResultOk);
+            new Result<IEnumerable<IResult<IConnection, bool>>, bool>(results, isResultOk, isResultOk ? null : (object)false);
 
             tracing.LeaveMethod();
             return succeedResult;
@@ -1190,10 +1191,9 @@ namespace Lanrovel.Adapters.Communication.Ld2
                                                  Close(channel);
                                                  (channel as AdsLd2Channel)?.ShutDown();
                                              });
-                // The static stop always runs, even when no channel was open. Unlike StopLd2Server
-                // in this class, it leaves isLd2Running unchanged, so the flag only resets when a
-                // Close was made above.
-                AdsLd2Channel.StopLd2Server(requestId);
+                // The stop always runs, even when no channel was open, and it also resets
+                // isLd2Running.
+                StopLd2Server(requestId);
                 channels.Clear();
             }
             tracing.LeaveMethod();
