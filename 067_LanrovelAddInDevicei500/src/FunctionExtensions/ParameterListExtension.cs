@@ -147,7 +147,7 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
 
         /// <summary>
         /// All 50 slots are written in one call, and slots missing from the config are written as
-        /// 0. Exceptions are swallowed, so the caller gets no failure signal.
+        /// 0. Exceptions are shown to the user in an error message box.
         /// </summary>
         private static void WriteUserMenuConfig(IDevice device, Dictionary<int, IParameter> config)
         {
@@ -183,8 +183,10 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
                 }
                 ipm.Write(parValues);
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Strings.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
