@@ -172,8 +172,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             // later selector change uses it.
             int defaultValue = ParseValue(parameterResult.Parameter, "0x7FFF");
             this.parameterValue3100Sub7 = Convert.ToInt32(valueOfIncomingParameter);
-            this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub7 != defaultValue;
-            this.label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub7 == defaultValue;
+            this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 != defaultValue;
+            this.label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 == defaultValue;
             // Volts are only recalculated when the value differs from the compare value. Otherwise
             // the text box keeps its last text behind the hidden panel.
             if (this.parameterValue3100Sub7 != defaultValue)
@@ -189,8 +189,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
          {
             int defaultValue = ParseValue(parameterResult.Parameter, "0x8000");
             this.parameterValue3100Sub8 = Convert.ToInt32(valueOfIncomingParameter);
-            this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub8 != defaultValue;
-            this.label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub8 == defaultValue;
+            this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 != defaultValue;
+            this.label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 == defaultValue;
             if (this.parameterValue3100Sub8 != defaultValue)
             {
                EPMS412Control.CalculateAndUpdateResult(
@@ -243,8 +243,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
          {
             int defaultValue = ParseValue(parameterResult.Parameter, "0x7FFF");
             this.parameterValue3100Sub11 = Convert.ToInt32(valueOfIncomingParameter);
-            this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub11 != defaultValue;
-            this.label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub11 == defaultValue;
+            this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 != defaultValue;
+            this.label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 == defaultValue;
             if (this.parameterValue3100Sub11 != defaultValue)
             {
                EPMS412Control.CalculateAndUpdateResult(
@@ -258,8 +258,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
          {
             int defaultValue = ParseValue(parameterResult.Parameter, "0x8000");
             this.parameterValue3100Sub12 = Convert.ToInt32(valueOfIncomingParameter);
-            this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub12 != defaultValue;
-            this.label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub12 == defaultValue;
+            this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 != defaultValue;
+            this.label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 == defaultValue;
             if (this.parameterValue3100Sub12 != defaultValue)
             {
                EPMS412Control.CalculateAndUpdateResult(
@@ -310,8 +310,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
          {
             int defaultValue = ParseValue(parameterResult.Parameter, "0x7FFF");
             this.parameterValue3100Sub15 = Convert.ToInt32(valueOfIncomingParameter);
-            this.panel0x3100Sub15Dependent1.Visible = this.parameterValue3100Sub15 != defaultValue;
-            this.label0x3100Sub15Dependent2.Visible = this.parameterValue3100Sub15 == defaultValue;
+            this.panel0x3100Sub15Dependent1.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub15 != defaultValue;
+            this.label0x3100Sub15Dependent2.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub15 == defaultValue;
             if (this.parameterValue3100Sub15 != defaultValue)
             {
                EPMS412Control.CalculateAndUpdateResult(
@@ -325,8 +325,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
          {
             int defaultValue = ParseValue(parameterResult.Parameter, "0x8000");
             this.parameterValue3100Sub16 = Convert.ToInt32(valueOfIncomingParameter);
-            this.panel0x3100Sub16Dependent1.Visible = this.parameterValue3100Sub16 != defaultValue;
-            this.label0x3100Sub16Dependent2.Visible = this.parameterValue3100Sub16 == defaultValue;
+            this.panel0x3100Sub16Dependent1.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub16 != defaultValue;
+            this.label0x3100Sub16Dependent2.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub16 == defaultValue;
             if (this.parameterValue3100Sub16 != defaultValue)
             {
                EPMS412Control.CalculateAndUpdateResult(
@@ -378,8 +378,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
          {
             int defaultValue = ParseValue(parameterResult.Parameter, "0x7FFF");
             this.parameterValue3100Sub19 = Convert.ToInt32(valueOfIncomingParameter);
-            this.panel0x3100Sub19Dependent1.Visible = this.parameterValue3100Sub19 != defaultValue;
-            this.label0x3100Sub19Dependent2.Visible = this.parameterValue3100Sub19 == defaultValue;
+            this.panel0x3100Sub19Dependent1.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub19 != defaultValue;
+            this.label0x3100Sub19Dependent2.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub19 == defaultValue;
             if (this.parameterValue3100Sub19 != defaultValue)
             {
                EPMS412Control.CalculateAndUpdateResult(
@@ -393,8 +393,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
          {
             int defaultValue = ParseValue(parameterResult.Parameter, "0x8000");
             this.parameterValue3100Sub20 = Convert.ToInt32(valueOfIncomingParameter);
-            this.panel0x3100Sub20Dependent1.Visible = this.parameterValue3100Sub20 != defaultValue;
-            this.label0x3100Sub20Dependent2.Visible = this.parameterValue3100Sub20 == defaultValue;
+            this.panel0x3100Sub20Dependent1.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub20 != defaultValue;
+            this.label0x3100Sub20Dependent2.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub20 == defaultValue;
             if (this.parameterValue3100Sub20 != defaultValue)
             {
                EPMS412Control.CalculateAndUpdateResult(
