@@ -162,8 +162,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 // uses the new value.
                 var num = this.ParseValue(parameterResult.Parameter, "0x7FFF");
                 this.parameterValue3100Sub7 = Convert.ToInt32(obj);
-                this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub7 != num;
-                label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub7 == num;
+                this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 != num;
+                label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 == num;
                 // When the label is shown, the text box is not recomputed and keeps its previous
                 // text.
                 if (this.parameterValue3100Sub7 == num)
@@ -176,8 +176,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 var num = this.ParseValue(parameterResult.Parameter, "0x8000");
                 this.parameterValue3100Sub8 = Convert.ToInt32(obj);
-                this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub8 != num;
-                label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub8 == num;
+                this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 != num;
+                label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 == num;
                 if (this.parameterValue3100Sub8 == num)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub8Dependent, this.parameterValue3100Sub5,
@@ -214,8 +214,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 var num = this.ParseValue(parameterResult.Parameter, "0x7FFF");
                 this.parameterValue3100Sub11 = Convert.ToInt32(obj);
-                this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub11 != num;
-                label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub11 == num;
+                this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 != num;
+                label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 == num;
                 if (this.parameterValue3100Sub11 == num)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub11Dependent, this.parameterValue3100Sub9,
@@ -226,8 +226,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 var num = this.ParseValue(parameterResult.Parameter, "0x8000");
                 this.parameterValue3100Sub12 = Convert.ToInt32(obj);
-                this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub12 != num;
-                label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub12 == num;
+                this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 != num;
+                label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 == num;
                 if (this.parameterValue3100Sub12 == num)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub12Dependent, this.parameterValue3100Sub9,
@@ -264,8 +264,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 var num = this.ParseValue(parameterResult.Parameter, "0x7FFF");
                 this.parameterValue3100Sub15 = Convert.ToInt32(obj);
-                this.panel0x3100Sub15Dependent1.Visible = this.parameterValue3100Sub15 != num;
-                label0x3100Sub15Dependent2.Visible = this.parameterValue3100Sub15 == num;
+                this.panel0x3100Sub15Dependent1.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub15 != num;
+                label0x3100Sub15Dependent2.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub15 == num;
                 if (this.parameterValue3100Sub15 == num)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub15Dependent, this.parameterValue3100Sub13,
@@ -276,8 +276,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 var num = this.ParseValue(parameterResult.Parameter, "0x8000");
                 this.parameterValue3100Sub16 = Convert.ToInt32(obj);
-                this.panel0x3100Sub16Dependent1.Visible = this.parameterValue3100Sub16 != num;
-                label0x3100Sub16Dependent2.Visible = this.parameterValue3100Sub16 == num;
+                this.panel0x3100Sub16Dependent1.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub16 != num;
+                label0x3100Sub16Dependent2.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub16 == num;
                 if (this.parameterValue3100Sub16 == num)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub16Dependent, this.parameterValue3100Sub13,
@@ -314,8 +314,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 var num = this.ParseValue(parameterResult.Parameter, "0x7FFF");
                 this.parameterValue3100Sub19 = Convert.ToInt32(obj);
-                this.panel0x3100Sub19Dependent1.Visible = this.parameterValue3100Sub19 != num;
-                label0x3100Sub19Dependent2.Visible = this.parameterValue3100Sub19 == num;
+                this.panel0x3100Sub19Dependent1.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub19 != num;
+                label0x3100Sub19Dependent2.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub19 == num;
                 if (this.parameterValue3100Sub19 == num)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub19Dependent, this.parameterValue3100Sub17,
@@ -326,8 +326,8 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 var num = this.ParseValue(parameterResult.Parameter, "0x8000");
                 this.parameterValue3100Sub20 = Convert.ToInt32(obj);
-                this.panel0x3100Sub20Dependent1.Visible = this.parameterValue3100Sub20 != num;
-                label0x3100Sub20Dependent2.Visible = this.parameterValue3100Sub20 == num;
+                this.panel0x3100Sub20Dependent1.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub20 != num;
+                label0x3100Sub20Dependent2.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub20 == num;
                 if (this.parameterValue3100Sub20 == num)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub20Dependent, this.parameterValue3100Sub17,
