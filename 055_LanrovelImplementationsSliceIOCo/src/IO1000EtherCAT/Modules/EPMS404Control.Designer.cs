@@ -17,6 +17,10 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 components.Dispose();
             }
+            if (disposing && ConnectionManager != null)
+            {
+                ConnectionManager.ConnectionStateChanged -= ConnectionManagerOnConnectionStateChanged;
+            }
             base.Dispose(disposing);
         }
 
