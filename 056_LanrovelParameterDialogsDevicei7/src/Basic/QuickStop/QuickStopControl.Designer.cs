@@ -17,6 +17,10 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.QuickStop
             {
                 components.Dispose();
             }
+            if (disposing && connectionManager != null)
+            {
+                connectionManager.ConnectionStateChanged -= ConnectionManager_ConnectionStateChanged;
+            }
             base.Dispose(disposing);
         }
 
