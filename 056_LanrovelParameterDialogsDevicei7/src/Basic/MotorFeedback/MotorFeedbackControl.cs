@@ -544,6 +544,10 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorFeedback
             {
                 components.Dispose();
             }
+            if (disposing && this.connectionManager != null)
+            {
+                this.connectionManager.ConnectionStateChanged -= this.ConnectionManager_ConnectionStateChanged;
+            }
             base.Dispose(disposing);
         }
     }
