@@ -390,7 +390,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
         {
             // A non-negative int converts to digits only, which the invariant-culture parse
             // accepts.
-            this.WriteParameterValue(this.parameter0x608FxSub1, this.suggestedvalueForEncoderIncrements.ToString());
+            var writeResult = this.WriteParameterValue(this.parameter0x608FxSub1, this.suggestedvalueForEncoderIncrements.ToString());
+            if (writeResult.HasError)
+            {
+                MessageBox.Show(this, Convert.ToString(writeResult.ErrorObject, CultureInfo.CurrentCulture));
+            }
         }
 
         /// <summary>
