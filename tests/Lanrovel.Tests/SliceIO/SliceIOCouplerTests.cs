@@ -182,6 +182,20 @@ namespace Lanrovel.Tests.SliceIO
         }
 
         [Fact]
+        public void AClosedDetailDiagnosisNoLongerFollowsTheConnectionState ()
+        {
+            var device = CreateCoupler();
+            using (var tab = OpenTab(device, "Lanrovel.SliceIO.Diagnosis"))
+            {
+                var type = ReadDialog(tab, "tsDetailDiagnosis_Click", dialog => Find<TextBox>(dialog, "textBoxType"));
+                var color = type.BackColor;
+                SystemManager.GetService<IConnectionManager>().Disconnect(device);
+
+                Assert.Equal(color, type.BackColor);
+            }
+        }
+
+        [Fact]
         public void TheDetailDiagnosisShowsTheModulesPanelAloneWithinTheFormItsLabelsBesideTheirLeds ()
         {
             using (var tab = OpenTab(CreateCoupler(null, "415"), "Lanrovel.SliceIO.Diagnosis"))
