@@ -62,6 +62,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 return false;
             }
 
+            this.abort = false;
             BackupFile backUp = null;
             if(parameter.BackUp)
             {
@@ -80,8 +81,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 return false;
             }
 
-            // The abort flag is set by Abort() and never reset in this class, so once it is set,
-            // every later call on this instance stops here.
+            // The abort flag is cleared when a download starts; an Abort() since then stops here.
             if (this.abort)
             {
                 notification.NotifyError(string.Format(CultureInfo.InvariantCulture, "User abort"));
