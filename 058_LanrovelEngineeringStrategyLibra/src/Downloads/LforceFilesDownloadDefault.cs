@@ -104,6 +104,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 return false;
             }
 
+            aborted = false;
             // Defaults are 400 poll attempts at an interval of 100. Either value can be overridden
             // through parameter.Timeouts.
             PollAttempts = 400;
@@ -628,8 +629,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
         }
 
         /// <summary>
-        /// The flag is never reset, so an instance that was aborted fails every later download at
-        /// its first step.
+        /// The flag is cleared when a download starts, so an abort stops only the running one.
         /// </summary>
         public void Abort()
         {
