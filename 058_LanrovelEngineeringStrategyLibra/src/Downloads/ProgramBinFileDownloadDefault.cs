@@ -130,6 +130,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 scaling = 40;
             }
 
+            programBinFileDownloadHelper.Aborted = false;
             // An empty program path skips the program download and leaves result true, so
             // application data is still downloaded.
             if (!string.IsNullOrEmpty(programBinFile))
