@@ -88,6 +88,18 @@ namespace Lanrovel.Tests.Strategies
         }
 
         [Fact]
+        public void ACurveFileIsWrittenAfterAnEarlierDownloadWasAborted ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5020");
+            var file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[] { "4660" }.Concat(Enumerable.Range(1, 1241).Select(i => i.ToString())).Concat(new[] { "4661" }));
+            var download = GetStrategy<ICurveLC7FileDownload>(device);
+            download.Abort();
+
+            Assert.True(download.DownloadCurveLC7File(file, new Notification()));
+        }
+
+        [Fact]
         public void AProgramFileIsHandedOverAfterTheC514C515Handshake ()
         {
             var device = InsertedDevice.At("127.0.0.1:5020");
