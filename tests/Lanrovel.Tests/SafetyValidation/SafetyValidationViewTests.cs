@@ -173,6 +173,26 @@ namespace Lanrovel.Tests.SafetyValidation
         }
 
         [Fact]
+        public void InvalidTotalTransmissionRevertsToTheValueLoadedFromDeviceDataXml ()
+        {
+            var tool = Tool();
+            tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath = tool.SafetyValidation.SafetyValidationOutputFolderPath;
+            using (var stream = File.Create(Path.Combine(tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath, "DeviceData.xml")))
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(DeviceData)).Serialize(stream, new DeviceData { TotalTransmission = 2.5M, FeedConstant = 360, MaxPermittedVelocity = 1000, MaxPermittedAccDec = 100 });
+            }
+
+            var view = (SafetyDeviceDataView)Oscilloscope2Host.CreateView<ISafetyDeviceDataView>(tool);
+            view.safetyParameterValueStorage = new SafetyParameterValueStorage(tool);
+            Oscilloscope2Host.Show(view);
+            var box = Field<TextBox>(view, "textBoxTotalTransmissionForCiaAdv");
+            box.Text = "x";
+            Click(view, "textBoxTotalTranmissionWithPC_Leave");
+
+            Assert.Equal(string.Format("{0:0.00000}", 2.5), box.Text);
+        }
+
+        [Fact]
         public void TheChecksWithoutOscilloscopeShowTheTestAndItsVerdictEndsTheDialog ()
         {
             var tool = Tool();
