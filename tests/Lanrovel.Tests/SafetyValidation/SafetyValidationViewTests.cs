@@ -146,6 +146,21 @@ namespace Lanrovel.Tests.SafetyValidation
         }
 
         [Fact]
+        public void ATestWithAPictureIsShownWhenTheSafetyLibraryIsMissing ()
+        {
+            var tool = Tool();
+            tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath = tool.SafetyValidation.SafetyValidationOutputFolderPath;
+            var view = Oscilloscope2Host.CreateView<ISelectFunctionTests>(tool);
+            var test = Test("SLS_Positive");
+            test.BitmapName = "SLS_Positive.png";
+            view.SafetyTests = new List<ISafetyTest> { test };
+
+            Oscilloscope2Host.Show(view);
+
+            Assert.Equal("SLS_Positive", Field<Label>(view, "TestNamelabel").Text);
+        }
+
+        [Fact]
         public void TheMotorRunStartsAndHaltsTheMoveAndActivateSafetyWrites2110Sub19 ()
         {
             var tool = Tool();
