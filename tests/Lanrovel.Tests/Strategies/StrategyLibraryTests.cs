@@ -162,6 +162,19 @@ namespace Lanrovel.Tests.Strategies
         }
 
         [Fact]
+        public void TheVisualisationIsWrittenWhenThePlcExportHoldsNoFileToWrite ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5020");
+            var project = new ApplicationDataFile(CreateFile("plcvw49", "\\PlcDesignerExport\\ExportFolderContent.xml", 1), CreateFile("plcvw49", "\\VisiWinNetExport\\Hmi.bin", 3, 4));
+            var plcDownload = SystemManager.GetStrategy<ILforceFilesDownload>("LforceFilesDownloadPlc");
+            plcDownload.Device = device;
+
+            Assert.True(plcDownload.DownloadLforceProjectFiles(project, new DownloadParameter { DownloadCommunication = NonBusServerCommunication.CommunicationFTP, Ip = "127.0.0.1:5020" }, new Notification()));
+            var files = SystemManager.GetService<IDeviceFileServices>();
+            Assert.Equal(new byte[] { 3, 4 }, files.ReadFile(SystemManager.GetService<IConnectionManager>().GetConnection(device), "/vw/Hmi.bin").ResultObject);
+        }
+
+        [Fact]
         public void AMotecPackageWithoutUserDataIsRefusedAfterTheDeviceFilesAreDeleted ()
         {
             var device = InsertedDevice.At("127.0.0.1:5003");
@@ -286,7 +299,7 @@ namespace Lanrovel.Tests.Strategies
 
             public string LdaEncodedType => null;
 
-            public string GetDataText (ApplicationDataIndex index) => index == ApplicationDataIndex.PlcDesignerInProjectPath ? "plc" : null;
+            public string GetDataText (ApplicationDataIndex index) => index == ApplicationDataIndex.PlcDesignerInProjectPath ? "plc" : index == ApplicationDataIndex.VisiWinNetInProjectPath ? "vw" : null;
         }
     }
 }
