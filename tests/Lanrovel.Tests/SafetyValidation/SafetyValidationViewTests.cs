@@ -39,6 +39,18 @@ namespace Lanrovel.Tests.SafetyValidation
             return new ToolBase(device, "i950", folder);
         }
 
+        private static ToolBase ToolWithDeviceData (decimal totalTransmission)
+        {
+            var tool = Tool();
+            tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath = tool.SafetyValidation.SafetyValidationOutputFolderPath;
+            using (var stream = File.Create(Path.Combine(tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath, "DeviceData.xml")))
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(DeviceData)).Serialize(stream, new DeviceData { TotalTransmission = totalTransmission, FeedConstant = 360, MaxPermittedVelocity = 1000, MaxPermittedAccDec = 100 });
+            }
+
+            return tool;
+        }
+
         private static IDevice Device (ToolBase tool) => (IDevice)tool.ContextObject;
 
         private static object Read (ToolBase tool, int index, int subIndex) => Manager.Read(Manager.GetParameter(Device(tool), new IndexId(index, subIndex))).ParameterValue.Value;
@@ -190,13 +202,7 @@ namespace Lanrovel.Tests.SafetyValidation
         [Fact]
         public void InvalidTotalTransmissionRevertsToTheValueLoadedFromDeviceDataXml ()
         {
-            var tool = Tool();
-            tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath = tool.SafetyValidation.SafetyValidationOutputFolderPath;
-            using (var stream = File.Create(Path.Combine(tool.SafetyValidation.ActiveDeviceSafetyValidationOutputFolderPath, "DeviceData.xml")))
-            {
-                new System.Xml.Serialization.XmlSerializer(typeof(DeviceData)).Serialize(stream, new DeviceData { TotalTransmission = 2.5M, FeedConstant = 360, MaxPermittedVelocity = 1000, MaxPermittedAccDec = 100 });
-            }
-
+            var tool = ToolWithDeviceData(2.5M);
             var view = (SafetyDeviceDataView)Oscilloscope2Host.CreateView<ISafetyDeviceDataView>(tool);
             view.safetyParameterValueStorage = new SafetyParameterValueStorage(tool);
             Oscilloscope2Host.Show(view);
@@ -205,6 +211,27 @@ namespace Lanrovel.Tests.SafetyValidation
             Click(view, "textBoxTotalTranmissionWithPC_Leave");
 
             Assert.Equal(string.Format("{0:0.00000}", 2.5), box.Text);
+        }
+
+        [Fact]
+        public void ACounterClockwiseVelocityAboveTheMaximumIsNotWritten ()
+        {
+            var tool = ToolWithDeviceData(1);
+            Write(tool, 0x500A, 45, 1000);
+            Write(tool, 0x500A, 46, 100);
+            var view = Oscilloscope2Host.CreateView<IMotorActivationView>(tool);
+            view.SafetyTest = Test("SLS_Positive");
+            Oscilloscope2Host.Show(view);
+            object velocity = Read(tool, 0x2921, 3);
+            Field<TextBox>(view, "textBoxVelocity").Text = "36000";
+            Field<RadioButton>(view, "radioButtonCCW").Checked = true;
+            Click(view, "buttonCalculate_Click");
+            object written = Read(tool, 0x2921, 3);
+            ((IPopupDialogExtendedView)view).OnClose();
+            Write(tool, 0x500A, 45, 0);
+            Write(tool, 0x500A, 46, 0);
+
+            Assert.Equal(velocity, written);
         }
 
         [Fact]
