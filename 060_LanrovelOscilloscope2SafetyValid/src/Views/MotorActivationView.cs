@@ -1081,6 +1081,9 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
             // A negative 0x2921:3 selects CCW; zero counts as CW.
             this.radioButtonCCW.Checked = this.parameterValue_0x2921Sub3 < 0;
             this.radioButtonCW.Checked = this.parameterValue_0x2921Sub3 >= 0;
+            this._lastValidDistance = this._txtboxDistance;
+            this._lastValidVelocity = this._txtboxVelocity;
+            this._lastValidRampTime = this._txtboxRampTime;
         }
 
         /// <summary>
@@ -1434,8 +1437,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
         {
             if (this.ValidateInput(this.textBoxDistance))
             {
-                // Same commit as Enter. Until the first commit _lastValidDistance is 0, so invalid
-                // text reverts to 0.0000.
+                // Same commit as Enter.
                 this._lastValidDistance = this._txtboxDistance = Convert.ToDouble(this.textBoxDistance.Text);
                 this.textBoxDistance.Text = $"{this._txtboxDistance:0.0000}";
             }
