@@ -211,6 +211,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
 
         private void ButtonInvert_Click(object sender, EventArgs e)
         {
+            if (this.InputSignalFlow?.SignalPool?.Inversion == null)
+            {
+                return;
+            }
+
             // 0 becomes 1, and any non-zero value becomes 0.
             this.InputSignalFlow.SignalPool.Inversion.DeviceValue = (this.InputSignalFlow.SignalPool.Inversion.DeviceValue == 0) ? 1 : 0;
             UpdateButtonImage();
