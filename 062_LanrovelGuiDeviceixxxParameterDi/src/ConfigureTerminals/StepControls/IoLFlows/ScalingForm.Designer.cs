@@ -487,15 +487,16 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
             lvcMinOutputValue.HandleIntAsFloat = false;
             lvcMaxOutputValue.HandleIntAsFloat = false;
 
+            int bitLength = Int32.MaxValue == bitLengthOfOutputSignal ? (int)lvcCountOfOutputBits.ConfigurationSettingLinearValue.DeviceValue : bitLengthOfOutputSignal;
             this.outputValueRange.InitializeValueRange(this.avcOutputType.ConfigurationSettingAllowedValue.DeviceValue,
-                                                       this.bitLengthOfOutputSignal,
+                                                       bitLength,
                                                        this.lvcMinOutputValue.ConfigurationSettingLinearValue.LowLimit,
                                                        this.lvcMaxOutputValue.ConfigurationSettingLinearValue.HighLimit);
             this.textBox_MaxOutputValRange.Text = string.Format("{0} ... {1}",
                                                                 outputValueRange.LowerLimitForMinimumText,
                                                                 outputValueRange.UpperLimitForMaximumText);
 
-            this.lvcCountOfOutputBits.ConfigurationSettingLinearValue.DeviceValue = this.bitLengthOfOutputSignal;
+            this.lvcCountOfOutputBits.ConfigurationSettingLinearValue.DeviceValue = bitLength;
             this.lvcMinOutputValue.ConfigurationSettingLinearValue.DeviceValue = this.lvcMinOutputValue.ConfigurationSettingLinearValue.CalculateDeviceValue(outputValueRange.LowerLimitForMinimum);
             this.lvcMaxOutputValue.ConfigurationSettingLinearValue.DeviceValue = this.lvcMaxOutputValue.ConfigurationSettingLinearValue.CalculateDeviceValue(outputValueRange.UpperLimitForMaximum);
 
