@@ -3,6 +3,7 @@ namespace Lanrovel.Tests.Pages062
     using System;
     using System.Reflection;
     using System.Windows.Forms;
+    using Lanrovel.Gui.Common;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogSignalScaling;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Tests.CommonDialogs;
@@ -150,6 +151,17 @@ namespace Lanrovel.Tests.Pages062
                     tab.Write(0x2654, 5, 0);
                     tab.Write(0x2654, 7, 0);
                 }
+            }
+        }
+
+        [Fact]
+        public void WhileTheScalingIsInactiveItsSourceCanBeEdited ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<AnalogSignalScalingControl>("PdIdAnalogSignalScaling");
+
+                Assert.True(Ui.Until(() => Ui.Field<TextBox>(page, "textBox_2642_001").BackColor == Colors.DeviceValue));
             }
         }
     }
