@@ -10,6 +10,7 @@ namespace Lanrovel.Tests.Pages062
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Basic.MonitoringFunctions;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard;
+    using Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCyclicDataExchange;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.CanOpen;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic;
@@ -191,6 +192,18 @@ namespace Lanrovel.Tests.Pages062
                 Ui.Field<CheckBox>(page, "checkBoxLoadDefaultSettings").Checked = true;
                 Assert.True(page.OnNext());
                 Assert.Equal(1, tab.Read(0x2022, 1));
+            }
+        }
+
+        [Fact]
+        public void TheCyclicDataExchangesMappingPanelHidesWhile0x2631Sub37Is0 ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<BasicCyclicDataExchangeControl>("PdIdBasicCyclicDataExchangeAndMappingOfData");
+
+                Assert.Equal(0, tab.Read(0x2631, 37));
+                Assert.True(Ui.Until(() => !Ui.Field<Panel>(page, "panelDependent_2634_037").Visible));
             }
         }
 
