@@ -178,6 +178,20 @@ namespace Lanrovel.Tests.Pages062
         }
 
         [Fact]
+        public void WithoutAMotorCommissioningNoInitializeSpeedButtonOfTheAdvancedMotorSetupIsEnabled ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<AdvMotSetupControl>("PdIdAdvancedMotorSetup");
+
+                foreach (var button in new[] { "btnInitializeSpeedSCASM", "btnInitializeSpeedSLPSM", "btnInitializeSpeedSLVC", "btnSpeedInitializeSLSMPSM" })
+                {
+                    Assert.False(Ui.Field<Button>(page, button).Enabled, button);
+                }
+            }
+        }
+
+        [Fact]
         public void TheCommissioningWizardStartsWithLoadingTheDefaultSettingsWhenChecked ()
         {
             using (var tab = new SettingsTab())
