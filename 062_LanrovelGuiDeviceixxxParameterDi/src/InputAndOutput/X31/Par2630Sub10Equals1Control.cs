@@ -65,7 +65,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
                 if (this.connectionList12.Count > 1)
                 {
                     this.buttonDigitalConnectionListPin2Di2.Visible = true;
-                    this.labelText1_12.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(this.connectionList12[0]));
+                    this.labelText1_12.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList12[0]));
                 }
                 else
                 {
@@ -86,7 +86,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
                 if (this.connectionList11.Count > 1)
                 {
                     this.buttonDigitalConnectionListPin4Di1.Visible = true;
-                    this.labelText1_11.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(this.connectionList11[0]));
+                    this.labelText1_11.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList11[0]));
                 }
                 else
                 {
