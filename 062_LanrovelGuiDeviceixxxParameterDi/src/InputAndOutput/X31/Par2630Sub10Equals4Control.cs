@@ -70,7 +70,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
                 if (connectionList12.Count > 1)
                 {
                     this.buttonDigitalConnectionListPin2Di2.Visible = true;
-                    this.labelText1_12.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(connectionList12[0]));
+                    this.labelText1_12.Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(connectionList12[0]));
                 }
                 else
                 {
