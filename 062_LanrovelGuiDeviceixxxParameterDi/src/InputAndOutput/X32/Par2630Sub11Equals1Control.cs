@@ -77,7 +77,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X32
 				if(connectionList14.Count > 1)
 				{
 					buttonDigitalConnectionListPin2Di4.Visible = true;
-					labelText1_14.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(connectionList14[0]));
+					labelText1_14.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(connectionList14[0]));
 				}
 				else
 				{
@@ -98,7 +98,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X32
 				if(connectionList13.Count > 1)
 				{
 					buttonDigitalConnectionListPin4Di3.Visible = true;
-					labelText1_13.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(connectionList13[0]));
+					labelText1_13.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(connectionList13[0]));
 					return;
 				}
 
