@@ -71,7 +71,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X34
                 if (connectionList18.Count > 1)
                 {
                     buttonDigitalConnectionListPin2Di8.Visible = true;
-                    labelText1_18.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(connectionList18[0]));
+                    labelText1_18.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(connectionList18[0]));
                 }
                 else
                 {
@@ -92,7 +92,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X34
                 if (connectionList17.Count > 1)
                 {
                     buttonDigitalConnectionListPin4Di7.Visible = true;
-                    labelText1_17.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(connectionList17[0]));
+                    labelText1_17.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(connectionList17[0]));
                 }
                 else
                 {
