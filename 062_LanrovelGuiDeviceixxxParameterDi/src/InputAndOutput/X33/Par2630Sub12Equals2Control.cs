@@ -53,7 +53,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 				if (this.connectionList16.Count > 1)
 				{
 					this.buttonDigitalConnectionListPin2Di6.Visible = true;
-					this.labelText1_16.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput.ConnectionHelper.GetSortText(this.connectionList16[0]));
+					this.labelText1_16.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList16[0]));
 				}
 				else
 				{
