@@ -67,7 +67,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X31
                 if (this.connectionList12.Count > 1)
                 {
                     this.buttonDigitalConnectionListPin2Di2.Visible = true;
-                    this.labelText1_12.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(this.connectionList12[0]));
+                    this.labelText1_12.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList12[0]));
                 }
                 else
                 {
