@@ -65,7 +65,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
                     this.buttonDigitalConnectionListPin2Di6.Visible = true;
 
                     // take first entry and add points
-                    this.labelText1_16.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(this.connectionList16[0]));
+                    this.labelText1_16.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList16[0]));
                 }
                 else
                 {
@@ -97,7 +97,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
                     this.buttonDigitalConnectionListPin4Di5.Visible = true;
 
                     // take first entry and add points
-                    this.labelText1_15.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(this.connectionList15[0]));
+                    this.labelText1_15.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList15[0]));
                 }
                 else
                 {
