@@ -85,7 +85,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 				if (this.connectionList15.Count > 1)
 				{
 					this.buttonDigitalConnectionListPin4Di5.Visible = true;
-					this.labelText1_15.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", Lanrovel.Gui.Deviceixxx.ParameterDialogs.DigitalInput.ConnectionHelper.GetSortText(this.connectionList15[0]));
+					this.labelText1_15.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList15[0]));
 				}
 				else
 				{
