@@ -86,7 +86,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
                 {
                     this.buttonDigitalConnectionListPin2Di2.Visible = true;
                     this.toolTip.SetToolTip(this.labelText1_12, this.connectionList12[0] + ", ...");
-                    this.labelText1_12.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", ConnectionHelper.GetSortText(this.connectionList12[0]));
+                    this.labelText1_12.Text = string.Format(CultureInfo.InvariantCulture, "{0}, ...", IoConnectionHelper.GetShortText(this.connectionList12[0]));
                 }
                 else
                 {
