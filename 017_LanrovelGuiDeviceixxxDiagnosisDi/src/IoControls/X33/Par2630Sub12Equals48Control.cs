@@ -96,7 +96,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
                     this.labelText1_15.Text = string.Format(
                         CultureInfo.InvariantCulture,
                         "{0}, ...",
-                        DC.ConnectionHelper.GetSortText(this.connectionList15[0]));
+                        IoConnectionHelper.GetShortText(this.connectionList15[0]));
                 }
                 else
                 {
