@@ -124,6 +124,31 @@ namespace Lanrovel.Tests.Pages062
         }
 
         [Fact]
+        public void NegativeFloatLimitsInOrderAreNotMarked ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                try
+                {
+                    tab.Write(0x2654, 5, 2);
+                    tab.Write(0x2654, 7, BitConverter.ToInt32(BitConverter.GetBytes(-2f), 0));
+                    tab.Write(0x2654, 8, BitConverter.ToInt32(BitConverter.GetBytes(-1f), 0));
+                    bool? marked = null;
+
+                    InScalingForm(tab, form => marked = Ui.Field<Control>(form, "errorIcon_A1minInputValue").Visible || Ui.Field<Control>(form, "errorIcon_A2maxInputValue").Visible);
+
+                    Assert.False(marked);
+                }
+                finally
+                {
+                    tab.Write(0x2654, 5, 0);
+                    tab.Write(0x2654, 7, 0);
+                    tab.Write(0x2654, 8, 1000);
+                }
+            }
+        }
+
+        [Fact]
         public void AFloatInputShowsItsLimitsAsFloatsAndFixesTheBitCount ()
         {
             using (var tab = new SettingsTab())
