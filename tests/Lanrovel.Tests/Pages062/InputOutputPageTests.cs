@@ -4,6 +4,9 @@ namespace Lanrovel.Tests.Pages062
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
+    using Lanrovel.Engineering.IoLink.Contracts.Services;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogInput;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AnalogOutput;
@@ -105,6 +108,22 @@ namespace Lanrovel.Tests.Pages062
                 {
                     tab.Write(0x2630, 10, 1);
                 }
+            }
+        }
+
+        [Fact]
+        public void TheIoPageLeftAfterItsTerminalsWereIdentifiedAgainNoLongerHearsConnectionChanges ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<InputAndOutputControl>("PdIdInputAndOutputConfiguration");
+                SystemManager.GetService<ITerminalFunctionIdentification>().RefreshIoddAssignments(tab.Device);
+
+                tab.Open<FunctionAndIoSetupControl>("PdIdFunctionAndIoSetup");
+
+                var manager = SystemManager.GetService<IConnectionManager>();
+                var handlers = (Delegate)manager.GetType().GetField("ConnectionStateChanged", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(manager);
+                Assert.DoesNotContain(page, (handlers?.GetInvocationList() ?? new Delegate[0]).Select(handler => handler.Target));
             }
         }
 
