@@ -292,7 +292,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic
         private void ValidateInput()
         {
             decimal result;
-            if (decimal.TryParse(this.Text, out result) && Convert.ToDouble(result) >= this.MinValue && Convert.ToDouble(result) <= this.MaxValue)
+            if (decimal.TryParse(this.Text, System.Globalization.NumberStyles.Number, CultureSettings.RegionalSettings, out result) && Convert.ToDouble(result) >= this.MinValue && Convert.ToDouble(result) <= this.MaxValue)
             {
                 this.IsValueValid = true;
             }
@@ -404,7 +404,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic
         {
             // Reformats and revalidates the text. ValueConfirmed is raised while IsValueChanged is
             // still true.
-            this.Value = Convert.ToDecimal(this.Text);
+            this.Value = Convert.ToDecimal(this.Text, CultureSettings.RegionalSettings);
             if (this.ValueConfirmed != null)
             {
                 this.ValueConfirmed(this, new System.EventArgs());
@@ -470,7 +470,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Basic
         /// </summary>
         public void ShowLastValue()
         {
-            this.Text = this.Value.ToString();
+            this.Text = this.Value.ToString(CultureSettings.RegionalSettings);
             this.SetBackColor();
         }
         #endregion methods
