@@ -46,6 +46,27 @@ namespace Lanrovel.Tests.Pages062
         }
 
         [Fact]
+        public void TheKeypadKeepsAnAddressTheDriveReportsWhileItShowsActualFrequency ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<KeypadCtrl>("PdIdKeypadSetup");
+                try
+                {
+                    Assert.True(Ui.Until(() => Ui.Field<RadioButton>(page, "radioButtonActualFrequency").Checked));
+                    tab.Write(0x2864, 0, 0x29150000);
+
+                    Assert.True(Ui.Until(() => Ui.Field<RadioButton>(page, "radioButtonAddress").Checked));
+                    Assert.Equal(0x29150000, tab.Read(0x2864, 0));
+                }
+                finally
+                {
+                    tab.Write(0x2864, 0, 0);
+                }
+            }
+        }
+
+        [Fact]
         public void TheHaltAccelerationPicksTheHaltViewAndTheShownViewIsMirrored ()
         {
             using (var tab = new SettingsTab())
