@@ -49,6 +49,17 @@ namespace Lanrovel.Tests.Ld2
         }
 
         [Fact]
+        public void AChannelOpensAfterAShutDownWithoutAnOpenChannel ()
+        {
+            OfferChannel(ServerPath);
+            Assert.True(SpinWait.SpinUntil(ServerAnswers, 5000));
+            Adapter.ShutDown();
+            Assert.True(SpinWait.SpinUntil(() => !ServerAnswers(), 5000));
+
+            Assert.True(Communication.Open(OfferChannel(ServerPath)).ResultObject);
+        }
+
+        [Fact]
         public void OpenAndCloseTheChannel ()
         {
             IChannel channel = OpenChannel();
