@@ -5,6 +5,7 @@ namespace Lanrovel.Tests.Pages062
     using System.Reflection;
     using System.Windows.Forms;
     using Lanrovel.Engineering;
+    using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Navigator.Contracts.Services;
     using Lanrovel.Engineering.ProjectManager.Contracts.Services;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.AdvMotSetup;
@@ -113,6 +114,21 @@ namespace Lanrovel.Tests.Pages062
                     tab.Write(0x5030, 1, 0);
                     tab.Write(0x5030, 10, 0);
                 }
+            }
+        }
+
+        [Fact]
+        public void TheInterfacesInputSwitchIsLockedWhenTheDriveIsDisconnected ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<InterfaceControl>("PdIdPositioningInterface");
+                var inputSwitch = Ui.Field<BitCheckboxControl>(page, "bitCheckboxControl0x5030Sub1Bit0");
+                Assert.True(Ui.Until(() => inputSwitch.AllowEdit));
+
+                SystemManager.GetService<IConnectionManager>().Disconnect(tab.Device);
+
+                Assert.True(Ui.Until(() => !inputSwitch.AllowEdit));
             }
         }
 
