@@ -255,41 +255,13 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
 
             IIndexParameter terminalExtension2 = IndexParameterManager.GetIndexParameter(device, 11743, 6);
 
-            // These stay 0 unless the reads further down convert a value. The panel tests below
+            // These stay 0 unless ReadTerminalExtension converts a value. The panel tests below
             // compare them with 5 and 7.
-            int ext1Value = default(int);
-            int ext2Value = default(int);
+            int ext1Value = ReadTerminalExtension(terminalExtension1);
+            int ext2Value = ReadTerminalExtension(terminalExtension2);
 
             // The absence of this object is required for the HTL panel below.
             IIndexParameter indexParameter22546 = IndexParameterManager.GetIndexParameter(device, 22546, 1);
-
-            if (terminalExtension1 != null)
-            {
-                IParameterResult result1 = IndexParameterManager.Read(terminalExtension1);
-                if (result1 != null && result1.ParameterValue?.Value != null &&
-                    result1.HasError == false)
-                {
-                    try
-                    {
-                        ext1Value = Convert.ToInt32(result1.ParameterValue.Value);
-                    }
-                    catch { }
-                }
-            }
-
-            if (terminalExtension2 != null)
-            {
-                IParameterResult result1 = IndexParameterManager.Read(terminalExtension2);
-                if (result1 != null && result1.ParameterValue?.Value != null &&
-                    result1.HasError == false)
-                {
-                    try
-                    {
-                        ext2Value = Convert.ToInt32(result1.ParameterValue.Value);
-                    }
-                    catch { }
-                }
-            }
 
             #region ... check for optional EXT IO
 
@@ -352,6 +324,25 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
             }
 
             #endregion ... check for optional HTL IO
+        }
+
+        private static int ReadTerminalExtension(IIndexParameter terminalExtension)
+        {
+            if (terminalExtension != null)
+            {
+                IParameterResult result1 = IndexParameterManager.Read(terminalExtension);
+                if (result1 != null && result1.ParameterValue?.Value != null &&
+                    result1.HasError == false)
+                {
+                    try
+                    {
+                        return Convert.ToInt32(result1.ParameterValue.Value);
+                    }
+                    catch { }
+                }
+            }
+
+            return default(int);
         }
 
         private void IoDiagnosisForm_Load(object sender, EventArgs e)
