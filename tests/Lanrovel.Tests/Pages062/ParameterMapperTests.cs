@@ -10,7 +10,7 @@ namespace Lanrovel.Tests.Pages062
     using Xunit;
 
     /// <summary>
-    /// Part 067's parameter mapper over part 062's pages (issue 55).
+    /// Part 067's parameter mapper over part 062's pages.
     /// </summary>
     public class ParameterMapperTests
     {
