@@ -34,8 +34,7 @@ namespace Lanrovel.Tests.Pages056
 
         internal static IDevice I750 (bool connect = true)
         {
-            var device = connect ? InsertedDevice.At("127.0.0.1:5008") : InsertedDevice.OfflineAt("127.0.0.1:5008");
-            return device;
+            return connect ? InsertedDevice.At("127.0.0.1:5008") : InsertedDevice.OfflineAt("127.0.0.1:5008");
         }
 
         private static object Read (IDevice device, int index, int subIndex) =>
