@@ -269,22 +269,22 @@ namespace Lanrovel.Gui.MotionControls
                 setProgressbar(0, "");
                 if (AutotunerCommandSub170 != null)
                 {
-                    IParameterResult p1 = indexParameterManager.Read(AutotunerCommandSub170);
-                    if ((p1.HasError == false) && (p1.ParameterValue != null) && (p1.ParameterValue.Value != null))
+                    IParameterResult result = indexParameterManager.Read(AutotunerCommandSub170);
+                    if ((result.HasError == false) && (result.ParameterValue != null) && (result.ParameterValue.Value != null))
                     {
                         // Convert.ToUInt16 throws for values outside 0 to 65535. The catch at the
                         // end of the method then skips the rest of the initialization.
-                        setProgressbar(Convert.ToUInt16(p1.ParameterValue.Value), GetParameterValueName(p1.ParameterValue));
+                        setProgressbar(Convert.ToUInt16(result.ParameterValue.Value), GetParameterValueName(result.ParameterValue));
                     }
                 }
 
                 setStatustext(0, "");
                 if (AutotunerStatusSub177 != null)
                 {
-                    IParameterResult p1 = indexParameterManager.Read(AutotunerStatusSub177);
-                    if ((p1.HasError == false) && (p1.ParameterValue != null) && (p1.ParameterValue.Value != null))
+                    IParameterResult result = indexParameterManager.Read(AutotunerStatusSub177);
+                    if ((result.HasError == false) && (result.ParameterValue != null) && (result.ParameterValue.Value != null))
                     {
-                        setStatustext(Convert.ToUInt16(p1.ParameterValue.Value), GetParameterValueName(p1.ParameterValue));
+                        setStatustext(Convert.ToUInt16(result.ParameterValue.Value), GetParameterValueName(result.ParameterValue));
                     }
                 }
 
@@ -396,10 +396,10 @@ namespace Lanrovel.Gui.MotionControls
         {
             if (parameter != null)
             {
-                IParameterResult p1 = indexParameterManager.Read(parameter);
-                if ((p1.HasError == false) && (p1.ParameterValue != null) && (p1.ParameterValue.Value != null))
+                IParameterResult result = indexParameterManager.Read(parameter);
+                if ((result.HasError == false) && (result.ParameterValue != null) && (result.ParameterValue.Value != null))
                 {
-                    return Convert.ToDouble(p1.ParameterValue.Value);
+                    return Convert.ToDouble(result.ParameterValue.Value);
                 }
             }
             return 0;
@@ -412,10 +412,10 @@ namespace Lanrovel.Gui.MotionControls
         {
             if (parameter != null)
             {
-                IParameterResult p1 = indexParameterManager.Read(parameter);
-                if ((p1.HasError == false) && (p1.ParameterValue != null) && (p1.ParameterValue.Value != null))
+                IParameterResult result = indexParameterManager.Read(parameter);
+                if ((result.HasError == false) && (result.ParameterValue != null) && (result.ParameterValue.Value != null))
                 {
-                    return Convert.ToUInt16(p1.ParameterValue.Value);
+                    return Convert.ToUInt16(result.ParameterValue.Value);
                 }
             }
             return 0;
@@ -802,12 +802,12 @@ namespace Lanrovel.Gui.MotionControls
                 return;
             }
 
-            IParseResult p1 = this.indexParameterManager.Parse(this.AutotunerCommandSub170, "1");
-            if (p1.Successful == false)
+            IParseResult parseResult = this.indexParameterManager.Parse(this.AutotunerCommandSub170, "1");
+            if (parseResult.Successful == false)
             {
                 return;
             }
-            indexParameterManager.Write(p1.Value);
+            indexParameterManager.Write(parseResult.Value);
         }
 
         private void AbortAutotuning_Click(object sender, EventArgs e)
@@ -818,12 +818,12 @@ namespace Lanrovel.Gui.MotionControls
             }
 
             // Abort uses the same path as Start, with command value "16".
-            IParseResult p1 = this.indexParameterManager.Parse(this.AutotunerCommandSub170, "16");
-            if (p1.Successful == false)
+            IParseResult parseResult = this.indexParameterManager.Parse(this.AutotunerCommandSub170, "16");
+            if (parseResult.Successful == false)
             {
                 return;
             }
-            indexParameterManager.Write(p1.Value);
+            indexParameterManager.Write(parseResult.Value);
         }
 
         private void btTakeOver_Click(object sender, EventArgs e)
