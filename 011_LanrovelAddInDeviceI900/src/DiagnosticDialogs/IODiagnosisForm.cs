@@ -330,13 +330,13 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs
         {
             if (terminalExtension != null)
             {
-                IParameterResult result1 = IndexParameterManager.Read(terminalExtension);
-                if (result1 != null && result1.ParameterValue?.Value != null &&
-                    result1.HasError == false)
+                IParameterResult result = IndexParameterManager.Read(terminalExtension);
+                if (result != null && result.ParameterValue?.Value != null &&
+                    result.HasError == false)
                 {
                     try
                     {
-                        return Convert.ToInt32(result1.ParameterValue.Value);
+                        return Convert.ToInt32(result.ParameterValue.Value);
                     }
                     catch { }
                 }
