@@ -74,8 +74,8 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagn
             {
                 if (e.ParameterResult.ParameterValue.IsVerified)
                 {
-                    uint num = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
-                    switch (num)
+                    uint source = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
+                    switch (source)
                     {
                         case 0:
                             this.pictureBox0x5020sub014.Image = (Image) Images.ic_ethercat_logo_100x50;
