@@ -76,7 +76,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             this.buttonDigitalConnectionListPin2Di6.Visible = this.connectionList16.Count > 1;
             // 9778 is 0x2632, so this reads sub 5 of the object the picture box is named after.
             IIndexParameterManager parameterManager = SystemManager.GetService<IIndexParameterManager>();
-            IParameter parameter = (IParameter)parameterManager.GetParameter(device, (ParameterId)new IndexId((ushort)9778, (byte)5));
+            IParameter parameter = parameterManager.GetParameter(device, (ParameterId)new IndexId((ushort)9778, (byte)5));
             // If the parameter is missing, the read returns null or the value is null, the picture
             // keeps the designer default, NO_Negation_25x50.
             if (parameter != null)
@@ -85,9 +85,9 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
                 if (parameterResult != null && parameterResult.ParameterValue?.Value != null)
                 {
                     // A value that cannot be converted to Int32 throws out of Initialize.
-                    int num = Convert.ToInt32(parameterResult.ParameterValue.Value, (IFormatProvider)CultureInfo.InvariantCulture);
+                    int negation = Convert.ToInt32(parameterResult.ParameterValue.Value, (IFormatProvider)CultureInfo.InvariantCulture);
                     // Any value other than 0 or 1 leaves the current picture unchanged.
-                    switch (num)
+                    switch (negation)
                     {
                         case 0:
                             this.pictureBox0x2632Sub5.Image = (System.Drawing.Image)Pictures.NO_Negation_25x50;

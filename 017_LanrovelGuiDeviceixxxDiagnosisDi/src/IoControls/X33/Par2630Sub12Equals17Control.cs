@@ -50,7 +50,7 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
             this.buttonDigitalConnectionListPin2Di6.Visible = this.connectionList16.Count > 1;
             IIndexParameterManager parameterManager = SystemManager.GetService<IIndexParameterManager>();
             // 9781 is 0x2635, so this reads sub 4 of the object the picture box is named after.
-            IParameter parameter = (IParameter)parameterManager.GetParameter(device, (ParameterId)new IndexId((ushort)9781, (byte)4));
+            IParameter parameter = parameterManager.GetParameter(device, (ParameterId)new IndexId((ushort)9781, (byte)4));
             // If the parameter is missing, the read returns null or the value is null, the
             // designer default NO_Negation_25x50 stays.
             if (parameter != null)
@@ -59,9 +59,9 @@ namespace Lanrovel.Gui.Deviceixxx.DiagnosisDialogs.DiagnosticDialogs.IoControls.
                 if (parameterResult != null && parameterResult.ParameterValue?.Value != null)
                 {
                     // A value that cannot be converted to Int32 throws out of Initialize.
-                    int num = Convert.ToInt32(parameterResult.ParameterValue.Value, (IFormatProvider)CultureInfo.InvariantCulture);
+                    int negation = Convert.ToInt32(parameterResult.ParameterValue.Value, (IFormatProvider)CultureInfo.InvariantCulture);
                     // Values other than 0 or 1 keep the current picture.
-                    switch (num)
+                    switch (negation)
                     {
                         case 0:
                             this.pictureBox0x2635Sub4.Image = (System.Drawing.Image)Pictures.NO_Negation_25x50;
