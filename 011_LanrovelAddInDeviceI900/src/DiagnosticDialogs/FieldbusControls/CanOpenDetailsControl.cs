@@ -81,8 +81,7 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             //Take high word
             UInt32 highWord = (0xFFFF0000 & parameterValue)>>16;
             //Parse result to string
-            String retVal = highWord.ToString();
-            return retVal;
+            return highWord.ToString();
         }
 
 
@@ -91,11 +90,11 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
             IParameterResult parameterResult = null;
 
             //Read parameter
-            IIndexParameter electricalRange = this.indexParameterManager.GetIndexParameter(Device, index, subindex);
-            if (electricalRange != null)
+            IIndexParameter indexParameter = this.indexParameterManager.GetIndexParameter(Device, index, subindex);
+            if (indexParameter != null)
             {
                 //Get the parameter result
-                parameterResult = this.indexParameterManager.Read(electricalRange as IParameter);
+                parameterResult = this.indexParameterManager.Read(indexParameter as IParameter);
             }
 
             // Null covers both an unknown index/subindex and an empty value, so callers cannot
