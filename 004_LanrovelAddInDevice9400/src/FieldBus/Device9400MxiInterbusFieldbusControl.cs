@@ -102,25 +102,25 @@ public class Device9400MxiInterbusFieldbusControl : UserControl, IFieldbusDiagno
 		{
 			// Throws if the option is not a bit field or has fewer than four bits. The exception
 			// is traced and the LEDs keep their previous state.
-			System.Collections.BitArray bitArray = ((Lanrovel.Engineering.Parameter.Contracts.Model.IBitField)(object)parameterValue.Parameter.Option).GetBitArray(parameterValue.Value);
-			bool ledState = false;
-			bool ledState2 = false;
-			bool ledState3 = false;
+			System.Collections.BitArray bitArray = ((Lanrovel.Engineering.Parameter.Contracts.Model.IBitField)parameterValue.Parameter.Option).GetBitArray(parameterValue.Value);
+			bool initializationLedState = false;
+			bool readyForOperationLedState = false;
+			bool activeLedState = false;
 			if (bitArray != null && !bitArray.Get(0) && !bitArray.Get(1) && !bitArray.Get(2) && !bitArray.Get(3))
 			{
-				ledState = true;
+				initializationLedState = true;
 			}
 			if (bitArray != null && bitArray.Get(0) && !bitArray.Get(1) && !bitArray.Get(2) && !bitArray.Get(3))
 			{
-				ledState2 = true;
+				readyForOperationLedState = true;
 			}
 			if (bitArray != null && !bitArray.Get(0) && bitArray.Get(1) && !bitArray.Get(2) && !bitArray.Get(3))
 			{
-				ledState3 = true;
+				activeLedState = true;
 			}
-			ledControlInitialization.LedState = ledState;
-			ledControlReadyForOperation.LedState = ledState2;
-			ledControlActive.LedState = ledState3;
+			ledControlInitialization.LedState = initializationLedState;
+			ledControlReadyForOperation.LedState = readyForOperationLedState;
+			ledControlActive.LedState = activeLedState;
 		}
 		catch (Exception ex)
 		{
