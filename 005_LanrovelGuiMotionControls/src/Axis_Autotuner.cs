@@ -763,10 +763,10 @@ namespace Lanrovel.Gui.MotionControls
                 setProgressbar(Convert.ToUInt16(e.ParameterResult.ParameterValue.Value), GetParameterValueName(e.ParameterResult.ParameterValue));
                 parameterValue0XSub170 = Convert.ToUInt16(e.ParameterResult.ParameterValue.Value);
 
-                bool is64 = ((applicationControllerManager?.IsSwitchSet(ApplicationSwitches.DeviceParameterEditing) ?? false) == false);
+                bool deviceParameterEditingOff = ((applicationControllerManager?.IsSwitchSet(ApplicationSwitches.DeviceParameterEditing) ?? false) == false);
                 // The combo box stays disabled while parameter editing is switched on, independent
                 // of the command value.
-                valueComboBoxontrol.Enabled = is64 && (parameterValue0XSub170 != 2);
+                valueComboBoxontrol.Enabled = deviceParameterEditingOff && (parameterValue0XSub170 != 2);
 
                 if (parameterValue0XSub170 == 2)
                 {
