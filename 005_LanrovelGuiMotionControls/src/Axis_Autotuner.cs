@@ -633,39 +633,39 @@ namespace Lanrovel.Gui.MotionControls
 
             // The suggested velocity is 1 % of the reference velocity, capped at 20 % of the max
             // velocity. A max velocity of 0 skips the cap.
-            double _referenceVelocity = ReferenceVelocity * 0.01;
+            double suggestedVelocity = ReferenceVelocity * 0.01;
             if (MaxVelocity != 0)
             {
-                double p = MaxVelocity * 0.2;
-                if (_referenceVelocity > p)
+                double velocityCap = MaxVelocity * 0.2;
+                if (suggestedVelocity > velocityCap)
                 {
-                    _referenceVelocity = p;
+                    suggestedVelocity = velocityCap;
                 }
             }
 
             // Chosen so that the suggested velocity is reached in 0.25 time units. It is capped at
             // 20 % of the max acceleration, and 0 skips the cap.
-            double p_MaxAcceleration = _referenceVelocity / 0.25;
+            double suggestedAcceleration = suggestedVelocity / 0.25;
 
             if (MaxAcceleration != 0)
             {
-                double p = MaxAcceleration * 0.2;
-                if (p_MaxAcceleration > p)
+                double accelerationCap = MaxAcceleration * 0.2;
+                if (suggestedAcceleration > accelerationCap)
                 {
-                    p_MaxAcceleration = p;
+                    suggestedAcceleration = accelerationCap;
                 }
             }
 
             // Half the suggested velocity, that is the distance covered in 0.5 time units at that
             // speed.
-            double p_Distanz = _referenceVelocity * 0.5;
+            double suggestedDistance = suggestedVelocity * 0.5;
 
 
             // A null result leaves the matching text box empty and drops that value from
             // CommitAutoTuneValues.
-            this.calculatedParameterValueXSub172 = CreateParameterValue(AutotunerAccelerationSub172, p_MaxAcceleration);
-            this.calculatedParameterValueXSub171 = CreateParameterValue(AutotunerVelocitySub171, _referenceVelocity);
-            this.calculatedParameterValueXSub173 = CreateParameterValue(AutotunerDistanceSub173, p_Distanz);
+            this.calculatedParameterValueXSub172 = CreateParameterValue(AutotunerAccelerationSub172, suggestedAcceleration);
+            this.calculatedParameterValueXSub171 = CreateParameterValue(AutotunerVelocitySub171, suggestedVelocity);
+            this.calculatedParameterValueXSub173 = CreateParameterValue(AutotunerDistanceSub173, suggestedDistance);
 
             textMaximumVeloctyValue.Text = string.Empty;
             if (this.calculatedParameterValueXSub171 != null)
