@@ -143,17 +143,17 @@ namespace Lanrovel.AddIn.Device9400.FieldBus
     /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
     private void OnParameterControlVisibleChanged(object sender, EventArgs e)
     {
-      ParameterControl p = sender as ParameterControl;
-      if (p == null)
+      ParameterControl parameterControl = sender as ParameterControl;
+      if (parameterControl == null)
       {
         return;
       }
 
       // Only the node address and baud rate controls carry a PictureBox in Tag, so only their
       // pictures follow their visibility.
-      if (p.Tag is PictureBox)
+      if (parameterControl.Tag is PictureBox)
       {
-        (p.Tag as System.Windows.Forms.PictureBox).Visible = p.Visible;
+        (parameterControl.Tag as System.Windows.Forms.PictureBox).Visible = parameterControl.Visible;
       }
     }
 
