@@ -234,7 +234,6 @@ namespace Lanrovel.Gui.CommonDialogs
         /// </summary>
         private void DisableSelectedParameterGridHeaderSorting()
         {
-            // PD #208043 : List order not sorted after CSV import
             // Prevent sorting in parameter list by clicking on column header
             if (!this.DisableColumnHeaderSorting)
             {

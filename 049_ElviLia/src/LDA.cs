@@ -747,7 +747,6 @@ namespace ElviLia
             {
                 // LDA template files should be kept in a read-only state and should not be overwritten by the project LDA file which has the same name.
                 // Use a unique temp file and do not delete the existing file opened in some other external process. 
-                // Fix for DTS_146430
                 tempFilePath = CreateUniqueTempFile(TempLdaFileExtension);
             }
 

@@ -573,7 +573,7 @@ namespace ElviLia
             }
             catch (UnauthorizedAccessException)
             {
-                // e.g. "Fail to Open LDA file for Downloads:UnauthorizedAccessException. Access to the path '<FilePath>' is denied." #154377
+                // e.g. "Fail to Open LDA file for Downloads:UnauthorizedAccessException. Access to the path '<FilePath>' is denied."
                 throw;
             }
             catch 
