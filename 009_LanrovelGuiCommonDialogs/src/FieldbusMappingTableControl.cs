@@ -541,7 +541,7 @@ namespace Lanrovel.Gui.CommonDialogs
 
                 // Until the first notification arrives, the active column shows the parameter's
                 // default value, and only if that value is valid.
-                var value = this.ParameterManager.CreateParameterValue(parameter, null, ((IParameter)parameter).DefaultValue.DeviceValue);
+                var value = this.ParameterManager.CreateParameterValue(parameter, null, parameter.DefaultValue.DeviceValue);
                 if (value.IsValid)
                 {
                     row.Cells[this.activeColumnIndex].Value = value;

@@ -1040,7 +1040,7 @@ namespace Lanrovel.Gui.CommonDialogs
 
                 child = doc.CreateElement("DisplayName");
                 device.AppendChild(child);
-                child.InnerText = ((IProjectElement)this.Device).DisplayName;
+                child.InnerText = this.Device.DisplayName;
 
                 child = doc.CreateElement("Version");
                 device.AppendChild(child);

@@ -1,4 +1,3 @@
-using System.Drawing;
 using Lanrovel.Engineering;
 using Lanrovel.Engineering.AddInManagement.Contracts.Model;
 using Lanrovel.Engineering.AddInManagement.Contracts.Services;
@@ -28,7 +27,7 @@ namespace Lanrovel.AddIn.UserMenu
                 if (userMenuControlDescription == null)
                 {
                     IAddInManager addInManager = Lanrovel.Engineering.SystemManager.GetService<IAddInManager>();
-                    userMenuControlDescription = addInManager.CreateAddInControlDescription(this, "Lanrovel.UserMenu", Properties.Resources.Title, 5000, (Image)null);
+                    userMenuControlDescription = addInManager.CreateAddInControlDescription(this, "Lanrovel.UserMenu", Properties.Resources.Title, 5000, null);
                 }
                 return new ReadOnlyCollection<IAddInControlDescription>(new IAddInControlDescription[] { userMenuControlDescription });
             }

@@ -138,7 +138,7 @@ namespace Lanrovel.AddIn.Devicei500
         {
             // Descriptions created by other add-ins are refused before any type check on the
             // context.
-            if (controlDescription == null || controlDescription.AddIn != (IAddIn)this)
+            if (controlDescription == null || controlDescription.AddIn != this)
             {
                 return null;
             }

@@ -46,9 +46,9 @@ namespace Lanrovel.MaintenanceTool.WelcomeDialog.Views
 
             IConfiguration confservice = SystemManager.GetService<IConfiguration>();
 
-            // Falls back to 1024x768 when no size is stored. The int cast drops any fraction.
-            this.Width = (int) confservice.GetValue(OptionWelcomeDialogWidth, 1024);
-            this.Height = (int) confservice.GetValue(OptionWelcomeDialogHeight, 768);
+            // Falls back to 1024x768 when no size is stored.
+            this.Width = confservice.GetValue(OptionWelcomeDialogWidth, 1024);
+            this.Height = confservice.GetValue(OptionWelcomeDialogHeight, 768);
 
             // Limits the size to the parent, e.g. a stored 1280 with a parent width of 1000 gives
             // 1000.

@@ -148,7 +148,7 @@ namespace Lanrovel.Gui.DeviceToolbox.DeviceViewModel
             var doubleAxisStrategy = DeviceStrategyManager.GetStrategy<IDoubleAxis>(device);
             if (doubleAxisStrategy == null)
             {
-                return (byte)0;
+                return 0;
             }
             doubleAxisStrategy.Device = device;
             byte? axisType = doubleAxisStrategy.AxisType;
