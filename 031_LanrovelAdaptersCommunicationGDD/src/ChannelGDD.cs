@@ -294,8 +294,7 @@ namespace Lanrovel.Adapters.Communication.GDD
             this.mutex.WaitOne();
             try
             {
-                ReadParameterResult result = this.Driver.ReadParameter(parameterId);
-                return result;
+                return this.Driver.ReadParameter(parameterId);
             }
             finally
             {
@@ -308,8 +307,7 @@ namespace Lanrovel.Adapters.Communication.GDD
             this.mutex.WaitOne();
             try
             {
-                IEnumerable<ReadParameterResult> result = this.Driver.ReadParameters(parameterIds);
-                return result;
+                return this.Driver.ReadParameters(parameterIds);
             }
             finally
             {
@@ -322,8 +320,7 @@ namespace Lanrovel.Adapters.Communication.GDD
             this.mutex.WaitOne();
             try
             {
-                WriteParameterResult result = this.Driver.WriteParameter(parameterId, data);
-                return result;
+                return this.Driver.WriteParameter(parameterId, data);
             }
             finally
             {
@@ -336,8 +333,7 @@ namespace Lanrovel.Adapters.Communication.GDD
             this.mutex.WaitOne();
             try
             {
-                IEnumerable<WriteParameterResult> result = this.Driver.WriteParameters(parameterValues);
-                return result;
+                return this.Driver.WriteParameters(parameterValues);
             }
             finally
             {

@@ -415,9 +415,7 @@ namespace Lanrovel.Engineering
         /// </summary>
         public static Host CreateServiceHost<TServiceType> (Type serviceBehaviorType)
         {
-            // ReSharper disable once IdentifierTypo
-            var servicehost = ServiceConnection.CreateHost<TServiceType>(serviceBehaviorType);
-            return servicehost;
+            return ServiceConnection.CreateHost<TServiceType>(serviceBehaviorType);
         }
 
         /// <summary>

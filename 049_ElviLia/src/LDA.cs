@@ -750,8 +750,7 @@ namespace ElviLia
                 tempFilePath = CreateUniqueTempFile(TempLdaFileExtension);
             }
 
-            var resultTempLda = CopyLdaToTempFile(ldaFile.FullName, tempFilePath, out var isFileInUse);
-            return resultTempLda;
+            return CopyLdaToTempFile(ldaFile.FullName, tempFilePath, out var isFileInUse);
         }
 
         /// <summary>

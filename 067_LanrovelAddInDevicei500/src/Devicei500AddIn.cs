@@ -184,12 +184,11 @@ namespace Lanrovel.AddIn.Devicei500
 
             if (controlDescription == logbookControlDescription)
             {
-                LogbookEtherCATControl logbookEtherCATControl = new LogbookEtherCATControl
+                return new LogbookEtherCATControl
                 {
                     Device = device,
                     CurrentTimeInfo = new CurrentTimeInfo()
                 };
-                return logbookEtherCATControl;
             }
 
             // The description belongs to this add-in but matches none of the four cached ones.

@@ -151,8 +151,7 @@ namespace Lanrovel.Gui.DeviceToolbox.DeviceViewModel
                 return 0;
             }
             doubleAxisStrategy.Device = device;
-            byte? axisType = doubleAxisStrategy.AxisType;
-            return axisType;
+            return doubleAxisStrategy.AxisType;
         }
 
         public IDevice GetDevice()
