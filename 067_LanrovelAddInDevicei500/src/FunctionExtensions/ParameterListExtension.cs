@@ -76,7 +76,7 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
             {
                 // I500 favorites list supports 50 parameters in total
                 form.Initialize(device,
-                    50,
+                    UserMenuMaxEntries,
                     null,
                     Strings.Favorites);
                 
@@ -101,11 +101,11 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
             {
                 var ipm = SystemManager.GetService<IIndexParameterManager>();
 
-                var userMenuCfgParam = new List<IParameter>(50);
+                var userMenuCfgParam = new List<IParameter>(UserMenuMaxEntries);
                 var result = new Dictionary<int, IParameter>();
 
                 // first read parameter addresses
-                for (var i = 1; i <= 50; i++)
+                for (var i = 1; i <= UserMenuMaxEntries; i++)
                 {
                     userMenuCfgParam.Add(ipm.GetIndexParameter(device, UserMenuParameter, i));
                 }
@@ -157,7 +157,7 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
 
                 var parValues = new List<IParameterValue>(32);
 
-                for (var i = 1; i <= 50; i++)
+                for (var i = 1; i <= UserMenuMaxEntries; i++)
                 {
                     // parameter address
                     var par = ipm.GetIndexParameter(device, UserMenuParameter, i);
