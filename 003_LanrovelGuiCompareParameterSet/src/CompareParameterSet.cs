@@ -463,8 +463,8 @@ namespace Lanrovel.Gui.CompareParameterSet
 
                     // Each cast gives null when the option is not linear. The range comparison
                     // below is then skipped.
-                    var parameterValue = ActualValue.Parameter.Option as ILinearValue;
-                    var referenceParameterValue1 = ReferenceValue.Parameter.Option as ILinearValue;
+                    var actualLinearValue = ActualValue.Parameter.Option as ILinearValue;
+                    var referenceLinearValue = ReferenceValue.Parameter.Option as ILinearValue;
 
                     if (!referenceParameterValue.IsValid)
                     {
@@ -484,11 +484,11 @@ namespace Lanrovel.Gui.CompareParameterSet
                     }
 
                     // Compare range.
-                    else if (parameterValue != null && referenceParameterValue1 != null &&
-                             ((parameterValue.HighLimit.ValueText !=
-                               referenceParameterValue1.HighLimit.ValueText) ||
-                              (parameterValue.LowLimit.ValueText !=
-                               referenceParameterValue1.LowLimit.ValueText)))
+                    else if (actualLinearValue != null && referenceLinearValue != null &&
+                             ((actualLinearValue.HighLimit.ValueText !=
+                               referenceLinearValue.HighLimit.ValueText) ||
+                              (actualLinearValue.LowLimit.ValueText !=
+                               referenceLinearValue.LowLimit.ValueText)))
                     {
                         this.differenceDescription = DifferenceDescriptionTypes.RangesAreDifferent5;
                     }
