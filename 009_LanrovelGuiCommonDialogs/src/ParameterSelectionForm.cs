@@ -946,10 +946,10 @@ namespace Lanrovel.Gui.CommonDialogs
                             // Template entries are placed by their DisplayPosition, the value
                             // written by export. A later entry with the same position overwrites
                             // an earlier one.
-                            var value1 = parameter["DisplayPosition"];
-                            if (value1 != null)
+                            var displayPositionElement = parameter["DisplayPosition"];
+                            if (displayPositionElement != null)
                             {
-                                var displayPosition = int.Parse(value1.InnerText, CultureInfo.InvariantCulture);
+                                var displayPosition = int.Parse(displayPositionElement.InnerText, CultureInfo.InvariantCulture);
                                 var param = parameterManager.GetParameter(this.Device, paramId);
 
                                 if (param != null)

@@ -78,29 +78,29 @@ namespace Lanrovel.Gui.Action
             // RightAligned C], count is 2: A drops it to 1 and gets a separator, B drops it to 0
             // and gets none, so no separator trails the last group.
             var count = toolbar.Groups.Count;
-            foreach (var group1 in toolbar.Groups)
+            foreach (var actionGroup in toolbar.Groups)
             {
-                if (group1.MembersType != ActionGroupMembersType.Normal)
+                if (actionGroup.MembersType != ActionGroupMembersType.Normal)
                 {
                     count--;
                 }
             }
-            foreach (var group2 in toolbar.Groups)
+            foreach (var actionGroup in toolbar.Groups)
             {
                 // Decremented before the visibility check, so hidden or empty groups still use up
                 // their place in the count.
                 count--;
-                if (!group2.Visible || group2.Actions.Count <= 0)
+                if (!actionGroup.Visible || actionGroup.Actions.Count <= 0)
                 {
                     continue;
                 }
-                foreach (var action in group2.Actions)
+                foreach (var action in actionGroup.Actions)
                 {
-                    var alignment = group2.MembersType == ActionGroupMembersType.RightAligned ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
+                    var alignment = actionGroup.MembersType == ActionGroupMembersType.RightAligned ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
                     Add(action, alignment);
                 }
                 // Right-aligned groups never get a trailing separator.
-                if (count > 0 && group2.MembersType != ActionGroupMembersType.RightAligned)
+                if (count > 0 && actionGroup.MembersType != ActionGroupMembersType.RightAligned)
                 {
                     AddSeparator();
                 }
@@ -287,39 +287,39 @@ namespace Lanrovel.Gui.Action
             if (splitButton != null)
             {
                 var dropDownItems = splitButton.DropDownItems;
-                foreach (var action1 in
+                foreach (var subscribedAction in
                         (from menuItem in dropDownItems.Cast<ToolStripItem>()
                         select menuItem.Tag).OfType<IAction>())
                 {
-                    action1.PropertyChanged -= Action_PropertyChanged;
+                    subscribedAction.PropertyChanged -= Action_PropertyChanged;
                 }
                 splitButton.DropDownItems.Clear();
-                foreach (var action2 in action.Actions)
+                foreach (var childAction in action.Actions)
                 {
                     ToolStripItem toolStripItem;
                     // An action whose text is "-" becomes a separator. It is still tagged and
                     // subscribed.
-                    if (action2.Text == "-")
+                    if (childAction.Text == "-")
                     {
                         toolStripItem = new ToolStripSeparator()
                         {
-                            Tag = action2
+                            Tag = childAction
                         };
                     }
                     else
                     {
-                        toolStripItem = new ToolStripMenuItem(action2.Text, action2.Image, MenuItem_Click)
+                        toolStripItem = new ToolStripMenuItem(childAction.Text, childAction.Image, MenuItem_Click)
                         {
-                            Enabled = action2.Enabled,
+                            Enabled = childAction.Enabled,
                             ToolTipText = (action).Description,
-                            Visible = action2.Visible,
-                            Checked = action2.Checked,
+                            Visible = childAction.Visible,
+                            Checked = childAction.Checked,
                             ImageScaling = ToolStripItemImageScaling.None,
                             Margin = new Padding(0, 0, 0, 0),
-                            Tag = action2
+                            Tag = childAction
                         };
                     }
-                    action2.PropertyChanged += Action_PropertyChanged;
+                    childAction.PropertyChanged += Action_PropertyChanged;
                     splitButton.DropDownItems.Add(toolStripItem);
                 }
             }
@@ -329,37 +329,37 @@ namespace Lanrovel.Gui.Action
             if (dropDownButton != null)
             {
                 var dropDownItems = dropDownButton.DropDownItems;
-                foreach (var action1 in
+                foreach (var subscribedAction in
                         (from menuItem in dropDownItems.Cast<ToolStripItem>()
                         select menuItem.Tag).OfType<IAction>())
                 {
-                    action1.PropertyChanged -= Action_PropertyChanged;
+                    subscribedAction.PropertyChanged -= Action_PropertyChanged;
                 }
                 dropDownButton.DropDownItems.Clear();
-                foreach (var action2 in action.Actions)
+                foreach (var childAction in action.Actions)
                 {
                     ToolStripItem toolStripItem;
-                    if (action2.Text == "-")
+                    if (childAction.Text == "-")
                     {
                         toolStripItem = new ToolStripSeparator()
                         {
-                            Tag = action2
+                            Tag = childAction
                         };
                     }
                     else
                     {
-                        toolStripItem = new ToolStripMenuItem(action2.Text, action2.Image, MenuItem_Click)
+                        toolStripItem = new ToolStripMenuItem(childAction.Text, childAction.Image, MenuItem_Click)
                         {
-                            Enabled = action2.Enabled,
+                            Enabled = childAction.Enabled,
                             ToolTipText = (action).Description,
-                            Visible = action2.Visible,
-                            Checked = action2.Checked,
+                            Visible = childAction.Visible,
+                            Checked = childAction.Checked,
                             ImageScaling = ToolStripItemImageScaling.None,
                             Margin = new Padding(0, 0, 0, 0),
-                            Tag = action2
+                            Tag = childAction
                         };
                     }
-                    action2.PropertyChanged += Action_PropertyChanged;
+                    childAction.PropertyChanged += Action_PropertyChanged;
                     dropDownButton.DropDownItems.Add(toolStripItem);
                 }
             }

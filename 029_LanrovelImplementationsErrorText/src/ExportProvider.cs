@@ -154,15 +154,15 @@ namespace Lanrovel.Implementations.ErrorTextsExportManager
 
 			// Example: product "Drive(A)" with version printed as "1.2" becomes "Drive(A)_1.2",
 			// then "Drive(A)_1_2", then "DriveA_1_2".
-			var isstring = description.Identity.Version.ToString().Insert(0, "_");
-			var isstring2 = productType + isstring;
-			var isstring3 = isstring2.Replace('.', '_');
+			var versionSuffix = description.Identity.Version.ToString().Insert(0, "_");
+			var nameWithVersion = productType + versionSuffix;
+			var safeFileName = nameWithVersion.Replace('.', '_');
 
-			isstring3 = isstring3.Replace(',', '_');
-			isstring3 = isstring3.Replace(';', '_');
-			isstring3 = isstring3.Replace(")", string.Empty);
+			safeFileName = safeFileName.Replace(',', '_');
+			safeFileName = safeFileName.Replace(';', '_');
+			safeFileName = safeFileName.Replace(")", string.Empty);
 
-			this.fileName = isstring3.Replace("(", string.Empty);
+			this.fileName = safeFileName.Replace("(", string.Empty);
 			return this.fileName;
 		}
 

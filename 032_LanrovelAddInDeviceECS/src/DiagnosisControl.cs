@@ -98,7 +98,7 @@ namespace Lanrovel.AddIn.DeviceECS
                 // If the parameter option is not an IBitField, this cast throws. The exception is
                 // traced below, and the lamp keeps its previous state.
                 var bitArray = ((Lanrovel.Engineering.Parameter.Contracts.Model.IBitField)parameterValue.Parameter.Option).GetBitArray(parameterValue.Value);
-                bool b = false;
+                bool ledOn = false;
                 if (bitArray != null)
                 {
                     // The lamp is on only when bit 8 is set and bits 9 to 11 are all clear. Bits
@@ -106,10 +106,10 @@ namespace Lanrovel.AddIn.DeviceECS
                     // array also leaves it off.
                     if (bitArray.Get(8) == true && bitArray.Get(9) == false && bitArray.Get(10) == false && bitArray.Get(11) == false)
                     {
-                        b = true;
+                        ledOn = true;
                     }
                 }
-                ledControlC150B8_11.LedState = b;
+                ledControlC150B8_11.LedState = ledOn;
             }
             catch (Exception ex)
             {

@@ -27,8 +27,8 @@ public partial class App : PrismApplication
     protected override void ConfigureModuleCatalog(IModuleCatalog moduleCatalog)
     {
         base.ConfigureModuleCatalog(moduleCatalog);
-        var t = typeof(ViewsModule);
-        moduleCatalog.AddModule(new ModuleInfo { ModuleName = t.Name, ModuleType = t.AssemblyQualifiedName });
+        var viewsModuleType = typeof(ViewsModule);
+        moduleCatalog.AddModule(new ModuleInfo { ModuleName = viewsModuleType.Name, ModuleType = viewsModuleType.AssemblyQualifiedName });
     }
 
     /// <inheritdoc />
@@ -43,8 +43,8 @@ public partial class App : PrismApplication
         // Modules must be initialized first: Initialize can raise Initialized, which composes the
         // start view from the registered views.
         base.InitializeModules();
-        var c = Container.Resolve<GuiApplicationController>();
-        c.StartSetup();
+        var applicationController = Container.Resolve<GuiApplicationController>();
+        applicationController.StartSetup();
     }
 
     /// <summary>

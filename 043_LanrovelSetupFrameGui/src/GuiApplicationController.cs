@@ -73,7 +73,7 @@ internal class GuiApplicationController
         {
             // Global scope spans all sessions; created false means another instance holds the
             // name, which yields null and the AlreadyRunning view.
-            var m = new Mutex(true, @"Global\Lanrovel.Setup.Frame.Gui", out var created);
+            var newMutex = new Mutex(true, @"Global\Lanrovel.Setup.Frame.Gui", out var created);
             if (!created)
             {
                 // Here we can show an appropriate message that Setup is already running.
@@ -82,8 +82,8 @@ internal class GuiApplicationController
 
             // This thread already owns the mutex from the constructor, so the wait returns at
             // once. A mutex can only be released by its owning thread.
-            var success2 = m.WaitOne(TimeSpan.FromMilliseconds(100));
-            var result = success2 ? m : null;
+            var acquired = newMutex.WaitOne(TimeSpan.FromMilliseconds(100));
+            var result = acquired ? newMutex : null;
             success = (result != null);
             return result;
         }

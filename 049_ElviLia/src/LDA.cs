@@ -154,25 +154,25 @@ namespace ElviLia
 
                 // LdaFile keeps the original path, while the archive's host is the temp copy.
                 // Dispose deletes that copy.
-                var m = new LDA(zipArchive, ldaFile);
+                var openedLda = new LDA(zipArchive, ldaFile);
                 
                 // False means Lda.archive is missing or could not be read. Both cases are reported
                 // as an invalid zip.
-                if (m.ReadLDAArchive() == false)
+                if (openedLda.ReadLDAArchive() == false)
                 {
-                    m.Dispose();
+                    openedLda.Dispose();
                     return new LDAResult<LDA>(false, null, Resources.LDAErrorInvalidZip);
                 }
 
                 // Only archive format major versions up to 2 are accepted. For example 2.5 opens
                 // and 3.0 is rejected.
-                if (m.LDAArchive.ArchiveInformation == null || m.LDAArchive.ArchiveInformation.ArchiveFormat.Major > 2)
+                if (openedLda.LDAArchive.ArchiveInformation == null || openedLda.LDAArchive.ArchiveInformation.ArchiveFormat.Major > 2)
                 {
-                    m.Dispose();
+                    openedLda.Dispose();
                     return new LDAResult<LDA>(false, null, Resources.LDAUnsupportedVersion);
                 }
 
-                return new LDAResult<LDA>(true, m);
+                return new LDAResult<LDA>(true, openedLda);
             }
             catch (InvalidZipStructureException)
             {

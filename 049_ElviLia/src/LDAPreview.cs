@@ -227,20 +227,20 @@ namespace ElviLia
                                      DefaultDecryptionPassword = Text.LdaFile
                                  };
 
-                var m = new LDAPreview(zipArchive, ldaFile);
+                var preview = new LDAPreview(zipArchive, ldaFile);
 
-                if (m.ReadLDAArchive() == false)
+                if (preview.ReadLDAArchive() == false)
                 {
                     return new LDAResult<LDAPreview>(false, null, Resources.LDAErrorInvalidZip);
                 }
 
                 // Same format limit as LDA.Open: major versions above 2 are rejected.
-                if (m.LDAArchive.ArchiveInformation == null || m.LDAArchive.ArchiveInformation.ArchiveFormat.Major > 2)
+                if (preview.LDAArchive.ArchiveInformation == null || preview.LDAArchive.ArchiveInformation.ArchiveFormat.Major > 2)
                 {
                     return new LDAResult<LDAPreview>(false, null, Resources.LDAUnsupportedVersion);
                 }
 
-                return new LDAResult<LDAPreview>(true, m);
+                return new LDAResult<LDAPreview>(true, preview);
             }
             catch (InvalidZipStructureException)
             {

@@ -489,21 +489,21 @@ namespace Lanrovel.Gui.DataTransfer
             // Axis 1 becomes A, axis 2 becomes B, any other non-zero axis keeps its number.
             if (axis != 0)
             {
-                string _axis;
+                string axisName;
                 switch (axis)
                 {
                     case 1:
-                        _axis = "A";
+                        axisName = "A";
                         break;
                     case 2:
-                        _axis = "B";
+                        axisName = "B";
                         break;
                     default:
-                        _axis = axis.ToString();
+                        axisName = axis.ToString();
                         break;
                 }
 
-                filename.Append("_" + Resources.Axis + _axis);
+                filename.Append("_" + Resources.Axis + axisName);
             }
 
             // Check for invalid characters in filename.

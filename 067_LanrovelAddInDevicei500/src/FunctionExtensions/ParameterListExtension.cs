@@ -279,10 +279,10 @@ namespace Lanrovel.AddIn.Devicei500.FunctionExtensions
             {
                 var idData = (IndexId)valueParameter.Id;
 
-                var index1 = Convert.ToUInt32(idData.Index & 0xFFFF) << 16;
-                var subIndex1 = Convert.ToUInt32(idData.SubIndex & 0xFF) << 8;
+                var indexPart = Convert.ToUInt32(idData.Index & 0xFFFF) << 16;
+                var subIndexPart = Convert.ToUInt32(idData.SubIndex & 0xFF) << 8;
 
-                data = index1 | subIndex1;
+                data = indexPart | subIndexPart;
             }
 
             // write user defined parameter address

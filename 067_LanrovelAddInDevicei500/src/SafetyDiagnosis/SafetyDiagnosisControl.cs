@@ -364,21 +364,21 @@ namespace Lanrovel.AddIn.Devicei500.SafetyDiagnosis
 		{
 			// The results of the help factory and help file lookups are used on both paths below,
 			// so they are fetched before the parameter manager is checked.
-			IHelpProviderFactory service = SystemManager.GetService<IHelpProviderFactory>();
-			IHelpChmFiles service2 = SystemManager.GetService<IHelpChmFiles>();
-			IIndexParameterManager service3 = SystemManager.GetService<IIndexParameterManager>();
+			IHelpProviderFactory helpProviderFactory = SystemManager.GetService<IHelpProviderFactory>();
+			IHelpChmFiles helpChmFiles = SystemManager.GetService<IHelpChmFiles>();
+			IIndexParameterManager indexParameterManager = SystemManager.GetService<IIndexParameterManager>();
 			// Without a parameter manager, no value can be read, so the help provider is chosen
 			// from the device alone.
-			if (service3 != null)
+			if (indexParameterManager != null)
 			{
 				// This stays 0 when the parameter does not exist or the read fails, and 0 is still
 				// passed to the overload that takes a code.
 				uint productCode = 0U;
 				// 24639 is 0x603F, subindex 0, which is the parameter this handler is named for.
-				IIndexParameter indexParameter = service3.GetIndexParameter(this.device, 24639, 0);
+				IIndexParameter indexParameter = indexParameterManager.GetIndexParameter(this.device, 24639, 0);
 				if (indexParameter != null)
 				{
-					IParameterResult parameterResult = service3.Read(indexParameter);
+					IParameterResult parameterResult = indexParameterManager.Read(indexParameter);
 					if (!parameterResult.HasError)
 					{
 						// Convert.ToUInt32 throws for values below zero or above uint.MaxValue and
@@ -387,10 +387,10 @@ namespace Lanrovel.AddIn.Devicei500.SafetyDiagnosis
 						productCode = Convert.ToUInt32(parameterResult.ParameterValue.Value);
 					}
 				}
-				service2.ShowHelp(service.GetDeviceHelpProvider(this.device, productCode));
+				helpChmFiles.ShowHelp(helpProviderFactory.GetDeviceHelpProvider(this.device, productCode));
 				return;
 			}
-			service2.ShowHelp(service.GetDeviceHelpProvider(this.device));
+			helpChmFiles.ShowHelp(helpProviderFactory.GetDeviceHelpProvider(this.device));
 		}
 
 		protected override void Dispose(bool disposing)
