@@ -134,13 +134,13 @@ namespace Lanrovel.AddIn.Device8400
                 return null;
             }
 
-            var am = SystemManager.GetService<IAddInManager>();
+            var addInManager = SystemManager.GetService<IAddInManager>();
 
             // Descriptions are created once and reused, because GetControl picks the control by
             // comparing against these same instances.
             if (this.diagnosisControlDescription == null)
             {
-                this.diagnosisControlDescription = am.CreateAddInControlDescription(
+                this.diagnosisControlDescription = addInManager.CreateAddInControlDescription(
                     this, 
                     "Lanrovel.8400.Diagnosis", 
                     CommonResources.TabPageNameDiagnosis, 
@@ -183,7 +183,7 @@ namespace Lanrovel.AddIn.Device8400
                 {
                     if (this.settingsControlDescription == null)
                     {
-                        this.settingsControlDescription = am.CreateAddInControlDescription(
+                        this.settingsControlDescription = addInManager.CreateAddInControlDescription(
                             this,
                             "Lanrovel.8400.Settings",
                             CommonResources.TabPageNameSettings,
@@ -201,7 +201,7 @@ namespace Lanrovel.AddIn.Device8400
             {
                 if (this.extrasControlDescription == null)
                 {
-                    this.extrasControlDescription = am.CreateAddInControlDescription(
+                    this.extrasControlDescription = addInManager.CreateAddInControlDescription(
                         this,
                         "Lanrovel.9400.Extras",
                         CommonResources.TabPageNameExtras,

@@ -297,8 +297,8 @@ namespace Lanrovel.AddIn.Device8400
               System.Collections.BitArray bitArray = 
                 ((Lanrovel.Engineering.Parameter.Contracts.Model.IBitField)
                 parameterValue.Parameter.Option).GetBitArray(parameterValue.Value);
-              bool b1 = false;
-              bool b0 = false;
+              bool driveReady = false;
+              bool inhibit = false;
               // When the bit array is null, both lamps are switched off.
               if (bitArray != null && 
                   bitArray.Get(8) 
@@ -306,7 +306,7 @@ namespace Lanrovel.AddIn.Device8400
                   && !bitArray.Get(10)
                   && !bitArray.Get(11))
               {
-                b1 = true;
+                driveReady = true;
               }
               if (bitArray != null && 
                   bitArray.Get(8)
@@ -314,10 +314,10 @@ namespace Lanrovel.AddIn.Device8400
                   && !bitArray.Get(10)
                   && !bitArray.Get(11))
               {
-                  b0 = true;
+                  inhibit = true;
               }
-              ledControlDriveReady.LedState = b1;
-              ledControlInhibit.LedState = b0;
+              ledControlDriveReady.LedState = driveReady;
+              ledControlInhibit.LedState = inhibit;
             }
             catch (Exception ex)
             {

@@ -114,37 +114,37 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         /// </summary>
         private void UpdateDependentControls(IParameterResult parameterResult)
         {
-            string str = parameterResult.Parameter.Id.IdString;
-            var obj = parameterResult.ParameterValue.Value;
+            string parameterId = parameterResult.Parameter.Id.IdString;
+            var parameterResultValue = parameterResult.ParameterValue.Value;
 
             // Each id is resolved for this module with slotOffset - 1, so that notifications from
             // other slots do not match.
-            if (str == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub5, slotOffset - 1)?.IdString)
+            if (parameterId == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub5, slotOffset - 1)?.IdString)
             {
-                this.parameterValue3100Sub5 = Convert.ToInt32(obj);
+                this.parameterValue3100Sub5 = Convert.ToInt32(parameterResultValue);
                 // A range of 255 hides the channel's limit controls, their dependent panels and
                 // labels, and the measured-value panel.
-                var flag = this.parameterValue3100Sub5 != 255;
+                var visible = this.parameterValue3100Sub5 != 255;
                 this.parameterControl0x3100Sub7.Visible =
                 this.panel0x3100Sub7Dependent1.Visible = this.label0x3100Sub7Dependent2.Visible =
                     this.parameterControl0x3100Sub8.Visible =
-                        this.panel0x3100Sub8Dependent1.Visible = this.label0x3100Sub8Dependent2.Visible = this.panel0x6000Sub1Dependent1.Visible = flag;
+                        this.panel0x3100Sub8Dependent1.Visible = this.label0x3100Sub8Dependent2.Visible = this.panel0x6000Sub1Dependent1.Visible = visible;
                 // Returning here skips the conversions, so hidden text boxes keep whatever they
                 // showed before.
-                if (!flag)
+                if (!visible)
                     return;
                 // The limits are read from the cache, not from this result. If a limit
                 // notification has not arrived yet, its field is still 0 and is converted as 0.
                 // The limit's own branch corrects it later.
-                var num = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub7), "0x7FFF");
+                var value = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub7), "0x7FFF");
                 // When the limit equals the value ParseValue derives from "0x7FFF", the label is
                 // shown instead of the voltage panel. The lower limit uses "0x8000" in the same
                 // way.
-                this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub7 != num;
-                this.label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub7 == num;
-                num = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub8), "0x8000");
-                this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub8 != num;
-                this.label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub8 == num;
+                this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub7 != value;
+                this.label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub7 == value;
+                value = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub8), "0x8000");
+                this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub8 != value;
+                this.label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub8 == value;
                 // All three values are recomputed because each conversion depends on this
                 // channel's range.
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x6000Sub1Dependent, this.parameterValue3100Sub5,
@@ -154,54 +154,54 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub8Dependent, this.parameterValue3100Sub5,
                     this.parameterValue3100Sub8);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub7, slotOffset - 1)?.IdString)
             {
                 // Same comparison as in the range branch, but against this result's own parameter.
                 // The cached limit is updated before the visibility check, so a later range change
                 // uses the new value.
-                var num = this.ParseValue(parameterResult.Parameter, "0x7FFF");
-                this.parameterValue3100Sub7 = Convert.ToInt32(obj);
-                this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 != num;
-                label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 == num;
+                var value = this.ParseValue(parameterResult.Parameter, "0x7FFF");
+                this.parameterValue3100Sub7 = Convert.ToInt32(parameterResultValue);
+                this.panel0x3100Sub7Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 != value;
+                label0x3100Sub7Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub7 == value;
                 // When the label is shown, the text box is not recomputed and keeps its previous
                 // text.
-                if (this.parameterValue3100Sub7 == num)
+                if (this.parameterValue3100Sub7 == value)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub7Dependent, this.parameterValue3100Sub5,
                     this.parameterValue3100Sub7);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub8, slotOffset - 1)?.IdString)
             {
-                var num = this.ParseValue(parameterResult.Parameter, "0x8000");
-                this.parameterValue3100Sub8 = Convert.ToInt32(obj);
-                this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 != num;
-                label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 == num;
-                if (this.parameterValue3100Sub8 == num)
+                var value = this.ParseValue(parameterResult.Parameter, "0x8000");
+                this.parameterValue3100Sub8 = Convert.ToInt32(parameterResultValue);
+                this.panel0x3100Sub8Dependent1.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 != value;
+                label0x3100Sub8Dependent2.Visible = this.parameterValue3100Sub5 != 255 && this.parameterValue3100Sub8 == value;
+                if (this.parameterValue3100Sub8 == value)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub8Dependent, this.parameterValue3100Sub5,
                     this.parameterValue3100Sub8);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub9, slotOffset - 1)?.IdString)
             {
                 // Channel 2, with the same rules as channel 1: 3100:9 is the range, 3100:11 and
                 // 3100:12 are the limits, and 6000:2 is the measured value.
-                this.parameterValue3100Sub9 = Convert.ToInt32(obj);
-                var flag = this.parameterValue3100Sub9 != 255;
+                this.parameterValue3100Sub9 = Convert.ToInt32(parameterResultValue);
+                var visible = this.parameterValue3100Sub9 != 255;
                 this.parameterControl0x3100Sub11.Visible =
                 this.panel0x3100Sub11Dependent1.Visible = this.label0x3100Sub11Dependent2.Visible =
                     this.parameterControl0x3100Sub12.Visible =
-                        this.panel0x3100Sub12Dependent1.Visible = this.label0x3100Sub12Dependent2.Visible = this.panel0x6000Sub2Dependent1.Visible = flag;
-                if (!flag)
+                        this.panel0x3100Sub12Dependent1.Visible = this.label0x3100Sub12Dependent2.Visible = this.panel0x6000Sub2Dependent1.Visible = visible;
+                if (!visible)
                     return;
-                var num = this.ParseValue(GetParameter(EPMS414Control.parameterId3100Sub11), "0x7FFF");
-                this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub11 != num;
-                this.label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub11 == num;
-                num = this.ParseValue(GetParameter(EPMS414Control.parameterId3100Sub12), "0x8000");
-                this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub12 != num;
-                this.label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub12 == num;
+                var value = this.ParseValue(GetParameter(EPMS414Control.parameterId3100Sub11), "0x7FFF");
+                this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub11 != value;
+                this.label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub11 == value;
+                value = this.ParseValue(GetParameter(EPMS414Control.parameterId3100Sub12), "0x8000");
+                this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub12 != value;
+                this.label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub12 == value;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x6000Sub2Dependent, this.parameterValue3100Sub9,
                     this.parameterValue6000Sub2);
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub11Dependent, this.parameterValue3100Sub9,
@@ -209,49 +209,49 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub12Dependent, this.parameterValue3100Sub9,
                     this.parameterValue3100Sub12);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub11, slotOffset - 1)?.IdString)
             {
-                var num = this.ParseValue(parameterResult.Parameter, "0x7FFF");
-                this.parameterValue3100Sub11 = Convert.ToInt32(obj);
-                this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 != num;
-                label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 == num;
-                if (this.parameterValue3100Sub11 == num)
+                var value = this.ParseValue(parameterResult.Parameter, "0x7FFF");
+                this.parameterValue3100Sub11 = Convert.ToInt32(parameterResultValue);
+                this.panel0x3100Sub11Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 != value;
+                label0x3100Sub11Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub11 == value;
+                if (this.parameterValue3100Sub11 == value)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub11Dependent, this.parameterValue3100Sub9,
                     this.parameterValue3100Sub11);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub12, slotOffset - 1)?.IdString)
             {
-                var num = this.ParseValue(parameterResult.Parameter, "0x8000");
-                this.parameterValue3100Sub12 = Convert.ToInt32(obj);
-                this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 != num;
-                label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 == num;
-                if (this.parameterValue3100Sub12 == num)
+                var value = this.ParseValue(parameterResult.Parameter, "0x8000");
+                this.parameterValue3100Sub12 = Convert.ToInt32(parameterResultValue);
+                this.panel0x3100Sub12Dependent1.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 != value;
+                label0x3100Sub12Dependent2.Visible = this.parameterValue3100Sub9 != 255 && this.parameterValue3100Sub12 == value;
+                if (this.parameterValue3100Sub12 == value)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub12Dependent, this.parameterValue3100Sub9,
                     this.parameterValue3100Sub12);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub13, slotOffset - 1)?.IdString)
             {
                 // Channel 3, with the same rules: 3100:13 is the range, 3100:15 and 3100:16 are
                 // the limits, and 6000:3 is the measured value.
-                this.parameterValue3100Sub13 = Convert.ToInt32(obj);
-                var flag = this.parameterValue3100Sub13 != 255;
+                this.parameterValue3100Sub13 = Convert.ToInt32(parameterResultValue);
+                var visible = this.parameterValue3100Sub13 != 255;
                 this.parameterControl0x3100Sub15.Visible =
                 this.panel0x3100Sub15Dependent1.Visible = this.label0x3100Sub15Dependent2.Visible =
                     this.parameterControl0x3100Sub16.Visible =
-                        this.panel0x3100Sub16Dependent1.Visible = this.label0x3100Sub16Dependent2.Visible = this.panel0x6000Sub3Dependent1.Visible = flag;
-                if (!flag)
+                        this.panel0x3100Sub16Dependent1.Visible = this.label0x3100Sub16Dependent2.Visible = this.panel0x6000Sub3Dependent1.Visible = visible;
+                if (!visible)
                     return;
-                var num = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub15), "0x7FFF");
-                this.panel0x3100Sub15Dependent1.Visible = this.parameterValue3100Sub15 != num;
-                this.label0x3100Sub15Dependent2.Visible = this.parameterValue3100Sub15 == num;
-                num = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub16), "0x8000");
-                this.panel0x3100Sub16Dependent1.Visible = this.parameterValue3100Sub16 != num;
-                this.label0x3100Sub16Dependent2.Visible = this.parameterValue3100Sub16 == num;
+                var value = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub15), "0x7FFF");
+                this.panel0x3100Sub15Dependent1.Visible = this.parameterValue3100Sub15 != value;
+                this.label0x3100Sub15Dependent2.Visible = this.parameterValue3100Sub15 == value;
+                value = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub16), "0x8000");
+                this.panel0x3100Sub16Dependent1.Visible = this.parameterValue3100Sub16 != value;
+                this.label0x3100Sub16Dependent2.Visible = this.parameterValue3100Sub16 == value;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x6000Sub3Dependent, this.parameterValue3100Sub13,
                     this.parameterValue6000Sub3);
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub15Dependent, this.parameterValue3100Sub13,
@@ -259,49 +259,49 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub16Dependent, this.parameterValue3100Sub13,
                     this.parameterValue3100Sub16);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub15, slotOffset - 1)?.IdString)
             {
-                var num = this.ParseValue(parameterResult.Parameter, "0x7FFF");
-                this.parameterValue3100Sub15 = Convert.ToInt32(obj);
-                this.panel0x3100Sub15Dependent1.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub15 != num;
-                label0x3100Sub15Dependent2.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub15 == num;
-                if (this.parameterValue3100Sub15 == num)
+                var value = this.ParseValue(parameterResult.Parameter, "0x7FFF");
+                this.parameterValue3100Sub15 = Convert.ToInt32(parameterResultValue);
+                this.panel0x3100Sub15Dependent1.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub15 != value;
+                label0x3100Sub15Dependent2.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub15 == value;
+                if (this.parameterValue3100Sub15 == value)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub15Dependent, this.parameterValue3100Sub13,
                     this.parameterValue3100Sub15);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub16, slotOffset - 1)?.IdString)
             {
-                var num = this.ParseValue(parameterResult.Parameter, "0x8000");
-                this.parameterValue3100Sub16 = Convert.ToInt32(obj);
-                this.panel0x3100Sub16Dependent1.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub16 != num;
-                label0x3100Sub16Dependent2.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub16 == num;
-                if (this.parameterValue3100Sub16 == num)
+                var value = this.ParseValue(parameterResult.Parameter, "0x8000");
+                this.parameterValue3100Sub16 = Convert.ToInt32(parameterResultValue);
+                this.panel0x3100Sub16Dependent1.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub16 != value;
+                label0x3100Sub16Dependent2.Visible = this.parameterValue3100Sub13 != 255 && this.parameterValue3100Sub16 == value;
+                if (this.parameterValue3100Sub16 == value)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub16Dependent, this.parameterValue3100Sub13,
                     this.parameterValue3100Sub16);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub17, slotOffset - 1)?.IdString)
             {
                 // Channel 4, with the same rules: 3100:17 is the range, 3100:19 and 3100:20 are
                 // the limits, and 6000:4 is the measured value.
-                this.parameterValue3100Sub17 = Convert.ToInt32(obj);
-                var flag = this.parameterValue3100Sub17 != 255;
+                this.parameterValue3100Sub17 = Convert.ToInt32(parameterResultValue);
+                var visible = this.parameterValue3100Sub17 != 255;
                 this.parameterControl0x3100Sub19.Visible =
                 this.panel0x3100Sub19Dependent1.Visible = this.label0x3100Sub19Dependent2.Visible =
                     this.parameterControl0x3100Sub20.Visible =
-                        this.panel0x3100Sub20Dependent1.Visible = this.label0x3100Sub20Dependent2.Visible = this.panel0x6000Sub4Dependent1.Visible = flag;
-                if (!flag)
+                        this.panel0x3100Sub20Dependent1.Visible = this.label0x3100Sub20Dependent2.Visible = this.panel0x6000Sub4Dependent1.Visible = visible;
+                if (!visible)
                     return;
-                var num = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub19), "0x7FFF");
-                this.panel0x3100Sub19Dependent1.Visible = this.parameterValue3100Sub19 != num;
-                this.label0x3100Sub19Dependent2.Visible = this.parameterValue3100Sub19 == num;
-                num = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub20), "0x8000");
-                this.panel0x3100Sub20Dependent1.Visible = this.parameterValue3100Sub20 != num;
-                this.label0x3100Sub20Dependent2.Visible = this.parameterValue3100Sub20 == num;
+                var value = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub19), "0x7FFF");
+                this.panel0x3100Sub19Dependent1.Visible = this.parameterValue3100Sub19 != value;
+                this.label0x3100Sub19Dependent2.Visible = this.parameterValue3100Sub19 == value;
+                value = this.ParseValue(this.GetParameter(EPMS414Control.parameterId3100Sub20), "0x8000");
+                this.panel0x3100Sub20Dependent1.Visible = this.parameterValue3100Sub20 != value;
+                this.label0x3100Sub20Dependent2.Visible = this.parameterValue3100Sub20 == value;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x6000Sub4Dependent, this.parameterValue3100Sub17,
                     this.parameterValue6000Sub4);
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub19Dependent, this.parameterValue3100Sub17,
@@ -309,51 +309,51 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub20Dependent, this.parameterValue3100Sub17,
                     this.parameterValue3100Sub20);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub19, slotOffset - 1)?.IdString)
             {
-                var num = this.ParseValue(parameterResult.Parameter, "0x7FFF");
-                this.parameterValue3100Sub19 = Convert.ToInt32(obj);
-                this.panel0x3100Sub19Dependent1.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub19 != num;
-                label0x3100Sub19Dependent2.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub19 == num;
-                if (this.parameterValue3100Sub19 == num)
+                var value = this.ParseValue(parameterResult.Parameter, "0x7FFF");
+                this.parameterValue3100Sub19 = Convert.ToInt32(parameterResultValue);
+                this.panel0x3100Sub19Dependent1.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub19 != value;
+                label0x3100Sub19Dependent2.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub19 == value;
+                if (this.parameterValue3100Sub19 == value)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub19Dependent, this.parameterValue3100Sub17,
                     this.parameterValue3100Sub19);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId3100Sub20, slotOffset - 1)?.IdString)
             {
-                var num = this.ParseValue(parameterResult.Parameter, "0x8000");
-                this.parameterValue3100Sub20 = Convert.ToInt32(obj);
-                this.panel0x3100Sub20Dependent1.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub20 != num;
-                label0x3100Sub20Dependent2.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub20 == num;
-                if (this.parameterValue3100Sub20 == num)
+                var value = this.ParseValue(parameterResult.Parameter, "0x8000");
+                this.parameterValue3100Sub20 = Convert.ToInt32(parameterResultValue);
+                this.panel0x3100Sub20Dependent1.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub20 != value;
+                label0x3100Sub20Dependent2.Visible = this.parameterValue3100Sub17 != 255 && this.parameterValue3100Sub20 == value;
+                if (this.parameterValue3100Sub20 == value)
                     return;
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x3100Sub20Dependent, this.parameterValue3100Sub17,
                     this.parameterValue3100Sub20);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId6000Sub1, slotOffset - 1)?.IdString)
             {
                 // The measured value is cached as long and converted with the channel's current
                 // cached range. No visibility is changed here, so a channel hidden by range 255
                 // stays hidden.
-                this.parameterValue6000Sub1 = Convert.ToInt64(obj);
+                this.parameterValue6000Sub1 = Convert.ToInt64(parameterResultValue);
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x6000Sub1Dependent, this.parameterValue3100Sub5,
                     this.parameterValue6000Sub1);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId6000Sub2, slotOffset - 1)?.IdString)
             {
-                this.parameterValue6000Sub2 = Convert.ToInt64(obj);
+                this.parameterValue6000Sub2 = Convert.ToInt64(parameterResultValue);
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x6000Sub2Dependent, this.parameterValue3100Sub9,
                     this.parameterValue6000Sub2);
             }
-            else if (str == ParameterMonitorComponent
+            else if (parameterId == ParameterMonitorComponent
                          .ParseParameterId(EPMS414Control.parameterId6000Sub3, slotOffset - 1)?.IdString)
             {
-                this.parameterValue6000Sub3 = Convert.ToInt64(obj);
+                this.parameterValue6000Sub3 = Convert.ToInt64(parameterResultValue);
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x6000Sub3Dependent, this.parameterValue3100Sub13,
                     this.parameterValue6000Sub3);
             }
@@ -361,10 +361,10 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 // This is the last candidate id. Any other parameter leaves every control
                 // untouched.
-                if (!(str == ParameterMonitorComponent
+                if (!(parameterId == ParameterMonitorComponent
                           .ParseParameterId(EPMS414Control.parameterId6000Sub4, slotOffset - 1)?.IdString))
                     return;
-                this.parameterValue6000Sub4 = Convert.ToInt64(obj);
+                this.parameterValue6000Sub4 = Convert.ToInt64(parameterResultValue);
                 EPMS414Control.CalculateAndUpdateResult(this.textBox0x6000Sub4Dependent, this.parameterValue3100Sub17,
                     this.parameterValue6000Sub4);
             }

@@ -364,9 +364,9 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 // state.
                 if (control is LedControl)
                 {
-                    var x = parameterResult?.ParameterValue?.Value;
+                    var value = parameterResult?.ParameterValue?.Value;
 
-                    if (x == null || parameterResult.HasError ||
+                    if (value == null || parameterResult.HasError ||
                         parameterResult.ParameterValue.IsVerified == false)
                     {
                         // Do not Update the LED with unverified or null-value

@@ -157,9 +157,9 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
 
 			foreach (KeyValuePair<IParameterValue, string> kvp in list.AllowedValues)
 			{
-				int v;
+				int deviceValue;
 
-				if (int.TryParse(kvp.Key.DeviceValue.ToString(), out v) && v == value)
+				if (int.TryParse(kvp.Key.DeviceValue.ToString(), out deviceValue) && deviceValue == value)
 				{
 					valueName = kvp.Value;
 					break;

@@ -315,26 +315,26 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
                 return null;
             try
             {
-                object obj = parameterValue.Value;
+                object value = parameterValue.Value;
 
                 byte[] bytes;
 
-                if (obj is int)
-                    bytes = BitConverter.GetBytes((int)obj);
-                else if (obj is uint)
-                    bytes = BitConverter.GetBytes((uint)obj);
-                else if (obj is short)
-                    bytes = BitConverter.GetBytes((short)obj);
-                else if (obj is ushort)
-                    bytes = BitConverter.GetBytes((ushort)obj);
-                else if (obj is Byte)
-                    bytes = new byte[] { (byte)obj };
-                else if (obj is sbyte)
-                    bytes = BitConverter.GetBytes((short)(sbyte)obj);
-                else if (obj is Int64)
-                    bytes = BitConverter.GetBytes((Int64)obj);
-                else if (obj is UInt64)
-                    bytes = BitConverter.GetBytes((UInt64)obj);
+                if (value is int)
+                    bytes = BitConverter.GetBytes((int)value);
+                else if (value is uint)
+                    bytes = BitConverter.GetBytes((uint)value);
+                else if (value is short)
+                    bytes = BitConverter.GetBytes((short)value);
+                else if (value is ushort)
+                    bytes = BitConverter.GetBytes((ushort)value);
+                else if (value is Byte)
+                    bytes = new byte[] { (byte)value };
+                else if (value is sbyte)
+                    bytes = BitConverter.GetBytes((short)(sbyte)value);
+                else if (value is Int64)
+                    bytes = BitConverter.GetBytes((Int64)value);
+                else if (value is UInt64)
+                    bytes = BitConverter.GetBytes((UInt64)value);
                 else
                     return null;
 
