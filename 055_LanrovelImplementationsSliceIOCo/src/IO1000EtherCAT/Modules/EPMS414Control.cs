@@ -387,19 +387,19 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 case 16:
                 case 18:
                     textBox.Text = string.Format(Resources.TwoDecimalPlacesFormat,
-                        (object) ((double) parameterValue2 * 10.0 / 27648.0));
+                        ((double) parameterValue2 * 10.0 / 27648.0));
                     break;
                 // Ranges 32 and 34 map a raw value of 16384 to 10. For example, 8192 gives 8192 *
                 // 10 / 16384 = 5.00.
                 case 32:
                 case 34:
                     textBox.Text = string.Format(Resources.TwoDecimalPlacesFormat,
-                        (object) ((double) parameterValue2 * 10.0 / 16384.0));
+                        ((double) parameterValue2 * 10.0 / 16384.0));
                     break;
                 // Any other range, including 0 before a range is known and 255, shows zero instead
                 // of a converted value.
                 default:
-                    textBox.Text = string.Format(Resources.TwoDecimalPlacesFormat, (object) 0);
+                    textBox.Text = string.Format(Resources.TwoDecimalPlacesFormat, 0);
                     break;
             }
         }

@@ -116,7 +116,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
                 // get milliseconds. For example, 4 and -3 give 4 × 0.001 = 0.004 s, shown as
                 // "4.000". A value that has not arrived yet counts as 0, so the exponent alone
                 // shows "0.000", and the mantissa alone is scaled by 10^0.
-                this.textBox1.Text = ((double)(Index60c2_1 * Math.Pow(10,Index60c2_2))*1000).ToString("0.000", CultureInfo.InvariantCulture);
+                this.textBox1.Text = ((Index60c2_1 * Math.Pow(10,Index60c2_2))*1000).ToString("0.000", CultureInfo.InvariantCulture);
             }
             catch(Exception ex )
             {
