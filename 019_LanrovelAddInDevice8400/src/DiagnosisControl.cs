@@ -127,16 +127,16 @@ namespace Lanrovel.AddIn.Device8400
 
                 // Reads subindex 6 of code C203. Safety diagnosis is shown only when that text
                 // starts with one of the two type prefixes and both codes 15900 and 15902 exist.
-                IParameter C203_003 = codeParameterManager.GetParameter(device, new CodeId(203, 6));
-                IParameterResult C203_003Result = codeParameterManager.Read(C203_003);
+                IParameter C203_006 = codeParameterManager.GetParameter(device, new CodeId(203, 6));
+                IParameterResult C203_006Result = codeParameterManager.Read(C203_006);
                 // SafetyDiagnosisVisible is only ever set to true here. A read error, another
                 // prefix or a missing code leaves it at whatever value it already had.
-                if (!C203_003Result.HasError)
+                if (!C203_006Result.HasError)
                 {
-                    string tmpStr = C203_003Result.ParameterValue.Value.ToString();
+                    string typeText = C203_006Result.ParameterValue.Value.ToString();
                     // StartsWith(string) is case-sensitive here, unlike the case-insensitive type
                     // check in Is8400Baseline.
-                    if (tmpStr.StartsWith("E84DCSK") || tmpStr.StartsWith("E84DCSL"))
+                    if (typeText.StartsWith("E84DCSK") || typeText.StartsWith("E84DCSL"))
                     {
                         if (Defines.ExistsParameter(device, new CodeId(15900, 0))
                             && Defines.ExistsParameter(device, new CodeId(15902, 0)))
@@ -169,14 +169,14 @@ namespace Lanrovel.AddIn.Device8400
 
         private string GetEncodedType(Lanrovel.Model.Device.IDevice device)
         {
-            var devicedes = this.DescriptionManager.GetDescription(device);
-            if (devicedes == null)
+            var deviceDescription = this.DescriptionManager.GetDescription(device);
+            if (deviceDescription == null)
             {
                 // Without a description the encoded type is null, and that null is what the layout
                 // check receives.
                 return null;
             }
-            return devicedes.Identity.EncodedType;
+            return deviceDescription.Identity.EncodedType;
         }
 
 
@@ -233,13 +233,13 @@ namespace Lanrovel.AddIn.Device8400
                 return false;
             }
 
-            var devicedes = this.DescriptionManager.GetDescription(device);
-            if (devicedes == null)
+            var deviceDescription = this.DescriptionManager.GetDescription(device);
+            if (deviceDescription == null)
             {
                 return false;
             }
 
-            string type = devicedes.Identity.EncodedType;
+            string type = deviceDescription.Identity.EncodedType;
 
             if (string.IsNullOrEmpty(type))
             {

@@ -260,13 +260,13 @@ namespace Lanrovel.AddIn.Device8400.FunctionExtensions.Export
                 // modules in other slots are skipped.
                 if (slot.Type == "MCI8400")
                 {
-                    IDeviceModuleDescription dd = DescriptionManager.GetDescription(module);
-                    loaderFile.AddCommunicationModule(dd.Identity.EncodedType, dd.Identity.Version);
+                    IDeviceModuleDescription moduleDescription = DescriptionManager.GetDescription(module);
+                    loaderFile.AddCommunicationModule(moduleDescription.Identity.EncodedType, moduleDescription.Identity.Version);
                 }
                 else if (slot.Type == "MSI8400")
                 {
-                    IDeviceModuleDescription deviceDescription2 = DescriptionManager.GetDescription(module);
-                    loaderFile.AddSafetyModule(deviceDescription2.Identity.EncodedType, deviceDescription2.Identity.Version);
+                    IDeviceModuleDescription moduleDescription = DescriptionManager.GetDescription(module);
+                    loaderFile.AddSafetyModule(moduleDescription.Identity.EncodedType, moduleDescription.Identity.Version);
                 }
             }
 

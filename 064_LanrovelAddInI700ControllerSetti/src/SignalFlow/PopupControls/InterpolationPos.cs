@@ -176,12 +176,12 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
 
 			foreach (var item in allowedValueList.AllowedValues)
 			{
-				int tempInt;
+				int deviceValue;
 				// Device values are compared by parsing their string form. Entries that do not
 				// parse as int are skipped, and the first match wins.
-				if (int.TryParse(item.Key.DeviceValue.ToString(), out tempInt))
+				if (int.TryParse(item.Key.DeviceValue.ToString(), out deviceValue))
 				{
-					if (tempInt == value)
+					if (deviceValue == value)
 					{
 						valueName = item.Value;
 						break;
