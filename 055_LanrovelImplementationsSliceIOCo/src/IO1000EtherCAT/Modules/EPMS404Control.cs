@@ -22,12 +22,12 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         private const string kelvin = "K";
         private const string omega = "Ω";
         /// <summary>
-        /// max1 is compared with the first limit of each channel (sub 9, 13, 17, 21) and max2 with
-        /// the second (sub 10, 14, 18, 22). The 32767 divisor in CalculateAndUpdate is a separate
-        /// literal, not max1.
+        /// firstLimitDeactivated is compared with the first limit of each channel (sub 9, 13, 17,
+        /// 21) and secondLimitDeactivated with the second (sub 10, 14, 18, 22). The 32767 divisor
+        /// in CalculateAndUpdate is a separate literal, not firstLimitDeactivated.
         /// </summary>
-        private const int max1 = 32767;
-        private const int max2 = 32768;
+        private const int firstLimitDeactivated = 32767;
+        private const int secondLimitDeactivated = 32768;
         private const string parameterId3100Sub5 = "I3100:005";
         private const string parameterId3100Sub7 = "I3100:007";
         private const string parameterId3100Sub9 = "I3100:009";
@@ -180,7 +180,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 // 19 repeat this pattern for their own boxes.
                 parameterValue3100Sub7 = Convert.ToInt32(parameterValue);
                 
-                UpdateDependentPanelsVisibility1(parameterValue3100Sub7, panel0x3100Sub7Dependent1, panel0x3100Sub7Dependent2);
+                UpdateDependentPanelsVisibilityBySetting(parameterValue3100Sub7, panel0x3100Sub7Dependent1, panel0x3100Sub7Dependent2);
                 
                 UpdateTemperatureUnitTextBoxes(parameterValue3100Sub7, textBox0x3100Sub9Dependent2, textBox0x3100Sub10Dependent2, textBox0x6000Sub1Dependent2);
                 
@@ -195,7 +195,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 // until the setting branch recomputes it.
                 parameterValue3100Sub9 = Convert.ToInt64(parameterValue);
                 
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub9, max1, panel0x3100Sub9Dependent1, panel0x3100Sub9Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub9, firstLimitDeactivated, panel0x3100Sub9Dependent1, panel0x3100Sub9Dependent2);
                 
                 CalculateAndUpdate(textBox0x3100Sub9Dependent1, parameterValue3100Sub7, parameterValue3100Sub9);
             }
@@ -203,7 +203,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub10 = Convert.ToInt64(parameterValue);
                 
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub10, max2, panel0x3100Sub10Dependent1, panel0x3100Sub10Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub10, secondLimitDeactivated, panel0x3100Sub10Dependent1, panel0x3100Sub10Dependent2);
                 
                 CalculateAndUpdate(textBox0x3100Sub10Dependent1, parameterValue3100Sub7, parameterValue3100Sub10);
             }
@@ -211,7 +211,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub11 = Convert.ToInt32(parameterValue);
                 
-                UpdateDependentPanelsVisibility1(parameterValue3100Sub11, panel0x3100Sub11Dependent1, panel0x3100Sub11Dependent2);
+                UpdateDependentPanelsVisibilityBySetting(parameterValue3100Sub11, panel0x3100Sub11Dependent1, panel0x3100Sub11Dependent2);
                 
                 UpdateTemperatureUnitTextBoxes(parameterValue3100Sub11, textBox0x3100Sub13Dependent2, textBox0x3100Sub14Dependent2, textBox0x6000Sub2Dependent2);
                 
@@ -223,7 +223,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub13 = Convert.ToInt64(parameterValue);
                 
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub13, max1, panel0x3100Sub13Dependent1, panel0x3100Sub13Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub13, firstLimitDeactivated, panel0x3100Sub13Dependent1, panel0x3100Sub13Dependent2);
                 
                 CalculateAndUpdate(textBox0x3100Sub13Dependent1, parameterValue3100Sub11, parameterValue3100Sub13);
             }
@@ -231,7 +231,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub14 = Convert.ToInt64(parameterValue);
                 
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub14, max2, panel0x3100Sub14Dependent1, panel0x3100Sub14Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub14, secondLimitDeactivated, panel0x3100Sub14Dependent1, panel0x3100Sub14Dependent2);
                 
                 CalculateAndUpdate(textBox0x3100Sub14Dependent1, parameterValue3100Sub11, parameterValue3100Sub14);
             }
@@ -239,7 +239,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub15 = Convert.ToInt32(parameterValue);
                 
-                UpdateDependentPanelsVisibility1(parameterValue3100Sub15, panel0x3100Sub15Dependent1, panel0x3100Sub15Dependent2);
+                UpdateDependentPanelsVisibilityBySetting(parameterValue3100Sub15, panel0x3100Sub15Dependent1, panel0x3100Sub15Dependent2);
                 
                 UpdateTemperatureUnitTextBoxes(parameterValue3100Sub15, textBox0x3100Sub17Dependent2, textBox0x3100Sub18Dependent2, textBox0x6000Sub3Dependent2);
                 
@@ -251,7 +251,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub17 = Convert.ToInt64(parameterValue);
                 
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub17, max1, panel0x3100Sub17Dependent1, panel0x3100Sub17Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub17, firstLimitDeactivated, panel0x3100Sub17Dependent1, panel0x3100Sub17Dependent2);
                 
                 CalculateAndUpdate(textBox0x3100Sub17Dependent1, parameterValue3100Sub15, parameterValue3100Sub17);
             }
@@ -259,7 +259,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub18 = Convert.ToInt64(parameterValue);
                 
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub18, max2, panel0x3100Sub18Dependent1, panel0x3100Sub18Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub18, secondLimitDeactivated, panel0x3100Sub18Dependent1, panel0x3100Sub18Dependent2);
                 
                 CalculateAndUpdate(textBox0x3100Sub18Dependent1, parameterValue3100Sub15, parameterValue3100Sub18);
             }
@@ -267,7 +267,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub19 = Convert.ToInt32(parameterValue);
                 
-                UpdateDependentPanelsVisibility1(parameterValue3100Sub19, panel0x3100Sub19Dependent1, panel0x3100Sub19Dependent2);
+                UpdateDependentPanelsVisibilityBySetting(parameterValue3100Sub19, panel0x3100Sub19Dependent1, panel0x3100Sub19Dependent2);
                 
                 UpdateTemperatureUnitTextBoxes(parameterValue3100Sub19, textBox0x3100Sub21Dependent2, textBox0x3100Sub22Dependent2, textBox0x6000Sub4Dependent2);
                 
@@ -279,7 +279,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub21 = Convert.ToInt64(parameterValue);
                 
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub21, max1, panel0x3100Sub21Dependent1, panel0x3100Sub21Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub21, firstLimitDeactivated, panel0x3100Sub21Dependent1, panel0x3100Sub21Dependent2);
                 
                 CalculateAndUpdate(textBox0x3100Sub21Dependent1, parameterValue3100Sub19, parameterValue3100Sub21);
             }
@@ -287,7 +287,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             {
                 parameterValue3100Sub22 = Convert.ToInt64(parameterValue);
                 
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub22, max2, panel0x3100Sub22Dependent1, panel0x3100Sub22Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub22, secondLimitDeactivated, panel0x3100Sub22Dependent1, panel0x3100Sub22Dependent2);
                 
                 CalculateAndUpdate(textBox0x3100Sub22Dependent1, parameterValue3100Sub19, parameterValue3100Sub22);
             }
@@ -354,7 +354,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             }
         }
         
-        private static void UpdateDependentPanelsVisibility1(int parameterValue, Control panelDependent1, Control panelDependent2)
+        private static void UpdateDependentPanelsVisibilityBySetting(int parameterValue, Control panelDependent1, Control panelDependent2)
         {
             // Both panels always end up with the same visibility. The inner assignment sets
             // panelDependent2, and its result is then assigned to panelDependent1. A channel
@@ -422,12 +422,13 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         }
 
         /// <summary>
-        /// value is 32767 (max1) for a channel's first limit and 32768 (max2) for its second. A
+        /// value is 32767 (firstLimitDeactivated) for a channel's first limit and 32768
+        /// (secondLimitDeactivated) for its second. A
         /// limit equal to it shows panelDependent2, which holds the labelDeactivated label, and
         /// hides panelDependent1 with the converted value. Any other limit does the reverse, so
         /// exactly one of the two panels is visible.
         /// </summary>
-        private static void UpdateDependentPanelsVisibility2(long parameterValue, int value, Control panelDependent1, Control panelDependent2)
+        private static void UpdateDependentPanelsVisibilityByLimit(long parameterValue, int value, Control panelDependent1, Control panelDependent2)
         {
             if (parameterValue != value)
             {

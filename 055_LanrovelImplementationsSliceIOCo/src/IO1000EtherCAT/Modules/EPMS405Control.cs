@@ -31,12 +31,12 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         /// <summary>
         /// Max value constant set to 32767.
         /// </summary>
-        private const int max1 = 32767;
+        private const int firstLimitDeactivated = 32767;
 
         /// <summary>
         /// Max value constant set to 32768.
         /// </summary>
-        private const int max2 = 32768;
+        private const int secondLimitDeactivated = 32768;
 
         /// <summary>
         /// Represents Id of parameter with index 3100 and sub index 5.
@@ -239,40 +239,41 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             else if (parameterId == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub7, this.slotOffset - 1)?.IdString)
             {
                 this.parameterValue3100Sub7 = Convert.ToInt32(parameterValue);
-                UpdateDependentPanelsVisibility1(this.parameterValue3100Sub7, this.panel0x3100Sub7Dependent);
+                UpdateDependentPanelsVisibilityBySetting(this.parameterValue3100Sub7, this.panel0x3100Sub7Dependent);
             }
             else if (parameterId == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub9, this.slotOffset - 1)?.IdString)
             {
                 // Kept as long so any integer the parameter delivers converts without overflow
                 // before comparison and division.
                 this.parameterValue3100Sub9 = Convert.ToInt64(parameterValue);
-                // Sub9 and Sub13 compare against max1, Sub10 and Sub14 against max2. The value
+                // Sub9 and Sub13 compare against firstLimitDeactivated, Sub10 and Sub14 against
+                // secondLimitDeactivated. The value
                 // text below is still written while the deactivated panel shows, so switching back
                 // shows the latest value.
-                UpdateDependentPanelsVisibility2(this.parameterValue3100Sub9, EPMS405Control.max1, this.panel0x3100Sub9Dependent1, this.panel0x3100Sub9Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(this.parameterValue3100Sub9, EPMS405Control.firstLimitDeactivated, this.panel0x3100Sub9Dependent1, this.panel0x3100Sub9Dependent2);
                 CalculateAndUpdate(this.textBox0x3100Sub9Dependent1, this.parameterValue3100Sub9);
             }
             else if (parameterId == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub10, this.slotOffset - 1)?.IdString)
             {
                 this.parameterValue3100Sub10 = Convert.ToInt64(parameterValue);
-                UpdateDependentPanelsVisibility2(this.parameterValue3100Sub10, EPMS405Control.max2, this.panel0x3100Sub10Dependent1, this.panel0x3100Sub10Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(this.parameterValue3100Sub10, EPMS405Control.secondLimitDeactivated, this.panel0x3100Sub10Dependent1, this.panel0x3100Sub10Dependent2);
                 CalculateAndUpdate(this.textBox0x3100Sub10Dependent1, this.parameterValue3100Sub10);
             }
             else if (parameterId == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub11, this.slotOffset - 1)?.IdString)
             {
                 this.parameterValue3100Sub11 = Convert.ToInt32(parameterValue);
-                UpdateDependentPanelsVisibility1(this.parameterValue3100Sub11, this.panel0x3100Sub11Dependent);
+                UpdateDependentPanelsVisibilityBySetting(this.parameterValue3100Sub11, this.panel0x3100Sub11Dependent);
             }
             else if (parameterId == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub13, this.slotOffset - 1)?.IdString)
             {
                 this.parameterValue3100Sub13 = Convert.ToInt64(parameterValue);
-                UpdateDependentPanelsVisibility2(this.parameterValue3100Sub13, EPMS405Control.max1, this.panel0x3100Sub13Dependent1, this.panel0x3100Sub13Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(this.parameterValue3100Sub13, EPMS405Control.firstLimitDeactivated, this.panel0x3100Sub13Dependent1, this.panel0x3100Sub13Dependent2);
                 CalculateAndUpdate(this.textBox0x3100Sub13Dependent1, this.parameterValue3100Sub13);
             }
             else if (parameterId == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub14, this.slotOffset - 1)?.IdString)
             {
                 this.parameterValue3100Sub14 = Convert.ToInt64(parameterValue);
-                UpdateDependentPanelsVisibility2(this.parameterValue3100Sub14, EPMS405Control.max2, this.panel0x3100Sub14Dependent1, this.panel0x3100Sub14Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(this.parameterValue3100Sub14, EPMS405Control.secondLimitDeactivated, this.panel0x3100Sub14Dependent1, this.panel0x3100Sub14Dependent2);
                 CalculateAndUpdate(this.textBox0x3100Sub14Dependent1, this.parameterValue3100Sub14);
             }
             else if (parameterId == ParameterMonitorComponent.ParseParameterId(parameterId6000Sub1, this.slotOffset - 1)?.IdString)
@@ -326,11 +327,11 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         }
 
         /// <summary>
-        /// Updates dependent panel visibility1.
+        /// Updates dependent panel visibility by setting.
         /// </summary>
         /// <param name="parameterValue">The parameter value.</param>
         /// <param name="panelDependent">The panel dependent.</param>
-        private static void UpdateDependentPanelsVisibility1(int parameterValue, Control panelDependent)
+        private static void UpdateDependentPanelsVisibilityBySetting(int parameterValue, Control panelDependent)
         {
             // Only 255 hides the panel; every other value shows it. The Sub7 panel holds the
             // 0x6000:1 controls and the Sub11 panel holds the 0x6000:2 controls, so 255 hides
@@ -352,13 +353,13 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         }
 
         /// <summary>
-        /// Updates dependent panels visibility2.
+        /// Updates dependent panels visibility by limit.
         /// </summary>
         /// <param name="parameterValue">The parameter value.</param>
         /// <param name="value">The value.</param>
         /// <param name="panelDependent1">The panel dependent1.</param>
         /// <param name="panelDependent2">The panel dependent2.</param>
-        private static void UpdateDependentPanelsVisibility2(long parameterValue, int value, Control panelDependent1, Control panelDependent2)
+        private static void UpdateDependentPanelsVisibilityByLimit(long parameterValue, int value, Control panelDependent1, Control panelDependent2)
         {
             // Afterwards exactly one of the two panels is visible. Dependent1 holds the value
             // boxes and Dependent2 holds the deactivated label.

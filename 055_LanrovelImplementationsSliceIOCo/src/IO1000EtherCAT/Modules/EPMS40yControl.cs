@@ -22,12 +22,12 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         /// <summary>
         /// Limit for Sub7 and Sub11; a raw value equal to it counts as deactivated.
         /// </summary>
-        private const int max1 = 32767;
+        private const int firstLimitDeactivated = 32767;
         /// <summary>
         /// Limit for Sub8 and Sub12. It lies outside the 16-bit signed range, which is why the raw
         /// values are kept as long.
         /// </summary>
-        private const int max2 = 32768;
+        private const int secondLimitDeactivated = 32768;
 
         private const string parameterId3100Sub5 = "I3100:005";
         private const string parameterId3100Sub7 = "I3100:007";
@@ -124,7 +124,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 // read the fields rather than the incoming value. Convert throws if the value does
                 // not fit an int.
                 parameterValue3100Sub5 = Convert.ToInt32(parameterValue);
-                UpdateDependentPanelsVisibility1(parameterValue3100Sub5, panel0x3100Sub5Dependent);
+                UpdateDependentPanelsVisibilityBySetting(parameterValue3100Sub5, panel0x3100Sub5Dependent);
                 // A changed range code re-converts every value measured with it. Values not yet
                 // notified are still 0 and display as the range's zero point.
                 CalculateAndUpdate(textBox0x3100Sub7Dependent, parameterValue3100Sub5, parameterValue3100Sub7);
@@ -134,13 +134,13 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             else if (id == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub7, slotOffset - 1)?.IdString)
             {
                 parameterValue3100Sub7 = Convert.ToInt64(parameterValue);
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub7, max1, panel0x3100Sub7Dependent1, panel0x3100Sub7Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub7, firstLimitDeactivated, panel0x3100Sub7Dependent1, panel0x3100Sub7Dependent2);
                 CalculateAndUpdate(textBox0x3100Sub7Dependent, parameterValue3100Sub5, parameterValue3100Sub7);
             }
             else if (id == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub8, slotOffset - 1)?.IdString)
             {
                 parameterValue3100Sub8 = Convert.ToInt64(parameterValue);
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub8, max2, panel0x3100Sub8Dependent1, panel0x3100Sub8Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub8, secondLimitDeactivated, panel0x3100Sub8Dependent1, panel0x3100Sub8Dependent2);
                 CalculateAndUpdate(textBox0x3100Sub8Dependent, parameterValue3100Sub5, parameterValue3100Sub8);
             }
             else if (id == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub9, slotOffset - 1)?.IdString)
@@ -148,7 +148,7 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
                 // Sub9 is the range code for the second channel, paired with Sub11, Sub12 and
                 // 6000:002 the same way Sub5 pairs with Sub7, Sub8 and 6000:001.
                 parameterValue3100Sub9 = Convert.ToInt32(parameterValue);
-                UpdateDependentPanelsVisibility1(parameterValue3100Sub9, panel0x3100Sub9Dependent);
+                UpdateDependentPanelsVisibilityBySetting(parameterValue3100Sub9, panel0x3100Sub9Dependent);
                 CalculateAndUpdate(textBox0x3100Sub11Dependent, parameterValue3100Sub9, parameterValue3100Sub11);
                 CalculateAndUpdate(textBox0x3100Sub12Dependent, parameterValue3100Sub9, parameterValue3100Sub12);
                 CalculateAndUpdate(textBox0x6000Sub2Dependent, parameterValue3100Sub9, parameterValue6000Sub2);
@@ -156,13 +156,13 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
             else if (id == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub11, slotOffset - 1)?.IdString)
             {
                 parameterValue3100Sub11 = Convert.ToInt64(parameterValue);
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub11, max1, panel0x3100Sub11Dependent1, panel0x3100Sub11Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub11, firstLimitDeactivated, panel0x3100Sub11Dependent1, panel0x3100Sub11Dependent2);
                 CalculateAndUpdate(textBox0x3100Sub11Dependent, parameterValue3100Sub9, parameterValue3100Sub11);
             }
             else if (id == ParameterMonitorComponent.ParseParameterId(parameterId3100Sub12, slotOffset - 1)?.IdString)
             {
                 parameterValue3100Sub12 = Convert.ToInt64(parameterValue);
-                UpdateDependentPanelsVisibility2(parameterValue3100Sub12, max2, panel0x3100Sub12Dependent1, panel0x3100Sub12Dependent2);
+                UpdateDependentPanelsVisibilityByLimit(parameterValue3100Sub12, secondLimitDeactivated, panel0x3100Sub12Dependent1, panel0x3100Sub12Dependent2);
                 CalculateAndUpdate(textBox0x3100Sub12Dependent, parameterValue3100Sub9, parameterValue3100Sub12);
             }
             else if (id == ParameterMonitorComponent.ParseParameterId(parameterId6000Sub1, slotOffset - 1)?.IdString)
@@ -178,13 +178,13 @@ namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT.Modules
         }
 
 
-        private static void UpdateDependentPanelsVisibility1(int parameterValue, Control panelDependent)
+        private static void UpdateDependentPanelsVisibilityBySetting(int parameterValue, Control panelDependent)
         {
             // A range code of 255 hides the channel's value panel. Any other code shows it.
             panelDependent.Visible = (parameterValue == 255) ? false : true;
         }
 
-        private static void UpdateDependentPanelsVisibility2(long parameterValue, int value, Control panelDependent1, Control panelDependent2)
+        private static void UpdateDependentPanelsVisibilityByLimit(long parameterValue, int value, Control panelDependent1, Control panelDependent2)
         {
             // A raw value equal to the limit shows the second panel, which holds the deactivated
             // label, instead of the converted value.
