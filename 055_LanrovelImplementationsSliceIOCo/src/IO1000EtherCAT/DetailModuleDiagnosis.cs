@@ -12,7 +12,6 @@ using Lanrovel.Engineering.Parameter.Contracts.Model;
 using Lanrovel.Engineering.Parameter.Contracts.Services;
 using Lanrovel.Gui.Common;
 using Lanrovel.Model.Device;
-using IDescription = Lanrovel.Engineering.Device.Contracts.Services.IDescriptionManager;
 
 namespace Lanrovel.Implementations.SliceIO.Controls.IO1000EtherCAT
 {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Globalization;
 
-using Re=Lanrovel.AddIn.I700ControllerSettings.Properties.Resources;
+using Resources=Lanrovel.AddIn.I700ControllerSettings.Properties.Resources;
 using Lanrovel.Engineering;
 
 namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
@@ -107,7 +107,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             {
                 // The name comes from the resources, so it follows the resource culture rather
                 // than being fixed text.
-                return Re.MdPwmDcBrakingFlyingRestart;
+                return Resources.MdPwmDcBrakingFlyingRestart;
             }
         }
 
@@ -248,8 +248,8 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
                 // Only pictureBox1 and pictureBox4 are set here. pictureBox5 and pictureBox6 keep
                 // whatever image they last had, either from the designer or from an earlier
                 // branch.
-                this.pictureBox1.BackgroundImage = Re.Switch2x_down_60x42;
-                this.pictureBox4.BackgroundImage = Re.Switch2x_down_60x42;
+                this.pictureBox1.BackgroundImage = Resources.Switch2x_down_60x42;
+                this.pictureBox4.BackgroundImage = Resources.Switch2x_down_60x42;
             }
             // Output Speed Controller = Dc-braking / flying restart
             else if (this.indexBool2BA0 && !this.bit2830_1
@@ -257,26 +257,26 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             {
                 // Reached only when the PWM condition fails. It needs I2BA0 true, bit 1 of I2830
                 // clear, and at least one of bits 8 and 9 of I2831 set.
-                this.pictureBox5.BackgroundImage = Re.Switch2x_down_60x42;
-                this.pictureBox6.BackgroundImage = Re.Switch2x_down_60x42;
-                this.pictureBox1.BackgroundImage = Re.Switch2x_down_60x42;
-                this.pictureBox4.BackgroundImage = Re.Switch2x_down_60x42;
+                this.pictureBox5.BackgroundImage = Resources.Switch2x_down_60x42;
+                this.pictureBox6.BackgroundImage = Resources.Switch2x_down_60x42;
+                this.pictureBox1.BackgroundImage = Resources.Switch2x_down_60x42;
+                this.pictureBox4.BackgroundImage = Resources.Switch2x_down_60x42;
             }
             else if (this.bit2830_6)
             {
                 // Bit 6 of I2830 is tested only after both earlier conditions fail. If either
                 // earlier branch matches, bit 6 has no effect on the images.
-                this.pictureBox5.BackgroundImage = Re.Switch2x_up_60x42;
-                this.pictureBox6.BackgroundImage = Re.Switch2x_up_60x42;
-                this.pictureBox1.BackgroundImage = Re.Switch2x_down_60x42;
-                this.pictureBox4.BackgroundImage = Re.Switch2x_down_60x42;
+                this.pictureBox5.BackgroundImage = Resources.Switch2x_up_60x42;
+                this.pictureBox6.BackgroundImage = Resources.Switch2x_up_60x42;
+                this.pictureBox1.BackgroundImage = Resources.Switch2x_down_60x42;
+                this.pictureBox4.BackgroundImage = Resources.Switch2x_down_60x42;
             }
             else
             {
                 // In the fallback, pictureBox5 and pictureBox6 are not touched, so they keep their
                 // previous image.
-                this.pictureBox1.BackgroundImage = Re.Switch2x_up_60x42;
-                this.pictureBox4.BackgroundImage = Re.Switch2x_up_60x42;
+                this.pictureBox1.BackgroundImage = Resources.Switch2x_up_60x42;
+                this.pictureBox4.BackgroundImage = Resources.Switch2x_up_60x42;
             }
         }
 
@@ -706,7 +706,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // pictureBox3
             // 
-            this.pictureBox3.BackgroundImage = Re.Bridge;
+            this.pictureBox3.BackgroundImage = Resources.Bridge;
             resources.ApplyResources(this.pictureBox3, "pictureBox3");
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.TabStop = false;
@@ -737,7 +737,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // pictureBox12
             // 
-            this.pictureBox12.BackgroundImage = Re.Point_2Comments_left;
+            this.pictureBox12.BackgroundImage = Resources.Point_2Comments_left;
             resources.ApplyResources(this.pictureBox12, "pictureBox12");
             this.pictureBox12.Name = "pictureBox12";
             this.pictureBox12.TabStop = false;
@@ -780,7 +780,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // pictureBox7
             // 
-            this.pictureBox7.BackgroundImage = Re.Cross__234_Dash;
+            this.pictureBox7.BackgroundImage = Resources.Cross__234_Dash;
             resources.ApplyResources(this.pictureBox7, "pictureBox7");
             this.pictureBox7.Name = "pictureBox7";
             this.pictureBox7.TabStop = false;
@@ -836,7 +836,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // symbolPictureBox
             // 
             this.symbolPictureBox.BackColor = System.Drawing.Color.White;
-            this.symbolPictureBox.BackgroundImage = Re.PWM_60x42;
+            this.symbolPictureBox.BackgroundImage = Resources.PWM_60x42;
             resources.ApplyResources(this.symbolPictureBox, "symbolPictureBox");
             this.symbolPictureBox.Name = "symbolPictureBox";
             this.symbolPictureBox.TabStop = false;
@@ -865,7 +865,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // pictureBox11
             // 
-            this.pictureBox11.BackgroundImage = Re.Bridge;
+            this.pictureBox11.BackgroundImage = Resources.Bridge;
             resources.ApplyResources(this.pictureBox11, "pictureBox11");
             this.pictureBox11.Name = "pictureBox11";
             this.pictureBox11.TabStop = false;
@@ -956,7 +956,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             resources.ApplyResources(this.symbolControl9, "symbolControl9");
             this.symbolControl9.Name = "symbolControl9";
             this.symbolControl9.ShowSymbolName = true;
-            this.symbolControl9.Symbol = Re.FlyingRestart_60x42_a;
+            this.symbolControl9.Symbol = Resources.FlyingRestart_60x42_a;
             this.symbolControl9.SymbolClickable = false;
             this.symbolControl9.SymbolName = "Flying restart";
             this.symbolControl9.TabStop = false;
@@ -1014,7 +1014,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             resources.ApplyResources(this.symbolControl3, "symbolControl3");
             this.symbolControl3.Name = "symbolControl3";
             this.symbolControl3.ShowSymbolName = true;
-            this.symbolControl3.Symbol = Re.DC_Braking_60x42_a;
+            this.symbolControl3.Symbol = Resources.DC_Braking_60x42_a;
             this.symbolControl3.SymbolClickable = false;
             this.symbolControl3.SymbolName = "DC braking";
             this.symbolControl3.TabStop = false;
@@ -1070,14 +1070,14 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // pictureBox68
             // 
-            this.pictureBox68.BackgroundImage = Re.Bridge_Dash;
+            this.pictureBox68.BackgroundImage = Resources.Bridge_Dash;
             resources.ApplyResources(this.pictureBox68, "pictureBox68");
             this.pictureBox68.Name = "pictureBox68";
             this.pictureBox68.TabStop = false;
             // 
             // pictureBox9
             // 
-            this.pictureBox9.BackgroundImage = Re.Bridge_Dash;
+            this.pictureBox9.BackgroundImage = Resources.Bridge_Dash;
             resources.ApplyResources(this.pictureBox9, "pictureBox9");
             this.pictureBox9.Name = "pictureBox9";
             this.pictureBox9.TabStop = false;
@@ -1136,7 +1136,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             resources.ApplyResources(this.symbolControl6, "symbolControl6");
             this.symbolControl6.Name = "symbolControl6";
             this.symbolControl6.ShowSymbolName = true;
-            this.symbolControl6.Symbol = Re.PWM_60x42;
+            this.symbolControl6.Symbol = Resources.PWM_60x42;
             this.symbolControl6.SymbolClickable = false;
             this.symbolControl6.SymbolName = "PWM";
             this.symbolControl6.TabStop = false;
@@ -1275,7 +1275,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // pictureBox6
             // 
-            this.pictureBox6.BackgroundImage = Re.Switch2x_60x42;
+            this.pictureBox6.BackgroundImage = Resources.Switch2x_60x42;
             resources.ApplyResources(this.pictureBox6, "pictureBox6");
             this.pictureBox6.Name = "pictureBox6";
             this.pictureBox6.TabStop = false;
@@ -1294,21 +1294,21 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // pictureBox5
             // 
-            this.pictureBox5.BackgroundImage = Re.Switch2x_60x42;
+            this.pictureBox5.BackgroundImage = Resources.Switch2x_60x42;
             resources.ApplyResources(this.pictureBox5, "pictureBox5");
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.TabStop = false;
             // 
             // pictureBox4
             // 
-            this.pictureBox4.BackgroundImage = Re.Switch2x_60x42;
+            this.pictureBox4.BackgroundImage = Resources.Switch2x_60x42;
             resources.ApplyResources(this.pictureBox4, "pictureBox4");
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.TabStop = false;
             // 
             // pictureBox1
             // 
-            this.pictureBox1.BackgroundImage = Re.Switch2x_60x42;
+            this.pictureBox1.BackgroundImage = Resources.Switch2x_60x42;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.TabStop = false;
@@ -1357,7 +1357,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             resources.ApplyResources(this.symbolControl7, "symbolControl7");
             this.symbolControl7.Name = "symbolControl7";
             this.symbolControl7.ShowSymbolName = true;
-            this.symbolControl7.Symbol = Re.Current_ControlTransparent;
+            this.symbolControl7.Symbol = Resources.Current_ControlTransparent;
             this.symbolControl7.SymbolClickable = false;
             this.symbolControl7.SymbolName = "Current Controller";
             this.symbolControl7.TabStop = false;
@@ -1412,7 +1412,7 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             // 
             // pictureBox2
             // 
-            this.pictureBox2.BackgroundImage = Re.AddPoint;
+            this.pictureBox2.BackgroundImage = Resources.AddPoint;
             resources.ApplyResources(this.pictureBox2, "pictureBox2");
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.TabStop = false;
