@@ -143,16 +143,16 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
             }
 
             //Get the IParameterManager
-            IParameterManager m_ParameterManager = SystemManager.GetService<IParameterManager>();
+            IParameterManager parameterManager = SystemManager.GetService<IParameterManager>();
 
             //If the ParameterManager is not available, return with result
-            if (m_ParameterManager == null)
+            if (parameterManager == null)
             {
                 return result;
             }
 
             //Get the IParameter of the device.
-            IParameter param = m_ParameterManager.GetParameter(device, parameterId);
+            IParameter param = parameterManager.GetParameter(device, parameterId);
 
             //If the IParameter is not available, return with result
             if (param == null)
