@@ -73,9 +73,9 @@ namespace Lanrovel.AddIn.I700ControllerSettings.SignalFlow.PopupControls
 
             // Shows the name of the allowed value of 0x6060:0 whose device value is 2, or "???" if
             // it cannot be found.
-            var status24672_0 = GetParameterValueName(actualDevice, new IndexId(0x6060, 0), 2);
+            var valueEnum6060 = GetParameterValueName(actualDevice, new IndexId(0x6060, 0), 2);
            
-            controlName = string.Format("{0} - {1}", Properties.Resources.MdRampFunction, status24672_0);
+            controlName = string.Format("{0} - {1}", Properties.Resources.MdRampFunction, valueEnum6060);
             // Reads the offset assigned above, so it has to run after that assignment.
             ControllerSettingsManager.ChangeToolTipsOnlineControls(this, actualDevice, parameterMonitorComponent.Offset);
         }
