@@ -342,7 +342,6 @@ namespace Lanrovel.Implementations.Firmware
                     // Only the first attribute is checked. An element without attributes, or whose
                     // first attribute has another name, is stored under AllTypes.
                     var safetyType = AllTypes; // assume default Safety type first
-                    // Bug fix #28827
                     if (textReader.MoveToFirstAttribute())
                     {
                         if (string.Compare(textReader.Name, attribute, StringComparison.OrdinalIgnoreCase) == 0)

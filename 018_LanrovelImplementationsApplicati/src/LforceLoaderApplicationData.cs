@@ -762,7 +762,7 @@ namespace Lanrovel.Implementations.ApplicationData
 
             #region Safety data
 
-            // for Safety see Sub-feature #551115: External PC tool (SoC or xSM) is needed to create Safety parameter set file; Lfl container implementation, Use Case 2: Download Safety files
+            // for Safety: External PC tool (SoC or xSM) is needed to create Safety parameter set file; Lfl container implementation, Use Case 2: Download Safety files
             SafetyFilesConfigured = false;
             if ((null != fileHandler.SafetyFiles) && (fileHandler.SafetyFiles.Count > 0))
             {
