@@ -67,11 +67,11 @@ namespace Lanrovel.Implementations.Firmware
                 byte ucData = (byte)data.ReadByte();
                 // Crc16 >> 8 is at most 0xFF, so the index stays within the table.
                 var index = ucData ^ Crc16>>8;
-                var tmp = CrcTable[index];
+                var tableEntry = CrcTable[index];
                 // & binds tighter than ^ here. The new high byte is the table high byte XOR the
-                // old low byte, and the low byte is the table low byte. For example, tmp 0xABCD
+                // old low byte, and the low byte is the table low byte. For example, tableEntry 0xABCD
                 // with Crc16 0x1234 gives 0x9FCD.
-                Crc16 = (ushort) ((tmp & 0xFF00 ^ Crc16<<8) | (tmp & 0xFF));                
+                Crc16 = (ushort) ((tableEntry & 0xFF00 ^ Crc16<<8) | (tableEntry & 0xFF));                
             }
         }
     }

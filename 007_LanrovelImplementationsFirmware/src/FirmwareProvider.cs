@@ -1072,10 +1072,10 @@ namespace Lanrovel.Implementations.Firmware
 			// A content value of 4224 leaves out the whole Content block.
 			if (mCh != null && mCh.Content != 4224)
 			{
-				string text2;
-				if (texts != null && texts.TryGetValue("Content", out text2))
+				string contentHeading;
+				if (texts != null && texts.TryGetValue("Content", out contentHeading))
 				{
-					displayText.Add((text2));
+					displayText.Add((contentHeading));
 				}
 				else
 				{
@@ -1084,7 +1084,7 @@ namespace Lanrovel.Implementations.Firmware
 
 				displayText.Add(Environment.NewLine);
 
-				int tmpNumber = 1;
+				int lineNumber = 1;
 				ushort fwContent;
 				try
 				{
@@ -1102,90 +1102,90 @@ namespace Lanrovel.Implementations.Firmware
 				// placeholder throws FormatException outside the try above.
 				if ((fwContent & 1) != 0)
 				{
-					string text3;
-					if (texts != null && texts.TryGetValue("CU internal Flash", out text3))
+					string callerFormat;
+					if (texts != null && texts.TryGetValue("CU internal Flash", out callerFormat))
 					{
-						text = text3;
+						text = callerFormat;
 					}
 					else
 					{
 						text = "{0})\tCU internal Flash";
 					}
 
-					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, tmpNumber));
+					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, lineNumber));
 					displayText.Add(Environment.NewLine);
-					tmpNumber++;
+					lineNumber++;
 				}
 				if ((fwContent & 2) != 0)
 				{
-					string text3;
-					if (texts != null && texts.TryGetValue("CU external Flash", out text3))
+					string callerFormat;
+					if (texts != null && texts.TryGetValue("CU external Flash", out callerFormat))
 					{
-						text = text3;
+						text = callerFormat;
 					}
 					else
 					{
 						text = "{0})\tCU external Flash";
 					}
 
-					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, tmpNumber));
+					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, lineNumber));
 					displayText.Add(Environment.NewLine);
-					tmpNumber++;
+					lineNumber++;
 				}
 				if ((fwContent & 4) != 0)
 				{
-					string text3;
-					if (texts != null && texts.TryGetValue("BU Flash", out text3))
+					string callerFormat;
+					if (texts != null && texts.TryGetValue("BU Flash", out callerFormat))
 					{
-						text = text3;
+						text = callerFormat;
 					}
 					else
 					{
 						text = "{0})\tBU Flash";
 					}
 
-					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, tmpNumber));
+					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, lineNumber));
 					displayText.Add(Environment.NewLine);
-					tmpNumber++;
+					lineNumber++;
 				}
 				if ((fwContent & 8) != 0)
 				{
-					string text3;
-					if (texts != null && texts.TryGetValue("2nd CU Flash", out text3))
+					string callerFormat;
+					if (texts != null && texts.TryGetValue("2nd CU Flash", out callerFormat))
 					{
-						text = text3;
+						text = callerFormat;
 					}
 					else
 					{
 						text = "{0})\t2nd CU Flash";
 					}
 
-					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, tmpNumber));
+					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, lineNumber));
 					displayText.Add(Environment.NewLine);
-					tmpNumber++;
+					lineNumber++;
 				}
 				if ((fwContent & 16) != 0)
 				{
-					string text3;
-					if (texts != null && texts.TryGetValue("Module MCI 1", out text3))
+					string callerFormat;
+					if (texts != null && texts.TryGetValue("Module MCI 1", out callerFormat))
 					{
-						text = text3;
+						text = callerFormat;
 					}
 					else
 					{
 						text = "{0})\tModule MCI 1";
 					}
 
-					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, tmpNumber));
+					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, lineNumber));
 					displayText.Add(Environment.NewLine);
-					tmpNumber++;
+					lineNumber++;
 				}
 				if ((fwContent & 32) != 0)
 				{
-					string text3;
-					if (texts != null && texts.TryGetValue("Module MCI 2", out text3))
+					string callerFormat;
+					if (texts != null && texts.TryGetValue("Module MCI 2", out callerFormat))
 					{
-						text = text3;
+						text = callerFormat;
 
 					}
 					else
@@ -1193,39 +1193,39 @@ namespace Lanrovel.Implementations.Firmware
 						text = "{0})\tModule MCI 2";
 					}
 
-					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, tmpNumber));
+					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, lineNumber));
 					displayText.Add(Environment.NewLine);
-					tmpNumber++;
+					lineNumber++;
 				}
 				if ((fwContent & 64) != 0)
 				{
-					string text3;
-					if (texts != null && texts.TryGetValue("EEPROM", out text3))
+					string callerFormat;
+					if (texts != null && texts.TryGetValue("EEPROM", out callerFormat))
 					{
-						text = text3;
+						text = callerFormat;
 					}
 					else
 					{
 						text = "{0})\tEEPROM";
 					}
 
-					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, tmpNumber));
+					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, lineNumber));
 					displayText.Add(Environment.NewLine);
-					tmpNumber++;
+					lineNumber++;
 				}
 				if ((fwContent & 128) != 0)
 				{
-					string text3;
-					if (texts != null && texts.TryGetValue("FPGA", out text3))
+					string callerFormat;
+					if (texts != null && texts.TryGetValue("FPGA", out callerFormat))
 					{
-						text = text3;
+						text = callerFormat;
 					}
 					else
 					{
 						text = "{0})\tFPGA";
 					}
 
-					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, tmpNumber));
+					displayText.Add(string.Format(CultureSettings.RegionalSettings, text, lineNumber));
 					displayText.Add(Environment.NewLine);
 				}
 			}
@@ -1235,21 +1235,21 @@ namespace Lanrovel.Implementations.Firmware
 			{
 				if (fwi.SubType == IxSubType.SubTypeDrive || fwi.SubType == IxSubType.SubTypeLogicSc)
 				{
-					string text3;
+					string platformLine;
 					// The platform line needs the "SupportedHWPlatforms" text as its prefix. Each
 					// comma-separated platform is appended as " V<platform>," and the last comma
 					// is trimmed, e.g. prefix "HW:" with "3,4" gives "HW: V3, V4".
-					if (texts != null && texts.TryGetValue("SupportedHWPlatforms", out text3))
+					if (texts != null && texts.TryGetValue("SupportedHWPlatforms", out platformLine))
 					{
 						List<string> platforms = fwi.HwPlatform.Split(new[] { ',' }).ToList();
 						if (platforms.Any())
 						{
 							foreach (string platform in platforms)
 							{
-								text3 = string.Concat(text3, " V", platform, ",");
+								platformLine = string.Concat(platformLine, " V", platform, ",");
 							}
 
-							displayText.Add(text3.TrimEnd(','));
+							displayText.Add(platformLine.TrimEnd(','));
 							displayText.Add(Environment.NewLine);						
 						}
 					}
@@ -1264,10 +1264,10 @@ namespace Lanrovel.Implementations.Firmware
 				if (firmwarei.ListOfExternalFiles != null && firmwarei.ListOfExternalFiles.Any())
 				{
 					displayText.Add(Environment.NewLine);
-					string text3;
-					if (texts != null && texts.TryGetValue("Content", out text3))
+					string contentHeading;
+					if (texts != null && texts.TryGetValue("Content", out contentHeading))
 					{
-						displayText.Add((text3));
+						displayText.Add((contentHeading));
 					}
 					else
 					{
@@ -1276,10 +1276,10 @@ namespace Lanrovel.Implementations.Firmware
 
 					displayText.Add(Environment.NewLine);
 
-					string text4;
-					if (texts != null && texts.TryGetValue("File", out text4))
+					string fileFormat;
+					if (texts != null && texts.TryGetValue("File", out fileFormat))
 					{
-						text = text4;
+						text = fileFormat;
 					}
 					else
 					{
@@ -2219,7 +2219,7 @@ namespace Lanrovel.Implementations.Firmware
 			{
 				line = reader.ReadLine();
 				if (string.IsNullOrEmpty(line)) continue;
-				var tmp = line.Split('=');
+				var nameAndNumbers = line.Split('=');
 				try
 				{
 					// The expected line form is name=number_number, e.g. "Step=302_7" stored as
@@ -2227,18 +2227,18 @@ namespace Lanrovel.Implementations.Firmware
 					// IndexOutOfRangeException, and a repeated name makes Add throw
 					// ArgumentException. Both are swallowed, so such lines are skipped and the
 					// first occurrence of a name stays.
-					var tmpSplit = tmp[1].Split('_');
-					if (!int.TryParse(tmpSplit[0], NumberStyles.Integer, CultureInfo.InvariantCulture, out int tmp0))
+					var numbers = nameAndNumbers[1].Split('_');
+					if (!int.TryParse(numbers[0], NumberStyles.Integer, CultureInfo.InvariantCulture, out int firstNumber))
 					{
 						continue;
 					}
 
-					if (!int.TryParse(tmpSplit[1], NumberStyles.Integer, CultureInfo.InvariantCulture, out int tmp1))
+					if (!int.TryParse(numbers[1], NumberStyles.Integer, CultureInfo.InvariantCulture, out int secondNumber))
 					{
 						continue;
 					}
 
-					commandCodes.Add(tmp[0], new[] { tmp0, tmp1 });
+					commandCodes.Add(nameAndNumbers[0], new[] { firstNumber, secondNumber });
 				}
 				catch (Exception) { }
 			} while (line != null);
