@@ -752,15 +752,15 @@ namespace Lanrovel.Implementations.ApplicationData
                         // accepted when the first six characters match and the module's numeric
                         // rest is strictly greater. "ABCDEF12" is accepted for a file naming
                         // "ABCDEF10", but not the reverse.
-                        var str1 = slot1Name.Substring(0, 6);
-                        var str2 = slot1Name.Substring(6, slot1Name.Length - 6);
-                        int num2 = 0;
-                        if (int.TryParse(str2, out num2))
+                        var slot1Prefix = slot1Name.Substring(0, 6);
+                        var slot1NumberText = slot1Name.Substring(6, slot1Name.Length - 6);
+                        int slot1Number = 0;
+                        if (int.TryParse(slot1NumberText, out slot1Number))
                         {
-                            var str3 = slot3FromXml.Substring(0, 6);
-                            var str4 = slot3FromXml.Substring(6, slot3FromXml.Length - 6);
-                            int num4 = 0;
-                            if (int.TryParse(str4, out num4) && string.Compare(str1, str3, StringComparison.OrdinalIgnoreCase) == 0 && num2 > num4)
+                            var slot3Prefix = slot3FromXml.Substring(0, 6);
+                            var slot3NumberText = slot3FromXml.Substring(6, slot3FromXml.Length - 6);
+                            int slot3Number = 0;
+                            if (int.TryParse(slot3NumberText, out slot3Number) && string.Compare(slot1Prefix, slot3Prefix, StringComparison.OrdinalIgnoreCase) == 0 && slot1Number > slot3Number)
                             {
                                 isCompatible = true;
                             }
@@ -867,11 +867,11 @@ namespace Lanrovel.Implementations.ApplicationData
 
             foreach (var part in versionParts)
             {
-                int tmp;
-                if (!int.TryParse(part, out tmp))
+                int number;
+                if (!int.TryParse(part, out number))
                     break;
 
-                versionList.Add(tmp);
+                versionList.Add(number);
             }
 
             return versionList;
