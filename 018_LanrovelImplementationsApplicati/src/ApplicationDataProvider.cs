@@ -114,8 +114,7 @@ namespace Lanrovel.Implementations.ApplicationData
 
         public IApplicationDataSet CreateDataSet()
         {
-            ApplicationDataSet dataSet = new ApplicationDataSet();
-            return dataSet;
+            return new ApplicationDataSet();
         }
 
         /// <summary>

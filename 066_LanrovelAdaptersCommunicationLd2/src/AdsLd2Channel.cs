@@ -2245,13 +2245,12 @@ namespace Lanrovel.Adapters.Communication.Ld2
                     {
                         var adsItemDefinition = (AdsItemDefinition)itemValues.Keys.ElementAt(i);
                         itemValues.TryGetValue(adsItemDefinition, out object value);
-                        var itemDefinitionInstance = adsItemDefinition as AdsItemDefinition;
                         var itemDefintionRequest = new ItemDefinitionWriteRequest() {
                             Client = Process.GetCurrentProcess().Id,
                             HandleChannel = new ChannelHandle { Value = this.Handle },
-                            DataType = itemDefinitionInstance.ItemDataTypeGrpc,
-                            HandleItem = itemDefinitionInstance.ItemHandleGrpc,
-                            Value = CreateWriteValue(itemDefinitionInstance, value)
+                            DataType = adsItemDefinition.ItemDataTypeGrpc,
+                            HandleItem = adsItemDefinition.ItemHandleGrpc,
+                            Value = CreateWriteValue(adsItemDefinition, value)
                         };
                         bulkWriteDefinitionRequest.ItemRequests.Add(itemDefintionRequest);
                     }
