@@ -569,7 +569,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                         else if (!chainCmdResult.Done)
                         {
                             string notifyMsg;
-                            if (chainCmdResult.Result == 0xDEAD)
+                            if (chainCmdResult.Result == UserAbort)
                             {
                                 notifyMsg = string.Format(CultureSettings.RegionalSettings, "User abort");
                             }
@@ -1043,7 +1043,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
         /// </summary>
         private static ChainCommandResult SetAbortErrorResult(LforceProjectFilesDownloadHelper.DownloadChainCmds chainCmd)
         {
-            return new ChainCommandResult { DownloadCmd = (int)chainCmd, HasError = false, Done = false, ErrorObject = null, Result = 0xDEAD };
+            return new ChainCommandResult { DownloadCmd = (int)chainCmd, HasError = false, Done = false, ErrorObject = null, Result = UserAbort };
         }
 
         /// <summary>
