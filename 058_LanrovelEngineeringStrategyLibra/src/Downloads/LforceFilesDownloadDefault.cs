@@ -187,7 +187,7 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                     switch (chainCmd)
                     {
                         // Enum value 0 is a placeholder step and sends nothing.
-                        case 0:
+                        case LforceProjectFilesDownloadHelper.DownloadChainCmds.DO_NO_COMMAND:
                             break;
 
                         case LforceProjectFilesDownloadHelper.DownloadChainCmds.B_WriteAppNumber:
