@@ -55,8 +55,7 @@ namespace LoadIdentificationAddIn.GUI
                     case Uebertragungsfunktion.PT1:
                         if (valid)
                         {
-                            string temp2 = "T1 = " + Formatierung(h);
-                            label1.Text = temp2;
+                            label1.Text = "T1 = " + Formatierung(h);
                             label1.Visible = true;
                             // Hiding the warning here is repeated in each valid branch; the check
                             // after the switch decides its final state.
@@ -78,8 +77,7 @@ namespace LoadIdentificationAddIn.GUI
                     case Uebertragungsfunktion.PT2:
                         if (valid)
                         {
-                            string temp4 = "T1 = " + Formatierung(a);
-                            label1.Text = temp4;
+                            label1.Text = "T1 = " + Formatierung(a);
                             label1.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -89,8 +87,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp5 = "T2 = " + Formatierung(b);
-                            label2.Text = temp5;
+                            label2.Text = "T2 = " + Formatierung(b);
                             label2.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -109,8 +106,7 @@ namespace LoadIdentificationAddIn.GUI
                     case Uebertragungsfunktion.PT3:
                         if (valid)
                         {
-                            string temp6 = "T1 = " + Formatierung(a);
-                            label1.Text = temp6;
+                            label1.Text = "T1 = " + Formatierung(a);
                             label1.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -120,8 +116,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp7 = "T2 = " + Formatierung(b);
-                            label2.Text = temp7;
+                            label2.Text = "T2 = " + Formatierung(b);
                             label2.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -133,8 +128,7 @@ namespace LoadIdentificationAddIn.GUI
                         {
                             // PT3 takes its third constant from h, the same argument the mTz types
                             // use for Ttot.
-                            string temp8 = "T3 = " + Formatierung(h);
-                            label3.Text = temp8;
+                            label3.Text = "T3 = " + Formatierung(h);
                             label3.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -152,8 +146,7 @@ namespace LoadIdentificationAddIn.GUI
                     case Uebertragungsfunktion.PT2_mTz:
                         if (valid)
                         {
-                            string temp9 = "T1 = " + Formatierung(a);
-                            label1.Text = temp9;
+                            label1.Text = "T1 = " + Formatierung(a);
                             label1.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -163,8 +156,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp10 = "T2 = " + Formatierung(b);
-                            label2.Text = temp10;
+                            label2.Text = "T2 = " + Formatierung(b);
                             label2.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -177,8 +169,7 @@ namespace LoadIdentificationAddIn.GUI
                         // which has no effect here because both are plain bools.
                         if ((h != 0) & valid)
                         {
-                            string temp11 = "Ttot = " + Formatierung(h);
-                            label3.Text = temp11;
+                            label3.Text = "Ttot = " + Formatierung(h);
                             label3.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -196,8 +187,7 @@ namespace LoadIdentificationAddIn.GUI
                     case Uebertragungsfunktion.EMS_und_PT2:
                         if (valid)
                         {
-                            string temp12 = "T1 = " + Formatierung(a);
-                            label1.Text = temp12;
+                            label1.Text = "T1 = " + Formatierung(a);
                             label1.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -207,8 +197,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp13 = "T2 = " + Formatierung(b);
-                            label2.Text = temp13;
+                            label2.Text = "T2 = " + Formatierung(b);
                             label2.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -219,8 +208,7 @@ namespace LoadIdentificationAddIn.GUI
                         if (valid)
                         {
                             // Th always comes from c, whether it lands on label3 or label4.
-                            string temp14 = "Th = " + Formatierung(c);
-                            label3.Text = temp14;
+                            label3.Text = "Th = " + Formatierung(c);
                             label3.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -238,8 +226,7 @@ namespace LoadIdentificationAddIn.GUI
                     case Uebertragungsfunktion.EMS_und_PT2_mTz:
                         if (valid)
                         {
-                            string temp15 = "T1 = " + Formatierung(a);
-                            label1.Text = temp15;
+                            label1.Text = "T1 = " + Formatierung(a);
                             label1.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -249,8 +236,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp16 = "T2 = " + Formatierung(b);
-                            label2.Text = temp16;
+                            label2.Text = "T2 = " + Formatierung(b);
                             label2.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -260,8 +246,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if ((h != 0) & valid)
                         {
-                            string temp17 = "Ttot = " + Formatierung(h);
-                            label3.Text = temp17;
+                            label3.Text = "Ttot = " + Formatierung(h);
                             label3.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -271,8 +256,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp18 = "Th = " + Formatierung(c);
-                            label4.Text = temp18;
+                            label4.Text = "Th = " + Formatierung(c);
                             label4.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -289,8 +273,7 @@ namespace LoadIdentificationAddIn.GUI
                     case Uebertragungsfunktion.ZMS_und_PT2:
                         if (valid)
                         {
-                            string temp19 = "T1 = " + Formatierung(a);
-                            label1.Text = temp19;
+                            label1.Text = "T1 = " + Formatierung(a);
                             label1.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -300,8 +283,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp20 = "T2 = " + Formatierung(b);
-                            label2.Text = temp20;
+                            label2.Text = "T2 = " + Formatierung(b);
                             label2.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -311,8 +293,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp21 = "Th = " + Formatierung(c);
-                            label3.Text = temp21;
+                            label3.Text = "Th = " + Formatierung(c);
                             label3.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -323,8 +304,7 @@ namespace LoadIdentificationAddIn.GUI
                         if (valid)
                         {
                             // For the ZMS types, d, e and f hold Tm, Tex and Tc in that order.
-                            string temp22 = "Tm = " + Formatierung(d);
-                            label4.Text = temp22;
+                            label4.Text = "Tm = " + Formatierung(d);
                             label4.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -334,8 +314,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp23 = "Tex = " + Formatierung(e);
-                            label5.Text = temp23;
+                            label5.Text = "Tex = " + Formatierung(e);
                             label5.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -345,8 +324,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp24 = "Tc = " + Formatierung(f);
-                            label6.Text = temp24;
+                            label6.Text = "Tc = " + Formatierung(f);
                             label6.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -359,8 +337,7 @@ namespace LoadIdentificationAddIn.GUI
                             // The damping g bypasses Formatierung, so it carries no time unit.
                             // "000e+0" keeps three integer digits and a signed exponent, so 0.5
                             // prints "500e-3".
-                            string temp25 = $"d = {g:000e+0}";
-                            label7.Text = temp25;
+                            label7.Text = $"d = {g:000e+0}";
                             label7.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -378,8 +355,7 @@ namespace LoadIdentificationAddIn.GUI
                     case Uebertragungsfunktion.ZMS_und_PT2_mTz:
                         if (valid)
                         {
-                            string temp26 = "T1 = " + Formatierung(a);
-                            label1.Text = temp26;
+                            label1.Text = "T1 = " + Formatierung(a);
                             label1.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -389,8 +365,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp27 = "T2 = " + Formatierung(b);
-                            label2.Text = temp27;
+                            label2.Text = "T2 = " + Formatierung(b);
                             label2.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -400,8 +375,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if ((h != 0) & valid)
                         {
-                            string temp28 = "Ttot = " + Formatierung(h);
-                            label3.Text = temp28;
+                            label3.Text = "Ttot = " + Formatierung(h);
                             label3.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -411,8 +385,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp29 = "Th = " + Formatierung(c);
-                            label4.Text = temp29;
+                            label4.Text = "Th = " + Formatierung(c);
                             label4.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -422,8 +395,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp30 = "Tm = " + Formatierung(d);
-                            label5.Text = temp30;
+                            label5.Text = "Tm = " + Formatierung(d);
                             label5.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -433,8 +405,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp31 = "Tex = " + Formatierung(e);
-                            label6.Text = temp31;
+                            label6.Text = "Tex = " + Formatierung(e);
                             label6.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -444,8 +415,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp32 = "Tc = " + Formatierung(f);
-                            label7.Text = temp32;
+                            label7.Text = "Tc = " + Formatierung(f);
                             label7.Visible = true;
                             lbNoValidValues.Visible = false;
                         }
@@ -455,8 +425,7 @@ namespace LoadIdentificationAddIn.GUI
                         }
                         if (valid)
                         {
-                            string temp33 = $"d = {g:000e+0}";
-                            label8.Text = temp33;
+                            label8.Text = $"d = {g:000e+0}";
                             label8.Visible = true;
                             lbNoValidValues.Visible = false;
                         }

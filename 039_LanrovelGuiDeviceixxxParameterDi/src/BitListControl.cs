@@ -322,8 +322,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
                     // state.
                     if (bitIndex < array.Count)
                     {
-                        bool value2 = array.Get(bitIndex);
-                        row.Cells[this.cCheckBox.Index].Value = value2;
+                        row.Cells[this.cCheckBox.Index].Value = array.Get(bitIndex);
                     }
                 }
               
