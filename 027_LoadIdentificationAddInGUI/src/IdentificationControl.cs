@@ -722,7 +722,7 @@ namespace LoadIdentificationAddIn.GUI
         /// <summary>
         /// Returns true only when the user answers Yes.
         /// </summary>
-        private bool ShowApplicationWarning2()
+        private bool ShowApplicationChecksumWarning()
         {
             MessageBoxButtons oButtons = MessageBoxButtons.YesNo;
             string message = "";

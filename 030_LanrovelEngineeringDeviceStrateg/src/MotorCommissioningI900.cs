@@ -2955,22 +2955,22 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
             var indexIdFilteredList = new List<IndexId>(InputIndexIdListCurrentController); //copy
             IIndexParameterManager ipm = SystemManager.GetService<IIndexParameterManager>();
             var indexIdHfInjectionThreshold = new IndexId(11267, 5);
-            IParameter param = ipm?.GetParameter(device, indexIdHfInjectionThreshold);
+            IParameter hfInjectionThresholdParameter = ipm?.GetParameter(device, indexIdHfInjectionThreshold);
             // Ld and Lq are requested only when the device defines them, matching how
             // SetInputValuesCurrentController reads them.
-            if (null != param)
+            if (null != hfInjectionThresholdParameter)
             {
                 indexIdFilteredList.Add(indexIdHfInjectionThreshold);
             }
 
             var indexIdHfInjectionMaxThreshold = new IndexId(11267, 6);
-            IParameter param1 = ipm?.GetParameter(device, indexIdHfInjectionMaxThreshold);
-            if (null != param1)
+            IParameter hfInjectionMaxThresholdParameter = ipm?.GetParameter(device, indexIdHfInjectionMaxThreshold);
+            if (null != hfInjectionMaxThresholdParameter)
             {
                 indexIdFilteredList.Add(indexIdHfInjectionMaxThreshold);
             }
 
-            var indexIdFilteredList2 = new List<IndexId>();
+            var indexIdFilteredByFlagsList = new List<IndexId>();
             foreach (var indexId in indexIdFilteredList)
             {
                 //we have to exclude this one, cyclic flow of data, non-deterministic behaviour 
@@ -2978,9 +2978,9 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
                 {
                     continue;
                 }
-                indexIdFilteredList2.Add(indexId);
+                indexIdFilteredByFlagsList.Add(indexId);
             }
-            return indexIdFilteredList2;
+            return indexIdFilteredByFlagsList;
         }
 
         /// <summary>

@@ -529,10 +529,10 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
                                 // The value is converted to the data type of the target value
                                 // parameter with the invariant culture, so it does not depend on
                                 // the user's locale.
-                                object value1 = Convert.ChangeType(
+                                object convertedValue = Convert.ChangeType(
                                     paramterValue, paramValue.ValueDataType, CultureInfo.InvariantCulture);
                                 parameterValuesToWrite.Add(
-                                    parameterManager.CreateParameterValue(paramValue, null, value1));
+                                    parameterManager.CreateParameterValue(paramValue, null, convertedValue));
                             }
                         }
                     }

@@ -457,10 +457,10 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorBrake
 
             // The text for bit 2 comes from the bit field definition that the device holds for
             // 6041:0.
-            var param = this.indexParameterManager.GetParameter(Device, new IndexId(0x6041, 0));
-            if (param != null)
+            var parameter0x6041Sub0 = this.indexParameterManager.GetParameter(Device, new IndexId(0x6041, 0));
+            if (parameter0x6041Sub0 != null)
             {
-                IParameterResult result = this.indexParameterManager.Read(param);
+                IParameterResult result = this.indexParameterManager.Read(parameter0x6041Sub0);
                 if (result != null)
                 {
                     // Get BitField
@@ -469,10 +469,10 @@ namespace Lanrovel.ParameterDialogs.Devicei750.Basic.MotorBrake
                 }
             }
 
-            var param2 = this.indexParameterManager.GetParameter(Device, new IndexId(0x6040, 0));
-            if (param2 != null)
+            var parameter0x6040Sub0 = this.indexParameterManager.GetParameter(Device, new IndexId(0x6040, 0));
+            if (parameter0x6040Sub0 != null)
             {
-                IParameterResult result = this.indexParameterManager.Read(param2);
+                IParameterResult result = this.indexParameterManager.Read(parameter0x6040Sub0);
                 if (result != null)
                 {
                     // Get BitField
