@@ -3115,10 +3115,10 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
                     indexId = new IndexId(11265, 4);
                     if (inputParameterValueList.ContainsKey(indexId))
                     {
-                        IParameterValue inputParameterValue1 = inputParameterValueList[indexId];
-                        if (null != inputParameterValue1)
+                        IParameterValue motorRatedSpeedValue = inputParameterValueList[indexId];
+                        if (null != motorRatedSpeedValue)
                         {
-                            var motorSpeedRated = Convert.ToDouble(inputParameterValue1.Value, CultureInfo.InvariantCulture);
+                            var motorSpeedRated = Convert.ToDouble(motorRatedSpeedValue.Value, CultureInfo.InvariantCulture);
                             // Worked example: a rated speed of 3000 gives 6000. A rated speed of
                             // 5000 would give 10000 and is capped at 8000.
                             var nmaxTolActua = Math.Min(2 * motorSpeedRated, 8000);
@@ -3131,12 +3131,12 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
                 if (!iNominalInverterLow)
                 {
                     indexId = new IndexId(24693, 0);
-                    IParameterValue inputParameterValue1;
-                    if (inputParameterValueList.TryGetValue(indexId, out inputParameterValue1))
+                    IParameterValue ratedInverterCurrentValue;
+                    if (inputParameterValueList.TryGetValue(indexId, out ratedInverterCurrentValue))
                     {
-                        var nullLoadCurrent = Convert.ToDouble(inputParameterValue1.Value, CultureInfo.InvariantCulture);
+                        var ratedInverterCurrent = Convert.ToDouble(ratedInverterCurrentValue.Value, CultureInfo.InvariantCulture);
                         // Four times the value at 24693, so 10 becomes 40.
-                        var iMaxMotorActua = 4 * nullLoadCurrent;
+                        var iMaxMotorActua = 4 * ratedInverterCurrent;
                         AddValueStringToResultList(device, parameterOffset, parameterManager, 0x2D46, 1, iMaxMotorActua.ToString(CultureInfo.InvariantCulture), 1, result);
                     }
                 }

@@ -2306,21 +2306,21 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
 		{
 			// rated voltage -> 11009:1
 			IndexId indexId = new IndexId(11265 + parameterOffset, 7);
-			IParameterValue utmv1;
+			IParameterValue ratedVoltageValue;
 			// A missing entry is skipped silently here, because SetInputValuesVfcSettings already
 			// reports an error when either value is missing.
-			if (inputParameterValueList.TryGetValue(indexId, out utmv1))
+			if (inputParameterValueList.TryGetValue(indexId, out ratedVoltageValue))
 			{
-				Double mainsVoltageHz = Convert.ToDouble(utmv1.Value, CultureInfo.InvariantCulture);
-				AddValueStringToResultList(device, parameterOffset, ParameterManager, 11009, 1, mainsVoltageHz.ToString(CultureInfo.InvariantCulture), 1.0, outputParameterValueList);
+				Double ratedVoltage = Convert.ToDouble(ratedVoltageValue.Value, CultureInfo.InvariantCulture);
+				AddValueStringToResultList(device, parameterOffset, ParameterManager, 11009, 1, ratedVoltage.ToString(CultureInfo.InvariantCulture), 1.0, outputParameterValueList);
 			}
 
 			// rated frequency -> 11009:2
 			indexId = new IndexId(11265 + parameterOffset, 5);
-			IParameterValue utmv2;
-			if (inputParameterValueList.TryGetValue(indexId, out utmv2))
+			IParameterValue ratedFrequencyValue;
+			if (inputParameterValueList.TryGetValue(indexId, out ratedFrequencyValue))
 			{
-				Double ratedFrequencyHz = Convert.ToDouble(utmv2.Value, CultureInfo.InvariantCulture);
+				Double ratedFrequencyHz = Convert.ToDouble(ratedFrequencyValue.Value, CultureInfo.InvariantCulture);
 				AddValueStringToResultList(device, parameterOffset, ParameterManager, 11009, 2, ratedFrequencyHz.ToString(CultureInfo.InvariantCulture), 1.0, outputParameterValueList);
 			}
 		}
@@ -3604,16 +3604,16 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
             Dictionary<ParameterId, IResult<Object, IParameterValue>> outputParameterValueList = new Dictionary<ParameterId, IResult<object, IParameterValue>>();
             // SpeedLimitMonitoring
             IndexId indexId = new IndexId(11272, 0);
-            IParameterValue otmpps;
+            IParameterValue speedLimitMonitoringMode;
             // All speed and current monitoring defaults depend on 11272:0 being present. Without
             // it, that whole block is skipped.
-            if (inputParameterValueList.TryGetValue(indexId, out otmpps))
+            if (inputParameterValueList.TryGetValue(indexId, out speedLimitMonitoringMode))
             {
                 Boolean hasMotorSpeed = false;
                 Boolean hasMotorTorque = false;
                 // if not "manually", but "automatically" use the motor data:
 #pragma warning disable IDE0045 // Convert to conditional expression
-                if ((null != otmpps) && (otmpps.GetFormattedDeviceValueText(NumberFormat.EN).Equals("1")))
+                if ((null != speedLimitMonitoringMode) && (speedLimitMonitoringMode.GetFormattedDeviceValueText(NumberFormat.EN).Equals("1")))
                 {
                     // Motor catalogue values are used only in automatic mode, where 11272:0
                     // formats as "1", and only when both identity and data set exist. A value
@@ -3642,10 +3642,10 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
 
                 if (!hasMotorSpeed)
                 {
-                    IndexId indexId2 = new IndexId(11265, 4);
-                    if ((inputParameterValueList.TryGetValue(indexId2, out IParameterValue ourv)) && (null != ourv))
+                    IndexId motorRatedSpeedIndexId = new IndexId(11265, 4);
+                    if ((inputParameterValueList.TryGetValue(motorRatedSpeedIndexId, out IParameterValue motorRatedSpeedValue)) && (null != motorRatedSpeedValue))
                     {
-                        Double motorRatedSpeed = Convert.ToDouble(ourv.Value, CultureInfo.InvariantCulture);
+                        Double motorRatedSpeed = Convert.ToDouble(motorRatedSpeedValue.Value, CultureInfo.InvariantCulture);
                         // The fallback maximum speed is twice the rated speed, capped at 8000. So
                         // 3000 gives 6000, and 5000 gives 8000.
                         Double motorSpeed = Math.Min(2.0 * motorRatedSpeed, 8000.0);
@@ -3654,10 +3654,10 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
                 }
                 if (!hasMotorTorque)
                 {
-                    IndexId indexId3 = new IndexId(24693, 0);
-                    if (inputParameterValueList.TryGetValue(indexId3, out IParameterValue ourv))
+                    IndexId inverterRatedCurrentIndexId = new IndexId(24693, 0);
+                    if (inputParameterValueList.TryGetValue(inverterRatedCurrentIndexId, out IParameterValue inverterRatedCurrentValue))
                     {
-                        Double inverterRatedCurrent = Convert.ToDouble(ourv.Value, CultureInfo.InvariantCulture);
+                        Double inverterRatedCurrent = Convert.ToDouble(inverterRatedCurrentValue.Value, CultureInfo.InvariantCulture);
                         // The fallback value for 11590:1 is four times the 24693:0 value, so 2.5
                         // gives 10.
                         Double motorTorque = 4.0 * inverterRatedCurrent;
@@ -3668,13 +3668,13 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
 
             // ThermalMotorProtection
             indexId = new IndexId(11265, 9);
-            if (inputParameterValueList.TryGetValue(indexId, out IParameterValue othmp1))
+            if (inputParameterValueList.TryGetValue(indexId, out IParameterValue motorIsolationClassValue))
             {
 
                 // The isolation class code maps to a shutdown temperature; codes outside 0 to 6
                 // get 90. This table is separate from the letter mapping in
                 // GetCommonMotorParameterization.
-                Int32 motorIsolationClass = Convert.ToInt32(othmp1.Value, CultureInfo.InvariantCulture);
+                Int32 motorIsolationClass = Convert.ToInt32(motorIsolationClassValue.Value, CultureInfo.InvariantCulture);
                 Int32 motorTemperature;
                 switch (motorIsolationClass)
                 {
