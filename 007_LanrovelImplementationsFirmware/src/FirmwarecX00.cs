@@ -234,11 +234,11 @@ namespace Lanrovel.Implementations.Firmware
                                 // This replaces TotalDataSize rather than adding to it.
                                 var tempStream = new FileStream(this.RawFirmwareFile.FullName, FileMode.Open);
                                 this.TotalDataSize = tempStream.Length;
-                                var chenit = new ChecksumCrc16(tempStream, (ushort)tempStream.Length);
+                                var crc = new ChecksumCrc16(tempStream, (ushort)tempStream.Length);
                                 tempStream.Close();
                                 // A checksum mismatch makes the bin unusable even though the file
                                 // exists.
-                                this.ChecksumCheck = chenit.Crc16 == checksum;
+                                this.ChecksumCheck = crc.Crc16 == checksum;
                                 this.ExternalBinUsable = this.ChecksumCheck;
                             }
                             catch (Exception)

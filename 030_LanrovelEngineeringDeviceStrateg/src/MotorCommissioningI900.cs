@@ -2551,15 +2551,15 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
 
                 // number of pole pairs from rated frequency [0.1 Hz] and rated speed [rpm]
                 double calculateZPMotor = (double)(pParamStorage.u16Motornennfrequenz * 0.1) * 60 / pParamStorage.u16Motornenndrehzahl;
-                double dd = Math.Truncate(calculateZPMotor);
-                if (calculateZPMotor - dd >= 0.95)
+                double polePairs = Math.Truncate(calculateZPMotor);
+                if (calculateZPMotor - polePairs >= 0.95)
                 {
-                    dd = dd + 1;
+                    polePairs = polePairs + 1;
                 }
                 // With a rated speed of 0 the quotient is infinite, and with both inputs 0 it is
                 // NaN. Convert.ToByte then throws OverflowException, as it also does for more than
                 // 255 pole pairs. The catch below turns that into the SLVC error message.
-                pParamStorage.u8ZpMotor = Convert.ToByte(dd);
+                pParamStorage.u8ZpMotor = Convert.ToByte(polePairs);
 			}
 	        catch (Exception ex)
 	        {
