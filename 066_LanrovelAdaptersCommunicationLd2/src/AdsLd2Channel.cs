@@ -33,14 +33,14 @@ namespace Lanrovel.Adapters.Communication.Ld2
     public class AdsLd2Channel : IChannel2
     {
         /// <summary>
-        /// CancellationTokenSource source
+        /// CancellationTokenSource sourceDataStream
         /// </summary>
-        private CancellationTokenSource source;
+        private CancellationTokenSource sourceDataStream;
 
         /// <summary>
-        /// CancellationTokenSource source2
+        /// CancellationTokenSource sourceChannelStateStream
         /// </summary>
-        private CancellationTokenSource source2;
+        private CancellationTokenSource sourceChannelStateStream;
 
         /// <summary>
         /// CancellationTokenSource sourceHeartbeatStream
@@ -353,10 +353,10 @@ namespace Lanrovel.Adapters.Communication.Ld2
                 this.ItemGroupHandle = itemGroupResult.Handle.Value;
                 tracing.WriteIf(LogCategories.LD2.Name, "Response for the requestId {0} :=> ItemGroupCreated:{1} ItemGroupHandle:{2}", requestId, itemGroupResult.Created, itemGroupResult.Handle.Value);
                 // New token sources are created on every successful open. They must exist before
-                // the stream tasks below read their tokens. source ends the data stream, source2
+                // the stream tasks below read their tokens. sourceDataStream ends the data stream, sourceChannelStateStream
                 // the channel-state stream, and sourceHeartbeatStream the heartbeat.
-                source = new CancellationTokenSource();
-                source2 = new CancellationTokenSource();
+                sourceDataStream = new CancellationTokenSource();
+                sourceChannelStateStream = new CancellationTokenSource();
                 sourceHeartbeatStream = new CancellationTokenSource();
                 // Both closure tasks are created unstarted. The data and channel-state loops run
                 // them synchronously in their finally blocks, and Disconnect waits on them. Those
@@ -517,11 +517,11 @@ namespace Lanrovel.Adapters.Communication.Ld2
                 });
                 // Cancelling the three sources ends the data, channel-state and heartbeat streams.
                 // The waits then block until the data and channel-state loops have run their
-                // finally blocks. Cancelling source2 also takes UpdateChannelState through its
+                // finally blocks. Cancelling sourceChannelStateStream also takes UpdateChannelState through its
                 // RpcException branch, which raises ChannelStateChanged and
                 // CloseChannelStateChange.
-                source.Cancel();
-                source2.Cancel();
+                sourceDataStream.Cancel();
+                sourceChannelStateStream.Cancel();
                 sourceHeartbeatStream.Cancel();
                 dataReceivedClosure.Wait();
                 channelReceivedClosure.Wait();
@@ -661,7 +661,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
         }
         
         /// <summary>
-        /// Reads the data stream until source is cancelled or the call fails, and hands each
+        /// Reads the data stream until sourceDataStream is cancelled or the call fails, and hands each
         /// message for this channel to ProcessActiveItems in order.
         /// </summary>
         private async void MoveAndProcessStream(string requestId)
@@ -676,7 +676,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
 
                 try
                 {
-                    while (await response.ResponseStream.MoveNext(source.Token).ConfigureAwait(false))
+                    while (await response.ResponseStream.MoveNext(sourceDataStream.Token).ConfigureAwait(false))
                     {
                         var value = response.ResponseStream.Current;
                         // The data stream is opened per client process. Messages for other
@@ -732,7 +732,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
             }
             catch (RpcException ex)
             {
-                // Cancelling source in Disconnect or ShutDown also ends MoveNext with an
+                // Cancelling sourceDataStream in Disconnect or ShutDown also ends MoveNext with an
                 // RpcException, so a normal close passes through here too. If no message was ever
                 // received, CloseDataChange is not raised at all.
                 tracing.Exception("Exception occurred in MoveAndProcessStream method for the request Id " + requestId + ", exception is :  ", ex);
@@ -851,7 +851,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
         private async void UpdateChannelState(string requestId)
         {
             tracing.EnterMethod();
-            var token = source2.Token;
+            var token = sourceChannelStateStream.Token;
             try
             {
                 Metadata metadata = new Metadata();
@@ -896,7 +896,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
             {
                 tracing.Exception("Exception occurred in UpdateChannelState method, exception is :  ", ex);
                 // Unavailable means the server is gone, so the channel is also marked closed. Any
-                // RpcException, including cancellation of source2 by Disconnect, marks it not
+                // RpcException, including cancellation of sourceChannelStateStream by Disconnect, marks it not
                 // operational and raises both events below.
                 if (ex.StatusCode == StatusCode.Unavailable)
                 {
@@ -1086,8 +1086,8 @@ namespace Lanrovel.Adapters.Communication.Ld2
             tracing.EnterMethod();
             try
             {
-                source.Cancel();
-                source2.Cancel();
+                sourceDataStream.Cancel();
+                sourceChannelStateStream.Cancel();
                 sourceHeartbeatStream.Cancel();
                 GrpcClient.Instance.ShutDown();
             }
