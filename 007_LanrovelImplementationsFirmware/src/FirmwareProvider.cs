@@ -2113,24 +2113,24 @@ namespace Lanrovel.Implementations.Firmware
 			switch (name)
 			{
 				case "InternalDeviceProgramming":
-					int idx1, sub1;
-					int idx2, sub2;
+					int statusProgrammingIndex, statusProgrammingSubIndex;
+					int statusProcessIndex, statusProcessSubIndex;
 					if (fwi != null || firmwarecx != null)
 					{
 						// For iX00 and cX00 all three entries address index 9276, sub-index 1: one
 						// write and two reads of the same object.
-						idx1 = 9276;
-						sub1 = 1;
-						idx2 = 9276;
-						sub2 = 1;
+						statusProgrammingIndex = 9276;
+						statusProgrammingSubIndex = 1;
+						statusProcessIndex = 9276;
+						statusProcessSubIndex = 1;
 
 						var cmdInternalDeviceProgramming = AddIndexToSequence(ProductFamilyi900, 9276, 1, ItemDataType.UnsignedInteger8, read: false, 1, CheckType.None, hide: false);
 						codeSequence.Add("StartProgramming", cmdInternalDeviceProgramming);
 
-						var statusWrite = AddIndexToSequence(ProductFamilyi900, idx1, sub1, ItemDataType.UnsignedInteger8, CodeDescriptionTag.RawData);
+						var statusWrite = AddIndexToSequence(ProductFamilyi900, statusProgrammingIndex, statusProgrammingSubIndex, ItemDataType.UnsignedInteger8, CodeDescriptionTag.RawData);
 						codeSequence.Add("StatusProgramming", statusWrite);
 
-						var statusData = AddIndexToSequence(ProductFamilyi900, idx2, sub2, ItemDataType.UnsignedInteger8, CodeDescriptionTag.RawData);
+						var statusData = AddIndexToSequence(ProductFamilyi900, statusProcessIndex, statusProcessSubIndex, ItemDataType.UnsignedInteger8, CodeDescriptionTag.RawData);
 						codeSequence.Add("StatusProcess", statusData);
 					}
 

@@ -212,8 +212,8 @@ namespace Lanrovel.Implementations.Firmware
                     checksum |= (ushort)((byte)strem.ReadByte() << 8);
 
                     // The rest of the data is the file name in ASCII, with no length prefix.
-                    byte[] buff1 = new byte[strem.Length - strem.Position];
-                    strem.Read(buff1, 0, (int)(strem.Length - strem.Position));
+                    byte[] fileNameBytes = new byte[strem.Length - strem.Position];
+                    strem.Read(fileNameBytes, 0, (int)(strem.Length - strem.Position));
 
                     // Without a directory the method returns before ListOfExternalFiles is
                     // replaced.
@@ -223,7 +223,7 @@ namespace Lanrovel.Implementations.Firmware
                         return;
                     }
 
-                    this.RawFirmwareFile = GetFileInDirectory(lfw.LfwFileInfo.Directory, Encoding.ASCII.GetString(buff1));
+                    this.RawFirmwareFile = GetFileInDirectory(lfw.LfwFileInfo.Directory, Encoding.ASCII.GetString(fileNameBytes));
 
                     if (this.RawFirmwareFile == null)
                     {
