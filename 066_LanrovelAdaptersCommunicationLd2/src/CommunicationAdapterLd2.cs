@@ -53,7 +53,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
         /// </summary>
         private bool isLd2Running;
 
-        private const int HexNumber = 24575;
+        private const int CodeToIndexBase = 24575;
 
         /// <summary>
         /// Tracing service instance
@@ -604,7 +604,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
             // Codes map to indexes by subtraction from 24575. For example, code 0 gives index
             // 24575 and code 100 gives 24475. A code above 24575 gives a negative index, which is
             // passed on unchanged; only the by-index path checks for negative values.
-            int modifiedIndex = HexNumber - code;
+            int modifiedIndex = CodeToIndexBase - code;
             int modifiedSubIndex = subCode;
             AdsItemDefinition adsItemDefinition = new AdsItemDefinition(connectionInstance, connectionInstance.AccessPath,
                                                                         modifiedIndex, modifiedSubIndex, itemDataType,
