@@ -42,26 +42,26 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
             checkBoxHeavyLoad.Checked = false;
 
             // 11264 is 0x2C00 and 11008 is 0x2B00, read at subindex 0.
-            IParameterResult r = ReadParameterValue(11264, 0);
-            IParameterResult r1 = ReadParameterValue(11008, 0);
+            IParameterResult result0x2C00Sub0 = ReadParameterValue(11264, 0);
+            IParameterResult result0x2B00Sub0 = ReadParameterValue(11008, 0);
 
             int? parameterValue0x2C00Sub0 = null;
             int? parameterValue0x2B00Sub0 = null;
-            if (r == null || r.ParameterValue?.Value == null)
+            if (result0x2C00Sub0 == null || result0x2C00Sub0.ParameterValue?.Value == null)
             {
                 return false;
             }
             else
             {
-                parameterValue0x2C00Sub0 = Convert.ToInt32(r.ParameterValue.Value);
+                parameterValue0x2C00Sub0 = Convert.ToInt32(result0x2C00Sub0.ParameterValue.Value);
             }
-            if (r1 == null || r1.ParameterValue?.Value == null)
+            if (result0x2B00Sub0 == null || result0x2B00Sub0.ParameterValue?.Value == null)
             {
                 return false;
             }
             else
             {
-                parameterValue0x2B00Sub0 = Convert.ToInt32(r1.ParameterValue.Value);
+                parameterValue0x2B00Sub0 = Convert.ToInt32(result0x2B00Sub0.ParameterValue.Value);
             }
 
             // V/f is recognised only when 0x2C00 is 6 and 0x2B00 is 0, and 4 means SLVC. Any other
@@ -85,17 +85,17 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
             }
 
             //Torque profile and current limit
-            IParameterResult r2 = ReadParameterValue(0x2B09, 1);
-            IParameterResult r3 = ReadParameterValue(0x6073, 0);
+            IParameterResult torqueProfileResult = ReadParameterValue(0x2B09, 1);
+            IParameterResult currentLimitResult = ReadParameterValue(0x6073, 0);
 
-            if (r2 == null || r2.ParameterValue?.Value == null || r3 == null || r3.ParameterValue?.Value == null)
+            if (torqueProfileResult == null || torqueProfileResult.ParameterValue?.Value == null || currentLimitResult == null || currentLimitResult.ParameterValue?.Value == null)
             {
                 return false;
             }
-            else if (r2 != null && r3 != null)
+            else if (torqueProfileResult != null && currentLimitResult != null)
             {
-                int torqueProfile = Convert.ToInt32(r2.ParameterValue.Value);
-                int currentLimit = Convert.ToInt32(r3.ParameterValue.Value);
+                int torqueProfile = Convert.ToInt32(torqueProfileResult.ParameterValue.Value);
+                int currentLimit = Convert.ToInt32(currentLimitResult.ParameterValue.Value);
                 // Known pairs of 0x2B09:1 and 0x6073:0 are (0,150) for low, (30,150) for medium
                 // and (70,200) for high. Any other pair shows medium, and Next would then
                 // overwrite it with 30 and 150.
@@ -181,12 +181,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
 
                 // With heavy load checked, 2.5 is written only if the boost is 0, so a non-zero
                 // boost stays as it is. Unchecking always writes 0.
-                IParameterResult r4 = ReadParameterValue(0x2B12, 1);
-                if (r4 == null || r4.ParameterValue?.Value == null)
+                IParameterResult loadBoostResult = ReadParameterValue(0x2B12, 1);
+                if (loadBoostResult == null || loadBoostResult.ParameterValue?.Value == null)
                 {
                     return false;
                 }
-                double loadBoostCheck = Convert.ToDouble(r4.ParameterValue.Value);
+                double loadBoostCheck = Convert.ToDouble(loadBoostResult.ParameterValue.Value);
                 IIndexParameter _2B12_SUB1 = indexParameterManager.GetIndexParameter(device, 0x2B12, 1);
                 if (checkBoxHeavyLoad.Checked)
                 {

@@ -204,11 +204,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
         // Decimal division throws DivideByZeroException while 0x500A:34 is still 0, which it is
         // until its first verified value arrives. The empty catch then leaves the box as it was.
         // Example: 0x6076 = 2.5, 0x500A:33 = 3 and 0x500A:34 = 1 give 7.500.
-        decimal num1 = this.parameterValue0x6076Sub0 * (this.parameterValue0x500ASub33 / this.parameterValue0x500ASub34);
+        decimal ratedTorqueLoadSide = this.parameterValue0x6076Sub0 * (this.parameterValue0x500ASub33 / this.parameterValue0x500ASub34);
         // Math.Round without a mode rounds midpoints to even, so 1.0005 becomes 1.000. The "0.000"
         // format then pads to three decimals in the current culture.
-        decimal num2 = Math.Round(num1, 3);
-        this.textBoxRatedTorqueLoadSite.Text = string.Format("{0:0.000}", (object) num2);
+        decimal roundedRatedTorqueLoadSide = Math.Round(ratedTorqueLoadSide, 3);
+        this.textBoxRatedTorqueLoadSite.Text = string.Format("{0:0.000}", (object) roundedRatedTorqueLoadSide);
       }
       catch
       {
@@ -217,9 +217,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Limits
       {
         // Dividing by the constant 100 cannot throw, so this block still runs when the ratio above
         // has failed. Example: 0x6076 = 2.5 and 0x6077 = 150 give 3.750.
-        decimal num1 = this.parameterValue0x6076Sub0 * this.parameterValue0x6077Sub0 / 100M;
-        decimal num2 = Math.Round(num1, 3);
-        this.textBoxMotorSide.Text = string.Format("{0:0.000}", (object) num2);
+        decimal torqueMotorSide = this.parameterValue0x6076Sub0 * this.parameterValue0x6077Sub0 / 100M;
+        decimal roundedTorqueMotorSide = Math.Round(torqueMotorSide, 3);
+        this.textBoxMotorSide.Text = string.Format("{0:0.000}", (object) roundedTorqueMotorSide);
       }
       catch
       {

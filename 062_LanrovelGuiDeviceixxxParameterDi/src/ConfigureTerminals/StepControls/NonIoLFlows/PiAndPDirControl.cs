@@ -59,25 +59,25 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
                     // Only a flow with selection values for both pin 2 and pin 4 is used. If
                     // several match, the last one wins, because each match overwrites the
                     // property.
-                    if (signalFlow is PulseInAndPulseDirection tmp &&
-                        tmp.PinsAndSignalSelectionValues.ContainsKey(2) &&
-                        tmp.PinsAndSignalSelectionValues.ContainsKey(4))
+                    if (signalFlow is PulseInAndPulseDirection pulseInAndPulseDirection &&
+                        pulseInAndPulseDirection.PinsAndSignalSelectionValues.ContainsKey(2) &&
+                        pulseInAndPulseDirection.PinsAndSignalSelectionValues.ContainsKey(4))
                     {
-                        if (tmp.PinsAndDestinationUsages.ContainsKey(2))
+                        if (pulseInAndPulseDirection.PinsAndDestinationUsages.ContainsKey(2))
                         {
-                            DiAndDiControl.UpdateSignalUsageLabel(labelUsagesPin2, this.toolTipUsagesPin2, tmp.PinsAndDestinationUsages[2], true);
-                            EncControl.ShowOrHideUsageButton(buttonUsagesPin2, tmp.PinsAndDestinationUsages[2], pictureBox);
+                            DiAndDiControl.UpdateSignalUsageLabel(labelUsagesPin2, this.toolTipUsagesPin2, pulseInAndPulseDirection.PinsAndDestinationUsages[2], true);
+                            EncControl.ShowOrHideUsageButton(buttonUsagesPin2, pulseInAndPulseDirection.PinsAndDestinationUsages[2], pictureBox);
                         }
-                        if (tmp.PinsAndDestinationUsages.ContainsKey(4))
+                        if (pulseInAndPulseDirection.PinsAndDestinationUsages.ContainsKey(4))
                         {
-                            DiAndDiControl.UpdateSignalUsageLabel(labelUsagesPin4, this.toolTipUsagesPin4, tmp.PinsAndDestinationUsages[4], true);
-                            EncControl.ShowOrHideUsageButton(buttonUsagesPin4, tmp.PinsAndDestinationUsages[4], pictureBox);
+                            DiAndDiControl.UpdateSignalUsageLabel(labelUsagesPin4, this.toolTipUsagesPin4, pulseInAndPulseDirection.PinsAndDestinationUsages[4], true);
+                            EncControl.ShowOrHideUsageButton(buttonUsagesPin4, pulseInAndPulseDirection.PinsAndDestinationUsages[4], pictureBox);
                         }
                         this.toolTipButtonUsagesPin2.SetToolTip(this.buttonUsagesPin2, Resource.SelectOrRemoveSignalUsages);
                         this.toolTipButtonUsagesPin4.SetToolTip(this.buttonUsagesPin4, Resource.SelectOrRemoveSignalUsages);
                         // Assigned only after both labels are filled. If filling the first match
                         // throws, this stays null and the buttons are hidden below.
-                        this.PulseInAndPulseDirectionPin2AndPin4 = tmp;
+                        this.PulseInAndPulseDirectionPin2AndPin4 = pulseInAndPulseDirection;
                     }
                 }
             }

@@ -30,56 +30,56 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
                 // same as having no sensor flow.
                 foreach (NonIoLinkInputSignalFlow signalFlow in terminalFunction.NonIoLinkInputSignalFlowList)
                 {
-                    if (signalFlow is TemperatureSensor tmp)
+                    if (signalFlow is TemperatureSensor temperatureSensor)
                     {
-                        if (tmp.SensorType != null && tmp.SensorTypeParameter != null)
+                        if (temperatureSensor.SensorType != null && temperatureSensor.SensorTypeParameter != null)
                         {
-                            this.avcSensorType.Initialize(tmp.SensorType, tmp.SensorTypeParameter);
+                            this.avcSensorType.Initialize(temperatureSensor.SensorType, temperatureSensor.SensorTypeParameter);
                         }
                         else
                         {
                             this.avcSensorType.Visible = false;
                         }
 
-                        if (tmp.LowerMonitoringThreshold != null && tmp.LowerMonitoringThresholdParameter != null)
+                        if (temperatureSensor.LowerMonitoringThreshold != null && temperatureSensor.LowerMonitoringThresholdParameter != null)
                         {
-                            this.lvcLowerThreshold.Initialize(tmp.LowerMonitoringThreshold, tmp.LowerMonitoringThresholdParameter);
+                            this.lvcLowerThreshold.Initialize(temperatureSensor.LowerMonitoringThreshold, temperatureSensor.LowerMonitoringThresholdParameter);
                         }
                         else
                         {
                             this.lvcLowerThreshold.Visible = false;
                         }
 
-                        if (tmp.UpperMonitoringThreshold != null && tmp.UpperMonitoringThresholdParameter != null)
+                        if (temperatureSensor.UpperMonitoringThreshold != null && temperatureSensor.UpperMonitoringThresholdParameter != null)
                         {
-                            this.lvcUpperThreshold.Initialize(tmp.UpperMonitoringThreshold, tmp.UpperMonitoringThresholdParameter);
+                            this.lvcUpperThreshold.Initialize(temperatureSensor.UpperMonitoringThreshold, temperatureSensor.UpperMonitoringThresholdParameter);
                         }
                         else
                         {
                             this.lvcUpperThreshold.Visible = false;
                         }
 
-                        if (tmp.CorrectionFactor != null && tmp.CorrectionFactorParameter != null)
+                        if (temperatureSensor.CorrectionFactor != null && temperatureSensor.CorrectionFactorParameter != null)
                         {
-                            this.lvcCorrectionFactor.Initialize(tmp.CorrectionFactor, tmp.CorrectionFactorParameter);
+                            this.lvcCorrectionFactor.Initialize(temperatureSensor.CorrectionFactor, temperatureSensor.CorrectionFactorParameter);
                         }
                         else
                         {
                             this.lvcCorrectionFactor.Visible = false;
                         }
 
-                        if (tmp.FaultReactionLowerThreshold != null && tmp.FaultReactionLowerThresholdParameter != null)
+                        if (temperatureSensor.FaultReactionLowerThreshold != null && temperatureSensor.FaultReactionLowerThresholdParameter != null)
                         {
-                            this.avcFaultReactionLower.Initialize(tmp.FaultReactionLowerThreshold, tmp.FaultReactionLowerThresholdParameter);
+                            this.avcFaultReactionLower.Initialize(temperatureSensor.FaultReactionLowerThreshold, temperatureSensor.FaultReactionLowerThresholdParameter);
                         }
                         else
                         {
                             this.avcFaultReactionLower.Visible = false;
                         }
 
-                        if (tmp.FaultReactionUpperThreshold != null && tmp.FaultReactionUpperThresholdParameter != null)
+                        if (temperatureSensor.FaultReactionUpperThreshold != null && temperatureSensor.FaultReactionUpperThresholdParameter != null)
                         {
-                            this.avcFaultReactionUpper.Initialize(tmp.FaultReactionUpperThreshold, tmp.FaultReactionUpperThresholdParameter);
+                            this.avcFaultReactionUpper.Initialize(temperatureSensor.FaultReactionUpperThreshold, temperatureSensor.FaultReactionUpperThresholdParameter);
                         }
                         else
                         {
@@ -89,7 +89,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals.StepContro
                         // Set only after every setting control is initialised. An exception on the
                         // first sensor flow leaves it null, so the block below hides everything,
                         // including controls already initialised.
-                        this.TemperatureSensor = tmp;
+                        this.TemperatureSensor = temperatureSensor;
                     }
                 }
             }
