@@ -187,56 +187,56 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard {
             // Keypad example: source 10276 is set to 1, subindices 1 and 2 are set to 1, and all
             // other listed subindices are set to 0.
             if (rbControlSourceKeypad.Checked) {
-                controlSource.Add((IParameter)param_10276, "1");
-                controlSource.Add((IParameter)param_8009_1, "1");
-                controlSource.Add((IParameter)param_8009_2, "1");
-                controlSource.Add((IParameter)param_8009_4, "0");
-                controlSource.Add((IParameter)param_8009_6, "0");
-                controlSource.Add((IParameter)param_8009_7, "0");
-                controlSource.Add((IParameter)param_8009_8, "0");
-                controlSource.Add((IParameter)param_8009_9, "0");
-                controlSource.Add((IParameter)param_8009_13, "0");
-                controlSource.Add((IParameter)param_8009_18, "0");
-                controlSource.Add((IParameter)param_8009_19, "0");
+                controlSource.Add(param_10276, "1");
+                controlSource.Add(param_8009_1, "1");
+                controlSource.Add(param_8009_2, "1");
+                controlSource.Add(param_8009_4, "0");
+                controlSource.Add(param_8009_6, "0");
+                controlSource.Add(param_8009_7, "0");
+                controlSource.Add(param_8009_8, "0");
+                controlSource.Add(param_8009_9, "0");
+                controlSource.Add(param_8009_13, "0");
+                controlSource.Add(param_8009_18, "0");
+                controlSource.Add(param_8009_19, "0");
             }
             else if (rbControlSourceOneSignal.Checked) {
-                controlSource.Add((IParameter)param_10276, "0");
-                controlSource.Add((IParameter)param_8009_1, "1");
-                controlSource.Add((IParameter)param_8009_2, "11");
-                controlSource.Add((IParameter)param_8009_4, "12");
-                controlSource.Add((IParameter)param_8009_6, "0");
-                controlSource.Add((IParameter)param_8009_7, "0");
-                controlSource.Add((IParameter)param_8009_8, "0");
-                controlSource.Add((IParameter)param_8009_9, "0");
-                controlSource.Add((IParameter)param_8009_13, "13");
-                controlSource.Add((IParameter)param_8009_18, "0");
-                controlSource.Add((IParameter)param_8009_19, "0");
+                controlSource.Add(param_10276, "0");
+                controlSource.Add(param_8009_1, "1");
+                controlSource.Add(param_8009_2, "11");
+                controlSource.Add(param_8009_4, "12");
+                controlSource.Add(param_8009_6, "0");
+                controlSource.Add(param_8009_7, "0");
+                controlSource.Add(param_8009_8, "0");
+                controlSource.Add(param_8009_9, "0");
+                controlSource.Add(param_8009_13, "13");
+                controlSource.Add(param_8009_18, "0");
+                controlSource.Add(param_8009_19, "0");
             }
             else if (rbControlSourceTwoWire.Checked) {
-                controlSource.Add((IParameter)param_10276, "0");
-                controlSource.Add((IParameter)param_8009_1, "1");
-                controlSource.Add((IParameter)param_8009_2, "11");
-                controlSource.Add((IParameter)param_8009_4, "0");
-                controlSource.Add((IParameter)param_8009_6, "0");
-                controlSource.Add((IParameter)param_8009_7, "0");
-                controlSource.Add((IParameter)param_8009_8, "12");
-                controlSource.Add((IParameter)param_8009_9, "13");
-                controlSource.Add((IParameter)param_8009_13, "0");
-                controlSource.Add((IParameter)param_8009_18, "0");
-                controlSource.Add((IParameter)param_8009_19, "0");
+                controlSource.Add(param_10276, "0");
+                controlSource.Add(param_8009_1, "1");
+                controlSource.Add(param_8009_2, "11");
+                controlSource.Add(param_8009_4, "0");
+                controlSource.Add(param_8009_6, "0");
+                controlSource.Add(param_8009_7, "0");
+                controlSource.Add(param_8009_8, "12");
+                controlSource.Add(param_8009_9, "13");
+                controlSource.Add(param_8009_13, "0");
+                controlSource.Add(param_8009_18, "0");
+                controlSource.Add(param_8009_19, "0");
             }
             else if (rbControlSourceThreeWire.Checked) {
-                controlSource.Add((IParameter)param_10276, "0");
-                controlSource.Add((IParameter)param_8009_1, "1");
-                controlSource.Add((IParameter)param_8009_2, "11");
-                controlSource.Add((IParameter)param_8009_4, "0");
-                controlSource.Add((IParameter)param_8009_6, "12");
-                controlSource.Add((IParameter)param_8009_7, "13");
-                controlSource.Add((IParameter)param_8009_8, "0");
-                controlSource.Add((IParameter)param_8009_9, "0");
-                controlSource.Add((IParameter)param_8009_13, "0");
-                controlSource.Add((IParameter)param_8009_18, "0");
-                controlSource.Add((IParameter)param_8009_19, "0");
+                controlSource.Add(param_10276, "0");
+                controlSource.Add(param_8009_1, "1");
+                controlSource.Add(param_8009_2, "11");
+                controlSource.Add(param_8009_4, "0");
+                controlSource.Add(param_8009_6, "12");
+                controlSource.Add(param_8009_7, "13");
+                controlSource.Add(param_8009_8, "0");
+                controlSource.Add(param_8009_9, "0");
+                controlSource.Add(param_8009_13, "0");
+                controlSource.Add(param_8009_18, "0");
+                controlSource.Add(param_8009_19, "0");
             }
 
             bool ret = true;
@@ -251,11 +251,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard {
             // -1 means no digital output button is checked. In that case nothing is written for
             // it.
             if (DigitalStateTOStateID() != -1)
-                ret = ret && WriteParameterValue((IParameter)param_8013_0, DigitalStateTOStateID().ToString());
+                ret = ret && WriteParameterValue(param_8013_0, DigitalStateTOStateID().ToString());
             IIndexParameter param_8012_0 = indexParameterManager.GetIndexParameter(device, 9780, 1);
             // -1 means no relay button is checked. In that case nothing is written for it.
             if (RelaisStateTOStateID() != -1)
-                ret = ret && WriteParameterValue((IParameter)param_8012_0, RelaisStateTOStateID().ToString());
+                ret = ret && WriteParameterValue(param_8012_0, RelaisStateTOStateID().ToString());
             return ret;
         }
         /// <summary>

@@ -151,7 +151,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput
                 // Convert.ToUInt32 throws on negative or non-numeric values. The empty catch keeps
                 // the current image, but the tooltip below is still refreshed. A value of 1
                 // selects the normal image; any other value selects the warning image.
-                uint parameterValueScaling = (uint)Convert.ToUInt32(result.ParameterValue.DeviceValue);
+                uint parameterValueScaling = Convert.ToUInt32(result.ParameterValue.DeviceValue);
                 buttonScaling.Image = 1 == parameterValueScaling ? Resource.Scaling_button_42x13 :
                                                          Resource.Scaling_button___warning_42x13;
             }

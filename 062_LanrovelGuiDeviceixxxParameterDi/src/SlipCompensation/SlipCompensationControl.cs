@@ -216,7 +216,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SlipCompensation
             // is then NaN or an infinity rather than an exception, so the catch blocks do not see
             // it. Example: rated speed 1440, pole value 2 and rated frequency 50 give 1 - 2880 /
             // 3000 = 0.04, so the slip is 4.0.
-            double ratedSlip = Convert.ToDouble(((1 - ((this.m_ratedSpeed * this.m_numPoles) / (this.m_ratedFrequency * 60))) * 100));
+            double ratedSlip = (1 - ((this.m_ratedSpeed * this.m_numPoles) / (this.m_ratedFrequency * 60))) * 100;
 
             // The value is shown with one decimal place, formatted with the application's regional
             // settings rather than the thread culture.
@@ -224,7 +224,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.SlipCompensation
 
             // This uses the unrounded slip, not the one-decimal text. Example: a slip of 4.0 at 50
             // gives an increase of 2.0.
-            double increaseInFrequency = Convert.ToDouble(((ratedSlip * this.m_ratedFrequency) / 100));
+            double increaseInFrequency = (ratedSlip * this.m_ratedFrequency) / 100;
 
             this.lblIncreaseInFrequencyValue.Text = increaseInFrequency.ToString("F1", CultureSettings.RegionalSettings);
         }

@@ -215,7 +215,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Kinematics
             {
                 // Ratio A = 0x500A:33 / 0x500A:34, kept in the field because the resolution and
                 // the load values reuse it. Example: 5 / 2 gives "2.50000".
-                this.transmissionA = Convert.ToDouble((this.parameterValue0x500ASub33 / this.parameterValue0x500ASub34));
+                this.transmissionA = this.parameterValue0x500ASub33 / this.parameterValue0x500ASub34;
                 this.textBoxTransmissionA.Text = string.Format("{0:0.00000}", this.transmissionA);
 
                 // Called after transmissionA is set, so a new ratio also refreshes the resolution.
@@ -278,7 +278,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Kinematics
             {
                 // Ratio B is only displayed; no other calculation reads transmissionB. Example: 3
                 // / 2 gives "1.50000".
-                this.transmissionB = Convert.ToDouble((this.parameterValue0x500BSub33 / this.parameterValue0x500BSub34));
+                this.transmissionB = this.parameterValue0x500BSub33 / this.parameterValue0x500BSub34;
                 this.textBoxTransmissionB.Text = string.Format("{0:0.00000}", this.transmissionB);
             }
             catch
