@@ -9,6 +9,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 	using Lanrovel.Engineering.Gui.Common;
 	using Lanrovel.Engineering.Parameter.Contracts.Model;
 	using Lanrovel.Engineering.Parameter.Contracts.Services;
+	using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
 	using Lanrovel.Gui.Common;
 	using Lanrovel.Gui.ParameterDialogs;
 	using Lanrovel.Gui.ParameterToolbox;
@@ -305,8 +306,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 		public override void OnUpdateWriteProtectionState() {
 			base.OnUpdateWriteProtectionState();
 
-			// Any non-zero protection state counts as protected.
-			this.isWriteProtected = ((int)this.ParameterDialogContainer.WriteProtectionState) != 0;
+			// Any state but Unlocked counts as protected.
+			this.isWriteProtected = this.ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked;
 
 			// Select additionally requires address mode. isViewOnly is fixed once in Initialize.
 			this.buttonSelect.Enabled = !this.isViewOnly && !this.isWriteProtected && this.radioButtonAddress.Checked;
