@@ -43,9 +43,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals
 		#endregion
 
 
-		public Sequence2(bool debugLDS00061530Enabled)
+		public Sequence2(bool debugEnabled)
 		{
-			this.DebugLDS00061530Enabled = debugLDS00061530Enabled;
+			this.DebugEnabled = debugEnabled;
 			this.StepList = new List<Step2>();
 		}
 
@@ -635,7 +635,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.ConfigureTerminals
 			}
 		}
 
-		internal bool DebugLDS00061530Enabled { get; }
+		internal bool DebugEnabled { get; }
 
 		#region Manually called OnPropertyChanged
 
