@@ -87,7 +87,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             // The sequencer panel follows 400A:2, the same parameter whose name
             // parameterDialogLabel24 receives above, so that label is only seen when this check
             // passes.
-            this.panelFieldbusCustomword2Sequencer.Visible = Defines.ExistsParameter(device, new IndexId(0x400A, 2));
+            this.panelFieldbusCustomword2Sequencer.Visible = Defines.ExistsParameter(device, ParameterId400ASub2);
 
             // only display link if dialog exists
             if (this.ParameterDialogContainer.ExistsDialog("PdIdDigitalOutputAndRelayOutputConfiguration"))

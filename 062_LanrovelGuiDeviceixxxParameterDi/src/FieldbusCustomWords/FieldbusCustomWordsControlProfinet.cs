@@ -234,7 +234,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.FieldbusCustomWords
             panelFieldbusCustomword3.Visible = Defines.ExistsParameter(device,  new IndexId(0x4008, 3));
             panelFieldbusCustomword4.Visible = Defines.ExistsParameter(device,  new IndexId(0x4008, 4));
             panelFieldbusCustomword5.Visible = Defines.ExistsParameter(device,  new IndexId(0x4008, 5));
-            panelFieldbusCustomword2Sequencer.Visible = Defines.ExistsParameter(device,  new IndexId(0x400A, 2));
+            panelFieldbusCustomword2Sequencer.Visible = Defines.ExistsParameter(device,  ParameterId400ASub2);
 
             // The same dialog id string appears here, in the display-name lookup and in the Tag.
             // All three must stay identical, or the link gets the wrong text or leads to the wrong
