@@ -231,11 +231,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AccDecAndFreqLimits
         /// The mask is 1 shifted by index, so index 5 gives 32, and a value of 0x21 has bit 5 set.
         /// C# masks an int shift count to its low five bits, so index 32 would test bit 0.
         /// </summary>
-        private bool IsBitSet(int b, int index)
+        private bool IsBitSet(int value, int index)
         {
-            int c = 1 << index;
+            int mask = 1 << index;
 
-            return (b & c) != 0;
+            return (value & mask) != 0;
         }
 
         /// <summary>
@@ -258,8 +258,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AccDecAndFreqLimits
 
             parameterValue_6041_000_IsVerified = e.ParameterResult.ParameterValue.IsVerified;
             // Convert.ToInt32 throws if the value cannot be converted or is outside the int range.
-            int i = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
-            parameterValue_6041_000_5 = IsBitSet(i, 5);
+            int value = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
+            parameterValue_6041_000_5 = IsBitSet(value, 5);
             RefreshLedStatus();
         }
 
@@ -269,9 +269,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AccDecAndFreqLimits
             if (e.ParameterResult.HasError) return;
 
             parameterValue_401F_003_IsVerified = e.ParameterResult.ParameterValue.IsVerified;
-            int i = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
-            parameterValue_401F_003_0 = IsBitSet(i, 0);
-            parameterValue_401F_003_5 = IsBitSet(i, 5);
+            int value = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
+            parameterValue_401F_003_0 = IsBitSet(value, 0);
+            parameterValue_401F_003_5 = IsBitSet(value, 5);
             RefreshLedStatus();
         }
 
@@ -281,8 +281,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AccDecAndFreqLimits
             if (e.ParameterResult.HasError) return;
 
             parameterValue_2DB8_002_IsVerified = e.ParameterResult.ParameterValue.IsVerified;
-            int i = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
-            parameterValue_2DB8_002_6 = IsBitSet(i, 6);
+            int value = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
+            parameterValue_2DB8_002_6 = IsBitSet(value, 6);
             RefreshLedStatus();
         }
 

@@ -158,17 +158,17 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Optimizing.CiaVelMode.VfCtrlO
 		}
 
 		/// <summary>
-		/// Returns value1 / 60 / value2, for example 1500 / 60 / 10 = 2.5, shown as "2.5" through
+		/// Returns speedChange / 60 / rampTime, for example 1500 / 60 / 10 = 2.5, shown as "2.5" through
 		/// "0.###". A zero ramp time gives 0 instead of infinity.
 		/// </summary>
-		private static double CalculateAccelerationValue(double value1, double value2)
+		private static double CalculateAccelerationValue(double speedChange, double rampTime)
 		{
-			if (value2.Equals(0))
+			if (rampTime.Equals(0))
 			{
 				return 0;
 			}
 
-			return value1 / 60 / value2;
+			return speedChange / 60 / rampTime;
 		}
 
 		private void SetTextBox1Color()
