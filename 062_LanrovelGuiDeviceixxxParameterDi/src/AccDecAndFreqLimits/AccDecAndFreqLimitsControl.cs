@@ -292,8 +292,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AccDecAndFreqLimits
             if (e.ParameterResult.HasError) return;
 
             parameterValue_2B0F_000_IsVerified = e.ParameterResult.ParameterValue.IsVerified;
-            int i = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
-            parameterValue_2B0F_000 = i;
+            parameterValue_2B0F_000 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
             RefreshLedStatus();
         }
 
@@ -305,8 +304,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.AccDecAndFreqLimits
             if (e.ParameterResult == null) return;
             if (e.ParameterResult.HasError) return;
 
-            int i = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
-            parameterValue_291B_000 = i;
+            parameterValue_291B_000 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
 
             RefreshLedStatus();
         }
