@@ -683,8 +683,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
         return;
       }
 
-      IParameterValue newValue_1 = ( (IParameterManager)this.parameterManager).CreateParameterValue(this.parameter_X_15_plus_15n, (byte)0x01);
-      ((IParameterManager)this.parameterManager).Write( newValue_1 );
+      IParameterValue newValue_1 = this.parameterManager.CreateParameterValue(this.parameter_X_15_plus_15n, (byte)0x01);
+      this.parameterManager.Write( newValue_1 );
       // Moves focus off the clicked button.
       this.label_T4.Focus();
     }
@@ -703,8 +703,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.Scaling {
         return;
       }
 
-      IParameterValue newValue_1 = ( (IParameterManager)this.parameterManager).CreateParameterValue(this.parameter_X_15_plus_15n, (byte)0x00);
-      ((IParameterManager)this.parameterManager).Write( newValue_1 );
+      IParameterValue newValue_1 = this.parameterManager.CreateParameterValue(this.parameter_X_15_plus_15n, (byte)0x00);
+      this.parameterManager.Write( newValue_1 );
       this.label_T4.Focus();
     }
 
