@@ -126,17 +126,17 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BasicCommissioningWizard
         /// </summary>
         protected IParameterResult ReadParameterValue(int index, int subindex)
         {
-            IParameterResult par = null;
-            var indPar = indexParameterManager.GetIndexParameter(device, index, subindex);
-            if (indPar != null)
+            IParameterResult result = null;
+            var indexParameter = indexParameterManager.GetIndexParameter(device, index, subindex);
+            if (indexParameter != null)
             {
-                par = indexParameterManager.Read(indPar);
+                result = indexParameterManager.Read(indexParameter);
             }
-            if (par == null || par.ParameterValue?.Value == null)
+            if (result == null || result.ParameterValue?.Value == null)
             {
                 return null;
             }
-            return par;
+            return result;
         }
 
 

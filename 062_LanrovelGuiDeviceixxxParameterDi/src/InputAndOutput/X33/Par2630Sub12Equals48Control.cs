@@ -38,16 +38,16 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.InputAndOutput.X33
 
 			// If the service, the parameter or its value is missing, the picture stays at the
 			// designer image, the 48 variant.
-			IIndexParameterManager pivmSvc = SystemManager.GetService<IIndexParameterManager>();
-			IParameter op = (pivmSvc != null) ? pivmSvc.GetParameter(device, new IndexId(0x2630, 12)) : null;
-			if (op != null)
+			IIndexParameterManager indexParameterManager = SystemManager.GetService<IIndexParameterManager>();
+			IParameter parameter = (indexParameterManager != null) ? indexParameterManager.GetParameter(device, new IndexId(0x2630, 12)) : null;
+			if (parameter != null)
 			{
-				IParameterResult pr = pivmSvc.Read(op);
-				if (pr != null)
+				IParameterResult result = indexParameterManager.Read(parameter);
+				if (result != null)
 				{
-					if (pr.ParameterValue?.Value != null)
+					if (result.ParameterValue?.Value != null)
 					{
-						int value = Convert.ToInt32(pr.ParameterValue.Value, CultureInfo.InvariantCulture);
+						int value = Convert.ToInt32(result.ParameterValue.Value, CultureInfo.InvariantCulture);
 						// Only 48 and 50 change the picture; any other value keeps the current
 						// one.
 						if (value == 48)
