@@ -575,14 +575,14 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.LineVoltage
         /// </summary>
         private ConnectionState GetConnectionState()
         {
-            var iCM = SystemManager.GetService<IConnectionManager>();
-            if (iCM == null)
+            var connectionManager = SystemManager.GetService<IConnectionManager>();
+            if (connectionManager == null)
             {
                 return ConnectionState.Unknown;
             }
             else
             {
-                return iCM.GetConnectionState(this.Device);
+                return connectionManager.GetConnectionState(this.Device);
             }
         }
     }
