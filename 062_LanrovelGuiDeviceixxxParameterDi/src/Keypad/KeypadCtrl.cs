@@ -27,7 +27,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 		private IIndexParameterManager parameterManager;
 		private bool isViewOnly;
 		private bool isWriteProtected;
-		private int parameterValue0x2684;
+		private int parameterValue0x2864;
 		private readonly ParameterId parameterId_2862_0 = new IndexId(0x2862, 0);
 		private readonly ParameterId parameterId_2602_1 = new IndexId(0x2602, 1);
 
@@ -164,9 +164,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 				}
 			}
 
-			this.parameterValue0x2684 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
+			this.parameterValue0x2864 = Convert.ToInt32(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
 
-			if (this.parameterValue0x2684 == 0) {
+			if (this.parameterValue0x2864 == 0) {
 
 				// Checked is set only when it differs, so CheckedChanged is not raised for a state
 				// that is already shown.
@@ -194,9 +194,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 				// 8 to 15. Dropping the low byte first lets the next two lines split index and
 				// sub-index. For example, 0x2DDD0000 becomes 0x2DDD00, giving index 0x2DDD and
 				// sub-index 0. From here on the field holds this shifted value, not the raw one.
-				this.parameterValue0x2684 = this.parameterValue0x2684 / 256;
-				int index = this.parameterValue0x2684 / 256;
-				int subIndex = this.parameterValue0x2684 % 256;
+				this.parameterValue0x2864 = this.parameterValue0x2864 / 256;
+				int index = this.parameterValue0x2864 / 256;
+				int subIndex = this.parameterValue0x2864 % 256;
 
 				IIndexParameter parameter = this.parameterManager.GetParameter(this.Device, new IndexId(index, subIndex)) as IIndexParameter;
 				// If the decoded id is not found, the boxes keep their previous text.
@@ -215,9 +215,9 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 		}
 
 		private void radioButtonActualFrequency_CheckedChanged(object sender, EventArgs e) {
-			IParameter parameter0x2684 = this.parameterManager.GetParameter(this.Device, new IndexId(0x2864, 0));
+			IParameter parameter0x2864 = this.parameterManager.GetParameter(this.Device, new IndexId(0x2864, 0));
 
-			if (parameter0x2684 != null) {
+			if (parameter0x2864 != null) {
 				if (this.radioButtonActualFrequency.Checked) {
 					// A value of 0 selects the actual-frequency display, matching the zero case in
 					// the read handler.
@@ -225,26 +225,26 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 					// A write happens only when the stored value differs. The read handler stores
 					// the device value before it switches the radio buttons, so a change coming
 					// from a read does not write the same value back.
-					if ((uint)this.parameterValue0x2684 != parameterValue) {
+					if ((uint)this.parameterValue0x2864 != parameterValue) {
 						this.buttonSelect.Enabled = false;
-						IParameterValue parameterValue0x2684 = this.parameterManager.CreateParameterValue(parameter0x2684, parameterValue, null);
-						this.parameterManager.Write(parameterValue0x2684);
+						IParameterValue parameterValue0x2864 = this.parameterManager.CreateParameterValue(parameter0x2864, parameterValue, null);
+						this.parameterManager.Write(parameterValue0x2864);
 					}
 				}
 				else {
-					uint defaultValue0x2684;
-					defaultValue0x2684 = 0x2DDD;
+					uint defaultValue0x2864;
+					defaultValue0x2864 = 0x2DDD;
 					// Packs index 0x2DDD and sub-index 0 in the same layout the read handler
 					// decodes: 0x2DDD * 65536 + 0 * 256 + 0 = 0x2DDD0000.
-					defaultValue0x2684 = defaultValue0x2684 * 256 * 256 + 0 * 256;
-					defaultValue0x2684 += 0;
-					uint parameterValue = defaultValue0x2684;
+					defaultValue0x2864 = defaultValue0x2864 * 256 * 256 + 0 * 256;
+					defaultValue0x2864 += 0;
+					uint parameterValue = defaultValue0x2864;
 					// The default is written only when leaving actual-frequency mode, so an address
 					// already selected on the device is kept.
-					if (this.parameterValue0x2684 == 0) {
+					if (this.parameterValue0x2864 == 0) {
 						this.buttonSelect.Enabled = true;
-						IParameterValue parameterValue0x2684 = this.parameterManager.CreateParameterValue(parameter0x2684, parameterValue, null);
-						this.parameterManager.Write(parameterValue0x2684);
+						IParameterValue parameterValue0x2864 = this.parameterManager.CreateParameterValue(parameter0x2864, parameterValue, null);
+						this.parameterManager.Write(parameterValue0x2864);
 					}
 				}
 			}
