@@ -18,7 +18,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Keypad {
 
 	/// <summary>
 	/// Instance for showing and changing the parameters
-	/// 0x2862,0x2863,0x2684,0x2864,0x2DDD,0x400D,0x4002 of the selected device.
+	/// 0x2862,0x2863,0x2864,0x2DDD,0x400D,0x4002 of the selected device.
 	/// </summary>
 	public partial class KeypadCtrl : ParameterDialogBase {
 
