@@ -105,7 +105,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings
                 this.trackBar.Enabled = false;
             }
 
-            // #7155 Default: no element visible.
+            // Default: no element visible.
             bool d_element_visible = false;
             if (Engineering.Device.ControllerPlatform.Gui.Defines.ExistsParameter(device, new IndexId(0x2921, 4)))
             {
@@ -145,7 +145,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings
             this.labelNoLoad.Text = Resource.NoLoad;
             this.labelMaxLoad.Text = Resource.MaxLoad;
 
-            // #27131
             this.parameterControl0x2c01Sub10Control1.Tag = "PdIdMotor";
             this.parameterControl0x2c01Sub10Control2.Tag = "PdIdMotor";
             this.parameterControl0x2C01Sub10Control3.Tag = "PdIdMotor";
@@ -162,7 +161,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings
                 this.linkLabelMotor.Left = this.label5.Left + this.label5.Width;
             }
 
-            // #22110
             this.labelPositionGainUnit.Text = Defines.GetParameterUnit(device, new IndexId(0x2980, 0));
             this.labelSpeedControllerGainUnit.Text = Defines.GetParameterUnit(device, new IndexId(0x2900, 1));
             this.labelSpeedControllerResetTimeUnit.Text =
@@ -299,7 +297,6 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.ControlSettings
             this.toolTipTransferButton.SetToolTip(this.buttonTransferControllerSettings, Resource.TransferSuggestedValues);
             this.toolTipTransferButton.SetToolTip(this.buttonTransferFilterTime, Resource.TransferSuggestedValue);
 
-            // #48025
             this.parameter2C00Sub0 = this.parameterManager.GetParameter(device, new IndexId(0x2C00, 0));
         }
 
