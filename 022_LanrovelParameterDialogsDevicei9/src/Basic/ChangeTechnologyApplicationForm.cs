@@ -63,7 +63,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic
 
                 // The explicit cast throws InvalidCastException if Option does not implement
                 // IAllowedValueList.
-                foreach (KeyValuePair<IParameterValue, string> current in ((IAllowedValueList)(object)parameterI4000.Option).AllowedValues)
+                foreach (KeyValuePair<IParameterValue, string> current in ((IAllowedValueList)parameterI4000.Option).AllowedValues)
                 {
                     AllowedValueItem item = new AllowedValueItem(current.Key, current.Value);
                     comboBoxApplicationSelection.Items.Add(item);

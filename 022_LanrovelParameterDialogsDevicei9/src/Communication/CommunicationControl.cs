@@ -71,7 +71,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
             linkLabelOnboardEtherCAT.Text = Defines.GetDisplayName("PdIdOnboardEtherCAT");
 
             // The firewall link and icon appear only if the device has parameter 0x5910:1.
-            if (Lanrovel.Engineering.Device.ControllerPlatform.Gui.Defines.ExistsParameter(device, (ParameterId)new IndexId(0x5910, 1)))
+            if (Lanrovel.Engineering.Device.ControllerPlatform.Gui.Defines.ExistsParameter(device, new IndexId(0x5910, 1)))
             {
                 linkLabel_Firewall.Visible = true;
                 pictureBox_Firewall.Visible = true;
@@ -84,7 +84,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
 
             // There is no else branch, so without 0x2473:1 the OPC UA link and icon keep the
             // visibility the resources gave them.
-            if (Lanrovel.Engineering.Device.ControllerPlatform.Gui.Defines.ExistsParameter(device, (ParameterId)new IndexId(0x2473, 1)))
+            if (Lanrovel.Engineering.Device.ControllerPlatform.Gui.Defines.ExistsParameter(device, new IndexId(0x2473, 1)))
             {
                 linkLabelOpcUaServer.Visible = true;
                 pictureBoxOpcUaServer.Visible = true;

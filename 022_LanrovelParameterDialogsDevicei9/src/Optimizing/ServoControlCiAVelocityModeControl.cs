@@ -36,10 +36,10 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing
             // Motion links appear if any one of these four subindexes exists. Otherwise the
             // EtherCAT logos, placed at the same spots, take their place.
             bool motionAvailable =
-                Defines.ExistsParameter(device, (ParameterId)new IndexId(0x500A, 30)) ||
-                Defines.ExistsParameter(device, (ParameterId)new IndexId(0x500A, 40)) ||
-                Defines.ExistsParameter(device, (ParameterId)new IndexId(0x500A, 50)) ||
-                Defines.ExistsParameter(device, (ParameterId)new IndexId(0x500A, 60));
+                Defines.ExistsParameter(device, new IndexId(0x500A, 30)) ||
+                Defines.ExistsParameter(device, new IndexId(0x500A, 40)) ||
+                Defines.ExistsParameter(device, new IndexId(0x500A, 50)) ||
+                Defines.ExistsParameter(device, new IndexId(0x500A, 60));
 
             this.pictureBoxEtherCat1.Visible = !motionAvailable;
             this.pictureBoxEtherCat2.Visible = !motionAvailable;

@@ -71,9 +71,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.EtherNetIP {
             if (descriptionRestart != null) {
                 // The tooltip text reads like "(<full name>) = 10". If parameter 9120 is not
                 // found, the lamps keep no tooltip.
-                ledControlInProgress.SetToolTipText(string.Format("({0}) = {1}", (object)descriptionRestart.FullName, (object)10));
-                ledControlCanceled.SetToolTipText(string.Format("({0}) = {1}", (object)descriptionRestart.FullName, (object)11));
-                ledControlError.SetToolTipText(string.Format("({0}) = {1}", (object)descriptionRestart.FullName, (object)12));
+                ledControlInProgress.SetToolTipText(string.Format("({0}) = {1}", descriptionRestart.FullName, 10));
+                ledControlCanceled.SetToolTipText(string.Format("({0}) = {1}", descriptionRestart.FullName, 11));
+                ledControlError.SetToolTipText(string.Format("({0}) = {1}", descriptionRestart.FullName, 12));
             }
 
             //restart via CurrentValue (ID 9120, Value 1)

@@ -90,7 +90,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profibus
       base.Initialize(device, description, container);
             indexParameterManager = SystemManager.GetService<IIndexParameterManager>();
             devicei900VisualizationControl.Initialize(device);
-      this.connectionManager = (IConnectionManager)SystemManager.GetService<Lanrovel.Engineering.ConnectionManager.Contracts.Services.IConnectionManager>();
+      this.connectionManager = SystemManager.GetService<Lanrovel.Engineering.ConnectionManager.Contracts.Services.IConnectionManager>();
       connectionState = connectionManager.GetConnectionState(device);
             IParameter parameter = indexParameterManager.GetParameter(device, new IndexId(0x2340, 0));
             if (parameter != null)

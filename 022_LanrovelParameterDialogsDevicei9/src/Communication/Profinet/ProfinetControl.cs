@@ -58,7 +58,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profinet
 
       // Each LED tooltip names the parameter and the value that lights it, for example
       // "(<FullName>) = 10". If 0x2380:0 is missing, the designer tooltips stay.
-      IParameter ParameterChildControlStatus = indexParameterManager.GetParameter(device, new IndexId((int)0x2380, 0));
+      IParameter ParameterChildControlStatus = indexParameterManager.GetParameter(device, new IndexId(0x2380, 0));
       if (ParameterChildControlStatus != null)
       {
         ledControlInProgress.SetToolTipText(string.Format("({0}) = {1}", ParameterChildControlStatus.FullName, 10));
@@ -67,25 +67,25 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profinet
       }
 
       // label6 only has meaning when 0x2590:3 exists on this device.
-      this.label6.Visible = Defines.ExistsParameter(device, new IndexId((int)0x2590, 3));
+      this.label6.Visible = Defines.ExistsParameter(device, new IndexId(0x2590, 3));
       
       // Set caption for buttons
-      this.buttonRestartCurrentValues.Text = Defines.GetParameterValueName(device, new IndexId((int)0x2380, 0), 1);
+      this.buttonRestartCurrentValues.Text = Defines.GetParameterValueName(device, new IndexId(0x2380, 0), 1);
       // When the value name comes back as "???", the wrapper panel is hidden. A device without
       // that value of 0x2380:0 then shows no button for it.
       if (this.buttonRestartCurrentValues.Text == "???")
         this.panelbuttonRestartCurrentValues.Visible = false;
 
-      this.buttonRestartDefaultValues.Text = Defines.GetParameterValueName(device, new IndexId((int)0x2380, 0), 2);
+      this.buttonRestartDefaultValues.Text = Defines.GetParameterValueName(device, new IndexId(0x2380, 0), 2);
       if (this.buttonRestartDefaultValues.Text == "???")
         this.panelbuttonRestartDefaultValues.Visible = false;
 
-      this.buttonStopCommunication.Text = Defines.GetParameterValueName(device, new IndexId((int)0x2380, 0), 5);
+      this.buttonStopCommunication.Text = Defines.GetParameterValueName(device, new IndexId(0x2380, 0), 5);
       if (this.buttonStopCommunication.Text == "???")
         this.panelbuttonStopCommunication.Visible = false;
 
       // Set caption for text box
-      this.label2.Text = Defines.GetParameterValueName(device, new IndexId((int)0x2380, 0), 10);
+      this.label2.Text = Defines.GetParameterValueName(device, new IndexId(0x2380, 0), 10);
       // The LED and its label are hidden together, so no unlabeled light is left.
       if (this.label2.Text == "???")
       {
@@ -93,14 +93,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profinet
         this.label2.Visible = false;
       }
 
-      this.label4.Text = Defines.GetParameterValueName(device, new IndexId((int)0x2380, 0), 11);
+      this.label4.Text = Defines.GetParameterValueName(device, new IndexId(0x2380, 0), 11);
       if (this.label4.Text == "???")
       {
         this.ledControlCanceled.Visible = false;
         this.label4.Visible = false;
       }
 
-      this.label5.Text = Defines.GetParameterValueName(device, new IndexId((int)0x2380, 0), 12);
+      this.label5.Text = Defines.GetParameterValueName(device, new IndexId(0x2380, 0), 12);
       if (this.label5.Text == "???")
       {
         this.ledControlError.Visible = false;
@@ -108,7 +108,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.Profinet
       }
 
       // panel1 holds the 0x212A:2 to 0x212A:4 controls and is shown only when 0x212A:2 exists.
-      this.panel1.Visible = Defines.ExistsParameter(device, new IndexId((int)0x212A, 2));
+      this.panel1.Visible = Defines.ExistsParameter(device, new IndexId(0x212A, 2));
     }
 
     /// <summary>

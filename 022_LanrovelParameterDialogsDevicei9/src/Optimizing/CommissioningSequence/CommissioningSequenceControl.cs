@@ -246,8 +246,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Optimizing.CommissioningSequence
             base.OnUpdateWriteProtectionState();
 
             // The LED, the icon and the label all react to any protection state other than Off.
-            ledCtrlAccessProtection.LedState = (WriteProtectionState)ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked;
-            pbxAccessProtection.Visible = lblAccessProtection.Visible = (WriteProtectionState)ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked;
+            ledCtrlAccessProtection.LedState = ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked;
+            pbxAccessProtection.Visible = lblAccessProtection.Visible = ParameterDialogContainer.WriteProtectionState != WriteProtectionState.Unlocked;
             EnableStartButton();
         }
 

@@ -63,7 +63,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.Speed
       // The presence of parameter 0x5031:200 selects the diagram variant and whether the
       // process-controller elements are shown. Both branches set the image, so the designer's
       // default picture is always replaced here.
-      if (Lanrovel.Engineering.Device.ControllerPlatform.Gui.Defines.ExistsParameter(device, (ParameterId)new IndexId(0x5031, 200)))
+      if (Lanrovel.Engineering.Device.ControllerPlatform.Gui.Defines.ExistsParameter(device, new IndexId(0x5031, 200)))
       {
         this.pictureBox1.Image = Resource.Signalflow2_2100x875;
         this.labelProcessController.Visible = true;

@@ -61,7 +61,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderDance
             // The panel stays visible, as laid out in the designer, only when the mode was read as
             // 3. Any other value, a missing parameter or a failed read hides it until the 0x5050:4
             // notification changes it.
-            if (analogInputModeParameter != null && analogInputModeParameterValue != null && ((int?)analogInputModeParameterValue) == 3)
+            if (analogInputModeParameter != null && analogInputModeParameterValue != null && analogInputModeParameterValue == 3)
             {
             }
             else

@@ -25,7 +25,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
     /// CalculationSpeedLimit.
     /// </summary>
     double parameterValue0x5051Sub96 = 0, parameterValue0x5051Sub14 = 0, parameterValue0x5051Sub12 = 0;
-    private IContainer components = (IContainer) null;
+    private IContainer components = null;
     private ExpandablePanel expandablePanel1;
     private LedControl ledControl0x5050Sub110Bit24;
     private LedControl ledControl0x5050Sub10Bit24;
@@ -118,9 +118,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
         this.textBoxSpeedLimitation.Text = String.Empty;
         }
 
-      if ((Object)e == null || (Object)e.ParameterResult == null || 
-          (Object)e.ParameterResult.ParameterValue == null || 
-          (Object)e.ParameterResult.ParameterValue.Value == null)
+      if (e == null || e.ParameterResult == null || 
+          e.ParameterResult.ParameterValue == null || 
+          e.ParameterResult.ParameterValue.Value == null)
       {
         return;
       }
@@ -143,9 +143,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
     }
     private void parameterValueComponent0x5051Sub14_ParameterResultNotified(object sender, ParameterResultEventArgs e)
     {
-      if ((Object)e == null || (Object)e.ParameterResult == null ||
-            (Object)e.ParameterResult.ParameterValue == null ||
-            (Object)e.ParameterResult.ParameterValue.Value == null)
+      if (e == null || e.ParameterResult == null ||
+            e.ParameterResult.ParameterValue == null ||
+            e.ParameterResult.ParameterValue.Value == null)
       {
         return;
       }
@@ -167,9 +167,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
     }
     private void parameterValueComponent0x5051Sub96_ParameterResultNotified(object sender, ParameterResultEventArgs e)
     {
-      if ((Object)e == null || (Object)e.ParameterResult == null ||
-            (Object)e.ParameterResult.ParameterValue == null ||
-            (Object)e.ParameterResult.ParameterValue.Value == null)
+      if (e == null || e.ParameterResult == null ||
+            e.ParameterResult.ParameterValue == null ||
+            e.ParameterResult.ParameterValue.Value == null)
       {
         return;
       }
@@ -209,9 +209,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
     }
     private void parameterValueComponent0x5050Sub110_ParameterResultNotified(object sender, ParameterResultEventArgs e)
     {
-      if ((Object)e == null || (Object)e.ParameterResult == null ||
-           (Object)e.ParameterResult.ParameterValue == null ||
-           (Object)e.ParameterResult.ParameterValue.Value == null)
+      if (e == null || e.ParameterResult == null ||
+           e.ParameterResult.ParameterValue == null ||
+           e.ParameterResult.ParameterValue.Value == null)
       {
         return;
       }

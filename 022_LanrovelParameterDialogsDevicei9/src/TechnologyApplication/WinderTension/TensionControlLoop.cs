@@ -176,14 +176,14 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
             this.linkLabelTensionChars.Tag = "PdIdWinderTensionTensionChars";
             this.linkLabelTensionChars.Text = Defines.GetDisplayName("PdIdWinderTensionTensionChars");
             // Both link labels receive the same page identifier through one chained assignment.
-            this.linkLabelTensionChars_1.Tag = (object)(this.linkLabelTensionChars_2.Tag = (object)"PdIdWinderTensionTensionChars");
+            this.linkLabelTensionChars_1.Tag = this.linkLabelTensionChars_2.Tag = "PdIdWinderTensionTensionChars";
             this.linkLabelTensionChars_2.Text = this.linkLabelTensionChars_1.Text = Defines.GetDisplayName("PdIdWinderTensionTensionChars");
-            this.parameterControl0x5050Sub3_2.Tag = (object)(this.parameterControl0x5050Sub3.Tag = (object)"PdIdTechnologyApplicationWinderTension");
+            this.parameterControl0x5050Sub3_2.Tag = this.parameterControl0x5050Sub3.Tag = "PdIdTechnologyApplicationWinderTension";
             this.parameterControl0x5050Sub13_1.Tag = "PdIdWinderInterface";
-            this.parameterControl0x5050Sub13_2.Tag = (object)(this.parameterControl0x5050Sub13.Tag = (object)"PdIdWinderInterface");
-            this.parameterControl0x5050Sub14_2.Tag = (object)(this.parameterControl0x5050Sub14.Tag = (object)"PdIdWinderInterface");
-            this.parameterControl0x5050Sub15_2.Tag = (object)(this.parameterControl0x5050Sub15.Tag = (object)"PdIdWinderInterface");
-            this.parameterControl0x2DA4Sub5_2.Tag = (object)(this.parameterControl0x2DA4Sub05.Tag = (object)"PdIdIoTerminals");
+            this.parameterControl0x5050Sub13_2.Tag = this.parameterControl0x5050Sub13.Tag = "PdIdWinderInterface";
+            this.parameterControl0x5050Sub14_2.Tag = this.parameterControl0x5050Sub14.Tag = "PdIdWinderInterface";
+            this.parameterControl0x5050Sub15_2.Tag = this.parameterControl0x5050Sub15.Tag = "PdIdWinderInterface";
+            this.parameterControl0x2DA4Sub5_2.Tag = this.parameterControl0x2DA4Sub05.Tag = "PdIdIoTerminals";
 
             // The first %1 in the warning text is replaced by the mode parameter's label. After
             // the first call no placeholder remains, so a second call changes nothing. A text
