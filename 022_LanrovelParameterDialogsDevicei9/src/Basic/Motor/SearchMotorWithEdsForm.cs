@@ -448,14 +448,13 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
           {
             if (extendedOperatingPoint != null)
             {
-              ExtendedOperatingPoint extendedOperatingPointCast = (ExtendedOperatingPoint)extendedOperatingPoint;
-              if (extendedOperatingPointCast.MatchingDescriptionIndexEntries.Count == 0)
+              if (extendedOperatingPoint.MatchingDescriptionIndexEntries.Count == 0)
               {
                 this.ShowStepPanel(this.panelStepObtainingDataFailed);
                 this.labelErrorReasonStepObtainingDataFailed.Text = EdsResources.ForAtLeastOneOperatingPointNoMatchingIndexEntryFound;
                 return;
               }
-              else if (1 < extendedOperatingPointCast.MatchingDescriptionIndexEntries.Count)
+              else if (1 < extendedOperatingPoint.MatchingDescriptionIndexEntries.Count)
               {
                 this.ShowStepPanel(this.panelStepObtainingDataFailed);
                 this.labelErrorReasonStepObtainingDataFailed.Text = EdsResources.ForAtLeastOneOperatingPointMultipleMatchingIndexEntriesFound;
@@ -463,7 +462,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.Motor
               }
               else
               {
-                extendedOperatingPointCast.SelectedMotorDescriptionIndexEntry = extendedOperatingPointCast.MatchingDescriptionIndexEntries[0];
+                extendedOperatingPoint.SelectedMotorDescriptionIndexEntry = extendedOperatingPoint.MatchingDescriptionIndexEntries[0];
               }
             }
           }

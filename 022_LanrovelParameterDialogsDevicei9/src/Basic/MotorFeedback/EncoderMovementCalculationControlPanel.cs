@@ -177,29 +177,21 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.MotorFeedback
         {
             if (parameter == null)
             {
-                IResult<IParameterValue> other = new Result<IParameterValue>(null, "Parameter not found.");
-                
-                return other;
+                return new Result<IParameterValue>(null, "Parameter not found.");
             }
 
             IParseResult result = this.indexParameterManager.Parse(parameter, valueString, CultureInfo.InvariantCulture);
             if (!result.Successful) 
             {
-                IResult<IParameterValue> other = new Result<IParameterValue>(null, result.Message);
-
-                return other;
+                return new Result<IParameterValue>(null, result.Message);
             }
             IParameterResult parameterResult = this.indexParameterManager.Write(result.Value);
             if (parameterResult.HasError) 
             {
-                IResult<IParameterValue> other = new Result<IParameterValue>(null, parameterResult.Error);
-
-                return other;
+                return new Result<IParameterValue>(null, parameterResult.Error);
             }
 
-            IResult<IParameterValue> resultTemp = new Result<IParameterValue>(parameterResult.ParameterValue, parameterResult.Error);
-            
-            return resultTemp;
+            return new Result<IParameterValue>(parameterResult.ParameterValue, parameterResult.Error);
         }
 
         /// <summary>

@@ -240,11 +240,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
                 return;
             }
 
-            var val = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
-
             // The value is stored before the images are redrawn, because SetSwitchState reads both
             // cached words and not the event.
-            parameterValue0x5050Sub10 = val;
+            parameterValue0x5050Sub10 = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
 
             SetSwitchState();
         }
@@ -270,10 +268,8 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
                 return;
             }
 
-            var val = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
-
             // Either status word arriving redraws both switches from the cached pair.
-            parameterValue0x5050Sub110 = val;
+            parameterValue0x5050Sub110 = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
 
             SetSwitchState();
         }

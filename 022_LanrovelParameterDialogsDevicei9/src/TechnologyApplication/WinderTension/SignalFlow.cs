@@ -142,9 +142,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 
             // Convert.ToUInt32 throws OverflowException for a negative number and FormatException
             // for text that does not parse, so the guard above does not cover every value.
-            var flag = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
-
-            this.parameterValue0x5050Sub110 = flag;
+            this.parameterValue0x5050Sub110 = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
 
             // The other status word stays at 0 until its own first verified result arrives. Until
             // then every switch that depends on it is drawn as if its bit were clear.
@@ -158,9 +156,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
                 return;
             }
 
-            var flag = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
-
-            this.parameterValue0x5050Sub10 = flag;
+            this.parameterValue0x5050Sub10 = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
 
             this.SetSwitchState();
         }
