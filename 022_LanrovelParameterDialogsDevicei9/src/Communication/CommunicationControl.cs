@@ -156,12 +156,12 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
         {
             if (sender == null)
                 return;
-            LinkLabel temp = sender as LinkLabel;
-            if (temp == null)
+            LinkLabel linkLabel = sender as LinkLabel;
+            if (linkLabel == null)
                 return;
-            if (temp.Tag == null)
+            if (linkLabel.Tag == null)
                 return;
-            ParameterDialogContainer.NavigateTo(temp.Tag.ToString());
+            ParameterDialogContainer.NavigateTo(linkLabel.Tag.ToString());
         }
 
         private void parameterValueComponent0x2372Sub9_ParameterResultNotified(object sender, ParameterResultEventArgs e)
@@ -190,12 +190,12 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication
         {
             if (sender == null)
                 return;
-            LinkLabel temp = sender as LinkLabel;
-            if (temp == null)
+            LinkLabel linkLabel = sender as LinkLabel;
+            if (linkLabel == null)
                 return;
-            if (temp.Tag == null)
+            if (linkLabel.Tag == null)
                 return;
-            ParameterDialogContainer.NavigateTo(temp.Tag.ToString());
+            ParameterDialogContainer.NavigateTo(linkLabel.Tag.ToString());
         }
         #endregion
 

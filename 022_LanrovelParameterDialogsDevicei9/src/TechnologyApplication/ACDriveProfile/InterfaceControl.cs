@@ -191,16 +191,16 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.ACDriveProf
             bool offlineSimulation = Engineering.SystemManager.GetService<IApplicationController>()?.IsSwitchSet(ApplicationSwitches.OFFLINE_SIMULATION) ?? false;
             // Editing needs all three conditions: unlocked write protection, no offline simulation
             // and a live connection.
-            bool flag = (this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
+            bool editable = (this.ParameterDialogContainer.WriteProtectionState == WriteProtectionState.Unlocked)
                         && !offlineSimulation;
-            flag &= this.connectionState == ConnectionState.Online;
+            editable &= this.connectionState == ConnectionState.Online;
 
-            this.panel0x50xxSub10.Enabled = flag;
-            this.panel0x50xxSub110.Enabled = flag;
-            this.bitCheckboxControl0x5030Sub101Bit0.Enabled = flag;
-            this.bitCheckboxControl0x5030Sub1Bit0.Enabled = flag;
-            this.bitCheckboxControl0x5030Sub1Bit1.Enabled = flag;
-            this.bitCheckboxControl0x5030Sub1Bit2.Enabled = flag;
+            this.panel0x50xxSub10.Enabled = editable;
+            this.panel0x50xxSub110.Enabled = editable;
+            this.bitCheckboxControl0x5030Sub101Bit0.Enabled = editable;
+            this.bitCheckboxControl0x5030Sub1Bit0.Enabled = editable;
+            this.bitCheckboxControl0x5030Sub1Bit1.Enabled = editable;
+            this.bitCheckboxControl0x5030Sub1Bit2.Enabled = editable;
         }
 
         private void connectionManager_ConnectionStateChanged(object sender, Model.Device.DeviceEventArgs e)

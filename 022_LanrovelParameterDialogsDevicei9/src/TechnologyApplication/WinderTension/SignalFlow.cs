@@ -290,12 +290,12 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
 
             // Only 0 and 1 change the picture. Any other value leaves the image unchanged from the
             // last one set, or from the designer default Lb.
-            var flag = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
-            if (flag == 0)
+            var selection = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
+            if (selection == 0)
             {
                 this.pictureBox2.Image = Resource.Signal_flow_switch_Lb_70x55;
             }
-            else if (flag == 1)
+            else if (selection == 1)
             {
                 this.pictureBox2.Image = Resource.Signal_flow_switch_La_70x55;
             }
@@ -308,11 +308,11 @@ namespace Lanrovel.ParameterDialogs.Devicei900.TechnologyApplication.WinderTensi
                 return;
             }
 
-            var flag = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
+            var selection = Convert.ToUInt32(e.ParameterResult.ParameterValue.Value);
             // Each of the values 1 to 3 makes exactly one diagram panel visible. Value 0 hides all
             // of them, so only the base diagram in pictureBox1 remains. Every other value shows
             // panelElse with its warning instead.
-            switch (flag)
+            switch (selection)
             {
                 case 0:
                     panel5050Sub3_2.Visible = false;
