@@ -448,7 +448,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             this.toolTipForDisabledButtons.Hide(this.buttonPrevious);
             // The flag is cleared so that re-entering the panel while offline shows the hint again
             // instead of being suppressed by the previous hover.
-            tooltipShown2 = false;
+            prevNextTooltipShown = false;
         }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                     // The hint is shown once per hover. Without this flag, Show would be called
                     // again on every mouse move and restart the tooltip each time. Every path that
                     // hides the tooltip clears the flag.
-                    if (this.tooltipShown2)
+                    if (this.prevNextTooltipShown)
                     {
                         return;
                     }
@@ -486,7 +486,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                     // The offsets are relative to the button, so the hint appears at its centre;
                     // for an 80 by 24 button that is 40, 12.
                     this.toolTipForDisabledButtons.Show(Resources.OnlineConnectionNecessary, childAtPoint, childAtPoint.Width / 2, childAtPoint.Height / 2);
-                    this.tooltipShown2 = true;
+                    this.prevNextTooltipShown = true;
                     return;
                 }
             }
@@ -495,7 +495,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // offline.
             this.toolTipForDisabledButtons.Hide(this.buttonNext);
             this.toolTipForDisabledButtons.Hide(this.buttonPrevious);
-            this.tooltipShown2 = false;
+            this.prevNextTooltipShown = false;
         }
 
         private void buttonLogbook_Click(object sender, EventArgs e)

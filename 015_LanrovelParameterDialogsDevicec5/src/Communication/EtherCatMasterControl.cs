@@ -33,7 +33,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication {
         private bool hasSlaveCounter = false;
         private Lanrovel.Engineering.Action.Contracts.Services.IActionManager actionManager;
         bool tooltipShown = false;
-        bool tooltipShown2 = false;
+        bool prevNextTooltipShown = false;
 
         private System.ComponentModel.IContainer components;
         private Lanrovel.ParameterDialogs.Devicec500.Common.DeviceVisualizationControl deviceVisualizationControl;

@@ -35,7 +35,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
 
             // One ToolTip instance serves both picture boxes. Each branch sets both tooltips, so
             // every device family gets a text for each.
-            ToolTip tip4 = new ToolTip();
+            ToolTip toolTip = new ToolTip();
 
 
             // C5xx is tested before C4xx, so a device matching both gets the C5xx layout.
@@ -62,8 +62,8 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                 this.bitCheckboxControl0x5913Sub21Bit2.Visible = false;
                 this.bitCheckboxControl0x5913Sub31Bit2.Visible = false;
 
-                tip4.SetToolTip(this.pictureBox_ClientIpRange, Resources.Tooltip_ClientIpRangeC5XX);
-                tip4.SetToolTip(this.pictureBox_Activation, Resources.Tooltip_ActivationC5XX);
+                toolTip.SetToolTip(this.pictureBox_ClientIpRange, Resources.Tooltip_ClientIpRangeC5XX);
+                toolTip.SetToolTip(this.pictureBox_Activation, Resources.Tooltip_ActivationC5XX);
             }
             else if (Defines.IsC4xx(device))
             {
@@ -90,8 +90,8 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                 this.bitCheckboxControl0x5913Sub21Bit2.Visible = true;
                 this.bitCheckboxControl0x5913Sub31Bit2.Visible = true;
 
-                tip4.SetToolTip(this.pictureBox_ClientIpRange, Resources.Tooltip_ClientIpRangeC4XX);
-                tip4.SetToolTip(this.pictureBox_Activation, Resources.Tooltip_ActivationC4XX);
+                toolTip.SetToolTip(this.pictureBox_ClientIpRange, Resources.Tooltip_ClientIpRangeC4XX);
+                toolTip.SetToolTip(this.pictureBox_Activation, Resources.Tooltip_ActivationC4XX);
             }
             else
             {
@@ -118,8 +118,8 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                 this.bitCheckboxControl0x5913Sub21Bit2.Visible = false;
                 this.bitCheckboxControl0x5913Sub31Bit2.Visible = false;
 
-                tip4.SetToolTip(this.pictureBox_ClientIpRange, Resources.Tooltip_ClientIpRangeC5XX);
-                tip4.SetToolTip(this.pictureBox_Activation, Resources.Tooltip_ActivationC5XX);
+                toolTip.SetToolTip(this.pictureBox_ClientIpRange, Resources.Tooltip_ClientIpRangeC5XX);
+                toolTip.SetToolTip(this.pictureBox_Activation, Resources.Tooltip_ActivationC5XX);
             }
         }
 

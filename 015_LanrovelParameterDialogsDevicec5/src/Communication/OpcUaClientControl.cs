@@ -210,7 +210,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
         /// This is set while the hint over a disabled button is on screen and cleared whenever the
         /// hint is hidden.
         /// </summary>
-        bool tooltipShown2 = false;
+        bool tooltipShown = false;
         
         /// <summary>
         /// This hides the hint when the cursor leaves the wrapping panel. It clears the flag so
@@ -257,7 +257,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
 
             toolTipForDisabledButtons.Hide(foundButton);
 
-            tooltipShown2 = false;
+            tooltipShown = false;
         }
         
         /// <summary>
@@ -312,7 +312,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             if (hoveredControl != null && hoveredControl == foundButton && connectionManager.GetConnectionState(this.Device) != ConnectionState.Online)
             {
                 // Without this flag every mouse move would call Show again and restart the hint.
-                if (tooltipShown2)
+                if (tooltipShown)
                 {
                     return;
                 }
@@ -328,12 +328,12 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                 // The hint appears 18 pixels below the cursor position and disappears after 5000
                 // ms.
                 toolTipForDisabledButtons.Show(Resources.OnlineConnectionNecessary, hoveredControl, e.Location.X, e.Location.Y + 18, 5000);
-                tooltipShown2 = true;
+                tooltipShown = true;
             }
             else
             {
                 toolTipForDisabledButtons.Hide(foundButton);
-                tooltipShown2 = false;
+                tooltipShown = false;
             }
         }
     }

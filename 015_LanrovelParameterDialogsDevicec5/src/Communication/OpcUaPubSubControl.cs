@@ -22,7 +22,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
         private ConnectionState _connectionState;
         private IConnectionManager _connectionManager;
         private IIndexParameterManager _indexParameterManager;
-        private bool tooltipShown2 = false;
+        private bool tooltipShown = false;
         private IActionManager actionManager;
         private IParameterManager parameterManager;
 
@@ -202,7 +202,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                 return;
             }
             this.toolTipForDisabledButtons.Hide(this.buttonRestartPubSub);
-            this.tooltipShown2 = false;
+            this.tooltipShown = false;
         }
 
         /// <summary>
@@ -225,10 +225,10 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             // restart gets no tooltip.
             if (childAtPoint != null && childAtPoint == this.buttonRestartPubSub && connectionManager.GetConnectionState(Device) != ConnectionState.Online)
             {
-                // tooltipShown2 is shared with the password button panel, so leaving or moving off
+                // tooltipShown is shared with the password button panel, so leaving or moving off
                 // either button resets it for both. Without the flag the tooltip would be shown
                 // again on every mouse move.
-                if (this.tooltipShown2)
+                if (this.tooltipShown)
                 {
                     return;
                 }
@@ -241,12 +241,12 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                 this.toolTipForDisabledButtons.ShowAlways = true;
                 // Offset 18 px down from the event location and hidden after 5000 ms.
                 this.toolTipForDisabledButtons.Show(Resources.OnlineConnectionNecessary, childAtPoint, e.Location.X, e.Location.Y + 18, 5000);
-                this.tooltipShown2 = true;
+                this.tooltipShown = true;
             }
             else
             {
                 this.toolTipForDisabledButtons.Hide(this.buttonRestartPubSub);
-                this.tooltipShown2 = false;
+                this.tooltipShown = false;
             }
         }
 
@@ -386,7 +386,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                 return;
             }
             this.toolTipForDisabledButtons.Hide(this.button0x247CSub158);
-            this.tooltipShown2 = false;
+            this.tooltipShown = false;
         }
 
         private void panel_btn_0x247CSub158_MouseMove(object sender, MouseEventArgs e)
@@ -402,7 +402,7 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
             var childAtPoint = panel.GetChildAtPoint(e.Location, GetChildAtPointSkip.Invisible | GetChildAtPointSkip.Transparent);
             if (childAtPoint != null && childAtPoint == this.button0x247CSub158 && connectionManager.GetConnectionState(Device) != ConnectionState.Online)
             {
-                if (this.tooltipShown2)
+                if (this.tooltipShown)
                 {
                     return;
                 }
@@ -413,12 +413,12 @@ namespace Lanrovel.ParameterDialogs.Devicec500.Communication
                 }
                 this.toolTipForDisabledButtons.ShowAlways = true;
                 this.toolTipForDisabledButtons.Show(Resources.OnlineConnectionNecessary, childAtPoint, e.Location.X, e.Location.Y + 18, 5000);
-                this.tooltipShown2 = true;
+                this.tooltipShown = true;
             }
             else
             {
                 this.toolTipForDisabledButtons.Hide(this.button0x247CSub158);
-                this.tooltipShown2 = false;
+                this.tooltipShown = false;
             }
         }
     }
