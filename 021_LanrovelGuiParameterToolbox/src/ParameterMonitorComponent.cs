@@ -470,8 +470,7 @@ namespace Lanrovel.Gui.ParameterToolbox
                         subIndex = int.Parse(codeParts[2], CultureInfo.InvariantCulture);
                     }
 
-                    var parameterId = new CodeId(code + offset, subIndex);
-                    return parameterId;
+                    return new CodeId(code + offset, subIndex);
                 }
                 catch (Exception exception)
                 {
@@ -502,8 +501,7 @@ namespace Lanrovel.Gui.ParameterToolbox
                         subIndex = int.Parse(indexParts[2], CultureInfo.InvariantCulture);
                     }
 
-                    var parameterId = new IndexId(index + offset, subIndex);
-                    return parameterId;
+                    return new IndexId(index + offset, subIndex);
                 }
                 catch (Exception exception)
                 {
