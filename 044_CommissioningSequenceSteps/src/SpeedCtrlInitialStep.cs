@@ -435,7 +435,7 @@ namespace CommissioningSequence.Steps
             do
             {
                 // Each pass waits 200 ms before reading the indicator.
-                System.Threading.Thread.Sleep((int)200 /* wait 200ms */);
+                System.Threading.Thread.Sleep(200 /* wait 200ms */);
 
                 // get stab indicator
                 // check vp stability
