@@ -203,7 +203,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         if (rxBytes == 1)
                         {
                             // A single reply byte other than 0xA0 leaves hr at -1.
-                            if (rxData[0] == 0xA0)
+                            if (rxData[0] == Boot8400Defines.CBootCmdRspAck)
                             {
                                 hr = 0;
                             }
@@ -262,7 +262,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     goto case Components8400.C8400Cu;
                 case Components8400.C8400Cu:
                     Byte[] txData = new Byte[1];
-                    txData[0] = 0x1A;
+                    txData[0] = Boot8400Defines.CBootCmdReqLastError;
                     UInt32 bytes = SyncWrite(ftHandle, txData, 1, gateway);
                     if (bytes == 1)
                     {
@@ -272,7 +272,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         {
                             // The reply is 0xB3 followed by the error byte. Any other reply
                             // returns false, just like a communication failure.
-                            if (rxData[0] == 0xB3)
+                            if (rxData[0] == Boot8400Defines.CBootCmdRspLastError)
                             {
                                 lastError = rxData[1];
                                 return true;
@@ -455,7 +455,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     goto case Components8400.C8400Cu;
                 case Components8400.C8400Cu:
                     Byte[] txData = new Byte[1];
-                    txData[0] = 0x61; /*'a'*/
+                    txData[0] = Boot8400Defines.CBootCmdReqFwdlEnd; /*'a'*/
                     int retryCounter = 0;
                     // Up to four attempts. A NACK (0xA1) or a missing reply each cost one attempt,
                     // an unknown byte ends the loop at once, and a failed write returns
@@ -470,12 +470,12 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             if (rxBytes == 1)
                             {
                                 // 0xA0 is the only reply that means success.
-                                if (rxData[0] == 0xA0)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspAck)
                                 {
                                     hr = 0;
                                     break;
                                 }
-                                if (rxData[0] == 0xA1)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspNack)
                                 {
                                     retryCounter++;
                                     if (retryCounter > 3)
@@ -546,7 +546,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     infoAddresses = new Boot8400Defines.BootInfoAdresses { PtLoaderInfo = 0, PtHwInfo = 0, PtFwInfo = 0, PtExtFwInfo = 0 };
 
                     Byte[] txData = new Byte[1];
-                    txData[0] = 0x18;
+                    txData[0] = Boot8400Defines.CBootCmdReqEkz;
                     UInt32 dataLength = 1;
                     UInt32 bytes = SyncWrite(ftHandle, txData, dataLength, gateway);
                     if (dataLength == bytes)
@@ -558,7 +558,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         // ekz. A reply with another first byte leaves hr unchanged.
                         if (1 < rxBytes)
                         {
-                            if (rxData[0] == 0xB0)
+                            if (rxData[0] == Boot8400Defines.CBootCmdRspEkz)
                             {
                                 ASCIIEncoding ascii = new ASCIIEncoding();
                                 ekz = ascii.GetString(rxData, 1, (int) rxBytes - 1);
@@ -581,7 +581,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     // The address request runs even when the ekz request failed, and its result
                     // overwrites hr. A return of 0 therefore says nothing about ekz.
                     txData = new Byte[1];
-                    txData[0] = 0x1D;
+                    txData[0] = Boot8400Defines.CBootCmdReqInfoAdresses;
                     dataLength = 1;
                     bytes = SyncWrite(ftHandle, txData, dataLength, gateway);
                     if (dataLength == bytes)
@@ -597,7 +597,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         {
                             // The pointers follow the 0xB5 byte at offsets 1, 5, 9 and 13, in host
                             // byte order. PtExtFwInfo stays 0 for gateway parts.
-                            if (rxData[0] == 0xB5)
+                            if (rxData[0] == Boot8400Defines.CBootCmdRspInfoAdresses)
                             {
                                 // get info onto BootInfoAdresses
                                 infoAddresses.PtLoaderInfo = BitConverter.ToUInt32(rxData, 1);
@@ -664,7 +664,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     if (memoryAddress != 0)
                     {
                         Byte[] txData = new Byte[9];
-                        txData[0] = 0x1B;
+                        txData[0] = Boot8400Defines.CBootCmdReqGetMem;
                         // The address is copied in host byte order (little-endian on Windows),
                         // while the length is reversed to big-endian. Example: memorySize 300 =
                         // 0x12C goes into bytes 5..8 as 00 00 01 2C.
@@ -682,7 +682,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             UInt32 rxBytes = SyncRead(ftHandle, rxData, rxBytesToShip, gateway, crc);
                             if (rxBytesToShip == rxBytes)
                             {
-                                if (rxData[0] == 0xB4)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspGetMem)
                                 {
                                     retData = new Byte[memorySize];
                                     System.Buffer.BlockCopy(rxData, 1, retData, 0, memorySize);
@@ -744,7 +744,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     if (loaderInfoAddress != 0)
                     {
                         Byte[] txData = new Byte[9];
-                        txData[0] = 0x1B;
+                        txData[0] = Boot8400Defines.CBootCmdReqGetMem;
                         BitConverter.GetBytes(loaderInfoAddress).CopyTo(txData, 1);
                         // BitConverter.GetBytes(16) on an int gives the 4-byte length field. The
                         // reply is 17 bytes: 0xB4 plus four UInt32 values.
@@ -761,7 +761,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             {
                                 // A correctly sized reply whose first byte is not 0xB4 leaves hr
                                 // at -108.
-                                if (rxData[0] == 0xB4)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspGetMem)
                                 {
                                     loaderInfo.VersionNr = BitConverter.ToUInt32(rxData, 1);
                                     loaderInfo.BuildNr = BitConverter.ToUInt32(rxData, 5);
@@ -825,7 +825,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     if (loaderHwAddress != 0)
                     {
                         Byte[] txData = new Byte[9];
-                        txData[0] = 0x1B;
+                        txData[0] = Boot8400Defines.CBootCmdReqGetMem;
                         BitConverter.GetBytes(loaderHwAddress).CopyTo(txData, 1);
                         // 12 bytes are requested, which is three UInt32 values. The reply is 13
                         // bytes including the leading 0xB4.
@@ -841,7 +841,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             rxBytes = SyncRead(ftHandle, rxData, rxBytesToShip, gateway, crc);
                             if (rxBytesToShip == rxBytes)
                             {
-                                if (rxData[0] == 0xB4)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspGetMem)
                                 {
                                     hwInfo.U32CpuId = BitConverter.ToUInt32(rxData, 1);
                                     hwInfo.U32IntFlashSize = BitConverter.ToUInt32(rxData, 5);
@@ -1052,7 +1052,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
             {
                 if (t.Value == 3 && t.Data.Count == 3)
                 {
-                    if (t.Data[0] == 0x5E)
+                    if (t.Data[0] == Boot8400Defines.CBootMsgStartTag)
                     {
                         /* Buffer is treatened as a array starting at dedicated position and having therefore no header */
                         retHandle.Value = t.Data[2];
@@ -1115,7 +1115,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         dataLen += 2;
                     }
                     newMsg = new Byte[exLength];
-                    newMsg[3] = 0x01;
+                    newMsg[3] = Boot8400Defines.CBootCmdReqGatewayBu;
                     break;
                 case 3: //zweite Steuerungsbaugruppe
                     dataLen++;
@@ -1126,7 +1126,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         dataLen += 2;
                     }
                     newMsg = new Byte[exLength];
-                    newMsg[3] = 0x05;
+                    newMsg[3] = Boot8400Defines.CBootCmdReqGatewayCu2;
                     break;
                 case 4: //Memory-Cartridge
                     dataLen++;
@@ -1137,7 +1137,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         dataLen += 2;
                     }
                     newMsg = new Byte[exLength];
-                    newMsg[3] = 0x03;
+                    newMsg[3] = Boot8400Defines.CBootCmdReqGatewayMci1;
                     break;
                 case 6: //EEPROM
                     dataLen++;
@@ -1148,7 +1148,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         dataLen += 2;
                     }
                     newMsg = new Byte[exLength];
-                    newMsg[3] = 0x06;
+                    newMsg[3] = Boot8400Defines.CBootCmdReqGatewayEeprom;
                     break;
                 case 7: //FPGA
                     dataLen++;
@@ -1159,10 +1159,10 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                         dataLen += 2;
                     }
                     newMsg = new Byte[exLength];
-                    newMsg[3] = 0x07;
+                    newMsg[3] = Boot8400Defines.CBootCmdReqGatewayFpga;
                     break;
             }
-            newMsg[0] = 0x5E;
+            newMsg[0] = Boot8400Defines.CBootMsgStartTag;
             // dataLen counts the gateway byte, the payload and the CRC, but not the three header
             // bytes. Only its low 16 bits are sent, so a frame whose dataLen exceeds 65535 gets a
             // wrong length field; block sizes have to stay below that.
@@ -1277,11 +1277,11 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     switch (flashType8400)
                     {
                         case 1:
-                            txData[0] = 0x31; /*'1'*/
+                            txData[0] = Boot8400Defines.CBootCmdReqIntFlashErase; /*'1'*/
                             hr = -59; //eraseFlass-Error
                             break;
                         case 2:
-                            txData[0] = 0x41;  /*'A'*/
+                            txData[0] = Boot8400Defines.CBootCmdReqExtFlashErase;  /*'A'*/
                             hr = -60; //eraseFlass-Error
                             break;
                         default:
@@ -1307,12 +1307,12 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             UInt32 rxBytes = SyncRead(ftHandle, rxData, 1, gateway, crc);
                             if (rxBytes == 1)
                             {
-                                if (rxData[0] == 0xA0)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspAck)
                                 {
                                     hr = 0;
                                     break;
                                 }
-                                if (rxData[0] == 0xA1)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspNack)
                                 {
                                     retryCounter++;
                                     if (retryCounter > 3)
@@ -1400,14 +1400,14 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     switch (flashType8400)
                     {
                         case 1:
-                            txDataStart[0] = 0x36; /*'6'*/
-                            txData[0] = 0x35; /*'5'*/
-                            txDataEnd[0] = 0x37; /*'7'*/
+                            txDataStart[0] = Boot8400Defines.CBootCmdReqIntFlashWriteStart; /*'6'*/
+                            txData[0] = Boot8400Defines.CBootCmdReqIntFlashWrite; /*'5'*/
+                            txDataEnd[0] = Boot8400Defines.CBootCmdReqIntFlashWriteEnd; /*'7'*/
                             break;
                         case 2:
-                            txDataStart[0] = 0x46; //Programmierung auf externem Flash Rom 'F'
-                            txData[0] = 0x45;  //Programmieren von externem Flash 'E'
-                            txDataEnd[0] = 0x47; //Programmierung von externem Flash abschliessen 'G'
+                            txDataStart[0] = Boot8400Defines.CBootCmdReqExtFlashWriteStart; //Programmierung auf externem Flash Rom 'F'
+                            txData[0] = Boot8400Defines.CBootCmdReqExtFlashWrite;  //Programmieren von externem Flash 'E'
+                            txDataEnd[0] = Boot8400Defines.CBootCmdReqExtFlashWriteEnd; //Programmierung von externem Flash abschliessen 'G'
                             break;
                         default:
                             return hr;
@@ -1427,13 +1427,13 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             UInt32 rxBytes = SyncRead(ftHandle, rxData, 1, gateway, crc);
                             if (rxBytes == 1)
                             {
-                                if (rxData[0] == 0xA0)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspAck)
                                 {
                                     SetMessage(new MessageHandler("Programming of flash memory initiated.", 0x25));
                                     hr = 0;
                                     break;
                                 }
-                                if (rxData[0] == 0xA1)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspNack)
                                 {
                                     retryCounter++;
                                     if (retryCounter > 3)
@@ -1505,13 +1505,13 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                                 UInt32 rxBytes = SyncRead(ftHandle, rxData, 1, gateway, crc);
                                 if (rxBytes == 1)
                                 {
-                                    if (rxData[0] == 0xA0)
+                                    if (rxData[0] == Boot8400Defines.CBootCmdRspAck)
                                     {
                                         SetMessage(new MessageHandler("Programming of flash memory complete.", 0x27));
                                         hr = 0;
                                         break;
                                     }
-                                    if (rxData[0] == 0xA1)
+                                    if (rxData[0] == Boot8400Defines.CBootCmdRspNack)
                                     {
                                         retryCounter++;
                                         if (retryCounter > 3)
@@ -1580,12 +1580,12 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     UInt32 rxBytes = SyncRead(ftHandle, rxData, 1, gateway, crc);
                     if (rxBytes == 1)
                     {
-                        if (rxData[0] == 0xA0)
+                        if (rxData[0] == Boot8400Defines.CBootCmdRspAck)
                         {
                             hr = 0;
                             break;
                         }
-                        if (rxData[0] == 0xA1)
+                        if (rxData[0] == Boot8400Defines.CBootCmdRspNack)
                         {
                             retryCounter++;
                             if (retryCounter > 3)
@@ -1644,7 +1644,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     goto case Components8400.C8400Cu;
                 case Components8400.C8400Cu:
                     Byte[] txData = new Byte[1];
-                    txData[0] = 0x19;
+                    txData[0] = Boot8400Defines.CBootCmdReqCheckFw;
                     int retryCounter = 0;
                     do
                     {
@@ -1657,7 +1657,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                             // errorCode, which callers must evaluate.
                             if (rxLength >= 1)
                             {
-                                if (rxData[0] == 0xB2)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspCheckFw)
                                 {
                                     if (rxLength == 2)
                                     {
@@ -1671,7 +1671,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                                     break;
                                 }
                                 // Up to four NACKs are tolerated before -115 is returned.
-                                if (rxData[0] == 0xA1)
+                                if (rxData[0] == Boot8400Defines.CBootCmdRspNack)
                                 {
                                     retryCounter++;
                                     if (retryCounter > 3)
