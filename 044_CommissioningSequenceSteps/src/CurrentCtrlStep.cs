@@ -2207,82 +2207,46 @@ public class CurrentCtrlStep : Step
    {
       // Writes back IndexId2C04 sub 1 to 17, and with Lsq also sub 19 and IndexId2C09 sub 1 to 18.
       // Every key must be present, or the indexer throws. Sub 18 is left to the option switch.
-      var r1 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub1];
-      Write(r1);
-      var r2 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub2];
-      Write(r2);
-      var r3 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub3];
-      Write(r3);
-      var r4 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub4];
-      Write(r4);
-      var r5 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub5];
-      Write(r5);
-      var r6 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub6];
-      Write(r6);
-      var r7 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub7];
-      Write(r7);
-      var r8 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub8];
-      Write(r8);
-      var r9 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub9];
-      Write(r9);
-      var r10 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub10];
-      Write(r10);
-      var r11 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub11];
-      Write(r11);
-      var r12 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub12];
-      Write(r12);
-      var r13 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub13];
-      Write(r13);
-      var r14 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub14];
-      Write(r14);
-      var r15 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub15];
-      Write(r15);
-      var r16 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub16];
-      Write(r16);
-      var r17 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub17];
-      Write(r17);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub1]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub2]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub3]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub4]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub5]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub6]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub7]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub8]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub9]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub10]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub11]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub12]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub13]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub14]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub15]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub16]);
+      Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub17]);
 
       if (Sequence.LsqExists)
       {
-         var r19 = Sequence.ParameterValuesRestoreList[IndexId2C04Sub19];
-         Write(r19);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C04Sub19]);
 
-         var r20 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub1];
-         Write(r20);
-         var r21 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub2];
-         Write(r21);
-         var r22 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub3];
-         Write(r22);
-         var r23 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub4];
-         Write(r23);
-         var r24 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub5];
-         Write(r24);
-         var r25 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub6];
-         Write(r25);
-         var r26 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub7];
-         Write(r26);
-         var r27 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub8];
-         Write(r27);
-         var r28 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub9];
-         Write(r28);
-         var r29 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub10];
-         Write(r29);
-         var r30 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub11];
-         Write(r30);
-         var r31 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub12];
-         Write(r31);
-         var r32 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub13];
-         Write(r32);
-         var r33 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub14];
-         Write(r33);
-         var r34 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub15];
-         Write(r34);
-         var r35 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub16];
-         Write(r35);
-         var r36 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub17];
-         Write(r36);
-         var r37 = Sequence.ParameterValuesRestoreList[IndexId2C09Sub18];
-         Write(r37);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub1]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub2]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub3]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub4]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub5]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub6]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub7]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub8]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub9]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub10]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub11]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub12]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub13]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub14]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub15]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub16]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub17]);
+         Write(Sequence.ParameterValuesRestoreList[IndexId2C09Sub18]);
       }
    }
 
