@@ -34,23 +34,23 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.TosFile
         /// </summary>
         private int GetDmSourceValue()
         {
-            int x = 0;
+            int fallbackValue = 0;
             IIndexAddress address = Toolbase.ModelFactory.CreateAddress<IIndexAddress>(new object[] { 10371, 0 });
 
             if (address is null)
             {
-                return x;
+                return fallbackValue;
             }
 
             if (!Toolbase.DeviceFacade.DeviceAdapter.HasParameter(address))
             {
-                return x;
+                return fallbackValue;
             }
 
             Engineering.Oscilloscope.Contracts.Model.Data.INumber sli_Spls = SafetyParameterValueStorage.GetNumericValue(address);
             if (sli_Spls is null)
             {
-                return x;
+                return fallbackValue;
             }
 
             int actualValue;
@@ -58,7 +58,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.TosFile
             // string, such as "2.5", fails to parse and yields 0.
             if (!int.TryParse(sli_Spls.Value.ToString(), out actualValue))
             {
-                return x;
+                return fallbackValue;
             }
 
             // For example, a stored 14 becomes 6 and a stored 2 becomes 1. Codes 5 to 13 and those
@@ -79,7 +79,7 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.TosFile
                 case 15:
                     return 7;
                 default:
-                    return x;
+                    return fallbackValue;
             }
         }
 

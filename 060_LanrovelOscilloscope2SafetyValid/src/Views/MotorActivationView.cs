@@ -901,9 +901,9 @@ namespace Lanrovel.Oscilloscope2.SafetyValidation.Views
                     // The fraction of the min-to-max span is mapped onto a 565-pixel scale that
                     // starts 63 pixels into the panel. Example: min 0, max 200 and value 50 give
                     // 0.25, pos 141.25 and a pointer X of 204.
-                    var x = (this.parameterValue_0x287CSub2 - this.parameterMinValue) / (this.parameterMaxValue - this.parameterMinValue);
+                    var fraction = (this.parameterValue_0x287CSub2 - this.parameterMinValue) / (this.parameterMaxValue - this.parameterMinValue);
                     double scaling = 565.0;
-                    pos = Convert.ToDouble(x * scaling);
+                    pos = Convert.ToDouble(fraction * scaling);
 
                     // A 50-pixel margin on each side keeps the pointer visible for values slightly
                     // outside the limits; beyond that an arrow replaces it. With min 0 and max
