@@ -307,13 +307,13 @@ namespace Lanrovel.Gui.ParameterToolbox
                     string[] IdToken = parameterId.Split(new char[] { 'I', ':' });
                     // "I0x10:2" becomes "0x10", then "10", which is parsed as hex 16. That gives
                     // index 16 + Offset and instance 2.
-                    int helper = int.Parse(IdToken[1].ToLowerInvariant().Replace("0x", ""), NumberStyles.HexNumber, CultureInfo.InvariantCulture);
+                    int index = int.Parse(IdToken[1].ToLowerInvariant().Replace("0x", ""), NumberStyles.HexNumber, CultureInfo.InvariantCulture);
 
                     int instanceNumber = 0;
                     if (IdToken.Length > 2)
                         instanceNumber = int.Parse(IdToken[2], CultureInfo.InvariantCulture);
 
-                    parameter = IndexParameterManager.GetIndexParameter(((ParameterMonitorComponent)parameterMonitor).Device, helper + ((ParameterMonitorComponent)parameterMonitor).Offset, instanceNumber);
+                    parameter = IndexParameterManager.GetIndexParameter(((ParameterMonitorComponent)parameterMonitor).Device, index + ((ParameterMonitorComponent)parameterMonitor).Offset, instanceNumber);
                 }
                 catch
                 {
