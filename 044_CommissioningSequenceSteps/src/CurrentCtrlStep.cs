@@ -464,8 +464,8 @@ public class CurrentCtrlStep : Step
             }
          }
          BodeDataAvailable = true;
-         var ergId1 = FitBodeCurrentControlLoop();
-         FittingSuccessful = ergId1.Converged;
+         var fittingResult = FitBodeCurrentControlLoop();
+         FittingSuccessful = fittingResult.Converged;
          VpOptOrg = oldVp;
          if (FittingSuccessful)
          {
@@ -730,9 +730,9 @@ public class CurrentCtrlStep : Step
 
          // Taken from the measured curve before fitting. -1 means no crossing was found.
          var freqAt3DB = Search3dBFrequency();
-         var ergId1 = FitBodeCurrentControlLoop();
+         var fittingResult = FitBodeCurrentControlLoop();
 
-         FittingSuccessful = ergId1.Converged;
+         FittingSuccessful = fittingResult.Converged;
 
          // A fresh measurement re-enables export after an import.
          imported = false;
@@ -846,8 +846,8 @@ public class CurrentCtrlStep : Step
                      Result = new StepResult(ResultValue.Failed, measureBodeDataResult.ErrorObject);
                   }
 
-                  ergId1 = FitBodeCurrentControlLoop();
-                  FittingSuccessful = ergId1.Converged;
+                  fittingResult = FitBodeCurrentControlLoop();
+                  FittingSuccessful = fittingResult.Converged;
 
                   Log?.Create()
                      .Level(LogLevel.Warn)
@@ -1842,9 +1842,9 @@ public class CurrentCtrlStep : Step
       var amplitude = new double[FrequencyCurveMeasured[0].Length];
       var phasing = new double[FrequencyCurveMeasured[0].Length];
 
-      var resId1 = Fitting.FitCTRL_PT2_mTz(FrequencyCurveMeasured[0], FrequencyCurveMeasured[1], FrequencyCurveMeasured[2]);
+      var fittingResult = Fitting.FitCTRL_PT2_mTz(FrequencyCurveMeasured[0], FrequencyCurveMeasured[1], FrequencyCurveMeasured[2]);
 
-      if (resId1.Converged)
+      if (fittingResult.Converged)
       {
          for (int index = 0; index < FrequencyCurveMeasured[0].Length; index++)
          {
@@ -1853,17 +1853,17 @@ public class CurrentCtrlStep : Step
 
             // fd(s) = e(-sTz) / (1 + sT1 + ss*T2*T2)
             // b1 + j * b2 = exp(-i * omega * T) / ((1 - omega * omega * T2 * T2) + i *omega * T1)
-            var realPart = 1 - omega * omega * resId1.T2 * resId1.T2;
+            var realPart = 1 - omega * omega * fittingResult.T2 * fittingResult.T2;
             // Example: with T2 = 100 µs the real part is zero at ω = 10000 rad/s (about 1591.5
             // Hz), where the magnitude is 1/(ωT1).
-            var imagPart = omega * resId1.T1;
+            var imagPart = omega * fittingResult.T1;
 
             var quot = realPart * realPart + imagPart * imagPart;
 
             // The delay only rotates the vector. Magnitude is unchanged and phase drops by ωTsi,
             // so Tsi = 100 µs at 1 kHz gives about −36°.
-            var cos = Math.Cos(omega * resId1.Tsi);
-            var sin = Math.Sin(omega * resId1.Tsi);
+            var cos = Math.Cos(omega * fittingResult.Tsi);
+            var sin = Math.Sin(omega * fittingResult.Tsi);
             var b1 = (realPart * cos - imagPart * sin) / quot;
             var b2 = -(imagPart * cos + realPart * sin) / quot;
             var amp = Math.Sqrt(b1 * b1 + b2 * b2);
@@ -1878,11 +1878,11 @@ public class CurrentCtrlStep : Step
       FrequencyCurveFitted[1] = amplitude;
       FrequencyCurveFitted[2] = phasing;
 
-      Sequence.FittingResult.T1 = resId1.T1;
-      Sequence.FittingResult.T2 = resId1.T2;
-      Sequence.FittingResult.Tsi = resId1.Tsi;
+      Sequence.FittingResult.T1 = fittingResult.T1;
+      Sequence.FittingResult.T2 = fittingResult.T2;
+      Sequence.FittingResult.Tsi = fittingResult.Tsi;
 
-      return resId1;
+      return fittingResult;
    }
 
 
