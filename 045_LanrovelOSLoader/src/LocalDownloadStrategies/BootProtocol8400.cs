@@ -888,9 +888,9 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
 
             for (UInt32 i = 0; i < newSize; i++)
             {
-                String a = String.Format(CultureInfo.InvariantCulture, "{0:X2}", newMsg[i]);
-                a += " ";
-                output += a;
+                String hexByte = String.Format(CultureInfo.InvariantCulture, "{0:X2}", newMsg[i]);
+                hexByte += " ";
+                output += hexByte;
             }
 
             SetMessage(new MessageHandler(0, MessageQualityTypes.HasLog, output, 99));
@@ -969,9 +969,9 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                 String output = TraceReceive.PadRight(TraceReceive.Length + 1);
                 for (UInt32 i = 0; i < tempBytesAll.Length; i++)
                 {
-                    String a = String.Format(CultureInfo.InvariantCulture, "{0:X2}", tempBytesAll[i]);
-                    a += " ";
-                    output += a;
+                    String hexByte = String.Format(CultureInfo.InvariantCulture, "{0:X2}", tempBytesAll[i]);
+                    hexByte += " ";
+                    output += hexByte;
                 }
 
                 SetMessage(new MessageHandler(0, MessageQualityTypes.HasLog, output, 99));
@@ -1025,9 +1025,9 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
 
                 for (Int32 i = 0; i < tempBytesErrorCase.Length; i++)
                 {
-                    String a = String.Format(CultureInfo.InvariantCulture, "{0:X2}", tempBytesErrorCase[i]);
-                    a += " ";
-                    outp += a;
+                    String hexByte = String.Format(CultureInfo.InvariantCulture, "{0:X2}", tempBytesErrorCase[i]);
+                    hexByte += " ";
+                    outp += hexByte;
                 }
                 SetMessage(new MessageHandler(0, MessageQualityTypes.HasLog, outp, 99));
                 return (UInt32)tempBytesErrorCase.Length;

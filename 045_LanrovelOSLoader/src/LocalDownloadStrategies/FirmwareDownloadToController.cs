@@ -456,7 +456,7 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
             {
                 case DataTransferType.Ftp:
                     var ipAddress = Convert.ToString(address);
-                    var tempStr = "ftp://" + ipAddress + "/" + IpcPath;
+                    var baseUriString = "ftp://" + ipAddress + "/" + IpcPath;
 
                     var targetPath = IpcPath;
 
@@ -468,8 +468,8 @@ namespace Lanrovel.OSLoader.LocalDownloadStrategies
                     targetPath = Path.Combine(targetPath, fileName);
 
                     // Because targetPath begins with '/', it replaces the whole path of the base
-                    // URI, so tempStr contributes only the scheme and host.
-                    if (Uri.TryCreate(new Uri(tempStr), targetPath, out var serverUri))
+                    // URI, so baseUriString contributes only the scheme and host.
+                    if (Uri.TryCreate(new Uri(baseUriString), targetPath, out var serverUri))
                     {
                         var byteData = new byte[data.Length];
 
