@@ -442,10 +442,10 @@ public class CurrentCtrlStep : Step
                   // With 256 points, count 257 is the time-course length line.
                   if (count == FrequencyCurveMeasured[0].Length + 1)
                   {
-                     var tempNumber = Convert.ToInt32(firstsplittedLine[0]);
-                     var timeStep = new double[tempNumber];
-                     var amplitude1 = new double[tempNumber];
-                     var amplitude2 = new double[tempNumber];
+                     var timeCourseLength = Convert.ToInt32(firstsplittedLine[0]);
+                     var timeStep = new double[timeCourseLength];
+                     var amplitude1 = new double[timeCourseLength];
+                     var amplitude2 = new double[timeCourseLength];
 
                      timeCourse[0] = timeStep;
                      timeCourse[1] = amplitude1;
