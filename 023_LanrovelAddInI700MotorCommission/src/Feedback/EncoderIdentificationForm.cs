@@ -748,12 +748,12 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
 
         private void RefreshRtfBox()
         {
-            string tmpProtocolText;
+            string protocolText;
             try
             {
                 // The appended "\par }" ends the last paragraph and closes the RTF group for
                 // display only. The report text itself is not changed.
-                tmpProtocolText = this.wizardReport.RtfStringBuilderText + "\\par }";
+                protocolText = this.wizardReport.RtfStringBuilderText + "\\par }";
             }
             catch (Exception localException)
             {
@@ -764,7 +764,7 @@ namespace Lanrovel.AddIn.I700MotorCommissioning.Feedback
             }
             try
             {
-                this.rtbxProtocol.Rtf = tmpProtocolText;
+                this.rtbxProtocol.Rtf = protocolText;
             }
             catch (Exception localException)
             {
