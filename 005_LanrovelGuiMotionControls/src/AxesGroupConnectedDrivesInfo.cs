@@ -24,7 +24,6 @@ namespace Lanrovel.Gui.MotionControls
         /// </summary>
         public string Id
         {
-            // Returns the same resource as DisplayName below.
             get
             {
                 return Resources.ConnectedDrivesId;
@@ -38,7 +37,7 @@ namespace Lanrovel.Gui.MotionControls
         {
             get
             {
-                return Resources.ConnectedDrivesId;
+                return Resources.ConnectedDrivesName;
             }
         }
 
