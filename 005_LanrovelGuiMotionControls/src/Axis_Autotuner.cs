@@ -293,7 +293,6 @@ namespace Lanrovel.Gui.MotionControls
                 ReferenceVelocity = ReadParameterValueDouble(ReferenceVelocitySub44);
                 MaxVelocity = ReadParameterValueDouble(MaxVelocitySub45);
                 MaxAcceleration = ReadParameterValueDouble(MaxAccelerationSub46);
-                MaxAcceleration = 0;
 
                 // At this point isFirstTimeCallAndX171To173Zero is still false, so this call only
                 // fills the suggestion text boxes and writes nothing.
