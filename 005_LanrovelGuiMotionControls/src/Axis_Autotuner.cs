@@ -1447,10 +1447,9 @@ namespace Lanrovel.Gui.MotionControls
             {
                 if (parameter0x500XSub179_newVal == -1) 
                 {
-                    // Here the comparison uses the cached field rather than the fresh read above.
-                    // The cache is set to the new value before the write, and WriteParameterValue
-                    // restores it from the old value if the write fails.
-                    parameter0x500XSub178Old = this.parameterValue0x500XSub178;
+                    // The comparison uses the fresh read above. The cache is set to the new value
+                    // before the write, and WriteParameterValue restores it from the old value if
+                    // the write fails.
                     parameterValue0x500XSub178 = parameter0x500XSub178_newVal;
 
                     if (parameter0x500XSub178Old != parameter0x500XSub178_newVal)
@@ -1461,7 +1460,6 @@ namespace Lanrovel.Gui.MotionControls
 
                 else
                 {
-                    parameter0x500XSub179Old = parameterValue0x500XSub179;
                     parameterValue0x500XSub179 = parameter0x500XSub179_newVal;
 
                     if (parameter0x500XSub179Old != parameter0x500XSub179_newVal)
