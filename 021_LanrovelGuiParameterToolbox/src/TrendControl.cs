@@ -294,7 +294,7 @@ namespace Lanrovel.Gui.ParameterToolbox
             this.displayControl.Name = "displayControl";
 
             // refreshTimer
-            this.refreshTimer.Interval = 200000;
+            this.refreshTimer.Interval = 200;
             this.refreshTimer.Tick += new System.EventHandler(this.refreshTimer_Tick);
 
             // parameterControl
