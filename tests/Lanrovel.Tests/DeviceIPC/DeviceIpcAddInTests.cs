@@ -206,6 +206,20 @@ namespace Lanrovel.Tests.DeviceIPC
         }
 
         [Fact]
+        public void AnAxesGroupsSettingsPageNamesItsConnectedDrivesPage ()
+        {
+            ShowTabs(tabs =>
+            {
+                tabs.SelectedTab = tabs.TabPages[DeviceIPCAddIn.SettingsId];
+                var control = (MotionDiagnosisControl)tabs.SelectedTab.Controls[0];
+
+                Tree(control).SelectedNode = Node(Tree(control).Nodes, "Scara");
+
+                Assert.Contains(Page(control).Controls.OfType<LinkLabel>(), l => l.Text == Lanrovel.Gui.MotionControls.Resources.ConnectedDrivesName);
+            }, Controller());
+        }
+
+        [Fact]
         public void LinksBackAndHomeNavigateTheTree ()
         {
             ShowDiagnosis(control =>
