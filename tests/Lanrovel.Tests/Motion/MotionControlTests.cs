@@ -29,14 +29,18 @@ namespace Lanrovel.Tests.Motion
 
         private static IParameterManager Manager => SystemManager.GetService<IParameterManager>();
 
-        private IMotionControl Page(string nodeType, string pageType, int index)
+        private void Connect()
         {
             StartedProgram.Start();
             if (this.Device == null)
             {
                 this.Device = InsertedDevice.At("127.0.0.1:5005");
             }
+        }
 
+        private IMotionControl Page(string nodeType, string pageType, int index)
+        {
+            this.Connect();
             var info = new MotionControlFactory().MotionSettingsTypeTable[nodeType].Single(i => i != null && i.GetControl().GetType().Name == pageType);
             var page = info.GetControl();
             page.Initialize(this, new Collection<int> { index }, null);
@@ -72,6 +76,57 @@ namespace Lanrovel.Tests.Motion
             Click(page, "StartAutotuning_Click");
 
             Assert.Equal((ushort)1, this.Read("I5001:170"));
+        }
+
+        /// <summary>
+        /// With the test values 171 to 173 at zero, the page writes its suggestions once it is shown: reference velocity
+        /// 3000 and max velocity 100 give velocity 20 and acceleration 80, which a max acceleration of 100 caps at 20.
+        /// </summary>
+        [Fact]
+        public void TheTestAccelerationWrittenOnShowingIsCappedByTheMaxAcceleration ()
+        {
+            this.Connect();
+            this.Write("I5001:44", 3000f);
+            this.Write("I5001:46", 100f);
+            this.Write("I5001:171", 0d);
+            this.Write("I5001:172", 0d);
+            this.Write("I5001:173", 0d);
+            var page = this.Page("AXIS_REF_I700", "Axis_Autotuner", 0x5001);
+
+            page.StartCommunication();
+            var written = Drive.Until(() => !Equals(this.Read("I5001:172"), 0d));
+            page.StopCommunication();
+
+            Assert.True(written);
+            Assert.Equal(20d, this.Read("I5001:172"));
+        }
+
+        /// <summary>
+        /// The axis holds the standard servo control preset (sub 175 100, sub 176 1, sub 178 or in control mode 1 sub 179
+        /// 50); the user picks User Defined, types 60 into the edited subindex and picks the preset again.
+        /// </summary>
+        [Theory]
+        [InlineData((ushort)0, "I5001:178")]
+        [InlineData((ushort)1, "I5001:179")]
+        public void APresetWritesItsValueOverOneTypedInUserDefined (ushort controlMode, string edited)
+        {
+            var page = this.Page("AXIS_REF_I700", "Axis_Autotuner", 0x5001);
+            this.Write("I5001:90", controlMode);
+            this.Write("I5001:175", (ushort)100);
+            this.Write("I5001:176", (ushort)1);
+            this.Write("I5001:178", (ushort)50);
+            this.Write("I5001:179", (ushort)50);
+            page.StartCommunication();
+            var strategy = ((Control)page).Controls.Find("valueComboBoxontrol", true).OfType<ComboBox>().Single();
+            var preset = Drive.Until(() => Equals(strategy.SelectedItem, Resources.StandardServoControl));
+
+            strategy.SelectedItem = Resources.UserDefined;
+            this.Write(edited, (ushort)60);
+            strategy.SelectedItem = Resources.StandardServoControl;
+            page.StopCommunication();
+
+            Assert.True(preset);
+            Assert.Equal((ushort)50, this.Read(edited));
         }
 
         [Fact]
