@@ -137,5 +137,30 @@ namespace Lanrovel.Tests.Pages022
                 }
             }
         }
+
+        [Fact]
+        public void TheTargetPositionFieldsOfAHomingModeShowOnlyWhileItsTargetPositionIsOn ()
+        {
+            using (var page = new Motion022Page("PdIdHoming"))
+            {
+                var sketch = Ui.Field<BitmapSwitch>(page.Page, "bitmapSwitch_SubPage");
+                try
+                {
+                    page.Write(0x500A, 70, 1);
+                    Assert.True(Ui.Until(() => sketch.CurrentPanel?.Name == "CcwLimitSwitchCwTP_1"));
+                    var targetPosition = (BitmapSwitch)sketch.CurrentPanel.Controls["bitmapSwitchTargetPosition"];
+
+                    page.Write(0x500A, 71, 1);
+                    Assert.True(Ui.Until(() => targetPosition.CurrentPanel?.Name == "TargetPositionControlPanel"));
+                    page.Write(0x500A, 71, 0);
+                    Assert.True(Ui.Until(() => targetPosition.CurrentPanel == null));
+                }
+                finally
+                {
+                    page.Write(0x500A, 71, 0);
+                    page.Write(0x500A, 70, 0);
+                }
+            }
+        }
     }
 }

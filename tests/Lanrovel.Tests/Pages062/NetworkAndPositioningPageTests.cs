@@ -61,6 +61,32 @@ namespace Lanrovel.Tests.Pages062
         }
 
         [Fact]
+        public void TheTargetPositionFieldsOfAHomingMethodShowOnlyWhileItsTargetPositionIsOn ()
+        {
+            using (var tab = new SettingsTab())
+            {
+                var page = tab.Open<HomingControl>("PdIdPositioningHoming");
+                var bitmapSwitch = Ui.Field<BitmapSwitch>(page, "bitmapSwitch_SubPage");
+                try
+                {
+                    tab.Write(0x500A, 70, 1);
+                    Assert.True(Ui.Until(() => bitmapSwitch.CurrentPanel?.Name == "CcwLimitSwitchCwTP_1"));
+                    var targetPosition = (BitmapSwitch)bitmapSwitch.CurrentPanel.Controls["bitmapSwitchTargetPosition"];
+
+                    tab.Write(0x500A, 71, 1);
+                    Assert.True(Ui.Until(() => targetPosition.CurrentPanel?.Name == "TargetPositionControlPanel"));
+                    tab.Write(0x500A, 71, 0);
+                    Assert.True(Ui.Until(() => targetPosition.CurrentPanel == null));
+                }
+                finally
+                {
+                    tab.Write(0x500A, 71, 0);
+                    tab.Write(0x500A, 70, 17);
+                }
+            }
+        }
+
+        [Fact]
         public void TheBacnetUserObjectMapsTheChosenParameter ()
         {
             using (var tab = new SettingsTab())
