@@ -122,6 +122,28 @@ namespace Lanrovel.Tests.Pages022
                 Write(i950, "I2301:1", 1);
             }
         }
+
+        [Fact]
+        public void DeactivateSetsBit31OfTheCobIdOfThePdo ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            try
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    var page = Open<CANopenControl>(container, "PdIdCanOpen");
+                    Ui.Click(Ui.Field<System.Windows.Forms.Panel>(page, "panelPdo").Controls[0], "btnDeactivate_Click");
+
+                    Assert.Equal(0x8000_0000u, Read(i950, "I2304:41"));
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I2304:41", 0u);
+            }
+        }
+
         private static void Type (object page, string name, string text)
         {
             var control = Ui.Field<Lanrovel.Gui.ParameterToolbox.ParameterControl>(page, name);
