@@ -740,9 +740,9 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Communication.CANopen
         /// </summary>
         private void CancelCobIdEdit()
         {
+            this.textBoxCOBID.Text = this.oldCobIdString;
             this.cobIdChanged = false;
             this.cobIdValid = true;
-            this.textBoxCOBID.Text = this.oldCobIdString;
             this.SetCobIdFontAndForeColor();
         }
 
