@@ -144,6 +144,34 @@ namespace Lanrovel.Tests.Pages022
             }
         }
 
+        [Fact]
+        public void EscapeInTheCobIdBoxRestoresTheDrivesCobIdAsUnchanged ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            try
+            {
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    var page = Open<CANopenControl>(container, "PdIdCanOpen");
+                    var pdo = Ui.Field<System.Windows.Forms.Panel>(page, "panelPdo").Controls[0];
+                    var cobId = Ui.Field<System.Windows.Forms.TextBox>(pdo, "textBoxCOBID");
+                    Ui.Click(pdo, "btnDeactivate_Click");
+                    Assert.True(Ui.Until(() => cobId.Enabled && cobId.Text == "0x0"));
+
+                    cobId.Text = "0x200";
+                    pdo.GetType().GetMethod("textBoxCOBID_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(pdo, new object[] { cobId, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Escape) });
+
+                    Assert.Equal("0x0", cobId.Text);
+                    Assert.False(cobId.Font.Italic);
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                Write(i950, "I2304:41", 0u);
+            }
+        }
         private static void Type (object page, string name, string text)
         {
             var control = Ui.Field<Lanrovel.Gui.ParameterToolbox.ParameterControl>(page, name);
