@@ -578,15 +578,16 @@ namespace CommissioningSequence.Steps
             return;
           }
 
-          // Each accepted value triggers a recomputation from all cached values. Values not yet
-          // received are still 0.
-          Sequence.TransmissionRatio = LanrovelTaCalculation();
           Sequence.GearboxMount = 1;
           // 500A Sub35 equal to 1 inverts the mounting sign.
           if (parameterValue500ASub35 == 1)
           {
             Sequence.GearboxMount = -Sequence.GearboxMount;
           }
+
+          // Each accepted value triggers a recomputation from all cached values. Values not yet
+          // received are still 0.
+          Sequence.TransmissionRatio = LanrovelTaCalculation();
 
           // get "kind of motion" directly from device to prevent failqures by synchronizing "kind of motion"-combobox after editing motion sets
           switch (parameterValue500ASub20)
