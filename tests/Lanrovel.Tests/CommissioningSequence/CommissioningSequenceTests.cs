@@ -107,6 +107,34 @@ namespace Lanrovel.Tests.CommissioningSequence
             });
         }
 
+        /// <summary>
+        /// The inverted mounting (0x500A:35 = 1) is notified after the gear values: the units per motor revolution that
+        /// the same notification shows carry its sign.
+        /// </summary>
+        [Fact]
+        public void TheInvertedMountingShowsTheUnitsPerMotorRevolutionNegativeAsSoonAsItIsNotified ()
+        {
+            WithDialog(form =>
+            {
+                Step<PreparationStep>(form).HangingLoadOption = PreparationStep.HangingLoad.Yes;
+                Until(() => form.Sequence.CanNavigate(Sequence.Navigation.NavigateForward));
+                Assert.True(form.Sequence.Navigate(Sequence.Navigation.NavigateForward));
+                var kinematics = Step<KinematicStep>(form);
+                Until(() => kinematics.UnitsPerMotorRevolutionText == "60");
+                try
+                {
+                    Write(0x500A, 35, 1);
+                    Until(() => form.Sequence.GearboxMount == -1);
+
+                    Assert.Equal("-60", kinematics.UnitsPerMotorRevolutionText);
+                }
+                finally
+                {
+                    Write(0x500A, 35, 0);
+                }
+            });
+        }
+
         [Fact]
         public void TheCableCheckRestoresTheDriveModeAndSucceedsWithoutAFault ()
         {
