@@ -139,6 +139,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
             parameterManager = SystemManager.GetService<IParameterManager>();
             connectionManager = SystemManager.GetService<IConnectionManager>();
             connectionState = connectionManager.GetConnectionState(device);
+            isConnected = connectionState == ConnectionState.Online;
             connectionManager.ConnectionStateChanged += ConnectionManager_ConnectionStateChanged;
             applicationController = SystemManager.GetService<IApplicationController>();
 
@@ -1250,6 +1251,7 @@ namespace Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced
         private void ConnectionManager_ConnectionStateChanged(object sender, DeviceEventArgs e)
         {
             connectionState = connectionManager.GetConnectionState(device);
+            isConnected = connectionState == ConnectionState.Online;
             SetBackColor(textBoxGearNumerator);
             SetBackColor(textBoxGearDenominator);
             SetBackColor(textBoxFeedConstant);
