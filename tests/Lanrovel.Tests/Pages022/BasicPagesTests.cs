@@ -190,6 +190,42 @@ namespace Lanrovel.Tests.Pages022
             }
         }
 
+        /// <summary>
+        /// With the connected drive's sampling time (I2C52:12 = 1000) the advanced kinematics suggest the gear numerator
+        /// 10^10 / 1000.
+        /// </summary>
+        [Fact]
+        public void TheAdvancedKinematicsSuggestTheNumeratorFromTheSamplingTimeOfTheConnectedDrive ()
+        {
+            var i950 = CoreSettingsTabTests.I950();
+            var ids = new[] { "I4000:0", "I2C52:12", "I2C52:16", "I2924:2", "I2924:3", "I2924:4", "I2924:5" };
+            var before = ids.Select(id => Read(i950, id)).ToArray();
+            try
+            {
+                foreach (var pair in ids.Zip(new[] { 1, 1000, 1, 1, 1, 1, 1 }, (id, value) => new { id, value }))
+                {
+                    Write(i950, pair.id, pair.value);
+                }
+
+                using (var container = CoreSettingsTabTests.SettingsTab(i950))
+                {
+                    container.OnShowAddInControl();
+                    container.NavigateTo("PdIdKinematics");
+                    var page = Assert.IsType<Lanrovel.ParameterDialogs.Devicei900.Basic.KinematicsCiAAdvanced.KinematicsControl>(container.CurrentDialog);
+
+                    Assert.True(Ui.Until(() => Ui.Field<TextBox>(page, "textBoxGearNumerator").Text == "10000000"));
+                    container.OnHideAddInControl();
+                }
+            }
+            finally
+            {
+                for (var i = ids.Length - 1; i >= 0; i--)
+                {
+                    Write(i950, ids[i], before[i]);
+                }
+            }
+        }
+
         [Fact]
         public void TheOverviewsDeviceLinkOpensTheBasicSettingPage ()
         {
