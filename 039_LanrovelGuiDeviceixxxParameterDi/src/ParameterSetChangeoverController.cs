@@ -662,7 +662,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 									if ((par.ValueDataType != typeof(string)) && (par.Attributes.HasWriteAccess()))
 									{
 										var parameterSetValue = this._parameterVal[c][r];
-										var parVal = result.FirstOrDefault(o => o.Parameter.Id.IdString == parameterSetValue.Id.IdString);
+										var parVal = parameterSetValue == null ? null : result.FirstOrDefault(o => o.Parameter.Id.IdString == parameterSetValue.Id.IdString);
 										if (parVal != null)
 										{
 											if (!parVal.HasError)
@@ -776,7 +776,7 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 				{
 					if (row.Parameter != null)
 					{
-						foreach (var parVal in row.ParameterSetValues)
+						foreach (var parVal in row.ParameterSetValues.Where(p => p != null))
 						{
 							parameter.Add(parVal);
 						}
@@ -802,14 +802,12 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 						var parConfigValues = new List<int>();
 						foreach (var parVal in rowTag.ParameterSetValues)
 						{
-							// Only values found in the read are added. ParameterValues[j]
-							// therefore matches set j only while every earlier set value was
-							// found, and ParameterConfigurationWrite relies on that position.
-							var res = result.FirstOrDefault(o => o.Parameter.Id.IdString == parVal.Id.IdString);
-							if (res != null)
-							{
-								parConfigValues.Add((int) res.ParameterValue.DeviceValue);
-							}
+							// A set value that the device lacks or that the read does not give
+							// takes the parameter's default value, as ParameterConfigurationWrite
+							// gives a missing one, so that ParameterValues[j] matches set j, the
+							// position ParameterConfigurationWrite relies on.
+							var res = parVal == null ? null : result.FirstOrDefault(o => o.Parameter.Id.IdString == parVal.Id.IdString);
+							parConfigValues.Add(res?.ParameterValue != null ? (int) res.ParameterValue.DeviceValue : Convert.ToInt32(par.DefaultValue.DeviceValue, CultureInfo.InvariantCulture));
 						}
 
 						parConfig.ParameterValues.Clear();
@@ -866,6 +864,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 						// Value set j goes to index 0x4042 + j, so set 0 goes to 0x4042 and set 3
 						// to 0x4045. Subindex i is again the one-based position.
 						var curPar = indexParameterManager.GetIndexParameter(Device, 0x4042 + j, i);
+						if (curPar == null)
+						{
+							continue;
+						}
+
 						if (parameterConfigurationValues.Any(o => o.Position == i))
 						{
 							// The fallback order is: the configured value for set j, then the
