@@ -6,6 +6,7 @@ namespace Lanrovel.Tests.ParameterSetChangeover
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
+    using System.Xml.Linq;
     using Lanrovel.AddIn.Devicei500;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.AddInManagement;
@@ -27,7 +28,8 @@ namespace Lanrovel.Tests.ParameterSetChangeover
 
     /// <summary>
     /// Part 039's parameter set changeover page in the Settings tab of the simulated i500 at 127.0.0.1:5003: slot 1 holds
-    /// 0x2915, slot 2 none, slots 3 and 4 0x2631:41 and :42 (0x4041), with their values in the sets 0x4042 to 0x4045.
+    /// 0x2915, slot 2 none, slots 3 and 4 0x2631:41 and :42 (0x4041), with their values in the sets 0x4042 to 0x4045; the
+    /// i500 at 127.0.0.1:5022 lacks slot 1's value in set 2.
     /// </summary>
     public class ParameterSetChangeoverTests
     {
@@ -268,6 +270,28 @@ namespace Lanrovel.Tests.ParameterSetChangeover
         }
 
         [Fact]
+        public void ASetValueTheDriveLacksIsExportedAsTheDefaultAndTheLaterSetsKeepTheirPlaces ()
+        {
+            // The i500 at 5022 holds slot 1's values in sets 1, 3 and 4, not in set 2 (0x4043:1).
+            var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "set.xml");
+            using (var page = new Page(address: "127.0.0.1:5022"))
+            {
+                try
+                {
+                    Ui.Field<SaveFileDialog>(page.Control, "saveFileDialog").FileName = file;
+                    Ui.Answer(() => Ui.Click(page.Control, "tsbStripButtonExport_Click"), dialog => { });
+
+                    var slot = XDocument.Load(file).Descendants("Parameter").Single(p => (string)p.Element("DisplayPosition") == "1");
+                    Assert.Equal(new[] { "55", "0", "65", "70" }, Enumerable.Range(0, 4).Select(i => (string)slot.Element("Value" + i)));
+                }
+                finally
+                {
+                    Directory.Delete(Path.GetDirectoryName(file), true);
+                }
+            }
+        }
+
+        [Fact]
         public void EachActivateButtonWrites1ToItsLoadCommand ()
         {
             using (var page = new Page())
@@ -359,9 +383,9 @@ namespace Lanrovel.Tests.ParameterSetChangeover
         {
             private static readonly BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
-            public Page (bool connect = true)
+            public Page (bool connect = true, string address = "127.0.0.1:5003")
             {
-                this.Device = connect ? InsertedDevice.At("127.0.0.1:5003") : InsertedDevice.OfflineAt("127.0.0.1:5003");
+                this.Device = connect ? InsertedDevice.At(address) : InsertedDevice.OfflineAt(address);
                 this.Container = (ParameterDialogContainer)AddIn.GetControl(AddIn.GetControlDescriptions(this.Device).Single(d => d.Id == "Lanrovel.i500.Settings"), this.Device);
                 this.Container.NavigateTo("PdIdMultipleParameterSetSetup");
                 this.Control = (ParameterSetChangeoverControl)this.Container.CurrentDialog;
