@@ -491,6 +491,7 @@ namespace Lanrovel.Implementations.Firmware
                         this.SubType = IxSubType.SubTypeLogic;
                         break;
                     case "I90":
+                    case "I95":
                         this.SubType = IxSubType.SubTypeDrive;
                         break;
                     default:
