@@ -88,6 +88,20 @@ namespace Lanrovel.Tests.OSLoader
             Assert.False(damaged.ExternalFilesUsable);
         }
 
+        [Fact]
+        public void AnI950PackageIsReadAsTheDriveWithItsFirmwareFolderAndDownloads ()
+        {
+            TestLfw.WriteContentArchive(Path.Combine(this.folder, "content.tar.gz"));
+            var provider = SystemManager.GetService<IFirmwareProvider>();
+
+            var firmware = (IFirmwareiX00)provider.GetInterfaceForFirmwareFile(new[] { TestLfw.WritePackage(this.folder, "fwi950", TargetType.TargetiX00, "i950", "content.tar.gz") }, AppDomain.CurrentDomain.BaseDirectory, null).Firmware;
+
+            Assert.Equal(IxSubType.SubTypeDrive, firmware.SubType);
+            Assert.Equal("firmware", firmware.RelativeStorePath);
+            Assert.Contains("RemovableDataMedia", provider.GetDownloadCommunication(firmware, out var definition));
+            Assert.Equal("i900", definition);
+        }
+
         // Reads the codes from the simulated drive (the 8400 unless given) as the OS Loader's connect page does (keyed by their
         // tags) and checks the firmware.
         private Lanrovel.OSLoader.ConsistentCheckResult Check (IFirmware firmware, IRawCodeDescription[] codes, out Dictionary<CodeDescriptionTag, IResult<IItemDefinition, object>> reads, string address = "127.0.0.1:5002")
