@@ -79,10 +79,6 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
                 return;
             }
 
-            // Non-numeric text or values outside 0 to 65535 throw here, because this conversion
-            // runs before the verification check.
-            ushort streamState = Convert.ToUInt16(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
-
             // Validate the parameter return value via IsVerified.
             if (e.ParameterResult.ParameterValue.IsVerified == false)
             {
@@ -90,6 +86,9 @@ namespace Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls
                 this.ledControl0x2348Sub1.LedState = false;
                 return;
             }
+
+            // Non-numeric text or values outside 0 to 65535 throw here.
+            ushort streamState = Convert.ToUInt16(e.ParameterResult.ParameterValue.Value, CultureInfo.InvariantCulture);
 
             // States 0 and 1 show yellow, 2 shows green, and any other value, such as 3, switches
             // the LED off. The colour is set on each lit path because green may have replaced
