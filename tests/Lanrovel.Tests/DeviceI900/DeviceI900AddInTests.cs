@@ -7,6 +7,7 @@ namespace Lanrovel.Tests.DeviceI900
     using System.Windows.Forms;
     using Lanrovel.AddIn.DeviceI900;
     using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs;
+    using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.FieldbusControls;
     using Lanrovel.AddIn.DeviceI900.DiagnosticDialogs.TechnologyApplicationDiagnosisControls;
     using Lanrovel.AddIn.DeviceI900.Logbook;
     using Lanrovel.AddIn.Devicei900.FunctionExtensions.FactorySettings;
@@ -16,7 +17,11 @@ namespace Lanrovel.Tests.DeviceI900
     using Lanrovel.Engineering.Device.Contracts.Services;
     using Lanrovel.Engineering.FactorySettings.Contracts.FunctionExtensions;
     using Lanrovel.Engineering.Gui.Common;
+    using Lanrovel.Engineering.Parameter.Contracts.Model;
+    using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Gui.DiagnosisControl;
+    using Lanrovel.Gui.ParameterToolbox;
+    using Lanrovel.Implementations.Parameter;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Shell;
@@ -120,6 +125,25 @@ namespace Lanrovel.Tests.DeviceI900
             description.AddIn.ReleaseAddInControl(tab);
 
             Assert.Equal(new object[] { false, "parameterControl0x2378Sub0,parameterControl0x2379Sub0,parameterControl0x2372Sub6,parameterControl0x2372Sub9" }, seen);
+        }
+
+        [Fact]
+        public void TheProfibusLedGoesOffForAnUnverifiedStatusOutOfItsRange ()
+        {
+            var i950 = InsertedDevice.At("127.0.0.1:5001");
+            var parameters = SystemManager.GetService<IParameterManager>();
+            var status = parameters.GetParameter(i950, new IndexId(0x2348, 1));
+            using (var profibus = new ProfibusControl(i950))
+            {
+                var monitor = (ParameterMonitorComponent)typeof(ProfibusControl).GetField("parameterMonitorComponent", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(profibus);
+                var led = (LedControl)profibus.Controls.Find("ledControl0x2348Sub1", true).Single();
+                monitor.Notify(parameters.Read(status));
+                Assert.True(led.LedState);
+
+                monitor.Notify(new ParameterResult(status, parameters.CreateParameterValue(status, null, 70000), null, ParameterValueDataSource.Device));
+
+                Assert.False(led.LedState);
+            }
         }
 
         [Fact]
