@@ -339,13 +339,13 @@ namespace Lanrovel.AddIn.Device8400.FunctionExtensions.Export
         }
 
         /// <summary>
-        /// Values come from the device description, not the device. Parameters whose read fails are
-        /// dropped, so the result can be shorter than the parameter list.
+        /// Without a connection, the values read are those the project keeps for the device. Parameters
+        /// whose read fails are dropped, so the result can be shorter than the parameter list.
         /// </summary>
         private IEnumerable<IParameterValue> GetOfflineParameterValues(IDevice device)
         {
             ReadOnlyCollection<IParameter> parameters = ParameterManager.GetParameters(device);
-            ReadOnlyCollection<IParameterResult> results = ParameterManager.Read(parameters, ParameterValueDataSource.DeviceDescription);
+            ReadOnlyCollection<IParameterResult> results = ParameterManager.Read(parameters, ParameterValueDataSource.Device);
             List<IParameterValue> parameterValues = new List<IParameterValue>(results.Count);
             foreach (IParameterResult result in results)
             {
