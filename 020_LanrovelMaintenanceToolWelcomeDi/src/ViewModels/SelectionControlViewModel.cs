@@ -82,10 +82,10 @@ namespace Lanrovel.MaintenanceTool.WelcomeDialog.ViewModels
                     SetParentDialogState(actionText, false, Resources.Close, false);
                     break;
                 case BrowsingState.NothingBrowsed:
-                    SetParentDialogState(actionText, true, Resources.Back, true);
+                    SetParentDialogState(actionText, false, Resources.Back, true);
                     break;
                 case BrowsingState.SomethingBrowsed:
-                    SetParentDialogState(actionText, false, Resources.Back, true);
+                    SetParentDialogState(actionText, true, Resources.Back, true);
                     break;
             }
         }
