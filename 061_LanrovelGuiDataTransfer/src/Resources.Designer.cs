@@ -151,7 +151,7 @@ namespace Lanrovel.Gui.DataTransfer
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Export Filter.
+        ///   Looks up a localized string similar to Loader file (*.lfl)|*.lfl.
         /// </summary>
         internal static string ExportFilter {
             get {
