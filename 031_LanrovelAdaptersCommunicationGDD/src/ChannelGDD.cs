@@ -189,13 +189,16 @@ namespace Lanrovel.Adapters.Communication.GDD
             }
 
             // An id that Scan returns more than once is added only the first time.
-            foreach (string connectionId in availableConnectionIds)
+            lock (this.connections)
             {
-                if (!result.ContainsKey(connectionId))
+                foreach (string connectionId in availableConnectionIds)
                 {
-                    ConnectionGdd connection = new ConnectionGdd(this, connectionId);
-                    result[connection.Id] = connection;
-                    this.connections.Add(connection);
+                    if (!result.ContainsKey(connectionId))
+                    {
+                        ConnectionGdd connection = new ConnectionGdd(this, connectionId);
+                        result[connection.Id] = connection;
+                        this.connections.Add(connection);
+                    }
                 }
             }
 
