@@ -3,6 +3,8 @@ namespace Lanrovel.Tests.Communication
     using System;
     using System.Linq;
     using System.Threading;
+    using System.Threading.Tasks;
+    using Lanrovel.Adapters.Communication.GDD;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.Communication.Contracts.Model;
     using Lanrovel.Engineering.Communication.Contracts.Services;
@@ -176,6 +178,37 @@ namespace Lanrovel.Tests.Communication
             Assert.True(connection.IsOpen);
             Assert.Equal(ConnectionState.Online, ConnectionManager.GetConnectionState(second));
             ConnectionManager.Disconnect(second);
+        }
+
+        [Fact]
+        public void AScanWhileAnotherThreadGetsConnectionsKeepsTheChannelsList ()
+        {
+            StartedProgram.Start();
+            for (var round = 0; round < 50; round++)
+            {
+                var adapter = new CommunicationAdapterGdd();
+                var channel = adapter.SearchAvailableChannels().Single();
+                Assert.False(adapter.Open(channel).HasError);
+                var scanned = false;
+                var started = new ManualResetEventSlim();
+                var lookUps = Task.Run(() =>
+                {
+                    for (var i = 0; !Volatile.Read(ref scanned); i++)
+                    {
+                        adapter.CreateConnection(channel, "127.0.0.1:" + (6000 + i));
+                        started.Set();
+                    }
+                });
+                started.Wait();
+
+                var found = adapter.SearchAvailableConnections(channel);
+                Volatile.Write(ref scanned, true);
+
+                lookUps.Wait();
+                Assert.All(found, c => Assert.Same(c, adapter.CreateConnection(channel, c.Id).ResultObject));
+                Assert.Contains(found, c => c.Id == "127.0.0.1:5022");
+                adapter.Close(channel);
+            }
         }
     }
 }
