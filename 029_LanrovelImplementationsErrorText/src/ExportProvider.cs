@@ -107,7 +107,7 @@ namespace Lanrovel.Implementations.ErrorTextsExportManager
 				var description = this.descManager.GetDescription(device);
 				if (description == null)
 				{
-					return devicesWithSupportForErrorTextsExport;
+					continue;
 				}
 
 				string deviceNameAndVersion = description.ProductName + description.Identity.Version;
