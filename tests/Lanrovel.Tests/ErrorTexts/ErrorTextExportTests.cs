@@ -13,6 +13,7 @@ namespace Lanrovel.Tests.ErrorTexts
     using Lanrovel.Engineering.ErrorTextsExportManager.Contracts.Model;
     using Lanrovel.Engineering.ErrorTextsExportManager.Contracts.Services;
     using Lanrovel.Engineering.Navigator.Contracts.Services;
+    using Lanrovel.Implementations.Device.Management;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Shell;
     using Xunit;
@@ -107,6 +108,19 @@ namespace Lanrovel.Tests.ErrorTexts
             Assert.True(Export.WriteExportErrorFile(new[] { i550, CreateDevice("127.0.0.1:5011", new Dictionary<string, List<ErrorTextData>> { ["0x2007:000"] = new List<ErrorTextData>() }) }));
 
             Assert.Equal(new[] { "Safety controller_1_0.txt" }, Directory.GetFiles(this.folder).Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void ADeviceWithoutDescriptionIsSkippedAndTheDevicesAfterItAreWritten ()
+        {
+            var texts = new Dictionary<string, List<ErrorTextData>> { ["0x2007:000"] = new List<ErrorTextData> { Text("1", "Fehler", "Error", "Erreur") } };
+            var undescribed = new Device("no such type", "drive");
+            Texts[undescribed] = texts;
+            this.AnswerFolder();
+
+            Assert.True(Export.WriteExportErrorFile(new[] { undescribed, CreateDevice("127.0.0.1:5011", texts), CreateDevice("127.0.0.1:5016", texts) }));
+
+            Assert.Equal(new[] { "Safety controller_1_0.txt", "Secured drive_1_0.txt" }, Directory.GetFiles(this.folder).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
         }
 
         [Fact]
