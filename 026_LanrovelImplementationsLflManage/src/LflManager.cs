@@ -303,15 +303,21 @@ namespace Lanrovel.Implementations.LflManagement
 				this.InsertDeviceModule(device, filePreview, DescriptionType.SafetyModule, "Slot_SafetyModule");
 
 				// Dependency handling is off while the evaluated sets are written, and is set to
-				// true again once every set has been written.
+				// true again once every set has been written or the evaluation or a write threw.
 				this.DependencyManager.IsActive = false;
-				var parameterSets = this.ParameterFileManager.EvaluateParameterFile(loaderFile.ParameterFileInfo, device, false).ParameterSets;
-
-				foreach (IParameterSetValues parameterSet in parameterSets)
+				try
 				{
-					this.ParameterManager.Write(parameterSet.ValidParameterValues);
+					var parameterSets = this.ParameterFileManager.EvaluateParameterFile(loaderFile.ParameterFileInfo, device, false).ParameterSets;
+
+					foreach (IParameterSetValues parameterSet in parameterSets)
+					{
+						this.ParameterManager.Write(parameterSet.ValidParameterValues);
+					}
 				}
-				this.DependencyManager.IsActive = true;
+				finally
+				{
+					this.DependencyManager.IsActive = true;
+				}
 
 				// The safety parameter set and the download password are applied only when the
 				// project info names a safety parameter set file. GetSafetyFile returns null for a
