@@ -109,6 +109,29 @@ namespace Lanrovel.Tests.Lfl
         }
 
         [Fact]
+        public void ADeviceFromAnArchiveWithoutParameterFileLeavesTheDependencyHandlingOn ()
+        {
+            var file = Export(out _);
+            new ZipArchive(new DiskFile(file.FullName)).GetFile("8400_par.gdc").Delete();
+            var dependencies = SystemManager.GetService<IDependencyManager>();
+            try
+            {
+                var preview = Manager.GetPreview(file);
+                Assert.Equal("E84AFGHC", preview.EncodedType);
+                Assert.Null(preview.PdbId);
+
+                Record.Exception(() => Manager.CreateDevice(preview));
+
+                Assert.True(dependencies.IsActive);
+            }
+            finally
+            {
+                dependencies.IsActive = true;
+                file.Delete();
+            }
+        }
+
+        [Fact]
         public void PasswordsSetForADeviceAreReadBack ()
         {
             var manager = Manager;
