@@ -1,3 +1,4 @@
+using System.Configuration;
 using Lanrovel.Engineering.Security.Contracts.Services;
 using Lanrovel.Engineering.Security.Contracts.Strategies;
 using Lanrovel.Engineering.Security.Implementations.Properties;
@@ -14,6 +15,12 @@ namespace Lanrovel.Engineering.Security.Implementations
     /// </summary>
     internal class ChangeSecurityModeCommand : CommandBase
     {
+        /// <summary>The app setting that holds the user name of the optional login.</summary>
+        public const string LoginUserNameSetting = "Lanrovel.Engineering.Security.Implementations.LoginUserName";
+
+        /// <summary>The app setting that holds the password of the optional login.</summary>
+        public const string LoginPasswordSetting = "Lanrovel.Engineering.Security.Implementations.LoginPassword";
+
         private readonly ITracing tracing;
         private readonly ParameterId securityStatusParameterId = new IndexId(index: 22789, subindex: 12);
         private readonly ParameterId securityCommandParameterId = new IndexId(index: 22789, subindex: 11);
@@ -101,7 +108,7 @@ namespace Lanrovel.Engineering.Security.Implementations
         }
 
         /// <summary>
-        /// Logs in with built-in default credentials through the login parameter. Success is judged
+        /// Logs in with the credentials of the app settings through the login parameter. Success is judged
         /// only by reading back 8 from subindex 2. Any other value, including 0 from a failed read,
         /// counts as a failed login.
         /// </summary>
@@ -110,7 +117,7 @@ namespace Lanrovel.Engineering.Security.Implementations
             this.tracing?.EnterMethod();
             var securityLoginParameter = this.GetParameter(this.securityLoginParameterId);
 
-            var writeLoginResult = this.WriteParameter(securityLoginParameter, "L\tAdministrator\tAdmin123");
+            var writeLoginResult = this.WriteParameter(securityLoginParameter, "L\t" + ConfigurationManager.AppSettings[LoginUserNameSetting] + "\t" + ConfigurationManager.AppSettings[LoginPasswordSetting]);
             if (writeLoginResult.HasError)
             {
                 this.tracing?.LeaveMethod(writeLoginResult.ErrorObject);
