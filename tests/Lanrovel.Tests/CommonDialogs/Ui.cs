@@ -1,6 +1,7 @@
 namespace Lanrovel.Tests.CommonDialogs
 {
     using System;
+    using System.Collections.Generic;
     using System.Diagnostics;
     using System.Linq;
     using System.Reflection;
@@ -47,6 +48,20 @@ namespace Lanrovel.Tests.CommonDialogs
             timer.Start();
             open();
             timer.Dispose();
+        }
+
+        /// <summary>
+        /// A control's controls, theirs and so on, each before its own.
+        /// </summary>
+        public static IEnumerable<Control> Descendants (Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+
+        /// <summary>
+        /// Types a file's path into Mono's save file dialog and saves.
+        /// </summary>
+        public static void SaveAs (Form dialog, string file)
+        {
+            Descendants(dialog).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            Descendants(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace Lanrovel.Tests.DataTransfer
     using Lanrovel.Gui.DataTransfer;
     using Lanrovel.Model.Device;
     using Lanrovel.Model.ProjectManager;
+    using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Shell;
     using Xunit;
 
@@ -192,7 +193,7 @@ namespace Lanrovel.Tests.DataTransfer
         /// </summary>
         private static Func<Form, bool> SaveAs (DirectoryInfo directory, string name) => form =>
         {
-            var fileName = Descendants(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+            var fileName = Ui.Descendants(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
             fileName.Text = Path.Combine(directory.FullName, name == string.Empty ? fileName.Text : name);
             return Press(form.AcceptButton);
         };
@@ -204,8 +205,5 @@ namespace Lanrovel.Tests.DataTransfer
             button.PerformClick();
             return true;
         }
-
-        private static IEnumerable<Control> Descendants (Control control) =>
-            control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
     }
 }

@@ -1,7 +1,6 @@
 namespace Lanrovel.Tests.Device8400
 {
     using System;
-    using System.Collections.Generic;
     using System.IO;
     using System.Linq;
     using System.Threading;
@@ -22,6 +21,7 @@ namespace Lanrovel.Tests.Device8400
     using Lanrovel.Engineering.SafetyEditor.Contracts.Services;
     using Lanrovel.Gui.DataTransfer;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Shell;
     using Xunit;
 
@@ -89,8 +89,7 @@ namespace Lanrovel.Tests.Device8400
                 else if (dialog != null)
                 {
                     timer.Dispose();
-                    Controls(dialog).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                    Controls(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    Ui.SaveAs(dialog, file);
                 }
             };
             try
@@ -110,8 +109,6 @@ namespace Lanrovel.Tests.Device8400
                 directory.Delete(true);
             }
         }
-
-        private static IEnumerable<Control> Controls (Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
 
         [Fact]
         public void TheExportOfAllDataIsRefusedWithoutTheAutomotiveAddOn ()

@@ -15,6 +15,7 @@ namespace Lanrovel.Tests.ErrorTexts
     using Lanrovel.Engineering.Navigator.Contracts.Services;
     using Lanrovel.Implementations.Device.Management;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Shell;
     using Xunit;
 
@@ -197,7 +198,7 @@ namespace Lanrovel.Tests.ErrorTexts
         /// </summary>
         private void SaveAs (string file) => AnswerDialog(dialog =>
         {
-            var name = Controls(dialog).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+            var name = Ui.Descendants(dialog).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
             this.proposedName = name.Text;
             name.Text = file;
             Click(dialog, "Save");
@@ -209,14 +210,12 @@ namespace Lanrovel.Tests.ErrorTexts
         /// </summary>
         private void AnswerFolder () => AnswerDialog(dialog =>
         {
-            var tree = Controls(dialog).OfType<TreeView>().Single();
+            var tree = Ui.Descendants(dialog).OfType<TreeView>().Single();
             ((FolderBrowserDialog)tree.GetType().GetField("parentDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree)).SelectedPath = this.folder;
             Click(dialog, "OK");
         });
 
-        private static void Click (Form dialog, string text) => Controls(dialog).OfType<Button>().Single(b => b.Text == text).PerformClick();
-
-        private static IEnumerable<Control> Controls (Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        private static void Click (Form dialog, string text) => Ui.Descendants(dialog).OfType<Button>().Single(b => b.Text == text).PerformClick();
 
         private sealed class Factory : IFunctionStrategyFactory
         {

@@ -22,6 +22,7 @@ namespace Lanrovel.Tests.SafetyController
     using Lanrovel.Gui.FunctionExtensions;
     using Lanrovel.Gui.ParameterToolbox;
     using Lanrovel.Model.Device;
+    using Lanrovel.Tests.CommonDialogs;
     using Lanrovel.Tests.Controls;
     using Lanrovel.Tests.Shell;
     using Xunit;
@@ -207,8 +208,7 @@ namespace Lanrovel.Tests.SafetyController
                 if (dialog != null)
                 {
                     timer.Dispose();
-                    Controls(dialog).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                    Controls(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    Ui.SaveAs(dialog, file);
                 }
             };
             timer.Start();
@@ -247,7 +247,5 @@ namespace Lanrovel.Tests.SafetyController
             Assert.False(strategies.GetFunctionStrategy<IImportDataFunctionExtension>(controller).SupportsImportParameterset(controller));
             Assert.Null(strategies.GetFunctionStrategy<IExportDataFunctionExtension>(InsertedDevice.OfflineAt("127.0.0.1:5012")));
         }
-
-        private static System.Collections.Generic.IEnumerable<Control> Controls (Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
     }
 }
