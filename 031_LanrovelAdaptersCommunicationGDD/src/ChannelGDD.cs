@@ -34,6 +34,7 @@ namespace Lanrovel.Adapters.Communication.GDD
         {
             if (disposing)
             {
+                this.Close();
                 if (this.mutex != null)
                 {
                     this.mutex.Close();
