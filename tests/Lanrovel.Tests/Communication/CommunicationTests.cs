@@ -149,6 +149,19 @@ namespace Lanrovel.Tests.Communication
         }
 
         [Fact]
+        public void DisposingAnOpenChannelClosesIt ()
+        {
+            StartedProgram.Start();
+            var adapter = new CommunicationAdapterGdd();
+            var channel = adapter.SearchAvailableChannels().Single();
+            Assert.False(adapter.Open(channel).HasError);
+
+            ((IDisposable)channel).Dispose();
+
+            Assert.False(channel.IsOpen);
+        }
+
+        [Fact]
         public void DisconnectRaisesTheStateChange ()
         {
             var device = new Device();
