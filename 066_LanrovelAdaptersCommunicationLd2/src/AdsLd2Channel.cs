@@ -1286,7 +1286,7 @@ namespace Lanrovel.Adapters.Communication.Ld2
             {
                 Client = Process.GetCurrentProcess().Id,
                 HandleChannel = new ChannelHandle { Value = this.Handle },
-                Address = connectionId + this.UserIdentity?.Username + "/" + this.UserIdentity?.Password
+                Address = connectionId + "/" + this.UserIdentity?.Username + "/" + this.UserIdentity?.Password
             };
             try
             {
