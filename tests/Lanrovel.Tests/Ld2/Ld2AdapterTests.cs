@@ -102,6 +102,20 @@ namespace Lanrovel.Tests.Ld2
         }
 
         [Fact]
+        public void CreateConnectionWithAUserIdentityGetsTheDevicesHandle ()
+        {
+            IChannel channel = OpenChannel();
+            channel.ScanPath = "ADS:5.1.2.3.1.1";
+            channel.UserIdentity = new UserIdentity("Operator", "Secret12");
+
+            var scanned = (AdsLd2Connection)Communication.SearchAvailableConnections(channel).Single(c => c.Id == Device1);
+            var created = (AdsLd2Connection)Communication.CreateConnection(channel, Device1).ResultObject;
+
+            Assert.NotEqual(0, scanned.ConnectionHandle);
+            Assert.Equal(scanned.ConnectionHandle, created.ConnectionHandle);
+        }
+
+        [Fact]
         public void ScanExtendedListsTheDevices ()
         {
             IChannel channel = OpenChannel();
