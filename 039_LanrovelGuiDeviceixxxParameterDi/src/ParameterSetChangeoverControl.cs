@@ -351,9 +351,11 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
             }
             catch (Exception exception)
             {
-                // Errors go only to the console. The user gets no message and the grid is not
-                // refreshed.
+                // Errors are shown to the user, and the grid is not refreshed.
                 Console.WriteLine(exception.ToString());
+                MessageBox.Show(
+                    this, exception.Message, Resources.Error, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
             }
         }
 

@@ -904,6 +904,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.Psco
 			}
 			catch (Exception)
 			{
+				// The selection may already be written: the caller reports the failure.
+				throw;
 			}
 		}
 
