@@ -270,6 +270,37 @@ namespace Lanrovel.Tests.ParameterSetChangeover
         }
 
         [Fact]
+        public void AnImportWhoseWriteFailsIsReportedInAnErrorMessage ()
+        {
+            // Slot 2 names the text parameter 0x2001 with no set values: its default text is no set value, so the write
+            // fails after the selection is written.
+            var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "set.xml");
+            new XDocument(new XElement("Templates", new XElement("Template", new XElement("Parameters", new XElement("Parameter",
+                new XElement("Index", 0x2001), new XElement("SubIndex", 0), new XElement("DisplayPosition", 2)))))).Save(file);
+            var captions = new List<string>();
+            Action<Form> answer = form =>
+            {
+                captions.Add(form.Text);
+                form.AcceptButton = form.AcceptButton ?? form.Controls.OfType<Button>().First();
+            };
+            using (var page = new Page())
+            {
+                try
+                {
+                    Ui.Field<OpenFileDialog>(page.Control, "openFileDialog").FileName = file;
+                    Ui.Answer(() => Ui.Answer(() => Ui.Click(page.Control, "tsbStripButtonImport_Click"), answer), answer);
+
+                    Assert.Contains("Error", captions);
+                }
+                finally
+                {
+                    Directory.Delete(Path.GetDirectoryName(file), true);
+                    new[] { 0x29150000, 0, 0x26312900, 0x26312A00, 0x51010800 }.Select((value, i) => { Write(page.Device, 0x4041, i + 1, value); return 0; }).ToList();
+                }
+            }
+        }
+
+        [Fact]
         public void ASetValueTheDriveLacksIsExportedAsTheDefaultAndTheLaterSetsKeepTheirPlaces ()
         {
             // The i500 at 5022 holds slot 1's values in sets 1, 3 and 4, not in set 2 (0x4043:1).
