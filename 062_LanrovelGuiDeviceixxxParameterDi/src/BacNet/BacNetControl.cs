@@ -102,7 +102,8 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BacNet
         }
 
         /// <summary>
-        /// enables the reset buttons only when write access is not protected
+        /// enables the reset buttons only when write access is not protected, the device is online and
+        /// view-only mode is off, as at initialization
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="deviceEventArgs"></param>
@@ -113,9 +114,10 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BacNet
             {
                 return;
             }
-            // The enabled state follows the protection state alone.
-            this.buttonResetCurrentValues.Enabled = (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked);
-            this.buttonResetDefaultValues.Enabled = (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked);
+            // An offline device or view-only mode keeps the buttons disabled whatever the protection state.
+            bool writable = this.connectionState == ConnectionState.Online && !(this.ApplicationLogic != null && this.ApplicationLogic.IsViewOnlyModeActive);
+            this.buttonResetCurrentValues.Enabled = writable && (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked);
+            this.buttonResetDefaultValues.Enabled = writable && (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked);
         }
 
         #endregion
