@@ -1,11 +1,16 @@
 namespace Lanrovel.Tests.Pages062
 {
+    using System;
     using System.Linq;
     using System.Windows.Forms;
+    using Lanrovel.Engineering;
+    using Lanrovel.Engineering.WriteAccessProtection.Contracts.Model;
+    using Lanrovel.Engineering.WriteAccessProtection.Contracts.Services;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.BacNet;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Comman;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.Positioning.Homing;
     using Lanrovel.Gui.Deviceixxx.ParameterDialogs.WlanSetup;
+    using Lanrovel.Model.Device;
     using Lanrovel.Tests.CommonDialogs;
     using Xunit;
 
@@ -107,6 +112,46 @@ namespace Lanrovel.Tests.Pages062
                     tab.Write(0x233B, 1, 0);
                 }
             }
+        }
+
+        [Fact]
+        public void TheBacnetResetButtonsOfADisconnectedDriveStayDisabledWhenItsWriteProtectionUnlocks ()
+        {
+            using (var tab = new SettingsTab(false))
+            {
+                var original = SystemManager.GetService<IWriteAccessProtectionManager>();
+                var protection = new Unlocking();
+                SystemManager.RegisterInstance<IWriteAccessProtectionManager>(protection);
+                try
+                {
+                    var page = tab.Open<BacNetControl>("PdIdBacNet");
+
+                    protection.Unlock(tab.Device);
+
+                    Assert.False(Ui.Field<Button>(page, "buttonResetCurrentValues").Enabled);
+                    Assert.False(Ui.Field<Button>(page, "buttonResetDefaultValues").Enabled);
+                }
+                finally
+                {
+                    SystemManager.RegisterInstance(original);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A write-access protection that reports a device unlocked (the program's own never changes its state).
+        /// </summary>
+        private class Unlocking : IWriteAccessProtectionManager
+        {
+            public event EventHandler<DeviceEventArgs> WriteAccessProtectionStateChanged;
+
+            public void Unlock (IDevice device) => this.WriteAccessProtectionStateChanged?.Invoke(this, new DeviceEventArgs(device));
+
+            public bool HasWriteAccessProtectionState (IDevice device) => true;
+
+            public WriteProtectionState GetWriteAccessProtectionState (IDevice device) => WriteProtectionState.Unlocked;
+
+            public bool IsWriteProtected (IDevice device) => false;
         }
     }
 }
