@@ -1085,10 +1085,10 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 // after the restart.
                 if (0x2012 == objectValuePattern.Index
                     && 0xF == objectValuePattern.SubIndex
-                    && ushort.TryParse(objectValuePattern.Pattern.Replace("0x", string.Empty), out var hardwareConfigAndBitsOfUserApp))
+                    && ushort.TryParse(objectValuePattern.Pattern.Replace("0x", string.Empty), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out var hardwareConfigAndBitsOfUserApp))
                 {
                     // Bit 1 (mask 2) of the pattern tells whether a PLC is present. The pattern is
-                    // parsed as decimal digits once "0x" is stripped: "0x0003" becomes 3, and 3 &
+                    // parsed as hex digits once "0x" is stripped: "0x0003" becomes 3, and 3 &
                     // 2 = 2, so a PLC is reported.
                     return 0 != (hardwareConfigAndBitsOfUserApp & 2);
                 }
