@@ -17,6 +17,7 @@ namespace Lanrovel.Tests.Strategies
     using Lanrovel.Engineering.LforceFilesTransfer.Contracts.Model;
     using Lanrovel.Engineering.LforceFilesTransfer.Contracts.Strategies;
     using Lanrovel.Engineering.LforceFilesTransfer.Contracts.SystemFacade;
+    using Lanrovel.Engineering.Lxd.Common;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.ProgramBinFileTransfer.Contracts.Strategies;
@@ -189,6 +190,28 @@ namespace Lanrovel.Tests.Strategies
             Assert.Equal(new object[] { Lanrovel.Engineering.StrategyLibrary.EASYStarter.Properties.Resources.LdaIncompleteMissingUserData }, notification.Errors);
             Assert.True(files.ReadFile(connection, "PLC_RETAIN_DATA").HasError);
             Assert.Equal(new byte[] { 7, 8 }, files.ReadFile(connection, "IO_LINK_DATA").ResultObject);
+        }
+
+        [Fact]
+        public void AMotecPackageIsDownloadedWithoutStoppingThePlcWhenTheHexPatternOf0x2012FLacksBit1 ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5003");
+            var patterns = SystemManager.GetService<ILxdDescriptionManager>().GetLxd(device).Identity.LanrovelSoftwareIdentification.ObjectValuePatterns;
+            var pattern = new LXDObjectValuePattern { Index = 0x2012, SubIndex = 0xF, Pattern = "0x0010" };
+            var download = SystemManager.GetStrategy<ILforceFilesDownload>("MotecLdaDownload");
+            download.Device = device;
+            var notification = new Notification();
+            patterns.Add(pattern);
+            try
+            {
+                Assert.False(download.DownloadLforceProjectFiles(new ApplicationDataFile(CreateFile("lda0x10", "\\IO_LINK_DATA", 7)), new DownloadParameter(), notification));
+            }
+            finally
+            {
+                patterns.Remove(pattern);
+            }
+
+            Assert.Equal(new object[] { Lanrovel.Engineering.StrategyLibrary.EASYStarter.Properties.Resources.LdaIncompleteMissingUserData }, notification.Errors);
         }
 
         [Fact]
