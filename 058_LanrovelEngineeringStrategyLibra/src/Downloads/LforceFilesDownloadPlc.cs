@@ -100,7 +100,11 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 var componentsFolderPlc = new Dictionary<Uri, FileStruct>();
                 // The remote tree is listed once. Backup and delete both walk this snapshot, so
                 // files created on the device afterwards are not in it.
-                this.TraverseFileSystem(baseRemoteUriPlc, componentsFolderPlc);
+                if (!this.TraverseFileSystem(baseRemoteUriPlc, componentsFolderPlc))
+                {
+                    notification.NotifyError(string.Format(CultureInfo.InvariantCulture, "Directory: '{0}' could not be listed", baseRemoteUriPlc.AbsoluteUri));
+                    return false;
+                }
                 // The backup runs before any deletion, so the archive holds the device contents as
                 // they were before this download.
                 if (parameter.BackUp)
@@ -290,7 +294,11 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                 }
 
                 var componentsFolderVw = new Dictionary<Uri, FileStruct>();
-                this.TraverseFileSystem(baseRemoteUriVw, componentsFolderVw);
+                if (!this.TraverseFileSystem(baseRemoteUriVw, componentsFolderVw))
+                {
+                    notification.NotifyError(string.Format(CultureInfo.InvariantCulture, "Directory: '{0}' could not be listed", baseRemoteUriVw.AbsoluteUri));
+                    return false;
+                }
                 if (parameter.BackUp)
                 {
                     if (backUp == null || string.IsNullOrEmpty(backUp.FileName))
@@ -692,17 +700,19 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
         /// <summary>
         /// Recursively collects every remote entry below dir, depth first, with each folder added
         /// before its contents. Any exception, including a duplicate key or a listing failure, is
-        /// only written to the console, so the dictionary may come back partial and the caller is
-        /// not told.
+        /// written to the console and returns false, as does a listed folder that cannot be listed;
+        /// the dictionary is then partial.
         /// </summary>
-        private void TraverseFileSystem(Uri dir, IDictionary<Uri, FileStruct> result)
+        private bool TraverseFileSystem(Uri dir, IDictionary<Uri, FileStruct> result)
         {
             try
             {
                 ReadOnlyCollection<FileStruct> dirlist = this.ftpHandler.ListContent(dir);
                 if (null == dirlist || dirlist.Count == 0)
                 {
-                    return;
+                    // The base folder may be missing before a first download (null, as a failed
+                    // listing gives); a subfolder that its parent listed must list.
+                    return null != dirlist || !result.ContainsKey(dir);
                 }
 
                 foreach (var fileStruct in dirlist)
@@ -710,16 +720,18 @@ namespace Lanrovel.Engineering.StrategyLibrary.EASYStarter.Downloads
                     // Child URIs are built by text concatenation on the parent's AbsoluteUri.
                     var currentUri = new Uri(string.Format(CultureInfo.InvariantCulture, "{0}/{1}", dir.AbsoluteUri, fileStruct.Name));
                     result.Add(currentUri, fileStruct);
-                    if (fileStruct.IsDirectory)
+                    if (fileStruct.IsDirectory && !this.TraverseFileSystem(currentUri, result))
                     {
-                        this.TraverseFileSystem(currentUri, result);
+                        return false;
                     }
                 }
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                return false;
             }
+            return true;
         }
 
         #endregion
