@@ -4,6 +4,8 @@ namespace Lanrovel.Tests.Strategies
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
+    using System.Net;
+    using System.Net.Sockets;
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ApplicationData.Contracts.Model;
     using Lanrovel.Engineering.Communication.Contracts.Services;
@@ -176,6 +178,27 @@ namespace Lanrovel.Tests.Strategies
         }
 
         [Fact]
+        public void ThePlcExportIsRefusedWhenASubfolderOnTheFtpServerCannotBeListed ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5020");
+            var project = new ApplicationDataFile(CreateFile("plcls49", "\\PlcDesignerExport\\ExportFolderContent.xml", 1));
+            var plcDownload = SystemManager.GetStrategy<ILforceFilesDownload>("LforceFilesDownloadPlc");
+            plcDownload.Device = device;
+            var notification = new Notification();
+            var server = ServeFtpThatListsPlcButNotItsSubfolder();
+            try
+            {
+                var address = "127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port;
+                Assert.False(plcDownload.DownloadLforceProjectFiles(project, new DownloadParameter { DownloadCommunication = NonBusServerCommunication.CommunicationFTP, Ip = address }, notification));
+                Assert.Equal(new object[] { "Directory: 'ftp://" + address + "/plc' could not be listed" }, notification.Errors);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void AMotecPackageWithoutUserDataIsRefusedAfterTheDeviceFilesAreDeleted ()
         {
             var device = InsertedDevice.At("127.0.0.1:5003");
@@ -246,6 +269,61 @@ namespace Lanrovel.Tests.Strategies
             var device = InsertedDevice.At("127.0.0.1:5020");
 
             Assert.Equal(string.Empty, GetStrategy<IWebAccess>(device).GetHttpServerUrl());
+        }
+
+        /// <summary>
+        /// Starts an FTP server on the loopback whose folder "plc" holds the folder "sub", which it refuses to list.
+        /// </summary>
+        private static TcpListener ServeFtpThatListsPlcButNotItsSubfolder ()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                while (true)
+                {
+                    using (var client = listener.AcceptTcpClient())
+                    using (var reader = new StreamReader(client.GetStream()))
+                    using (var writer = new StreamWriter(client.GetStream()) { NewLine = "\r\n", AutoFlush = true })
+                    {
+                        TcpListener passive = null;
+                        writer.WriteLine("220 Ready");
+                        for (string line; (line = reader.ReadLine()) != null && !line.StartsWith("QUIT");)
+                        {
+                            if (line.StartsWith("PASV"))
+                            {
+                                passive = new TcpListener(IPAddress.Loopback, 0);
+                                passive.Start();
+                                var port = ((IPEndPoint)passive.LocalEndpoint).Port;
+                                writer.WriteLine("227 Entering Passive Mode (127,0,0,1," + (port >> 8) + "," + (port & 0xFF) + ")");
+                            }
+                            else if (line.Contains("sub"))
+                            {
+                                writer.WriteLine("550 Cannot be listed");
+                            }
+                            else if (line.StartsWith("LIST"))
+                            {
+                                writer.WriteLine("150 Listing");
+                                using (var data = passive.AcceptTcpClient())
+                                {
+                                    var listing = System.Text.Encoding.ASCII.GetBytes("drwxr-xr-x 1 drive drive 0 Jan 01 00:00 sub\r\n");
+                                    data.GetStream().Write(listing, 0, listing.Length);
+                                }
+
+                                passive.Stop();
+                                writer.WriteLine("226 Done");
+                            }
+                            else
+                            {
+                                writer.WriteLine(line.StartsWith("USER") ? "331 Password" : line.StartsWith("PASS") ? "230 Logged in" : line.StartsWith("PWD") ? "257 \"/\"" : "200 OK");
+                            }
+                        }
+
+                        passive?.Stop();
+                    }
+                }
+            });
+            return listener;
         }
 
         private static AbstractFile CreateFile (string drive, string path, params byte[] content)
