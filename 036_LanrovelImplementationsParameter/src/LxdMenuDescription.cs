@@ -40,8 +40,8 @@ namespace Lanrovel.Implementations.ParameterMenu
     {
       tracing = SystemManager.GetTracing(this);
       this.lxdSubMenu = lxdSubMenu;
-      // Offset is added to code range bounds, code references and object references. Object ranges
-      // are compared without it.
+      // Offset is added to code range bounds, code references, object range bounds and object
+      // references.
       Offset = offset;
 
       // Without a name element, Text stays null. Without a submenu, Index also keeps its default.
@@ -185,7 +185,7 @@ namespace Lanrovel.Implementations.ParameterMenu
           {
             // Only the index is compared, so every subindex of an index in range is included.
             if (
-              indexParameter.Index >= range.MinIndex && indexParameter.Index <= range.MaxIndex &&
+              indexParameter.Index >= range.MinIndex + Offset && indexParameter.Index <= range.MaxIndex + Offset &&
               !parameters.Contains(indexParameter) && !sortedMenues.ContainsKey(indexParameter.Id))
             {
               sortedMenues.Add(indexParameter.Id, indexParameter);
