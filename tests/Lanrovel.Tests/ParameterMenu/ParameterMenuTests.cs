@@ -6,11 +6,14 @@ namespace Lanrovel.Tests.ParameterMenu
     using Lanrovel.Engineering;
     using Lanrovel.Engineering.ConnectionManager.Contracts.Services;
     using Lanrovel.Engineering.Device.Contracts.Services;
+    using Lanrovel.Engineering.Lxd.Common;
+    using Lanrovel.Engineering.Lxd.Object;
     using Lanrovel.Engineering.Parameter.Contracts.Model;
     using Lanrovel.Engineering.Parameter.Contracts.Services;
     using Lanrovel.Engineering.ParameterMenu.Contracts.FunctionExtensions;
     using Lanrovel.Engineering.ParameterMenu.Contracts.Model;
     using Lanrovel.Engineering.ParameterMenu.Contracts.Services;
+    using Lanrovel.Implementations.ParameterMenu;
     using Lanrovel.Model.Device;
     using Lanrovel.Tests.Shell;
     using Xunit;
@@ -82,6 +85,19 @@ namespace Lanrovel.Tests.ParameterMenu
 
             Assert.Equal(new[] { 1, 2 }, module.SubMenus.Select(m => m.Index));
             Assert.Equal(new[] { "I2910:1" }, Ids(device, module.SubMenus[1]));
+        }
+
+        [Fact]
+        public void AnObjectRangeIsShiftedByTheMenusOffset ()
+        {
+            var device = InsertedDevice.At("127.0.0.1:5006");
+            var subMenu = new LXDSubMenu();
+            subMenu.ObjectRanges.Add(new LXDObjectRange { MinIndex = 16, MaxIndex = 17 });
+
+            // The i550's slot offset 0x2900: the range 0x10 to 0x11 covers 0x2910 to 0x2911.
+            var menu = new LxdMenuDescription(subMenu, new ReadOnlyCollection<IMenuDescription>(Array.Empty<IMenuDescription>()), 10496);
+
+            Assert.Equal(new[] { "I2910:1", "I2910:2", "I2910:3", "I2910:4", "I2910:5", "I2911:1", "I2911:2", "I2911:3", "I2911:5", "I2911:6" }, Ids(device, menu));
         }
 
         [Fact]
