@@ -3177,7 +3177,7 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
                         motorTempFailLevel = 180;
                         break;
                     case 6:
-                        motorTempFailLevel = 200;
+                        motorTempFailLevel = 180;
                         break;
                     default:
                         motorTempFailLevel = 90;

@@ -3684,7 +3684,7 @@ namespace Lanrovel.Engineering.DeviceStrategies.Strategies.Motor
                     case 3: motorTemperature = 130; break;
                     case 4: motorTemperature = 155; break;
                     case 5: motorTemperature = 180; break;
-                    case 6: motorTemperature = 200; break;
+                    case 6: motorTemperature = 180; break;
                     default: motorTemperature = 90; break;
                 }
                 // The warning level is 10 below the fail level. For example, class 4 gives 155 for
