@@ -199,6 +199,26 @@ namespace Lanrovel.Tests.MotorCommissioningi700
         }
 
         [Fact]
+        public void TheMonitoringInitializationGivesInsulationClassGTheFailLevelOfItsCommissioning ()
+        {
+            // Class G is written as index 6 with 180 by the motor selection.
+            var device = InsertedDevice.At("127.0.0.1:5004");
+            Write(device, 0x2C01, 9, 6);
+            var reports = new List<string>();
+            try
+            {
+                Run(MotorPage(Tab(device), "A"), "btnInitializeMonSet_Click", KeepReport(reports));
+            }
+            finally
+            {
+                Write(device, 0x2C01, 9, 4);
+            }
+
+            Assert.Single(reports);
+            Assert.Equal(180, Read(device, 0x2D49, 4));
+        }
+
+        [Fact]
         public void TheCurrentControllerInitializationAbortsWhileAnIdentificationRuns ()
         {
             var device = InsertedDevice.At("127.0.0.1:5004");
