@@ -115,9 +115,10 @@ namespace Lanrovel.Gui.Deviceixxx.ParameterDialogs.BacNet
                 return;
             }
             // An offline device or view-only mode keeps the buttons disabled whatever the protection state.
-            bool writable = this.connectionState == ConnectionState.Online && !(this.ApplicationLogic != null && this.ApplicationLogic.IsViewOnlyModeActive);
-            this.buttonResetCurrentValues.Enabled = writable && (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked);
-            this.buttonResetDefaultValues.Enabled = writable && (this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked);
+            bool enabled = this.connectionState == ConnectionState.Online && !(this.ApplicationLogic != null && this.ApplicationLogic.IsViewOnlyModeActive)
+                && this.WriteAccessProtectionManager.GetWriteAccessProtectionState(this.Device) == WriteProtectionState.Unlocked;
+            this.buttonResetCurrentValues.Enabled = enabled;
+            this.buttonResetDefaultValues.Enabled = enabled;
         }
 
         #endregion
